@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+
+using eTax.Data.Protocol;
+using eTax.Data.Response.DataUpdate;
+using eTax.Data.DbDataModel;
+using eTax.Controller.BusinessLogic;
+using System.ComponentModel;
+using eTax.Library.Log;
+using System.Data.SQLite;
+using eTax.Data.Account;
+
+namespace eTax.Controller.Action
+{
+    public class CancelHistory : ActionBase
+    {
+        public NameValueCollection Parameters;
+        public BackgroundWorker Worker;
+        public bool Canceled = false;
+        private Account account;
+        private bool returnCodeAssigned = false;
+        CancelRequest request = null;
+
+        public CancelHistory(Account currentAccount)
+        {
+            account = currentAccount;
+        }
+
+        public void DoAction()
+        {
+            request = new CancelRequest(account, Parameters);
+            request.OnGetSubContent += new GetResponseDelegate(Request_OnGetSubContent);
+            request.SendRequest();
+            if (!returnCodeAssigned)
+            {
+                ReturnCode = request.ReturnCode;
+                ReturnMessage = request.ReturnMessage;
+            }
+            if (!IsSuccess)
+            {
+                QueryCancel query = new QueryCancel(account, Parameters["pzxh"]);
+                query.DoAction();
+                if (query.Canceled)
+                    Canceled = true;
+            }
+            else
+                Canceled = true;
+
+            //要把申报状态表中的这条数据的状态改为已作废--已确定感叹号
+            AccountBusinessLogic.Instance.QueryStatusData(account);
+            AccountBusinessLogic.Instance.UpdateStatus(account, null);
+        }
+
+        /// <summary>
+        /// 作废申报
+        /// </summary>
+        void Request_OnGetSubContent(string returnCode, string message)
+        {
+            if (string.Compare(returnCode, "1", true) == 0)
+            {
+                //更新状态表
+                List<StatusModel> statusModels = Data.DbAccessDao.StatusDao.Instance.GetStatus(Parameters["pzxh"]);
+                foreach (StatusModel statusModel in statusModels)
+                {
+                    statusModel.Status = Data.DbDataModel.Status.Abandon;
+                    Data.DbAccessDao.StatusDao.Instance.UpdateStatusById(statusModel);
+                }
+
+                Canceled = true;
+            }
+            else
+            {
+                IsSuccess = false;
+                ReturnCode = returnCode;
+                ReturnMessage = message;
+                returnCodeAssigned = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Project;
+using eTax.Data.Protocol;
+using DataType = eTax.Data.DbDataModel.DataType;
+using eTax.Data.Sqlite.DataAccess;
+using eTax.Data;
+using eTax.Controller.Cache;
+using eTax.Library;
+using eTax.Data.Register.ZS;
+
+namespace eTax.Controller.Action
+{
+    public class QueryBankAgreements : ActionBase
+    {
+        eTax.Data.Account.Account account;
+
+        public QueryBankAgreements(eTax.Data.Account.Account currentAccount)
+        {
+            account = currentAccount;
+        }
+
+        public void DoAction()
+        {
+            eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
+            package.BusinessObjects = new List<eTax.Data.taxDoc>();
+            HXZGZS00996 gsqxxcx = new HXZGZS00996();
+            package.BusinessObjects.Add(gsqxxcx);
+
+            package.SendRequest();
+            ReturnCode = package.ReturnCode;
+            ReturnMessage = package.ReturnMessage;
+
+            account.BankAgreements = null;
+        }
+    }
+}

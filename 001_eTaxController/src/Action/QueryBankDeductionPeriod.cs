@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using DataType = eTax.Data.DbDataModel.DataType;
+using eTax.Data.Sqlite.DataAccess;
+using eTax.Data.Protocol;
+using eTax.Data;
+using eTax.Data.Register.YH;
+namespace eTax.Controller.Action
+{
+    public class QueryBankDeductionPeriod : ActionBase
+    {
+        eTax.Data.Account.Account account;
+
+        public QueryBankDeductionPeriod(eTax.Data.Account.Account acc)
+        {
+            account = acc;
+        }
+
+        public YhkksjGrid yhkksjGrid = null;
+        public void DoAction()
+        {
+            eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
+            package.Encrypt = false;
+            package.BusinessObjects = new List<eTax.Data.taxDoc>();
+            QueryBankDeductionPeriodRequest req = new QueryBankDeductionPeriodRequest();
+            package.BusinessObjects.Add(req);
+            package.SendRequest();
+            ReturnCode = package.ReturnCode;
+            ReturnMessage = package.ReturnMessage;
+
+            yhkksjGrid = req.yhkksjGrid;
+         }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using DataType = eTax.Data.DbDataModel.DataType;
+using eTax.Data.Sqlite.DataAccess;
+using eTax.Data.Account;
+using eTax.Data.Protocol;
+using eTax.Data;
+
+namespace eTax.Controller.Action
+{
+    public class QueryBase : ActionBase
+    {
+        eTax.Data.Account.Account account;
+
+        public bool DeserializeToObject = true;
+        public bool SaveResponseXml = true;
+
+        public QueryBase(eTax.Data.Account.Account currentAccount)
+        {
+            account = currentAccount;
+       }
+
+        private bool processed = false;
+        public void DoAction(List<eTax.Data.taxDoc> objects)
+        {
+            eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
+            package.DeserializeToObject = DeserializeToObject;
+            package.SaveResponseXml = SaveResponseXml;
+            package.BusinessObjects = new List<eTax.Data.taxDoc>();
+            foreach (eTax.Data.taxDoc obj in objects)
+                package.BusinessObjects.Add(obj);
+
+            package.OnGetSubContent += new GetResponseDelegate(Request_OnGetSubContent);
+            package.OnGetXmlResponse += new GetXmlReponseDelegate(Request_OnGetXmlResponse);
+            package.SendRequest();
+            if (!processed)
+            {
+                ReturnCode = package.ReturnCode;
+                ReturnMessage = package.ReturnMessage;
+            }
+        }
+
+        public event GetXmlReponseDelegate OnGetXml;
+        void Request_OnGetXmlResponse(byte[] xmlBytes, System.Xml.XmlNamespaceManager nsmgr)
+        {
+            if (OnGetXml != null)
+                OnGetXml(xmlBytes, nsmgr);
+        }
+
+        void Request_OnGetSubContent(string returnCode, string message)
+        {
+            if (string.Compare(returnCode, "N", true) == 0)
+            {
+                ReturnCode = returnCode;
+                ReturnMessage = message;
+            }
+            else
+                IsSuccess = true;
+            processed = true;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using eTax.Data.Account;
+using eTax.Data.Protocol;
+using eTax.Library.IO;
+using eTax.Data;
+using eTax.Data.Schema;
+using eTax.Data.Register;
+using eTax.Data.Project;
+using eTax.Data.Protocol.Register;
+using eTax.Data.DbDataModel;
+using eTax.Data.DbAccessDao;
+using System.Data.SQLite;
+using eTax.Controller.BusinessLogic;
+
+namespace eTax.Controller.Action
+{
+   public class QuerySB10121 : ModificationAction
+    {
+       public QuerySB10121(Account account)
+           : base(account)
+        {
+        }
+
+        public override void Initialize()
+        {
+            DoAction();
+        }
+
+        public void DoAction()
+        {
+            // The read is closed in finally only when this call opened it.
+            bool beginRead = RegistrationDataReader.BeginQuerying();
+            try
+            {
+                HXZGSB10121Request request = new HXZGSB10121Request();
+                request.sbNsrxxJhVO = TaxpayerInfoVO;
+                    request.BeginDate = BeginDate;
+                    request.EndDate = EndDate;
+
+                Package package = new Package(account);
+                package.BusinessObjects = new List<taxDoc>();
+                package.BusinessObjects.Add(request);
+                package.OnGetSubContent += new GetResponseDelegate(Request10121_OnGetSubContent);
+                package.SendRequest();
+            }
+            finally
+            {
+                if (beginRead)
+                    RegistrationDataReader.EndQuerying();
+            }
+            // The registration data refresh runs after every send, whatever the reply was.
+            AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account,false);
+        }
+
+        void Request10121_OnGetSubContent(string returnCode, string message)
+        {
+            // Success is a case-insensitive "Y" reply code.
+            IsSuccess = String.Compare(returnCode, "Y", true) == 0;
+            ReturnCode = returnCode;
+            ReturnMessage = message;
+        }
+    }
+
+}

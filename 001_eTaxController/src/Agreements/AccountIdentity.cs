@@ -1,0 +1,6 @@
+namespace eTax.Controller.Agreements
+{
+    public class AccountIdentity
+    {
+    }
+}

@@ -1,0 +1,582 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using System.Windows.Forms;
+using eTax.Data.Protocol;
+using eTax.Data.DbDataModel;
+using eTax.Data.DbAccessDao;
+using eTax.Data.Project;
+using eTax.Data.Report;
+using eTax.Data.Report.Helper;
+using eTax.Data.Account;
+using eTax.Library.IO;
+using eTax.Library.GUI;
+using eTax.Controller;
+
+namespace eTax.Controller
+{
+    /// <summary>
+    /// Demo账套控制器
+    /// </summary>
+    public class DemoAccountController
+    {
+        /// <summary>
+        /// 在Demo账套中生成数据并模拟回执
+        /// </summary>
+        /// <param name="account"></param>
+        /// <param name="sbxh"></param>
+        public static void CreateSbhz(Account account, string sbxh)
+        {
+            // Receipt numbers are a fixed prefix followed by the project clock to the millisecond,
+            // for example 310000 plus 20240131093015123; two receipts in the same millisecond
+            // collide.
+            string hzhm = string.Format("310000{0}", ProjectInstance.Instance.Now.ToString("yyyyMMddHHmmssfff"));
+            string hzFileName = string.Format("{0}_SBHZ_{1}.xml", account.Dzbszhh, hzhm);
+            XmlDocument hzXmlDoc = new XmlDocument();
+
+            XmlNode hzRootNode = hzXmlDoc.CreateElement("SBHZ");
+            hzXmlDoc.AppendChild(hzRootNode);
+
+            XmlNode dzbszhhNode = hzXmlDoc.CreateElement("DZBSZHH");
+            dzbszhhNode.InnerText = account.Dzbszhh;
+            hzRootNode.AppendChild(dzbszhhNode);
+
+            XmlNode nsrsbhNode = hzXmlDoc.CreateElement("NSRSBH");
+            // The taxpayer ID element is filled with the e-filing account number as well.
+            nsrsbhNode.InnerText = account.Dzbszhh;
+            hzRootNode.AppendChild(nsrsbhNode);
+
+            XmlNode nsrmcNode = hzXmlDoc.CreateElement("NSRMC");
+            nsrmcNode.InnerText = account.AccountModel.Nsrmc;
+            hzRootNode.AppendChild(nsrmcNode);
+
+            XmlNode swjgmcNode = hzXmlDoc.CreateElement("SWJGMC");
+            swjgmcNode.InnerText = "普陀区税务局";
+            hzRootNode.AppendChild(swjgmcNode);
+
+            XmlNode fssjNode = hzXmlDoc.CreateElement("FSSJ");
+            fssjNode.InnerText = ProjectInstance.Instance.Now.ToString("yyyyMMdd HHmmss");
+            hzRootNode.AppendChild(fssjNode);
+
+            XmlNode sbxhNode = hzXmlDoc.CreateElement("SBXH");
+            sbxhNode.InnerText = sbxh;
+            hzRootNode.AppendChild(sbxhNode);
+
+            XmlNode hzhmNode = hzXmlDoc.CreateElement("HZHM");
+            hzhmNode.InnerText = hzhm;
+            hzRootNode.AppendChild(hzhmNode);
+
+            XmlNode jeNode = hzXmlDoc.CreateElement("JE");
+            hzRootNode.AppendChild(jeNode);
+
+            XmlNode jlsNode = hzXmlDoc.CreateElement("JLS");
+            
+            // The record count is the number of drafts waiting to be sent; the demo never reports
+            // errors, so CWJLS is always 0.
+            List<DraftModel> draftModels = account.GetToSendDraft();
+            jlsNode.InnerText = draftModels.Count.ToString();
+            hzRootNode.AppendChild(jlsNode);
+
+            XmlNode cwjlsNode = hzXmlDoc.CreateElement("CWJLS");
+            cwjlsNode.InnerText = "0";
+            hzRootNode.AppendChild(cwjlsNode);
+
+            XmlNode hznrNode = hzXmlDoc.CreateElement("HZNR");
+            hzRootNode.AppendChild(hznrNode);
+
+            XmlNode hzjlNode = hzXmlDoc.CreateElement("HZJL");
+            hzRootNode.AppendChild(hzjlNode);
+
+            int xh = 1;
+            decimal decHj = 0.00m;
+            foreach (DraftModel draftModel in draftModels)
+            {
+                XmlNode hzhNode = hzXmlDoc.CreateElement("HZH");
+                hzjlNode.AppendChild(hzhNode);
+
+                // Running total of tax across all drafts, written to JE after the loop because JE
+                // was added before the amounts were known.
+                decHj += draftModel.Se;
+
+                ReportHelper reportHelper = ReportHelper.GetHelperByInteralID(account.Id, draftModel.SbxmId);
+
+                XmlNode bdddmNode = hzXmlDoc.CreateElement("BDDM");
+                bdddmNode.InnerText = reportHelper.InternalID.ToString();
+                hzhNode.AppendChild(bdddmNode);
+
+                XmlNode bdmcNode = hzXmlDoc.CreateElement("BDMC");
+                bdmcNode.InnerText = reportHelper.Name;
+                hzhNode.AppendChild(bdmcNode);
+
+                XmlNode zsjeNode = hzXmlDoc.CreateElement("ZSJE");
+                zsjeNode.InnerText = draftModel.Se.ToString("n2");
+                hzhNode.AppendChild(zsjeNode);
+
+                XmlNode dzjeNode = hzXmlDoc.CreateElement("DZJE");
+                dzjeNode.InnerText = "0.00";
+                hzhNode.AppendChild(dzjeNode);
+
+                XmlNode xhNode = hzXmlDoc.CreateElement("XH");
+                xhNode.InnerText = xh.ToString();
+                hzhNode.AppendChild(xhNode);
+
+                XmlNode clrqNode = hzXmlDoc.CreateElement("CLRQ");
+                clrqNode.InnerText = ProjectInstance.Instance.Now.ToString("yyyyMMdd HHmmss");
+                hzhNode.AppendChild(clrqNode);
+
+                XmlNode jgdmNode = hzXmlDoc.CreateElement("JGDM");
+                jgdmNode.InnerText = "0000";
+                hzhNode.AppendChild(jgdmNode);
+
+                XmlNode jgmcNode = hzXmlDoc.CreateElement("JGMC");
+                jgmcNode.InnerText = "申报成功";
+                hzhNode.AppendChild(jgmcNode);
+
+                XmlNode msgNode = hzXmlDoc.CreateElement("MSG");
+                msgNode.InnerText = "申报成功";
+                hzhNode.AppendChild(msgNode);
+
+                // The detail index is written back to the draft so that QueryResult can later find
+                // status rows by (sbxh, sbxmid, xh).
+                draftModel.SendDetailIndex = xh++;
+            }
+            // n2 uses the current culture and adds group separators, for example 12345.6 becomes
+            // "12,345.60".
+            jeNode.InnerText = decHj.ToString("n2");
+
+            string hzPath = Path.Combine(
+                AccountReader.Instance.GetDemoAccountDataDirectory(), "HZ");
+            if (!Directory.Exists(hzPath))
+                Directory.CreateDirectory(hzPath);
+            string hzFilePath = Path.Combine(hzPath, hzFileName);
+            // Files are saved to the HZ folder, and QueryResult later reads and deletes them.
+            hzXmlDoc.Save(hzFilePath);
+        }
+        
+
+        /// <summary>
+        /// 在Demo账套中模拟回执，返回缴款书列表
+        /// </summary>
+        /// <param name="demoAccount"></param>
+        /// <returns></returns>
+        public static List<InboxModel> QueryResult(Account demoAccount)
+        {
+            List<InboxModel> list = new List<InboxModel>();
+
+            string path = Path.Combine(
+                AccountReader.Instance.GetDemoAccountDataDirectory(), "HZ");
+            if (Directory.Exists(path))
+            {
+                string hdPath = Path.Combine(
+                    AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+                if (!Directory.Exists(hdPath))
+                {
+                    Directory.CreateDirectory(hdPath);
+                }
+                const string fileName = "HXZG_ZS_00377.xml";
+                string fileXmlPath = Path.Combine(hdPath, fileName);
+                XmlDocument xmlDoc = new XmlDocument();
+                XmlNode forms = null;
+                // When the payable-items file is missing, forms stays null.
+                if (File.Exists(fileXmlPath))
+                {
+                    xmlDoc.Load(fileXmlPath);
+                    XmlNamespaceManager nsMgr = new XmlNamespaceManager(xmlDoc.NameTable);
+                    nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+                    forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
+                }
+
+                DirectoryInfo dir = new DirectoryInfo(path);
+
+                foreach (FileInfo file in dir.GetFiles())
+                {
+                    // Every file in the HZ folder is read, then deleted before it is parsed, so
+                    // each receipt yields inbox entries only once; a file that fails to parse is
+                    // still gone.
+                    StreamReader sr = file.OpenText();
+                    string sContent = sr.ReadToEnd();
+                    sr.Close();
+
+                    file.Delete();
+
+                    //调查申报回执
+                    XmlDocument hzDoc = new XmlDocument();
+                    hzDoc.LoadXml(sContent);
+                    XmlNode hzRootNode = hzDoc.DocumentElement;
+                    // Only SBHZ receipts are processed; any other root element is skipped but its
+                    // file has already been deleted.
+                    if (hzRootNode.Name == "SBHZ")
+                    {
+                        // The value read is the filing serial number (SBXH), not a taxpayer ID; it
+                        // links the receipt to its sent record and to the status and sent-detail
+                        // rows.
+                        string nsrsbh = hzRootNode.SelectSingleNode("SBXH").InnerText;
+                        // If the failed-record count is missing or unreadable, it is taken as 0.
+                        int cwjls = XmlUtility.ParseIntString(XmlUtility.DereializeElement(hzRootNode, "CWJLS"), 0);
+
+                        // With no matching sent record, no inbox message is written and no status
+                        // or detail row changes for this receipt.
+                        SentModel sent = demoAccount.GetSentBySbxh(nsrsbh);
+                        if (sent != null)
+                        {
+                            InboxModel inbox = new InboxModel();
+                            inbox.AccountId = demoAccount.Id;
+                            inbox.SentTime = sent.SendTime;
+                            inbox.GotTime = ProjectInstance.Instance.Now;
+                            inbox.Subject = "申报回执";
+                            inbox.TypeId = 1;
+                            inbox.Hzhm = hzRootNode.SelectSingleNode("HZHM").InnerText;
+                            inbox.SbSentId = sent.Id;
+                            inbox.SbSbxh = nsrsbh;
+                            inbox.SbMonth = sent.Month;
+                            inbox.SbSbxmCount = sent.SbxmCount;
+                            inbox.SbFailCount = cwjls;
+                            InboxDao.Instance.SaveNewInbox(inbox);
+                            list.Add(inbox);
+
+                            XmlNodeList hzhlList = hzRootNode.SelectNodes("HZJL/HZH");
+
+                            if (hzhlList != null && hzhlList.Count > 0)
+                            {
+                                foreach (XmlNode xn in hzhlList)
+                                {
+                                    // XH stays 0 when the element is missing or not numeric, and
+                                    // the status and sent-detail lookups then search for detail
+                                    // index 0.
+                                    int xh = 0;
+                                    // The voucher number is built from the clock to the
+                                    // millisecond, so two detail rows handled within one
+                                    // millisecond get the same number, and Pay then matches both
+                                    // by it.
+                                    string yzpzxh = string.Format("3102000{0}", ProjectInstance.Instance.Now.ToString("yyyyMMddHHmmssfff"));
+                                    //BDDM
+                                    string bddm = xn.SelectSingleNode("BDDM").InnerText;
+                                    int sbxmid = 0;
+                                    // A non-numeric BDDM leaves sbxmid at 0.
+                                    int.TryParse(bddm, out sbxmid);
+                                    string jgdm = xn.SelectSingleNode("JGDM").InnerText;
+
+                                    ReportHelper helper = ReportHelper.GetHelperByInteralID(demoAccount.Id, sbxmid);
+
+                                    if (xn.SelectSingleNode("XH") != null)
+                                        int.TryParse(xn.SelectSingleNode("XH").InnerText, out xh);
+                                    StatusModel status = StatusDao.Instance.GetStatus(demoAccount.Id, sbxmid, nsrsbh, xh);
+                                    if (status != null)
+                                    {
+                                        status.Pzxh = yzpzxh;
+                                        // On a receipt the whole tax amount becomes the
+                                        // outstanding balance.
+                                        status.NonPayment = status.Se;
+                                        // Result code "0000" means filed successfully; any other
+                                        // code marks the item as voided.
+                                        status.Status = jgdm == "0000" ?
+                                            eTax.Data.DbDataModel.Status.成功申报 :
+                                            eTax.Data.DbDataModel.Status.作废;
+                                        StatusDao.Instance.UpdateStatusById(status);
+                                    }
+
+                                    SentDetailModel sentDetail = SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(nsrsbh,sbxmid, xh);
+                                    sentDetail.Status = jgdm == "0000" ?
+                                        eTax.Data.DbDataModel.Status.成功申报 :
+                                        eTax.Data.DbDataModel.Status.作废;
+                                    // A voucher number is written to the sent detail only on
+                                    // success, so voided items keep whatever number they already
+                                    // had.
+                                    if (jgdm == "0000")
+                                        sentDetail.Pzxh = yzpzxh;
+                                    SentDetailDao.Instance.UpdateSentDetailStatusAndPzxh(sentDetail);
+
+                                    // Only successful tax-type reports become payable items, and
+                                    // only when the HD file existed; with no file, forms is null
+                                    // and CreateWjxx cannot append to it.
+                                    if (jgdm == "0000" && helper.Type == ReportType.Tax)
+                                    {
+                                        CreateWjxx(xmlDoc, forms, yzpzxh, 1, sentDetail.Se.ToString("n2"), helper.TaxTypeCode,
+                                            sentDetail.Ssqs, sentDetail.Ssqz, sent.SendTime);
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+
+                // The HD file is saved whenever the HZ folder exists, even if it was never loaded;
+                // in that case a document with no root element is written.
+                xmlDoc.Save(fileXmlPath);
+            }
+
+            return list;
+        }
+
+        private static void CreateWjxx(XmlDocument xmlDoc, XmlNode root,
+            string yzpzxh, int mxxh, string ybtse, string zsxmdm,
+            DateTime dateSkssqq, DateTime dateSkssqz, DateTime dateNssbrq)
+        {
+            // New elements take the root's namespace so the namespaced XPath queries in Pay and
+            // Cancel can find them.
+            XmlNode nsrwqjxxGridlbNode = xmlDoc.CreateElement("nsrwqjxxGridlb", xmlDoc.DocumentElement.NamespaceURI);
+            root.AppendChild(nsrwqjxxGridlbNode);
+
+            XmlNode yzpzxhNode = xmlDoc.CreateElement("yzpzxh", xmlDoc.DocumentElement.NamespaceURI);
+            yzpzxhNode.InnerText = yzpzxh;
+            nsrwqjxxGridlbNode.AppendChild(yzpzxhNode);
+
+            XmlNode yzpzmxxhNode = xmlDoc.CreateElement("yzpzmxxh", xmlDoc.DocumentElement.NamespaceURI);
+            yzpzmxxhNode.InnerText = mxxh.ToString();
+            nsrwqjxxGridlbNode.AppendChild(yzpzmxxhNode);
+
+            XmlNode yzpzzlDmNode = xmlDoc.CreateElement("yzpzzlDm", xmlDoc.DocumentElement.NamespaceURI);
+            nsrwqjxxGridlbNode.AppendChild(yzpzzlDmNode);
+
+            XmlNode yjseNode = xmlDoc.CreateElement("yjse", xmlDoc.DocumentElement.NamespaceURI);
+            // The paid amount starts at zero; Pay adds each payment to it.
+            yjseNode.InnerText = "0.0";
+            nsrwqjxxGridlbNode.AppendChild(yjseNode);
+
+            XmlNode zsxmDmNode = xmlDoc.CreateElement("zsxmDm", xmlDoc.DocumentElement.NamespaceURI);
+            zsxmDmNode.InnerText = zsxmdm;
+            nsrwqjxxGridlbNode.AppendChild(zsxmDmNode);
+
+            XmlNode zspmDmNode = xmlDoc.CreateElement("zspmDm", xmlDoc.DocumentElement.NamespaceURI);
+            nsrwqjxxGridlbNode.AppendChild(zspmDmNode);
+
+            XmlNode skssqqNode = xmlDoc.CreateElement("skssqq", xmlDoc.DocumentElement.NamespaceURI);
+            skssqqNode.InnerText = dateSkssqq.ToString("yyyyMMdd");
+            nsrwqjxxGridlbNode.AppendChild(skssqqNode);
+
+            XmlNode skssqzNode = xmlDoc.CreateElement("skssqz", xmlDoc.DocumentElement.NamespaceURI);
+            skssqzNode.InnerText = dateSkssqz.ToString("yyyyMMdd");
+            nsrwqjxxGridlbNode.AppendChild(skssqzNode);
+
+            XmlNode ybtseNode = xmlDoc.CreateElement("ybtse", xmlDoc.DocumentElement.NamespaceURI);
+            ybtseNode.InnerText = ybtse;
+            nsrwqjxxGridlbNode.AppendChild(ybtseNode);
+
+            XmlNode nssbrqNode = xmlDoc.CreateElement("nssbrq", xmlDoc.DocumentElement.NamespaceURI);
+            nssbrqNode.InnerText = dateNssbrq.ToString("yyyyMMdd");
+            nsrwqjxxGridlbNode.AppendChild(nssbrqNode);
+
+            XmlNode sbfsDmNode = xmlDoc.CreateElement("sbfsDm", xmlDoc.DocumentElement.NamespaceURI);
+            sbfsDmNode.InnerText = "20";
+            nsrwqjxxGridlbNode.AppendChild(sbfsDmNode);
+
+            XmlNode jkqxNode = xmlDoc.CreateElement("jkqx", xmlDoc.DocumentElement.NamespaceURI);
+            // The payment deadline is two years after the current project time.
+            jkqxNode.InnerText = ProjectInstance.Instance.Now.AddYears(2).ToString("yyyyMMdd");
+            nsrwqjxxGridlbNode.AppendChild(jkqxNode);
+
+            XmlNode zsuuidNode = xmlDoc.CreateElement("zsuuid", xmlDoc.DocumentElement.NamespaceURI);
+            zsuuidNode.InnerText = "shishm";
+            nsrwqjxxGridlbNode.AppendChild(zsuuidNode);
+
+            XmlNode znjLrExtNode = xmlDoc.CreateElement("znjLrExt", xmlDoc.DocumentElement.NamespaceURI);
+            znjLrExtNode.InnerText = "0.0";
+            nsrwqjxxGridlbNode.AppendChild(znjLrExtNode);
+
+            XmlNode znorJfkorLxExtNode = xmlDoc.CreateElement("znorJfkorLxExt", xmlDoc.DocumentElement.NamespaceURI);
+            znorJfkorLxExtNode.InnerText = "0.0";
+            nsrwqjxxGridlbNode.AppendChild(znorJfkorLxExtNode);
+        }
+
+
+
+        /// <summary>
+        /// 在Demo账套中模拟生成缴款信息
+        /// </summary>
+        /// <param name="demoAccount"></param>
+        public static void QueryUnpayInfo(Account demoAccount)
+        {
+            string hdPath = Path.Combine(
+                AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            if (!Directory.Exists(hdPath))
+            {
+                Directory.CreateDirectory(hdPath);
+            }
+            const string fileName = "HXZG_ZS_00377.xml";
+            string fileXmlPath = Path.Combine(hdPath, fileName);
+            if (File.Exists(fileXmlPath))
+            {
+                GotDataModel data = new GotDataModel();
+                data.XsdNo = "HXZG_ZS_00377";
+                // The CRC and contents are buffered for the download pipeline and are not parsed
+                // here; nothing is added when the file is absent.
+                data.FileCRC = CRCUtility.GetCRC(fileXmlPath);
+                StreamReader sr = new StreamReader(fileXmlPath);
+                data.FileXml = sr.ReadToEnd();
+                sr.Close();
+                data.UpdateTime = ProjectInstance.Instance.Now;
+
+                // DataBuffer is created on demand; LoadRegistrationData does not do this and needs
+                // it to exist already.
+                if (Package.DataBuffer == null)
+                    Package.DataBuffer = new List<GotDataModel>();
+                Package.DataBuffer.Add(data);
+            }
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟生成银行协议可用信息
+        /// </summary>
+        /// <param name="demoAccount"></param>
+        public static void QueryBankAgreements(Account demoAccount)
+        {
+            string hdPath = Path.Combine(
+                AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            if (!Directory.Exists(hdPath))
+            {
+                Directory.CreateDirectory(hdPath);
+            }
+            const string fileName = "HXZG_ZS_00996.xml";
+            string fileXmlPath = Path.Combine(hdPath, fileName);
+            if (File.Exists(fileXmlPath))
+            {
+                GotDataModel data = new GotDataModel();
+                data.XsdNo = "HXZG_ZS_00996";
+                data.FileCRC = CRCUtility.GetCRC(fileXmlPath);
+                StreamReader sr = new StreamReader(fileXmlPath);
+                data.FileXml = sr.ReadToEnd();
+                sr.Close();
+                data.UpdateTime = ProjectInstance.Instance.Now;
+
+                if (Package.DataBuffer == null)
+                    Package.DataBuffer = new List<GotDataModel>();
+                Package.DataBuffer.Add(data);
+            }
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟扣款确认
+        /// </summary>
+        /// <param name="payInfo"></param>
+        public static string Pay(eTax.Data.DbDataModel.PayModel payInfo)
+        {
+            string pzxh = string.Empty;
+            string hdPath = Path.Combine(
+                AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            if (!Directory.Exists(hdPath))
+            {
+                Directory.CreateDirectory(hdPath);
+            }
+            const string fileName = "HXZG_ZS_00377.xml";
+            string fileXmlPath = Path.Combine(hdPath, fileName);
+            if (File.Exists(fileXmlPath))
+            {
+                XmlDocument xmlDoc = new XmlDocument();
+                xmlDoc.Load(fileXmlPath);
+                XmlNamespaceManager nsMgr = new XmlNamespaceManager(xmlDoc.NameTable);
+                nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+
+                XmlNode forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
+                if (forms != null && forms.HasChildNodes)
+                {
+                    foreach (eTax.Data.DbDataModel.PayDetailModel detail in payInfo.ListPayDetail)
+                    {
+                        // The values are put into the XPath unquoted, so they are compared as
+                        // numbers.
+                        string xpath = string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = {0} and ab:yzpzmxxh = {1}]", detail.Pzxh, detail.Mxxh);
+                        XmlNode detailNode = xmlDoc.SelectSingleNode(xpath, nsMgr);
+                        if (detailNode != null)
+                        {
+                            // When an outstanding balance remains, the payment is added to yjse;
+                            // when it does not, the item is removed from the payable list.
+                            if(detail.NonPayment != 0.0m)
+                            {
+                                string yjse = detailNode["yjse"].InnerText;
+                                decimal value;
+                                decimal.TryParse(yjse, out value);
+                                // yjse is rewritten with n2, so the next TryParse reads a grouped
+                                // value in the current culture.
+                                detailNode["yjse"].InnerText = (value + detail.Je).ToString("n2");
+                            }
+                            else
+                            {
+                                forms.RemoveChild(detailNode);
+                            }
+                        }
+                    }
+                    xmlDoc.Save(fileXmlPath);
+                }
+
+
+            }
+
+            // The returned voucher number is 15 hex characters from a new GUID with no link to the
+            // file, and the deduction is always reported with code "000".
+            pzxh = Guid.NewGuid().ToString().Replace("-", "");
+            if (pzxh.Length > 15)
+                pzxh = pzxh.Substring(0, 15);
+            payInfo.Kkfhdm = "000";
+            
+            return pzxh;
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟作废扣款
+        /// </summary>
+        /// <param name="pzxh"></param>
+        /// <param name="yzpzzlDm"></param>
+        /// <param name="zsxmDm"></param>
+        public static void Cancel(string pzxh, string yzpzzlDm, string zsxmDm)
+        {
+            string xpath = string.Empty;
+            string hdPath = Path.Combine(
+                AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            if (!Directory.Exists(hdPath))
+            {
+                Directory.CreateDirectory(hdPath);
+            }
+            const string fileName = "HXZG_ZS_00377.xml";
+            string fileXmlPath = Path.Combine(hdPath, fileName);
+            if (File.Exists(fileXmlPath))
+            {
+                XmlDocument xmlDoc = new XmlDocument();
+                xmlDoc.Load(fileXmlPath);
+                XmlNamespaceManager nsMgr = new XmlNamespaceManager(xmlDoc.NameTable);
+                nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+
+                XmlNode forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
+                if (forms != null && forms.HasChildNodes)
+                {
+                    // The item is matched by voucher number and levy item, compared as numbers,
+                    // and every instalment line under that voucher with that levy item is a
+                    // candidate; only the first match is removed.
+                    xpath = string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = {0} and ab:zsxmDm = {1}]", pzxh, zsxmDm);
+                    XmlNode detailNode = xmlDoc.SelectSingleNode(xpath, nsMgr);
+                    if (detailNode != null)
+                    {
+                        forms.RemoveChild(detailNode);
+                    }
+                }
+
+
+                xmlDoc.Save(fileXmlPath);
+            }
+        }
+
+        /// <summary>
+        /// Loads every file in the demo HD folder into the download buffer as if it had been
+        /// fetched; the XsdNo is the file name without its extension.
+        /// </summary>
+        public static void LoadRegistrationData(Account account)
+        {
+            string demoDir = AccountReader.Instance.GetDemoAccountDataDirectory();
+            //读取本地已经定义好的数据
+            var hdDir = new DirectoryInfo(Path.Combine(demoDir, "HD"));
+            // This throws if the HD folder is missing, because it is not created here.
+            foreach (var item in hdDir.GetFiles())
+            {
+                GotDataModel data = new GotDataModel();
+                data.FileCRC = CRCUtility.GetCRC(item.FullName);
+                var sr = item.OpenText();
+                data.FileXml = sr.ReadToEnd();
+                sr.Close();
+                data.InsertTime = ProjectInstance.Instance.Now;
+                data.UpdateTime = data.InsertTime;
+                data.XsdNo = item.Name.Replace(item.Extension,"");
+
+                Package.DataBuffer.Add(data);
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using eTax.Library.IO;
+using eTax.Data.DbDataModel;
+
+namespace eTax.Data.Protocol
+{
+    public delegate void GetMessageDelegate(MessageModel message);
+
+    /// <summary>
+    /// 采集请求类型
+    /// </summary>
+    public enum CJLXEnum
+    {
+        /// <summary>
+        /// Values 0 to 4 are explicit; add new kinds at the end.
+        /// </summary>
+        CollectAnnualEnterpriseEmployees =0,
+
+        AnnualEnterpriseEmploymentReport =1,
+
+        TaxExemptionReport2024=2,
+
+        OtherTaxExemptionCollection2024 = 3,
+
+        IndividualOtherRegistration = 4,
+    }
+}

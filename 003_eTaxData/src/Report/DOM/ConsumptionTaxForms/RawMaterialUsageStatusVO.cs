@@ -1,0 +1,19 @@
+namespace eTax.Data.Report.DOM.ConsumptionTaxForms
+{
+    /// <summary>
+    /// Null defaults mean that unset fields are omitted.
+    /// </summary>
+    public class RawMaterialUsageStatusVO
+    {
+        public string bqsclysl;
+        public string qmkcsl;
+        public string sqkcsl;
+        public string sbuuid;
+        public string ewbhxh;
+        public string pzxh;
+        public string bqwgsl;
+    }
+    
+
+     
+}

@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+using eTax.Data.Report.DOM.ReturnForms;
+using eTax.Data.Register.SB.T961015;
+using eTax.Data.Register.SB.T961015.T961015003;
+
+namespace eTax.Data.Report.DOM.IncomeTaxForms
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlType("jmczyjdsb2021Ywbw")]
+    public class TaxReliefFilingBusiness2021
+    {
+
+        /// <summary>
+        /// Field names double as element names here, unlike the older class, which renames via
+        /// XmlElement; the XML element names line up with the older version.
+        /// </summary>
+        public BasicSectionBusiness2021 A200000Ywbd;
+
+        public A201020Ywbd2021 A201020Ywbd;
+
+        public A202000Ywbd2021 A202000Ywbd;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute("cgwgqyxxbgbYwbd")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("cgwgqyxxbgbVO")]
+        public List<ShareholderChangeBusiness> cgwgqyxxbgbYwbd;
+
+        public EquityInvestmentReturn dynsbabYwbd;
+
+    }
+}

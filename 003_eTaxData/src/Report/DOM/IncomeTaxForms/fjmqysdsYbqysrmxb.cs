@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+namespace eTax.Data.Report.DOM.IncomeTaxForms
+{
+	/// <summary>
+	/// The form is not created here, so it is omitted unless it is assigned.
+	/// </summary>
+	public class fjmqysdsYbqysrmxb
+	{
+		public fjmqysdsYbqysrmxbForm fjmqysdsYbqysrmxbForm;
+	}
+}

@@ -1,0 +1,69 @@
+using System.Xml.Serialization;
+using eTax.Library.Entity;
+using eTax.Library.Data.DBModel;
+using eTax.Library.Util.User.IDService;
+using eTax.Library.Entity.Zlzx;
+using eTax.Library.Data;
+
+namespace eTax.Data.Report.DOM.ReportSetA
+{
+    /// <summary>
+    /// Without an XmlRoot, XmlSerializer uses this XmlType name as the root element name when the
+    /// report is serialized on its own. Renaming the type changes the root and every reference to
+    /// it.
+    /// </summary>
+    [XmlType("Dbqykjhsbfcwbbywbw")]
+    public class EnterpriseBusinessReport : taxDoc
+    {
+        /// <summary>
+        /// 资产负债表
+        /// </summary>
+        [XmlElement("zcfzbVO")]
+        public DbqykjhsbfZcfzbVO BalanceSheetVO;
+        /// <summary>
+        /// 资产负债表补充信息
+        /// </summary>
+        [XmlElement("zcfzbbwxmVO")]
+        public zcfzbbwxmVO BalanceSheetDetailVO;
+        /// <summary>
+        /// 利润及利润分配表
+        /// </summary>
+        [XmlElement("lrjlrfpbVO")]
+        public DbqykjhsbfLrjlrfpbVO ProfitStatementVO;
+        /// <summary>
+        /// 所有者权益（股东权益）变动表
+        /// </summary>
+        [XmlElement("syzqybdbVO")]
+        public DbqykjhsbfSyzqybdbVO OwnerEquityChangeVO;
+        /// <summary>
+        /// 年度财务会计报告说明书
+        /// </summary>
+        [XmlElement("ndcwkjbgshbgVO")]
+        public AnnualAuditReportVO AnnualAuditReportVO;
+        /// <summary>
+        /// 非营利性民办学校的非货币性捐赠财产明细表
+        /// </summary>
+        [XmlElement("fyazxzfldbcclVO")]
+        public FyazxzfldbcclVO ExpenseDetailVO;
+        /// <summary>
+        /// 全额保险营销员社会责任摊销情况明细表
+        /// </summary>
+        [XmlElement("qykjzzfzVO")]
+        public QykjzzfzVO EnterpriseLiabilityVO;
+        /// <summary>
+        /// 其他视同广义金融公司商誉摊销情况明细表
+        /// </summary>
+        [XmlElement("qtsygxmjsdshzrsyqkVO")]
+        public QtsygxmjsdshzrsyqkVO OtherEquityInvestmentVO;
+        /// <summary>
+        /// 其他执行视同广义金融公司的股权投资情况明细表
+        /// </summary>
+        [XmlElement("qtzhsygxmdtjqkVO")]
+        public QtzhsygxmdtjqkVO OtherComprehensiveIncomeVO;
+        /// <summary>
+        /// 研发支出辅助资料表
+        /// </summary>
+        [XmlElement("yfzcfzzhzbVO")]
+        public PrepaidAssetLiabilityVO PrepaidAssetLiabilityVO;
+    }
+}

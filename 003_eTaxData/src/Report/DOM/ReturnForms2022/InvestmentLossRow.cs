@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace eTax.Data.Report.DOM.ReturnForms2022 {
+	/// <summary>
+	/// An investment loss row. Its structure is identical to the other loss row types.
+	/// </summary>
+	public class InvestmentLossRow {
+		[XmlElement("xmmc")]
+		public string ItemName;
+		[XmlElement("zzje")]
+		public string AccruedAmount;
+		[XmlElement("czsr")]
+		public string DisposalIncome;
+		[XmlElement("pcsr")]
+		public string ProvisionIncome;
+		[XmlElement("jsjc")]
+		public string CalculationDeduction;
+		[XmlElement("ssje")]
+		public string ActualAmount;
+		[XmlElement("nstzje")]
+		public string AdjustmentAmount;
+	}
+}

@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+using eTax.Data.Report.DOM.T061005;
+
+namespace eTax.Data.Report.DOM.VatReturnForms
+{
+    /// <summary>
+    /// The grid is written under its field name, and rows use the XmlType below.
+    /// </summary>
+    public class RealEstateDeductionReport
+    {
+        public sbbheadVO sbbhead;
+        public RealEstateDeductionRow[] bdcfqdkjsbGrid;
+    }
+
+    /// <summary>
+    /// This name is the row element name inside bdcfqdkjsbGrid.
+    /// </summary>
+    [XmlType("bdcfqdkjsbGridlbVO")]
+    public class RealEstateDeductionRow
+    {
+        public string ewbhxh;
+        public string hmc;
+        public string qcye;
+        public string bqydjse;
+        public string bqsjdjse;
+        public string bqsjdjse1;
+        public string bqfse;
+        public string qmye;
+    }
+}

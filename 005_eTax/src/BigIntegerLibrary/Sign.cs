@@ -1,0 +1,8 @@
+namespace BigIntegerLibrary
+{
+	enum Sign
+	{
+		Positive = +0,
+		Negative = +1,
+	};
+}

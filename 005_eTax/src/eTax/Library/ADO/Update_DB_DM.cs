@@ -1,0 +1,17 @@
+using System.Data.SQLite;
+
+using eTax.Library.IO;
+using eTax.Library.Collections;
+
+namespace eTax.Library.ADO
+{
+    /// <summary>
+    /// 代码库升级程序
+    /// </summary>
+    public class Update_DB_DM
+    {
+        public Update_DB_DM()
+        {
+        }
+    }
+}

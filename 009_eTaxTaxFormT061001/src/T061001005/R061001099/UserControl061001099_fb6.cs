@@ -1,0 +1,65 @@
+using eTax.TaxForm;
+using eTax.TaxForm.Common;
+using eTax.TaxForm.DataSource;
+using eTax.Library.UIControls;
+using System.Windows.Forms;
+
+namespace eTax.TaxForm.T061001.T061001005.R061001099
+{
+	//中文名 : 增值税一般纳税人 固定资产（不含不动产）进项税额抵扣情况表
+	//项目名 : ELDANIA.Card.BMS
+	//项目描述 : 增值税一般纳税人 固定资产（不含不动产）进项税额抵扣情况表
+	//命名空间 : eTax.TaxForm.T061001.T061001005.R061001099
+	/// <summary>
+	/// UserControl061001099_fb6相当于一个表格类， 主要布局内部称为“单元格”的EtaxLabel控件和EtaxTextBox控件, 布局时多个“单元格”形成相对固定的模式，即表格
+	/// </summary>
+	public partial class UserControl061001099_fb6 : UserControlReturnBase
+	{
+		#region
+
+		private static UserControl061001099_fb6 instance = null;
+
+		public UserControl061001099_fb6()
+		{
+			InitializeComponent();
+			// The position comes from label9's Top and Right (56 and 300). These line up with the
+			// header label7, which starts at x=300.
+			CreateControls(label9.Top, label9.Right, 1, 1, 1, 1,300);
+		
+			 // Likewise, label10 ends at x=900, where the header etaxLabel2 starts.
+			 CreateControls(label10.Top, label10.Right, 1, 1, 1, 2, 300);
+
+		}
+
+		/// <summary>
+		/// 说明:获取该表的实例
+		/// </summary>
+		public static UserControl061001099_fb6 Instance
+		{
+			get
+			{
+				// Built on first read; every later read returns that same control.
+				if(instance == null)
+					instance = new UserControl061001099_fb6();
+				return instance;
+			}
+		}
+
+		#endregion
+
+		#region
+
+		/// <summary>
+		/// 设置单元格是否只读
+		/// </summary>
+		/// <param name="row">行数</param>
+		/// <param name="collum">列数</param>
+		/// <returns>true = 只读，false = 非只读</returns>
+		public override bool ReadOnlyCell(int row, int collum)
+		{
+			// Every cell is read-only, whatever row or column is asked.
+			return true;
+		}
+		#endregion
+	}
+}

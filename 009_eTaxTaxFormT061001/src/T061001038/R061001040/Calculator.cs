@@ -1,0 +1,16 @@
+using eTax.Controller.Return;
+
+namespace eTax.TaxForm.T061001.T061001038.R061001040
+{
+    /// <summary>
+    /// Adds no rules; all calculation comes from ReturnCalculatorBase.
+    /// </summary>
+    public class Calculator : ReturnCalculatorBase
+    {
+        public Calculator()
+        {
+        }
+
+
+    }
+}

@@ -1,0 +1,16 @@
+using eTax.Library;
+using eTax.Data.Report.DO.T061005005;
+using eTax.Data.Report.DOM.T061005;
+
+namespace eTax.TaxForm.T061005.T061005005
+{
+    class ReportHelperT061005005
+    {
+        /// <summary>
+        /// Empty constructor; the class currently holds no state or behaviour.
+        /// </summary>
+        public ReportHelperT061005005()
+		{
+		}
+    }
+}

@@ -1,0 +1,19 @@
+using eTax.Controller;
+using eTax.Library;
+using eTax.Controller.UserCtrl;
+
+
+
+namespace eTax.TaxForm.T061008.T061008005.R061008008
+{
+    /// <summary>
+    /// Only an empty constructor is declared, so this page gets just the base behaviour.
+    /// </summary>
+    public class Calculator:ReturnCalculatorBase
+    {
+        public Calculator()
+        {
+        }
+    }
+
+}

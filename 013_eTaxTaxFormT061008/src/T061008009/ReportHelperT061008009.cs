@@ -1,0 +1,16 @@
+using eTax.Controller;
+using eTax.CodeClass;
+using eTax.Common;
+using eTax.Utility;
+using eTax.Library;
+
+namespace eTax.TaxForm.T061008.T061008009
+{
+    /// <summary>
+    /// 主表
+    /// </summary>
+    internal class ReportHelperT061008009
+    {
+
+    }
+}

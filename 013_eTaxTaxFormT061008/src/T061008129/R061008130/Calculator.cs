@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using eTax.Data;
+using eTax.Library;
+using eTax.TaxForm.T061001;
+using eTax.Controller.Business.AutoTax;
+
+namespace eTax.TaxForm.T061008.T061008129.R061008130
+{
+    /// <summary>
+    /// 计算器
+    /// </summary>
+    public class Calculator : ReturnCalculatorBase
+    {
+    }
+}

@@ -1,0 +1,2004 @@
+namespace eTax.TaxForm.T061008.T061008129.R061008133
+{
+    partial class UserControl061008133
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.labelR1C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C6 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C5 = new eTax.Library.UIControls.EtaxLabel();
+            this.label8 = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.label3 = new eTax.Library.UIControls.EtaxLabel();
+            this.label4 = new eTax.Library.UIControls.EtaxLabel();
+            this.label2 = new eTax.Library.UIControls.EtaxLabel();
+            this.label1 = new eTax.Library.UIControls.EtaxLabel();
+            this.label7 = new eTax.Library.UIControls.EtaxLabel();
+            this.label9 = new eTax.Library.UIControls.EtaxLabel();
+            this.label10 = new eTax.Library.UIControls.EtaxLabel();
+            this.label11 = new eTax.Library.UIControls.EtaxLabel();
+            this.label12 = new eTax.Library.UIControls.EtaxLabel();
+            this.label13 = new eTax.Library.UIControls.EtaxLabel();
+            this.label14 = new eTax.Library.UIControls.EtaxLabel();
+            this.label15 = new eTax.Library.UIControls.EtaxLabel();
+            this.label16 = new eTax.Library.UIControls.EtaxLabel();
+            this.label5 = new System.Windows.Forms.Label();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.panelContent.SuspendLayout();
+            this.panelBody.SuspendLayout();
+            this.panelHead.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelContent
+            // 
+            this.panelContent.Size = new System.Drawing.Size(1015, 1111);
+            // 
+            // panelBody
+            // 
+            this.panelBody.Controls.Add(this.labelR1C1);
+            this.panelBody.Controls.Add(this.labelR1C2);
+            this.panelBody.Controls.Add(this.labelR1C3);
+            this.panelBody.Controls.Add(this.labelR1C4);
+            this.panelBody.Controls.Add(this.labelR1C5);
+            this.panelBody.Controls.Add(this.labelR1C6);
+            this.panelBody.Controls.Add(this.labelR2C1);
+            this.panelBody.Controls.Add(this.labelR2C2);
+            this.panelBody.Controls.Add(this.labelR2C4);
+            this.panelBody.Controls.Add(this.labelR2C5);
+            this.panelBody.Controls.Add(this.labelR3C1);
+            this.panelBody.Controls.Add(this.labelR3C2);
+            this.panelBody.Controls.Add(this.labelR3C4);
+            this.panelBody.Controls.Add(this.labelR3C5);
+            this.panelBody.Controls.Add(this.labelR4C1);
+            this.panelBody.Controls.Add(this.labelR4C2);
+            this.panelBody.Controls.Add(this.labelR4C4);
+            this.panelBody.Controls.Add(this.labelR4C5);
+            this.panelBody.Controls.Add(this.labelR5C1);
+            this.panelBody.Controls.Add(this.labelR5C2);
+            this.panelBody.Controls.Add(this.labelR5C4);
+            this.panelBody.Controls.Add(this.labelR5C5);
+            this.panelBody.Controls.Add(this.labelR6C1);
+            this.panelBody.Controls.Add(this.labelR6C2);
+            this.panelBody.Controls.Add(this.labelR6C4);
+            this.panelBody.Controls.Add(this.labelR6C5);
+            this.panelBody.Controls.Add(this.labelR7C1);
+            this.panelBody.Controls.Add(this.labelR7C2);
+            this.panelBody.Controls.Add(this.labelR7C4);
+            this.panelBody.Controls.Add(this.labelR7C5);
+            this.panelBody.Controls.Add(this.labelR8C1);
+            this.panelBody.Controls.Add(this.labelR8C2);
+            this.panelBody.Controls.Add(this.labelR8C4);
+            this.panelBody.Controls.Add(this.labelR8C5);
+            this.panelBody.Controls.Add(this.labelR9C1);
+            this.panelBody.Controls.Add(this.labelR9C2);
+            this.panelBody.Controls.Add(this.labelR9C4);
+            this.panelBody.Controls.Add(this.labelR9C5);
+            this.panelBody.Controls.Add(this.labelR10C1);
+            this.panelBody.Controls.Add(this.labelR10C2);
+            this.panelBody.Controls.Add(this.labelR10C4);
+            this.panelBody.Controls.Add(this.labelR10C5);
+            this.panelBody.Controls.Add(this.labelR11C1);
+            this.panelBody.Controls.Add(this.label15);
+            this.panelBody.Controls.Add(this.label14);
+            this.panelBody.Controls.Add(this.label13);
+            this.panelBody.Controls.Add(this.label16);
+            this.panelBody.Controls.Add(this.label12);
+            this.panelBody.Controls.Add(this.label11);
+            this.panelBody.Controls.Add(this.label10);
+            this.panelBody.Controls.Add(this.label9);
+            this.panelBody.Controls.Add(this.label7);
+            this.panelBody.Controls.Add(this.labelR11C2);
+            this.panelBody.Controls.Add(this.labelR11C4);
+            this.panelBody.Controls.Add(this.labelR11C5);
+            this.panelBody.Controls.Add(this.labelR12C1);
+            this.panelBody.Controls.Add(this.labelR12C2);
+            this.panelBody.Controls.Add(this.labelR12C4);
+            this.panelBody.Controls.Add(this.labelR12C5);
+            this.panelBody.Controls.Add(this.labelR13C1);
+            this.panelBody.Controls.Add(this.labelR13C2);
+            this.panelBody.Controls.Add(this.labelR13C4);
+            this.panelBody.Controls.Add(this.labelR13C5);
+            this.panelBody.Controls.Add(this.labelR14C1);
+            this.panelBody.Controls.Add(this.labelR14C2);
+            this.panelBody.Controls.Add(this.labelR14C4);
+            this.panelBody.Controls.Add(this.labelR14C5);
+            this.panelBody.Controls.Add(this.labelR15C1);
+            this.panelBody.Controls.Add(this.labelR15C2);
+            this.panelBody.Controls.Add(this.labelR15C4);
+            this.panelBody.Controls.Add(this.labelR15C5);
+            this.panelBody.Controls.Add(this.labelR16C1);
+            this.panelBody.Controls.Add(this.labelR16C2);
+            this.panelBody.Controls.Add(this.labelR16C4);
+            this.panelBody.Controls.Add(this.labelR16C5);
+            this.panelBody.Controls.Add(this.labelR17C1);
+            this.panelBody.Controls.Add(this.labelR17C2);
+            this.panelBody.Controls.Add(this.labelR17C4);
+            this.panelBody.Controls.Add(this.labelR17C5);
+            this.panelBody.Controls.Add(this.labelR18C1);
+            this.panelBody.Controls.Add(this.labelR18C2);
+            this.panelBody.Controls.Add(this.labelR18C4);
+            this.panelBody.Controls.Add(this.labelR18C5);
+            this.panelBody.Controls.Add(this.labelR19C1);
+            this.panelBody.Controls.Add(this.labelR19C2);
+            this.panelBody.Controls.Add(this.labelR19C4);
+            this.panelBody.Controls.Add(this.labelR19C5);
+            this.panelBody.Controls.Add(this.labelR20C1);
+            this.panelBody.Controls.Add(this.labelR20C2);
+            this.panelBody.Controls.Add(this.labelR20C4);
+            this.panelBody.Controls.Add(this.labelR20C5);
+            this.panelBody.Controls.Add(this.labelR21C1);
+            this.panelBody.Controls.Add(this.labelR21C2);
+            this.panelBody.Controls.Add(this.labelR21C4);
+            this.panelBody.Controls.Add(this.labelR21C5);
+            this.panelBody.Controls.Add(this.labelR22C1);
+            this.panelBody.Controls.Add(this.labelR22C2);
+            this.panelBody.Controls.Add(this.labelR22C4);
+            this.panelBody.Controls.Add(this.labelR22C5);
+            this.panelBody.Controls.Add(this.labelR23C1);
+            this.panelBody.Controls.Add(this.labelR23C2);
+            this.panelBody.Controls.Add(this.labelR23C4);
+            this.panelBody.Controls.Add(this.labelR23C5);
+            this.panelBody.Controls.Add(this.labelR24C1);
+            this.panelBody.Controls.Add(this.labelR24C2);
+            this.panelBody.Controls.Add(this.labelR24C4);
+            this.panelBody.Controls.Add(this.labelR24C5);
+            this.panelBody.Controls.Add(this.labelR25C1);
+            this.panelBody.Controls.Add(this.labelR25C2);
+            this.panelBody.Controls.Add(this.labelR25C4);
+            this.panelBody.Controls.Add(this.labelR25C5);
+            this.panelBody.Controls.Add(this.labelR26C1);
+            this.panelBody.Controls.Add(this.labelR26C2);
+            this.panelBody.Controls.Add(this.labelR26C4);
+            this.panelBody.Controls.Add(this.labelR26C5);
+            this.panelBody.Controls.Add(this.labelR27C1);
+            this.panelBody.Controls.Add(this.labelR27C2);
+            this.panelBody.Controls.Add(this.labelR27C4);
+            this.panelBody.Controls.Add(this.labelR27C5);
+            this.panelBody.Controls.Add(this.labelR28C1);
+            this.panelBody.Controls.Add(this.labelR28C2);
+            this.panelBody.Controls.Add(this.labelR28C4);
+            this.panelBody.Controls.Add(this.labelR28C5);
+            this.panelBody.Controls.Add(this.labelR29C1);
+            this.panelBody.Controls.Add(this.labelR29C2);
+            this.panelBody.Controls.Add(this.labelR29C4);
+            this.panelBody.Controls.Add(this.labelR29C5);
+            this.panelBody.Controls.Add(this.labelR30C1);
+            this.panelBody.Controls.Add(this.labelR30C2);
+            this.panelBody.Controls.Add(this.labelR30C4);
+            this.panelBody.Controls.Add(this.labelR30C5);
+            this.panelBody.Controls.Add(this.labelR31C1);
+            this.panelBody.Controls.Add(this.labelR31C2);
+            this.panelBody.Controls.Add(this.labelR31C4);
+            this.panelBody.Controls.Add(this.labelR31C5);
+            this.panelBody.Controls.Add(this.labelR32C1);
+            this.panelBody.Controls.Add(this.labelR32C2);
+            this.panelBody.Controls.Add(this.labelR32C4);
+            this.panelBody.Controls.Add(this.labelR32C5);
+            this.panelBody.Controls.Add(this.labelR33C1);
+            this.panelBody.Controls.Add(this.labelR33C2);
+            this.panelBody.Controls.Add(this.labelR33C4);
+            this.panelBody.Controls.Add(this.labelR33C5);
+            this.panelBody.Location = new System.Drawing.Point(0, 156);
+            this.panelBody.Size = new System.Drawing.Size(1015, 955);
+            // 
+            // panelFoot
+            // 
+            this.panelFoot.Location = new System.Drawing.Point(0, 1111);
+            this.panelFoot.Size = new System.Drawing.Size(1015, 0);
+            // 
+            // panelHead
+            // 
+            this.panelHead.Controls.Add(this.comboBox1);
+            this.panelHead.Controls.Add(this.label5);
+            this.panelHead.Controls.Add(this.label8);
+            this.panelHead.Controls.Add(this.nsrmc);
+            this.panelHead.Controls.Add(this.nsrsbh);
+            this.panelHead.Controls.Add(this.label3);
+            this.panelHead.Controls.Add(this.label4);
+            this.panelHead.Controls.Add(this.label2);
+            this.panelHead.Controls.Add(this.label1);
+            this.panelHead.Size = new System.Drawing.Size(1015, 156);
+            // 
+            // labelR1C1
+            // 
+            this.labelR1C1.Location = new System.Drawing.Point(24, 0);
+            this.labelR1C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR1C1.Name = "labelR1C1";
+            this.labelR1C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR1C1.TabIndex = 0;
+            this.labelR1C1.Text = "项目";
+            this.labelR1C1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR1C2
+            // 
+            this.labelR1C2.Location = new System.Drawing.Point(283, 0);
+            this.labelR1C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR1C2.Name = "labelR1C2";
+            this.labelR1C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR1C2.TabIndex = 1;
+            this.labelR1C2.Text = "行次";
+            this.labelR1C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR1C3
+            // 
+            this.labelR1C3.Location = new System.Drawing.Point(353, 0);
+            this.labelR1C3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR1C3.Name = "labelR1C3";
+            this.labelR1C3.Size = new System.Drawing.Size(150, 28);
+            this.labelR1C3.TabIndex = 2;
+            this.labelR1C3.Text = "金额";
+            this.labelR1C3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR1C4
+            // 
+            this.labelR1C4.Location = new System.Drawing.Point(503, 0);
+            this.labelR1C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR1C4.Name = "labelR1C4";
+            this.labelR1C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR1C4.TabIndex = 3;
+            this.labelR1C4.Text = "项目";
+            this.labelR1C4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR1C5
+            // 
+            this.labelR1C5.Location = new System.Drawing.Point(762, 0);
+            this.labelR1C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR1C5.Name = "labelR1C5";
+            this.labelR1C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR1C5.TabIndex = 4;
+            this.labelR1C5.Text = "行次";
+            this.labelR1C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR1C6
+            // 
+            this.labelR1C6.Location = new System.Drawing.Point(832, 0);
+            this.labelR1C6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR1C6.Name = "labelR1C6";
+            this.labelR1C6.Size = new System.Drawing.Size(150, 28);
+            this.labelR1C6.TabIndex = 5;
+            this.labelR1C6.Text = "金额";
+            this.labelR1C6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR2C1
+            // 
+            this.labelR2C1.Location = new System.Drawing.Point(24, 28);
+            this.labelR2C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR2C1.Name = "labelR2C1";
+            this.labelR2C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR2C1.TabIndex = 6;
+            this.labelR2C1.Text = "一、实收资本（或股本）：";
+            this.labelR2C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR2C2
+            // 
+            this.labelR2C2.Location = new System.Drawing.Point(283, 28);
+            this.labelR2C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR2C2.Name = "labelR2C2";
+            this.labelR2C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR2C2.TabIndex = 7;
+            this.labelR2C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR2C4
+            // 
+            this.labelR2C4.Location = new System.Drawing.Point(503, 28);
+            this.labelR2C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR2C4.Name = "labelR2C4";
+            this.labelR2C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR2C4.TabIndex = 9;
+            this.labelR2C4.Text = "本年减少数";
+            this.labelR2C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR2C5
+            // 
+            this.labelR2C5.Location = new System.Drawing.Point(762, 28);
+            this.labelR2C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR2C5.Name = "labelR2C5";
+            this.labelR2C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR2C5.TabIndex = 10;
+            this.labelR2C5.Text = "29";
+            this.labelR2C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR3C1
+            // 
+            this.labelR3C1.Location = new System.Drawing.Point(24, 56);
+            this.labelR3C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR3C1.Name = "labelR3C1";
+            this.labelR3C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR3C1.TabIndex = 12;
+            this.labelR3C1.Text = "年初余额";
+            this.labelR3C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR3C2
+            // 
+            this.labelR3C2.Location = new System.Drawing.Point(283, 56);
+            this.labelR3C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR3C2.Name = "labelR3C2";
+            this.labelR3C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR3C2.TabIndex = 13;
+            this.labelR3C2.Text = "1";
+            this.labelR3C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR3C4
+            // 
+            this.labelR3C4.Location = new System.Drawing.Point(503, 56);
+            this.labelR3C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR3C4.Name = "labelR3C4";
+            this.labelR3C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR3C4.TabIndex = 15;
+            this.labelR3C4.Text = "年末余额";
+            this.labelR3C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR3C5
+            // 
+            this.labelR3C5.Location = new System.Drawing.Point(762, 56);
+            this.labelR3C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR3C5.Name = "labelR3C5";
+            this.labelR3C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR3C5.TabIndex = 16;
+            this.labelR3C5.Text = "30";
+            this.labelR3C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR4C1
+            // 
+            this.labelR4C1.Location = new System.Drawing.Point(24, 84);
+            this.labelR4C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR4C1.Name = "labelR4C1";
+            this.labelR4C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR4C1.TabIndex = 18;
+            this.labelR4C1.Text = "本年增加数";
+            this.labelR4C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR4C2
+            // 
+            this.labelR4C2.Location = new System.Drawing.Point(283, 84);
+            this.labelR4C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR4C2.Name = "labelR4C2";
+            this.labelR4C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR4C2.TabIndex = 19;
+            this.labelR4C2.Text = "2";
+            this.labelR4C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR4C4
+            // 
+            this.labelR4C4.Location = new System.Drawing.Point(503, 84);
+            this.labelR4C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR4C4.Name = "labelR4C4";
+            this.labelR4C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR4C4.TabIndex = 21;
+            this.labelR4C4.Text = "五、法定和任意盈余公积金：";
+            this.labelR4C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR4C5
+            // 
+            this.labelR4C5.Location = new System.Drawing.Point(762, 84);
+            this.labelR4C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR4C5.Name = "labelR4C5";
+            this.labelR4C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR4C5.TabIndex = 22;
+            this.labelR4C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR5C1
+            // 
+            this.labelR5C1.Location = new System.Drawing.Point(24, 112);
+            this.labelR5C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR5C1.Name = "labelR5C1";
+            this.labelR5C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR5C1.TabIndex = 24;
+            this.labelR5C1.Text = "其中：资本公积转入";
+            this.labelR5C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR5C2
+            // 
+            this.labelR5C2.Location = new System.Drawing.Point(283, 112);
+            this.labelR5C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR5C2.Name = "labelR5C2";
+            this.labelR5C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR5C2.TabIndex = 25;
+            this.labelR5C2.Text = "3";
+            this.labelR5C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR5C4
+            // 
+            this.labelR5C4.Location = new System.Drawing.Point(503, 112);
+            this.labelR5C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR5C4.Name = "labelR5C4";
+            this.labelR5C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR5C4.TabIndex = 27;
+            this.labelR5C4.Text = "年初余额";
+            this.labelR5C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR5C5
+            // 
+            this.labelR5C5.Location = new System.Drawing.Point(762, 112);
+            this.labelR5C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR5C5.Name = "labelR5C5";
+            this.labelR5C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR5C5.TabIndex = 28;
+            this.labelR5C5.Text = "31";
+            this.labelR5C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR6C1
+            // 
+            this.labelR6C1.Location = new System.Drawing.Point(24, 140);
+            this.labelR6C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR6C1.Name = "labelR6C1";
+            this.labelR6C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR6C1.TabIndex = 30;
+            this.labelR6C1.Text = "盈余公积转入";
+            this.labelR6C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR6C2
+            // 
+            this.labelR6C2.Location = new System.Drawing.Point(283, 140);
+            this.labelR6C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR6C2.Name = "labelR6C2";
+            this.labelR6C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR6C2.TabIndex = 31;
+            this.labelR6C2.Text = "4";
+            this.labelR6C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR6C4
+            // 
+            this.labelR6C4.Location = new System.Drawing.Point(503, 140);
+            this.labelR6C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR6C4.Name = "labelR6C4";
+            this.labelR6C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR6C4.TabIndex = 33;
+            this.labelR6C4.Text = "本年增加数";
+            this.labelR6C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR6C5
+            // 
+            this.labelR6C5.Location = new System.Drawing.Point(762, 140);
+            this.labelR6C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR6C5.Name = "labelR6C5";
+            this.labelR6C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR6C5.TabIndex = 34;
+            this.labelR6C5.Text = "32";
+            this.labelR6C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR7C1
+            // 
+            this.labelR7C1.Location = new System.Drawing.Point(24, 168);
+            this.labelR7C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR7C1.Name = "labelR7C1";
+            this.labelR7C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR7C1.TabIndex = 36;
+            this.labelR7C1.Text = "利润分配转入";
+            this.labelR7C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR7C2
+            // 
+            this.labelR7C2.Location = new System.Drawing.Point(283, 168);
+            this.labelR7C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR7C2.Name = "labelR7C2";
+            this.labelR7C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR7C2.TabIndex = 37;
+            this.labelR7C2.Text = "5";
+            this.labelR7C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR7C4
+            // 
+            this.labelR7C4.Location = new System.Drawing.Point(503, 168);
+            this.labelR7C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR7C4.Name = "labelR7C4";
+            this.labelR7C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR7C4.TabIndex = 39;
+            this.labelR7C4.Text = "其中：从净利润中提取数";
+            this.labelR7C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR7C5
+            // 
+            this.labelR7C5.Location = new System.Drawing.Point(762, 168);
+            this.labelR7C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR7C5.Name = "labelR7C5";
+            this.labelR7C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR7C5.TabIndex = 40;
+            this.labelR7C5.Text = "33";
+            this.labelR7C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR8C1
+            // 
+            this.labelR8C1.Location = new System.Drawing.Point(24, 196);
+            this.labelR8C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR8C1.Name = "labelR8C1";
+            this.labelR8C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR8C1.TabIndex = 42;
+            this.labelR8C1.Text = "新增资本（或股本）";
+            this.labelR8C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR8C2
+            // 
+            this.labelR8C2.Location = new System.Drawing.Point(283, 196);
+            this.labelR8C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR8C2.Name = "labelR8C2";
+            this.labelR8C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR8C2.TabIndex = 43;
+            this.labelR8C2.Text = "6";
+            this.labelR8C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR8C4
+            // 
+            this.labelR8C4.Location = new System.Drawing.Point(503, 196);
+            this.labelR8C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR8C4.Name = "labelR8C4";
+            this.labelR8C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR8C4.TabIndex = 45;
+            this.labelR8C4.Text = "其中：法定盈余公积";
+            this.labelR8C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR8C5
+            // 
+            this.labelR8C5.Location = new System.Drawing.Point(762, 196);
+            this.labelR8C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR8C5.Name = "labelR8C5";
+            this.labelR8C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR8C5.TabIndex = 46;
+            this.labelR8C5.Text = "34";
+            this.labelR8C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR9C1
+            // 
+            this.labelR9C1.Location = new System.Drawing.Point(24, 224);
+            this.labelR9C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR9C1.Name = "labelR9C1";
+            this.labelR9C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR9C1.TabIndex = 48;
+            this.labelR9C1.Text = "本年减少数";
+            this.labelR9C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR9C2
+            // 
+            this.labelR9C2.Location = new System.Drawing.Point(283, 224);
+            this.labelR9C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR9C2.Name = "labelR9C2";
+            this.labelR9C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR9C2.TabIndex = 49;
+            this.labelR9C2.Text = "7";
+            this.labelR9C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR9C4
+            // 
+            this.labelR9C4.Location = new System.Drawing.Point(503, 224);
+            this.labelR9C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR9C4.Name = "labelR9C4";
+            this.labelR9C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR9C4.TabIndex = 51;
+            this.labelR9C4.Text = "任意盈余公积";
+            this.labelR9C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR9C5
+            // 
+            this.labelR9C5.Location = new System.Drawing.Point(762, 224);
+            this.labelR9C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR9C5.Name = "labelR9C5";
+            this.labelR9C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR9C5.TabIndex = 52;
+            this.labelR9C5.Text = "35";
+            this.labelR9C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR10C1
+            // 
+            this.labelR10C1.Location = new System.Drawing.Point(24, 252);
+            this.labelR10C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR10C1.Name = "labelR10C1";
+            this.labelR10C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR10C1.TabIndex = 54;
+            this.labelR10C1.Text = "年末余额";
+            this.labelR10C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR10C2
+            // 
+            this.labelR10C2.Location = new System.Drawing.Point(283, 252);
+            this.labelR10C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR10C2.Name = "labelR10C2";
+            this.labelR10C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR10C2.TabIndex = 55;
+            this.labelR10C2.Text = "8";
+            this.labelR10C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR10C4
+            // 
+            this.labelR10C4.Location = new System.Drawing.Point(503, 252);
+            this.labelR10C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR10C4.Name = "labelR10C4";
+            this.labelR10C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR10C4.TabIndex = 57;
+            this.labelR10C4.Text = "其他";
+            this.labelR10C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR10C5
+            // 
+            this.labelR10C5.Location = new System.Drawing.Point(762, 252);
+            this.labelR10C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR10C5.Name = "labelR10C5";
+            this.labelR10C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR10C5.TabIndex = 58;
+            this.labelR10C5.Text = "36";
+            this.labelR10C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR11C1
+            // 
+            this.labelR11C1.Location = new System.Drawing.Point(24, 280);
+            this.labelR11C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR11C1.Name = "labelR11C1";
+            this.labelR11C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR11C1.TabIndex = 60;
+            this.labelR11C1.Text = "二、资本公积：";
+            this.labelR11C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR11C2
+            // 
+            this.labelR11C2.Location = new System.Drawing.Point(283, 280);
+            this.labelR11C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR11C2.Name = "labelR11C2";
+            this.labelR11C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR11C2.TabIndex = 61;
+            this.labelR11C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR11C4
+            // 
+            this.labelR11C4.Location = new System.Drawing.Point(503, 280);
+            this.labelR11C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR11C4.Name = "labelR11C4";
+            this.labelR11C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR11C4.TabIndex = 63;
+            this.labelR11C4.Text = "本年减少数";
+            this.labelR11C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR11C5
+            // 
+            this.labelR11C5.Location = new System.Drawing.Point(762, 280);
+            this.labelR11C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR11C5.Name = "labelR11C5";
+            this.labelR11C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR11C5.TabIndex = 64;
+            this.labelR11C5.Text = "37";
+            this.labelR11C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR12C1
+            // 
+            this.labelR12C1.Location = new System.Drawing.Point(24, 308);
+            this.labelR12C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR12C1.Name = "labelR12C1";
+            this.labelR12C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR12C1.TabIndex = 66;
+            this.labelR12C1.Text = "年初余额";
+            this.labelR12C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR12C2
+            // 
+            this.labelR12C2.Location = new System.Drawing.Point(283, 308);
+            this.labelR12C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR12C2.Name = "labelR12C2";
+            this.labelR12C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR12C2.TabIndex = 67;
+            this.labelR12C2.Text = "9";
+            this.labelR12C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR12C4
+            // 
+            this.labelR12C4.Location = new System.Drawing.Point(503, 308);
+            this.labelR12C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR12C4.Name = "labelR12C4";
+            this.labelR12C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR12C4.TabIndex = 69;
+            this.labelR12C4.Text = "其中：弥补亏损";
+            this.labelR12C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR12C5
+            // 
+            this.labelR12C5.Location = new System.Drawing.Point(762, 308);
+            this.labelR12C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR12C5.Name = "labelR12C5";
+            this.labelR12C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR12C5.TabIndex = 70;
+            this.labelR12C5.Text = "38";
+            this.labelR12C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR13C1
+            // 
+            this.labelR13C1.Location = new System.Drawing.Point(24, 336);
+            this.labelR13C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR13C1.Name = "labelR13C1";
+            this.labelR13C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR13C1.TabIndex = 72;
+            this.labelR13C1.Text = "本年增加数";
+            this.labelR13C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR13C2
+            // 
+            this.labelR13C2.Location = new System.Drawing.Point(283, 336);
+            this.labelR13C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR13C2.Name = "labelR13C2";
+            this.labelR13C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR13C2.TabIndex = 73;
+            this.labelR13C2.Text = "10";
+            this.labelR13C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR13C4
+            // 
+            this.labelR13C4.Location = new System.Drawing.Point(503, 336);
+            this.labelR13C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR13C4.Name = "labelR13C4";
+            this.labelR13C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR13C4.TabIndex = 75;
+            this.labelR13C4.Text = "转增资本（或股本）";
+            this.labelR13C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR13C5
+            // 
+            this.labelR13C5.Location = new System.Drawing.Point(762, 336);
+            this.labelR13C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR13C5.Name = "labelR13C5";
+            this.labelR13C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR13C5.TabIndex = 76;
+            this.labelR13C5.Text = "39";
+            this.labelR13C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR14C1
+            // 
+            this.labelR14C1.Location = new System.Drawing.Point(24, 364);
+            this.labelR14C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR14C1.Name = "labelR14C1";
+            this.labelR14C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR14C1.TabIndex = 78;
+            this.labelR14C1.Text = "其中：资本（或股本）溢价";
+            this.labelR14C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR14C2
+            // 
+            this.labelR14C2.Location = new System.Drawing.Point(283, 364);
+            this.labelR14C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR14C2.Name = "labelR14C2";
+            this.labelR14C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR14C2.TabIndex = 79;
+            this.labelR14C2.Text = "11";
+            this.labelR14C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR14C4
+            // 
+            this.labelR14C4.Location = new System.Drawing.Point(503, 364);
+            this.labelR14C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR14C4.Name = "labelR14C4";
+            this.labelR14C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR14C4.TabIndex = 81;
+            this.labelR14C4.Text = "分派现金股利或利润";
+            this.labelR14C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR14C5
+            // 
+            this.labelR14C5.Location = new System.Drawing.Point(762, 364);
+            this.labelR14C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR14C5.Name = "labelR14C5";
+            this.labelR14C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR14C5.TabIndex = 82;
+            this.labelR14C5.Text = "40";
+            this.labelR14C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR15C1
+            // 
+            this.labelR15C1.Location = new System.Drawing.Point(24, 392);
+            this.labelR15C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR15C1.Name = "labelR15C1";
+            this.labelR15C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR15C1.TabIndex = 84;
+            this.labelR15C1.Text = "接受非现金资产捐赠准备";
+            this.labelR15C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR15C2
+            // 
+            this.labelR15C2.Location = new System.Drawing.Point(283, 392);
+            this.labelR15C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR15C2.Name = "labelR15C2";
+            this.labelR15C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR15C2.TabIndex = 85;
+            this.labelR15C2.Text = "12";
+            this.labelR15C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR15C4
+            // 
+            this.labelR15C4.Location = new System.Drawing.Point(503, 392);
+            this.labelR15C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR15C4.Name = "labelR15C4";
+            this.labelR15C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR15C4.TabIndex = 87;
+            this.labelR15C4.Text = "分派股票股利";
+            this.labelR15C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR15C5
+            // 
+            this.labelR15C5.Location = new System.Drawing.Point(762, 392);
+            this.labelR15C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR15C5.Name = "labelR15C5";
+            this.labelR15C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR15C5.TabIndex = 88;
+            this.labelR15C5.Text = "41";
+            this.labelR15C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR16C1
+            // 
+            this.labelR16C1.Location = new System.Drawing.Point(24, 420);
+            this.labelR16C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR16C1.Name = "labelR16C1";
+            this.labelR16C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR16C1.TabIndex = 90;
+            this.labelR16C1.Text = "接受现金捐赠";
+            this.labelR16C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR16C2
+            // 
+            this.labelR16C2.Location = new System.Drawing.Point(283, 420);
+            this.labelR16C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR16C2.Name = "labelR16C2";
+            this.labelR16C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR16C2.TabIndex = 91;
+            this.labelR16C2.Text = "13";
+            this.labelR16C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR16C4
+            // 
+            this.labelR16C4.Location = new System.Drawing.Point(503, 420);
+            this.labelR16C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR16C4.Name = "labelR16C4";
+            this.labelR16C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR16C4.TabIndex = 93;
+            this.labelR16C4.Text = "年末余额";
+            this.labelR16C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR16C5
+            // 
+            this.labelR16C5.Location = new System.Drawing.Point(762, 420);
+            this.labelR16C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR16C5.Name = "labelR16C5";
+            this.labelR16C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR16C5.TabIndex = 94;
+            this.labelR16C5.Text = "42";
+            this.labelR16C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR17C1
+            // 
+            this.labelR17C1.Location = new System.Drawing.Point(24, 448);
+            this.labelR17C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR17C1.Name = "labelR17C1";
+            this.labelR17C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR17C1.TabIndex = 96;
+            this.labelR17C1.Text = "股权投资准备";
+            this.labelR17C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR17C2
+            // 
+            this.labelR17C2.Location = new System.Drawing.Point(283, 448);
+            this.labelR17C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR17C2.Name = "labelR17C2";
+            this.labelR17C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR17C2.TabIndex = 97;
+            this.labelR17C2.Text = "14";
+            this.labelR17C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR17C4
+            // 
+            this.labelR17C4.Location = new System.Drawing.Point(503, 448);
+            this.labelR17C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR17C4.Name = "labelR17C4";
+            this.labelR17C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR17C4.TabIndex = 99;
+            this.labelR17C4.Text = "其中：法定盈余公积";
+            this.labelR17C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR17C5
+            // 
+            this.labelR17C5.Location = new System.Drawing.Point(762, 448);
+            this.labelR17C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR17C5.Name = "labelR17C5";
+            this.labelR17C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR17C5.TabIndex = 100;
+            this.labelR17C5.Text = "43";
+            this.labelR17C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR18C1
+            // 
+            this.labelR18C1.Location = new System.Drawing.Point(24, 476);
+            this.labelR18C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR18C1.Name = "labelR18C1";
+            this.labelR18C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR18C1.TabIndex = 102;
+            this.labelR18C1.Text = "外币资本折算差额";
+            this.labelR18C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR18C2
+            // 
+            this.labelR18C2.Location = new System.Drawing.Point(283, 476);
+            this.labelR18C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR18C2.Name = "labelR18C2";
+            this.labelR18C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR18C2.TabIndex = 103;
+            this.labelR18C2.Text = "15";
+            this.labelR18C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR18C4
+            // 
+            this.labelR18C4.Location = new System.Drawing.Point(503, 476);
+            this.labelR18C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR18C4.Name = "labelR18C4";
+            this.labelR18C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR18C4.TabIndex = 105;
+            this.labelR18C4.Text = "任意盈余公积";
+            this.labelR18C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR18C5
+            // 
+            this.labelR18C5.Location = new System.Drawing.Point(762, 476);
+            this.labelR18C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR18C5.Name = "labelR18C5";
+            this.labelR18C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR18C5.TabIndex = 106;
+            this.labelR18C5.Text = "44";
+            this.labelR18C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR19C1
+            // 
+            this.labelR19C1.Location = new System.Drawing.Point(24, 504);
+            this.labelR19C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR19C1.Name = "labelR19C1";
+            this.labelR19C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR19C1.TabIndex = 108;
+            this.labelR19C1.Text = "关联交易差额";
+            this.labelR19C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR19C2
+            // 
+            this.labelR19C2.Location = new System.Drawing.Point(283, 504);
+            this.labelR19C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR19C2.Name = "labelR19C2";
+            this.labelR19C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR19C2.TabIndex = 109;
+            this.labelR19C2.Text = "16";
+            this.labelR19C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR19C4
+            // 
+            this.labelR19C4.Location = new System.Drawing.Point(503, 504);
+            this.labelR19C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR19C4.Name = "labelR19C4";
+            this.labelR19C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR19C4.TabIndex = 111;
+            this.labelR19C4.Text = "其他";
+            this.labelR19C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR19C5
+            // 
+            this.labelR19C5.Location = new System.Drawing.Point(762, 504);
+            this.labelR19C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR19C5.Name = "labelR19C5";
+            this.labelR19C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR19C5.TabIndex = 112;
+            this.labelR19C5.Text = "45";
+            this.labelR19C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR20C1
+            // 
+            this.labelR20C1.Location = new System.Drawing.Point(24, 532);
+            this.labelR20C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR20C1.Name = "labelR20C1";
+            this.labelR20C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR20C1.TabIndex = 114;
+            this.labelR20C1.Text = "其他资本公积";
+            this.labelR20C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR20C2
+            // 
+            this.labelR20C2.Location = new System.Drawing.Point(283, 532);
+            this.labelR20C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR20C2.Name = "labelR20C2";
+            this.labelR20C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR20C2.TabIndex = 115;
+            this.labelR20C2.Text = "17";
+            this.labelR20C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR20C4
+            // 
+            this.labelR20C4.Location = new System.Drawing.Point(503, 532);
+            this.labelR20C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR20C4.Name = "labelR20C4";
+            this.labelR20C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR20C4.TabIndex = 117;
+            this.labelR20C4.Text = "六、未确认投资损失";
+            this.labelR20C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR20C5
+            // 
+            this.labelR20C5.Location = new System.Drawing.Point(762, 532);
+            this.labelR20C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR20C5.Name = "labelR20C5";
+            this.labelR20C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR20C5.TabIndex = 118;
+            this.labelR20C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR21C1
+            // 
+            this.labelR21C1.Location = new System.Drawing.Point(24, 560);
+            this.labelR21C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR21C1.Name = "labelR21C1";
+            this.labelR21C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR21C1.TabIndex = 120;
+            this.labelR21C1.Text = "本年减少数";
+            this.labelR21C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR21C2
+            // 
+            this.labelR21C2.Location = new System.Drawing.Point(283, 560);
+            this.labelR21C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR21C2.Name = "labelR21C2";
+            this.labelR21C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR21C2.TabIndex = 121;
+            this.labelR21C2.Text = "18";
+            this.labelR21C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR21C4
+            // 
+            this.labelR21C4.Location = new System.Drawing.Point(503, 560);
+            this.labelR21C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR21C4.Name = "labelR21C4";
+            this.labelR21C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR21C4.TabIndex = 123;
+            this.labelR21C4.Text = "年初未确认投资损失";
+            this.labelR21C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR21C5
+            // 
+            this.labelR21C5.Location = new System.Drawing.Point(762, 560);
+            this.labelR21C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR21C5.Name = "labelR21C5";
+            this.labelR21C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR21C5.TabIndex = 124;
+            this.labelR21C5.Text = "46";
+            this.labelR21C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR22C1
+            // 
+            this.labelR22C1.Location = new System.Drawing.Point(24, 588);
+            this.labelR22C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR22C1.Name = "labelR22C1";
+            this.labelR22C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR22C1.TabIndex = 126;
+            this.labelR22C1.Text = "其中：转增资本（或股本）";
+            this.labelR22C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR22C2
+            // 
+            this.labelR22C2.Location = new System.Drawing.Point(283, 588);
+            this.labelR22C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR22C2.Name = "labelR22C2";
+            this.labelR22C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR22C2.TabIndex = 127;
+            this.labelR22C2.Text = "19";
+            this.labelR22C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR22C4
+            // 
+            this.labelR22C4.Location = new System.Drawing.Point(503, 588);
+            this.labelR22C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR22C4.Name = "labelR22C4";
+            this.labelR22C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR22C4.TabIndex = 129;
+            this.labelR22C4.Text = "本年增加数（减少以“-”号填列）";
+            this.labelR22C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR22C5
+            // 
+            this.labelR22C5.Location = new System.Drawing.Point(762, 588);
+            this.labelR22C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR22C5.Name = "labelR22C5";
+            this.labelR22C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR22C5.TabIndex = 130;
+            this.labelR22C5.Text = "47";
+            this.labelR22C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR23C1
+            // 
+            this.labelR23C1.Location = new System.Drawing.Point(24, 616);
+            this.labelR23C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR23C1.Name = "labelR23C1";
+            this.labelR23C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR23C1.TabIndex = 132;
+            this.labelR23C1.Text = "年末余额";
+            this.labelR23C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR23C2
+            // 
+            this.labelR23C2.Location = new System.Drawing.Point(283, 616);
+            this.labelR23C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR23C2.Name = "labelR23C2";
+            this.labelR23C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR23C2.TabIndex = 133;
+            this.labelR23C2.Text = "20";
+            this.labelR23C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR23C4
+            // 
+            this.labelR23C4.Location = new System.Drawing.Point(503, 616);
+            this.labelR23C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR23C4.Name = "labelR23C4";
+            this.labelR23C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR23C4.TabIndex = 135;
+            this.labelR23C4.Text = "年末未确认投资损失";
+            this.labelR23C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR23C5
+            // 
+            this.labelR23C5.Location = new System.Drawing.Point(762, 616);
+            this.labelR23C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR23C5.Name = "labelR23C5";
+            this.labelR23C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR23C5.TabIndex = 136;
+            this.labelR23C5.Text = "48";
+            this.labelR23C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR24C1
+            // 
+            this.labelR24C1.Location = new System.Drawing.Point(24, 644);
+            this.labelR24C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR24C1.Name = "labelR24C1";
+            this.labelR24C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR24C1.TabIndex = 138;
+            this.labelR24C1.Text = "三、一般风险准备金：";
+            this.labelR24C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR24C2
+            // 
+            this.labelR24C2.Location = new System.Drawing.Point(283, 644);
+            this.labelR24C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR24C2.Name = "labelR24C2";
+            this.labelR24C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR24C2.TabIndex = 139;
+            this.labelR24C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR24C4
+            // 
+            this.labelR24C4.Location = new System.Drawing.Point(503, 644);
+            this.labelR24C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR24C4.Name = "labelR24C4";
+            this.labelR24C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR24C4.TabIndex = 141;
+            this.labelR24C4.Text = "七、未分配利润：";
+            this.labelR24C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR24C5
+            // 
+            this.labelR24C5.Location = new System.Drawing.Point(762, 644);
+            this.labelR24C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR24C5.Name = "labelR24C5";
+            this.labelR24C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR24C5.TabIndex = 142;
+            this.labelR24C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR25C1
+            // 
+            this.labelR25C1.Location = new System.Drawing.Point(24, 672);
+            this.labelR25C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR25C1.Name = "labelR25C1";
+            this.labelR25C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR25C1.TabIndex = 144;
+            this.labelR25C1.Text = "年初余额";
+            this.labelR25C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR25C2
+            // 
+            this.labelR25C2.Location = new System.Drawing.Point(283, 672);
+            this.labelR25C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR25C2.Name = "labelR25C2";
+            this.labelR25C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR25C2.TabIndex = 145;
+            this.labelR25C2.Text = "21";
+            this.labelR25C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR25C4
+            // 
+            this.labelR25C4.Location = new System.Drawing.Point(503, 672);
+            this.labelR25C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR25C4.Name = "labelR25C4";
+            this.labelR25C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR25C4.TabIndex = 147;
+            this.labelR25C4.Text = "年初未分配利润";
+            this.labelR25C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR25C5
+            // 
+            this.labelR25C5.Location = new System.Drawing.Point(762, 672);
+            this.labelR25C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR25C5.Name = "labelR25C5";
+            this.labelR25C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR25C5.TabIndex = 148;
+            this.labelR25C5.Text = "49";
+            this.labelR25C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR26C1
+            // 
+            this.labelR26C1.Location = new System.Drawing.Point(24, 700);
+            this.labelR26C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR26C1.Name = "labelR26C1";
+            this.labelR26C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR26C1.TabIndex = 150;
+            this.labelR26C1.Text = "本年增加数";
+            this.labelR26C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR26C2
+            // 
+            this.labelR26C2.Location = new System.Drawing.Point(283, 700);
+            this.labelR26C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR26C2.Name = "labelR26C2";
+            this.labelR26C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR26C2.TabIndex = 151;
+            this.labelR26C2.Text = "22";
+            this.labelR26C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR26C4
+            // 
+            this.labelR26C4.Location = new System.Drawing.Point(503, 700);
+            this.labelR26C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR26C4.Name = "labelR26C4";
+            this.labelR26C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR26C4.TabIndex = 153;
+            this.labelR26C4.Text = "本年净利润（净亏损以“-”号填列）";
+            this.labelR26C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR26C5
+            // 
+            this.labelR26C5.Location = new System.Drawing.Point(762, 700);
+            this.labelR26C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR26C5.Name = "labelR26C5";
+            this.labelR26C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR26C5.TabIndex = 154;
+            this.labelR26C5.Text = "50";
+            this.labelR26C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR27C1
+            // 
+            this.labelR27C1.Location = new System.Drawing.Point(24, 728);
+            this.labelR27C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR27C1.Name = "labelR27C1";
+            this.labelR27C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR27C1.TabIndex = 156;
+            this.labelR27C1.Text = "其中：从净利润中提取数";
+            this.labelR27C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR27C2
+            // 
+            this.labelR27C2.Location = new System.Drawing.Point(283, 728);
+            this.labelR27C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR27C2.Name = "labelR27C2";
+            this.labelR27C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR27C2.TabIndex = 157;
+            this.labelR27C2.Text = "23";
+            this.labelR27C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR27C4
+            // 
+            this.labelR27C4.Location = new System.Drawing.Point(503, 728);
+            this.labelR27C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR27C4.Name = "labelR27C4";
+            this.labelR27C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR27C4.TabIndex = 159;
+            this.labelR27C4.Text = "本年利润分配";
+            this.labelR27C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR27C5
+            // 
+            this.labelR27C5.Location = new System.Drawing.Point(762, 728);
+            this.labelR27C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR27C5.Name = "labelR27C5";
+            this.labelR27C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR27C5.TabIndex = 160;
+            this.labelR27C5.Text = "51";
+            this.labelR27C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR28C1
+            // 
+            this.labelR28C1.Location = new System.Drawing.Point(24, 756);
+            this.labelR28C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR28C1.Name = "labelR28C1";
+            this.labelR28C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR28C1.TabIndex = 162;
+            this.labelR28C1.Text = "本年减少数";
+            this.labelR28C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR28C2
+            // 
+            this.labelR28C2.Location = new System.Drawing.Point(283, 756);
+            this.labelR28C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR28C2.Name = "labelR28C2";
+            this.labelR28C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR28C2.TabIndex = 163;
+            this.labelR28C2.Text = "24";
+            this.labelR28C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR28C4
+            // 
+            this.labelR28C4.Location = new System.Drawing.Point(503, 756);
+            this.labelR28C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR28C4.Name = "labelR28C4";
+            this.labelR28C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR28C4.TabIndex = 165;
+            this.labelR28C4.Text = "年末未分配利润（未弥补亏损以“-”号填列）";
+            this.labelR28C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR28C5
+            // 
+            this.labelR28C5.Location = new System.Drawing.Point(762, 756);
+            this.labelR28C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR28C5.Name = "labelR28C5";
+            this.labelR28C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR28C5.TabIndex = 166;
+            this.labelR28C5.Text = "52";
+            this.labelR28C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR29C1
+            // 
+            this.labelR29C1.Location = new System.Drawing.Point(24, 784);
+            this.labelR29C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR29C1.Name = "labelR29C1";
+            this.labelR29C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR29C1.TabIndex = 168;
+            this.labelR29C1.Text = "其中：弥补亏损";
+            this.labelR29C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR29C2
+            // 
+            this.labelR29C2.Location = new System.Drawing.Point(283, 784);
+            this.labelR29C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR29C2.Name = "labelR29C2";
+            this.labelR29C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR29C2.TabIndex = 169;
+            this.labelR29C2.Text = "25";
+            this.labelR29C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR29C4
+            // 
+            this.labelR29C4.Location = new System.Drawing.Point(503, 784);
+            this.labelR29C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR29C4.Name = "labelR29C4";
+            this.labelR29C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR29C4.TabIndex = 171;
+            this.labelR29C4.Text = "八、外币报表折算差额";
+            this.labelR29C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR29C5
+            // 
+            this.labelR29C5.Location = new System.Drawing.Point(762, 784);
+            this.labelR29C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR29C5.Name = "labelR29C5";
+            this.labelR29C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR29C5.TabIndex = 172;
+            this.labelR29C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR30C1
+            // 
+            this.labelR30C1.Location = new System.Drawing.Point(24, 812);
+            this.labelR30C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR30C1.Name = "labelR30C1";
+            this.labelR30C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR30C1.TabIndex = 174;
+            this.labelR30C1.Text = "年末余额";
+            this.labelR30C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR30C2
+            // 
+            this.labelR30C2.Location = new System.Drawing.Point(283, 812);
+            this.labelR30C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR30C2.Name = "labelR30C2";
+            this.labelR30C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR30C2.TabIndex = 175;
+            this.labelR30C2.Text = "26";
+            this.labelR30C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR30C4
+            // 
+            this.labelR30C4.Location = new System.Drawing.Point(503, 812);
+            this.labelR30C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR30C4.Name = "labelR30C4";
+            this.labelR30C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR30C4.TabIndex = 177;
+            this.labelR30C4.Text = "年初外币折算差额";
+            this.labelR30C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR30C5
+            // 
+            this.labelR30C5.Location = new System.Drawing.Point(762, 812);
+            this.labelR30C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR30C5.Name = "labelR30C5";
+            this.labelR30C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR30C5.TabIndex = 178;
+            this.labelR30C5.Text = "53";
+            this.labelR30C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR31C1
+            // 
+            this.labelR31C1.Location = new System.Drawing.Point(24, 840);
+            this.labelR31C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR31C1.Name = "labelR31C1";
+            this.labelR31C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR31C1.TabIndex = 180;
+            this.labelR31C1.Text = "四、担保扶持基金";
+            this.labelR31C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR31C2
+            // 
+            this.labelR31C2.Location = new System.Drawing.Point(283, 840);
+            this.labelR31C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR31C2.Name = "labelR31C2";
+            this.labelR31C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR31C2.TabIndex = 181;
+            this.labelR31C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR31C4
+            // 
+            this.labelR31C4.Location = new System.Drawing.Point(503, 840);
+            this.labelR31C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR31C4.Name = "labelR31C4";
+            this.labelR31C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR31C4.TabIndex = 183;
+            this.labelR31C4.Text = "本年增加数（减少以“-”号填列）";
+            this.labelR31C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR31C5
+            // 
+            this.labelR31C5.Location = new System.Drawing.Point(762, 840);
+            this.labelR31C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR31C5.Name = "labelR31C5";
+            this.labelR31C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR31C5.TabIndex = 184;
+            this.labelR31C5.Text = "54";
+            this.labelR31C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR32C1
+            // 
+            this.labelR32C1.Location = new System.Drawing.Point(24, 868);
+            this.labelR32C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR32C1.Name = "labelR32C1";
+            this.labelR32C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR32C1.TabIndex = 186;
+            this.labelR32C1.Text = "年初余额";
+            this.labelR32C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR32C2
+            // 
+            this.labelR32C2.Location = new System.Drawing.Point(283, 868);
+            this.labelR32C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR32C2.Name = "labelR32C2";
+            this.labelR32C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR32C2.TabIndex = 187;
+            this.labelR32C2.Text = "27";
+            this.labelR32C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR32C4
+            // 
+            this.labelR32C4.Location = new System.Drawing.Point(503, 868);
+            this.labelR32C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR32C4.Name = "labelR32C4";
+            this.labelR32C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR32C4.TabIndex = 189;
+            this.labelR32C4.Text = "年末外币折算差额";
+            this.labelR32C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR32C5
+            // 
+            this.labelR32C5.Location = new System.Drawing.Point(762, 868);
+            this.labelR32C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR32C5.Name = "labelR32C5";
+            this.labelR32C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR32C5.TabIndex = 190;
+            this.labelR32C5.Text = "55";
+            this.labelR32C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR33C1
+            // 
+            this.labelR33C1.Location = new System.Drawing.Point(24, 896);
+            this.labelR33C1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR33C1.Name = "labelR33C1";
+            this.labelR33C1.Size = new System.Drawing.Size(259, 28);
+            this.labelR33C1.TabIndex = 192;
+            this.labelR33C1.Text = "本年增加数";
+            this.labelR33C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR33C2
+            // 
+            this.labelR33C2.Location = new System.Drawing.Point(283, 896);
+            this.labelR33C2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR33C2.Name = "labelR33C2";
+            this.labelR33C2.Size = new System.Drawing.Size(70, 28);
+            this.labelR33C2.TabIndex = 193;
+            this.labelR33C2.Text = "28";
+            this.labelR33C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // labelR33C4
+            // 
+            this.labelR33C4.Location = new System.Drawing.Point(503, 896);
+            this.labelR33C4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR33C4.Name = "labelR33C4";
+            this.labelR33C4.Size = new System.Drawing.Size(259, 28);
+            this.labelR33C4.TabIndex = 195;
+            this.labelR33C4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelR33C5
+            // 
+            this.labelR33C5.Location = new System.Drawing.Point(762, 896);
+            this.labelR33C5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.labelR33C5.Name = "labelR33C5";
+            this.labelR33C5.Size = new System.Drawing.Size(70, 28);
+            this.labelR33C5.TabIndex = 196;
+            this.labelR33C5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label8
+            // 
+            this.label8.Location = new System.Drawing.Point(883, 119);
+            this.label8.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(84, 12);
+            this.label8.TabIndex = 32;
+            this.label8.Text = "金额单位：元";
+            // 
+            // nsrmc
+            // 
+            this.nsrmc.AutoSize = true;
+            this.nsrmc.Location = new System.Drawing.Point(118, 95);
+            this.nsrmc.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.nsrmc.Name = "nsrmc";
+            this.nsrmc.Size = new System.Drawing.Size(0, 12);
+            this.nsrmc.TabIndex = 31;
+            // 
+            // nsrsbh
+            // 
+            this.nsrsbh.AutoSize = true;
+            this.nsrsbh.Location = new System.Drawing.Point(840, 95);
+            this.nsrsbh.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.nsrsbh.Name = "nsrsbh";
+            this.nsrsbh.Size = new System.Drawing.Size(0, 12);
+            this.nsrsbh.TabIndex = 30;
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(30, 122);
+            this.label3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(59, 12);
+            this.label3.TabIndex = 29;
+            this.label3.Text = "担保03表";
+            // 
+            // label4
+            // 
+            this.label4.Location = new System.Drawing.Point(30, 95);
+            this.label4.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(80, 12);
+            this.label4.TabIndex = 28;
+            this.label4.Text = "纳税人名称：";
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(744, 95);
+            this.label2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(90, 12);
+            this.label2.TabIndex = 27;
+            this.label2.Text = "纳税人识别号：";
+            // 
+            // label1
+            // 
+            this.label1.Font = new System.Drawing.Font("宋体", 13.5F);
+            this.label1.Location = new System.Drawing.Point(32, 30);
+            this.label1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(950, 22);
+            this.label1.TabIndex = 26;
+            this.label1.Text = "所有者权益（或股东权益）增减变动表";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            // 
+            // label7
+            // 
+            this.label7.Location = new System.Drawing.Point(353, 28);
+            this.label7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(150, 28);
+            this.label7.TabIndex = 61;
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(353, 280);
+            this.label9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(150, 28);
+            this.label9.TabIndex = 61;
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label10
+            // 
+            this.label10.Location = new System.Drawing.Point(353, 644);
+            this.label10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(150, 28);
+            this.label10.TabIndex = 61;
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label11
+            // 
+            this.label11.Location = new System.Drawing.Point(353, 840);
+            this.label11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(150, 28);
+            this.label11.TabIndex = 61;
+            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(832, 784);
+            this.label12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(150, 28);
+            this.label12.TabIndex = 61;
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(832, 644);
+            this.label13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(150, 28);
+            this.label13.TabIndex = 61;
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(832, 532);
+            this.label14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(150, 28);
+            this.label14.TabIndex = 61;
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(832, 84);
+            this.label15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(150, 28);
+            this.label15.TabIndex = 61;
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(832, 896);
+            this.label16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(150, 28);
+            this.label16.TabIndex = 61;
+            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(404, 122);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(41, 12);
+            this.label5.TabIndex = 33;
+            this.label5.Text = "年度：";
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.Location = new System.Drawing.Point(452, 119);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new System.Drawing.Size(121, 20);
+            this.comboBox1.TabIndex = 34;
+            // 
+            // UserControl061008133
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "UserControl061008133";
+            this.Size = new System.Drawing.Size(1031, 1127);
+            this.panelContent.ResumeLayout(false);
+            this.panelBody.ResumeLayout(false);
+            this.panelHead.ResumeLayout(false);
+            this.panelHead.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Library.UIControls.EtaxLabel labelR1C1;
+        private Library.UIControls.EtaxLabel labelR1C2;
+        private Library.UIControls.EtaxLabel labelR1C3;
+        private Library.UIControls.EtaxLabel labelR1C4;
+        private Library.UIControls.EtaxLabel labelR1C5;
+        private Library.UIControls.EtaxLabel labelR1C6;
+        private Library.UIControls.EtaxLabel labelR2C1;
+        private Library.UIControls.EtaxLabel labelR2C2;
+        private Library.UIControls.EtaxLabel labelR2C4;
+        private Library.UIControls.EtaxLabel labelR2C5;
+        private Library.UIControls.EtaxLabel labelR3C1;
+        private Library.UIControls.EtaxLabel labelR3C2;
+        private Library.UIControls.EtaxLabel labelR3C4;
+        private Library.UIControls.EtaxLabel labelR3C5;
+        private Library.UIControls.EtaxLabel labelR4C1;
+        private Library.UIControls.EtaxLabel labelR4C2;
+        private Library.UIControls.EtaxLabel labelR4C4;
+        private Library.UIControls.EtaxLabel labelR4C5;
+        private Library.UIControls.EtaxLabel labelR5C1;
+        private Library.UIControls.EtaxLabel labelR5C2;
+        private Library.UIControls.EtaxLabel labelR5C4;
+        private Library.UIControls.EtaxLabel labelR5C5;
+        private Library.UIControls.EtaxLabel labelR6C1;
+        private Library.UIControls.EtaxLabel labelR6C2;
+        private Library.UIControls.EtaxLabel labelR6C4;
+        private Library.UIControls.EtaxLabel labelR6C5;
+        private Library.UIControls.EtaxLabel labelR7C1;
+        private Library.UIControls.EtaxLabel labelR7C2;
+        private Library.UIControls.EtaxLabel labelR7C4;
+        private Library.UIControls.EtaxLabel labelR7C5;
+        private Library.UIControls.EtaxLabel labelR8C1;
+        private Library.UIControls.EtaxLabel labelR8C2;
+        private Library.UIControls.EtaxLabel labelR8C4;
+        private Library.UIControls.EtaxLabel labelR8C5;
+        private Library.UIControls.EtaxLabel labelR9C1;
+        private Library.UIControls.EtaxLabel labelR9C2;
+        private Library.UIControls.EtaxLabel labelR9C4;
+        private Library.UIControls.EtaxLabel labelR9C5;
+        private Library.UIControls.EtaxLabel labelR10C1;
+        private Library.UIControls.EtaxLabel labelR10C2;
+        private Library.UIControls.EtaxLabel labelR10C4;
+        private Library.UIControls.EtaxLabel labelR10C5;
+        private Library.UIControls.EtaxLabel labelR11C1;
+        private Library.UIControls.EtaxLabel labelR11C2;
+        private Library.UIControls.EtaxLabel labelR11C4;
+        private Library.UIControls.EtaxLabel labelR11C5;
+        private Library.UIControls.EtaxLabel labelR12C1;
+        private Library.UIControls.EtaxLabel labelR12C2;
+        private Library.UIControls.EtaxLabel labelR12C4;
+        private Library.UIControls.EtaxLabel labelR12C5;
+        private Library.UIControls.EtaxLabel labelR13C1;
+        private Library.UIControls.EtaxLabel labelR13C2;
+        private Library.UIControls.EtaxLabel labelR13C4;
+        private Library.UIControls.EtaxLabel labelR13C5;
+        private Library.UIControls.EtaxLabel labelR14C1;
+        private Library.UIControls.EtaxLabel labelR14C2;
+        private Library.UIControls.EtaxLabel labelR14C4;
+        private Library.UIControls.EtaxLabel labelR14C5;
+        private Library.UIControls.EtaxLabel labelR15C1;
+        private Library.UIControls.EtaxLabel labelR15C2;
+        private Library.UIControls.EtaxLabel labelR15C4;
+        private Library.UIControls.EtaxLabel labelR15C5;
+        private Library.UIControls.EtaxLabel labelR16C1;
+        private Library.UIControls.EtaxLabel labelR16C2;
+        private Library.UIControls.EtaxLabel labelR16C4;
+        private Library.UIControls.EtaxLabel labelR16C5;
+        private Library.UIControls.EtaxLabel labelR17C1;
+        private Library.UIControls.EtaxLabel labelR17C2;
+        private Library.UIControls.EtaxLabel labelR17C4;
+        private Library.UIControls.EtaxLabel labelR17C5;
+        private Library.UIControls.EtaxLabel labelR18C1;
+        private Library.UIControls.EtaxLabel labelR18C2;
+        private Library.UIControls.EtaxLabel labelR18C4;
+        private Library.UIControls.EtaxLabel labelR18C5;
+        private Library.UIControls.EtaxLabel labelR19C1;
+        private Library.UIControls.EtaxLabel labelR19C2;
+        private Library.UIControls.EtaxLabel labelR19C4;
+        private Library.UIControls.EtaxLabel labelR19C5;
+        private Library.UIControls.EtaxLabel labelR20C1;
+        private Library.UIControls.EtaxLabel labelR20C2;
+        private Library.UIControls.EtaxLabel labelR20C4;
+        private Library.UIControls.EtaxLabel labelR20C5;
+        private Library.UIControls.EtaxLabel labelR21C1;
+        private Library.UIControls.EtaxLabel labelR21C2;
+        private Library.UIControls.EtaxLabel labelR21C4;
+        private Library.UIControls.EtaxLabel labelR21C5;
+        private Library.UIControls.EtaxLabel labelR22C1;
+        private Library.UIControls.EtaxLabel labelR22C2;
+        private Library.UIControls.EtaxLabel labelR22C4;
+        private Library.UIControls.EtaxLabel labelR22C5;
+        private Library.UIControls.EtaxLabel labelR23C1;
+        private Library.UIControls.EtaxLabel labelR23C2;
+        private Library.UIControls.EtaxLabel labelR23C4;
+        private Library.UIControls.EtaxLabel labelR23C5;
+        private Library.UIControls.EtaxLabel labelR24C1;
+        private Library.UIControls.EtaxLabel labelR24C2;
+        private Library.UIControls.EtaxLabel labelR24C4;
+        private Library.UIControls.EtaxLabel labelR24C5;
+        private Library.UIControls.EtaxLabel labelR25C1;
+        private Library.UIControls.EtaxLabel labelR25C2;
+        private Library.UIControls.EtaxLabel labelR25C4;
+        private Library.UIControls.EtaxLabel labelR25C5;
+        private Library.UIControls.EtaxLabel labelR26C1;
+        private Library.UIControls.EtaxLabel labelR26C2;
+        private Library.UIControls.EtaxLabel labelR26C4;
+        private Library.UIControls.EtaxLabel labelR26C5;
+        private Library.UIControls.EtaxLabel labelR27C1;
+        private Library.UIControls.EtaxLabel labelR27C2;
+        private Library.UIControls.EtaxLabel labelR27C4;
+        private Library.UIControls.EtaxLabel labelR27C5;
+        private Library.UIControls.EtaxLabel labelR28C1;
+        private Library.UIControls.EtaxLabel labelR28C2;
+        private Library.UIControls.EtaxLabel labelR28C4;
+        private Library.UIControls.EtaxLabel labelR28C5;
+        private Library.UIControls.EtaxLabel labelR29C1;
+        private Library.UIControls.EtaxLabel labelR29C2;
+        private Library.UIControls.EtaxLabel labelR29C4;
+        private Library.UIControls.EtaxLabel labelR29C5;
+        private Library.UIControls.EtaxLabel labelR30C1;
+        private Library.UIControls.EtaxLabel labelR30C2;
+        private Library.UIControls.EtaxLabel labelR30C4;
+        private Library.UIControls.EtaxLabel labelR30C5;
+        private Library.UIControls.EtaxLabel labelR31C1;
+        private Library.UIControls.EtaxLabel labelR31C2;
+        private Library.UIControls.EtaxLabel labelR31C4;
+        private Library.UIControls.EtaxLabel labelR31C5;
+        private Library.UIControls.EtaxLabel labelR32C1;
+        private Library.UIControls.EtaxLabel labelR32C2;
+        private Library.UIControls.EtaxLabel labelR32C4;
+        private Library.UIControls.EtaxLabel labelR32C5;
+        private Library.UIControls.EtaxLabel labelR33C1;
+        private Library.UIControls.EtaxLabel labelR33C2;
+        private Library.UIControls.EtaxLabel labelR33C4;
+        private Library.UIControls.EtaxLabel labelR33C5;
+        private Library.UIControls.EtaxLabel label8;
+        private Library.UIControls.EtaxLabel nsrmc;
+        private Library.UIControls.EtaxLabel nsrsbh;
+        private Library.UIControls.EtaxLabel label3;
+        private Library.UIControls.EtaxLabel label4;
+        private Library.UIControls.EtaxLabel label2;
+        private Library.UIControls.EtaxLabel label1;
+        private Library.UIControls.EtaxLabel label15;
+        private Library.UIControls.EtaxLabel label14;
+        private Library.UIControls.EtaxLabel label13;
+        private Library.UIControls.EtaxLabel label16;
+        private Library.UIControls.EtaxLabel label12;
+        private Library.UIControls.EtaxLabel label11;
+        private Library.UIControls.EtaxLabel label10;
+        private Library.UIControls.EtaxLabel label9;
+        private Library.UIControls.EtaxLabel label7;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.Label label5;
+    }
+}

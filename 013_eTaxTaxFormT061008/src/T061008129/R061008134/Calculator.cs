@@ -1,0 +1,23 @@
+using eTaxData;
+using eTaxLib;
+using eTaxLib.Interface;
+
+
+namespace eTax.TaxForm.T061008.T061008129.R061008134
+{
+    /// <summary>
+    /// Adds no members; all calculation comes from ReturnCalculatorBase.
+    /// </summary>
+    public class Calculator : ReturnCalculatorBase
+    {
+        #region constructor
+
+        public Calculator()
+        {}
+
+        #endregion 
+
+
+    }
+
+}

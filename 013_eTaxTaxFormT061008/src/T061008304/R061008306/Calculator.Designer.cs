@@ -1,0 +1,7 @@
+namespace eTax.TaxForm.T061008.T061008304.R061008306
+{
+    public class Calculator : eTax.Controller.ReturnCalculatorBase
+    {
+        public Calculator() { }
+    }
+}

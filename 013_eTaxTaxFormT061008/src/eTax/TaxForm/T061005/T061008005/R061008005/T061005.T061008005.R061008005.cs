@@ -1,0 +1,19 @@
+using eTax.Library.Utility;
+
+namespace eTax.TaxForm.T061005.T061008005.R061008005
+{
+    /// <summary>
+    /// 公式计算器
+    /// </summary>
+    public class Calculator : ReturnCalculatorBase
+    {
+        #region .……………………构　　造　　函　　数……………………..
+        /// <summary>
+        /// 公式计算
+        /// </summary>
+        public Calculator()
+        { }
+
+        #endregion
+    }
+}

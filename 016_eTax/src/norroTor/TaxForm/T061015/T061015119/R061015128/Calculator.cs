@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using DevExpress.Data;
+using norroTor.Base;
+
+namespace norroTor.TaxForm.T061015.T061015119.R061015128
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    class Calculator
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using eTax.Library;
+using System.Windows.Forms;
+using eTax.Forms;
+using eTax.Data;
+using eTax.Tool;
+
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR008
+{
+    /// <summary>
+    /// Declares no members, so every behaviour comes from MediatorBase.
+    /// </summary>
+    public class Mediator : MediatorBase
+    {
+    }
+}

@@ -1,0 +1,55 @@
+using DevExpress.XtraGrid.Columns;
+using eTax.Library;
+using eTax.Library.Framework;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using eTax.Data.Report.Helper.ZALRATOR;
+using DevExpress.XtraEditors.Controls;
+
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR008.R061017008
+{
+    public class Calculator : ReturnCalculatorBase
+    {
+        private ZALRATOR008Helper SYSHelper { get { return base.helper as ZALRATOR008Helper; } }
+        private string ReturnText(string cellName)
+        {
+            return UserControlReturn.FindControlByName(cellName).ToString();
+        }
+
+        private BandedGridView BandedGridView
+        {
+            get { return (UserControlReturn as UserControl061017008).BandedGridView; }
+        }
+
+        /// <summary>
+        /// Every row is recomputed whatever cell changed, so the arguments are not used.
+        /// </summary>
+        public override void CalculateGrid(string changedFieldName, int changedRowHandle)
+        {
+            calculator();
+        }
+
+        private void calculator()
+        {
+            for (int i = 0; i < BandedGridView.RowCount; i++)
+            {
+                decimal yse = 0, jstdmj = 0;
+                if (BandedGridView.GetRowCellValue(i, "dwse") != null)
+                    yse = Report.ToDecimal(BandedGridView.GetRowCellValue(i, "dwse").ToString());
+                if (BandedGridView.GetRowCellValue(i, "jstdmj") != null)
+                    jstdmj = Report.ToDecimal(BandedGridView.GetRowCellValue(i, "jstdmj").ToString());
+                // Rows missing any of the four cells keep their previous bqynse value.
+                if (BandedGridView.GetRowCellValue(i, "skssqq") != null && BandedGridView.GetRowCellValue(i, "skssqz") != null && BandedGridView.GetRowCellValue(i, "dwse") != null && BandedGridView.GetRowCellValue(i, "jstdmj") != null)
+                {
+                    // The text of each date cell must be at least 13 characters long and must read
+                    // as an integer from index 6 for seven characters, otherwise this throws.
+                    int startMonth = int.Parse(BandedGridView.GetRowCellValue(i, "skssqq").ToString().Substring(6, 7));
+                    int endMonth = int.Parse(BandedGridView.GetRowCellValue(i, "skssqz").ToString().Substring(6, 7));
+                    // Per-period amount is rate times area over twelve, times months inclusive;
+                    // rate 12, area 100, months 1 to 3 gives 12*100/12*3 = 300.
+                    BandedGridView.SetRowCellValue(i, "bqynse", (yse * jstdmj) / 12 * (endMonth - startMonth + 1));
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,231 @@
+using norroTor.Library.UIControls;
+
+namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
+{
+    partial class FormNsywzz011035000
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.stateButtonUnCancel = new norroTor.Library.UIControls.StateButton();
+            this.stateButtonCancel = new norroTor.Library.UIControls.StateButton();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.dateTimePickerZCSJ = new norroTor.Library.UIControls.norroTorDateTimePicker();
+            this.dateTimePickerZZSJ = new norroTor.Library.UIControls.norroTorDateTimePicker();
+            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.norrotorLabel20 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.norrotorLabel25 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.norrotorLabel21 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.labelTypeName = new norroTor.Library.UIControls.NorrotorLabel();
+            this.panel1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.stateButtonUnCancel);
+            this.panel1.Controls.Add(this.stateButtonCancel);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(884, 49);
+            this.panel1.TabIndex = 2;
+            // 
+            // stateButtonUnCancel
+            // 
+            this.stateButtonUnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.stateButtonUnCancel.BackgroundImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_DefaultBackImg;
+            this.stateButtonUnCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.stateButtonUnCancel.EnterBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_EnterBackImg;
+            this.stateButtonUnCancel.EnterForeColor = System.Drawing.Color.Empty;
+            this.stateButtonUnCancel.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.stateButtonUnCancel.FlatAppearance.BorderSize = 0;
+            this.stateButtonUnCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.stateButtonUnCancel.Font = new System.Drawing.Font("微软雅黑", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.stateButtonUnCancel.ForeColor = System.Drawing.Color.White;
+            this.stateButtonUnCancel.IsSelected = false;
+            this.stateButtonUnCancel.Location = new System.Drawing.Point(213, 7);
+            this.stateButtonUnCancel.Name = "stateButtonUnCancel";
+            this.stateButtonUnCancel.SelectedBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_ClickedBackImg;
+            this.stateButtonUnCancel.Size = new System.Drawing.Size(180, 30);
+            this.stateButtonUnCancel.TabIndex = 19;
+            this.stateButtonUnCancel.Text = "撤销纳税义务终止";
+            this.stateButtonUnCancel.UseVisualStyleBackColor = true;
+            this.stateButtonUnCancel.Visible = false;
+            this.stateButtonUnCancel.Click += new System.EventHandler(this.stateButtonUnCancel_Click);
+            // 
+            // stateButtonCancel
+            // 
+            this.stateButtonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.stateButtonCancel.BackgroundImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_DefaultBackImg;
+            this.stateButtonCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.stateButtonCancel.EnterBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_EnterBackImg;
+            this.stateButtonCancel.EnterForeColor = System.Drawing.Color.Empty;
+            this.stateButtonCancel.FlatAppearance.BorderColor = System.Drawing.Color.White;
+            this.stateButtonCancel.FlatAppearance.BorderSize = 0;
+            this.stateButtonCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.stateButtonCancel.Font = new System.Drawing.Font("微软雅黑", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.stateButtonCancel.ForeColor = System.Drawing.Color.White;
+            this.stateButtonCancel.IsSelected = false;
+            this.stateButtonCancel.Location = new System.Drawing.Point(23, 7);
+            this.stateButtonCancel.Name = "stateButtonCancel";
+            this.stateButtonCancel.SelectedBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_ClickedBackImg;
+            this.stateButtonCancel.Size = new System.Drawing.Size(180, 30);
+            this.stateButtonCancel.TabIndex = 18;
+            this.stateButtonCancel.Text = "纳税义务终止确认";
+            this.stateButtonCancel.UseVisualStyleBackColor = true;
+            this.stateButtonCancel.Click += new System.EventHandler(this.stateButtonCancel_Click);
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.dateTimePickerZCSJ);
+            this.panel2.Controls.Add(this.dateTimePickerZZSJ);
+            this.panel2.Controls.Add(this.norrotorLabel1);
+            this.panel2.Controls.Add(this.norrotorLabel20);
+            this.panel2.Controls.Add(this.norrotorLabel25);
+            this.panel2.Controls.Add(this.norrotorLabel21);
+            this.panel2.Controls.Add(this.labelTypeName);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Location = new System.Drawing.Point(0, 340);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(884, 110);
+            this.panel2.TabIndex = 3;
+            // 
+            // dateTimePickerZCSJ
+            // 
+            this.dateTimePickerZCSJ.CustomFormat = " ";
+            this.dateTimePickerZCSJ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerZCSJ.Location = new System.Drawing.Point(207, 45);
+            this.dateTimePickerZCSJ.Name = "dateTimePickerZCSJ";
+            this.dateTimePickerZCSJ.Size = new System.Drawing.Size(186, 21);
+            this.dateTimePickerZCSJ.TabIndex = 280;
+            this.dateTimePickerZCSJ.Value = new System.DateTime(0L);
+            // 
+            // dateTimePickerZZSJ
+            // 
+            this.dateTimePickerZZSJ.CustomFormat = " ";
+            this.dateTimePickerZZSJ.Enabled = false;
+            this.dateTimePickerZZSJ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerZZSJ.Location = new System.Drawing.Point(587, 45);
+            this.dateTimePickerZZSJ.Name = "dateTimePickerZZSJ";
+            this.dateTimePickerZZSJ.Size = new System.Drawing.Size(186, 21);
+            this.dateTimePickerZZSJ.TabIndex = 279;
+            this.dateTimePickerZZSJ.Value = new System.DateTime(0L);
+            // 
+            // norrotorLabel1
+            // 
+            this.norrotorLabel1.Location = new System.Drawing.Point(580, 40);
+            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.norrotorLabel1.Name = "norrotorLabel1";
+            this.norrotorLabel1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.norrotorLabel1.ShowRedStar = false;
+            this.norrotorLabel1.Size = new System.Drawing.Size(200, 28);
+            this.norrotorLabel1.TabIndex = 278;
+            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // norrotorLabel20
+            // 
+            this.norrotorLabel20.Location = new System.Drawing.Point(201, 40);
+            this.norrotorLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.norrotorLabel20.Name = "norrotorLabel20";
+            this.norrotorLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.norrotorLabel20.ShowRedStar = false;
+            this.norrotorLabel20.Size = new System.Drawing.Size(200, 28);
+            this.norrotorLabel20.TabIndex = 276;
+            this.norrotorLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // norrotorLabel25
+            // 
+            this.norrotorLabel25.Location = new System.Drawing.Point(21, 40);
+            this.norrotorLabel25.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.norrotorLabel25.Name = "norrotorLabel25";
+            this.norrotorLabel25.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.norrotorLabel25.ShowRedStar = false;
+            this.norrotorLabel25.Size = new System.Drawing.Size(180, 28);
+            this.norrotorLabel25.TabIndex = 275;
+            this.norrotorLabel25.Text = "房屋转出时间";
+            this.norrotorLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // norrotorLabel21
+            // 
+            this.norrotorLabel21.Location = new System.Drawing.Point(401, 40);
+            this.norrotorLabel21.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.norrotorLabel21.Name = "norrotorLabel21";
+            this.norrotorLabel21.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.norrotorLabel21.ShowRedStar = false;
+            this.norrotorLabel21.Size = new System.Drawing.Size(180, 28);
+            this.norrotorLabel21.TabIndex = 274;
+            this.norrotorLabel21.Text = "纳税义务终止时间";
+            this.norrotorLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelTypeName
+            // 
+            this.labelTypeName.Font = new System.Drawing.Font("宋体", 10.125F, System.Drawing.FontStyle.Bold);
+            this.labelTypeName.Location = new System.Drawing.Point(3, 7);
+            this.labelTypeName.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.labelTypeName.Name = "labelTypeName";
+            this.labelTypeName.ShowRedStar = false;
+            this.labelTypeName.Size = new System.Drawing.Size(522, 23);
+            this.labelTypeName.TabIndex = 73;
+            this.labelTypeName.Text = "纳税义务终止信息";
+            this.labelTypeName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // FormNsywzz011035000
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(884, 450);
+            this.Controls.Add(this.panel2);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FormNsywzz011035000";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "房屋信息";
+            this.panel1.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private System.Windows.Forms.Panel panel1;
+        private Library.UIControls.StateButton stateButtonUnCancel;
+        private Library.UIControls.StateButton stateButtonCancel;
+        private System.Windows.Forms.Panel panel2;
+        private norroTorDateTimePicker dateTimePickerZCSJ;
+        private norroTorDateTimePicker dateTimePickerZZSJ;
+        private NorrotorLabel norrotorLabel1;
+        private NorrotorLabel norrotorLabel20;
+        private NorrotorLabel norrotorLabel25;
+        private NorrotorLabel norrotorLabel21;
+        private NorrotorLabel labelTypeName;
+
+    }
+}

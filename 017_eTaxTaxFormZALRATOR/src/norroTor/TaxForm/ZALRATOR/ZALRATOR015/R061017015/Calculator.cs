@@ -1,0 +1,16 @@
+using System.Security.Cryptography;
+using norroTorXmlX;
+using norroTorXmlX.Retn;
+
+namespace norroTor.TaxForm.ZALRATOR.ZALRATOR015.R061017015
+{
+    /// <summary>
+    /// Adds no calculation steps; every result for this form comes from ReturnCalculatorBase.
+    /// </summary>
+    public class Calculator : ReturnCalculatorBase
+    {
+        public Calculator()
+        {
+        }
+    }
+}

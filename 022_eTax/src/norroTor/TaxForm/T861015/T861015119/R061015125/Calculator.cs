@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using norroTor.Library;
+using norroTor.Controller;
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
+
+namespace norroTor.TaxForm.T861015.T861015119.R061015125
+{
+    /// <summary>
+    /// This class has no members, so it adds no calculation.
+    /// </summary>
+    class Calculator
+    {
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using eTax.Library;
+
+
+
+using Selvoza.Qyd.SBSJCheck;
+
+namespace eTax.TaxForm.T961008
+{
+    namespace T961008008
+    {
+        namespace R961008009
+        {
+            public class Calculator : ReturnCalculatorBase
+            {
+                public override void Calculate(int changedRow, int changedColumn)
+                {
+                    // Any one true condition unlocks row 21. Evaluation stops at the first true
+                    // test, so the whole-number checks on row 20 run only when every proportion
+                    // check passes.
+                    if (GetCellValue(1, 1) > GetCellValue(11, 1) / 2
+                        || GetCellValue(1, 2) > GetCellValue(11, 2) / 2
+                        || GetCellValue(11, 2) < GetCellValue(12, 2) + GetCellValue(13, 2)
+                        || GetCellValue(11, 1) < GetCellValue(12, 1) + GetCellValue(13, 1)
+                        || GetCellValue(17, 1) > GetCellValue(11, 1)
+                        || GetCellValue(17, 2) > GetCellValue(11, 2)
+                        || (GetCellValue(20, 1) != Convert.ToInt32(GetCellValue(20, 1)))
+                        || (GetCellValue(20, 2) != Convert.ToInt32(GetCellValue(20, 2))))
+                    {
+                        UserControlReturn.ChangeEditorReadOnly(21, 1, false);
+                    }
+                    else
+                    {
+                        UserControlReturn.ChangeEditorReadOnly(21, 1, true);
+                        // Clearing the text keeps a value entered while unlocked from staying in
+                        // the locked field.
+                        UserControlReturn.FindCell(21, 1).Text = "";
+                    }
+
+                }
+            }
+        }
+    }
+
+    namespace T961008010
+    {
+        namespace R961008010
+        {
+            class Validator : ValidatorBase
+            {
+                UserControl961008010 myReturn
+                {
+                    get { return UserControlReturn as UserControl961008010; }
+                }
+                public override List<string> Validate()
+                {
+                    List<string> errorList = new List<string>();
+
+                    // An empty detail table blocks filing, and this message is the only error
+                    // returned.
+                    if (myReturn.datatableJSB.Rows.Count == 0)
+                    {
+                        errorList.Add("企业没有有效的电子商务出口企业零售出口货物免税明细信息，无需进行申报。");
+                        return errorList;
+                    }
+                    return errorList;
+                }
+            }
+        }
+    }
+}
