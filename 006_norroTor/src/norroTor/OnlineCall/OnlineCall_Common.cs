@@ -1,4 +1,4 @@
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
     /// <summary>
     /// This is internal, so unlike MessageSentOrRecv it cannot be used outside this assembly.

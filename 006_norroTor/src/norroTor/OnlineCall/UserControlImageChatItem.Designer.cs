@@ -1,4 +1,4 @@
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
 	partial class UserControlImageChatItem
 	{
@@ -62,7 +62,7 @@ namespace norroTor.OnlineCall
 			// 
 			// pictureBoxChatIcon
 			// 
-			this.pictureBoxChatIcon.Image = global::norroTor.OnlineCall.Properties.Resources.CustomServiceChatMark;
+			this.pictureBoxChatIcon.Image = global::eTax.OnlineCall.Properties.Resources.CustomServiceChatMark;
 			this.pictureBoxChatIcon.Location = new System.Drawing.Point(3, 3);
 			this.pictureBoxChatIcon.Name = "pictureBoxChatIcon";
 			this.pictureBoxChatIcon.Size = new System.Drawing.Size(20, 20);
@@ -83,7 +83,7 @@ namespace norroTor.OnlineCall
 			// 
 			// pictureBoxLeftTop
 			// 
-			this.pictureBoxLeftTop.Image = global::norroTor.OnlineCall.Properties.Resources.CustomerService_LeftTop;
+			this.pictureBoxLeftTop.Image = global::eTax.OnlineCall.Properties.Resources.CustomerService_LeftTop;
 			this.pictureBoxLeftTop.Location = new System.Drawing.Point(14, 6);
 			this.pictureBoxLeftTop.Name = "pictureBoxLeftTop";
 			this.pictureBoxLeftTop.Size = new System.Drawing.Size(18, 16);
@@ -118,7 +118,7 @@ namespace norroTor.OnlineCall
 			// 
 			this.pictureBoxLoading.Anchor = System.Windows.Forms.AnchorStyles.None;
 			this.pictureBoxLoading.BackColor = System.Drawing.Color.Transparent;
-			this.pictureBoxLoading.Image = global::norroTor.OnlineCall.Properties.Resources.ChatFile_Loading;
+			this.pictureBoxLoading.Image = global::eTax.OnlineCall.Properties.Resources.ChatFile_Loading;
 			this.pictureBoxLoading.Location = new System.Drawing.Point(182, 24);
 			this.pictureBoxLoading.Name = "pictureBoxLoading";
 			this.pictureBoxLoading.Size = new System.Drawing.Size(20, 20);

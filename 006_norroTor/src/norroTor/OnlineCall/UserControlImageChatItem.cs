@@ -1,7 +1,7 @@
-using norroTor.Controller.TE.Media;
-using norroTor.Controller.TE.Messenger;
-using norroTor.Data.Project;
-using norroTor.Library.Log;
+using eTax.Controller.TE.Media;
+using eTax.Controller.TE.Messenger;
+using eTax.Data.Project;
+using eTax.Library.Log;
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -10,7 +10,7 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
 	/// <summary>
 	/// 聊天消息

@@ -1,4 +1,4 @@
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
 	partial class UserControlNotice
 	{
@@ -52,7 +52,7 @@ namespace norroTor.OnlineCall
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.Image = global::norroTor.OnlineCall.Properties.Resources.Notice;
+			this.pictureBox1.Image = global::eTax.OnlineCall.Properties.Resources.Notice;
 			this.pictureBox1.Location = new System.Drawing.Point(10, 10);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(26, 21);

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
 	public partial class UserControlNotice : UserControl
 	{

@@ -1,4 +1,4 @@
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
     partial class UserControlReportItem
     {
@@ -91,7 +91,7 @@ namespace norroTor.OnlineCall
             // 
             // pictureBoxLeftTop
             // 
-            this.pictureBoxLeftTop.Image = global::norroTor.OnlineCall.Properties.Resources.CustomerService_LeftTop;
+            this.pictureBoxLeftTop.Image = global::eTax.OnlineCall.Properties.Resources.CustomerService_LeftTop;
             this.pictureBoxLeftTop.Location = new System.Drawing.Point(14, 6);
             this.pictureBoxLeftTop.Name = "pictureBoxLeftTop";
             this.pictureBoxLeftTop.Size = new System.Drawing.Size(18, 16);
@@ -130,7 +130,7 @@ namespace norroTor.OnlineCall
             // 
             // pictureBoxChatIcon
             // 
-            this.pictureBoxChatIcon.Image = global::norroTor.OnlineCall.Properties.Resources.CustomServiceChatMark;
+            this.pictureBoxChatIcon.Image = global::eTax.OnlineCall.Properties.Resources.CustomServiceChatMark;
             this.pictureBoxChatIcon.Location = new System.Drawing.Point(3, 3);
             this.pictureBoxChatIcon.Name = "pictureBoxChatIcon";
             this.pictureBoxChatIcon.Size = new System.Drawing.Size(20, 20);

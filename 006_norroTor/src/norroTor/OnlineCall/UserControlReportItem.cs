@@ -5,10 +5,10 @@ using System.Linq;
 using System.Security;
 using System.Text;
 using System.Windows.Forms;
-using norroTor.OnlineCall.Data;
-using norroTor.Controller.TE.Messenger;
+using eTax.OnlineCall.Data;
+using eTax.Controller.TE.Messenger;
 
-namespace norroTor.OnlineCall
+namespace eTax.OnlineCall
 {
     /// <summary>
     /// 在线客服报表填报项

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm
+namespace eTax.TaxForm
 {
     /// <summary>
     /// 申报表报工具条菜单的定义。

@@ -1,8 +1,8 @@
-using norroTor.Data.DbDataModel;
-using norroTor.Library.DbAccess;
+using eTax.Data.DbDataModel;
+using eTax.Library.DbAccess;
 using System.Data.SQLite;
 
-namespace norroTor.Data.DbAccessDao
+namespace eTax.Data.DbAccessDao
 {
     /// <summary>
     /// Holds no members; the constructor is its only content.

@@ -1,4 +1,4 @@
-namespace norroTor.Data.DbAccessDao
+namespace eTax.Data.DbAccessDao
 {
     /// <summary>
     /// Holds no members; the constructor is its only content.

@@ -1,12 +1,12 @@
-using norroTor.Data.DbDataModel;
-using norroTor.Library.DbAccess;
+using eTax.Data.DbDataModel;
+using eTax.Library.DbAccess;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 
-namespace norroTor.Data.DbAccessDao
+namespace eTax.Data.DbAccessDao
 {
     /// <summary>
     /// Reads and writes rows of draft_attachment in the account database, keyed by draft_id, with

@@ -1,7 +1,7 @@
-using norroTor.Data.DbDataModel;
-using norroTor.Library.DbAccess;
-using norroTor.Library.IO;
-using norroTor.Library.Zip;
+using eTax.Data.DbDataModel;
+using eTax.Library.DbAccess;
+using eTax.Library.IO;
+using eTax.Library.Zip;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +9,7 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Text;
 
-namespace norroTor.Data.DbAccessDao
+namespace eTax.Data.DbAccessDao
 {
     /// <summary>
     /// Stores the rendered form PDFs of a draft in draft_pdf, one row per form, with the preview

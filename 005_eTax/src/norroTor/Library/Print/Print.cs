@@ -1,4 +1,4 @@
-namespace norroTor.Library.Print
+namespace eTax.Library.Print
 {
 	using System.Collections;
 	using System.Windows.Forms;
@@ -8,7 +8,7 @@ namespace norroTor.Library.Print
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraPrinting;
 	using DevExpress.XtraGrid.Views.Layout;
-	using norroTor.Library.UIControls;
+	using eTax.Library.UIControls;
 	using System.Xml.Serialization;
 
     public class CustomDrawBandArg
@@ -156,8 +156,8 @@ namespace norroTor.Library.Print
 					PrintLabel(control as Label, graph, rateY, offX, offY);
 				else if (control is TextBox)
 					PrintTextBox(control as TextBox, control.Bounds, graph, rateY, offX, offY);
-				else if (control is norroTor.Library.UIControls.ComboEditBox)
-					PrintTextBox((control as norroTor.Library.UIControls.ComboEditBox).TextBox, control.Bounds, graph, rateY, offX, offY);
+				else if (control is eTax.Library.UIControls.ComboEditBox)
+					PrintTextBox((control as eTax.Library.UIControls.ComboEditBox).TextBox, control.Bounds, graph, rateY, offX, offY);
 				else if (control is Panel)
 					PrintPanel(control as Panel, graph, rateY, offX, offY);
 			}

@@ -1,4 +1,4 @@
-namespace norroTor.Library.Print
+namespace eTax.Library.Print
 {
 	using System;
 	using System.Collections.Generic;

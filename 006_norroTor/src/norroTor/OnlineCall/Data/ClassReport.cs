@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace norroTor.OnlineCall.Data
+namespace eTax.OnlineCall.Data
 {
     class ClassReport
     {

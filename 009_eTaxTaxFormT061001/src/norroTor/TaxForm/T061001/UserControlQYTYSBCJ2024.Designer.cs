@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061001
+namespace eTax.TaxForm.T061001
 {
     partial class UserControlQYTYSBCJ2024
     {
@@ -28,9 +28,9 @@ namespace norroTor.TaxForm.T061001
         /// </summary>
         private void InitializeComponent()
         {
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelTitle = new norroTor.Library.UIControls.NorrotorLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.labelTitle = new eTax.Library.UIControls.EtaxLabel();
             this.gridControlTysbcj = new DevExpress.XtraGrid.GridControl();
             this.gridViewTysbcj = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumnUuid = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -323,9 +323,9 @@ namespace norroTor.TaxForm.T061001
 
         }
         #endregion
-        private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
-        private norroTor.Library.UIControls.NorrotorLabel labelTitle;
+        private eTax.Library.UIControls.EtaxLabel nsrmc;
+        private eTax.Library.UIControls.EtaxLabel nsrsbh;
+        private eTax.Library.UIControls.EtaxLabel labelTitle;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnUuid;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumnSfsb;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;

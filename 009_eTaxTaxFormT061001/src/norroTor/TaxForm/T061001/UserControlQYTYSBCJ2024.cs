@@ -1,9 +1,9 @@
 using System;
 using System.Data;
-using norroTor.Data.Report.Helper;
-using norroTor.Library.UIControls;
+using eTax.Data.Report.Helper;
+using eTax.Library.UIControls;
 
-namespace norroTor.TaxForm.T061001
+namespace eTax.TaxForm.T061001
 {
     public partial class UserControlQYTYSBCJ2024 : UserControlReturnBase
     {

@@ -6,21 +6,21 @@ using System.Drawing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 
-using norroTor.Data;
-using norroTor.Data.Account;
-using norroTor.Data.Project;
-using norroTor.Library;
-using norroTor.Library.Log;
-using norroTor.Library.UIControls;
+using eTax.Data;
+using eTax.Data.Account;
+using eTax.Data.Project;
+using eTax.Library;
+using eTax.Library.Log;
+using eTax.Library.UIControls;
 
-using norroTor.Data.Report.Helper;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Controller.Action;
-using norroTor.Controller;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Controller.Action;
+using eTax.Controller;
 
-namespace norroTor.TaxForm.T061008.T061008176
+namespace eTax.TaxForm.T061008.T061008176
 {
-    public class UserControlReportT061008176 : norroTor.TaxForm.UserControlReportBase
+    public class UserControlReportT061008176 : eTax.TaxForm.UserControlReportBase
     {
         private FormProgressPrompt formPrompt = null;
         private System.ComponentModel.IContainer components = null;
@@ -243,7 +243,7 @@ namespace norroTor.TaxForm.T061008.T061008176
                                 bool ba = false;
                                 try
                                 {
-                                    QuerySB00690 action = new QuerySB00690(norroTor.Controller.Controller.Instance.CurrentAccount);
+                                    QuerySB00690 action = new QuerySB00690(eTax.Controller.Controller.Instance.CurrentAccount);
                                     string zlbsxldm = helper61018.ZLBSXLDM;
                                     ba = action.DoAction(zlbsxldm, this.Helper.BeginDate, this.Helper.EndDate, helper61018.isYear());
                                     //关闭查询器

@@ -5,18 +5,18 @@ using System.Threading;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using norroTor.Library.UIControls;
-using norroTor.Library.Log;
-using norroTor.Data.Account;
-using norroTor.Data.Project;
+using eTax.Library.UIControls;
+using eTax.Library.Log;
+using eTax.Data.Account;
+using eTax.Data.Project;
 
-using norroTor.Controller;
-using norroTor.Controller.Action;
+using eTax.Controller;
+using eTax.Controller.Action;
 
-using norroTor.Data.Report.Helper;
-using norroTor.Data.Report.Helper.T061008;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.Helper.T061008;
 
-namespace norroTor.TaxForm.T061008.T061008246
+namespace eTax.TaxForm.T061008.T061008246
 {
     /// <summary>
     /// Control for the T061008246 filing. It exports all of this filing's returns to one Excel

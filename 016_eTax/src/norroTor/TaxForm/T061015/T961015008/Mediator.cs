@@ -1,14 +1,14 @@
 using System;
-using norroTor.Data;
+using eTax.Data;
 using System.Xml.XPath;
 using System.Xml.Schema;
-using norroTor.Library;
-using norroTor.Library.Util;
+using eTax.Library;
+using eTax.Library.Util;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 
 
-namespace norroTor.TaxForm.T061015.T961015008
+namespace eTax.TaxForm.T061015.T961015008
 {
     public partial class Mediator : MediatorBase
     {

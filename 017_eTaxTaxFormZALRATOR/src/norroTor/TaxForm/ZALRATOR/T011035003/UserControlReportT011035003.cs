@@ -2,18 +2,18 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using norroTor.Controller;
-using norroTor.Controller.Action;
-using norroTor.Controller.BusinessLogic;
-using norroTor.Data.Account;
-using norroTor.Data.Report;
-using norroTor.Data.Report.Helper.ZALRATOR;
-using norroTor.Data.Register.SB.ZALRATOR;
-using norroTor.Library.UIControls;
-using norroTor.TaxForm.ZALRATOR.Properties;
-using norroTor.TaxForm.ZALRATOR.T011035003.R011035001;
+using eTax.Controller;
+using eTax.Controller.Action;
+using eTax.Controller.BusinessLogic;
+using eTax.Data.Account;
+using eTax.Data.Report;
+using eTax.Data.Report.Helper.ZALRATOR;
+using eTax.Data.Register.SB.ZALRATOR;
+using eTax.Library.UIControls;
+using eTax.TaxForm.ZALRATOR.Properties;
+using eTax.TaxForm.ZALRATOR.T011035003.R011035001;
 
-namespace norroTor.TaxForm.ZALRATOR.T011035003
+namespace eTax.TaxForm.ZALRATOR.T011035003
 { 
     public class UserControlReportT011035003 : UserControlReportBase
     {

@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Controller;
-using norroTor.Data;
-using norroTor.Data.Report.Helper.ZALRATOR;
-using norroTor.Library;
-using norroTor.Library.Entry;
-using norroTor.TaxForm.ZALRATOR.ZALRATOR018.R061017018;
+using eTax.Controller;
+using eTax.Data;
+using eTax.Data.Report.Helper.ZALRATOR;
+using eTax.Library;
+using eTax.Library.Entry;
+using eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Repository;
-using norroTor.Data.Report.Helper.T161001;
+using eTax.Data.Report.Helper.T161001;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR018
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR018
 {
     /// <summary>
     /// 印花税纳税申报表

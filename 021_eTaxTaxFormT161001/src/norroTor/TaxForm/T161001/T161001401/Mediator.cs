@@ -2,15 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using norroTor.Data;
-using norroTor.Controller;
-using norroTor.Controller.Action;
-using norroTor.Qdac3.Uif;
-using norroTor.Library;
-using norroTor.Qdac3.Base;
-using norroTor.Data.Protocol.T161001;
+using eTax.Data;
+using eTax.Controller;
+using eTax.Controller.Action;
+using eTax.Qdac3.Uif;
+using eTax.Library;
+using eTax.Qdac3.Base;
+using eTax.Data.Protocol.T161001;
 
-namespace norroTor.TaxForm.T161001.T161001401
+namespace eTax.TaxForm.T161001.T161001401
 {
     public class Mediator : MediatorBase
     {

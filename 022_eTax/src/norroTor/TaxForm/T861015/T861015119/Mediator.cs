@@ -4,37 +4,37 @@ using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using norroTor.Data.DbDataModel;
-using norroTor.Data.Report.Helper.T861015;
-using norroTor.TaxForm.T861015.T861015119.R061015121;
-using norroTor.TaxForm.T861015.T861015119.R061015120;
-using norroTor.TaxForm.T861015.T861015119.R061015122;
-using norroTor.TaxForm.T861015.T861015119.R061015119;
-using norroTor.TaxForm.T861015.T861015119.R061015123;
-using norroTor.TaxForm.T861015.T861015119.R061015124;
-using norroTor.TaxForm.T861015.T861015119.R061015125;
-using norroTor.TaxForm.T861015.T861015119.R061015126;
-using norroTor.TaxForm.T861015.T861015119.R061015127;
-using norroTor.TaxForm.T861015.T861015119.R061015128;
-using norroTor.Library;
+using eTax.Data.DbDataModel;
+using eTax.Data.Report.Helper.T861015;
+using eTax.TaxForm.T861015.T861015119.R061015121;
+using eTax.TaxForm.T861015.T861015119.R061015120;
+using eTax.TaxForm.T861015.T861015119.R061015122;
+using eTax.TaxForm.T861015.T861015119.R061015119;
+using eTax.TaxForm.T861015.T861015119.R061015123;
+using eTax.TaxForm.T861015.T861015119.R061015124;
+using eTax.TaxForm.T861015.T861015119.R061015125;
+using eTax.TaxForm.T861015.T861015119.R061015126;
+using eTax.TaxForm.T861015.T861015119.R061015127;
+using eTax.TaxForm.T861015.T861015119.R061015128;
+using eTax.Library;
 using System.Windows.Forms;
-using norroTor.TaxForm.T861015.T861015119.R061015130;
-using norroTor.TaxForm.T861015.T861015119.R061015129;
-using norroTor.TaxForm.T861015.T861015119.R061015132;
-using norroTor.TaxForm.T861015.T861015119.R061015133;
-using norroTor.TaxForm.T861015.T861015119.R061015134;
-using norroTor.TaxForm.T861015.T861015119.R061015135;
-using norroTor.TaxForm.T861015.T861015119.R061015137;
-using norroTor.TaxForm.T861015.T861015119.R061015136;
-using norroTor.TaxForm.T861015.T861015119.R061015139;
+using eTax.TaxForm.T861015.T861015119.R061015130;
+using eTax.TaxForm.T861015.T861015119.R061015129;
+using eTax.TaxForm.T861015.T861015119.R061015132;
+using eTax.TaxForm.T861015.T861015119.R061015133;
+using eTax.TaxForm.T861015.T861015119.R061015134;
+using eTax.TaxForm.T861015.T861015119.R061015135;
+using eTax.TaxForm.T861015.T861015119.R061015137;
+using eTax.TaxForm.T861015.T861015119.R061015136;
+using eTax.TaxForm.T861015.T861015119.R061015139;
 
-namespace norroTor.TaxForm.T861015.T861015119
+namespace eTax.TaxForm.T861015.T861015119
 {
     /// <summary>
     /// This class routes edits between the schedules of this filing. It propagates related-party
     /// lists, rolls up totals into 120 and holds cross-schedule validation.
     /// </summary>
-    public class Mediator : norroTor.TaxForm.T861015.T861015100.MediatorBase
+    public class Mediator : eTax.TaxForm.T861015.T861015100.MediatorBase
     {
         /// <summary>
         /// 关联方名称
@@ -57,11 +57,11 @@ namespace norroTor.TaxForm.T861015.T861015119
         /// <summary>
         /// 报表Helper
         /// </summary>
-        private norroTor.Data.Report.Helper.T861015.T861015119Helper SD119helper
+        private eTax.Data.Report.Helper.T861015.T861015119Helper SD119helper
         {
             get 
             {
-                return (this.Helper as norroTor.Data.Report.Helper.T861015.T861015119Helper);
+                return (this.Helper as eTax.Data.Report.Helper.T861015.T861015119Helper);
             }
         }
 

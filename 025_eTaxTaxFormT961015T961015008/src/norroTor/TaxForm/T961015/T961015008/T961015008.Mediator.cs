@@ -1,16 +1,16 @@
-using norroTor.Data.Report.DOM.T961015_2020;
+using eTax.Data.Report.DOM.T961015_2020;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Data.Report.Helper.T961015;
-using norroTor.Library;
+using eTax.Data.Report.Helper.T961015;
+using eTax.Library;
 
 /*該程式模擬訊息中介系統(Mediator)，
  * 將控制項做適當的分類(ConcreteMediator)，
  * 並實作控制項之間互動的計算功能(ConcreteColleagues, Collegue)
  * 減少個別控制項與控制項之間不瞭解彼此之間欄位資訊間的錯誤
  * */
-namespace norroTor.TaxForm.T961015.T961015008
+namespace eTax.TaxForm.T961015.T961015008
 {
     public partial class Mediator : MediatorBase
     {
@@ -98,14 +98,14 @@ namespace norroTor.TaxForm.T961015.T961015008
 
                 // The cast assumes 061015008 is loaded and is that control. Any edit in these
                 // schedules reads it without a hasReturn check.
-                bool SFTB = ((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).SFTB;
+                bool SFTB = ((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).SFTB;
 
                 //試算表異動
                 HXZGSB00856Request hxzgsb00856Request1 = Helper.ReportData2 as HXZGSB00856Request;
 
                 //被合併
                 if (this.hasReturn("061015010"))
-                    if (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                    if (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                     || SFTB)
                     {
                         this.GetReturn("061015009").SetSpreadValue(1, 1,
@@ -115,7 +115,7 @@ namespace norroTor.TaxForm.T961015.T961015008
                     }
 
                 if (this.hasReturn("061015011"))
-                    if (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                    if (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                     || SFTB)
                     {
                         this.GetReturn("061015009").SetSpreadValue(1, 1,
@@ -125,7 +125,7 @@ namespace norroTor.TaxForm.T961015.T961015008
                     }
                 //合併
                 if (this.hasReturn("061015012"))
-                    if (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                    if (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                     || SFTB)
                     {
                         this.GetReturn("061015009").SetSpreadValue(12, 1,
@@ -134,7 +134,7 @@ namespace norroTor.TaxForm.T961015.T961015008
                                         Report.ToDecimal(this.GetReturn("061015012").GetSpreadValue(1, 1)));
                     }
                 if (this.hasReturn("061015013"))
-                    if (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                    if (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                     || SFTB)
                     {
                         this.GetReturn("061015009").SetSpreadValue(12, 1,
@@ -148,7 +148,7 @@ namespace norroTor.TaxForm.T961015.T961015008
                     if (this.hasReturn("061015014"))
                         if (((T961015008Helper)this.Helper).kjzzDm == "500")
                         {
-                            if (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                            if (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                             || SFTB)
                             {
                                 // This branch sums rows 11 to 15 and rows 25 to 27 of 061015014.
@@ -165,7 +165,7 @@ namespace norroTor.TaxForm.T961015.T961015008
                         }
                         else
                         {
-                            if (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                            if (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                             || SFTB)
                             {
                                 this.GetReturn("061015009").SetSpreadValue(1, 1,
@@ -181,7 +181,7 @@ namespace norroTor.TaxForm.T961015.T961015008
 
                 //非核課標準所得額
                 if (this.hasReturn("061015015"))
-                    if (changedRow == 26 && (((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
+                    if (changedRow == 26 && (((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).comboBoxXxwlqy.SelectedIndex == 1
                     || SFTB))
                     {
                         this.GetReturn("061015009").SetSpreadValue(4, 1,
@@ -360,8 +360,8 @@ namespace norroTor.TaxForm.T961015.T961015008
 
                 // An empty cell fails this check before ValidateRkbh is called, so the amount goes
                 // to row 28.
-                if (!string.IsNullOrEmpty(((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).FindCell(12, 1).Text) &&
-                    norroTor.TaxForm.T961015.T961015008.R061015008.Validator.ValidateRkbh(((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).FindCell(12, 1).Text, (Helper.BeginDate.Year + 1).ToString()))
+                if (!string.IsNullOrEmpty(((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).FindCell(12, 1).Text) &&
+                    eTax.TaxForm.T961015.T961015008.R061015008.Validator.ValidateRkbh(((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).FindCell(12, 1).Text, (Helper.BeginDate.Year + 1).ToString()))
                 {
                     this.GetReturn("061015032").SetSpreadValue(29, 1, this.GetReturn("061015035").GetSpreadValue(51, 1));
                     this.GetReturn("061015032").SetSpreadValue(28, 1, 0);
@@ -396,7 +396,7 @@ namespace norroTor.TaxForm.T961015.T961015008
                         new decimal(0.005);
 
                 //107年度後刪除的金額
-                if (!((norroTor.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).checkBox201.Checked)
+                if (!((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)this.GetReturn("061015008")).checkBox201.Checked)
                 {
                     // With checkBox201 unchecked, the 061015019 and 061015026 terms are dropped
                     // from the base. Only 061015009 row 1 and the 061015017 rows remain.
@@ -471,12 +471,12 @@ namespace norroTor.TaxForm.T961015.T961015008
         }
         
         /// <summary>
-        /// The check runs only for accounts flagged NorrotorUser, using 061015009 row 13 as the
+        /// The check runs only for accounts flagged EtaxUser, using 061015009 row 13 as the
         /// amount to compare.
         /// </summary>
         private void ValidateFinancialStatement(List<string> errorList)
         {
-            if (Helper.CurrentAccount.NorrotorUser)
+            if (Helper.CurrentAccount.EtaxUser)
             {
                 decimal tZSR_ZB = Report.ToDecimal(GetReturn("061015009").GetSpreadValue(13, 1));
 

@@ -1,29 +1,29 @@
 using System;
 using System.Linq;
-using norroTor.Library;
+using eTax.Library;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using norroTor.TaxForm.T961000;
-using norroTor.TaxForm.T960000;
-using norroTor.TaxForm.T961015.T961015008.R061015043;
-using norroTor.TaxForm.T961015.T961015008.R061015044;
-using norroTor.TaxForm.T961015.T961015008.R061015027;
-using norroTor.TaxForm.T961015.T961015008.R061015028;
-using norroTor.TaxForm.T961015.T961015008.R061015027_1;
-using norroTor.TaxForm.T961015.T961015008.R061015027_2;
+using eTax.TaxForm.T961000;
+using eTax.TaxForm.T960000;
+using eTax.TaxForm.T961015.T961015008.R061015043;
+using eTax.TaxForm.T961015.T961015008.R061015044;
+using eTax.TaxForm.T961015.T961015008.R061015027;
+using eTax.TaxForm.T961015.T961015008.R061015028;
+using eTax.TaxForm.T961015.T961015008.R061015027_1;
+using eTax.TaxForm.T961015.T961015008.R061015027_2;
 using FarPoint.Win.Spread;
-using norroTor.TaxForm.T961015.T961015008.R061015033;
-using norroTor.TaxForm.T961015.T961015008.R061015037;
-using norroTor.TaxForm.T961015.T961015008.R061015046;
-using norroTor.TaxForm.T961015.T961015008.R061015039;
-using norroTor.TaxForm.T961015.T961015008.R061015115;
-using norroTor.TaxForm.T961015.T961015008.R061015045;
-using norroTor.TaxForm.T961015.T961015008.R061015031;
+using eTax.TaxForm.T961015.T961015008.R061015033;
+using eTax.TaxForm.T961015.T961015008.R061015037;
+using eTax.TaxForm.T961015.T961015008.R061015046;
+using eTax.TaxForm.T961015.T961015008.R061015039;
+using eTax.TaxForm.T961015.T961015008.R061015115;
+using eTax.TaxForm.T961015.T961015008.R061015045;
+using eTax.TaxForm.T961015.T961015008.R061015031;
 
 
-namespace norroTor.TaxForm.T961015.T961015008
+namespace eTax.TaxForm.T961015.T961015008
 {
     public partial class Mediator : MediatorBase
     {
@@ -90,7 +90,7 @@ namespace norroTor.TaxForm.T961015.T961015008
 
                     UserControl061015045 c45 = GetReturn("061015045") as UserControl061015045;
 
-                    norroTor.TaxForm.T961015.T961015008.R061015046.UserControl061015046 c46 = GetReturn("061015046") as norroTor.TaxForm.T961015.T961015008.R061015046.UserControl061015046;
+                    eTax.TaxForm.T961015.T961015008.R061015046.UserControl061015046 c46 = GetReturn("061015046") as eTax.TaxForm.T961015.T961015008.R061015046.UserControl061015046;
                 }
                 for (int j = 0; j < myGrid.RowCount; j++)
                 {

@@ -1,25 +1,25 @@
 using System;
-using norroTor.TaxForm.T961015.T961015008.R061015008;
-using norroTor.TaxForm.T961015.T961015008.R061015009;
-using norroTor.TaxForm.T961015.T961015008.R061015037;
-using norroTor.Controller;
-using norroTor.Library;
+using eTax.TaxForm.T961015.T961015008.R061015008;
+using eTax.TaxForm.T961015.T961015008.R061015009;
+using eTax.TaxForm.T961015.T961015008.R061015037;
+using eTax.Controller;
+using eTax.Library;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using norroTor.TaxForm.T961015.T961015008.R061015016;
-using norroTor.TaxForm.T961015.T961015008.R061015030;
-using norroTor.TaxForm.T961015.T961015008.R061015038;
-using norroTor.TaxForm.T961015.T961015008.R061015039;
-using norroTor.TaxForm.T961015.T961015008.R061015017;
-using norroTor.TaxForm.T961015.T961015008.R061015018;
-using norroTor.TaxForm.T961015.T961015008.R061015019;
-using norroTor.TaxForm.T961015.T961015008.R061015021;
-using norroTor.TaxForm.T961015.T961015008.R061015022;
-using norroTor.TaxForm.T961015.T961015008.R061015023;
-using norroTor.TaxForm.T961015.T961015008.R061015115;
-using norroTor.TaxForm.T961015.T961015008.R061015999;
+using eTax.TaxForm.T961015.T961015008.R061015016;
+using eTax.TaxForm.T961015.T961015008.R061015030;
+using eTax.TaxForm.T961015.T961015008.R061015038;
+using eTax.TaxForm.T961015.T961015008.R061015039;
+using eTax.TaxForm.T961015.T961015008.R061015017;
+using eTax.TaxForm.T961015.T961015008.R061015018;
+using eTax.TaxForm.T961015.T961015008.R061015019;
+using eTax.TaxForm.T961015.T961015008.R061015021;
+using eTax.TaxForm.T961015.T961015008.R061015022;
+using eTax.TaxForm.T961015.T961015008.R061015023;
+using eTax.TaxForm.T961015.T961015008.R061015115;
+using eTax.TaxForm.T961015.T961015008.R061015999;
 
-namespace norroTor.TaxForm.T961015.T961015008
+namespace eTax.TaxForm.T961015.T961015008
 {
     public partial class Mediator : MediatorBase
     {

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 地方“五税两费”减免备案与预缴

@@ -1,6 +1,6 @@
 using System;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 非居民企业所得税核定征收其他信息

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 10.6.1.5增值税一般纳税人申报信息查询（即征即退）

@@ -1,12 +1,12 @@
 using System.Xml.Serialization;
-using norroTor.Data.Account;
-using norroTor.Data.Protocol;
-using norroTor.Library.IO;
-using norroTor.Library.Log;
-using norroTor.Data.Report;
-using norroTor.Data.Report.DOM.SB.T061005Service;
+using eTax.Data.Account;
+using eTax.Data.Protocol;
+using eTax.Library.IO;
+using eTax.Library.Log;
+using eTax.Data.Report;
+using eTax.Data.Report.DOM.SB.T061005Service;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 10.6.1.51查询非居民所得税合同备案纳税申报信息

@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
-using norroTor.Library.Log;
-using norroTor.Library.IO;
+using eTax.Library.Log;
+using eTax.Library.IO;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 10.6.1.55查询非居民所得税FDI合同备案信息

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// Same root element and namespace as the other replies here, so only the grid names tell the

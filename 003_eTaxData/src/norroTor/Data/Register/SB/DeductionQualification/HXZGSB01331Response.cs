@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// Root is taxML in the shared data namespace; the row element here ends in GridGridlb and must

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 10.6.5.78增值税小规模纳税人申报信息查询(个体工商户)

@@ -1,4 +1,4 @@
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 票证征收

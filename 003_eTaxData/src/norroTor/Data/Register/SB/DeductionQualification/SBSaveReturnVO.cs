@@ -1,4 +1,4 @@
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 申报保存返回值

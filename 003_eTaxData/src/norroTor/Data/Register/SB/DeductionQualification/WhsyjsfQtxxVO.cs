@@ -1,6 +1,6 @@
 using System;
 
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 文化事业建设费其他信息

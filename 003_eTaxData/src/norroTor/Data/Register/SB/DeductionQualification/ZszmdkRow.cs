@@ -1,4 +1,4 @@
-namespace norroTor.Data.Register.SB.DeductionQualification
+namespace eTax.Data.Register.SB.DeductionQualification
 {
     /// <summary>
     /// 征收子目

@@ -1,8 +1,8 @@
-using norroTor.Data.Register.SB.T061001005;
+using eTax.Data.Register.SB.T061001005;
 using System.Xml.Serialization;
-using norroTor.Data.Report.DOM.SB.T061005;
+using eTax.Data.Report.DOM.SB.T061005;
 
-namespace norroTor.Data.Register.SB.FormSet1037
+namespace eTax.Data.Register.SB.FormSet1037
 {
     /// <summary>
     /// 10.6.1.3  查询一窗通模式下小规模纳税人（工业企业）申报信息响应报文

@@ -1,7 +1,7 @@
-using norroTor.Data.Register.SB.T061001005;
+using eTax.Data.Register.SB.T061001005;
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.FormSet1038
+namespace eTax.Data.Register.SB.FormSet1038
 {    
     /// <summary>
     /// 10.6.1.4  查询增值税小规模纳税人（征收率3%）申报信息响应报文

@@ -1,8 +1,8 @@
-using norroTor.Data.Report;
-using norroTor.Data.Report.DOM.VatReturnForms;
+using eTax.Data.Report;
+using eTax.Data.Report.DOM.VatReturnForms;
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.FormSet1038
+namespace eTax.Data.Register.SB.FormSet1038
 {    
     /// <summary>
     /// 10.6.1.76  查询增值税小规模纳税人（征收率5%）石棉矿砂申报信息响应报文

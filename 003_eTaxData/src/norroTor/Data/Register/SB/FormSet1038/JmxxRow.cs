@@ -1,4 +1,4 @@
-namespace norroTor.Data.Register.SB.FormSet1038
+namespace eTax.Data.Register.SB.FormSet1038
 {
     /// <summary>
     /// 减免明细

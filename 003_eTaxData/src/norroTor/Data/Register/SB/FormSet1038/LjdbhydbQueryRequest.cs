@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
-using norroTor.Library.IO;
-using norroTor.Data.Protocol.SB;
-using norroTor.Data.Protocol;
-using norroTor.Data.Account;
+using eTax.Library.IO;
+using eTax.Data.Protocol.SB;
+using eTax.Data.Protocol;
+using eTax.Data.Account;
 using System.Xml;
-using norroTor.Library.Log;
+using eTax.Library.Log;
 
-namespace norroTor.Data.Register.SB.FormSet1038
+namespace eTax.Data.Register.SB.FormSet1038
 {
     /// <summary>
     /// 查询累计抵扣汇缴多抵情况

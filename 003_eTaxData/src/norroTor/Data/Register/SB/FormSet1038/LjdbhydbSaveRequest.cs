@@ -1,17 +1,17 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
-using norroTor.Data.Protocol.SB;
-using norroTor.Data.Protocol;
-using norroTor.Data.Account;
+using eTax.Data.Protocol.SB;
+using eTax.Data.Protocol;
+using eTax.Data.Account;
 using System.Xml;
 using System.Windows.Forms;
-using norroTor.Library.IO;
-using norroTor.Library.General;
-using norroTor.Library.Log;
-using norroTor.Library.Forms;
+using eTax.Library.IO;
+using eTax.Library.General;
+using eTax.Library.Log;
+using eTax.Library.Forms;
 
-namespace norroTor.Data.Register.SB.FormSet1038
+namespace eTax.Data.Register.SB.FormSet1038
 {
     /// <summary>
     /// Root taxML with no namespace, the same as the query request.

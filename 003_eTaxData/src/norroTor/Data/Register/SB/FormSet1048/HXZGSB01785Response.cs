@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace norroTor.Data.Register.SB.FormSet1048
+namespace eTax.Data.Register.SB.FormSet1048
 {
     /// <summary>
     /// Root taxML in the shared data namespace, as for the other replies.

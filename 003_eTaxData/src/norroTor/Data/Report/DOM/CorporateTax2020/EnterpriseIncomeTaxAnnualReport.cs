@@ -1,14 +1,14 @@
-namespace norroTor.Data.Report.DOM.CorporateTax2020
+namespace eTax.Data.Report.DOM.CorporateTax2020
 {
-    using norroTor.Data.Account;
-    using norroTor.Data.Base;
-    using norroTor.Data.Helper;
-    using norroTor.Data.Protocol;
-    using norroTor.Data.Protocol.Register;
-    using norroTor.Data.Report.DOM.T061002;
-    using norroTor.Library.Extensions;
-    using norroTor.Library.IO;
-    using norroTor.Library.Log;
+    using eTax.Data.Account;
+    using eTax.Data.Base;
+    using eTax.Data.Helper;
+    using eTax.Data.Protocol;
+    using eTax.Data.Protocol.Register;
+    using eTax.Data.Report.DOM.T061002;
+    using eTax.Library.Extensions;
+    using eTax.Library.IO;
+    using eTax.Library.Log;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
     using System;
@@ -510,17 +510,17 @@ namespace norroTor.Data.Report.DOM.CorporateTax2020
             // logging comes after parsing.
             try
             {
-                string strXml = norroTor.Library.IO.XmlUtility.UTF8.GetString(resultByte);
+                string strXml = eTax.Library.IO.XmlUtility.UTF8.GetString(resultByte);
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(strXml);
-                XmlNamespaceManager xnmg = norroTor.Library.IO.XmlUtility.AddNamespaceManager(xmlDoc, Prefix, DefaultNamespace);
+                XmlNamespaceManager xnmg = eTax.Library.IO.XmlUtility.AddNamespaceManager(xmlDoc, Prefix, DefaultNamespace);
                 // The path is namespace-qualified through the manager built from Prefix and
-                // DefaultNamespace, so both element steps need the "norroTor" prefix to match.
-                XmlNode nodenew = xmlDoc.DocumentElement.SelectSingleNode("norroTor:SBSaveReturnVO/norroTor:pzxh", xnmg);
+                // DefaultNamespace, so both element steps need the "eTax" prefix to match.
+                XmlNode nodenew = xmlDoc.DocumentElement.SelectSingleNode("eTax:SBSaveReturnVO/eTax:pzxh", xnmg);
                 // A missing pzxh node resets the sequence to empty instead of leaving a stale
                 // value from an earlier save.
                 G3TaxSequence = nodenew == null ? string.Empty : nodenew.InnerText;
-                norroTor.Library.Log.LogUtility.WriteLog(strXml);
+                eTax.Library.Log.LogUtility.WriteLog(strXml);
             }
             catch
             { }
@@ -962,7 +962,7 @@ namespace norroTor.Data.Report.DOM.CorporateTax2020
 		public override void SaveContent(XmlNode contentNode, Account account, XmlNamespaceManager nsmgr, List<ContentControl> controlList, string tranSeq)
         {
 			byte[] resultByte = taxDoc.GetXmlBytes(contentNode.InnerText, account.AccountModel, controlList, tranSeq);
-			norroTor.Library.Log.LogUtility.WriteLog(XmlUtility.UTF8.GetString(resultByte));
+			eTax.Library.Log.LogUtility.WriteLog(XmlUtility.UTF8.GetString(resultByte));
             base.SaveContent(contentNode, account, nsmgr, controlList, tranSeq);
         }
     }

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061001.T061001005.R061001017
+namespace eTax.TaxForm.T061001.T061001005.R061001017
 {
     /// <summary>
     /// Declares no members; without an access modifier it is internal.

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using norroTor.TaxForm.Base;
+using eTax.TaxForm.Base;
 
-namespace norroTor.TaxForm.T061001.T061001005.R061001018
+namespace eTax.TaxForm.T061001.T061001005.R061001018
 {
     /// <summary>
     /// Checks the B18 grid: the invoice code and the twelve start/end number columns must each be

@@ -1,6 +1,6 @@
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061001.T061001005.R061001047
+namespace eTax.TaxForm.T061001.T061001005.R061001047
 {
     /// <summary>
     /// Declares no members of its own; all behaviour comes from ReturnCalculatorBase.

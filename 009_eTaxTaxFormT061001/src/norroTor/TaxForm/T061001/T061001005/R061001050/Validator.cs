@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using norroTor.Library;
+using eTax.Library;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using norroTor.Data.Report.Helper.T061001;
+using eTax.Data.Report.Helper.T061001;
 
-namespace norroTor.TaxForm.T061001.T061001005.R061001050
+namespace eTax.TaxForm.T061001.T061001005.R061001050
 {
     /// <summary>
     /// Validates the B50 schedule of the business-tax-to-VAT return and returns one message per

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Data;
-using norroTor.Library;
-using norroTor.Data.Report.Helper;
-using norroTor.Data.Report.Helper.T061001;
-using norroTor.Data.Report.Helper.T161001;
+using eTax.Data;
+using eTax.Library;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.Helper.T061001;
+using eTax.Data.Report.Helper.T161001;
 
-namespace norroTor.TaxForm.T061001.T061001005.R061001051
+namespace eTax.TaxForm.T061001.T061001005.R061001051
 {
     /// <summary>
     /// 校验方法类
@@ -36,7 +36,7 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001051
                 // Otherwise the current helper is the VAT helper. Both may give null if neither
                 // matches, and the period checks would then fail.
                 if (this.helper is T161001001Helper)
-                    return this.helper.ListChildReportHelper.Find(r => r.NorrotorID == "ZZ005") as T061001005Helper;
+                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005") as T061001005Helper;
                 else
                     return this.helper as T061001005Helper;
             }

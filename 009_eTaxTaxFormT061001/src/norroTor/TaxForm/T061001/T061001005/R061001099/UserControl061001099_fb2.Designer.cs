@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061001.T061001005.R061001099
+namespace eTax.TaxForm.T061001.T061001005.R061001099
 {
     partial class UserControl061001099_fb2
     {
@@ -15,89 +15,89 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
 
         private void InitializeComponent()
         {
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.etaxlabel = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xm1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label42 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc23 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh23 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc22 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh22 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc21 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh21 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc19 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh19 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label69 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label70 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xm2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xm3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc28 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh28 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc27 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh27 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc26 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh26 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc25 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh25 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc33 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh33 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc32 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh32 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc31 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh31 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc30 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh30 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xm4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc36 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh36 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc35 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.hh35 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh8 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc11 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh11 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc10 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh10 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc9 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh9 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc8 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxlabel = new eTax.Library.UIControls.EtaxLabel();
+            this.lc7 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh7 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc6 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh6 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc5 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh5 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc3 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh3 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc2 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh2 = new eTax.Library.UIControls.EtaxLabel();
+            this.label17 = new eTax.Library.UIControls.EtaxLabel();
+            this.label16 = new eTax.Library.UIControls.EtaxLabel();
+            this.label15 = new eTax.Library.UIControls.EtaxLabel();
+            this.label14 = new eTax.Library.UIControls.EtaxLabel();
+            this.label13 = new eTax.Library.UIControls.EtaxLabel();
+            this.xm1 = new eTax.Library.UIControls.EtaxLabel();
+            this.label42 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc23 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh23 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc22 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh22 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc21 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh21 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc20 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh20 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc19 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh19 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc18 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh18 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc17 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh17 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc16 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh16 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc15 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh15 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc14 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh14 = new eTax.Library.UIControls.EtaxLabel();
+            this.label69 = new eTax.Library.UIControls.EtaxLabel();
+            this.label70 = new eTax.Library.UIControls.EtaxLabel();
+            this.xm2 = new eTax.Library.UIControls.EtaxLabel();
+            this.xm3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel5 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel7 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel8 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel9 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel10 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel11 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel12 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc28 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh28 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc27 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh27 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc26 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh26 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc25 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh25 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc33 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh33 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc32 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh32 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc31 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh31 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc30 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh30 = new eTax.Library.UIControls.EtaxLabel();
+            this.xm4 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc36 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh36 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc35 = new eTax.Library.UIControls.EtaxLabel();
+            this.hh35 = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.SuspendLayout();
@@ -129,16 +129,16 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
             this.panelBody.Controls.Add(this.hh26);
             this.panelBody.Controls.Add(this.lc25);
             this.panelBody.Controls.Add(this.hh25);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
-            this.panelBody.Controls.Add(this.norrotorLabel9);
-            this.panelBody.Controls.Add(this.norrotorLabel10);
-            this.panelBody.Controls.Add(this.norrotorLabel11);
-            this.panelBody.Controls.Add(this.norrotorLabel12);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel7);
+            this.panelBody.Controls.Add(this.etaxLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel10);
+            this.panelBody.Controls.Add(this.etaxLabel11);
+            this.panelBody.Controls.Add(this.etaxLabel12);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel7);
             this.panelBody.Controls.Add(this.xm3);
             this.panelBody.Controls.Add(this.label42);
             this.panelBody.Controls.Add(this.lc23);
@@ -164,7 +164,7 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
             this.panelBody.Controls.Add(this.label69);
             this.panelBody.Controls.Add(this.label70);
             this.panelBody.Controls.Add(this.xm2);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Controls.Add(this.hh8);
             this.panelBody.Controls.Add(this.lc11);
             this.panelBody.Controls.Add(this.hh11);
@@ -190,7 +190,7 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
             this.panelBody.Controls.Add(this.label14);
             this.panelBody.Controls.Add(this.label13);
             this.panelBody.Controls.Add(this.xm1);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel1);
             this.panelBody.Location = new System.Drawing.Point(0, 0);
             this.panelBody.Size = new System.Drawing.Size(1200, 588);
             // 
@@ -203,29 +203,29 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
             // 
             this.panelHead.Size = new System.Drawing.Size(1200, 0);
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel1.ForeColor = System.Drawing.Color.Black;
-            this.norrotorLabel1.Location = new System.Drawing.Point(0, 0);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(1200, 28);
-            this.norrotorLabel1.TabIndex = 36;
-            this.norrotorLabel1.Text = "增值税一般纳税人 附列资料二：本期进项情况";
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel1.ForeColor = System.Drawing.Color.Black;
+            this.etaxLabel1.Location = new System.Drawing.Point(0, 0);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(1200, 28);
+            this.etaxLabel1.TabIndex = 36;
+            this.etaxLabel1.Text = "增值税一般纳税人 附列资料二：本期进项情况";
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(270, 252);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(30, 28);
-            this.norrotorLabel2.TabIndex = 139;
-            this.norrotorLabel2.Text = "8b";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel2.Location = new System.Drawing.Point(270, 252);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(30, 28);
+            this.etaxLabel2.TabIndex = 139;
+            this.etaxLabel2.Text = "8b";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // hh8
             // 
@@ -801,117 +801,117 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
             this.xm3.Text = "三、待抵扣进项税额";
             this.xm3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Location = new System.Drawing.Point(500, 392);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel3.TabIndex = 171;
-            this.norrotorLabel3.Text = "税额";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel3.Location = new System.Drawing.Point(500, 392);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel3.TabIndex = 171;
+            this.etaxLabel3.Text = "税额";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Location = new System.Drawing.Point(400, 392);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel4.TabIndex = 170;
-            this.norrotorLabel4.Text = "金额";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel4.Location = new System.Drawing.Point(400, 392);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel4.TabIndex = 170;
+            this.etaxLabel4.Text = "金额";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Location = new System.Drawing.Point(300, 392);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel5.TabIndex = 169;
-            this.norrotorLabel5.Text = "份数";
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel5.Location = new System.Drawing.Point(300, 392);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel5.TabIndex = 169;
+            this.etaxLabel5.Text = "份数";
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Location = new System.Drawing.Point(270, 392);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(30, 28);
-            this.norrotorLabel6.TabIndex = 168;
-            this.norrotorLabel6.Text = "栏次";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel6.Location = new System.Drawing.Point(270, 392);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(30, 28);
+            this.etaxLabel6.TabIndex = 168;
+            this.etaxLabel6.Text = "栏次";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel7
+            // etaxLabel7
             // 
-            this.norrotorLabel7.Location = new System.Drawing.Point(0, 392);
-            this.norrotorLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel7.Name = "norrotorLabel7";
-            this.norrotorLabel7.Padding = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.norrotorLabel7.ShowRedStar = false;
-            this.norrotorLabel7.Size = new System.Drawing.Size(270, 28);
-            this.norrotorLabel7.TabIndex = 167;
-            this.norrotorLabel7.Text = "项目";
-            this.norrotorLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel7.Location = new System.Drawing.Point(0, 392);
+            this.etaxLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel7.Name = "norrotorLabel7";
+            this.etaxLabel7.Padding = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.etaxLabel7.ShowRedStar = false;
+            this.etaxLabel7.Size = new System.Drawing.Size(270, 28);
+            this.etaxLabel7.TabIndex = 167;
+            this.etaxLabel7.Text = "项目";
+            this.etaxLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel8
+            // etaxLabel8
             // 
-            this.norrotorLabel8.Location = new System.Drawing.Point(1101, 392);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel8.TabIndex = 176;
-            this.norrotorLabel8.Text = "税额";
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel8.Location = new System.Drawing.Point(1101, 392);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel8.TabIndex = 176;
+            this.etaxLabel8.Text = "税额";
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel9
+            // etaxLabel9
             // 
-            this.norrotorLabel9.Location = new System.Drawing.Point(1001, 392);
-            this.norrotorLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel9.Name = "norrotorLabel9";
-            this.norrotorLabel9.ShowRedStar = false;
-            this.norrotorLabel9.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel9.TabIndex = 175;
-            this.norrotorLabel9.Text = "金额";
-            this.norrotorLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel9.Location = new System.Drawing.Point(1001, 392);
+            this.etaxLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel9.Name = "norrotorLabel9";
+            this.etaxLabel9.ShowRedStar = false;
+            this.etaxLabel9.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel9.TabIndex = 175;
+            this.etaxLabel9.Text = "金额";
+            this.etaxLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel10
+            // etaxLabel10
             // 
-            this.norrotorLabel10.Location = new System.Drawing.Point(901, 392);
-            this.norrotorLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel10.Name = "norrotorLabel10";
-            this.norrotorLabel10.ShowRedStar = false;
-            this.norrotorLabel10.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel10.TabIndex = 174;
-            this.norrotorLabel10.Text = "份数";
-            this.norrotorLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel10.Location = new System.Drawing.Point(901, 392);
+            this.etaxLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel10.Name = "norrotorLabel10";
+            this.etaxLabel10.ShowRedStar = false;
+            this.etaxLabel10.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel10.TabIndex = 174;
+            this.etaxLabel10.Text = "份数";
+            this.etaxLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel11
+            // etaxLabel11
             // 
-            this.norrotorLabel11.Location = new System.Drawing.Point(871, 392);
-            this.norrotorLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel11.Name = "norrotorLabel11";
-            this.norrotorLabel11.ShowRedStar = false;
-            this.norrotorLabel11.Size = new System.Drawing.Size(30, 28);
-            this.norrotorLabel11.TabIndex = 173;
-            this.norrotorLabel11.Text = "栏次";
-            this.norrotorLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel11.Location = new System.Drawing.Point(871, 392);
+            this.etaxLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel11.Name = "norrotorLabel11";
+            this.etaxLabel11.ShowRedStar = false;
+            this.etaxLabel11.Size = new System.Drawing.Size(30, 28);
+            this.etaxLabel11.TabIndex = 173;
+            this.etaxLabel11.Text = "栏次";
+            this.etaxLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel12
+            // etaxLabel12
             // 
-            this.norrotorLabel12.Location = new System.Drawing.Point(601, 392);
-            this.norrotorLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel12.Name = "norrotorLabel12";
-            this.norrotorLabel12.Padding = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.norrotorLabel12.ShowRedStar = false;
-            this.norrotorLabel12.Size = new System.Drawing.Size(270, 28);
-            this.norrotorLabel12.TabIndex = 172;
-            this.norrotorLabel12.Text = "项目";
-            this.norrotorLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel12.Location = new System.Drawing.Point(601, 392);
+            this.etaxLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel12.Name = "norrotorLabel12";
+            this.etaxLabel12.Padding = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.etaxLabel12.ShowRedStar = false;
+            this.etaxLabel12.Size = new System.Drawing.Size(270, 28);
+            this.etaxLabel12.TabIndex = 172;
+            this.etaxLabel12.Text = "项目";
+            this.etaxLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lc28
             // 
@@ -1166,88 +1166,88 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001099
             this.ResumeLayout(false);
         }
 
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel hh8;
-        private norroTor.Library.UIControls.NorrotorLabel lc11;
-        private norroTor.Library.UIControls.NorrotorLabel hh11;
-        private norroTor.Library.UIControls.NorrotorLabel lc10;
-        private norroTor.Library.UIControls.NorrotorLabel hh10;
-        private norroTor.Library.UIControls.NorrotorLabel lc9;
-        private norroTor.Library.UIControls.NorrotorLabel hh9;
-        private norroTor.Library.UIControls.NorrotorLabel lc8;
-        private norroTor.Library.UIControls.NorrotorLabel etaxlabel;
-        private norroTor.Library.UIControls.NorrotorLabel lc7;
-        private norroTor.Library.UIControls.NorrotorLabel hh7;
-        private norroTor.Library.UIControls.NorrotorLabel lc6;
-        private norroTor.Library.UIControls.NorrotorLabel hh6;
-        private norroTor.Library.UIControls.NorrotorLabel lc5;
-        private norroTor.Library.UIControls.NorrotorLabel hh5;
-        private norroTor.Library.UIControls.NorrotorLabel lc3;
-        private norroTor.Library.UIControls.NorrotorLabel hh3;
-        private norroTor.Library.UIControls.NorrotorLabel lc2;
-        private norroTor.Library.UIControls.NorrotorLabel hh2;
-        private norroTor.Library.UIControls.NorrotorLabel label17;
-        private norroTor.Library.UIControls.NorrotorLabel label16;
-        private norroTor.Library.UIControls.NorrotorLabel label15;
-        private norroTor.Library.UIControls.NorrotorLabel label14;
-        private norroTor.Library.UIControls.NorrotorLabel label13;
-        private norroTor.Library.UIControls.NorrotorLabel xm1;
-        private norroTor.Library.UIControls.NorrotorLabel label42;
-        private norroTor.Library.UIControls.NorrotorLabel lc23;
-        private norroTor.Library.UIControls.NorrotorLabel hh23;
-        private norroTor.Library.UIControls.NorrotorLabel lc22;
-        private norroTor.Library.UIControls.NorrotorLabel hh22;
-        private norroTor.Library.UIControls.NorrotorLabel lc21;
-        private norroTor.Library.UIControls.NorrotorLabel hh21;
-        private norroTor.Library.UIControls.NorrotorLabel lc20;
-        private norroTor.Library.UIControls.NorrotorLabel hh20;
-        private norroTor.Library.UIControls.NorrotorLabel lc19;
-        private norroTor.Library.UIControls.NorrotorLabel hh19;
-        private norroTor.Library.UIControls.NorrotorLabel lc18;
-        private norroTor.Library.UIControls.NorrotorLabel hh18;
-        private norroTor.Library.UIControls.NorrotorLabel lc17;
-        private norroTor.Library.UIControls.NorrotorLabel hh17;
-        private norroTor.Library.UIControls.NorrotorLabel lc16;
-        private norroTor.Library.UIControls.NorrotorLabel hh16;
-        private norroTor.Library.UIControls.NorrotorLabel lc15;
-        private norroTor.Library.UIControls.NorrotorLabel hh15;
-        private norroTor.Library.UIControls.NorrotorLabel lc14;
-        private norroTor.Library.UIControls.NorrotorLabel hh14;
-        private norroTor.Library.UIControls.NorrotorLabel label69;
-        private norroTor.Library.UIControls.NorrotorLabel label70;
-        private norroTor.Library.UIControls.NorrotorLabel xm2;
-        private norroTor.Library.UIControls.NorrotorLabel xm3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel8;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel9;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel10;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel11;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel12;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel4;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel5;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel6;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel7;
-        private norroTor.Library.UIControls.NorrotorLabel lc28;
-        private norroTor.Library.UIControls.NorrotorLabel hh28;
-        private norroTor.Library.UIControls.NorrotorLabel lc27;
-        private norroTor.Library.UIControls.NorrotorLabel hh27;
-        private norroTor.Library.UIControls.NorrotorLabel lc26;
-        private norroTor.Library.UIControls.NorrotorLabel hh26;
-        private norroTor.Library.UIControls.NorrotorLabel lc25;
-        private norroTor.Library.UIControls.NorrotorLabel hh25;
-        private norroTor.Library.UIControls.NorrotorLabel lc33;
-        private norroTor.Library.UIControls.NorrotorLabel hh33;
-        private norroTor.Library.UIControls.NorrotorLabel lc32;
-        private norroTor.Library.UIControls.NorrotorLabel hh32;
-        private norroTor.Library.UIControls.NorrotorLabel lc31;
-        private norroTor.Library.UIControls.NorrotorLabel hh31;
-        private norroTor.Library.UIControls.NorrotorLabel lc30;
-        private norroTor.Library.UIControls.NorrotorLabel hh30;
-        private norroTor.Library.UIControls.NorrotorLabel xm4;
-        private norroTor.Library.UIControls.NorrotorLabel lc36;
-        private norroTor.Library.UIControls.NorrotorLabel hh36;
-        private norroTor.Library.UIControls.NorrotorLabel lc35;
-        private norroTor.Library.UIControls.NorrotorLabel hh35;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel hh8;
+        private eTax.Library.UIControls.EtaxLabel lc11;
+        private eTax.Library.UIControls.EtaxLabel hh11;
+        private eTax.Library.UIControls.EtaxLabel lc10;
+        private eTax.Library.UIControls.EtaxLabel hh10;
+        private eTax.Library.UIControls.EtaxLabel lc9;
+        private eTax.Library.UIControls.EtaxLabel hh9;
+        private eTax.Library.UIControls.EtaxLabel lc8;
+        private eTax.Library.UIControls.EtaxLabel etaxlabel;
+        private eTax.Library.UIControls.EtaxLabel lc7;
+        private eTax.Library.UIControls.EtaxLabel hh7;
+        private eTax.Library.UIControls.EtaxLabel lc6;
+        private eTax.Library.UIControls.EtaxLabel hh6;
+        private eTax.Library.UIControls.EtaxLabel lc5;
+        private eTax.Library.UIControls.EtaxLabel hh5;
+        private eTax.Library.UIControls.EtaxLabel lc3;
+        private eTax.Library.UIControls.EtaxLabel hh3;
+        private eTax.Library.UIControls.EtaxLabel lc2;
+        private eTax.Library.UIControls.EtaxLabel hh2;
+        private eTax.Library.UIControls.EtaxLabel label17;
+        private eTax.Library.UIControls.EtaxLabel label16;
+        private eTax.Library.UIControls.EtaxLabel label15;
+        private eTax.Library.UIControls.EtaxLabel label14;
+        private eTax.Library.UIControls.EtaxLabel label13;
+        private eTax.Library.UIControls.EtaxLabel xm1;
+        private eTax.Library.UIControls.EtaxLabel label42;
+        private eTax.Library.UIControls.EtaxLabel lc23;
+        private eTax.Library.UIControls.EtaxLabel hh23;
+        private eTax.Library.UIControls.EtaxLabel lc22;
+        private eTax.Library.UIControls.EtaxLabel hh22;
+        private eTax.Library.UIControls.EtaxLabel lc21;
+        private eTax.Library.UIControls.EtaxLabel hh21;
+        private eTax.Library.UIControls.EtaxLabel lc20;
+        private eTax.Library.UIControls.EtaxLabel hh20;
+        private eTax.Library.UIControls.EtaxLabel lc19;
+        private eTax.Library.UIControls.EtaxLabel hh19;
+        private eTax.Library.UIControls.EtaxLabel lc18;
+        private eTax.Library.UIControls.EtaxLabel hh18;
+        private eTax.Library.UIControls.EtaxLabel lc17;
+        private eTax.Library.UIControls.EtaxLabel hh17;
+        private eTax.Library.UIControls.EtaxLabel lc16;
+        private eTax.Library.UIControls.EtaxLabel hh16;
+        private eTax.Library.UIControls.EtaxLabel lc15;
+        private eTax.Library.UIControls.EtaxLabel hh15;
+        private eTax.Library.UIControls.EtaxLabel lc14;
+        private eTax.Library.UIControls.EtaxLabel hh14;
+        private eTax.Library.UIControls.EtaxLabel label69;
+        private eTax.Library.UIControls.EtaxLabel label70;
+        private eTax.Library.UIControls.EtaxLabel xm2;
+        private eTax.Library.UIControls.EtaxLabel xm3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel8;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel9;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel10;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel11;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel12;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel4;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel5;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel6;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel7;
+        private eTax.Library.UIControls.EtaxLabel lc28;
+        private eTax.Library.UIControls.EtaxLabel hh28;
+        private eTax.Library.UIControls.EtaxLabel lc27;
+        private eTax.Library.UIControls.EtaxLabel hh27;
+        private eTax.Library.UIControls.EtaxLabel lc26;
+        private eTax.Library.UIControls.EtaxLabel hh26;
+        private eTax.Library.UIControls.EtaxLabel lc25;
+        private eTax.Library.UIControls.EtaxLabel hh25;
+        private eTax.Library.UIControls.EtaxLabel lc33;
+        private eTax.Library.UIControls.EtaxLabel hh33;
+        private eTax.Library.UIControls.EtaxLabel lc32;
+        private eTax.Library.UIControls.EtaxLabel hh32;
+        private eTax.Library.UIControls.EtaxLabel lc31;
+        private eTax.Library.UIControls.EtaxLabel hh31;
+        private eTax.Library.UIControls.EtaxLabel lc30;
+        private eTax.Library.UIControls.EtaxLabel hh30;
+        private eTax.Library.UIControls.EtaxLabel xm4;
+        private eTax.Library.UIControls.EtaxLabel lc36;
+        private eTax.Library.UIControls.EtaxLabel hh36;
+        private eTax.Library.UIControls.EtaxLabel lc35;
+        private eTax.Library.UIControls.EtaxLabel hh35;
     }
 }

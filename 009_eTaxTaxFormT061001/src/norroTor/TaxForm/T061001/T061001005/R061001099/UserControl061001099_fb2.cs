@@ -1,12 +1,12 @@
-using norroTor.Library;
-using norroTor.Library.Constant;
-using norroTor.Library.DataManager;
-using norroTor.Library.Model;
+using eTax.Library;
+using eTax.Library.Constant;
+using eTax.Library.DataManager;
+using eTax.Library.Model;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace norroTor.TaxForm.T061001.T061001005.R061001099
+namespace eTax.TaxForm.T061001.T061001005.R061001099
 {
     public partial class UserControl061001099_fb2 : UserControlReturnBase
     {

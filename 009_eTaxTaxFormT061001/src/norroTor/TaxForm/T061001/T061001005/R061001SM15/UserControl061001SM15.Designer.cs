@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
+namespace eTax.TaxForm.T061001.T061001005.R061001SM15
 {
     partial class UserControl061001SM15
     {
@@ -15,23 +15,23 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
 
         private void InitializeComponent()
         {
-            this.label1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelNsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelNsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel50 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel51 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel5 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.label1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelNsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.labelNsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel12 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel14 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel15 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel16 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel20 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel50 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel13 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel51 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel5 = new eTax.Library.UIControls.EtaxLabel();
             this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
             this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
             this.dateTimePicker3 = new System.Windows.Forms.DateTimePicker();
@@ -56,20 +56,20 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
             this.panelBody.Controls.Add(this.dateTimePicker3);
             this.panelBody.Controls.Add(this.dateTimePicker2);
             this.panelBody.Controls.Add(this.dateTimePicker1);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
-            this.panelBody.Controls.Add(this.norrotorLabel51);
-            this.panelBody.Controls.Add(this.norrotorLabel13);
-            this.panelBody.Controls.Add(this.norrotorLabel50);
-            this.panelBody.Controls.Add(this.norrotorLabel20);
-            this.panelBody.Controls.Add(this.norrotorLabel16);
-            this.panelBody.Controls.Add(this.norrotorLabel15);
-            this.panelBody.Controls.Add(this.norrotorLabel14);
-            this.panelBody.Controls.Add(this.norrotorLabel12);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel51);
+            this.panelBody.Controls.Add(this.etaxLabel13);
+            this.panelBody.Controls.Add(this.etaxLabel50);
+            this.panelBody.Controls.Add(this.etaxLabel20);
+            this.panelBody.Controls.Add(this.etaxLabel16);
+            this.panelBody.Controls.Add(this.etaxLabel15);
+            this.panelBody.Controls.Add(this.etaxLabel14);
+            this.panelBody.Controls.Add(this.etaxLabel12);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel3);
             this.panelBody.Location = new System.Drawing.Point(0, 94);
             this.panelBody.Size = new System.Drawing.Size(937, 425);
             // 
@@ -119,172 +119,172 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
             this.labelNsrsbh.TabIndex = 24;
             this.labelNsrsbh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Location = new System.Drawing.Point(35, 31);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel3.TabIndex = 191;
-            this.norrotorLabel3.Text = "适用政策年度";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel3.Location = new System.Drawing.Point(35, 31);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel3.TabIndex = 191;
+            this.etaxLabel3.Text = "适用政策年度";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Location = new System.Drawing.Point(35, 86);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel6.TabIndex = 193;
-            this.norrotorLabel6.Text = "销售额计算期起";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel6.Location = new System.Drawing.Point(35, 86);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel6.TabIndex = 193;
+            this.etaxLabel6.Text = "销售额计算期起";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel12
+            // etaxLabel12
             // 
-            this.norrotorLabel12.Location = new System.Drawing.Point(471, 86);
-            this.norrotorLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel12.Name = "norrotorLabel12";
-            this.norrotorLabel12.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel12.ShowRedStar = false;
-            this.norrotorLabel12.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel12.TabIndex = 194;
-            this.norrotorLabel12.Text = "销售额计算期止";
-            this.norrotorLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel12.Location = new System.Drawing.Point(471, 86);
+            this.etaxLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel12.Name = "norrotorLabel12";
+            this.etaxLabel12.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel12.ShowRedStar = false;
+            this.etaxLabel12.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel12.TabIndex = 194;
+            this.etaxLabel12.Text = "销售额计算期止";
+            this.etaxLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel14
+            // etaxLabel14
             // 
-            this.norrotorLabel14.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel14.Location = new System.Drawing.Point(471, 114);
-            this.norrotorLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel14.Name = "norrotorLabel14";
-            this.norrotorLabel14.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel14.ShowRedStar = false;
-            this.norrotorLabel14.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel14.TabIndex = 196;
-            this.norrotorLabel14.Text = "全部销售额";
-            this.norrotorLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel14.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel14.Location = new System.Drawing.Point(471, 114);
+            this.etaxLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel14.Name = "norrotorLabel14";
+            this.etaxLabel14.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel14.ShowRedStar = false;
+            this.etaxLabel14.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel14.TabIndex = 196;
+            this.etaxLabel14.Text = "全部销售额";
+            this.etaxLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel15
+            // etaxLabel15
             // 
-            this.norrotorLabel15.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel15.Location = new System.Drawing.Point(35, 58);
-            this.norrotorLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel15.Name = "norrotorLabel15";
-            this.norrotorLabel15.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel15.ShowRedStar = false;
-            this.norrotorLabel15.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel15.TabIndex = 197;
-            this.norrotorLabel15.Text = "有效期起";
-            this.norrotorLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel15.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel15.Location = new System.Drawing.Point(35, 58);
+            this.etaxLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel15.Name = "norrotorLabel15";
+            this.etaxLabel15.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel15.ShowRedStar = false;
+            this.etaxLabel15.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel15.TabIndex = 197;
+            this.etaxLabel15.Text = "有效期起";
+            this.etaxLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel16
+            // etaxLabel16
             // 
-            this.norrotorLabel16.Location = new System.Drawing.Point(35, 142);
-            this.norrotorLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel16.Name = "norrotorLabel16";
-            this.norrotorLabel16.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel16.ShowRedStar = false;
-            this.norrotorLabel16.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel16.TabIndex = 198;
-            this.norrotorLabel16.Text = "占比";
-            this.norrotorLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel16.Location = new System.Drawing.Point(35, 142);
+            this.etaxLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel16.Name = "norrotorLabel16";
+            this.etaxLabel16.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel16.ShowRedStar = false;
+            this.etaxLabel16.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel16.TabIndex = 198;
+            this.etaxLabel16.Text = "占比";
+            this.etaxLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel20
+            // etaxLabel20
             // 
-            this.norrotorLabel20.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel20.Location = new System.Drawing.Point(35, 114);
-            this.norrotorLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel20.Name = "norrotorLabel20";
-            this.norrotorLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel20.ShowRedStar = false;
-            this.norrotorLabel20.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel20.TabIndex = 199;
-            this.norrotorLabel20.Text = "生活服务销售额合计";
-            this.norrotorLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel20.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel20.Location = new System.Drawing.Point(35, 114);
+            this.etaxLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel20.Name = "norrotorLabel20";
+            this.etaxLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel20.ShowRedStar = false;
+            this.etaxLabel20.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel20.TabIndex = 199;
+            this.etaxLabel20.Text = "生活服务销售额合计";
+            this.etaxLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel50
+            // etaxLabel50
             // 
-            this.norrotorLabel50.Location = new System.Drawing.Point(471, 31);
-            this.norrotorLabel50.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel50.Name = "norrotorLabel50";
-            this.norrotorLabel50.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel50.ShowRedStar = false;
-            this.norrotorLabel50.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel50.TabIndex = 200;
-            this.norrotorLabel50.Text = "所属行业选择";
-            this.norrotorLabel50.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel50.Location = new System.Drawing.Point(471, 31);
+            this.etaxLabel50.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel50.Name = "norrotorLabel50";
+            this.etaxLabel50.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel50.ShowRedStar = false;
+            this.etaxLabel50.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel50.TabIndex = 200;
+            this.etaxLabel50.Text = "所属行业选择";
+            this.etaxLabel50.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel13
+            // etaxLabel13
             // 
-            this.norrotorLabel13.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel13.Location = new System.Drawing.Point(471, 58);
-            this.norrotorLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel13.Name = "norrotorLabel13";
-            this.norrotorLabel13.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel13.ShowRedStar = false;
-            this.norrotorLabel13.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel13.TabIndex = 195;
-            this.norrotorLabel13.Text = "有效期止";
-            this.norrotorLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel13.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel13.Location = new System.Drawing.Point(471, 58);
+            this.etaxLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel13.Name = "norrotorLabel13";
+            this.etaxLabel13.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel13.ShowRedStar = false;
+            this.etaxLabel13.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel13.TabIndex = 195;
+            this.etaxLabel13.Text = "有效期止";
+            this.etaxLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel51
+            // etaxLabel51
             // 
-            this.norrotorLabel51.Location = new System.Drawing.Point(235, 31);
-            this.norrotorLabel51.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel51.Name = "norrotorLabel51";
-            this.norrotorLabel51.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel51.ShowRedStar = false;
-            this.norrotorLabel51.Size = new System.Drawing.Size(236, 28);
-            this.norrotorLabel51.TabIndex = 201;
-            this.norrotorLabel51.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel51.Location = new System.Drawing.Point(235, 31);
+            this.etaxLabel51.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel51.Name = "norrotorLabel51";
+            this.etaxLabel51.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel51.ShowRedStar = false;
+            this.etaxLabel51.Size = new System.Drawing.Size(236, 28);
+            this.etaxLabel51.TabIndex = 201;
+            this.etaxLabel51.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Location = new System.Drawing.Point(235, 58);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(236, 28);
-            this.norrotorLabel1.TabIndex = 202;
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel1.Location = new System.Drawing.Point(235, 58);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(236, 28);
+            this.etaxLabel1.TabIndex = 202;
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(235, 86);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(236, 28);
-            this.norrotorLabel2.TabIndex = 203;
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel2.Location = new System.Drawing.Point(235, 86);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(236, 28);
+            this.etaxLabel2.TabIndex = 203;
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Location = new System.Drawing.Point(670, 86);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(236, 28);
-            this.norrotorLabel4.TabIndex = 206;
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel4.Location = new System.Drawing.Point(670, 86);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(236, 28);
+            this.etaxLabel4.TabIndex = 206;
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Location = new System.Drawing.Point(670, 58);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(236, 28);
-            this.norrotorLabel5.TabIndex = 205;
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel5.Location = new System.Drawing.Point(670, 58);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(236, 28);
+            this.etaxLabel5.TabIndex = 205;
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // dateTimePicker1
             // 
@@ -363,28 +363,28 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
 
         }
 
-        private norroTor.Library.UIControls.NorrotorLabel label1;
-        private norroTor.Library.UIControls.NorrotorLabel labelNsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel labelNsrsbh;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel13;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel50;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel20;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel16;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel15;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel14;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel12;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel6;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel51;
+        private eTax.Library.UIControls.EtaxLabel label1;
+        private eTax.Library.UIControls.EtaxLabel labelNsrmc;
+        private eTax.Library.UIControls.EtaxLabel labelNsrsbh;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel13;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel50;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel20;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel16;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel15;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel14;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel12;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel6;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel51;
         private System.Windows.Forms.ComboBox comboBox1;
         private System.Windows.Forms.DateTimePicker dateTimePicker4;
         private System.Windows.Forms.DateTimePicker dateTimePicker3;
         private System.Windows.Forms.DateTimePicker dateTimePicker2;
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel4;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel5;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel4;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel5;
         public DevExpress.XtraEditors.LookUpEdit lookUpEditHY;
     }
 }

@@ -2,15 +2,15 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using norroTor.TaxForm;
-using norroTor.Library.UIControls;
-using norroTor.Library;
-using norroTor.Data.Report.Helper.T061001;
-using norroTor.Data.Register.SB;
-using norroTor.Data.Report.DOM.T061001;
-using norroTor.Data.Report.Helper;
+using eTax.TaxForm;
+using eTax.Library.UIControls;
+using eTax.Library;
+using eTax.Data.Report.Helper.T061001;
+using eTax.Data.Register.SB;
+using eTax.Data.Report.DOM.T061001;
+using eTax.Data.Report.Helper;
 
-namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
+namespace eTax.TaxForm.T061001.T061001005.R061001SM15
 {
     public partial class UserControl061001SM15 : UserControlReturnBase
     {
@@ -32,8 +32,8 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
 
             // Creates the input cells beside these labels; every FindCell call below needs them to
             // exist already.
-            base.CreateControls(norrotorLabel20.Top, norrotorLabel20.Right, 1, 2, 1, 1, 236);
-            base.CreateControls(norrotorLabel14.Top, norrotorLabel14.Right, 1, 1, 1, 2, 236);
+            base.CreateControls(etaxLabel20.Top, etaxLabel20.Right, 1, 2, 1, 1, 236);
+            base.CreateControls(etaxLabel14.Top, etaxLabel14.Right, 1, 1, 1, 2, 236);
 
             FindCell(1, 1).KeyUp += new KeyEventHandler(UserControl061001SM_KeyUp);
             FindCell(1, 2).KeyUp += new KeyEventHandler(UserControl061001SM_KeyUp);
@@ -155,8 +155,8 @@ namespace norroTor.TaxForm.T061001.T061001005.R061001SM15
         {
             get
             {
-                if (helper is norroTor.Data.Report.Helper.T161001.T161001001Helper)
-                    return helper.ListChildReportHelper.Find(r => r.NorrotorID == "ZZ005") as T061001005Helper;
+                if (helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
+                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005") as T061001005Helper;
                 return this.helper as T061001005Helper;
             }
         }

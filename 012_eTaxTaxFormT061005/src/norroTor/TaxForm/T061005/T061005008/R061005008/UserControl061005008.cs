@@ -3,21 +3,21 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;
-using norroTor.Data;
+using eTax.Data;
 using System.Data;
-using norroTor.Controller;
-using norroTor.Data.Account;
-using norroTor.Data.DbDataModel;
-using norroTor.Library;
-using norroTor.Data.Const;
-using norroTor.Data.UserControlModel.QueryUserDailog;
+using eTax.Controller;
+using eTax.Data.Account;
+using eTax.Data.DbDataModel;
+using eTax.Library;
+using eTax.Data.Const;
+using eTax.Data.UserControlModel.QueryUserDailog;
 using DevExpress.XtraGrid.Columns;
-using norroTor.Data.UserControlModel;
-using norroTor.Controller.Action;
-using norroTor.Controller.BusinessLogic;
+using eTax.Data.UserControlModel;
+using eTax.Controller.Action;
+using eTax.Controller.BusinessLogic;
 using System.Threading;
 
-namespace norroTor.TaxForm.T061005.T061005008.R061005008
+namespace eTax.TaxForm.T061005.T061005008.R061005008
 {
     /// <summary>
     /// 车船税扣缴报告表

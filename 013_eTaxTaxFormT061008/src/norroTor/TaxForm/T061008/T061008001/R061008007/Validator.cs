@@ -1,15 +1,15 @@
 using System.Collections.Generic;
-using norroTor.Data;
-using norroTor.Data.Entity.SB;
-using norroTor.Library;
-using norroTor.Library.Log;
-using norroTor.TaxForm.Parameters;
-using norroTor.Library.Tool;
-using norroTor.Library.Extension;
-using norroTor.Controller.SB.UserInteraction;
-using norroTor.Library.UIControls;
+using eTax.Data;
+using eTax.Data.Entity.SB;
+using eTax.Library;
+using eTax.Library.Log;
+using eTax.TaxForm.Parameters;
+using eTax.Library.Tool;
+using eTax.Library.Extension;
+using eTax.Controller.SB.UserInteraction;
+using eTax.Library.UIControls;
 
-namespace norroTor.TaxForm.T061008.T061008001.R061008007
+namespace eTax.TaxForm.T061008.T061008001.R061008007
 {
     /// <summary>
     /// Balance-sheet checks for form B007; each failed rule adds one message, and an empty list

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace norroTor.TaxForm.T061008.T061008005.R061008005
+namespace eTax.TaxForm.T061008.T061008005.R061008005
 {
     public class UserControl061008005 : UserControlReturnBase
     {
@@ -9,89 +9,89 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
         private const int CELL_HEIGHT = 28;
         private const int GAP = 100;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
-        private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel label9;
-        private norroTor.Library.UIControls.NorrotorLabel label10;
-        private norroTor.Library.UIControls.NorrotorLabel labelR4C0;
-        private norroTor.Library.UIControls.NorrotorLabel label5;
-        private norroTor.Library.UIControls.NorrotorLabel label6;
-        private norroTor.Library.UIControls.NorrotorLabel label7;
-        private norroTor.Library.UIControls.NorrotorLabel label8;
-        private norroTor.Library.UIControls.NorrotorLabel label2;
-        private norroTor.Library.UIControls.NorrotorLabel label1;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc24;
-        private norroTor.Library.UIControls.NorrotorLabel labelR26C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR25C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR24C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR23C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR22C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR4C2;
-        private norroTor.Library.UIControls.NorrotorLabel labelR2C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel17;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel18;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel13;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel14;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel11;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel12;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel9;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel10;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel7;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel8;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel5;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel6;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc16;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc17;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc15;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc9;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc10;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc11;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc12;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc13;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc14;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc5;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc6;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc7;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc8;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc1;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc2;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc3;
-        private norroTor.Library.UIControls.NorrotorLabel zcmc4;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc18;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc19;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc17;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc11;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc12;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc13;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc14;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc15;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc16;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc6;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc7;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc8;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc9;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc10;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc1;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc2;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc3;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc4;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc5;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc20;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc21;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc22;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc23;
-        private norroTor.Library.UIControls.NorrotorLabel fzmc24;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel79;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel80;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel81;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel15;
-        private norroTor.Library.UIControls.NorrotorLabel ssq;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel16;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel19;
+        private eTax.Library.UIControls.EtaxLabel nsrsbh;
+        private eTax.Library.UIControls.EtaxLabel nsrmc;
+        private eTax.Library.UIControls.EtaxLabel label9;
+        private eTax.Library.UIControls.EtaxLabel label10;
+        private eTax.Library.UIControls.EtaxLabel labelR4C0;
+        private eTax.Library.UIControls.EtaxLabel label5;
+        private eTax.Library.UIControls.EtaxLabel label6;
+        private eTax.Library.UIControls.EtaxLabel label7;
+        private eTax.Library.UIControls.EtaxLabel label8;
+        private eTax.Library.UIControls.EtaxLabel label2;
+        private eTax.Library.UIControls.EtaxLabel label1;
+        private eTax.Library.UIControls.EtaxLabel zcmc24;
+        private eTax.Library.UIControls.EtaxLabel labelR26C1;
+        private eTax.Library.UIControls.EtaxLabel labelR25C1;
+        private eTax.Library.UIControls.EtaxLabel labelR24C1;
+        private eTax.Library.UIControls.EtaxLabel labelR23C1;
+        private eTax.Library.UIControls.EtaxLabel labelR22C1;
+        private eTax.Library.UIControls.EtaxLabel labelR4C2;
+        private eTax.Library.UIControls.EtaxLabel labelR2C1;
+        private eTax.Library.UIControls.EtaxLabel labelR1C2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel17;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel18;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel13;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel14;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel11;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel12;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel9;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel10;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel7;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel8;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel5;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel6;
+        private eTax.Library.UIControls.EtaxLabel zcmc16;
+        private eTax.Library.UIControls.EtaxLabel zcmc17;
+        private eTax.Library.UIControls.EtaxLabel zcmc15;
+        private eTax.Library.UIControls.EtaxLabel zcmc9;
+        private eTax.Library.UIControls.EtaxLabel zcmc10;
+        private eTax.Library.UIControls.EtaxLabel zcmc11;
+        private eTax.Library.UIControls.EtaxLabel zcmc12;
+        private eTax.Library.UIControls.EtaxLabel zcmc13;
+        private eTax.Library.UIControls.EtaxLabel zcmc14;
+        private eTax.Library.UIControls.EtaxLabel zcmc5;
+        private eTax.Library.UIControls.EtaxLabel zcmc6;
+        private eTax.Library.UIControls.EtaxLabel zcmc7;
+        private eTax.Library.UIControls.EtaxLabel zcmc8;
+        private eTax.Library.UIControls.EtaxLabel zcmc1;
+        private eTax.Library.UIControls.EtaxLabel zcmc2;
+        private eTax.Library.UIControls.EtaxLabel zcmc3;
+        private eTax.Library.UIControls.EtaxLabel zcmc4;
+        private eTax.Library.UIControls.EtaxLabel fzmc18;
+        private eTax.Library.UIControls.EtaxLabel fzmc19;
+        private eTax.Library.UIControls.EtaxLabel fzmc17;
+        private eTax.Library.UIControls.EtaxLabel fzmc11;
+        private eTax.Library.UIControls.EtaxLabel fzmc12;
+        private eTax.Library.UIControls.EtaxLabel fzmc13;
+        private eTax.Library.UIControls.EtaxLabel fzmc14;
+        private eTax.Library.UIControls.EtaxLabel fzmc15;
+        private eTax.Library.UIControls.EtaxLabel fzmc16;
+        private eTax.Library.UIControls.EtaxLabel fzmc6;
+        private eTax.Library.UIControls.EtaxLabel fzmc7;
+        private eTax.Library.UIControls.EtaxLabel fzmc8;
+        private eTax.Library.UIControls.EtaxLabel fzmc9;
+        private eTax.Library.UIControls.EtaxLabel fzmc10;
+        private eTax.Library.UIControls.EtaxLabel fzmc1;
+        private eTax.Library.UIControls.EtaxLabel fzmc2;
+        private eTax.Library.UIControls.EtaxLabel fzmc3;
+        private eTax.Library.UIControls.EtaxLabel fzmc4;
+        private eTax.Library.UIControls.EtaxLabel fzmc5;
+        private eTax.Library.UIControls.EtaxLabel fzmc20;
+        private eTax.Library.UIControls.EtaxLabel fzmc21;
+        private eTax.Library.UIControls.EtaxLabel fzmc22;
+        private eTax.Library.UIControls.EtaxLabel fzmc23;
+        private eTax.Library.UIControls.EtaxLabel fzmc24;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel79;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel80;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel81;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel15;
+        private eTax.Library.UIControls.EtaxLabel ssq;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel16;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel19;
         private readonly System.Collections.Generic.List<System.Drawing.Point> ReadonlyCells = new System.Collections.Generic.List<System.Drawing.Point> { new System.Drawing.Point(24,1),new System.Drawing.Point(24,2),new System.Drawing.Point(15,3),new System.Drawing.Point(15,4),new System.Drawing.Point(23,3),new System.Drawing.Point(23,4),new System.Drawing.Point(24,3),new System.Drawing.Point(24,4)};
 
         /// <summary>
@@ -129,90 +129,90 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
         /// </summary>
         private void InitializeComponent()
         {
-            this.labelR1C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR22C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR23C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR24C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR25C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR26C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc24 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label1 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc24 = new eTax.Library.UIControls.EtaxLabel();
+            this.label2 = new eTax.Library.UIControls.EtaxLabel();
+            this.label1 = new eTax.Library.UIControls.EtaxLabel();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
-            this.label5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C0 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.zcmc17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc19 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc21 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc22 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc23 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.fzmc24 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel79 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel80 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel81 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.ssq = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel19 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.label5 = new eTax.Library.UIControls.EtaxLabel();
+            this.label6 = new eTax.Library.UIControls.EtaxLabel();
+            this.label7 = new eTax.Library.UIControls.EtaxLabel();
+            this.label8 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C0 = new eTax.Library.UIControls.EtaxLabel();
+            this.label9 = new eTax.Library.UIControls.EtaxLabel();
+            this.label10 = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel17 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel18 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel5 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel8 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel7 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel10 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel9 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel12 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel11 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel14 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel13 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc1 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc2 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc3 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc4 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc5 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc6 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc7 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc8 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc9 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc10 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc11 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc12 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc13 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc14 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc15 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc16 = new eTax.Library.UIControls.EtaxLabel();
+            this.zcmc17 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc18 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc19 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc17 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc11 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc12 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc13 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc14 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc15 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc16 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc6 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc7 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc8 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc9 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc10 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc1 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc2 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc3 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc4 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc5 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc20 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc21 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc22 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc23 = new eTax.Library.UIControls.EtaxLabel();
+            this.fzmc24 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel79 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel80 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel81 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel15 = new eTax.Library.UIControls.EtaxLabel();
+            this.ssq = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel16 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel19 = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -224,12 +224,12 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel16);
-            this.panelBody.Controls.Add(this.norrotorLabel19);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel79);
-            this.panelBody.Controls.Add(this.norrotorLabel80);
-            this.panelBody.Controls.Add(this.norrotorLabel81);
+            this.panelBody.Controls.Add(this.etaxLabel16);
+            this.panelBody.Controls.Add(this.etaxLabel19);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel79);
+            this.panelBody.Controls.Add(this.etaxLabel80);
+            this.panelBody.Controls.Add(this.etaxLabel81);
             this.panelBody.Controls.Add(this.fzmc18);
             this.panelBody.Controls.Add(this.fzmc19);
             this.panelBody.Controls.Add(this.fzmc17);
@@ -271,20 +271,20 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             this.panelBody.Controls.Add(this.zcmc2);
             this.panelBody.Controls.Add(this.zcmc3);
             this.panelBody.Controls.Add(this.zcmc4);
-            this.panelBody.Controls.Add(this.norrotorLabel17);
-            this.panelBody.Controls.Add(this.norrotorLabel18);
-            this.panelBody.Controls.Add(this.norrotorLabel13);
-            this.panelBody.Controls.Add(this.norrotorLabel14);
-            this.panelBody.Controls.Add(this.norrotorLabel11);
-            this.panelBody.Controls.Add(this.norrotorLabel12);
-            this.panelBody.Controls.Add(this.norrotorLabel9);
-            this.panelBody.Controls.Add(this.norrotorLabel10);
-            this.panelBody.Controls.Add(this.norrotorLabel7);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel17);
+            this.panelBody.Controls.Add(this.etaxLabel18);
+            this.panelBody.Controls.Add(this.etaxLabel13);
+            this.panelBody.Controls.Add(this.etaxLabel14);
+            this.panelBody.Controls.Add(this.etaxLabel11);
+            this.panelBody.Controls.Add(this.etaxLabel12);
+            this.panelBody.Controls.Add(this.etaxLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel10);
+            this.panelBody.Controls.Add(this.etaxLabel7);
+            this.panelBody.Controls.Add(this.etaxLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel1);
             this.panelBody.Controls.Add(this.labelR4C0);
             this.panelBody.Controls.Add(this.label8);
             this.panelBody.Controls.Add(this.label7);
@@ -311,7 +311,7 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             // panelHead
             // 
             this.panelHead.Controls.Add(this.ssq);
-            this.panelHead.Controls.Add(this.norrotorLabel15);
+            this.panelHead.Controls.Add(this.etaxLabel15);
             this.panelHead.Controls.Add(this.nsrmc);
             this.panelHead.Controls.Add(this.nsrsbh);
             this.panelHead.Controls.Add(this.label10);
@@ -542,159 +542,159 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             this.nsrsbh.TabIndex = 220;
             this.nsrsbh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel1.Location = new System.Drawing.Point(313, 60);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel1.TabIndex = 61;
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel1.Location = new System.Drawing.Point(313, 60);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel1.TabIndex = 61;
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel2.Location = new System.Drawing.Point(413, 60);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel2.TabIndex = 62;
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel2.Location = new System.Drawing.Point(413, 60);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel2.TabIndex = 62;
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel17
+            // etaxLabel17
             // 
-            this.norrotorLabel17.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel17.Location = new System.Drawing.Point(902, 60);
-            this.norrotorLabel17.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel17.Name = "norrotorLabel17";
-            this.norrotorLabel17.ShowRedStar = false;
-            this.norrotorLabel17.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel17.TabIndex = 78;
-            this.norrotorLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel17.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel17.Location = new System.Drawing.Point(902, 60);
+            this.etaxLabel17.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel17.Name = "norrotorLabel17";
+            this.etaxLabel17.ShowRedStar = false;
+            this.etaxLabel17.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel17.TabIndex = 78;
+            this.etaxLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel18
+            // etaxLabel18
             // 
-            this.norrotorLabel18.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel18.Location = new System.Drawing.Point(802, 60);
-            this.norrotorLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel18.Name = "norrotorLabel18";
-            this.norrotorLabel18.ShowRedStar = false;
-            this.norrotorLabel18.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel18.TabIndex = 77;
-            this.norrotorLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel18.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel18.Location = new System.Drawing.Point(802, 60);
+            this.etaxLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel18.Name = "norrotorLabel18";
+            this.etaxLabel18.ShowRedStar = false;
+            this.etaxLabel18.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel18.TabIndex = 77;
+            this.etaxLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel6.Location = new System.Drawing.Point(313, 564);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel6.TabIndex = 65;
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel6.Location = new System.Drawing.Point(313, 564);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel6.TabIndex = 65;
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel5.Location = new System.Drawing.Point(413, 564);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel5.TabIndex = 66;
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel5.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel5.Location = new System.Drawing.Point(413, 564);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel5.TabIndex = 66;
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel8
+            // etaxLabel8
             // 
-            this.norrotorLabel8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel8.Location = new System.Drawing.Point(313, 592);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel8.TabIndex = 67;
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel8.Location = new System.Drawing.Point(313, 592);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel8.TabIndex = 67;
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel7
+            // etaxLabel7
             // 
-            this.norrotorLabel7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel7.Location = new System.Drawing.Point(413, 592);
-            this.norrotorLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel7.Name = "norrotorLabel7";
-            this.norrotorLabel7.ShowRedStar = false;
-            this.norrotorLabel7.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel7.TabIndex = 68;
-            this.norrotorLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel7.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel7.Location = new System.Drawing.Point(413, 592);
+            this.etaxLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel7.Name = "norrotorLabel7";
+            this.etaxLabel7.ShowRedStar = false;
+            this.etaxLabel7.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel7.TabIndex = 68;
+            this.etaxLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel10
+            // etaxLabel10
             // 
-            this.norrotorLabel10.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel10.Location = new System.Drawing.Point(313, 620);
-            this.norrotorLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel10.Name = "norrotorLabel10";
-            this.norrotorLabel10.ShowRedStar = false;
-            this.norrotorLabel10.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel10.TabIndex = 69;
-            this.norrotorLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel10.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel10.Location = new System.Drawing.Point(313, 620);
+            this.etaxLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel10.Name = "norrotorLabel10";
+            this.etaxLabel10.ShowRedStar = false;
+            this.etaxLabel10.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel10.TabIndex = 69;
+            this.etaxLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel9
+            // etaxLabel9
             // 
-            this.norrotorLabel9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel9.Location = new System.Drawing.Point(413, 620);
-            this.norrotorLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel9.Name = "norrotorLabel9";
-            this.norrotorLabel9.ShowRedStar = false;
-            this.norrotorLabel9.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel9.TabIndex = 70;
-            this.norrotorLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel9.Location = new System.Drawing.Point(413, 620);
+            this.etaxLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel9.Name = "norrotorLabel9";
+            this.etaxLabel9.ShowRedStar = false;
+            this.etaxLabel9.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel9.TabIndex = 70;
+            this.etaxLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel12
+            // etaxLabel12
             // 
-            this.norrotorLabel12.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel12.Location = new System.Drawing.Point(313, 648);
-            this.norrotorLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel12.Name = "norrotorLabel12";
-            this.norrotorLabel12.ShowRedStar = false;
-            this.norrotorLabel12.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel12.TabIndex = 71;
-            this.norrotorLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel12.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel12.Location = new System.Drawing.Point(313, 648);
+            this.etaxLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel12.Name = "norrotorLabel12";
+            this.etaxLabel12.ShowRedStar = false;
+            this.etaxLabel12.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel12.TabIndex = 71;
+            this.etaxLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel11
+            // etaxLabel11
             // 
-            this.norrotorLabel11.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel11.Location = new System.Drawing.Point(413, 648);
-            this.norrotorLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel11.Name = "norrotorLabel11";
-            this.norrotorLabel11.ShowRedStar = false;
-            this.norrotorLabel11.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel11.TabIndex = 72;
-            this.norrotorLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel11.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel11.Location = new System.Drawing.Point(413, 648);
+            this.etaxLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel11.Name = "norrotorLabel11";
+            this.etaxLabel11.ShowRedStar = false;
+            this.etaxLabel11.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel11.TabIndex = 72;
+            this.etaxLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel14
+            // etaxLabel14
             // 
-            this.norrotorLabel14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel14.Location = new System.Drawing.Point(313, 676);
-            this.norrotorLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel14.Name = "norrotorLabel14";
-            this.norrotorLabel14.ShowRedStar = false;
-            this.norrotorLabel14.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel14.TabIndex = 73;
-            this.norrotorLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel14.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel14.Location = new System.Drawing.Point(313, 676);
+            this.etaxLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel14.Name = "norrotorLabel14";
+            this.etaxLabel14.ShowRedStar = false;
+            this.etaxLabel14.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel14.TabIndex = 73;
+            this.etaxLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel13
+            // etaxLabel13
             // 
-            this.norrotorLabel13.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel13.Location = new System.Drawing.Point(413, 676);
-            this.norrotorLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel13.Name = "norrotorLabel13";
-            this.norrotorLabel13.ShowRedStar = false;
-            this.norrotorLabel13.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel13.TabIndex = 74;
-            this.norrotorLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel13.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel13.Location = new System.Drawing.Point(413, 676);
+            this.etaxLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel13.Name = "norrotorLabel13";
+            this.etaxLabel13.ShowRedStar = false;
+            this.etaxLabel13.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel13.TabIndex = 74;
+            this.etaxLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // zcmc1
             // 
@@ -1187,49 +1187,49 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             this.fzmc24.Text = "负债和所有者权益（或股东权益）总计";
             this.fzmc24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel79
+            // etaxLabel79
             // 
-            this.norrotorLabel79.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel79.Location = new System.Drawing.Point(413, 676);
-            this.norrotorLabel79.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel79.Name = "norrotorLabel79";
-            this.norrotorLabel79.ShowRedStar = false;
-            this.norrotorLabel79.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel79.TabIndex = 142;
-            this.norrotorLabel79.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel79.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel79.Location = new System.Drawing.Point(413, 676);
+            this.etaxLabel79.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel79.Name = "norrotorLabel79";
+            this.etaxLabel79.ShowRedStar = false;
+            this.etaxLabel79.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel79.TabIndex = 142;
+            this.etaxLabel79.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel80
+            // etaxLabel80
             // 
-            this.norrotorLabel80.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel80.Location = new System.Drawing.Point(313, 704);
-            this.norrotorLabel80.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel80.Name = "norrotorLabel80";
-            this.norrotorLabel80.ShowRedStar = false;
-            this.norrotorLabel80.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel80.TabIndex = 141;
-            this.norrotorLabel80.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel80.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel80.Location = new System.Drawing.Point(313, 704);
+            this.etaxLabel80.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel80.Name = "norrotorLabel80";
+            this.etaxLabel80.ShowRedStar = false;
+            this.etaxLabel80.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel80.TabIndex = 141;
+            this.etaxLabel80.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel81
+            // etaxLabel81
             // 
-            this.norrotorLabel81.Location = new System.Drawing.Point(24, 704);
-            this.norrotorLabel81.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel81.Name = "norrotorLabel81";
-            this.norrotorLabel81.ShowRedStar = false;
-            this.norrotorLabel81.Size = new System.Drawing.Size(289, 28);
-            this.norrotorLabel81.TabIndex = 140;
-            this.norrotorLabel81.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel81.Location = new System.Drawing.Point(24, 704);
+            this.etaxLabel81.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel81.Name = "norrotorLabel81";
+            this.etaxLabel81.ShowRedStar = false;
+            this.etaxLabel81.Size = new System.Drawing.Size(289, 28);
+            this.etaxLabel81.TabIndex = 140;
+            this.etaxLabel81.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel15
+            // etaxLabel15
             // 
-            this.norrotorLabel15.Location = new System.Drawing.Point(546, 69);
-            this.norrotorLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel15.Name = "norrotorLabel15";
-            this.norrotorLabel15.ShowRedStar = false;
-            this.norrotorLabel15.Size = new System.Drawing.Size(18, 21);
-            this.norrotorLabel15.TabIndex = 223;
-            this.norrotorLabel15.Text = "至";
-            this.norrotorLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.norrotorLabel15.Visible = false;
+            this.etaxLabel15.Location = new System.Drawing.Point(546, 69);
+            this.etaxLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel15.Name = "norrotorLabel15";
+            this.etaxLabel15.ShowRedStar = false;
+            this.etaxLabel15.Size = new System.Drawing.Size(18, 21);
+            this.etaxLabel15.TabIndex = 223;
+            this.etaxLabel15.Text = "至";
+            this.etaxLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel15.Visible = false;
             // 
             // ssq
             // 
@@ -1241,38 +1241,38 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             this.ssq.TabIndex = 224;
             this.ssq.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel3.Location = new System.Drawing.Point(413, 704);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel3.TabIndex = 143;
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel3.Location = new System.Drawing.Point(413, 704);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel3.TabIndex = 143;
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel16
+            // etaxLabel16
             // 
-            this.norrotorLabel16.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel16.Location = new System.Drawing.Point(902, 508);
-            this.norrotorLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel16.Name = "norrotorLabel16";
-            this.norrotorLabel16.ShowRedStar = false;
-            this.norrotorLabel16.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel16.TabIndex = 145;
-            this.norrotorLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel16.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel16.Location = new System.Drawing.Point(902, 508);
+            this.etaxLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel16.Name = "norrotorLabel16";
+            this.etaxLabel16.ShowRedStar = false;
+            this.etaxLabel16.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel16.TabIndex = 145;
+            this.etaxLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel19
+            // etaxLabel19
             // 
-            this.norrotorLabel19.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.norrotorLabel19.Location = new System.Drawing.Point(802, 508);
-            this.norrotorLabel19.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel19.Name = "norrotorLabel19";
-            this.norrotorLabel19.ShowRedStar = false;
-            this.norrotorLabel19.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel19.TabIndex = 144;
-            this.norrotorLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel19.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.etaxLabel19.Location = new System.Drawing.Point(802, 508);
+            this.etaxLabel19.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel19.Name = "norrotorLabel19";
+            this.etaxLabel19.ShowRedStar = false;
+            this.etaxLabel19.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel19.TabIndex = 144;
+            this.etaxLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // UserControl061008005
             // 
@@ -1308,12 +1308,12 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
 
         #region 数据
 
-        norroTor.Data.Report.DOM.T061008.qykjsyyhywbw Root
+        eTax.Data.Report.DOM.T061008.qykjsyyhywbw Root
         {
             get
             {
-                if (helper.ReportData != null) return helper.ReportData as norroTor.Data.Report.DOM.T061008.qykjsyyhywbw;
-                else return SQ_Root as norroTor.Data.Report.DOM.T061008.qykjsyyhywbw;
+                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+                else return SQ_Root as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
             }
         }
 
@@ -1326,9 +1326,9 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
             }
         }
 
-        norroTor.Data.Report.Helper.T061008.T061008005Helper HD_Helper
+        eTax.Data.Report.Helper.T061008.T061008005Helper HD_Helper
         {
-            get { return helper as norroTor.Data.Report.Helper.T061008.T061008005Helper; }
+            get { return helper as eTax.Data.Report.Helper.T061008.T061008005Helper; }
         }
 
         /// <summary>
@@ -1336,12 +1336,12 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
         /// </summary>
         public override void LoadReportData2UI()
         {
-            norroTor.Data.Report.DOM.T061008.qykjsyyhywbw root = Root;
+            eTax.Data.Report.DOM.T061008.qykjsyyhywbw root = Root;
             if (root != null && root.zcfzb != null && root.zcfzb.zcfzbsyyhGrid != null && root.zcfzb.zcfzbsyyhGrid.Count > 0)
                 SetReportData(root.zcfzb.zcfzbsyyhGrid);
         }
 
-        private void SetReportData(System.Collections.Generic.List<norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO> listData)
+        private void SetReportData(System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO> listData)
         {
             string[] tableColumnCode = new string[] { 
                 "qmyeZc",
@@ -1354,13 +1354,13 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
                 if (i <= 17 || i > 23)
                 {
                    //资产期末//资产年初
-                    FindCell(i, 1).Value = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.GetStringByName(listData[i - 1], tableColumnCode[0]));
-                    FindCell(i, 2).Value = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.GetStringByName(listData[i - 1], tableColumnCode[1]));
+                    FindCell(i, 1).Value = eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(listData[i - 1], tableColumnCode[0]));
+                    FindCell(i, 2).Value = eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(listData[i - 1], tableColumnCode[1]));
                 }
                 if (i != 16)
                 {
-                    FindCell(i, 3).Value = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.GetStringByName(listData[i - 1], tableColumnCode[2]));
-                    FindCell(i, 4).Value = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.GetStringByName(listData[i-1], tableColumnCode[3]));
+                    FindCell(i, 3).Value = eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(listData[i - 1], tableColumnCode[2]));
+                    FindCell(i, 4).Value = eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(listData[i-1], tableColumnCode[3]));
 
                 }
 
@@ -1390,12 +1390,12 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is norroTor.Data.Report.DOM.T061008.qykjsyyhywbw)
+            if (sender is eTax.Data.Report.DOM.T061008.qykjsyyhywbw)
             {
-                norroTor.Data.Report.DOM.T061008.qykjsyyhywbw Report_sender = sender as norroTor.Data.Report.DOM.T061008.qykjsyyhywbw;
+                eTax.Data.Report.DOM.T061008.qykjsyyhywbw Report_sender = sender as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
 
 
-                norroTor.Data.Report.DOM.T061008.zcfzbsyyhVO zcfzb_Root = new norroTor.Data.Report.DOM.T061008.zcfzbsyyhVO();
+                eTax.Data.Report.DOM.T061008.zcfzbsyyhVO zcfzb_Root = new eTax.Data.Report.DOM.T061008.zcfzbsyyhVO();
 
 
                 zcfzb_Root.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;  //--- 纳税人名称
@@ -1403,11 +1403,11 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
                 zcfzb_Root.nsrxxForm.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");     //--- 申报期起
                 zcfzb_Root.nsrxxForm.skssqz = helper.EndDate.ToString("yyyy-MM-dd");       //--- 申报期止
 
-                zcfzb_Root.zcfzbsyyhGrid = new System.Collections.Generic.List<norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO>();
+                zcfzb_Root.zcfzbsyyhGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO>();
 
                 for (int i = 1; i <= 24; i++)
                 {
-                    norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO zcfzb_vo = new norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO();
+                    eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO zcfzb_vo = new eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO();
                     zcfzb_vo.ewbhxh = i.ToString();
                     if (i <= 17 || i > 23)
                     {
@@ -1446,8 +1446,8 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
                         System.Data.DataTable getDataTable = DataTable_List[0];
                         if (getDataTable != null)
                         {
-                            norroTor.Data.Report.Helper.Import_Excel import_Excel = new norroTor.Data.Report.Helper.Import_Excel();
-                            norroTor.Data.Report.Helper.Import_Excel.Import_Single_DataTable singleInfo = new norroTor.Data.Report.Helper.Import_Excel.Import_Single_DataTable();
+                            eTax.Data.Report.Helper.Import_Excel import_Excel = new eTax.Data.Report.Helper.Import_Excel();
+                            eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable singleInfo = new eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable();
                             singleInfo.Import_NOTProcessed_DataTable = getDataTable;
                             singleInfo.WrongColumn = new System.Collections.Generic.List<int>();//题目没有错误列，将错误列传空
                             singleInfo.Skipped_Column = new System.Collections.Generic.List<int>();//跳过列
@@ -1463,13 +1463,13 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008005
                                 "qmyeQy",
                                 "ncyeQy"
                             };
-                            singleInfo.datatype = typeof(norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO); //DOM中插入数据的数据类型
+                            singleInfo.datatype = typeof(eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO); //DOM中插入数据的数据类型
 
 
-                            System.Array destinationArray = System.Array.CreateInstance(typeof(norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO), 24);//数据将插入的目标数据结构
+                            System.Array destinationArray = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO), 24);//数据将插入的目标数据结构
                             strImportResult = import_Excel.ImportAccountingData(singleInfo, out destinationArray);
-                            System.Collections.Generic.List<norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO> listData = new System.Collections.Generic.List<norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO>();
-                            foreach (norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO vo in (norroTor.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO[])destinationArray)
+                            System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO> listData = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO>();
+                            foreach (eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO vo in (eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO[])destinationArray)
                                 listData.Add(vo);
 
                             if (strImportResult.Count == 0)

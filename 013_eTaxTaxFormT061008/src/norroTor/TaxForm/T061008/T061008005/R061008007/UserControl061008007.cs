@@ -3,18 +3,18 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using norroTor.Data.Report.DOM.T061005;
-using norroTor.Data.Report.DOM.T061006;
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Library;
-using norroTor.Library.UIControls;
-using norroTor.Data.Report;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Data.Report.Helper.T061006;
-using norroTor.Data.Report.Helper.T061005;
-using norroTor.TaxForm.Controller;
+using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.T061006;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Library;
+using eTax.Library.UIControls;
+using eTax.Data.Report;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Data.Report.Helper.T061006;
+using eTax.Data.Report.Helper.T061005;
+using eTax.TaxForm.Controller;
 
-namespace norroTor.TaxForm.T061008.T061008005.R061008007
+namespace eTax.TaxForm.T061008.T061008005.R061008007
 {
     /// <summary>
     /// 现金流量表
@@ -224,7 +224,7 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
         /// Row n sits at top 60 + 28 × (n − 2), one CELL_HEIGHT per row, and ends at x 558, where
         /// the first amount column starts.
         /// </summary>
-        private void SetRowLabel(NorrotorLabel label, string name, int top, int tabIndex, string text, bool headFont)
+        private void SetRowLabel(EtaxLabel label, string name, int top, int tabIndex, string text, bool headFont)
         {
             if (headFont)
             {
@@ -244,7 +244,7 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
         /// This covers the amount columns of the heading rows 2, 17 and 27 (tops 60, 480, 760),
         /// which get no input cells. The size matches CELL_WIDTH × CELL_HEIGHT.
         /// </summary>
-        private void SetBlankCell(NorrotorLabel label, string name, int left, int top, int tabIndex)
+        private void SetBlankCell(EtaxLabel label, string name, int left, int top, int tabIndex)
         {
             label.Location = new Point(left, top);
             label.MyBorderStyle = BorderStyle.FixedSingle;
@@ -255,7 +255,7 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
             label.TextAlign = ContentAlignment.MiddleCenter;
         }
 
-        private void SetHeadLabel(NorrotorLabel label, string name, int left, int top, int width, int height, int tabIndex, string text, ContentAlignment align)
+        private void SetHeadLabel(EtaxLabel label, string name, int left, int top, int width, int height, int tabIndex, string text, ContentAlignment align)
         {
             label.Location = new Point(left, top);
             label.MyBorderStyle = BorderStyle.None;
@@ -275,61 +275,61 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
         /// </summary>
         private void InitializeComponent()
         {
-            this.labelR1C1 = new NorrotorLabel();
-            this.labelR2C1 = new NorrotorLabel();
-            this.labelR3C1 = new NorrotorLabel();
-            this.labelR4C1 = new NorrotorLabel();
-            this.labelR5C1 = new NorrotorLabel();
-            this.labelR6C1 = new NorrotorLabel();
-            this.labelR7C1 = new NorrotorLabel();
-            this.labelR8C1 = new NorrotorLabel();
-            this.labelR9C1 = new NorrotorLabel();
-            this.labelR10C1 = new NorrotorLabel();
-            this.labelR11C1 = new NorrotorLabel();
-            this.labelR12C1 = new NorrotorLabel();
-            this.labelR13C1 = new NorrotorLabel();
-            this.labelR14C1 = new NorrotorLabel();
-            this.labelR15C1 = new NorrotorLabel();
-            this.labelR16C1 = new NorrotorLabel();
-            this.labelR17C1 = new NorrotorLabel();
-            this.labelR18C1 = new NorrotorLabel();
-            this.labelR19C1 = new NorrotorLabel();
-            this.labelR20C1 = new NorrotorLabel();
-            this.labelR21C1 = new NorrotorLabel();
-            this.labelR22C1 = new NorrotorLabel();
-            this.labelR23C1 = new NorrotorLabel();
-            this.labelR24C1 = new NorrotorLabel();
-            this.labelR25C1 = new NorrotorLabel();
-            this.labelR26C1 = new NorrotorLabel();
-            this.labelR27C1 = new NorrotorLabel();
-            this.labelR28C1 = new NorrotorLabel();
-            this.labelR29C1 = new NorrotorLabel();
-            this.labelR30C1 = new NorrotorLabel();
-            this.labelR31C1 = new NorrotorLabel();
-            this.labelR32C1 = new NorrotorLabel();
-            this.labelR33C1 = new NorrotorLabel();
-            this.labelR34C1 = new NorrotorLabel();
-            this.labelR35C1 = new NorrotorLabel();
-            this.labelR36C1 = new NorrotorLabel();
-            this.labelR37C1 = new NorrotorLabel();
-            this.labelR38C1 = new NorrotorLabel();
-            this.labelR39C1 = new NorrotorLabel();
-            this.labelR40C1 = new NorrotorLabel();
-            this.label1 = new NorrotorLabel();
-            this.label2 = new NorrotorLabel();
-            this.nsrmc = new NorrotorLabel();
-            this.nsrsbh = new NorrotorLabel();
-            this.label20 = new NorrotorLabel();
-            this.label21 = new NorrotorLabel();
-            this.label10 = new NorrotorLabel();
-            this.label9 = new NorrotorLabel();
-            this.norrotorLabel9 = new NorrotorLabel();
-            this.norrotorLabel1 = new NorrotorLabel();
-            this.norrotorLabel2 = new NorrotorLabel();
-            this.norrotorLabel3 = new NorrotorLabel();
-            this.norrotorLabel4 = new NorrotorLabel();
-            this.norrotorLabel5 = new NorrotorLabel();
-            this.ssq = new NorrotorLabel();
+            this.labelR1C1 = new EtaxLabel();
+            this.labelR2C1 = new EtaxLabel();
+            this.labelR3C1 = new EtaxLabel();
+            this.labelR4C1 = new EtaxLabel();
+            this.labelR5C1 = new EtaxLabel();
+            this.labelR6C1 = new EtaxLabel();
+            this.labelR7C1 = new EtaxLabel();
+            this.labelR8C1 = new EtaxLabel();
+            this.labelR9C1 = new EtaxLabel();
+            this.labelR10C1 = new EtaxLabel();
+            this.labelR11C1 = new EtaxLabel();
+            this.labelR12C1 = new EtaxLabel();
+            this.labelR13C1 = new EtaxLabel();
+            this.labelR14C1 = new EtaxLabel();
+            this.labelR15C1 = new EtaxLabel();
+            this.labelR16C1 = new EtaxLabel();
+            this.labelR17C1 = new EtaxLabel();
+            this.labelR18C1 = new EtaxLabel();
+            this.labelR19C1 = new EtaxLabel();
+            this.labelR20C1 = new EtaxLabel();
+            this.labelR21C1 = new EtaxLabel();
+            this.labelR22C1 = new EtaxLabel();
+            this.labelR23C1 = new EtaxLabel();
+            this.labelR24C1 = new EtaxLabel();
+            this.labelR25C1 = new EtaxLabel();
+            this.labelR26C1 = new EtaxLabel();
+            this.labelR27C1 = new EtaxLabel();
+            this.labelR28C1 = new EtaxLabel();
+            this.labelR29C1 = new EtaxLabel();
+            this.labelR30C1 = new EtaxLabel();
+            this.labelR31C1 = new EtaxLabel();
+            this.labelR32C1 = new EtaxLabel();
+            this.labelR33C1 = new EtaxLabel();
+            this.labelR34C1 = new EtaxLabel();
+            this.labelR35C1 = new EtaxLabel();
+            this.labelR36C1 = new EtaxLabel();
+            this.labelR37C1 = new EtaxLabel();
+            this.labelR38C1 = new EtaxLabel();
+            this.labelR39C1 = new EtaxLabel();
+            this.labelR40C1 = new EtaxLabel();
+            this.label1 = new EtaxLabel();
+            this.label2 = new EtaxLabel();
+            this.nsrmc = new EtaxLabel();
+            this.nsrsbh = new EtaxLabel();
+            this.label20 = new EtaxLabel();
+            this.label21 = new EtaxLabel();
+            this.label10 = new EtaxLabel();
+            this.label9 = new EtaxLabel();
+            this.etaxLabel9 = new EtaxLabel();
+            this.etaxLabel1 = new EtaxLabel();
+            this.etaxLabel2 = new EtaxLabel();
+            this.etaxLabel3 = new EtaxLabel();
+            this.etaxLabel4 = new EtaxLabel();
+            this.etaxLabel5 = new EtaxLabel();
+            this.ssq = new EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -341,12 +341,12 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
-            this.panelBody.Controls.Add(this.norrotorLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel9);
             this.panelBody.Controls.Add(this.label2);
             this.panelBody.Controls.Add(this.label1);
             this.panelBody.Controls.Add(this.labelR1C1);
@@ -499,14 +499,14 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
             SetHeadLabel(this.label10, "label10", 24, 70, 104, 20, 247, "会商银03表", ContentAlignment.MiddleLeft);
             SetHeadLabel(this.label9, "label9", 937, 70, 101, 20, 246, "单位：元", ContentAlignment.MiddleRight);
             // 
-            // norrotorLabel9, norrotorLabel1 - norrotorLabel5
+            // etaxLabel9, etaxLabel1 - etaxLabel5
             // 
-            SetBlankCell(this.norrotorLabel9, "norrotorLabel9", 558, 60, 326);
-            SetBlankCell(this.norrotorLabel1, "norrotorLabel1", 798, 60, 327);
-            SetBlankCell(this.norrotorLabel2, "norrotorLabel2", 798, 480, 329);
-            SetBlankCell(this.norrotorLabel3, "norrotorLabel3", 558, 480, 328);
-            SetBlankCell(this.norrotorLabel4, "norrotorLabel4", 798, 760, 331);
-            SetBlankCell(this.norrotorLabel5, "norrotorLabel5", 558, 760, 330);
+            SetBlankCell(this.etaxLabel9, "norrotorLabel9", 558, 60, 326);
+            SetBlankCell(this.etaxLabel1, "norrotorLabel1", 798, 60, 327);
+            SetBlankCell(this.etaxLabel2, "norrotorLabel2", 798, 480, 329);
+            SetBlankCell(this.etaxLabel3, "norrotorLabel3", 558, 480, 328);
+            SetBlankCell(this.etaxLabel4, "norrotorLabel4", 798, 760, 331);
+            SetBlankCell(this.etaxLabel5, "norrotorLabel5", 558, 760, 330);
             // 
             // ssq
             // 
@@ -527,60 +527,60 @@ namespace norroTor.TaxForm.T061008.T061008005.R061008007
         #endregion
 
         private System.ComponentModel.IContainer components = null;
-        private NorrotorLabel label9;
-        private NorrotorLabel label10;
-        private NorrotorLabel label21;
-        private NorrotorLabel label20;
-        private NorrotorLabel nsrsbh;
-        private NorrotorLabel nsrmc;
-        private NorrotorLabel label1;
-        private NorrotorLabel label2;
-        private NorrotorLabel labelR40C1;
-        private NorrotorLabel labelR39C1;
-        private NorrotorLabel labelR38C1;
-        private NorrotorLabel labelR37C1;
-        private NorrotorLabel labelR36C1;
-        private NorrotorLabel labelR35C1;
-        private NorrotorLabel labelR34C1;
-        private NorrotorLabel labelR33C1;
-        private NorrotorLabel labelR32C1;
-        private NorrotorLabel labelR31C1;
-        private NorrotorLabel labelR30C1;
-        private NorrotorLabel labelR29C1;
-        private NorrotorLabel labelR28C1;
-        private NorrotorLabel labelR27C1;
-        private NorrotorLabel labelR26C1;
-        private NorrotorLabel labelR25C1;
-        private NorrotorLabel labelR24C1;
-        private NorrotorLabel labelR23C1;
-        private NorrotorLabel labelR22C1;
-        private NorrotorLabel labelR21C1;
-        private NorrotorLabel labelR20C1;
-        private NorrotorLabel labelR19C1;
-        private NorrotorLabel labelR18C1;
-        private NorrotorLabel labelR17C1;
-        private NorrotorLabel labelR16C1;
-        private NorrotorLabel labelR15C1;
-        private NorrotorLabel labelR14C1;
-        private NorrotorLabel labelR13C1;
-        private NorrotorLabel labelR12C1;
-        private NorrotorLabel labelR11C1;
-        private NorrotorLabel labelR10C1;
-        private NorrotorLabel labelR9C1;
-        private NorrotorLabel labelR8C1;
-        private NorrotorLabel labelR7C1;
-        private NorrotorLabel labelR6C1;
-        private NorrotorLabel labelR5C1;
-        private NorrotorLabel labelR4C1;
-        private NorrotorLabel labelR3C1;
-        private NorrotorLabel labelR2C1;
-        private NorrotorLabel labelR1C1;
-        private NorrotorLabel norrotorLabel4;
-        private NorrotorLabel norrotorLabel5;
-        private NorrotorLabel norrotorLabel2;
-        private NorrotorLabel norrotorLabel3;
-        private NorrotorLabel norrotorLabel1;
-        private NorrotorLabel norrotorLabel9;
-        private NorrotorLabel ssq;
+        private EtaxLabel label9;
+        private EtaxLabel label10;
+        private EtaxLabel label21;
+        private EtaxLabel label20;
+        private EtaxLabel nsrsbh;
+        private EtaxLabel nsrmc;
+        private EtaxLabel label1;
+        private EtaxLabel label2;
+        private EtaxLabel labelR40C1;
+        private EtaxLabel labelR39C1;
+        private EtaxLabel labelR38C1;
+        private EtaxLabel labelR37C1;
+        private EtaxLabel labelR36C1;
+        private EtaxLabel labelR35C1;
+        private EtaxLabel labelR34C1;
+        private EtaxLabel labelR33C1;
+        private EtaxLabel labelR32C1;
+        private EtaxLabel labelR31C1;
+        private EtaxLabel labelR30C1;
+        private EtaxLabel labelR29C1;
+        private EtaxLabel labelR28C1;
+        private EtaxLabel labelR27C1;
+        private EtaxLabel labelR26C1;
+        private EtaxLabel labelR25C1;
+        private EtaxLabel labelR24C1;
+        private EtaxLabel labelR23C1;
+        private EtaxLabel labelR22C1;
+        private EtaxLabel labelR21C1;
+        private EtaxLabel labelR20C1;
+        private EtaxLabel labelR19C1;
+        private EtaxLabel labelR18C1;
+        private EtaxLabel labelR17C1;
+        private EtaxLabel labelR16C1;
+        private EtaxLabel labelR15C1;
+        private EtaxLabel labelR14C1;
+        private EtaxLabel labelR13C1;
+        private EtaxLabel labelR12C1;
+        private EtaxLabel labelR11C1;
+        private EtaxLabel labelR10C1;
+        private EtaxLabel labelR9C1;
+        private EtaxLabel labelR8C1;
+        private EtaxLabel labelR7C1;
+        private EtaxLabel labelR6C1;
+        private EtaxLabel labelR5C1;
+        private EtaxLabel labelR4C1;
+        private EtaxLabel labelR3C1;
+        private EtaxLabel labelR2C1;
+        private EtaxLabel labelR1C1;
+        private EtaxLabel etaxLabel4;
+        private EtaxLabel etaxLabel5;
+        private EtaxLabel etaxLabel2;
+        private EtaxLabel etaxLabel3;
+        private EtaxLabel etaxLabel1;
+        private EtaxLabel etaxLabel9;
+        private EtaxLabel ssq;
     }
 }

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008012.R061008014
+namespace eTax.TaxForm.T061008.T061008012.R061008014
 {
     partial class UserControl061008014
     {
@@ -28,64 +28,64 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
         /// </summary>
         private void InitializeComponent()
         {
-            this.labelR1C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR11C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR12C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR13C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR14C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR15C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR16C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR17C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR18C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR19C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR20C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR21C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR22C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR23C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR24C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR25C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR26C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR27C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR28C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR29C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR30C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR31C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR32C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR33C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR34C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR34C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR35C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR36C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR37C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR38C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR39C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR40C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR41C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR42C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR43C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR43C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label15 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.labelR1C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR34C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR34C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR35C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR36C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR37C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR38C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR39C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR40C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR41C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR42C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR43C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR43C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.label6 = new eTax.Library.UIControls.EtaxLabel();
+            this.label15 = new eTax.Library.UIControls.EtaxLabel();
             this.label2 = new System.Windows.Forms.Label();
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
             this.label1 = new System.Windows.Forms.Label();
-            this.ssq = new norroTor.Library.UIControls.NorrotorLabel();
+            this.ssq = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -97,8 +97,8 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel2);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel1);
             this.panelBody.Controls.Add(this.labelR1C1);
             this.panelBody.Controls.Add(this.labelR1C2);
             this.panelBody.Controls.Add(this.labelR1C3);
@@ -135,7 +135,7 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
             this.panelBody.Controls.Add(this.labelR32C1);
             this.panelBody.Controls.Add(this.labelR33C1);
             this.panelBody.Controls.Add(this.labelR34C1);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel4);
             this.panelBody.Controls.Add(this.labelR34C2);
             this.panelBody.Controls.Add(this.labelR35C1);
             this.panelBody.Controls.Add(this.labelR36C1);
@@ -146,7 +146,7 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
             this.panelBody.Controls.Add(this.labelR41C1);
             this.panelBody.Controls.Add(this.labelR42C1);
             this.panelBody.Controls.Add(this.labelR43C1);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel3);
             this.panelBody.Controls.Add(this.labelR43C3);
             this.panelBody.Location = new System.Drawing.Point(0, 130);
             this.panelBody.Padding = new System.Windows.Forms.Padding(29, 0, 0, 0);
@@ -725,25 +725,25 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
             this.labelR43C3.TabIndex = 128;
             this.labelR43C3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Location = new System.Drawing.Point(510, 504);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(135, 28);
-            this.norrotorLabel3.TabIndex = 128;
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel3.Location = new System.Drawing.Point(510, 504);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(135, 28);
+            this.etaxLabel3.TabIndex = 128;
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Location = new System.Drawing.Point(375, 504);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(135, 28);
-            this.norrotorLabel4.TabIndex = 100;
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel4.Location = new System.Drawing.Point(375, 504);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(135, 28);
+            this.etaxLabel4.TabIndex = 100;
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label6
             // 
@@ -799,25 +799,25 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
             this.nsrsbh.TabIndex = 233;
             this.nsrsbh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Location = new System.Drawing.Point(375, 28);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(135, 28);
-            this.norrotorLabel1.TabIndex = 129;
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel1.Location = new System.Drawing.Point(375, 28);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(135, 28);
+            this.etaxLabel1.TabIndex = 129;
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(510, 28);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(135, 28);
-            this.norrotorLabel2.TabIndex = 130;
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel2.Location = new System.Drawing.Point(510, 28);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(135, 28);
+            this.etaxLabel2.TabIndex = 130;
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label1
             // 
@@ -855,64 +855,64 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
 
         #endregion
 
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C2;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C3;
-        private norroTor.Library.UIControls.NorrotorLabel labelR2C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR3C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR4C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR5C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR6C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR7C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR8C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR9C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR10C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR11C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR12C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR13C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR14C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR15C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR16C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR17C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR18C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR19C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR20C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR21C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR22C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR23C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR24C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR25C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR26C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR27C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR28C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR29C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR30C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR31C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR32C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR33C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR34C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR34C2;
-        private norroTor.Library.UIControls.NorrotorLabel labelR35C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR36C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR37C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR38C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR39C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR40C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR41C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR42C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR43C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR43C3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel4;
-        private norroTor.Library.UIControls.NorrotorLabel label6;
-        private norroTor.Library.UIControls.NorrotorLabel label15;
+        private eTax.Library.UIControls.EtaxLabel labelR1C1;
+        private eTax.Library.UIControls.EtaxLabel labelR1C2;
+        private eTax.Library.UIControls.EtaxLabel labelR1C3;
+        private eTax.Library.UIControls.EtaxLabel labelR2C1;
+        private eTax.Library.UIControls.EtaxLabel labelR3C1;
+        private eTax.Library.UIControls.EtaxLabel labelR4C1;
+        private eTax.Library.UIControls.EtaxLabel labelR5C1;
+        private eTax.Library.UIControls.EtaxLabel labelR6C1;
+        private eTax.Library.UIControls.EtaxLabel labelR7C1;
+        private eTax.Library.UIControls.EtaxLabel labelR8C1;
+        private eTax.Library.UIControls.EtaxLabel labelR9C1;
+        private eTax.Library.UIControls.EtaxLabel labelR10C1;
+        private eTax.Library.UIControls.EtaxLabel labelR11C1;
+        private eTax.Library.UIControls.EtaxLabel labelR12C1;
+        private eTax.Library.UIControls.EtaxLabel labelR13C1;
+        private eTax.Library.UIControls.EtaxLabel labelR14C1;
+        private eTax.Library.UIControls.EtaxLabel labelR15C1;
+        private eTax.Library.UIControls.EtaxLabel labelR16C1;
+        private eTax.Library.UIControls.EtaxLabel labelR17C1;
+        private eTax.Library.UIControls.EtaxLabel labelR18C1;
+        private eTax.Library.UIControls.EtaxLabel labelR19C1;
+        private eTax.Library.UIControls.EtaxLabel labelR20C1;
+        private eTax.Library.UIControls.EtaxLabel labelR21C1;
+        private eTax.Library.UIControls.EtaxLabel labelR22C1;
+        private eTax.Library.UIControls.EtaxLabel labelR23C1;
+        private eTax.Library.UIControls.EtaxLabel labelR24C1;
+        private eTax.Library.UIControls.EtaxLabel labelR25C1;
+        private eTax.Library.UIControls.EtaxLabel labelR26C1;
+        private eTax.Library.UIControls.EtaxLabel labelR27C1;
+        private eTax.Library.UIControls.EtaxLabel labelR28C1;
+        private eTax.Library.UIControls.EtaxLabel labelR29C1;
+        private eTax.Library.UIControls.EtaxLabel labelR30C1;
+        private eTax.Library.UIControls.EtaxLabel labelR31C1;
+        private eTax.Library.UIControls.EtaxLabel labelR32C1;
+        private eTax.Library.UIControls.EtaxLabel labelR33C1;
+        private eTax.Library.UIControls.EtaxLabel labelR34C1;
+        private eTax.Library.UIControls.EtaxLabel labelR34C2;
+        private eTax.Library.UIControls.EtaxLabel labelR35C1;
+        private eTax.Library.UIControls.EtaxLabel labelR36C1;
+        private eTax.Library.UIControls.EtaxLabel labelR37C1;
+        private eTax.Library.UIControls.EtaxLabel labelR38C1;
+        private eTax.Library.UIControls.EtaxLabel labelR39C1;
+        private eTax.Library.UIControls.EtaxLabel labelR40C1;
+        private eTax.Library.UIControls.EtaxLabel labelR41C1;
+        private eTax.Library.UIControls.EtaxLabel labelR42C1;
+        private eTax.Library.UIControls.EtaxLabel labelR43C1;
+        private eTax.Library.UIControls.EtaxLabel labelR43C3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel4;
+        private eTax.Library.UIControls.EtaxLabel label6;
+        private eTax.Library.UIControls.EtaxLabel label15;
         private System.Windows.Forms.Label label2;
-        private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
+        private eTax.Library.UIControls.EtaxLabel nsrmc;
+        private eTax.Library.UIControls.EtaxLabel nsrsbh;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
         private System.Windows.Forms.Label label1;
-        private norroTor.Library.UIControls.NorrotorLabel ssq;
+        private eTax.Library.UIControls.EtaxLabel ssq;
 
 
     }

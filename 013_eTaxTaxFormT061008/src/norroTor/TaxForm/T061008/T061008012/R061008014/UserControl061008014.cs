@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Library;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061008.T061008012.R061008014
+namespace eTax.TaxForm.T061008.T061008012.R061008014
 {
     public partial class UserControl061008014 : UserControlReturnBase
     {
@@ -29,9 +29,9 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
 
 
 
-        private norroTor.Data.Report.Helper.T061008.T061008012Helper HD_Helper
+        private eTax.Data.Report.Helper.T061008.T061008012Helper HD_Helper
         {
-            get { return this.helper as norroTor.Data.Report.Helper.T061008.T061008012Helper; }
+            get { return this.helper as eTax.Data.Report.Helper.T061008.T061008012Helper; }
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
         /// </summary>
         private void SetStringByName(object ob, string name, string value)
         {
-            norroTor.Library.Report.SetStringByName(ob, name, value);
+            eTax.Library.Report.SetStringByName(ob, name, value);
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
         /// </summary>
         public override void Save(object sender)
         {
-            norroTor.Data.Report.DOM.T061008.qykjzqgsywbw root = sender as norroTor.Data.Report.DOM.T061008.qykjzqgsywbw;
+            eTax.Data.Report.DOM.T061008.qykjzqgsywbw root = sender as eTax.Data.Report.DOM.T061008.qykjzqgsywbw;
             {
-                norroTor.Data.Report.DOM.T061008.xjllb xjllb = new norroTor.Data.Report.DOM.T061008.xjllb();
+                eTax.Data.Report.DOM.T061008.xjllb xjllb = new eTax.Data.Report.DOM.T061008.xjllb();
                 {
                     {
 
@@ -98,7 +98,7 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
                         
                         for (int i = 0; i < 39; i++)
                         {
-                            norroTor.Data.Report.DOM.T061008.xjllbzqgsGridlbVO xjllbzqgsGridlb = new norroTor.Data.Report.DOM.T061008.xjllbzqgsGridlbVO();
+                            eTax.Data.Report.DOM.T061008.xjllbzqgsGridlbVO xjllbzqgsGridlb = new eTax.Data.Report.DOM.T061008.xjllbzqgsGridlbVO();
 
                             xjllbzqgsGridlb.xmmc = hmc[i];
                             xjllbzqgsGridlb.bqje = base.FindCell(i + 1, 1).Value.ToString();
@@ -118,7 +118,7 @@ namespace norroTor.TaxForm.T061008.T061008012.R061008014
                 System.Xml.XmlNodeList _xmlNodeList = this.HD_Helper.StandardXml.SelectNodes("taxML/xjllb/xjllbzqgsGrid/xjllbzqgsGridlb");
                 foreach (System.Xml.XmlNode _xmlLine in _xmlNodeList)
                 {
-                    foreach (norroTor.Data.Report.DOM.T061008.xjllbzqgsGridlbVO item in root.xjllb.xjllbzqgsGridlb)
+                    foreach (eTax.Data.Report.DOM.T061008.xjllbzqgsGridlbVO item in root.xjllb.xjllbzqgsGridlb)
                         if (_xmlLine["ewbhxh"].InnerText == item.ewbhxh)
                         {
 

@@ -4,33 +4,33 @@ using System.Drawing;
 using System.Windows.Forms;
 //添加的命名空间
 using FarPoint.Win.Spread;
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Controller;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Controller;
 using System.Collections.Generic;
 
-namespace norroTor.TaxForm.T061008.T061008019.R061008190
+namespace eTax.TaxForm.T061008.T061008019.R061008190
 {
 
     public class UserControl061008190 : UserControlReturnBase
     {
         #region 变量
-        private norroTor.Library.UIControls.NorrotorLabel label2;
-        private norroTor.Library.UIControls.NorrotorLabel label1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C2;
-        private norroTor.Library.UIControls.NorrotorLabel labelR2C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR3C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR4C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR5C1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel7;
-        private norroTor.Library.UIControls.NorrotorLabel label8;
-        private norroTor.Library.UIControls.NorrotorLabel ssq;
-        private norroTor.Library.UIControls.NorrotorLabel label6;
-        private norroTor.Library.UIControls.NorrotorLabel label5;
-        private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
+        private eTax.Library.UIControls.EtaxLabel label2;
+        private eTax.Library.UIControls.EtaxLabel label1;
+        private eTax.Library.UIControls.EtaxLabel labelR1C1;
+        private eTax.Library.UIControls.EtaxLabel labelR1C2;
+        private eTax.Library.UIControls.EtaxLabel labelR2C1;
+        private eTax.Library.UIControls.EtaxLabel labelR3C1;
+        private eTax.Library.UIControls.EtaxLabel labelR4C1;
+        private eTax.Library.UIControls.EtaxLabel labelR5C1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel7;
+        private eTax.Library.UIControls.EtaxLabel label8;
+        private eTax.Library.UIControls.EtaxLabel ssq;
+        private eTax.Library.UIControls.EtaxLabel label6;
+        private eTax.Library.UIControls.EtaxLabel label5;
+        private eTax.Library.UIControls.EtaxLabel nsrmc;
+        private eTax.Library.UIControls.EtaxLabel nsrsbh;
         private System.ComponentModel.IContainer components = null;
 
         #endregion
@@ -90,9 +90,9 @@ namespace norroTor.TaxForm.T061008.T061008019.R061008190
                     {
                         // Grid entry i fills sheet row i + 1; columns 1, 2 and 3 hold book
                         // balance, market price and their difference.
-                        this.SetEditorValue(i + 1, 1, norroTor.Library.Report.ToDecimal(Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid[i].qmzmye));
-                        this.SetEditorValue(i + 1, 2, norroTor.Library.Report.ToDecimal(Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid[i].qmsj));
-                        this.SetEditorValue(i + 1, 3, norroTor.Library.Report.ToDecimal(Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid[i].qmzmyeyqmsjdce));
+                        this.SetEditorValue(i + 1, 1, eTax.Library.Report.ToDecimal(Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid[i].qmzmye));
+                        this.SetEditorValue(i + 1, 2, eTax.Library.Report.ToDecimal(Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid[i].qmsj));
+                        this.SetEditorValue(i + 1, 3, eTax.Library.Report.ToDecimal(Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid[i].qmzmyeyqmsjdce));
                     }
             #endregion
         }
@@ -188,22 +188,22 @@ namespace norroTor.TaxForm.T061008.T061008019.R061008190
         /// </summary>
         private void InitializeComponent()
         {
-            this.label2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.ssq = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
+            this.label2 = new eTax.Library.UIControls.EtaxLabel();
+            this.label1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel7 = new eTax.Library.UIControls.EtaxLabel();
+            this.label8 = new eTax.Library.UIControls.EtaxLabel();
+            this.ssq = new eTax.Library.UIControls.EtaxLabel();
+            this.label6 = new eTax.Library.UIControls.EtaxLabel();
+            this.label5 = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -223,7 +223,7 @@ namespace norroTor.TaxForm.T061008.T061008019.R061008190
             this.panelBody.Controls.Add(this.labelR3C1);
             this.panelBody.Controls.Add(this.labelR4C1);
             this.panelBody.Controls.Add(this.labelR5C1);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Location = new System.Drawing.Point(0, 116);
             this.panelBody.Size = new System.Drawing.Size(669, 212);
             // 
@@ -239,7 +239,7 @@ namespace norroTor.TaxForm.T061008.T061008019.R061008190
             this.panelHead.Controls.Add(this.label5);
             this.panelHead.Controls.Add(this.nsrmc);
             this.panelHead.Controls.Add(this.nsrsbh);
-            this.panelHead.Controls.Add(this.norrotorLabel7);
+            this.panelHead.Controls.Add(this.etaxLabel7);
             this.panelHead.Controls.Add(this.label8);
             this.panelHead.Size = new System.Drawing.Size(669, 116);
             // 
@@ -335,28 +335,28 @@ namespace norroTor.TaxForm.T061008.T061008019.R061008190
             this.labelR5C1.Text = "4．其他 ";
             this.labelR5C1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(24, 163);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(183, 28);
-            this.norrotorLabel2.TabIndex = 140;
-            this.norrotorLabel2.Text = "合 计 ";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel2.Location = new System.Drawing.Point(24, 163);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(183, 28);
+            this.etaxLabel2.TabIndex = 140;
+            this.etaxLabel2.Text = "合 计 ";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel7
+            // etaxLabel7
             // 
-            this.norrotorLabel7.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel7.Location = new System.Drawing.Point(74, 39);
-            this.norrotorLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel7.Name = "norrotorLabel7";
-            this.norrotorLabel7.ShowRedStar = false;
-            this.norrotorLabel7.Size = new System.Drawing.Size(521, 23);
-            this.norrotorLabel7.TabIndex = 292;
-            this.norrotorLabel7.Text = "（适用执行小企业会计准则的企业）";
-            this.norrotorLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel7.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel7.Location = new System.Drawing.Point(74, 39);
+            this.etaxLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel7.Name = "norrotorLabel7";
+            this.etaxLabel7.ShowRedStar = false;
+            this.etaxLabel7.Size = new System.Drawing.Size(521, 23);
+            this.etaxLabel7.TabIndex = 292;
+            this.etaxLabel7.Text = "（适用执行小企业会计准则的企业）";
+            this.etaxLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label8
             // 

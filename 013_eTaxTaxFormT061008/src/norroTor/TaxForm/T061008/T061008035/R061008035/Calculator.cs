@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
-using norroTor.Library;
-using norroTor.Controller;
-using norroTor.TaxForm.Library;
-namespace norroTor.TaxForm.T061008.T061008035.R061008035
+using eTax.Library;
+using eTax.Controller;
+using eTax.TaxForm.Library;
+namespace eTax.TaxForm.T061008.T061008035.R061008035
 {
     /// <summary>
     /// Adds no members; all calculation comes from ReturnCalculatorBase.

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using norroTor.Library;
-using norroTor.Controller;
-using norroTor.TaxForm.Library;
-namespace norroTor.TaxForm.T061008.T061008035.R061008036
+using eTax.Library;
+using eTax.Controller;
+using eTax.TaxForm.Library;
+namespace eTax.TaxForm.T061008.T061008035.R061008036
 {
     public class Validator : ValidatorBase
     {

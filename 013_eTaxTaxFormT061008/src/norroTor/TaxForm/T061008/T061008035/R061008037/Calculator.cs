@@ -1,7 +1,7 @@
 using System.Data.OleDb;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061008.T061008035.R061008037
+namespace eTax.TaxForm.T061008.T061008035.R061008037
 {
     /// <summary>
     /// 附表十六之(二):取具非我國國民營業人銷售與我國營業人之貨物因故退回者(或應沖減金額)明細表 

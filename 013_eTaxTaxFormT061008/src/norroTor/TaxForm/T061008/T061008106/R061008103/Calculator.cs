@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008106.R061008103
+namespace eTax.TaxForm.T061008.T061008106.R061008103
 {
     /// <summary>
     /// Declares no members of its own, so all behaviour comes from ReturnCalculatorBase.

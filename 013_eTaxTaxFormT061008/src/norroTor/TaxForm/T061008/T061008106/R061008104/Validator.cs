@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace norroTor.TaxForm.T061008.T061008106.R061008104
+namespace eTax.TaxForm.T061008.T061008106.R061008104
 {
     public class Validator : ValidatorBase
     {

@@ -1,8 +1,8 @@
-using norroTor.Data;
-using norroTor.Library;
-using norroTor.Controller;
+using eTax.Data;
+using eTax.Library;
+using eTax.Controller;
 
-namespace norroTor.TaxForm.T061008.T061008119.R061008121
+namespace eTax.TaxForm.T061008.T061008119.R061008121
 {
     /// <summary>
     /// Namespace gives its place in the form; all behaviour is inherited from ReturnCalculatorBase.

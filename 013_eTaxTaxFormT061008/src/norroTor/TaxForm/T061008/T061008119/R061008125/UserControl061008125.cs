@@ -1,13 +1,13 @@
-using norroTor.Data.Report;
+using eTax.Data.Report;
 using System.Collections.Generic;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using norroTor.Library.UIControls;
+using eTax.Library.UIControls;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-namespace norroTor.TaxForm.T061008.T061008119.R061008125
+namespace eTax.TaxForm.T061008.T061008119.R061008125
 {
     /// <summary>
     /// 业务及管理费与营业外收支明细表
@@ -67,16 +67,16 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
         /// <summary>
         /// 报表数据
         /// </summary>
-        private norroTor.Data.Report.DOM.T061008.bxljrqycwbbywbw Root
+        private eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw Root
         {
             // Null when the helper's ReportData is of another type. LoadReportData2UI then does
             // nothing.
-            get { return (this.helper).ReportData as norroTor.Data.Report.DOM.T061008.bxljrqycwbbywbw; }
+            get { return (this.helper).ReportData as eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw; }
         }
-        private new norroTor.Data.Report.Helper.T061008.T061008119Helper HD_Helper
+        private new eTax.Data.Report.Helper.T061008.T061008119Helper HD_Helper
         {
             // Hides the base member. It is null when the helper is of another type.
-            get { return this.helper as norroTor.Data.Report.Helper.T061008.T061008119Helper; }
+            get { return this.helper as eTax.Data.Report.Helper.T061008.T061008119Helper; }
         }
         #endregion
         #region 数据交互主要方法
@@ -84,7 +84,7 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
         {
             if (Root != null)
             {
-                List<norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO>
+                List<eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO>
                 list = Root.sybxlywjglfyyywszmxbVO.sybxlywjglfyyywszmxbbxxGrid;
                 // This removes the leading entry from the stored list itself, not from a copy.
                 // Entry i then goes to cell i + 4, which is line i + 1. It throws if the list is
@@ -95,8 +95,8 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
                 for (int i = 0; i < list.Count; i++)
                 {
                     // This indexes the same list that was just shortened, so it matches list[i].
-                    norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO data = Root.sybxlywjglfyyywszmxbVO.sybxlywjglfyyywszmxbbxxGrid[i];
-                    FindCell(startRow).Value = norroTor.Library.Report.ToDecimal(data.je);
+                    eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO data = Root.sybxlywjglfyyywszmxbVO.sybxlywjglfyyywszmxbbxxGrid[i];
+                    FindCell(startRow).Value = eTax.Library.Report.ToDecimal(data.je);
                     startRow++;
                 }
             }
@@ -127,18 +127,18 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
         public override void Save(object sender)
         {
             // A sender of any other type leaves the model untouched.
-            if (sender is norroTor.Data.Report.DOM.T061008.bxljrqycwbbywbw)
+            if (sender is eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw)
             {
-                norroTor.Data.Report.DOM.T061008.bxljrqycwbbywbw rModle = sender as norroTor.Data.Report.DOM.T061008.bxljrqycwbbywbw;
-                norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbVO rda = new norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbVO();
+                eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw rModle = sender as eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw;
+                eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbVO rda = new eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbVO();
 
                 rda.sybxlywjglfyyywszmxbbxxGrid.RemoveAt(0);
 
-                norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO[] vo
-                    = new norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO[90];
+                eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO[] vo
+                    = new eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO[90];
                 for (int num = 0; num < 90; num++)
                 {
-                    vo[num] = new norroTor.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO();
+                    vo[num] = new eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO();
                 }
 
                 int rowIndex1 = 4;
@@ -188,179 +188,179 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
         }
 
         #region 设计器生成的代码
-        private NorrotorLabel label3;
-        private NorrotorLabel label7;
-        private NorrotorLabel label8;
-        private NorrotorLabel nsrsbh;
-        private NorrotorLabel nsrmc;
-        private NorrotorLabel label1;
-        private NorrotorLabel label2;
-        private NorrotorLabel labelR41C4;
-        private NorrotorLabel labelR41C3;
-        private NorrotorLabel labelR41C2;
-        private NorrotorLabel labelR41C1;
-        private NorrotorLabel labelR40C4;
-        private NorrotorLabel labelR40C3;
-        private NorrotorLabel labelR40C2;
-        private NorrotorLabel labelR40C1;
-        private NorrotorLabel labelR39C4;
-        private NorrotorLabel labelR39C3;
-        private NorrotorLabel labelR39C2;
-        private NorrotorLabel labelR39C1;
-        private NorrotorLabel labelR38C4;
-        private NorrotorLabel labelR38C3;
-        private NorrotorLabel labelR38C2;
-        private NorrotorLabel labelR38C1;
-        private NorrotorLabel labelR37C4;
-        private NorrotorLabel labelR37C3;
-        private NorrotorLabel labelR37C2;
-        private NorrotorLabel labelR37C1;
-        private NorrotorLabel labelR36C4;
-        private NorrotorLabel labelR36C3;
-        private NorrotorLabel labelR36C2;
-        private NorrotorLabel labelR36C1;
-        private NorrotorLabel labelR35C4;
-        private NorrotorLabel labelR35C3;
-        private NorrotorLabel labelR35C2;
-        private NorrotorLabel labelR35C1;
-        private NorrotorLabel labelR34C4;
-        private NorrotorLabel labelR34C3;
-        private NorrotorLabel labelR34C2;
-        private NorrotorLabel labelR34C1;
-        private NorrotorLabel labelR33C4;
-        private NorrotorLabel labelR33C3;
-        private NorrotorLabel labelR33C2;
-        private NorrotorLabel labelR33C1;
-        private NorrotorLabel labelR32C4;
-        private NorrotorLabel labelR32C3;
-        private NorrotorLabel labelR32C2;
-        private NorrotorLabel labelR32C1;
-        private NorrotorLabel labelR31C4;
-        private NorrotorLabel labelR31C3;
-        private NorrotorLabel labelR31C2;
-        private NorrotorLabel labelR31C1;
-        private NorrotorLabel labelR30C4;
-        private NorrotorLabel labelR30C3;
-        private NorrotorLabel labelR30C2;
-        private NorrotorLabel labelR30C1;
-        private NorrotorLabel labelR29C4;
-        private NorrotorLabel labelR29C3;
-        private NorrotorLabel labelR29C2;
-        private NorrotorLabel labelR29C1;
-        private NorrotorLabel labelR28C4;
-        private NorrotorLabel labelR28C3;
-        private NorrotorLabel labelR28C2;
-        private NorrotorLabel labelR28C1;
-        private NorrotorLabel labelR27C4;
-        private NorrotorLabel labelR27C3;
-        private NorrotorLabel labelR27C2;
-        private NorrotorLabel labelR27C1;
-        private NorrotorLabel labelR26C4;
-        private NorrotorLabel labelR26C3;
-        private NorrotorLabel labelR26C2;
-        private NorrotorLabel labelR26C1;
-        private NorrotorLabel labelR25C4;
-        private NorrotorLabel labelR25C3;
-        private NorrotorLabel labelR25C2;
-        private NorrotorLabel labelR25C1;
-        private NorrotorLabel labelR24C4;
-        private NorrotorLabel labelR24C3;
-        private NorrotorLabel labelR24C2;
-        private NorrotorLabel labelR24C1;
-        private NorrotorLabel labelR23C4;
-        private NorrotorLabel labelR23C3;
-        private NorrotorLabel labelR23C2;
-        private NorrotorLabel labelR23C1;
-        private NorrotorLabel labelR22C4;
-        private NorrotorLabel labelR22C3;
-        private NorrotorLabel labelR22C2;
-        private NorrotorLabel labelR22C1;
-        private NorrotorLabel labelR21C4;
-        private NorrotorLabel labelR21C3;
-        private NorrotorLabel labelR21C2;
-        private NorrotorLabel labelR21C1;
-        private NorrotorLabel labelR20C4;
-        private NorrotorLabel labelR20C3;
-        private NorrotorLabel labelR20C2;
-        private NorrotorLabel labelR20C1;
-        private NorrotorLabel labelR19C4;
-        private NorrotorLabel labelR19C3;
-        private NorrotorLabel labelR19C2;
-        private NorrotorLabel labelR19C1;
-        private NorrotorLabel labelR18C4;
-        private NorrotorLabel labelR18C3;
-        private NorrotorLabel labelR18C2;
-        private NorrotorLabel labelR18C1;
-        private NorrotorLabel labelR17C4;
-        private NorrotorLabel labelR17C3;
-        private NorrotorLabel labelR17C2;
-        private NorrotorLabel labelR17C1;
-        private NorrotorLabel labelR16C4;
-        private NorrotorLabel labelR16C3;
-        private NorrotorLabel labelR16C2;
-        private NorrotorLabel labelR16C1;
-        private NorrotorLabel labelR15C4;
-        private NorrotorLabel labelR15C3;
-        private NorrotorLabel labelR15C2;
-        private NorrotorLabel labelR15C1;
-        private NorrotorLabel labelR14C4;
-        private NorrotorLabel labelR14C3;
-        private NorrotorLabel labelR14C2;
-        private NorrotorLabel labelR14C1;
-        private NorrotorLabel labelR13C4;
-        private NorrotorLabel labelR13C3;
-        private NorrotorLabel labelR13C2;
-        private NorrotorLabel labelR13C1;
-        private NorrotorLabel labelR12C4;
-        private NorrotorLabel labelR12C3;
-        private NorrotorLabel labelR12C2;
-        private NorrotorLabel labelR12C1;
-        private NorrotorLabel labelR11C4;
-        private NorrotorLabel labelR11C3;
-        private NorrotorLabel labelR11C2;
-        private NorrotorLabel labelR11C1;
-        private NorrotorLabel labelR10C4;
-        private NorrotorLabel labelR10C3;
-        private NorrotorLabel labelR10C2;
-        private NorrotorLabel labelR10C1;
-        private NorrotorLabel labelR9C4;
-        private NorrotorLabel labelR9C3;
-        private NorrotorLabel labelR9C2;
-        private NorrotorLabel labelR9C1;
-        private NorrotorLabel labelR8C4;
-        private NorrotorLabel labelR8C3;
-        private NorrotorLabel labelR8C2;
-        private NorrotorLabel labelR8C1;
-        private NorrotorLabel labelR7C4;
-        private NorrotorLabel labelR7C3;
-        private NorrotorLabel labelR7C2;
-        private NorrotorLabel labelR7C1;
-        private NorrotorLabel labelR6C4;
-        private NorrotorLabel labelR6C3;
-        private NorrotorLabel labelR6C2;
-        private NorrotorLabel labelR6C1;
-        private NorrotorLabel labelR5C4;
-        private NorrotorLabel labelR5C3;
-        private NorrotorLabel labelR5C2;
-        private NorrotorLabel labelR5C1;
-        private NorrotorLabel labelR4C4;
-        private NorrotorLabel labelR4C3;
-        private NorrotorLabel labelR4C2;
-        private NorrotorLabel labelR4C1;
-        private NorrotorLabel labelR3C4;
-        private NorrotorLabel labelR3C3;
-        private NorrotorLabel labelR3C2;
-        private NorrotorLabel labelR3C1;
-        private NorrotorLabel labelR2C4;
-        private NorrotorLabel labelR2C3;
-        private NorrotorLabel labelR2C2;
-        private NorrotorLabel labelR2C1;
-        private NorrotorLabel labelR1C4;
-        private NorrotorLabel labelR1C3;
-        private NorrotorLabel labelR1C2;
-        private NorrotorLabel labelR1C1;
+        private EtaxLabel label3;
+        private EtaxLabel label7;
+        private EtaxLabel label8;
+        private EtaxLabel nsrsbh;
+        private EtaxLabel nsrmc;
+        private EtaxLabel label1;
+        private EtaxLabel label2;
+        private EtaxLabel labelR41C4;
+        private EtaxLabel labelR41C3;
+        private EtaxLabel labelR41C2;
+        private EtaxLabel labelR41C1;
+        private EtaxLabel labelR40C4;
+        private EtaxLabel labelR40C3;
+        private EtaxLabel labelR40C2;
+        private EtaxLabel labelR40C1;
+        private EtaxLabel labelR39C4;
+        private EtaxLabel labelR39C3;
+        private EtaxLabel labelR39C2;
+        private EtaxLabel labelR39C1;
+        private EtaxLabel labelR38C4;
+        private EtaxLabel labelR38C3;
+        private EtaxLabel labelR38C2;
+        private EtaxLabel labelR38C1;
+        private EtaxLabel labelR37C4;
+        private EtaxLabel labelR37C3;
+        private EtaxLabel labelR37C2;
+        private EtaxLabel labelR37C1;
+        private EtaxLabel labelR36C4;
+        private EtaxLabel labelR36C3;
+        private EtaxLabel labelR36C2;
+        private EtaxLabel labelR36C1;
+        private EtaxLabel labelR35C4;
+        private EtaxLabel labelR35C3;
+        private EtaxLabel labelR35C2;
+        private EtaxLabel labelR35C1;
+        private EtaxLabel labelR34C4;
+        private EtaxLabel labelR34C3;
+        private EtaxLabel labelR34C2;
+        private EtaxLabel labelR34C1;
+        private EtaxLabel labelR33C4;
+        private EtaxLabel labelR33C3;
+        private EtaxLabel labelR33C2;
+        private EtaxLabel labelR33C1;
+        private EtaxLabel labelR32C4;
+        private EtaxLabel labelR32C3;
+        private EtaxLabel labelR32C2;
+        private EtaxLabel labelR32C1;
+        private EtaxLabel labelR31C4;
+        private EtaxLabel labelR31C3;
+        private EtaxLabel labelR31C2;
+        private EtaxLabel labelR31C1;
+        private EtaxLabel labelR30C4;
+        private EtaxLabel labelR30C3;
+        private EtaxLabel labelR30C2;
+        private EtaxLabel labelR30C1;
+        private EtaxLabel labelR29C4;
+        private EtaxLabel labelR29C3;
+        private EtaxLabel labelR29C2;
+        private EtaxLabel labelR29C1;
+        private EtaxLabel labelR28C4;
+        private EtaxLabel labelR28C3;
+        private EtaxLabel labelR28C2;
+        private EtaxLabel labelR28C1;
+        private EtaxLabel labelR27C4;
+        private EtaxLabel labelR27C3;
+        private EtaxLabel labelR27C2;
+        private EtaxLabel labelR27C1;
+        private EtaxLabel labelR26C4;
+        private EtaxLabel labelR26C3;
+        private EtaxLabel labelR26C2;
+        private EtaxLabel labelR26C1;
+        private EtaxLabel labelR25C4;
+        private EtaxLabel labelR25C3;
+        private EtaxLabel labelR25C2;
+        private EtaxLabel labelR25C1;
+        private EtaxLabel labelR24C4;
+        private EtaxLabel labelR24C3;
+        private EtaxLabel labelR24C2;
+        private EtaxLabel labelR24C1;
+        private EtaxLabel labelR23C4;
+        private EtaxLabel labelR23C3;
+        private EtaxLabel labelR23C2;
+        private EtaxLabel labelR23C1;
+        private EtaxLabel labelR22C4;
+        private EtaxLabel labelR22C3;
+        private EtaxLabel labelR22C2;
+        private EtaxLabel labelR22C1;
+        private EtaxLabel labelR21C4;
+        private EtaxLabel labelR21C3;
+        private EtaxLabel labelR21C2;
+        private EtaxLabel labelR21C1;
+        private EtaxLabel labelR20C4;
+        private EtaxLabel labelR20C3;
+        private EtaxLabel labelR20C2;
+        private EtaxLabel labelR20C1;
+        private EtaxLabel labelR19C4;
+        private EtaxLabel labelR19C3;
+        private EtaxLabel labelR19C2;
+        private EtaxLabel labelR19C1;
+        private EtaxLabel labelR18C4;
+        private EtaxLabel labelR18C3;
+        private EtaxLabel labelR18C2;
+        private EtaxLabel labelR18C1;
+        private EtaxLabel labelR17C4;
+        private EtaxLabel labelR17C3;
+        private EtaxLabel labelR17C2;
+        private EtaxLabel labelR17C1;
+        private EtaxLabel labelR16C4;
+        private EtaxLabel labelR16C3;
+        private EtaxLabel labelR16C2;
+        private EtaxLabel labelR16C1;
+        private EtaxLabel labelR15C4;
+        private EtaxLabel labelR15C3;
+        private EtaxLabel labelR15C2;
+        private EtaxLabel labelR15C1;
+        private EtaxLabel labelR14C4;
+        private EtaxLabel labelR14C3;
+        private EtaxLabel labelR14C2;
+        private EtaxLabel labelR14C1;
+        private EtaxLabel labelR13C4;
+        private EtaxLabel labelR13C3;
+        private EtaxLabel labelR13C2;
+        private EtaxLabel labelR13C1;
+        private EtaxLabel labelR12C4;
+        private EtaxLabel labelR12C3;
+        private EtaxLabel labelR12C2;
+        private EtaxLabel labelR12C1;
+        private EtaxLabel labelR11C4;
+        private EtaxLabel labelR11C3;
+        private EtaxLabel labelR11C2;
+        private EtaxLabel labelR11C1;
+        private EtaxLabel labelR10C4;
+        private EtaxLabel labelR10C3;
+        private EtaxLabel labelR10C2;
+        private EtaxLabel labelR10C1;
+        private EtaxLabel labelR9C4;
+        private EtaxLabel labelR9C3;
+        private EtaxLabel labelR9C2;
+        private EtaxLabel labelR9C1;
+        private EtaxLabel labelR8C4;
+        private EtaxLabel labelR8C3;
+        private EtaxLabel labelR8C2;
+        private EtaxLabel labelR8C1;
+        private EtaxLabel labelR7C4;
+        private EtaxLabel labelR7C3;
+        private EtaxLabel labelR7C2;
+        private EtaxLabel labelR7C1;
+        private EtaxLabel labelR6C4;
+        private EtaxLabel labelR6C3;
+        private EtaxLabel labelR6C2;
+        private EtaxLabel labelR6C1;
+        private EtaxLabel labelR5C4;
+        private EtaxLabel labelR5C3;
+        private EtaxLabel labelR5C2;
+        private EtaxLabel labelR5C1;
+        private EtaxLabel labelR4C4;
+        private EtaxLabel labelR4C3;
+        private EtaxLabel labelR4C2;
+        private EtaxLabel labelR4C1;
+        private EtaxLabel labelR3C4;
+        private EtaxLabel labelR3C3;
+        private EtaxLabel labelR3C2;
+        private EtaxLabel labelR3C1;
+        private EtaxLabel labelR2C4;
+        private EtaxLabel labelR2C3;
+        private EtaxLabel labelR2C2;
+        private EtaxLabel labelR2C1;
+        private EtaxLabel labelR1C4;
+        private EtaxLabel labelR1C3;
+        private EtaxLabel labelR1C2;
+        private EtaxLabel labelR1C1;
         private ComboBox comboBoxYear;
-        private NorrotorLabel label17;
+        private EtaxLabel label17;
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
@@ -375,9 +375,9 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
         /// <summary>
         /// 创建表格中带边框的标签并放入表体
         /// </summary>
-        private NorrotorLabel CreateCellLabel(string name, int x, int y, int width, int height, int tabIndex, string text, ContentAlignment align)
+        private EtaxLabel CreateCellLabel(string name, int x, int y, int width, int height, int tabIndex, string text, ContentAlignment align)
         {
-            NorrotorLabel label = new NorrotorLabel();
+            EtaxLabel label = new EtaxLabel();
             label.Location = new Point(x, y);
             label.MyBorderStyle = BorderStyle.FixedSingle;
             label.Name = name;
@@ -398,13 +398,13 @@ namespace norroTor.TaxForm.T061008.T061008119.R061008125
         /// </summary>
         private void InitializeComponent()
         {
-            this.nsrmc = new NorrotorLabel();
-            this.nsrsbh = new NorrotorLabel();
-            this.label8 = new NorrotorLabel();
-            this.label7 = new NorrotorLabel();
-            this.label3 = new NorrotorLabel();
+            this.nsrmc = new EtaxLabel();
+            this.nsrsbh = new EtaxLabel();
+            this.label8 = new EtaxLabel();
+            this.label7 = new EtaxLabel();
+            this.label3 = new EtaxLabel();
             this.comboBoxYear = new ComboBox();
-            this.label17 = new NorrotorLabel();
+            this.label17 = new EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Data.Report.DOM;
-using norroTor.Library;
-using norroTor.TaxForm.BaseModule.UserControlAndHelper;
-using norroTor.Library.UIControls;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM;
+using eTax.Library;
+using eTax.TaxForm.BaseModule.UserControlAndHelper;
+using eTax.Library.UIControls;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Data.Report.DOM.T061008;
 
-namespace norroTor.TaxForm.T061008.T061008129.R061008129
+namespace eTax.TaxForm.T061008.T061008129.R061008129
 {
     public partial class UserControl061008129 : UserControlReturnBase
     {
@@ -23,11 +23,11 @@ namespace norroTor.TaxForm.T061008.T061008129.R061008129
             
 
         }
-        private norroTor.Data.Report.Helper.T061008.T061008129Helper HD_Helper
+        private eTax.Data.Report.Helper.T061008.T061008129Helper HD_Helper
         {
              get
              {
-                   return base.helper as norroTor.Data.Report.Helper.T061008.T061008129Helper;
+                   return base.helper as eTax.Data.Report.Helper.T061008.T061008129Helper;
              }
         }
 
@@ -82,11 +82,11 @@ namespace norroTor.TaxForm.T061008.T061008129.R061008129
         }
         #region 数据加载
 
-        norroTor.Data.Report.DOM.T061008.dbljrqycwbbywbw Root
+        eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw Root
         {
             get
             {
-                return base.helper.ReportData as norroTor.Data.Report.DOM.T061008.dbljrqycwbbywbw;
+                return base.helper.ReportData as eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw;
             }
         }
 

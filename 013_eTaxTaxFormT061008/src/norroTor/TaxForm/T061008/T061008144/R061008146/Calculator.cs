@@ -1,9 +1,9 @@
-using norroTor.Library;
-using norroTor.Controller;
-using norroTor.Data;
+using eTax.Library;
+using eTax.Controller;
+using eTax.Data;
 using DevExpress.XtraGrid.Columns;
 
-namespace norroTor.TaxForm.T061008.T061008144.R061008146
+namespace eTax.TaxForm.T061008.T061008144.R061008146
 {
     /// <summary>
     /// All calculation behaviour comes from ReturnCalculatorBase; nothing is overridden here.

@@ -1,12 +1,12 @@
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Library;
-using norroTor.Library.UIControls;
-using norroTor.TaxForm.Base;
-using norroTor.Data.Report.Helper.T061008;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Library;
+using eTax.Library.UIControls;
+using eTax.TaxForm.Base;
+using eTax.Data.Report.Helper.T061008;
 using System;
 using System.Collections.Generic;
 
-namespace norroTor.TaxForm.T061008.T061008144.R061008150
+namespace eTax.TaxForm.T061008.T061008144.R061008150
 {
     public partial class UserControl061008150 : UserControlReturnBase
     {

@@ -1,7 +1,7 @@
-namespace norroTor.TaxForm.T061008.T061008166.R061008170
+namespace eTax.TaxForm.T061008.T061008166.R061008170
 {
     using System.Windows.Forms;
-    using norroTorService;
+    using eTaxService;
     using FarPoint.Win.Spread;
 
     /// <summary>

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008166.R061008171
+namespace eTax.TaxForm.T061008.T061008166.R061008171
 {
     using System.Windows.Forms;
     using FarPoint.Win.Spread;

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
-using norroTor.Utility;
-using norroTor.Utility.Data;
-using norroTor.TaxForm.T061008;
+using eTax.Utility;
+using eTax.Utility.Data;
+using eTax.TaxForm.T061008;
 
-namespace norroTor.TaxForm.T061008.T061008172.R061008175
+namespace eTax.TaxForm.T061008.T061008172.R061008175
 {
     /// <summary>
     /// Links a return cell to business and year-month codes; isFill marks whether the cell is

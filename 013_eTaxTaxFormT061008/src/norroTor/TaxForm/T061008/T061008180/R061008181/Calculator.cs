@@ -1,8 +1,8 @@
 using System.Windows.Forms;
-using norroTorUtility;
-using norroTorUtility.Extend;
+using eTaxUtility;
+using eTaxUtility.Extend;
 
-namespace norroTor.TaxForm.T061008.T061008180.R061008181
+namespace eTax.TaxForm.T061008.T061008180.R061008181
 {
     public class Calculator : ReturnCalculatorBase
     {

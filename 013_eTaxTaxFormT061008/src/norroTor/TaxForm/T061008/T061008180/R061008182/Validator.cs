@@ -1,10 +1,10 @@
 using System.Windows.Forms;
-using norroTorUtility;
+using eTaxUtility;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using norroTorUtility.Extend;
+using eTaxUtility.Extend;
 
-namespace norroTor.TaxForm.T061008.T061008180.R061008182
+namespace eTax.TaxForm.T061008.T061008180.R061008182
 {
     /// <summary>
     /// Validator for this schedule; it only reads grid cells and never writes them back.

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008184.R061008185
+namespace eTax.TaxForm.T061008.T061008184.R061008185
 {
     partial class UserControl061008185
     {
@@ -11,32 +11,32 @@ namespace norroTor.TaxForm.T061008.T061008184.R061008185
 
         private void InitializeComponent()
         {
-            this.label1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label19 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.label1 = new eTax.Library.UIControls.EtaxLabel();
+            this.label2 = new eTax.Library.UIControls.EtaxLabel();
+            this.label3 = new eTax.Library.UIControls.EtaxLabel();
+            this.label4 = new eTax.Library.UIControls.EtaxLabel();
+            this.label5 = new eTax.Library.UIControls.EtaxLabel();
+            this.label6 = new eTax.Library.UIControls.EtaxLabel();
+            this.label7 = new eTax.Library.UIControls.EtaxLabel();
+            this.label8 = new eTax.Library.UIControls.EtaxLabel();
+            this.label9 = new eTax.Library.UIControls.EtaxLabel();
+            this.label10 = new eTax.Library.UIControls.EtaxLabel();
+            this.label11 = new eTax.Library.UIControls.EtaxLabel();
+            this.label12 = new eTax.Library.UIControls.EtaxLabel();
+            this.label13 = new eTax.Library.UIControls.EtaxLabel();
+            this.label14 = new eTax.Library.UIControls.EtaxLabel();
+            this.label15 = new eTax.Library.UIControls.EtaxLabel();
+            this.label16 = new eTax.Library.UIControls.EtaxLabel();
+            this.label17 = new eTax.Library.UIControls.EtaxLabel();
+            this.label18 = new eTax.Library.UIControls.EtaxLabel();
+            this.label19 = new eTax.Library.UIControls.EtaxLabel();
             this.dateTimePickerSSRQ = new System.Windows.Forms.DateTimePicker();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelZcfzb = new norroTor.Library.UIControls.NorrotorLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.labelZcfzb = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -78,9 +78,9 @@ namespace norroTor.TaxForm.T061008.T061008184.R061008185
             // panelHead
             // 
             this.panelHead.Controls.Add(this.dateTimePickerSSRQ);
-            this.panelHead.Controls.Add(this.norrotorLabel2);
-            this.panelHead.Controls.Add(this.norrotorLabel1);
-            this.panelHead.Controls.Add(this.norrotorLabel3);
+            this.panelHead.Controls.Add(this.etaxLabel2);
+            this.panelHead.Controls.Add(this.etaxLabel1);
+            this.panelHead.Controls.Add(this.etaxLabel3);
             this.panelHead.Controls.Add(this.nsrsbh);
             this.panelHead.Controls.Add(this.nsrmc);
             this.panelHead.Controls.Add(this.labelZcfzb);
@@ -283,35 +283,35 @@ namespace norroTor.TaxForm.T061008.T061008184.R061008185
             this.dateTimePickerSSRQ.Size = new System.Drawing.Size(119, 21);
             this.dateTimePickerSSRQ.TabIndex = 224;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(211, 130);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.Size = new System.Drawing.Size(60, 21);
-            this.norrotorLabel2.TabIndex = 223;
-            this.norrotorLabel2.Text = "所属期：";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.etaxLabel2.Location = new System.Drawing.Point(211, 130);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.Size = new System.Drawing.Size(60, 21);
+            this.etaxLabel2.TabIndex = 223;
+            this.etaxLabel2.Text = "所属期：";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.AutoSize = true;
-            this.norrotorLabel1.Location = new System.Drawing.Point(27, 138);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.Size = new System.Drawing.Size(53, 12);
-            this.norrotorLabel1.TabIndex = 222;
-            this.norrotorLabel1.Text = "个体02表";
+            this.etaxLabel1.AutoSize = true;
+            this.etaxLabel1.Location = new System.Drawing.Point(27, 138);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.Size = new System.Drawing.Size(53, 12);
+            this.etaxLabel1.TabIndex = 222;
+            this.etaxLabel1.Text = "个体02表";
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.AutoSize = true;
-            this.norrotorLabel3.Location = new System.Drawing.Point(522, 136);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.Size = new System.Drawing.Size(53, 12);
-            this.norrotorLabel3.TabIndex = 221;
-            this.norrotorLabel3.Text = "单位：元";
+            this.etaxLabel3.AutoSize = true;
+            this.etaxLabel3.Location = new System.Drawing.Point(522, 136);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.Size = new System.Drawing.Size(53, 12);
+            this.etaxLabel3.TabIndex = 221;
+            this.etaxLabel3.Text = "单位：元";
             // 
             // nsrsbh
             // 
@@ -361,30 +361,30 @@ namespace norroTor.TaxForm.T061008.T061008184.R061008185
         #endregion
 
         private System.Windows.Forms.DateTimePicker dateTimePickerSSRQ;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
-        private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel labelZcfzb;
-        private norroTor.Library.UIControls.NorrotorLabel label1;
-        private norroTor.Library.UIControls.NorrotorLabel label9;
-        private norroTor.Library.UIControls.NorrotorLabel label8;
-        private norroTor.Library.UIControls.NorrotorLabel label7;
-        private norroTor.Library.UIControls.NorrotorLabel label6;
-        private norroTor.Library.UIControls.NorrotorLabel label5;
-        private norroTor.Library.UIControls.NorrotorLabel label4;
-        private norroTor.Library.UIControls.NorrotorLabel label3;
-        private norroTor.Library.UIControls.NorrotorLabel label2;
-        private norroTor.Library.UIControls.NorrotorLabel label10;
-        private norroTor.Library.UIControls.NorrotorLabel label18;
-        private norroTor.Library.UIControls.NorrotorLabel label17;
-        private norroTor.Library.UIControls.NorrotorLabel label16;
-        private norroTor.Library.UIControls.NorrotorLabel label15;
-        private norroTor.Library.UIControls.NorrotorLabel label14;
-        private norroTor.Library.UIControls.NorrotorLabel label13;
-        private norroTor.Library.UIControls.NorrotorLabel label12;
-        private norroTor.Library.UIControls.NorrotorLabel label11;
-        private norroTor.Library.UIControls.NorrotorLabel label19;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel nsrsbh;
+        private eTax.Library.UIControls.EtaxLabel nsrmc;
+        private eTax.Library.UIControls.EtaxLabel labelZcfzb;
+        private eTax.Library.UIControls.EtaxLabel label1;
+        private eTax.Library.UIControls.EtaxLabel label9;
+        private eTax.Library.UIControls.EtaxLabel label8;
+        private eTax.Library.UIControls.EtaxLabel label7;
+        private eTax.Library.UIControls.EtaxLabel label6;
+        private eTax.Library.UIControls.EtaxLabel label5;
+        private eTax.Library.UIControls.EtaxLabel label4;
+        private eTax.Library.UIControls.EtaxLabel label3;
+        private eTax.Library.UIControls.EtaxLabel label2;
+        private eTax.Library.UIControls.EtaxLabel label10;
+        private eTax.Library.UIControls.EtaxLabel label18;
+        private eTax.Library.UIControls.EtaxLabel label17;
+        private eTax.Library.UIControls.EtaxLabel label16;
+        private eTax.Library.UIControls.EtaxLabel label15;
+        private eTax.Library.UIControls.EtaxLabel label14;
+        private eTax.Library.UIControls.EtaxLabel label13;
+        private eTax.Library.UIControls.EtaxLabel label12;
+        private eTax.Library.UIControls.EtaxLabel label11;
+        private eTax.Library.UIControls.EtaxLabel label19;
     }
 }

@@ -1,16 +1,16 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using norroTor.Data;
-using norroTor.Library;
-using norroTor.TaxForm.T061008;
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Data.Report.Helper.T061008;
+using eTax.Data;
+using eTax.Library;
+using eTax.TaxForm.T061008;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.Helper.T061008;
 
 
-using R = norroTor.Data.Report.DOM.T061008.sygtgshcwbszywbw;
+using R = eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw;
 
-namespace norroTor.TaxForm.T061008.T061008184.R061008185
+namespace eTax.TaxForm.T061008.T061008184.R061008185
 {
     public partial class UserControl061008185 : UserControlReturnBase
     {

@@ -4,17 +4,17 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using norroTor.Library.FormUI;
-using norroTor.Library;
-using norroTor.Data.Config;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Data.Report.Helper;
-using norroTor.Data.Report.DOM.T061008;
+using eTax.Library.FormUI;
+using eTax.Library;
+using eTax.Data.Config;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.DOM.T061008;
 
 
-using static norroTor.Data.Report.Helper.Import_Excel;
+using static eTax.Data.Report.Helper.Import_Excel;
 
-namespace norroTor.TaxForm.T061008.T061008222.R061008223
+namespace eTax.TaxForm.T061008.T061008222.R061008223
 {
     public class UserControl061008223 : UserControlReturnBase
     {
@@ -28,7 +28,7 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             // The grid starts at the top of the row-1 number label and the left edge of the month
             // column header. It has 2 columns and 18 rows, and 140 matches the width of both
             // amount headers.
-            base.CreateControls(this.norrotorLabel2.Location.Y, this.ncsZc.Location.X, 2, 18, 1, 1, 140);
+            base.CreateControls(this.etaxLabel2.Location.Y, this.ncsZc.Location.X, 2, 18, 1, 1, 140);
         }
         //基础数据
         private Kcsjqykjzdcwbbywbw Root
@@ -52,12 +52,12 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
                 return HD_Helper.proceedLastPeriodData(new string[] { "sybVO", "KcsjqykjzdSybGridlb" });
             }
         }
-        private norroTor.Data.Report.Helper.T061008.T061008222Helper HD_Helper
+        private eTax.Data.Report.Helper.T061008.T061008222Helper HD_Helper
         {
             get
             {
                 // Null when the helper is not a T061008222Helper.
-                return base.helper as norroTor.Data.Report.Helper.T061008.T061008222Helper;
+                return base.helper as eTax.Data.Report.Helper.T061008.T061008222Helper;
             }
         }
         #region ISheetControl 成员
@@ -254,46 +254,46 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.label1 = new System.Windows.Forms.Label();
             this.labelNsrmc = new System.Windows.Forms.Label();
             this.labelTitle = new System.Windows.Forms.Label();
-            this.nmsZc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.ncsZc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel22 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel24 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel26 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel28 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel30 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel32 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel34 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel36 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.nmsZc = new eTax.Library.UIControls.EtaxLabel();
+            this.ncsZc = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc4 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel8 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc5 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel10 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc6 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel12 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc12 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel14 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc11 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel16 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc10 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel18 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc9 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel20 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc8 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel22 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc7 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel24 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc18 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel26 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc17 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel28 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc16 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel30 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc15 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel32 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc14 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel34 = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc13 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel36 = new eTax.Library.UIControls.EtaxLabel();
             this.ssq = new System.Windows.Forms.Label();
             this.nsrsbh = new System.Windows.Forms.Label();
             this.panelContent.SuspendLayout();
@@ -308,41 +308,41 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             // panelBody
             // 
             this.panelBody.Controls.Add(this.xmmc18);
-            this.panelBody.Controls.Add(this.norrotorLabel26);
+            this.panelBody.Controls.Add(this.etaxLabel26);
             this.panelBody.Controls.Add(this.xmmc17);
-            this.panelBody.Controls.Add(this.norrotorLabel28);
+            this.panelBody.Controls.Add(this.etaxLabel28);
             this.panelBody.Controls.Add(this.xmmc16);
-            this.panelBody.Controls.Add(this.norrotorLabel30);
+            this.panelBody.Controls.Add(this.etaxLabel30);
             this.panelBody.Controls.Add(this.xmmc15);
-            this.panelBody.Controls.Add(this.norrotorLabel32);
+            this.panelBody.Controls.Add(this.etaxLabel32);
             this.panelBody.Controls.Add(this.xmmc14);
-            this.panelBody.Controls.Add(this.norrotorLabel34);
+            this.panelBody.Controls.Add(this.etaxLabel34);
             this.panelBody.Controls.Add(this.xmmc13);
-            this.panelBody.Controls.Add(this.norrotorLabel36);
+            this.panelBody.Controls.Add(this.etaxLabel36);
             this.panelBody.Controls.Add(this.xmmc12);
-            this.panelBody.Controls.Add(this.norrotorLabel14);
+            this.panelBody.Controls.Add(this.etaxLabel14);
             this.panelBody.Controls.Add(this.xmmc11);
-            this.panelBody.Controls.Add(this.norrotorLabel16);
+            this.panelBody.Controls.Add(this.etaxLabel16);
             this.panelBody.Controls.Add(this.xmmc10);
-            this.panelBody.Controls.Add(this.norrotorLabel18);
+            this.panelBody.Controls.Add(this.etaxLabel18);
             this.panelBody.Controls.Add(this.xmmc9);
-            this.panelBody.Controls.Add(this.norrotorLabel20);
+            this.panelBody.Controls.Add(this.etaxLabel20);
             this.panelBody.Controls.Add(this.xmmc8);
-            this.panelBody.Controls.Add(this.norrotorLabel22);
+            this.panelBody.Controls.Add(this.etaxLabel22);
             this.panelBody.Controls.Add(this.xmmc7);
-            this.panelBody.Controls.Add(this.norrotorLabel24);
+            this.panelBody.Controls.Add(this.etaxLabel24);
             this.panelBody.Controls.Add(this.xmmc6);
-            this.panelBody.Controls.Add(this.norrotorLabel12);
+            this.panelBody.Controls.Add(this.etaxLabel12);
             this.panelBody.Controls.Add(this.xmmc5);
-            this.panelBody.Controls.Add(this.norrotorLabel10);
+            this.panelBody.Controls.Add(this.etaxLabel10);
             this.panelBody.Controls.Add(this.xmmc4);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel8);
             this.panelBody.Controls.Add(this.xmmc3);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel6);
             this.panelBody.Controls.Add(this.xmmc2);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel4);
             this.panelBody.Controls.Add(this.xmmc1);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Controls.Add(this.nmsZc);
             this.panelBody.Controls.Add(this.ncsZc);
             this.panelBody.Controls.Add(this.labelR1C1);
@@ -468,16 +468,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc1.Text = "一、营业总收入";
             this.xmmc1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(344, 33);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel2.TabIndex = 115;
-            this.norrotorLabel2.Text = "1";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel2.Location = new System.Drawing.Point(344, 33);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel2.TabIndex = 115;
+            this.etaxLabel2.Text = "1";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc2
             // 
@@ -491,16 +491,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc2.Text = "减：分包、转包单位完成承包收入";
             this.xmmc2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Location = new System.Drawing.Point(344, 61);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel4.TabIndex = 117;
-            this.norrotorLabel4.Text = "2";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel4.Location = new System.Drawing.Point(344, 61);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel4.TabIndex = 117;
+            this.etaxLabel4.Text = "2";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc3
             // 
@@ -514,16 +514,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc3.Text = "二、营业收入";
             this.xmmc3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Location = new System.Drawing.Point(344, 89);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel6.TabIndex = 119;
-            this.norrotorLabel6.Text = "3";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel6.Location = new System.Drawing.Point(344, 89);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel6.TabIndex = 119;
+            this.etaxLabel6.Text = "3";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc4
             // 
@@ -537,16 +537,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc4.Text = "减：营业成本";
             this.xmmc4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel8
+            // etaxLabel8
             // 
-            this.norrotorLabel8.Location = new System.Drawing.Point(344, 117);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel8.TabIndex = 121;
-            this.norrotorLabel8.Text = "4";
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel8.Location = new System.Drawing.Point(344, 117);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel8.TabIndex = 121;
+            this.etaxLabel8.Text = "4";
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc5
             // 
@@ -560,16 +560,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc5.Text = "营业税金及附加";
             this.xmmc5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel10
+            // etaxLabel10
             // 
-            this.norrotorLabel10.Location = new System.Drawing.Point(344, 145);
-            this.norrotorLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel10.Name = "norrotorLabel10";
-            this.norrotorLabel10.ShowRedStar = false;
-            this.norrotorLabel10.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel10.TabIndex = 123;
-            this.norrotorLabel10.Text = "5";
-            this.norrotorLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel10.Location = new System.Drawing.Point(344, 145);
+            this.etaxLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel10.Name = "norrotorLabel10";
+            this.etaxLabel10.ShowRedStar = false;
+            this.etaxLabel10.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel10.TabIndex = 123;
+            this.etaxLabel10.Text = "5";
+            this.etaxLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc6
             // 
@@ -583,16 +583,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc6.Text = "三、营业毛利";
             this.xmmc6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel12
+            // etaxLabel12
             // 
-            this.norrotorLabel12.Location = new System.Drawing.Point(344, 173);
-            this.norrotorLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel12.Name = "norrotorLabel12";
-            this.norrotorLabel12.ShowRedStar = false;
-            this.norrotorLabel12.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel12.TabIndex = 125;
-            this.norrotorLabel12.Text = "6";
-            this.norrotorLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel12.Location = new System.Drawing.Point(344, 173);
+            this.etaxLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel12.Name = "norrotorLabel12";
+            this.etaxLabel12.ShowRedStar = false;
+            this.etaxLabel12.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel12.TabIndex = 125;
+            this.etaxLabel12.Text = "6";
+            this.etaxLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc12
             // 
@@ -606,16 +606,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc12.Text = "补贴收入";
             this.xmmc12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel14
+            // etaxLabel14
             // 
-            this.norrotorLabel14.Location = new System.Drawing.Point(344, 341);
-            this.norrotorLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel14.Name = "norrotorLabel14";
-            this.norrotorLabel14.ShowRedStar = false;
-            this.norrotorLabel14.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel14.TabIndex = 137;
-            this.norrotorLabel14.Text = "12";
-            this.norrotorLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel14.Location = new System.Drawing.Point(344, 341);
+            this.etaxLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel14.Name = "norrotorLabel14";
+            this.etaxLabel14.ShowRedStar = false;
+            this.etaxLabel14.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel14.TabIndex = 137;
+            this.etaxLabel14.Text = "12";
+            this.etaxLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc11
             // 
@@ -629,16 +629,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc11.Text = "加：投资净收益";
             this.xmmc11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel16
+            // etaxLabel16
             // 
-            this.norrotorLabel16.Location = new System.Drawing.Point(344, 313);
-            this.norrotorLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel16.Name = "norrotorLabel16";
-            this.norrotorLabel16.ShowRedStar = false;
-            this.norrotorLabel16.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel16.TabIndex = 135;
-            this.norrotorLabel16.Text = "11";
-            this.norrotorLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel16.Location = new System.Drawing.Point(344, 313);
+            this.etaxLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel16.Name = "norrotorLabel16";
+            this.etaxLabel16.ShowRedStar = false;
+            this.etaxLabel16.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel16.TabIndex = 135;
+            this.etaxLabel16.Text = "11";
+            this.etaxLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc10
             // 
@@ -652,16 +652,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc10.Text = "四、营业利润";
             this.xmmc10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel18
+            // etaxLabel18
             // 
-            this.norrotorLabel18.Location = new System.Drawing.Point(344, 285);
-            this.norrotorLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel18.Name = "norrotorLabel18";
-            this.norrotorLabel18.ShowRedStar = false;
-            this.norrotorLabel18.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel18.TabIndex = 133;
-            this.norrotorLabel18.Text = "10";
-            this.norrotorLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel18.Location = new System.Drawing.Point(344, 285);
+            this.etaxLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel18.Name = "norrotorLabel18";
+            this.etaxLabel18.ShowRedStar = false;
+            this.etaxLabel18.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel18.TabIndex = 133;
+            this.etaxLabel18.Text = "10";
+            this.etaxLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc9
             // 
@@ -675,16 +675,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc9.Text = "财务费用";
             this.xmmc9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel20
+            // etaxLabel20
             // 
-            this.norrotorLabel20.Location = new System.Drawing.Point(344, 257);
-            this.norrotorLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel20.Name = "norrotorLabel20";
-            this.norrotorLabel20.ShowRedStar = false;
-            this.norrotorLabel20.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel20.TabIndex = 131;
-            this.norrotorLabel20.Text = "9";
-            this.norrotorLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel20.Location = new System.Drawing.Point(344, 257);
+            this.etaxLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel20.Name = "norrotorLabel20";
+            this.etaxLabel20.ShowRedStar = false;
+            this.etaxLabel20.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel20.TabIndex = 131;
+            this.etaxLabel20.Text = "9";
+            this.etaxLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc8
             // 
@@ -698,16 +698,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc8.Text = "管理费用";
             this.xmmc8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel22
+            // etaxLabel22
             // 
-            this.norrotorLabel22.Location = new System.Drawing.Point(344, 229);
-            this.norrotorLabel22.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel22.Name = "norrotorLabel22";
-            this.norrotorLabel22.ShowRedStar = false;
-            this.norrotorLabel22.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel22.TabIndex = 129;
-            this.norrotorLabel22.Text = "8";
-            this.norrotorLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel22.Location = new System.Drawing.Point(344, 229);
+            this.etaxLabel22.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel22.Name = "norrotorLabel22";
+            this.etaxLabel22.ShowRedStar = false;
+            this.etaxLabel22.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel22.TabIndex = 129;
+            this.etaxLabel22.Text = "8";
+            this.etaxLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc7
             // 
@@ -721,16 +721,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc7.Text = "减：经营费用";
             this.xmmc7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel24
+            // etaxLabel24
             // 
-            this.norrotorLabel24.Location = new System.Drawing.Point(344, 201);
-            this.norrotorLabel24.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel24.Name = "norrotorLabel24";
-            this.norrotorLabel24.ShowRedStar = false;
-            this.norrotorLabel24.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel24.TabIndex = 127;
-            this.norrotorLabel24.Text = "7";
-            this.norrotorLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel24.Location = new System.Drawing.Point(344, 201);
+            this.etaxLabel24.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel24.Name = "norrotorLabel24";
+            this.etaxLabel24.ShowRedStar = false;
+            this.etaxLabel24.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel24.TabIndex = 127;
+            this.etaxLabel24.Text = "7";
+            this.etaxLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc18
             // 
@@ -744,16 +744,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc18.Text = " 六、净利润";
             this.xmmc18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel26
+            // etaxLabel26
             // 
-            this.norrotorLabel26.Location = new System.Drawing.Point(344, 509);
-            this.norrotorLabel26.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel26.Name = "norrotorLabel26";
-            this.norrotorLabel26.ShowRedStar = false;
-            this.norrotorLabel26.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel26.TabIndex = 149;
-            this.norrotorLabel26.Text = "18";
-            this.norrotorLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel26.Location = new System.Drawing.Point(344, 509);
+            this.etaxLabel26.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel26.Name = "norrotorLabel26";
+            this.etaxLabel26.ShowRedStar = false;
+            this.etaxLabel26.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel26.TabIndex = 149;
+            this.etaxLabel26.Text = "18";
+            this.etaxLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc17
             // 
@@ -767,16 +767,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc17.Text = "减：所得税";
             this.xmmc17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel28
+            // etaxLabel28
             // 
-            this.norrotorLabel28.Location = new System.Drawing.Point(344, 481);
-            this.norrotorLabel28.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel28.Name = "norrotorLabel28";
-            this.norrotorLabel28.ShowRedStar = false;
-            this.norrotorLabel28.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel28.TabIndex = 147;
-            this.norrotorLabel28.Text = "17";
-            this.norrotorLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel28.Location = new System.Drawing.Point(344, 481);
+            this.etaxLabel28.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel28.Name = "norrotorLabel28";
+            this.etaxLabel28.ShowRedStar = false;
+            this.etaxLabel28.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel28.TabIndex = 147;
+            this.etaxLabel28.Text = "17";
+            this.etaxLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc16
             // 
@@ -790,16 +790,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc16.Text = "五、利润总额";
             this.xmmc16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel30
+            // etaxLabel30
             // 
-            this.norrotorLabel30.Location = new System.Drawing.Point(344, 453);
-            this.norrotorLabel30.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel30.Name = "norrotorLabel30";
-            this.norrotorLabel30.ShowRedStar = false;
-            this.norrotorLabel30.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel30.TabIndex = 145;
-            this.norrotorLabel30.Text = "16";
-            this.norrotorLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel30.Location = new System.Drawing.Point(344, 453);
+            this.etaxLabel30.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel30.Name = "norrotorLabel30";
+            this.etaxLabel30.ShowRedStar = false;
+            this.etaxLabel30.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel30.TabIndex = 145;
+            this.etaxLabel30.Text = "16";
+            this.etaxLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc15
             // 
@@ -813,16 +813,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc15.Text = "加：以前年度损益调整";
             this.xmmc15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel32
+            // etaxLabel32
             // 
-            this.norrotorLabel32.Location = new System.Drawing.Point(344, 425);
-            this.norrotorLabel32.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel32.Name = "norrotorLabel32";
-            this.norrotorLabel32.ShowRedStar = false;
-            this.norrotorLabel32.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel32.TabIndex = 143;
-            this.norrotorLabel32.Text = "15";
-            this.norrotorLabel32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel32.Location = new System.Drawing.Point(344, 425);
+            this.etaxLabel32.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel32.Name = "norrotorLabel32";
+            this.etaxLabel32.ShowRedStar = false;
+            this.etaxLabel32.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel32.TabIndex = 143;
+            this.etaxLabel32.Text = "15";
+            this.etaxLabel32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc14
             // 
@@ -836,16 +836,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc14.Text = "减：营业外支出";
             this.xmmc14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel34
+            // etaxLabel34
             // 
-            this.norrotorLabel34.Location = new System.Drawing.Point(344, 397);
-            this.norrotorLabel34.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel34.Name = "norrotorLabel34";
-            this.norrotorLabel34.ShowRedStar = false;
-            this.norrotorLabel34.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel34.TabIndex = 141;
-            this.norrotorLabel34.Text = "14";
-            this.norrotorLabel34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel34.Location = new System.Drawing.Point(344, 397);
+            this.etaxLabel34.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel34.Name = "norrotorLabel34";
+            this.etaxLabel34.ShowRedStar = false;
+            this.etaxLabel34.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel34.TabIndex = 141;
+            this.etaxLabel34.Text = "14";
+            this.etaxLabel34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // xmmc13
             // 
@@ -859,16 +859,16 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
             this.xmmc13.Text = "营业外收入";
             this.xmmc13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel36
+            // etaxLabel36
             // 
-            this.norrotorLabel36.Location = new System.Drawing.Point(344, 369);
-            this.norrotorLabel36.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel36.Name = "norrotorLabel36";
-            this.norrotorLabel36.ShowRedStar = false;
-            this.norrotorLabel36.Size = new System.Drawing.Size(72, 28);
-            this.norrotorLabel36.TabIndex = 139;
-            this.norrotorLabel36.Text = "13";
-            this.norrotorLabel36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel36.Location = new System.Drawing.Point(344, 369);
+            this.etaxLabel36.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel36.Name = "norrotorLabel36";
+            this.etaxLabel36.ShowRedStar = false;
+            this.etaxLabel36.Size = new System.Drawing.Size(72, 28);
+            this.etaxLabel36.TabIndex = 139;
+            this.etaxLabel36.Text = "13";
+            this.etaxLabel36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
             // 
             // ssq
@@ -904,46 +904,46 @@ namespace norroTor.TaxForm.T061008.T061008222.R061008223
         }
         #endregion
 
-        private norroTor.Library.UIControls.NorrotorLabel nmsZc;
-        private norroTor.Library.UIControls.NorrotorLabel ncsZc;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C1;
-        private norroTor.Library.UIControls.NorrotorLabel labelR1C2;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc18;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel26;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc17;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel28;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc16;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel30;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc15;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel32;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc14;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel34;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc13;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel36;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc12;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel14;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc11;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel16;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc10;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel18;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc9;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel20;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc8;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel22;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc7;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel24;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc6;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel12;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc5;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel10;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc4;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel8;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel6;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel4;
-        private norroTor.Library.UIControls.NorrotorLabel xmmc1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
+        private eTax.Library.UIControls.EtaxLabel nmsZc;
+        private eTax.Library.UIControls.EtaxLabel ncsZc;
+        private eTax.Library.UIControls.EtaxLabel labelR1C1;
+        private eTax.Library.UIControls.EtaxLabel labelR1C2;
+        private eTax.Library.UIControls.EtaxLabel xmmc18;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel26;
+        private eTax.Library.UIControls.EtaxLabel xmmc17;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel28;
+        private eTax.Library.UIControls.EtaxLabel xmmc16;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel30;
+        private eTax.Library.UIControls.EtaxLabel xmmc15;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel32;
+        private eTax.Library.UIControls.EtaxLabel xmmc14;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel34;
+        private eTax.Library.UIControls.EtaxLabel xmmc13;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel36;
+        private eTax.Library.UIControls.EtaxLabel xmmc12;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel14;
+        private eTax.Library.UIControls.EtaxLabel xmmc11;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel16;
+        private eTax.Library.UIControls.EtaxLabel xmmc10;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel18;
+        private eTax.Library.UIControls.EtaxLabel xmmc9;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel20;
+        private eTax.Library.UIControls.EtaxLabel xmmc8;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel22;
+        private eTax.Library.UIControls.EtaxLabel xmmc7;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel24;
+        private eTax.Library.UIControls.EtaxLabel xmmc6;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel12;
+        private eTax.Library.UIControls.EtaxLabel xmmc5;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel10;
+        private eTax.Library.UIControls.EtaxLabel xmmc4;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel8;
+        private eTax.Library.UIControls.EtaxLabel xmmc3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel6;
+        private eTax.Library.UIControls.EtaxLabel xmmc2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel4;
+        private eTax.Library.UIControls.EtaxLabel xmmc1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;

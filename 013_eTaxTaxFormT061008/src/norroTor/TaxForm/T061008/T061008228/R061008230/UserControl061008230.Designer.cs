@@ -4,7 +4,7 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win;
 using System.Globalization;
-namespace norroTor.TaxForm.T061008.T061008228.R061008230 {
+namespace eTax.TaxForm.T061008.T061008228.R061008230 {
     public partial class UserControl061008230 : UserControlReturnBase
     {
         private void InitializeComponentPart2()

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CheckBox = System.Windows.Forms.CheckBox;
 
-namespace norroTor.TaxForm.T061008.T061008228.R061008232
+namespace eTax.TaxForm.T061008.T061008228.R061008232
 {
     partial class UserControl061008232
     {

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008228.R061008232 {
+namespace eTax.TaxForm.T061008.T061008228.R061008232 {
    public partial class UserControl061008232 : UserControlReturnBase
     {
 

@@ -9,17 +9,17 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 
 
-using norroTorAPP;
-using norroTor.Controller;
-using norroTor.Data;
-using norroTor.Library;
-using norroTor.Library.Effects;
-using norroTor.View;
-using norroTor.TaxForm;
+using eTaxAPP;
+using eTax.Controller;
+using eTax.Data;
+using eTax.Library;
+using eTax.Library.Effects;
+using eTax.View;
+using eTax.TaxForm;
 
 using FarPoint.Win.Spread.CellType;
 
-namespace norroTor.TaxForm.T061008.T061008233.R061008233
+namespace eTax.TaxForm.T061008.T061008233.R061008233
 {
     public class Validator : ValidatorBase
     {

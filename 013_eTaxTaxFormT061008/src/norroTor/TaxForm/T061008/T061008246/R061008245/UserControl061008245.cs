@@ -4,14 +4,14 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread.CellType;
 using System.Drawing.Printing;
 
-using norroTor.IO;
-using norroTor.Library;
+using eTax.IO;
+using eTax.Library;
 using CheckBox = System.Windows.Forms.CheckBox;
 using Control = System.Windows.Forms.Control;
 using DataTable = System.Data.DataTable;
-using norroTor.TaxForm.T061008.T061008245;
+using eTax.TaxForm.T061008.T061008245;
 
-namespace norroTor.TaxForm.T061008.T061008246.R061008245 {
+namespace eTax.TaxForm.T061008.T061008246.R061008245 {
     public partial class UserControl061008245 : UserControlReturnBase {
         /// <summary>
         /// 功能:设置控件属性

@@ -12,7 +12,7 @@ using FarPoint.Win.Spread.Model;
 
 #endregion
 
-namespace norroTor.TaxForm.T061008.T061008246.R061008248
+namespace eTax.TaxForm.T061008.T061008246.R061008248
 {
     public partial class UserControl061008248
     {

@@ -1,6 +1,6 @@
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061008.T061008258.R061008258
+namespace eTax.TaxForm.T061008.T061008258.R061008258
 {
     public partial class UserControl061008258_2021 : UserControlReturnBase
     {

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008258.R061008258
+namespace eTax.TaxForm.T061008.T061008258.R061008258
 {
 	public partial class UserControl061008258_2021
 	{

@@ -5,9 +5,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using norroTor.Data.Report.DOM;
+using eTax.Data.Report.DOM;
 
-namespace norroTor.TaxForm.T061008.T061008258.R061008258
+namespace eTax.TaxForm.T061008.T061008258.R061008258
 {
     public partial class UserControl061008258_2021 : UserControlReturnBase
     {
@@ -16,7 +16,7 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
         private FarPoint.Win.Spread.SheetView fpSpread1_Sheet3;
         private FarPoint.Win.Spread.SheetView fpSpread1_Sheet2;
         private System.Windows.Forms.Label label38;
-        private norroTor.Library.UIControls.NorrotorLabel ssq;
+        private eTax.Library.UIControls.EtaxLabel ssq;
         private System.Windows.Forms.Label nsrsbh;
         private System.Windows.Forms.Label nsrmc;
         private System.Windows.Forms.Label label3;
@@ -47,11 +47,11 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
         /// <summary>
         /// 报表根节点
         /// </summary>
-        public norroTor.Data.Report.DOM.T061008.Qyjthbcwbbywbw root
+        public eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw root
         {
             // The as-cast yields null when the report data is of another type, and
             // LoadReportData2UI checks for that.
-            get { return base.helper.ReportData as norroTor.Data.Report.DOM.T061008.Qyjthbcwbbywbw; }
+            get { return base.helper.ReportData as eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw; }
         }
 
         protected override void OnLoad(EventArgs e)
@@ -113,8 +113,8 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
                 {
                     if (!skipCell1.Contains(i))
                     {
-                        base.SetSpreadValue(i, 3, norroTor.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].qmye));
-                        base.SetSpreadValue(i, 4, norroTor.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].ncye));
+                        base.SetSpreadValue(i, 3, eTax.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].qmye));
+                        base.SetSpreadValue(i, 4, eTax.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].ncye));
                         j++;
                     }
                 }
@@ -122,8 +122,8 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
                 {
                     if (!skipCell2.Contains(i))
                     {
-                        base.SetSpreadValue(i, 7, norroTor.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].qmye));
-                        base.SetSpreadValue(i, 8, norroTor.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].ncye));
+                        base.SetSpreadValue(i, 7, eTax.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].qmye));
+                        base.SetSpreadValue(i, 8, eTax.Library.Report.ToDecimal(root.qyjtHbzcfzbVO.qyjtHbzcfzbGrid[j].ncye));
                         j++;
                     }
                 }
@@ -137,10 +137,10 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
         public override void Save(object sender)
         {
             // Any other sender is ignored and the report is left unchanged.
-            if (sender is norroTor.Data.Report.DOM.T061008.Qyjthbcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw)
             {
-                norroTor.Data.Report.DOM.T061008.Qyjthbcwbbywbw root = sender as norroTor.Data.Report.DOM.T061008.Qyjthbcwbbywbw;
-                norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbVO vo = new norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbVO();
+                eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw root = sender as eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw;
+                eTax.Data.Report.DOM.T061008.QyjtHbzcfzbVO vo = new eTax.Data.Report.DOM.T061008.QyjtHbzcfzbVO();
                 vo.nsrxxForm.nsrmc = base.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 vo.nsrxxForm.nsrsbh = base.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 // bsrq is the date of saving, while skssqq and skssqz come from the filing period.
@@ -151,29 +151,29 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
                 // LoadReportData2UI reads them back: 37 + 41 = 78 rows.
                 for (int i = 1; i < 44; i++)
                 {
-                    norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO grid = new norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO();
+                    eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO grid = new eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO();
                     if (!skipCell1.Contains(i))
                     {
                         // Column 2 holds the row code and column 1 the item name. The right pair
                         // uses columns 6 and 5 the same way.
-                        grid.ewbhxh = norroTor.Library.Report.ToString(base.GetSpreadValue(i, 2));
-                        grid.xmmc = norroTor.Library.Report.ToString(base.GetSpreadValue(i, 1)).Trim();
+                        grid.ewbhxh = eTax.Library.Report.ToString(base.GetSpreadValue(i, 2));
+                        grid.xmmc = eTax.Library.Report.ToString(base.GetSpreadValue(i, 1)).Trim();
                         // Amounts are stored as text with two decimals, so 1234.5 becomes
                         // "1234.50".
-                        grid.qmye = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.ToString(base.GetSpreadValue(i, 3))).ToString("f2");
-                        grid.ncye = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.ToString(base.GetSpreadValue(i, 4))).ToString("f2");
+                        grid.qmye = eTax.Library.Report.ToDecimal(eTax.Library.Report.ToString(base.GetSpreadValue(i, 3))).ToString("f2");
+                        grid.ncye = eTax.Library.Report.ToDecimal(eTax.Library.Report.ToString(base.GetSpreadValue(i, 4))).ToString("f2");
                         vo.qyjtHbzcfzbGrid.Add(grid);
                     }
                 }
                 for (int i = 1; i < 44; i++)
                 {
-                    norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO grid = new norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO();
+                    eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO grid = new eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO();
                     if (!skipCell2.Contains(i))
                     {
-                        grid.ewbhxh = norroTor.Library.Report.ToString(base.GetSpreadValue(i, 6));
-                        grid.xmmc = norroTor.Library.Report.ToString(base.GetSpreadValue(i, 5)).Trim();
-                        grid.qmye = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.ToString(base.GetSpreadValue(i, 7))).ToString("f2");
-                        grid.ncye = norroTor.Library.Report.ToDecimal(norroTor.Library.Report.ToString(base.GetSpreadValue(i, 8))).ToString("f2");
+                        grid.ewbhxh = eTax.Library.Report.ToString(base.GetSpreadValue(i, 6));
+                        grid.xmmc = eTax.Library.Report.ToString(base.GetSpreadValue(i, 5)).Trim();
+                        grid.qmye = eTax.Library.Report.ToDecimal(eTax.Library.Report.ToString(base.GetSpreadValue(i, 7))).ToString("f2");
+                        grid.ncye = eTax.Library.Report.ToDecimal(eTax.Library.Report.ToString(base.GetSpreadValue(i, 8))).ToString("f2");
                         vo.qyjtHbzcfzbGrid.Add(grid);
                     }
                 }
@@ -203,8 +203,8 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
                         DataTable Datatable = all_Datatable[2];
                         if (Datatable != null)
                         {
-                            norroTor.Data.Report.Helper.Import_Excel Import_excel = new norroTor.Data.Report.Helper.Import_Excel();
-                            norroTor.Data.Report.Helper.Import_Excel.Import_Single_DataTable _IDataTable = new norroTor.Data.Report.Helper.Import_Excel.Import_Single_DataTable()
+                            eTax.Data.Report.Helper.Import_Excel Import_excel = new eTax.Data.Report.Helper.Import_Excel();
+                            eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable _IDataTable = new eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable()
                               {
                                   Import_NOTProcessed_DataTable = Datatable,
                                   WrongColumn = new List<int>(),
@@ -214,14 +214,14 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
                                   dataColumnNumber = 2,
                                   dataColumnSkippedRow = new List<string>() { },
                                   datacode = new string[] { "xmmc", "qmye", "ncye" },
-                                  datatype = typeof(norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO)
+                                  datatype = typeof(eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO)
                               };
                             // The 86 slots hold two blocks of 43, and setReportData reads the
                             // right-hand block from index 43.
-                            Array Items = Array.CreateInstance(typeof(norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO), 86);
+                            Array Items = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO), 86);
                             result = Import_excel.ImportAccountingData(_IDataTable, ref Items);
-                            List<norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO> lists = new List<norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO>();
-                            foreach (var item in (norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO[])Items)
+                            List<eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO> lists = new List<eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO>();
+                            foreach (var item in (eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO[])Items)
                             {
                                 lists.Add(item);
                             }
@@ -242,7 +242,7 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
         /// <summary>
         /// 填入引入数据
         /// </summary>
-        private void setReportData(List<norroTor.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO> listData, bool IsImport)
+        private void setReportData(List<eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO> listData, bool IsImport)
         {
             int j = 0;
             // Only rows 1 to 42 are covered here, so an import never fills row 43.
@@ -250,8 +250,8 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
             {
                 if (!skipCell1.Contains(i))
                 {
-                    base.SetSpreadValue(i, 3, norroTor.Library.Report.ToDecimal(listData[j].qmye));
-                    base.SetSpreadValue(i, 4, norroTor.Library.Report.ToDecimal(listData[j].ncye));
+                    base.SetSpreadValue(i, 3, eTax.Library.Report.ToDecimal(listData[j].qmye));
+                    base.SetSpreadValue(i, 4, eTax.Library.Report.ToDecimal(listData[j].ncye));
                 }
                 // Unlike LoadReportData2UI, j also advances on skipped rows, so row i reads
                 // listData[i-1] on the left and listData[i+42] on the right. Row 5 reads entries 4
@@ -263,8 +263,8 @@ namespace norroTor.TaxForm.T061008.T061008258.R061008258
             {
                 if (!skipCell2.Contains(i))
                 {
-                    base.SetSpreadValue(i, 7, norroTor.Library.Report.ToDecimal(listData[j + 43].qmye));
-                    base.SetSpreadValue(i, 8, norroTor.Library.Report.ToDecimal(listData[j + 43].ncye));
+                    base.SetSpreadValue(i, 7, eTax.Library.Report.ToDecimal(listData[j + 43].qmye));
+                    base.SetSpreadValue(i, 8, eTax.Library.Report.ToDecimal(listData[j + 43].ncye));
                 }
                 j++;
             }

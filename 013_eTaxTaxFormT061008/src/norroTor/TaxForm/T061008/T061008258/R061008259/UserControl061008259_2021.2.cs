@@ -3,11 +3,11 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using norroTorUtility;
-using norroTor.Interface;
-using norroTor.Control;
-using norroTor.Data;
-using norroTor.Library;
+using eTaxUtility;
+using eTax.Interface;
+using eTax.Control;
+using eTax.Data;
+using eTax.Library;
 using System.Data.Odbc;
 using FarPoint.Win.Spread;
 using System.Data.OleDb;
@@ -16,7 +16,7 @@ using FarPoint.Win.Spread.CellType;
 using ControlLibrary;
 using TaxLibrary;
 
-namespace norroTor.TaxForm.T061008.T061008258.R061008259
+namespace eTax.TaxForm.T061008.T061008258.R061008259
 {
     public partial class UserControl061008259_2021:UserControlReturnBase
     {

@@ -3,16 +3,16 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using norroTor.Data.Report.Helper;
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Library;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Library;
 using FarPoint.Win.Spread;
 
-namespace norroTor.TaxForm.T061008.T061008258.R061008259
+namespace eTax.TaxForm.T061008.T061008258.R061008259
 {
     public partial class UserControl061008259_2021 : UserControlReturnBase
     {
-        private norroTor.Library.UIControls.NorrotorLabel ssq;
+        private eTax.Library.UIControls.EtaxLabel ssq;
         private System.Windows.Forms.Label nsrsbh;
         private System.Windows.Forms.Label nsrmc;
         private System.Windows.Forms.Label label3;

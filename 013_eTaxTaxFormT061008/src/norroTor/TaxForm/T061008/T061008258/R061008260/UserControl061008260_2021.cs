@@ -5,18 +5,18 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using System.Collections.Generic;
-using norroTor.Library;
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Data;
-using norroTor.Data.Report.Helper;
+using eTax.Library;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Data;
+using eTax.Data.Report.Helper;
 using FarPoint.Win;
 
-namespace norroTor.TaxForm.T061008.T061008258.R061008260
+namespace eTax.TaxForm.T061008.T061008258.R061008260
 {
     public partial class UserControl061008260_2021 : UserControlReturnBase
     {
         #region 自动生成
-        private Library.UIControls.NorrotorLabel ssq;
+        private Library.UIControls.EtaxLabel ssq;
         private System.Windows.Forms.Label nsrsbh;
         private System.Windows.Forms.Label nsrmc;
         private System.Windows.Forms.Label label3;

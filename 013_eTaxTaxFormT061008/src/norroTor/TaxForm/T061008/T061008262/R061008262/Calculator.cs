@@ -1,6 +1,6 @@
-namespace norroTor.TaxForm.T061008.T061008262.R061008262
+namespace eTax.TaxForm.T061008.T061008262.R061008262
 {
-	public class Calculator : norroTor.Controller.ReturnCalculatorBase
+	public class Calculator : eTax.Controller.ReturnCalculatorBase
 	{
 		private decimal MethodAdd(int StartColumn, int EndColumn, int row)
 		{

@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 using DevExpress.XtraEditors;
-using norroTor.Library.UIControls;
-using norroTor.Data.Report.DOM.T061008;
+using eTax.Library.UIControls;
+using eTax.Data.Report.DOM.T061008;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 
-namespace norroTor.TaxForm.T061008.T061008262.R061008266
+namespace eTax.TaxForm.T061008.T061008262.R061008266
 {
     /// <summary>
     /// Screen for the small-enterprise notes. Its layout and row numbering match the
@@ -15,30 +15,30 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008266
     /// </summary>
     public class UserControl061008266 : UserControlReturnBase
     {
-        private NorrotorLabel labelFZ;
+        private EtaxLabel labelFZ;
         private System.Windows.Forms.Label labelName;
-        private NorrotorLabel norrotorLabel9;
-        private NorrotorLabel norrotorLabel8;
-        private NorrotorLabel norrotorLabel7;
-        private NorrotorLabel norrotorLabel6;
-        private NorrotorLabel norrotorLabel5;
-        private NorrotorLabel norrotorLabel4;
-        private NorrotorLabel norrotorLabel3;
-        private NorrotorLabel norrotorLabel2;
+        private EtaxLabel etaxLabel9;
+        private EtaxLabel etaxLabel8;
+        private EtaxLabel etaxLabel7;
+        private EtaxLabel etaxLabel6;
+        private EtaxLabel etaxLabel5;
+        private EtaxLabel etaxLabel4;
+        private EtaxLabel etaxLabel3;
+        private EtaxLabel etaxLabel2;
         private System.ComponentModel.IContainer components = null;
  
         public UserControl061008266()
         {
             InitializeComponent();
 
-            CreateControls(norrotorLabel2.Bottom, norrotorLabel2.Left, 1, 1, 1, 1, 900, 100);
-            CreateControls(norrotorLabel3.Bottom, norrotorLabel3.Left, 1, 1, 2, 1, 900, 100);
-            CreateControls(norrotorLabel4.Bottom, norrotorLabel4.Left, 1, 1, 3, 1, 900, 100);
-            CreateControls(norrotorLabel5.Bottom, norrotorLabel5.Left, 1, 1, 4, 1, 900, 100);
-            CreateControls(norrotorLabel6.Bottom, norrotorLabel6.Left, 1, 1, 5, 1, 900, 100);
-            CreateControls(norrotorLabel7.Bottom, norrotorLabel7.Left, 1, 1, 6, 1, 900, 100);
-            CreateControls(norrotorLabel8.Bottom, norrotorLabel8.Left, 1, 1, 7, 1, 900, 100);
-            CreateControls(norrotorLabel9.Bottom, norrotorLabel9.Left, 1, 1, 8, 1, 900, 100);
+            CreateControls(etaxLabel2.Bottom, etaxLabel2.Left, 1, 1, 1, 1, 900, 100);
+            CreateControls(etaxLabel3.Bottom, etaxLabel3.Left, 1, 1, 2, 1, 900, 100);
+            CreateControls(etaxLabel4.Bottom, etaxLabel4.Left, 1, 1, 3, 1, 900, 100);
+            CreateControls(etaxLabel5.Bottom, etaxLabel5.Left, 1, 1, 4, 1, 900, 100);
+            CreateControls(etaxLabel6.Bottom, etaxLabel6.Left, 1, 1, 5, 1, 900, 100);
+            CreateControls(etaxLabel7.Bottom, etaxLabel7.Left, 1, 1, 6, 1, 900, 100);
+            CreateControls(etaxLabel8.Bottom, etaxLabel8.Left, 1, 1, 7, 1, 900, 100);
+            CreateControls(etaxLabel9.Bottom, etaxLabel9.Left, 1, 1, 8, 1, 900, 100);
 
             // Notes are free text, and each cell starts empty.
             for (int i = 1; i < 9; i++)
@@ -99,16 +99,16 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008266
 
         private void InitializeComponent()
         {
-            this.labelFZ = new NorrotorLabel();
+            this.labelFZ = new EtaxLabel();
             this.labelName = new System.Windows.Forms.Label();
-            this.norrotorLabel9 = new NorrotorLabel();
-            this.norrotorLabel8 = new NorrotorLabel();
-            this.norrotorLabel7 = new NorrotorLabel();
-            this.norrotorLabel6 = new NorrotorLabel();
-            this.norrotorLabel5 = new NorrotorLabel();
-            this.norrotorLabel4 = new NorrotorLabel();
-            this.norrotorLabel3 = new NorrotorLabel();
-            this.norrotorLabel2 = new NorrotorLabel();
+            this.etaxLabel9 = new EtaxLabel();
+            this.etaxLabel8 = new EtaxLabel();
+            this.etaxLabel7 = new EtaxLabel();
+            this.etaxLabel6 = new EtaxLabel();
+            this.etaxLabel5 = new EtaxLabel();
+            this.etaxLabel4 = new EtaxLabel();
+            this.etaxLabel3 = new EtaxLabel();
+            this.etaxLabel2 = new EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -120,14 +120,14 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008266
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel9);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
-            this.panelBody.Controls.Add(this.norrotorLabel7);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel7);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Size = new System.Drawing.Size(948, 1044);
             // 
             // panelFoot
@@ -163,101 +163,101 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008266
             this.labelName.Text = "企业会计准则附注";
             this.labelName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel9
+            // etaxLabel9
             // 
-            this.norrotorLabel9.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel9.Location = new System.Drawing.Point(23, 896);
-            this.norrotorLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel9.Name = "norrotorLabel9";
-            this.norrotorLabel9.ShowRedStar = false;
-            this.norrotorLabel9.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel9.TabIndex = 329;
-            this.norrotorLabel9.Text = "（八）其他需要在附注中说明的事项";
-            this.norrotorLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel9.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel9.Location = new System.Drawing.Point(23, 896);
+            this.etaxLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel9.Name = "norrotorLabel9";
+            this.etaxLabel9.ShowRedStar = false;
+            this.etaxLabel9.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel9.TabIndex = 329;
+            this.etaxLabel9.Text = "（八）其他需要在附注中说明的事项";
+            this.etaxLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel8
+            // etaxLabel8
             // 
-            this.norrotorLabel8.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel8.Location = new System.Drawing.Point(23, 768);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel8.TabIndex = 328;
-            this.norrotorLabel8.Text = "（七）对已在资产负债表和利润表中列示项目与企业所得税法规定存在差异的纳税调整过程";
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel8.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel8.Location = new System.Drawing.Point(23, 768);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel8.TabIndex = 328;
+            this.etaxLabel8.Text = "（七）对已在资产负债表和利润表中列示项目与企业所得税法规定存在差异的纳税调整过程";
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel7
+            // etaxLabel7
             // 
-            this.norrotorLabel7.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel7.Location = new System.Drawing.Point(23, 640);
-            this.norrotorLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel7.Name = "norrotorLabel7";
-            this.norrotorLabel7.ShowRedStar = false;
-            this.norrotorLabel7.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel7.TabIndex = 327;
-            this.norrotorLabel7.Text = "（六）发生严重亏损的，应当披露持续经营的计划、未来经营的方案";
-            this.norrotorLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel7.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel7.Location = new System.Drawing.Point(23, 640);
+            this.etaxLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel7.Name = "norrotorLabel7";
+            this.etaxLabel7.ShowRedStar = false;
+            this.etaxLabel7.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel7.TabIndex = 327;
+            this.etaxLabel7.Text = "（六）发生严重亏损的，应当披露持续经营的计划、未来经营的方案";
+            this.etaxLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel6.Location = new System.Drawing.Point(23, 512);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel6.TabIndex = 326;
-            this.norrotorLabel6.Text = "（五）用于对外担保的资产名称、账面余额及形成的原因；未决诉讼、未决仲裁以及对外提供担保所涉及的金额";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel6.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel6.Location = new System.Drawing.Point(23, 512);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel6.TabIndex = 326;
+            this.etaxLabel6.Text = "（五）用于对外担保的资产名称、账面余额及形成的原因；未决诉讼、未决仲裁以及对外提供担保所涉及的金额";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel5.Location = new System.Drawing.Point(23, 384);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel5.TabIndex = 325;
-            this.norrotorLabel5.Text = "（四）利润分配的说明";
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel5.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel5.Location = new System.Drawing.Point(23, 384);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel5.TabIndex = 325;
+            this.etaxLabel5.Text = "（四）利润分配的说明";
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel4.Location = new System.Drawing.Point(23, 256);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel4.TabIndex = 324;
-            this.norrotorLabel4.Text = "（三）应付职工薪酬、应交税费项目的说明";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel4.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel4.Location = new System.Drawing.Point(23, 256);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel4.TabIndex = 324;
+            this.etaxLabel4.Text = "（三）应付职工薪酬、应交税费项目的说明";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel3.Location = new System.Drawing.Point(23, 128);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel3.TabIndex = 323;
-            this.norrotorLabel3.Text = "（二）短期投资、应收账款、存货、固定资产项目的说明";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel3.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel3.Location = new System.Drawing.Point(23, 128);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel3.TabIndex = 323;
+            this.etaxLabel3.Text = "（二）短期投资、应收账款、存货、固定资产项目的说明";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel2.Location = new System.Drawing.Point(23, 0);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel2.TabIndex = 322;
-            this.norrotorLabel2.Text = "（一）遵循小企业会计准则的声明";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel2.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel2.Location = new System.Drawing.Point(23, 0);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel2.TabIndex = 322;
+            this.etaxLabel2.Text = "（一）遵循小企业会计准则的声明";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // UserControl061008266
             // 

@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 using DevExpress.XtraEditors;
-using norroTor.Library.UIControls;
-using norroTor.Data.Report.DOM.T061008;
+using eTax.Library.UIControls;
+using eTax.Data.Report.DOM.T061008;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 
-namespace norroTor.TaxForm.T061008.T061008262.R061008267
+namespace eTax.TaxForm.T061008.T061008262.R061008267
 {
     /// <summary>
     /// Rejects any of the eight notes whose length, as Report.StringLength measures it, exceeds
@@ -38,16 +38,16 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008267
     /// </summary>
     public class UserControl061008267 : UserControlReturnBase
     {
-        private NorrotorLabel norrotorLabel1;
+        private EtaxLabel etaxLabel1;
         private System.Windows.Forms.Label label38;
-        private NorrotorLabel norrotorLabel9;
-        private NorrotorLabel norrotorLabel8;
-        private NorrotorLabel norrotorLabel7;
-        private NorrotorLabel norrotorLabel6;
-        private NorrotorLabel norrotorLabel5;
-        private NorrotorLabel norrotorLabel4;
-        private NorrotorLabel norrotorLabel3;
-        private NorrotorLabel norrotorLabel2;
+        private EtaxLabel etaxLabel9;
+        private EtaxLabel etaxLabel8;
+        private EtaxLabel etaxLabel7;
+        private EtaxLabel etaxLabel6;
+        private EtaxLabel etaxLabel5;
+        private EtaxLabel etaxLabel4;
+        private EtaxLabel etaxLabel3;
+        private EtaxLabel etaxLabel2;
         private System.ComponentModel.IContainer components = null;
  
         public UserControl061008267()
@@ -56,14 +56,14 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008267
 
             // The fifth argument runs 1 to 8 in heading order, the same row numbers FindCell reads
             // below, so a heading and its cell must keep the same number.
-            CreateControls(norrotorLabel2.Bottom, norrotorLabel2.Left ,1, 1, 1, 1, 900, 100);
-            CreateControls(norrotorLabel3.Bottom, norrotorLabel3.Left ,1, 1, 2, 1, 900, 100);
-            CreateControls(norrotorLabel4.Bottom, norrotorLabel4.Left ,1, 1, 3, 1, 900, 100);
-            CreateControls(norrotorLabel5.Bottom, norrotorLabel5.Left ,1, 1, 4, 1, 900, 100);
-            CreateControls(norrotorLabel6.Bottom, norrotorLabel6.Left ,1, 1, 5, 1, 900, 100);
-            CreateControls(norrotorLabel7.Bottom, norrotorLabel7.Left ,1, 1, 6, 1, 900, 100);
-            CreateControls(norrotorLabel8.Bottom, norrotorLabel8.Left ,1, 1, 7, 1, 900, 100);
-            CreateControls(norrotorLabel9.Bottom, norrotorLabel9.Left ,1, 1, 8, 1, 900, 100);
+            CreateControls(etaxLabel2.Bottom, etaxLabel2.Left ,1, 1, 1, 1, 900, 100);
+            CreateControls(etaxLabel3.Bottom, etaxLabel3.Left ,1, 1, 2, 1, 900, 100);
+            CreateControls(etaxLabel4.Bottom, etaxLabel4.Left ,1, 1, 3, 1, 900, 100);
+            CreateControls(etaxLabel5.Bottom, etaxLabel5.Left ,1, 1, 4, 1, 900, 100);
+            CreateControls(etaxLabel6.Bottom, etaxLabel6.Left ,1, 1, 5, 1, 900, 100);
+            CreateControls(etaxLabel7.Bottom, etaxLabel7.Left ,1, 1, 6, 1, 900, 100);
+            CreateControls(etaxLabel8.Bottom, etaxLabel8.Left ,1, 1, 7, 1, 900, 100);
+            CreateControls(etaxLabel9.Bottom, etaxLabel9.Left ,1, 1, 8, 1, 900, 100);
 
             // Notes are free text, so the cells are neither numeric nor single-line.
             for (int i = 1; i < 9; i++)
@@ -130,16 +130,16 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008267
 
         private void InitializeComponent()
         {
-            this.norrotorLabel1 = new NorrotorLabel();
+            this.etaxLabel1 = new EtaxLabel();
             this.label38 = new System.Windows.Forms.Label();
-            this.norrotorLabel9 = new NorrotorLabel();
-            this.norrotorLabel8 = new NorrotorLabel();
-            this.norrotorLabel7 = new NorrotorLabel();
-            this.norrotorLabel6 = new NorrotorLabel();
-            this.norrotorLabel5 = new NorrotorLabel();
-            this.norrotorLabel4 = new NorrotorLabel();
-            this.norrotorLabel3 = new NorrotorLabel();
-            this.norrotorLabel2 = new NorrotorLabel();
+            this.etaxLabel9 = new EtaxLabel();
+            this.etaxLabel8 = new EtaxLabel();
+            this.etaxLabel7 = new EtaxLabel();
+            this.etaxLabel6 = new EtaxLabel();
+            this.etaxLabel5 = new EtaxLabel();
+            this.etaxLabel4 = new EtaxLabel();
+            this.etaxLabel3 = new EtaxLabel();
+            this.etaxLabel2 = new EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -151,14 +151,14 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008267
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel9);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
-            this.panelBody.Controls.Add(this.norrotorLabel7);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel7);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Size = new System.Drawing.Size(948, 1044);
             // 
             // panelFoot
@@ -168,20 +168,20 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008267
             // 
             // panelHead
             // 
-            this.panelHead.Controls.Add(this.norrotorLabel1);
+            this.panelHead.Controls.Add(this.etaxLabel1);
             this.panelHead.Controls.Add(this.label38);
             this.panelHead.Size = new System.Drawing.Size(948, 100);
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel1.Location = new System.Drawing.Point(24, 46);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(900, 41);
-            this.norrotorLabel1.TabIndex = 317;
-            this.norrotorLabel1.Text = "事业单位的会计报表附注至少应当披露下列内容：";
+            this.etaxLabel1.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel1.Location = new System.Drawing.Point(24, 46);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(900, 41);
+            this.etaxLabel1.TabIndex = 317;
+            this.etaxLabel1.Text = "事业单位的会计报表附注至少应当披露下列内容：";
             // 
             // label38
             // 
@@ -194,101 +194,101 @@ namespace norroTor.TaxForm.T061008.T061008262.R061008267
             this.label38.Text = "事业单位会计制度附注";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel9
+            // etaxLabel9
             // 
-            this.norrotorLabel9.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel9.Location = new System.Drawing.Point(23, 896);
-            this.norrotorLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel9.Name = "norrotorLabel9";
-            this.norrotorLabel9.ShowRedStar = false;
-            this.norrotorLabel9.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel9.TabIndex = 337;
-            this.norrotorLabel9.Text = "（八）有助于理解和分析会计报表需要说明的其他事项";
-            this.norrotorLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel9.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel9.Location = new System.Drawing.Point(23, 896);
+            this.etaxLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel9.Name = "norrotorLabel9";
+            this.etaxLabel9.ShowRedStar = false;
+            this.etaxLabel9.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel9.TabIndex = 337;
+            this.etaxLabel9.Text = "（八）有助于理解和分析会计报表需要说明的其他事项";
+            this.etaxLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel8
+            // etaxLabel8
             // 
-            this.norrotorLabel8.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel8.Location = new System.Drawing.Point(23, 768);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel8.TabIndex = 336;
-            this.norrotorLabel8.Text = "（七）以前年度结转结余调整情况的说明";
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel8.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel8.Location = new System.Drawing.Point(23, 768);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel8.TabIndex = 336;
+            this.etaxLabel8.Text = "（七）以前年度结转结余调整情况的说明";
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel7
+            // etaxLabel7
             // 
-            this.norrotorLabel7.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel7.Location = new System.Drawing.Point(24, 640);
-            this.norrotorLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel7.Name = "norrotorLabel7";
-            this.norrotorLabel7.ShowRedStar = false;
-            this.norrotorLabel7.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel7.TabIndex = 335;
-            this.norrotorLabel7.Text = "（六）以名义金额计量的资产名称、数量等情况，以及以名义金额计量理由的说明";
-            this.norrotorLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel7.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel7.Location = new System.Drawing.Point(24, 640);
+            this.etaxLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel7.Name = "norrotorLabel7";
+            this.etaxLabel7.ShowRedStar = false;
+            this.etaxLabel7.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel7.TabIndex = 335;
+            this.etaxLabel7.Text = "（六）以名义金额计量的资产名称、数量等情况，以及以名义金额计量理由的说明";
+            this.etaxLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel6.Location = new System.Drawing.Point(23, 512);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel6.TabIndex = 334;
-            this.norrotorLabel6.Text = "（五）重大投资、借款活动的说明";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel6.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel6.Location = new System.Drawing.Point(23, 512);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel6.TabIndex = 334;
+            this.etaxLabel6.Text = "（五）重大投资、借款活动的说明";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel5.Location = new System.Drawing.Point(23, 384);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel5.TabIndex = 333;
-            this.norrotorLabel5.Text = "（四）重要资产处理情况的说明";
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel5.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel5.Location = new System.Drawing.Point(23, 384);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel5.TabIndex = 333;
+            this.etaxLabel5.Text = "（四）重要资产处理情况的说明";
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel4.Location = new System.Drawing.Point(23, 256);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel4.TabIndex = 332;
-            this.norrotorLabel4.Text = "（三）会计报表中列示的重要项目的进一步说明，包括其主要构成、增减变动情况等";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel4.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel4.Location = new System.Drawing.Point(23, 256);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel4.TabIndex = 332;
+            this.etaxLabel4.Text = "（三）会计报表中列示的重要项目的进一步说明，包括其主要构成、增减变动情况等";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel3.Location = new System.Drawing.Point(24, 128);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel3.TabIndex = 331;
-            this.norrotorLabel3.Text = "（二）单位整体财务状况、业务活动情况的说明";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel3.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel3.Location = new System.Drawing.Point(24, 128);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel3.TabIndex = 331;
+            this.etaxLabel3.Text = "（二）单位整体财务状况、业务活动情况的说明";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel2.Location = new System.Drawing.Point(24, 0);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(900, 28);
-            this.norrotorLabel2.TabIndex = 330;
-            this.norrotorLabel2.Text = "（一）遵循《事业单位会计准则》、《事业单位会计制度》的声明";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel2.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel2.Location = new System.Drawing.Point(24, 0);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(900, 28);
+            this.etaxLabel2.TabIndex = 330;
+            this.etaxLabel2.Text = "（一）遵循《事业单位会计准则》、《事业单位会计制度》的声明";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // UserControl061008267
             // 

@@ -5,17 +5,17 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using norroTor.Library;
-using norroTor.Library.UIControls;
+using eTax.Library;
+using eTax.Library.UIControls;
 using System.Reflection;
-using norroTor.Library.CommonOperations.Excel;
-using norroTor.Data.Report.Helper;
+using eTax.Library.CommonOperations.Excel;
+using eTax.Data.Report.Helper;
 using System.Xml;
-using norroTor.Data.Report.Helper.T061008;
+using eTax.Data.Report.Helper.T061008;
 
 
 
-namespace norroTor.TaxForm.T061008.T061008286.R061008287
+namespace eTax.TaxForm.T061008.T061008286.R061008287
 {
     public partial class UserControl061008287 : UserControlReturnBase
     {
@@ -33,152 +33,152 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
 
 
         #region define UI
-        private NorrotorLabel labelR1C1;
-        private NorrotorLabel labelR1C2;
-        private NorrotorLabel labelR2C1;
-        private NorrotorLabel labelR2C2;
-        private NorrotorLabel labelR3C1;
-        private NorrotorLabel labelR3C2;
-        private NorrotorLabel labelR4C1;
-        private NorrotorLabel labelR4C2;
-        private NorrotorLabel labelR5C1;
-        private NorrotorLabel labelR5C2;
-        private NorrotorLabel labelR6C1;
-        private NorrotorLabel labelR6C2;
-        private NorrotorLabel labelR7C1;
-        private NorrotorLabel labelR7C2;
-        private NorrotorLabel labelR8C1;
-        private NorrotorLabel labelR8C2;
-        private NorrotorLabel labelR9C1;
-        private NorrotorLabel labelR9C2;
-        private NorrotorLabel labelR10C1;
-        private NorrotorLabel labelR10C2;
-        private NorrotorLabel labelR11C1;
-        private NorrotorLabel labelR11C2;
-        private NorrotorLabel labelR12C1;
-        private NorrotorLabel labelR12C2;
-        private NorrotorLabel labelR13C1;
-        private NorrotorLabel labelR13C2;
-        private NorrotorLabel labelR14C1;
-        private NorrotorLabel labelR14C2;
-        private NorrotorLabel labelR15C1;
-        private NorrotorLabel labelR15C2;
-        private NorrotorLabel labelR16C1;
-        private NorrotorLabel labelR16C2;
-        private NorrotorLabel labelR17C1;
-        private NorrotorLabel labelR17C2;
-        private NorrotorLabel labelR18C1;
-        private NorrotorLabel labelR18C2;
-        private NorrotorLabel labelR19C1;
-        private NorrotorLabel labelR19C2;
-        private NorrotorLabel labelR20C1;
-        private NorrotorLabel labelR20C2;
-        private NorrotorLabel labelR21C1;
-        private NorrotorLabel labelR21C2;
-        private NorrotorLabel labelR22C1;
-        private NorrotorLabel labelR22C2;
-        private NorrotorLabel labelR23C1;
-        private NorrotorLabel labelR23C2;
-        private NorrotorLabel labelR24C1;
-        private NorrotorLabel labelR24C2;
-        private NorrotorLabel labelR25C1;
-        private NorrotorLabel labelR25C2;
-        private NorrotorLabel labelR26C1;
-        private NorrotorLabel labelR26C2;
-        private NorrotorLabel labelR27C1;
-        private NorrotorLabel labelR27C2;
-        private NorrotorLabel labelR28C1;
-        private NorrotorLabel labelR28C2;
-        private NorrotorLabel labelR29C1;
-        private NorrotorLabel labelR29C2;
-        private NorrotorLabel labelR30C1;
-        private NorrotorLabel labelR30C2;
-        private NorrotorLabel labelR31C1;
-        private NorrotorLabel labelR31C2;
-        private NorrotorLabel labelR32C1;
-        private NorrotorLabel labelR32C2;
-        private NorrotorLabel labelR33C1;
-        private NorrotorLabel labelR33C2;
-        private NorrotorLabel labelR34C1;
-        private NorrotorLabel labelR34C2;
-        private NorrotorLabel labelR35C1;
-        private NorrotorLabel labelR35C2;
-        private NorrotorLabel labelR36C1;
-        private NorrotorLabel labelR36C2;
-        private NorrotorLabel labelR37C1;
-        private NorrotorLabel labelR37C2;
-        private NorrotorLabel labelR38C1;
-        private NorrotorLabel labelR38C2;
-        private NorrotorLabel labelR39C1;
-        private NorrotorLabel labelR39C2;
-        private NorrotorLabel labelR40C1;
-        private NorrotorLabel labelR40C2;
-        private NorrotorLabel labelR41C1;
-        private NorrotorLabel labelR41C2;
-        private NorrotorLabel labelR42C1;
-        private NorrotorLabel labelR42C2;
-        private NorrotorLabel labelR43C1;
-        private NorrotorLabel labelR43C2;
-        private NorrotorLabel labelR44C1;
-        private NorrotorLabel labelR44C2;
-        private NorrotorLabel labelR45C1;
-        private NorrotorLabel labelR45C2;
-        private NorrotorLabel labelR46C1;
-        private NorrotorLabel labelR46C2;
-        private NorrotorLabel labelR47C1;
-        private NorrotorLabel labelR47C2;
-        private NorrotorLabel labelR48C1;
-        private NorrotorLabel labelR48C2;
-        private NorrotorLabel labelR49C1;
-        private NorrotorLabel labelR49C2;
-        private NorrotorLabel labelR50C1;
-        private NorrotorLabel labelR50C2;
-        private NorrotorLabel labelR51C1;
-        private NorrotorLabel labelR51C2;
-        private NorrotorLabel labelR52C1;
-        private NorrotorLabel labelR52C2;
-        private NorrotorLabel labelR53C1;
-        private NorrotorLabel labelR53C2;
-        private NorrotorLabel labelR54C1;
-        private NorrotorLabel labelR54C2;
-        private NorrotorLabel labelR55C1;
-        private NorrotorLabel labelR55C2;
-        private NorrotorLabel labelR56C1;
-        private NorrotorLabel labelR56C2;
-        private NorrotorLabel labelR57C1;
-        private NorrotorLabel labelR57C2;
-        private NorrotorLabel labelR58C1;
-        private NorrotorLabel labelR58C2;
-        private NorrotorLabel labelR59C1;
-        private NorrotorLabel labelR59C2;
-        private NorrotorLabel labelR60C1;
-        private NorrotorLabel labelR60C2;
-        private NorrotorLabel labelR61C1;
-        private NorrotorLabel labelR61C2;
-        private NorrotorLabel labelR62C1;
-        private NorrotorLabel labelR62C2;
-        private NorrotorLabel labelR63C1;
-        private NorrotorLabel labelR63C2;
-        private NorrotorLabel labelR64C1;
-        private NorrotorLabel labelR64C2;
-        private NorrotorLabel labelR65C1;
-        private NorrotorLabel labelR65C2;
-        private NorrotorLabel labelR66C1;
-        private NorrotorLabel labelR66C2;
-        private NorrotorLabel labelR67C1;
-        private NorrotorLabel labelR67C2;
-        private NorrotorLabel norrotorLabel1;
-        private NorrotorLabel norrotorLabel2;
+        private EtaxLabel labelR1C1;
+        private EtaxLabel labelR1C2;
+        private EtaxLabel labelR2C1;
+        private EtaxLabel labelR2C2;
+        private EtaxLabel labelR3C1;
+        private EtaxLabel labelR3C2;
+        private EtaxLabel labelR4C1;
+        private EtaxLabel labelR4C2;
+        private EtaxLabel labelR5C1;
+        private EtaxLabel labelR5C2;
+        private EtaxLabel labelR6C1;
+        private EtaxLabel labelR6C2;
+        private EtaxLabel labelR7C1;
+        private EtaxLabel labelR7C2;
+        private EtaxLabel labelR8C1;
+        private EtaxLabel labelR8C2;
+        private EtaxLabel labelR9C1;
+        private EtaxLabel labelR9C2;
+        private EtaxLabel labelR10C1;
+        private EtaxLabel labelR10C2;
+        private EtaxLabel labelR11C1;
+        private EtaxLabel labelR11C2;
+        private EtaxLabel labelR12C1;
+        private EtaxLabel labelR12C2;
+        private EtaxLabel labelR13C1;
+        private EtaxLabel labelR13C2;
+        private EtaxLabel labelR14C1;
+        private EtaxLabel labelR14C2;
+        private EtaxLabel labelR15C1;
+        private EtaxLabel labelR15C2;
+        private EtaxLabel labelR16C1;
+        private EtaxLabel labelR16C2;
+        private EtaxLabel labelR17C1;
+        private EtaxLabel labelR17C2;
+        private EtaxLabel labelR18C1;
+        private EtaxLabel labelR18C2;
+        private EtaxLabel labelR19C1;
+        private EtaxLabel labelR19C2;
+        private EtaxLabel labelR20C1;
+        private EtaxLabel labelR20C2;
+        private EtaxLabel labelR21C1;
+        private EtaxLabel labelR21C2;
+        private EtaxLabel labelR22C1;
+        private EtaxLabel labelR22C2;
+        private EtaxLabel labelR23C1;
+        private EtaxLabel labelR23C2;
+        private EtaxLabel labelR24C1;
+        private EtaxLabel labelR24C2;
+        private EtaxLabel labelR25C1;
+        private EtaxLabel labelR25C2;
+        private EtaxLabel labelR26C1;
+        private EtaxLabel labelR26C2;
+        private EtaxLabel labelR27C1;
+        private EtaxLabel labelR27C2;
+        private EtaxLabel labelR28C1;
+        private EtaxLabel labelR28C2;
+        private EtaxLabel labelR29C1;
+        private EtaxLabel labelR29C2;
+        private EtaxLabel labelR30C1;
+        private EtaxLabel labelR30C2;
+        private EtaxLabel labelR31C1;
+        private EtaxLabel labelR31C2;
+        private EtaxLabel labelR32C1;
+        private EtaxLabel labelR32C2;
+        private EtaxLabel labelR33C1;
+        private EtaxLabel labelR33C2;
+        private EtaxLabel labelR34C1;
+        private EtaxLabel labelR34C2;
+        private EtaxLabel labelR35C1;
+        private EtaxLabel labelR35C2;
+        private EtaxLabel labelR36C1;
+        private EtaxLabel labelR36C2;
+        private EtaxLabel labelR37C1;
+        private EtaxLabel labelR37C2;
+        private EtaxLabel labelR38C1;
+        private EtaxLabel labelR38C2;
+        private EtaxLabel labelR39C1;
+        private EtaxLabel labelR39C2;
+        private EtaxLabel labelR40C1;
+        private EtaxLabel labelR40C2;
+        private EtaxLabel labelR41C1;
+        private EtaxLabel labelR41C2;
+        private EtaxLabel labelR42C1;
+        private EtaxLabel labelR42C2;
+        private EtaxLabel labelR43C1;
+        private EtaxLabel labelR43C2;
+        private EtaxLabel labelR44C1;
+        private EtaxLabel labelR44C2;
+        private EtaxLabel labelR45C1;
+        private EtaxLabel labelR45C2;
+        private EtaxLabel labelR46C1;
+        private EtaxLabel labelR46C2;
+        private EtaxLabel labelR47C1;
+        private EtaxLabel labelR47C2;
+        private EtaxLabel labelR48C1;
+        private EtaxLabel labelR48C2;
+        private EtaxLabel labelR49C1;
+        private EtaxLabel labelR49C2;
+        private EtaxLabel labelR50C1;
+        private EtaxLabel labelR50C2;
+        private EtaxLabel labelR51C1;
+        private EtaxLabel labelR51C2;
+        private EtaxLabel labelR52C1;
+        private EtaxLabel labelR52C2;
+        private EtaxLabel labelR53C1;
+        private EtaxLabel labelR53C2;
+        private EtaxLabel labelR54C1;
+        private EtaxLabel labelR54C2;
+        private EtaxLabel labelR55C1;
+        private EtaxLabel labelR55C2;
+        private EtaxLabel labelR56C1;
+        private EtaxLabel labelR56C2;
+        private EtaxLabel labelR57C1;
+        private EtaxLabel labelR57C2;
+        private EtaxLabel labelR58C1;
+        private EtaxLabel labelR58C2;
+        private EtaxLabel labelR59C1;
+        private EtaxLabel labelR59C2;
+        private EtaxLabel labelR60C1;
+        private EtaxLabel labelR60C2;
+        private EtaxLabel labelR61C1;
+        private EtaxLabel labelR61C2;
+        private EtaxLabel labelR62C1;
+        private EtaxLabel labelR62C2;
+        private EtaxLabel labelR63C1;
+        private EtaxLabel labelR63C2;
+        private EtaxLabel labelR64C1;
+        private EtaxLabel labelR64C2;
+        private EtaxLabel labelR65C1;
+        private EtaxLabel labelR65C2;
+        private EtaxLabel labelR66C1;
+        private EtaxLabel labelR66C2;
+        private EtaxLabel labelR67C1;
+        private EtaxLabel labelR67C2;
+        private EtaxLabel etaxLabel1;
+        private EtaxLabel etaxLabel2;
         private Label label4;
         private Label labelTitle;
-        private NorrotorLabel ssq;
-        private NorrotorLabel label7;
-        private NorrotorLabel nsrmc;
-        private NorrotorLabel nsrsbh;
-        private NorrotorLabel norrotorLabel4;
-        private NorrotorLabel norrotorLabel3;
-        private NorrotorLabel norrotorLabel5;
-        private NorrotorLabel norrotorLabel6;
+        private EtaxLabel ssq;
+        private EtaxLabel label7;
+        private EtaxLabel nsrmc;
+        private EtaxLabel nsrsbh;
+        private EtaxLabel etaxLabel4;
+        private EtaxLabel etaxLabel3;
+        private EtaxLabel etaxLabel5;
+        private EtaxLabel etaxLabel6;
 
 
         
@@ -194,10 +194,10 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
             // first.
             InitializeComponent();
 
-            norrotorLabel3.DrawBottomBorder =
-            norrotorLabel4.DrawBottomBorder =
-            norrotorLabel5.DrawBottomBorder =
-            norrotorLabel6.DrawBottomBorder = true;
+            etaxLabel3.DrawBottomBorder =
+            etaxLabel4.DrawBottomBorder =
+            etaxLabel5.DrawBottomBorder =
+            etaxLabel6.DrawBottomBorder = true;
             CreateControls();
 
             
@@ -206,13 +206,13 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
         /// <summary>
         /// 报表数据类型的根
         /// </summary>
-        private norroTor.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        private eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
         {
             // Returns null when there is no report data or when it is of a different type.
             get
             {
                 if (helper.ReportData != null)
-                    return helper.ReportData as norroTor.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
                 return null;
             }
         }
@@ -264,13 +264,13 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
         /// <summary>
         /// 辅助
         /// </summary>
-        public norroTor.Data.Report.Helper.T061008.T061008286Helper HD_Helper
+        public eTax.Data.Report.Helper.T061008.T061008286Helper HD_Helper
         {
             get
             {
                 // Returns null if helper is not a T061008286Helper, and Save dereferences the
                 // result.
-                return helper as norroTor.Data.Report.Helper.T061008.T061008286Helper;
+                return helper as eTax.Data.Report.Helper.T061008.T061008286Helper;
             }
         }
 
@@ -300,29 +300,29 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
                 && Root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count > 0)
             {
 
-                foreach (norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO vo in Root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
+                foreach (eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO vo in Root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
                 {
-                    Int32 ewbhxh = norroTor.Library.Report.ToInt(vo.ewbhxh);
+                    Int32 ewbhxh = eTax.Library.Report.ToInt(vo.ewbhxh);
                     if (ewbhxh <= 20)
                     {
                         //ewbhxh行次数据
-                        FindCell(ewbhxh).Value = norroTor.Library.Report.ToDecimal(vo.bqje);
+                        FindCell(ewbhxh).Value = eTax.Library.Report.ToDecimal(vo.bqje);
                         //ewbhxh+66行次数据
-                        FindCell(ewbhxh + 66).Value = norroTor.Library.Report.ToDecimal(vo.sqje1);
+                        FindCell(ewbhxh + 66).Value = eTax.Library.Report.ToDecimal(vo.sqje1);
                     }
                     else if (ewbhxh >= 22 && ewbhxh <= 61)
                     {
                         //ewbhxh-1行次数据
-                        FindCell(ewbhxh - 1).Value = norroTor.Library.Report.ToDecimal(vo.bqje);
+                        FindCell(ewbhxh - 1).Value = eTax.Library.Report.ToDecimal(vo.bqje);
                         //ewbhxh+65行次数据
-                        FindCell(ewbhxh + 65).Value = norroTor.Library.Report.ToDecimal(vo.sqje1);
+                        FindCell(ewbhxh + 65).Value = eTax.Library.Report.ToDecimal(vo.sqje1);
                     }
                     else if (ewbhxh >= 63 && ewbhxh <= 66)
                     {
                         //ewbhxh-2行次数据
-                        FindCell(ewbhxh - 2).Value = norroTor.Library.Report.ToDecimal(vo.bqje);
+                        FindCell(ewbhxh - 2).Value = eTax.Library.Report.ToDecimal(vo.bqje);
                         //ewbhxh+64行次数据
-                        FindCell(ewbhxh + 64).Value = norroTor.Library.Report.ToDecimal(vo.sqje1);
+                        FindCell(ewbhxh + 64).Value = eTax.Library.Report.ToDecimal(vo.sqje1);
                     }
                 }
             }
@@ -334,18 +334,18 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
         public override void Save(Object sender)
         {
             // Nothing is written unless sender is the report root.
-            if (sender is norroTor.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
+            if (sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
             {
-                norroTor.Data.Report.DOM.T061008.Qykjzzjrqycjywbw root = sender as norroTor.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw root = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
 
                 // A new table replaces the existing grid, so the saved grid holds exactly the 66
                 // rows built below.
-                norroTor.Data.Report.DOM.T061008.Syyzxxzzjrqylrb CW01Table = new norroTor.Data.Report.DOM.T061008.Syyzxxzzjrqylrb();
+                eTax.Data.Report.DOM.T061008.Syyzxxzzjrqylrb CW01Table = new eTax.Data.Report.DOM.T061008.Syyzxxzzjrqylrb();
 
                 #region 基础信息表
                 // Taxpayer name, ID and period are copied from the current account on every save,
                 // and the filing date is helper.Now.
-                if (root.nsrxxForm == null) root.nsrxxForm = new norroTor.Data.Report.DOM.T061008.NsrxxForm();
+                if (root.nsrxxForm == null) root.nsrxxForm = new eTax.Data.Report.DOM.T061008.NsrxxForm();
                 root.nsrxxForm.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 root.nsrxxForm.nsrsbh = this.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 root.nsrxxForm.bsrq = this.helper.Now.ToString("yyyy-MM-dd");
@@ -353,52 +353,52 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
                 root.nsrxxForm.skssqz = this.helper.EndDate.ToString("yyyy-MM-dd");
                 #endregion
 
-                List<norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO> Data = new List<norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO>();
-                List<norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO> DataList = Data;
+                List<eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO> Data = new List<eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO>();
+                List<eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO> DataList = Data;
 
                 //Table
                 for (int i = 1; i <= 20; i++)
                 {
-	                norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO NorrotorDataVO1 = new norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+	                eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO EtaxDataVO1 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
                     string strLabel = "LabelR" + (i + 1) + "C1";
                     object val = GetType().GetField(strLabel, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(this);
-                    NorrotorDataVO1.hmc = ((Label)val).Text;
-                    NorrotorDataVO1.ewbhxh = i.ToString();
-                    NorrotorDataVO1.bqje = FindCell(i).Value.ToString();
-                    NorrotorDataVO1.sqje1 = FindCell(i + 66).Value.ToString();
-                    DataList.Add(NorrotorDataVO1);
+                    EtaxDataVO1.hmc = ((Label)val).Text;
+                    EtaxDataVO1.ewbhxh = i.ToString();
+                    EtaxDataVO1.bqje = FindCell(i).Value.ToString();
+                    EtaxDataVO1.sqje1 = FindCell(i + 66).Value.ToString();
+                    DataList.Add(EtaxDataVO1);
                 }
 
-                norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO VO = new norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO VO = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
                 DataList.Add(VO);
                 DataList[20].hmc = "项目";
                 DataList[20].ewbhxh = "21";
                 for (int i = 22; i <= 61; i++)
                 {
-                    norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO NorrotorDataVO21 = new norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                    eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO EtaxDataVO21 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
                     string strLabel = "LabelR" + (i + 1) + "C1";
                     object val = GetType().GetField(strLabel, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(this);
-                    NorrotorDataVO21.hmc = ((Label)val).Text;
-                    NorrotorDataVO21.ewbhxh = i.ToString();
-                    NorrotorDataVO21.bqje = FindCell(i - 1).Value.ToString();
-                    NorrotorDataVO21.sqje1 = FindCell(i + 65).Value.ToString();
-                    DataList.Add(NorrotorDataVO21);
+                    EtaxDataVO21.hmc = ((Label)val).Text;
+                    EtaxDataVO21.ewbhxh = i.ToString();
+                    EtaxDataVO21.bqje = FindCell(i - 1).Value.ToString();
+                    EtaxDataVO21.sqje1 = FindCell(i + 65).Value.ToString();
+                    DataList.Add(EtaxDataVO21);
                 }
 
-                norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO VO2 = new norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO VO2 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
                 DataList.Add(VO2);
                 DataList[61].hmc = "项目";
                 DataList[61].ewbhxh = "62";
                 for (int i = 63; i <= 66; i++)
                 {
-                    norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO NorrotorDataVO26 = new norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                    eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO EtaxDataVO26 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
                     string strLabel = "LabelR" + (i + 1) + "C1";
                     object val = GetType().GetField(strLabel, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(this);
-                    NorrotorDataVO26.hmc = ((Label)val).Text;
-                    NorrotorDataVO26.ewbhxh = i.ToString();
-                    NorrotorDataVO26.bqje = FindCell(i - 2).Value.ToString();
-                    NorrotorDataVO26.sqje1 = FindCell(i + 64).Value.ToString();
-                    DataList.Add(NorrotorDataVO26);
+                    EtaxDataVO26.hmc = ((Label)val).Text;
+                    EtaxDataVO26.ewbhxh = i.ToString();
+                    EtaxDataVO26.bqje = FindCell(i - 2).Value.ToString();
+                    EtaxDataVO26.sqje1 = FindCell(i + 64).Value.ToString();
+                    DataList.Add(EtaxDataVO26);
                 }
 
 
@@ -415,7 +415,7 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
                     XmlNodeList xmlTemplateList = HD_Helper.StandardXml.SelectNodes("taxML/syyzxxzzjrqylrb/syyzxxzzjrqylrbGrid/jrqylrbGridlbVO");
                     foreach (XmlNode io in xmlTemplateList)
                     {
-                        foreach (norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO vo in root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
+                        foreach (eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO vo in root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
                         {
                             if (io["ewbhxh"].InnerText == vo.ewbhxh)
                             {
@@ -472,13 +472,13 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
                                 dataColumnNumber = 1,//行业目录代码开始列
                                 dataColumnSkippedRow = new List<string>(),
                                 datacode = new string[] { "hmc", "bqje", "sqje1" },
-                                datatype = typeof(norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO)
+                                datatype = typeof(eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO)
                             };
 
 
                             // Holds 66 entries, one per line number, at index ewbhxh - 1, which is
                             // the same layout Save produces.
-                            Array reList = Array.CreateInstance(typeof(norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO), 66);
+                            Array reList = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO), 66);
 
                             errmsg = import.ImportAccountingData(dataTable, ref reList);
 
@@ -486,7 +486,7 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
                             if (errmsg.Count == 0)
                             {
                                 //进行数据更新
-                                setReportData((norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO[])reList, true);
+                                setReportData((eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO[])reList, true);
                                 HD_Helper.isImported = true;
                             }
                         }
@@ -501,7 +501,7 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
         /// 设置报表数据
         /// </summary>
         /// <param name="listData"></param>
-        private void setReportData(norroTor.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO[] listData, bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO[] listData, bool IsImport)
         {
             for (int i = 1; i <= 66; i++)
             {
@@ -509,28 +509,28 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
                 {
                     //ewbhxh行次数据
                     if (!IsImport || !FindCell(i).ReadOnly)
-                        setEditorValueChanged(i, norroTor.Library.Report.ToDecimal(listData[i - 1].bqje));
+                        setEditorValueChanged(i, eTax.Library.Report.ToDecimal(listData[i - 1].bqje));
                     //ewbhxh+66行次数据
                     if (!IsImport || !FindCell(i + 66).ReadOnly)
-                        setEditorValueChanged(i + 66, norroTor.Library.Report.ToDecimal(listData[i - 1].sqje1));
+                        setEditorValueChanged(i + 66, eTax.Library.Report.ToDecimal(listData[i - 1].sqje1));
                 }
                 else if (i >= 22 && i <= 61)
                 {
                     //ewbhxh-1行次数据
                     if (!IsImport || !FindCell(i - 1).ReadOnly)
-                        setEditorValueChanged(i - 1, norroTor.Library.Report.ToDecimal(listData[i - 1].bqje));
+                        setEditorValueChanged(i - 1, eTax.Library.Report.ToDecimal(listData[i - 1].bqje));
                     //ewbhxh+65行次数据
                     if (!IsImport || !FindCell(i + 65).ReadOnly)
-                        setEditorValueChanged(i + 65, norroTor.Library.Report.ToDecimal(listData[i - 1].sqje1));
+                        setEditorValueChanged(i + 65, eTax.Library.Report.ToDecimal(listData[i - 1].sqje1));
                 }
                 else if (i >= 63 )
                 {
                     //ewbhxh-2行次数据
                     if (!IsImport || !FindCell(i - 2).ReadOnly)
-                        setEditorValueChanged(i - 2, norroTor.Library.Report.ToDecimal(listData[i - 1].bqje));
+                        setEditorValueChanged(i - 2, eTax.Library.Report.ToDecimal(listData[i - 1].bqje));
                     //ewbhxh+64行次数据
                     if (!IsImport || !FindCell(i + 64).ReadOnly)
-                        setEditorValueChanged(i + 64, norroTor.Library.Report.ToDecimal(listData[i - 1].sqje1));
+                        setEditorValueChanged(i + 64, eTax.Library.Report.ToDecimal(listData[i - 1].sqje1));
 
                 }
                 
@@ -555,152 +555,152 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
         /// </summary>
         private void InitializeComponent()
         {
-            this.labelR1C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR11C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR11C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR12C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR12C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR13C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR13C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR14C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR14C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR15C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR15C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR16C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR16C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR17C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR17C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR18C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR18C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR19C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR19C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR20C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR20C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR21C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR21C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR22C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR22C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR23C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR23C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR24C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR24C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR25C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR25C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR26C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR26C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR27C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR27C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR28C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR28C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR29C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR29C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR30C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR30C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR31C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR31C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR32C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR32C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR33C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR33C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR34C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR34C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR35C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR35C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR36C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR36C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR37C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR37C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR38C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR38C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR39C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR39C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR40C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR40C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR41C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR41C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR42C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR42C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR43C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR43C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR44C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR44C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR45C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR45C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR46C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR46C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR47C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR47C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR48C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR48C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR49C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR49C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR50C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR50C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR51C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR51C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR52C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR52C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR53C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR53C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR54C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR54C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR55C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR55C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR56C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR56C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR57C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR57C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR58C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR58C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR59C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR59C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR60C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR60C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR61C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR61C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR62C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR62C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR63C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR63C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR64C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR64C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR65C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR65C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR66C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR66C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR67C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR67C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.labelR1C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR11C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR12C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR13C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR14C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR15C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR16C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR17C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR18C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR19C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR20C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR21C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR22C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR23C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR24C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR25C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR26C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR27C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR28C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR29C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR30C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR31C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR32C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR33C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR34C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR34C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR35C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR35C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR36C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR36C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR37C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR37C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR38C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR38C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR39C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR39C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR40C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR40C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR41C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR41C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR42C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR42C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR43C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR43C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR44C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR44C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR45C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR45C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR46C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR46C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR47C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR47C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR48C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR48C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR49C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR49C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR50C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR50C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR51C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR51C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR52C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR52C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR53C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR53C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR54C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR54C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR55C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR55C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR56C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR56C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR57C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR57C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR58C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR58C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR59C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR59C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR60C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR60C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR61C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR61C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR62C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR62C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR63C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR63C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR64C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR64C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR65C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR65C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR66C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR66C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR67C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR67C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
             this.label4 = new System.Windows.Forms.Label();
             this.labelTitle = new System.Windows.Forms.Label();
-            this.ssq = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.ssq = new eTax.Library.UIControls.EtaxLabel();
+            this.label7 = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel5 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -712,12 +712,12 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel1);
             this.panelBody.Controls.Add(this.labelR1C1);
             this.panelBody.Controls.Add(this.labelR1C2);
             this.panelBody.Controls.Add(this.labelR2C1);
@@ -2474,27 +2474,27 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
             this.labelR67C2.Text = "66";
             this.labelR67C2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Location = new System.Drawing.Point(438, 28);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(180, 46);
-            this.norrotorLabel1.TabIndex = 134;
-            this.norrotorLabel1.Text = "本期金额";
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel1.Location = new System.Drawing.Point(438, 28);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(180, 46);
+            this.etaxLabel1.TabIndex = 134;
+            this.etaxLabel1.Text = "本期金额";
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(618, 28);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(180, 46);
-            this.norrotorLabel2.TabIndex = 135;
-            this.norrotorLabel2.Text = "上期金额";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel2.Location = new System.Drawing.Point(618, 28);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(180, 46);
+            this.etaxLabel2.TabIndex = 135;
+            this.etaxLabel2.Text = "上期金额";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // label4
             // 
@@ -2556,49 +2556,49 @@ namespace norroTor.TaxForm.T061008.T061008286.R061008287
             this.nsrsbh.TabIndex = 268;
             this.nsrsbh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Location = new System.Drawing.Point(438, 634);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(180, 28);
-            this.norrotorLabel3.TabIndex = 136;
-            this.norrotorLabel3.Text = "本期金额";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel3.Location = new System.Drawing.Point(438, 634);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(180, 28);
+            this.etaxLabel3.TabIndex = 136;
+            this.etaxLabel3.Text = "本期金额";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Location = new System.Drawing.Point(618, 634);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(180, 28);
-            this.norrotorLabel4.TabIndex = 137;
-            this.norrotorLabel4.Text = "上期金额";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel4.Location = new System.Drawing.Point(618, 634);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(180, 28);
+            this.etaxLabel4.TabIndex = 137;
+            this.etaxLabel4.Text = "上期金额";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Location = new System.Drawing.Point(618, 1782);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(180, 28);
-            this.norrotorLabel5.TabIndex = 139;
-            this.norrotorLabel5.Text = "上期金额";
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel5.Location = new System.Drawing.Point(618, 1782);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(180, 28);
+            this.etaxLabel5.TabIndex = 139;
+            this.etaxLabel5.Text = "上期金额";
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Location = new System.Drawing.Point(438, 1782);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(180, 28);
-            this.norrotorLabel6.TabIndex = 138;
-            this.norrotorLabel6.Text = "本期金额";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel6.Location = new System.Drawing.Point(438, 1782);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(180, 28);
+            this.etaxLabel6.TabIndex = 138;
+            this.etaxLabel6.Text = "本期金额";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // UserControl061008287
             // 

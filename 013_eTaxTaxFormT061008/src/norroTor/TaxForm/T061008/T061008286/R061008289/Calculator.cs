@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace norroTor.TaxForm.T061008.T061008286.R061008289
+namespace eTax.TaxForm.T061008.T061008286.R061008289
 {
     /// <summary>
     /// Recalculates one row of the grid: columns 1-10 sum into column 11 and columns 12-21 sum into

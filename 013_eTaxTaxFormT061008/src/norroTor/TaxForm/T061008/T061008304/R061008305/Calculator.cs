@@ -1,11 +1,11 @@
 using System.Windows.Forms;
 
-using norroTor.TaxForm.R061008304.R061008305;
-using norroTor.Controller;
-using norroTor.Misc.Exceptions;
-using norroTor.Misc.Util;
+using eTax.TaxForm.R061008304.R061008305;
+using eTax.Controller;
+using eTax.Misc.Exceptions;
+using eTax.Misc.Util;
 
-namespace norroTor.TaxForm.T061008.T061008304.R061008305 {
+namespace eTax.TaxForm.T061008.T061008304.R061008305 {
     /// <summary>
     /// Adds no members; all calculation behaviour comes from ReturnCalculatorBase.
     /// </summary>

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061008.T061008312.R061008320
+namespace eTax.TaxForm.T061008.T061008312.R061008320
 {
     partial class UserControl061008320
     {
@@ -28,56 +28,56 @@ namespace norroTor.TaxForm.T061008.T061008312.R061008320
         /// </summary>
         private void InitializeComponent()
         {
-            this.labelR1C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR1C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR2C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR3C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR4C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR5C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR6C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR7C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR8C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR9C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelR10C4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.je1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.je2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.labelR1C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR1C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR2C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR3C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR4C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR5C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR6C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR7C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR8C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR9C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C1 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C2 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C3 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelR10C4 = new eTax.Library.UIControls.EtaxLabel();
+            this.je1 = new eTax.Library.UIControls.EtaxLabel();
+            this.je2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
             this.labelNote = new System.Windows.Forms.Label();
             this.labelTitle = new System.Windows.Forms.Label();
-            this.labelNsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelNsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelDw = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelSsq = new norroTor.Library.UIControls.NorrotorLabel();
+            this.labelNsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.labelNsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.labelDw = new eTax.Library.UIControls.EtaxLabel();
+            this.labelSsq = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -89,8 +89,8 @@ namespace norroTor.TaxForm.T061008.T061008312.R061008320
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Controls.Add(this.je1);
             this.panelBody.Controls.Add(this.je2);
             this.panelBody.Controls.Add(this.labelR1C1);
@@ -629,23 +629,23 @@ namespace norroTor.TaxForm.T061008.T061008312.R061008320
             this.je2.Text = "金额";
             this.je2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(236, 60);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(120, 28);
-            this.norrotorLabel2.TabIndex = 120;
+            this.etaxLabel2.Location = new System.Drawing.Point(236, 60);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(120, 28);
+            this.etaxLabel2.TabIndex = 120;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Location = new System.Drawing.Point(568, 60);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(120, 28);
-            this.norrotorLabel3.TabIndex = 121;
+            this.etaxLabel3.Location = new System.Drawing.Point(568, 60);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(120, 28);
+            this.etaxLabel3.TabIndex = 121;
             // 
             // labelNote
             // 
@@ -726,55 +726,55 @@ namespace norroTor.TaxForm.T061008.T061008312.R061008320
 
         #endregion
 
-        private Library.UIControls.NorrotorLabel je1;
-        private Library.UIControls.NorrotorLabel je2;
-        private Library.UIControls.NorrotorLabel labelR10C4;
-        private Library.UIControls.NorrotorLabel labelR10C3;
-        private Library.UIControls.NorrotorLabel labelR10C2;
-        private Library.UIControls.NorrotorLabel labelR10C1;
-        private Library.UIControls.NorrotorLabel labelR9C4;
-        private Library.UIControls.NorrotorLabel labelR9C3;
-        private Library.UIControls.NorrotorLabel labelR9C2;
-        private Library.UIControls.NorrotorLabel labelR9C1;
-        private Library.UIControls.NorrotorLabel labelR8C4;
-        private Library.UIControls.NorrotorLabel labelR8C3;
-        private Library.UIControls.NorrotorLabel labelR8C2;
-        private Library.UIControls.NorrotorLabel labelR8C1;
-        private Library.UIControls.NorrotorLabel labelR7C4;
-        private Library.UIControls.NorrotorLabel labelR7C3;
-        private Library.UIControls.NorrotorLabel labelR7C2;
-        private Library.UIControls.NorrotorLabel labelR7C1;
-        private Library.UIControls.NorrotorLabel labelR6C4;
-        private Library.UIControls.NorrotorLabel labelR6C3;
-        private Library.UIControls.NorrotorLabel labelR6C2;
-        private Library.UIControls.NorrotorLabel labelR6C1;
-        private Library.UIControls.NorrotorLabel labelR5C4;
-        private Library.UIControls.NorrotorLabel labelR5C3;
-        private Library.UIControls.NorrotorLabel labelR5C2;
-        private Library.UIControls.NorrotorLabel labelR5C1;
-        private Library.UIControls.NorrotorLabel labelR4C4;
-        private Library.UIControls.NorrotorLabel labelR4C3;
-        private Library.UIControls.NorrotorLabel labelR4C2;
-        private Library.UIControls.NorrotorLabel labelR4C1;
-        private Library.UIControls.NorrotorLabel labelR3C4;
-        private Library.UIControls.NorrotorLabel labelR3C3;
-        private Library.UIControls.NorrotorLabel labelR3C2;
-        private Library.UIControls.NorrotorLabel labelR3C1;
-        private Library.UIControls.NorrotorLabel labelR2C4;
-        private Library.UIControls.NorrotorLabel labelR2C3;
-        private Library.UIControls.NorrotorLabel labelR2C2;
-        private Library.UIControls.NorrotorLabel labelR2C1;
-        private Library.UIControls.NorrotorLabel labelR1C4;
-        private Library.UIControls.NorrotorLabel labelR1C3;
-        private Library.UIControls.NorrotorLabel labelR1C2;
-        private Library.UIControls.NorrotorLabel labelR1C1;
-        private Library.UIControls.NorrotorLabel norrotorLabel3;
-        private Library.UIControls.NorrotorLabel norrotorLabel2;
+        private Library.UIControls.EtaxLabel je1;
+        private Library.UIControls.EtaxLabel je2;
+        private Library.UIControls.EtaxLabel labelR10C4;
+        private Library.UIControls.EtaxLabel labelR10C3;
+        private Library.UIControls.EtaxLabel labelR10C2;
+        private Library.UIControls.EtaxLabel labelR10C1;
+        private Library.UIControls.EtaxLabel labelR9C4;
+        private Library.UIControls.EtaxLabel labelR9C3;
+        private Library.UIControls.EtaxLabel labelR9C2;
+        private Library.UIControls.EtaxLabel labelR9C1;
+        private Library.UIControls.EtaxLabel labelR8C4;
+        private Library.UIControls.EtaxLabel labelR8C3;
+        private Library.UIControls.EtaxLabel labelR8C2;
+        private Library.UIControls.EtaxLabel labelR8C1;
+        private Library.UIControls.EtaxLabel labelR7C4;
+        private Library.UIControls.EtaxLabel labelR7C3;
+        private Library.UIControls.EtaxLabel labelR7C2;
+        private Library.UIControls.EtaxLabel labelR7C1;
+        private Library.UIControls.EtaxLabel labelR6C4;
+        private Library.UIControls.EtaxLabel labelR6C3;
+        private Library.UIControls.EtaxLabel labelR6C2;
+        private Library.UIControls.EtaxLabel labelR6C1;
+        private Library.UIControls.EtaxLabel labelR5C4;
+        private Library.UIControls.EtaxLabel labelR5C3;
+        private Library.UIControls.EtaxLabel labelR5C2;
+        private Library.UIControls.EtaxLabel labelR5C1;
+        private Library.UIControls.EtaxLabel labelR4C4;
+        private Library.UIControls.EtaxLabel labelR4C3;
+        private Library.UIControls.EtaxLabel labelR4C2;
+        private Library.UIControls.EtaxLabel labelR4C1;
+        private Library.UIControls.EtaxLabel labelR3C4;
+        private Library.UIControls.EtaxLabel labelR3C3;
+        private Library.UIControls.EtaxLabel labelR3C2;
+        private Library.UIControls.EtaxLabel labelR3C1;
+        private Library.UIControls.EtaxLabel labelR2C4;
+        private Library.UIControls.EtaxLabel labelR2C3;
+        private Library.UIControls.EtaxLabel labelR2C2;
+        private Library.UIControls.EtaxLabel labelR2C1;
+        private Library.UIControls.EtaxLabel labelR1C4;
+        private Library.UIControls.EtaxLabel labelR1C3;
+        private Library.UIControls.EtaxLabel labelR1C2;
+        private Library.UIControls.EtaxLabel labelR1C1;
+        private Library.UIControls.EtaxLabel etaxLabel3;
+        private Library.UIControls.EtaxLabel etaxLabel2;
         private System.Windows.Forms.Label labelNote;
         private System.Windows.Forms.Label labelTitle;
-        private Library.UIControls.NorrotorLabel labelNsrmc;
-        private Library.UIControls.NorrotorLabel labelNsrsbh;
-        private Library.UIControls.NorrotorLabel labelDw;
-        private Library.UIControls.NorrotorLabel labelSsq;
+        private Library.UIControls.EtaxLabel labelNsrmc;
+        private Library.UIControls.EtaxLabel labelNsrsbh;
+        private Library.UIControls.EtaxLabel labelDw;
+        private Library.UIControls.EtaxLabel labelSsq;
     }
 }

@@ -5,12 +5,12 @@ using System.Drawing.Drawing2D;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml;
-using norroTor.Data.Report.DOM.T061008;
-using norroTor.Data.Report.Helper.T061008;
-using norroTor.Library;
-using norroTor.Data.Report.Helper;
+using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.Helper.T061008;
+using eTax.Library;
+using eTax.Data.Report.Helper;
 
-namespace norroTor.TaxForm.T061008.T061008312.R061008320
+namespace eTax.TaxForm.T061008.T061008312.R061008320
 {
     public partial class UserControl061008320 : UserControlReturnBase
     {

@@ -1,10 +1,10 @@
 using DevExpress.XtraGrid.Columns;
-using norroTor.Controller;
-using norroTor.Data;
-using norroTor.Data.Report.Helper.T061013;
-using norroTor.Library;
+using eTax.Controller;
+using eTax.Data;
+using eTax.Data.Report.Helper.T061013;
+using eTax.Library;
 using System.Windows.Forms;
-namespace norroTor.TaxForm.T061013.T061013005.R061013005
+namespace eTax.TaxForm.T061013.T061013005.R061013005
 {
     public class Calculator : ReturnCalculatorBase
     {

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061013.T061013005.R061013005
+namespace eTax.TaxForm.T061013.T061013005.R061013005
 {
     partial class UserControlQC
     {

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
-using norroTor.Library;
-using norroTor.Data.Report.Helper.T061013;
-using norroTor.Data.Report.DOM.T061013;
+using eTax.Library;
+using eTax.Data.Report.Helper.T061013;
+using eTax.Data.Report.DOM.T061013;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013005
+namespace eTax.TaxForm.T061013.T061013005.R061013005
 {
     public partial class  UserControlQC : UserControlReturnBase
     {

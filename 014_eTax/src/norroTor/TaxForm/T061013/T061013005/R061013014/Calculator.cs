@@ -1,13 +1,13 @@
 using System.Windows.Forms;
-using norroTor.TaxForm.ReportBase;
-using norroTor.Library;
-namespace norroTor.TaxForm.T061013.T061013005.R061013014
+using eTax.TaxForm.ReportBase;
+using eTax.Library;
+namespace eTax.TaxForm.T061013.T061013005.R061013014
 {
     public class Calculator : ReturnCalculatorBase
     {
-        private norroTor.Data.Report.Helper.T061013.T061013014Helper XFSHelper
+        private eTax.Data.Report.Helper.T061013.T061013014Helper XFSHelper
         {
-            get { return helper as norroTor.Data.Report.Helper.T061013.T061013014Helper; }
+            get { return helper as eTax.Data.Report.Helper.T061013.T061013014Helper; }
         }
         private Mediator Mediator
         {

@@ -1,10 +1,10 @@
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 using DevExpress.XtraGrid.Columns;
-using norroTor.Forms;
-using norroTor.Data;
+using eTax.Forms;
+using eTax.Data;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013029
+namespace eTax.TaxForm.T061013.T061013005.R061013029
 {
     //<summary>
     // ïŋ―Ôķïŋ―ïŋ―ïŋ―ïŋ―ïŋ―ïŋ―
@@ -15,9 +15,9 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013029
         /// <summary>
         /// ïŋ―ïŋ―ïŋ―ØĩÄšïŋ―Ýķïŋ―ïŋ―ïŋ―
         /// </summary>
-        private norroTor.Data.Report.Helper.T061013.T061013005Helper XFSHelper
+        private eTax.Data.Report.Helper.T061013.T061013005Helper XFSHelper
         {
-            get { return helper as norroTor.Data.Report.Helper.T061013.T061013005Helper; }
+            get { return helper as eTax.Data.Report.Helper.T061013.T061013005Helper; }
         }
 
         /// <summary>

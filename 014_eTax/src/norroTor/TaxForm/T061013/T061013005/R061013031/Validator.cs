@@ -1,17 +1,17 @@
 using System.Collections.Generic;
-using norroTor.TaxFormLibrary;
-using norroTor.TaxForm.T061013.T061013019.R061013015;
-using norroTor.TaxForm.T061013.T061013019;
+using eTax.TaxFormLibrary;
+using eTax.TaxForm.T061013.T061013019.R061013015;
+using eTax.TaxForm.T061013.T061013019;
 using System.Windows.Forms;
-using norroTor.TaxFormLibrary.ValidatorHelper;
-using norroTor.TaxForm.T061013.T061013005.R061013031;
+using eTax.TaxFormLibrary.ValidatorHelper;
+using eTax.TaxForm.T061013.T061013005.R061013031;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
-using norroTor.Library.Utilities;
+using eTax.Library.Utilities;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013031
+namespace eTax.TaxForm.T061013.T061013005.R061013031
 {
     public class Validator : ValidatorBase
     {        

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061013.T061013005.R061013036 {
+namespace eTax.TaxForm.T061013.T061013005.R061013036 {
     partial class UserControl061013036 {
         /// <summary> 
         /// 必需的设计器变量。
@@ -23,29 +23,29 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013036 {
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
         private void InitializeComponent() {
-			this.sysl1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.sysl2 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR4C1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR5C1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR6C1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR6C4 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR7C1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR7C4 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR8C1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelZcfzb = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR5C4 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.zspmDm1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.zspmDm2 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-			this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.sksssj = new norroTor.Library.UIControls.NorrotorLabel();
-			this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-			this.tbrq = new norroTor.Library.UIControls.NorrotorLabel();
-			this.label17 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.label16 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.label15 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.sl1 = new norroTor.Library.UIControls.NorrotorLabel();
-			this.labelR3C1 = new norroTor.Library.UIControls.TopLeftLabel();
+			this.sysl1 = new eTax.Library.UIControls.EtaxLabel();
+			this.sysl2 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR4C1 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR5C1 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR6C1 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR6C4 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR7C1 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR7C4 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR8C1 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelZcfzb = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR5C4 = new eTax.Library.UIControls.EtaxLabel();
+			this.zspmDm1 = new eTax.Library.UIControls.EtaxLabel();
+			this.zspmDm2 = new eTax.Library.UIControls.EtaxLabel();
+			this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+			this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+			this.sksssj = new eTax.Library.UIControls.EtaxLabel();
+			this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+			this.tbrq = new eTax.Library.UIControls.EtaxLabel();
+			this.label17 = new eTax.Library.UIControls.EtaxLabel();
+			this.label16 = new eTax.Library.UIControls.EtaxLabel();
+			this.label15 = new eTax.Library.UIControls.EtaxLabel();
+			this.sl1 = new eTax.Library.UIControls.EtaxLabel();
+			this.labelR3C1 = new eTax.Library.UIControls.TopLeftLabel();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label3 = new System.Windows.Forms.Label();
 			this.panelContent.SuspendLayout();
@@ -92,7 +92,7 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013036 {
 			this.panelHead.Controls.Add(this.nsrmc);
 			this.panelHead.Controls.Add(this.tbrq);
 			this.panelHead.Controls.Add(this.nsrsbh);
-			this.panelHead.Controls.Add(this.norrotorLabel1);
+			this.panelHead.Controls.Add(this.etaxLabel1);
 			this.panelHead.Controls.Add(this.sksssj);
 			this.panelHead.Controls.Add(this.labelZcfzb);
 			this.panelHead.Size = new System.Drawing.Size(839, 116);
@@ -261,16 +261,16 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013036 {
 			this.nsrsbh.TabIndex = 55;
 			this.nsrsbh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// norrotorLabel1
+			// etaxLabel1
 			// 
-			this.norrotorLabel1.Location = new System.Drawing.Point(630, 83);
-			this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.norrotorLabel1.Name = "norrotorLabel1";
-			this.norrotorLabel1.ShowRedStar = false;
-			this.norrotorLabel1.Size = new System.Drawing.Size(178, 23);
-			this.norrotorLabel1.TabIndex = 54;
-			this.norrotorLabel1.Text = "金额单位：元（至角分）";
-			this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.etaxLabel1.Location = new System.Drawing.Point(630, 83);
+			this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.etaxLabel1.Name = "norrotorLabel1";
+			this.etaxLabel1.ShowRedStar = false;
+			this.etaxLabel1.Size = new System.Drawing.Size(178, 23);
+			this.etaxLabel1.TabIndex = 54;
+			this.etaxLabel1.Text = "金额单位：元（至角分）";
+			this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// sksssj
 			// 
@@ -389,29 +389,29 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013036 {
 
         #endregion
 
-		private norroTor.Library.UIControls.NorrotorLabel sysl1;
-		private norroTor.Library.UIControls.NorrotorLabel sysl2;
-		private norroTor.Library.UIControls.NorrotorLabel labelR4C1;
-		private norroTor.Library.UIControls.NorrotorLabel labelR5C1;
-		private norroTor.Library.UIControls.NorrotorLabel labelR6C1;
-		private norroTor.Library.UIControls.NorrotorLabel labelR6C4;
-		private norroTor.Library.UIControls.NorrotorLabel labelR7C1;
-		private norroTor.Library.UIControls.NorrotorLabel labelR7C4;
-		private norroTor.Library.UIControls.NorrotorLabel labelR8C1;
-		private norroTor.Library.UIControls.NorrotorLabel labelZcfzb;
-		private norroTor.Library.UIControls.NorrotorLabel labelR5C4;
-		private norroTor.Library.UIControls.NorrotorLabel zspmDm2;
-		private norroTor.Library.UIControls.NorrotorLabel zspmDm1;
-		private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
-		private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-		private norroTor.Library.UIControls.NorrotorLabel sksssj;
-		private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-		private norroTor.Library.UIControls.NorrotorLabel tbrq;
-		private norroTor.Library.UIControls.NorrotorLabel label17;
-		private norroTor.Library.UIControls.NorrotorLabel label16;
-		private norroTor.Library.UIControls.NorrotorLabel label15;
-		private norroTor.Library.UIControls.NorrotorLabel sl1;
-		private norroTor.Library.UIControls.TopLeftLabel labelR3C1;
+		private eTax.Library.UIControls.EtaxLabel sysl1;
+		private eTax.Library.UIControls.EtaxLabel sysl2;
+		private eTax.Library.UIControls.EtaxLabel labelR4C1;
+		private eTax.Library.UIControls.EtaxLabel labelR5C1;
+		private eTax.Library.UIControls.EtaxLabel labelR6C1;
+		private eTax.Library.UIControls.EtaxLabel labelR6C4;
+		private eTax.Library.UIControls.EtaxLabel labelR7C1;
+		private eTax.Library.UIControls.EtaxLabel labelR7C4;
+		private eTax.Library.UIControls.EtaxLabel labelR8C1;
+		private eTax.Library.UIControls.EtaxLabel labelZcfzb;
+		private eTax.Library.UIControls.EtaxLabel labelR5C4;
+		private eTax.Library.UIControls.EtaxLabel zspmDm2;
+		private eTax.Library.UIControls.EtaxLabel zspmDm1;
+		private eTax.Library.UIControls.EtaxLabel nsrsbh;
+		private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+		private eTax.Library.UIControls.EtaxLabel sksssj;
+		private eTax.Library.UIControls.EtaxLabel nsrmc;
+		private eTax.Library.UIControls.EtaxLabel tbrq;
+		private eTax.Library.UIControls.EtaxLabel label17;
+		private eTax.Library.UIControls.EtaxLabel label16;
+		private eTax.Library.UIControls.EtaxLabel label15;
+		private eTax.Library.UIControls.EtaxLabel sl1;
+		private eTax.Library.UIControls.TopLeftLabel labelR3C1;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label label3;
 		

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 using System.Xml.Serialization;
-using norroTor.Data.Report.DOM.T061013;
-using norroTor.Data.Report.Helper.T061013;
-using norroTor.Library.Controller;
+using eTax.Data.Report.DOM.T061013;
+using eTax.Data.Report.Helper.T061013;
+using eTax.Library.Controller;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013036 {
+namespace eTax.TaxForm.T061013.T061013005.R061013036 {
     public partial class UserControl061013036 : UserControlReturnBase {
         public static List<string> zspmdm = new List<string>();
         public static List<string> zspmmc = new List<string>();

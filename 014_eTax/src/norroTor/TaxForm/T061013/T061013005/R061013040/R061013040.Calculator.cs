@@ -1,7 +1,7 @@
-using norroTor.Controller;
-using norroTor.Data.Report.Helper.T061013;
+using eTax.Controller;
+using eTax.Data.Report.Helper.T061013;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013040
+namespace eTax.TaxForm.T061013.T061013005.R061013040
 {
     public class Calculator : ReturnCalculatorBase
     {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using norroTor.Controller;
-using norroTor.Data.Report.Helper.T061013;
+using eTax.Controller;
+using eTax.Data.Report.Helper.T061013;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013041
+namespace eTax.TaxForm.T061013.T061013005.R061013041
 {
     public class Validator : ValidatorBase
     {

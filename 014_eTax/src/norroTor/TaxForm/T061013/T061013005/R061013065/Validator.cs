@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using norroTor.Data.Report.Helper.T061013;
+using eTax.Data.Report.Helper.T061013;
 
-namespace norroTor.TaxForm.T061013.T061013005.R061013065
+namespace eTax.TaxForm.T061013.T061013005.R061013065
 {
 	public class Validator : ValidatorBase
 	{
@@ -41,12 +41,12 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013065
 			list = list2;
 			for (int i = 0; i < this.GridView1.DataRowCount; i++)
 			{
-				string text = norroTor.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "zspmDm"));
+				string text = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "zspmDm"));
 				if (string.IsNullOrEmpty(text))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第1列不得为空!");
 				}
-				string text2 = norroTor.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "wtjgshysxfpjsjg"));
+				string text2 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "wtjgshysxfpjsjg"));
 				// The empty check runs first because checkDecimal calls methods on value and
 				// cannot take null.
 				if (string.IsNullOrEmpty(text2) || !this.checkDecimal(text2, 14, 2))
@@ -54,22 +54,22 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013065
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第4列不得为空，且数值整数部分最多14位，小数部分最多2位!");
 				}
 	
-				string text5 = norroTor.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrmc"));
+				string text5 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrmc"));
 				if (string.IsNullOrEmpty(text5))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第9列不得为空!");
 				}
-				string text6 = norroTor.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrsbh"));
+				string text6 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrsbh"));
 				if (string.IsNullOrEmpty(text6))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第10列不得为空!");
 				}
-				string text7 = norroTor.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkshm"));
+				string text7 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkshm"));
 				if (string.IsNullOrEmpty(text7))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第11列不得为空!");
 				}
-				string text8 = norroTor.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkskjrq"));
+				string text8 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkskjrq"));
 				if (string.IsNullOrEmpty(text8))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第12列不得为空!");
@@ -122,7 +122,7 @@ namespace norroTor.TaxForm.T061013.T061013005.R061013065
 			{
 				return false;
 			}
-			if (norroTor.Library.Report.ToDecimal(value) != norroTor.Library.Report.ToDecimal(value, xsbf))
+			if (eTax.Library.Report.ToDecimal(value) != eTax.Library.Report.ToDecimal(value, xsbf))
 			{
 				return false;
 			}

@@ -2,11 +2,11 @@ using System;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using ValueDataType = norroTor.DataSource.BBxProvider.ValueDataType;
+using ValueDataType = eTax.DataSource.BBxProvider.ValueDataType;
 using Float = System.Double;
 using Integer= System.Int32;
 
-namespace norroTor.TaxForm.T061015.T061015089.R061015092
+namespace eTax.TaxForm.T061015.T061015089.R061015092
 {
 	/// <summary>
 	/// Calculator

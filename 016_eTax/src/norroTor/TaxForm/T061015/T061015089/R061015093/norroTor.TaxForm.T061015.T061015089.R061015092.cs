@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
-using norroTorResource = norroTor.TaxForm.T061015.Resources;
+using eTaxResource = eTax.TaxForm.T061015.Resources;
 using Float = System.Double;
 
-namespace norroTor.TaxForm.T061015.T061015089.R061015093
+namespace eTax.TaxForm.T061015.T061015089.R061015093
 {
     /// <summary>
     /// Validator

@@ -1,7 +1,7 @@
 using System;
 using ePlatform.ReportService;
 
-namespace norroTor.TaxForm.T061015.T061015089.R061015095
+namespace eTax.TaxForm.T061015.T061015089.R061015095
 {
     public class Calculator : ReturnCalculatorBase
     {      

@@ -1,6 +1,6 @@
-using norroTorService;
+using eTaxService;
 
-namespace norroTor.TaxForm.T061015.T061015089.R061015096
+namespace eTax.TaxForm.T061015.T061015089.R061015096
 {
 	/// <summary>
 	/// Adds no rules of its own; all checking comes from ValidatorBase.

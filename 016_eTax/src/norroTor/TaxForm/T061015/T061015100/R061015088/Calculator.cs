@@ -1,9 +1,9 @@
 using System;
-using norroTor.Data.Report.Helper;
-using norroTor.Library;
+using eTax.Data.Report.Helper;
+using eTax.Library;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-namespace norroTor.TaxForm.T061015.T061015100.R061015088
+namespace eTax.TaxForm.T061015.T061015100.R061015088
 {
 	public class Calculator : ReturnCalculatorBase
 	{
@@ -39,9 +39,9 @@ namespace norroTor.TaxForm.T061015.T061015100.R061015088
             Library.Report.SetStringByName(ob, name, value);
         }
 
-        private norroTor.Data.Report.Helper.T061015.T061015100Helper QYSDSHelper
+        private eTax.Data.Report.Helper.T061015.T061015100Helper QYSDSHelper
         {
-            get { return helper as norroTor.Data.Report.Helper.T061015.T061015100Helper; }
+            get { return helper as eTax.Data.Report.Helper.T061015.T061015100Helper; }
         }
 		
 		private decimal ReturnText(int row, int column)

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using norroTor.Data.Report.Helper;
-using norroTor.Library;
+using eTax.Data.Report.Helper;
+using eTax.Library;
 using System.Windows.Forms;
-namespace norroTor.TaxForm.T061015.T061015100.R061015100
+namespace eTax.TaxForm.T061015.T061015100.R061015100
 {	
 	public class Validator : ValidatorBase
 	{

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 using FarPoint.Win.Spread;
-using norroTor.TaxForm;
+using eTax.TaxForm;
 
-namespace norroTor.TaxForm.T061015.T061015119.R061015122
+namespace eTax.TaxForm.T061015.T061015119.R061015122
 {
     /// <summary>
     /// Has no members, so this report section computes nothing here.

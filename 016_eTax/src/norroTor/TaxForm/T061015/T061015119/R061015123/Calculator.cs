@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T061015119.R061015123
+namespace eTax.TaxForm.T061015.T061015119.R061015123
 {
     /// <summary>
     /// Holds no state or logic; constructing it has no effect.

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 using FarPoint.Win.Spread;
-using norroTor.TaxForm;
+using eTax.TaxForm;
 
-namespace norroTor.TaxForm.T061015.T061015119.R061015123
+namespace eTax.TaxForm.T061015.T061015119.R061015123
 {
     public class Validator : ValidatorBase
     {

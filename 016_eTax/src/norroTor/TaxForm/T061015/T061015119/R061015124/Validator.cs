@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T061015119.R061015124
+namespace eTax.TaxForm.T061015.T061015119.R061015124
 {
     public class Validator : ValidatorBase
     {

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 using DevExpress.Data;
-using norroTor.Base;
+using eTax.Base;
 
-namespace norroTor.TaxForm.T061015.T061015119.R061015128
+namespace eTax.TaxForm.T061015.T061015119.R061015128
 {
     /// <summary>
     /// Declares no members.

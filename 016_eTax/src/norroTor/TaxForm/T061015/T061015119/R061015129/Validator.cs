@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using norroTor.Base;
+using eTax.Base;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
-namespace norroTor.TaxForm.T061015.T061015119.R061015129
+namespace eTax.TaxForm.T061015.T061015119.R061015129
 {
     public class Validator : ValidatorBase
     {

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061015.T961015008.R00
+namespace eTax.TaxForm.T061015.T961015008.R00
 {
     /// <summary>
     /// Declares no rules of its own and relies entirely on ValidatorBase.

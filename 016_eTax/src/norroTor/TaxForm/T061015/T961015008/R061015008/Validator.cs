@@ -1,4 +1,4 @@
-using norroTor.Library;
+using eTax.Library;
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015008
+namespace eTax.TaxForm.T061015.T961015008.R061015008
 {
     public class Validator : ValidatorBase
     {

@@ -1,7 +1,7 @@
-using norroTor.Library;
+using eTax.Library;
 
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015010
+namespace eTax.TaxForm.T061015.T961015008.R061015010
 {
 	/// <summary>
 	/// 合并股东分配表校验

@@ -1,15 +1,15 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
-using norroTor.Data.Report.Helper;
-using norroTor.Library;
-using norroTor.Report;
-using norroTor.Database;
+using eTax.Data.Report.Helper;
+using eTax.Library;
+using eTax.Report;
+using eTax.Database;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using norroTor.Data;
-using norroTor.Report.Helper;
+using eTax.Data;
+using eTax.Report.Helper;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015012
+namespace eTax.TaxForm.T061015.T961015008.R061015012
 {
     public class Validator : ValidatorBase
     {
@@ -17,7 +17,7 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015012
         /// Yields null when the shared helper is not a T961015008Helper, because "as" does not
         /// throw on a type mismatch.
         /// </summary>
-        private norroTor.Data.Report.Helper.T061015.T961015008Helper QYSDSHelper { get { return helper as norroTor.Data.Report.Helper.T061015.T961015008Helper; } }
+        private eTax.Data.Report.Helper.T061015.T961015008Helper QYSDSHelper { get { return helper as eTax.Data.Report.Helper.T061015.T961015008Helper; } }
 
         private void SetText(int row, int column, decimal value) { UserControlReturn.SetEditorValue(row, column, value); }
 

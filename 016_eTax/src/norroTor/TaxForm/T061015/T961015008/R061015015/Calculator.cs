@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061015.T961015008.R061015015
+namespace eTax.TaxForm.T061015.T961015008.R061015015
 {
 	/// <summary>
 	/// Holds no state or members; only constructing an instance is possible.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015015
+namespace eTax.TaxForm.T061015.T961015008.R061015015
 {
 	/// <summary>
 	/// 合并利润表填报表体校验 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015019
+namespace eTax.TaxForm.T061015.T961015008.R061015019
 {
     public class Validator : ValidatorBase
     {

@@ -1,15 +1,15 @@
 using System.Collections.Generic;
-using norroTor.TaxForm.T061015;
+using eTax.TaxForm.T061015;
 using FarPoint.Win.Spread;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015020
+namespace eTax.TaxForm.T061015.T961015008.R061015020
 {
     public class Validator
         : ValidatorBase
     {
         private decimal getValue(int row, int column)
         {
-            return norroTor.Library.Report.ToDecimal(UserControlReturn.GetSpreadValue(row, column));
+            return eTax.Library.Report.ToDecimal(UserControlReturn.GetSpreadValue(row, column));
         }
 
         /// <summary>
@@ -24,34 +24,34 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015020
             {
                 // Both sides are rounded first, so differences that vanish after rounding raise no
                 // error.
-                if (norroTor.Library.Report.Round(getValue(row, 2)) < norroTor.Library.Report.Round(getValue(row, 3)))
+                if (eTax.Library.Report.Round(getValue(row, 2)) < eTax.Library.Report.Round(getValue(row, 3)))
                 {
                     result.Add("A105040,第" + row + "行第2列“财政性资金”应大于等于第" + row +
                         "行第3列“其中：符合不征税收入条件的财政性资金金额”。");
                 }
-                if (norroTor.Library.Report.Round(getValue(row, 3)) < norroTor.Library.Report.Round(getValue(row, 4)))
+                if (eTax.Library.Report.Round(getValue(row, 3)) < eTax.Library.Report.Round(getValue(row, 4)))
                 {
                     result.Add("A105040,第" + row + "行第3列“财政性资金中符合不征税收入条件的财政性资金金额”应大于等于第" + row +
                         "行第4列“财政性资金中符合不征税收入条件的财政性资金的计入本年损益的金额”。");
                 }
-                if (norroTor.Library.Report.Round(getValue(row, 10)) < norroTor.Library.Report.Round(getValue(row, 11)))
+                if (eTax.Library.Report.Round(getValue(row, 10)) < eTax.Library.Report.Round(getValue(row, 11)))
                 {
                     result.Add("A105040,第" + row + "行第10列“本年支出情况支出金额”应大于等于第" + row +
                         "行第11列“本年支出情况中费用化支出金额”。");
                 }
-                if (norroTor.Library.Report.Round(getValue(row, 12)) < norroTor.Library.Report.Round(getValue(row, 13)))
+                if (eTax.Library.Report.Round(getValue(row, 12)) < eTax.Library.Report.Round(getValue(row, 13)))
                 {
                     result.Add("A105040,第" + row + "行第12列“结余金额”应大于等于第" + row +
                         "行第13列“其中：上缴财政金额”。");
                 }
                 // Together with the check above, spending may not exceed the non-taxable amount
                 // even when column 4 is lower.
-                if (norroTor.Library.Report.Round(getValue(row, 10)) > norroTor.Library.Report.Round(getValue(row, 3)))
+                if (eTax.Library.Report.Round(getValue(row, 10)) > eTax.Library.Report.Round(getValue(row, 3)))
                 {
                     result.Add("A105040,第" + row + "行第10列“本年支出情况支出金额”应小于等于第" + row +
                         "行第3列“其中：符合不征税收入条件的财政性资金金额”。");
                 }
-                if (norroTor.Library.Report.Round(getValue(row, 12)) < 0)
+                if (eTax.Library.Report.Round(getValue(row, 12)) < 0)
                 {
                     result.Add("A105040,第" + row + "行第12列“本年结余情况的结余金额”应大于等于0。");
                 }
@@ -59,9 +59,9 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015020
                 // them.
                 if (row != 1)
                 {
-                    decimal dQnNc = norroTor.Library.Report.Round(getValue(row, 12));
-                    decimal dXjSjJy = norroTor.Library.Report.Round(getValue(row, 13));
-                    decimal dNcCxDg = norroTor.Library.Report.Round(getValue(row, 14));
+                    decimal dQnNc = eTax.Library.Report.Round(getValue(row, 12));
+                    decimal dXjSjJy = eTax.Library.Report.Round(getValue(row, 13));
+                    decimal dNcCxDg = eTax.Library.Report.Round(getValue(row, 14));
 
                     // Column 14 must fit within the balance left after column 13, e.g. 12 = 100
                     // and 13 = 30 allows 0 to 70.

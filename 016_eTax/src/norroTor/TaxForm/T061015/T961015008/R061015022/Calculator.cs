@@ -1,6 +1,6 @@
-using norroTorLib = norroTor.Library;
+using eTaxLib = eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015022
+namespace eTax.TaxForm.T061015.T961015008.R061015022
 {
     public class Calculator : ReturnCalculatorBase
     {
@@ -10,7 +10,7 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015022
 			// Indices are one-based, so this fires only for row 3, column 2, when it exceeds row 2
 			// above it.
 			if (changedRow - 1 == 2 && changedColumn - 1 == 1
-				&& norroTorLib.Report.ToDecimal(GetSpreadValue(changedRow - 1, changedColumn - 1)) > norroTorLib.Report.ToDecimal(GetSpreadValue(changedRow - 1 - 1, changedColumn - 1)))
+				&& eTaxLib.Report.ToDecimal(GetSpreadValue(changedRow - 1, changedColumn - 1)) > eTaxLib.Report.ToDecimal(GetSpreadValue(changedRow - 1 - 1, changedColumn - 1)))
 			{
 				SetSpreadValue(changedRow - 1, changedColumn - 1, 0M);
 			}

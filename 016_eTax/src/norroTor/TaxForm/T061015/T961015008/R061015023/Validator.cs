@@ -1,8 +1,8 @@
-using norroTor.TaxForm.T061015;
+using eTax.TaxForm.T061015;
 using Microsoft.Office.Interop.Excel;
-using norroTor.Library;
-using norroTor.Data.Resource;
-using norroTor.Data.Report;
+using eTax.Library;
+using eTax.Data.Resource;
+using eTax.Data.Report;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using FarPoint.Win.Spread;
 using DevExpress.XtraGrid.Columns;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015023
+namespace eTax.TaxForm.T061015.T961015008.R061015023
 {
     /// <summary>
     /// Exposes typed cell access to the return grid; it adds no rules of its own.
@@ -21,9 +21,9 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015023
         /// <summary>
         /// The cast yields null when the base helper is of another type.
         /// </summary>
-        private norroTor.Data.Report.Helper.T061015.T961015008Helper QYSDSHelper
+        private eTax.Data.Report.Helper.T061015.T961015008Helper QYSDSHelper
         {
-            get { return helper as norroTor.Data.Report.Helper.T061015.T961015008Helper; }
+            get { return helper as eTax.Data.Report.Helper.T061015.T961015008Helper; }
         }
 
         /// <summary>

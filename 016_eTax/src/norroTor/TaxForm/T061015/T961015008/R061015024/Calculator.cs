@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061015.T961015008.R061015024
+namespace eTax.TaxForm.T061015.T961015008.R061015024
 {
     /// <summary>
     /// Declares no members, so nothing is calculated for this schedule.

@@ -1,8 +1,8 @@
-namespace norroTor.TaxForm.T061015.T961015008.R061015025
+namespace eTax.TaxForm.T061015.T961015008.R061015025
 {
 	using System.Windows.Forms;
-	using norroTor.Library;
-	using norroTor.Data;
+	using eTax.Library;
+	using eTax.Data;
 	using DevExpress.Utils;
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraGrid.Columns;

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using FarPoint.Win.Spread;
-using norroTor.Library;
-using norroTor.Data;
-using norroTor.Controller.Controllers;
-using norroTor.Controller.Models;
+using eTax.Library;
+using eTax.Data;
+using eTax.Controller.Controllers;
+using eTax.Controller.Models;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015025
+namespace eTax.TaxForm.T061015.T961015008.R061015025
 {
     public class Validator : ValidatorBase
     {

@@ -1,7 +1,7 @@
-namespace norroTor.TaxForm.T061015.T961015008.R061015027
+namespace eTax.TaxForm.T061015.T961015008.R061015027
 {
-	using norroTor.Library;
-	using norroTor.Data;
+	using eTax.Library;
+	using eTax.Data;
 	using DevExpress.XtraEditors;
 
 	/// <summary>

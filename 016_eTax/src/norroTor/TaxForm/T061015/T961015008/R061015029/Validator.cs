@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using norroTor.Domain;
-using norroTor.Domain.Entity;
-using norroTor.Library;
-using norroTor.Controller;
+using eTax.Domain;
+using eTax.Domain.Entity;
+using eTax.Library;
+using eTax.Controller;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015029
+namespace eTax.TaxForm.T061015.T961015008.R061015029
 {
     /// <summary>
     /// Checks one page of the return: rows 1, 9, 16 and 19 must not be negative, and rows 20 and 21
@@ -22,12 +22,12 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015029
             foreach (int iRow in lstR1)
             {
                 // Column 1 holds each row's amount. A value of exactly zero passes both checks.
-                if(norroTor.Library.Report.ToDecimal(GetSpreadValue(iRow, 1)) < 0)
+                if(eTax.Library.Report.ToDecimal(GetSpreadValue(iRow, 1)) < 0)
                     errors.Add("A105110第" + iRow + "行应大于等于0！");
             }
             foreach (int iRow in lstR2)
             {
-                if (norroTor.Library.Report.ToDecimal(GetSpreadValue(iRow, 1)) > 0)
+                if (eTax.Library.Report.ToDecimal(GetSpreadValue(iRow, 1)) > 0)
                     errors.Add("A105110第" + iRow + "行应小于等于0！");
             }
             return errors;

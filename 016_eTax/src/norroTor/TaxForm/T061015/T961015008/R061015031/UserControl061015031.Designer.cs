@@ -10,7 +10,7 @@ using System.Security;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015031
+namespace eTax.TaxForm.T061015.T961015008.R061015031
 {
     public partial class UserControl061015031 : UserControlReturnBase
     {

@@ -6,11 +6,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using norroTor;
+using eTax;
 using FarPoint.Win.Spread.CellType;
 using System.Windows.Forms;
-using norroTor.Library;
-namespace norroTor.TaxForm.T061015.T961015008.R061015031
+using eTax.Library;
+namespace eTax.TaxForm.T061015.T961015008.R061015031
 {
 	public partial class UserControl061015031 : UserControlReturnBase
     {

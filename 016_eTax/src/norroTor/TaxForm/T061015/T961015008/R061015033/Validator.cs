@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T061015.T961015008.R061015033
+namespace eTax.TaxForm.T061015.T961015008.R061015033
 {
     using System;
     using System.Collections.Generic;
@@ -28,74 +28,74 @@ namespace norroTor.TaxForm.T061015.T961015008.R061015033
             int rowIndex = 1;
             foreach (DataRow row in dataTableTZSYMXB.Rows)
             {
-                if (norroTor.Library.Report.StringLength(norroTor.Library.Report.ToString(row["btzqy"])) > 300)
+                if (eTax.Library.Report.StringLength(eTax.Library.Report.ToString(row["btzqy"])) > 300)
                 {
                     list.Add("A107011,第" + rowIndex + "行被投资企业长度不得大于300！");
                 }
                 // Both bounds are inclusive: 0 and 1 pass, while 1.000001 or -0.01 fail.
-                if (norroTor.Library.Report.ToDecimal(row["tzbl"]) < decimal.Zero || norroTor.Library.Report.ToDecimal(row["tzbl"]) > decimal.One)
+                if (eTax.Library.Report.ToDecimal(row["tzbl"]) < decimal.Zero || eTax.Library.Report.ToDecimal(row["tzbl"]) > decimal.One)
                 {
                     list.Add("A107011,第" + rowIndex + "行第5列投资比例应为数字,且整数部分最多1位,且小数部分最多6位,且数值<=1！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["chjstzqrjejstzbl"]) < decimal.Zero || norroTor.Library.Report.ToDecimal(row["chjstzqrjejstzbl"]) > decimal.One)
+                if (eTax.Library.Report.ToDecimal(row["chjstzqrjejstzbl"]) < decimal.Zero || eTax.Library.Report.ToDecimal(row["chjstzqrjejstzbl"]) > decimal.One)
                 {
                     list.Add("A107011,第" + rowIndex + "行减少投资比例不得小于0或大于1！");
                 }
                 // This format check runs separately from the empty check further down, so an empty
                 // code can add two messages for the same row.
-                if (!norroTor.Library.Report.CheckSocialCreditCode(norroTor.Library.Report.ToString(row["btzqyshxydm"])))
+                if (!eTax.Library.Report.CheckSocialCreditCode(eTax.Library.Report.ToString(row["btzqyshxydm"])))
                 {
                     list.Add("A107011,第" + rowIndex + "行被投资企业社会信用代码输入不正确！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["tzcb"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["tzcb"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行第4列投资成本不得小于0！");
                 }
                 // The decision date must fall within BeginDate..EndDate inclusive. This check also
                 // runs when the date cell is empty, with whatever toDateTime returns for it.
-                if (norroTor.Library.Report.toDateTime(row["btzlrfpqrjejdsj"].ToString()) < this.helper.BeginDate || norroTor.Library.Report.toDateTime(row["btzlrfpqrjejdsj"].ToString()) > this.helper.EndDate)
+                if (eTax.Library.Report.toDateTime(row["btzlrfpqrjejdsj"].ToString()) < this.helper.BeginDate || eTax.Library.Report.toDateTime(row["btzlrfpqrjejdsj"].ToString()) > this.helper.EndDate)
                 {
                     list.Add("A107011,第" + rowIndex + "行被投资企业做出利润分配或转股决定时间不得超过申报属期！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["btzlrfpqrjesyje"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["btzlrfpqrjesyje"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行第7列依决定归属于本公司的股息、红利等权益性投资收益金额不得小于0！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["btzqsqrjeqssyzc"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["btzqsqrjeqssyzc"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行第8列分得的被投资企业清算剩余资产不得小于0！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["btzqsqrjeljwfplryygj"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["btzqsqrjeljwfplryygj"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行9列被清算企业累计未分配利润和累计盈余公积应享有部分不得小于0！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["chjstzqrjezc"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["chjstzqrjezc"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行第11列从被投资企业撤回或减少投资取得的资产不得小于0！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["chjstzqrjeljwfplryygj"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["chjstzqrjeljwfplryygj"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行第15列撤回或减少投资应享有被投资企业累计未分配利润和累计盈余公积不得小于0！");
                 }
-                if (norroTor.Library.Report.ToDecimal(row["chjstzqrjeyqrgxsd"]) < decimal.Zero)
+                if (eTax.Library.Report.ToDecimal(row["chjstzqrjeyqrgxsd"]) < decimal.Zero)
                 {
                     list.Add("A107011,第" + rowIndex + "行第16列应确认的股息所得不得小于0！");
                 }
-                if (norroTor.Library.Report.ToString(row["btzqyshxydm"]) == "")
+                if (eTax.Library.Report.ToString(row["btzqyshxydm"]) == "")
                 {
                     list.Add("A107011,第" + rowIndex + "行被投资企业社会信用代码不得为空！");
                 }
-                if (norroTor.Library.Report.ToString(row["btzqy"]) == "")
+                if (eTax.Library.Report.ToString(row["btzqy"]) == "")
                 {
                     list.Add("A107011,第" + rowIndex + "行被投资企业不得为空！");
                 }
-                if (norroTor.Library.Report.ToString(row["tzxz"]) == "")
+                if (eTax.Library.Report.ToString(row["tzxz"]) == "")
                 {
                     list.Add("A107011,第" + rowIndex + "行投资性质不得为空！");
                 }
                 // Applies only when the amount in column 7 is above zero; with a zero or negative
                 // amount the decision date may be left blank.
-                if (norroTor.Library.Report.ToDecimal(row["btzlrfpqrjesyje"]) > decimal.Zero && norroTor.Library.Report.ToString(row["btzlrfpqrjejdsj"]) == "")
+                if (eTax.Library.Report.ToDecimal(row["btzlrfpqrjesyje"]) > decimal.Zero && eTax.Library.Report.ToString(row["btzlrfpqrjejdsj"]) == "")
                 {
                     list.Add("A107011,第" + rowIndex + "行依决定归属于本公司的股息、红利等权益性投资收益金额大于0时，被投资企业做出利润分配或转股决定时间不得为空！");
                 }

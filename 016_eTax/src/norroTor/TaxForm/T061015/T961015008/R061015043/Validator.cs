@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using norroTor.Controller;
+using eTax.Controller;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015043
+namespace eTax.TaxForm.T061015.T961015008.R061015043
 {
 	internal class Validator : ValidatorBase
 	{

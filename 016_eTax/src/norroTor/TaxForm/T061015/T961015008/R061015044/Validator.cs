@@ -1,9 +1,9 @@
-using norroTor.Controller;
-using norroTor.Library;
+using eTax.Controller;
+using eTax.Library;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Collections.Generic;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015044
+namespace eTax.TaxForm.T061015.T961015008.R061015044
 {
     public class Validator : ValidatorBase
     {

@@ -1,18 +1,18 @@
 using System;
 using System.Windows.Forms;
-using norroTor.Controller;
-using norroTor.Data;
-using norroTor.Library;
+using eTax.Controller;
+using eTax.Data;
+using eTax.Library;
 using FarPoint.Win.Spread;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015047
+namespace eTax.TaxForm.T061015.T961015008.R061015047
 {
     public class Calculator : ReturnCalculatorBase
     {
         public override void CalculateReference(UserControlReturnBase changedReturn, int changedRow, int changedColumn)
         {
 
-            if (changedReturn is norroTor.TaxForm.T061015.T961015008.R061015009.UserControl061015009)
+            if (changedReturn is eTax.TaxForm.T061015.T961015008.R061015009.UserControl061015009)
                 Calculate061015047(changedReturn, changedRow, changedColumn);
         }
 

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using norroTor.Data;
-using norroTor.Library;
+using eTax.Data;
+using eTax.Library;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015048
+namespace eTax.TaxForm.T061015.T961015008.R061015048
 {
     /// <summary>
     /// Checks the allocation ratio of each row in the JSB table.

@@ -3,11 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using norroTor.Base;
-using norroTor.Library;
-namespace norroTor.TaxForm.T061015.T961015008.R061015115
+using eTax.Base;
+using eTax.Library;
+namespace eTax.TaxForm.T061015.T961015008.R061015115
 {
-    public partial class UserControl061015115a : norroTor.Base.UserControlReturnBase
+    public partial class UserControl061015115a : eTax.Base.UserControlReturnBase
     {
         #region 计算公式
         /// <summary>

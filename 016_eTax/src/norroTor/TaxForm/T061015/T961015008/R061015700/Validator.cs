@@ -7,13 +7,13 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit.Model;
-using norroTor.Controller;
-using norroTor.Library;
+using eTax.Controller;
+using eTax.Library;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015700
+namespace eTax.TaxForm.T061015.T961015008.R061015700
 {
     /// <summary>
     /// 股权划转交付明细表

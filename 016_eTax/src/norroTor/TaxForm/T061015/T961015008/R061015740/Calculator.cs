@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using norroTor.Controller;
-using norroTor.Library;
+using eTax.Controller;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T061015.T961015008.R061015740
+namespace eTax.TaxForm.T061015.T961015008.R061015740
 {
     public class Calculator : ReturnCalculatorBase
     {

@@ -1,6 +1,6 @@
-using norroTor.Library.UIControls;
+using eTax.Library.UIControls;
 
-namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
+namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
 {
     partial class FormNsywzz011035000
     {
@@ -31,16 +31,16 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
         private void InitializeComponent()
         {
             this.panel1 = new System.Windows.Forms.Panel();
-            this.stateButtonUnCancel = new norroTor.Library.UIControls.StateButton();
-            this.stateButtonCancel = new norroTor.Library.UIControls.StateButton();
+            this.stateButtonUnCancel = new eTax.Library.UIControls.StateButton();
+            this.stateButtonCancel = new eTax.Library.UIControls.StateButton();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.dateTimePickerZCSJ = new norroTor.Library.UIControls.norroTorDateTimePicker();
-            this.dateTimePickerZZSJ = new norroTor.Library.UIControls.norroTorDateTimePicker();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel25 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel21 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.labelTypeName = new norroTor.Library.UIControls.NorrotorLabel();
+            this.dateTimePickerZCSJ = new eTax.Library.UIControls.eTaxDateTimePicker();
+            this.dateTimePickerZZSJ = new eTax.Library.UIControls.eTaxDateTimePicker();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel20 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel25 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel21 = new eTax.Library.UIControls.EtaxLabel();
+            this.labelTypeName = new eTax.Library.UIControls.EtaxLabel();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
@@ -58,9 +58,9 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             // stateButtonUnCancel
             // 
             this.stateButtonUnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.stateButtonUnCancel.BackgroundImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_DefaultBackImg;
+            this.stateButtonUnCancel.BackgroundImage = global::eTax.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_DefaultBackImg;
             this.stateButtonUnCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.stateButtonUnCancel.EnterBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_EnterBackImg;
+            this.stateButtonUnCancel.EnterBackImage = global::eTax.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_EnterBackImg;
             this.stateButtonUnCancel.EnterForeColor = System.Drawing.Color.Empty;
             this.stateButtonUnCancel.FlatAppearance.BorderColor = System.Drawing.Color.White;
             this.stateButtonUnCancel.FlatAppearance.BorderSize = 0;
@@ -70,7 +70,7 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             this.stateButtonUnCancel.IsSelected = false;
             this.stateButtonUnCancel.Location = new System.Drawing.Point(213, 7);
             this.stateButtonUnCancel.Name = "stateButtonUnCancel";
-            this.stateButtonUnCancel.SelectedBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_ClickedBackImg;
+            this.stateButtonUnCancel.SelectedBackImage = global::eTax.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_ClickedBackImg;
             this.stateButtonUnCancel.Size = new System.Drawing.Size(180, 30);
             this.stateButtonUnCancel.TabIndex = 19;
             this.stateButtonUnCancel.Text = "撤销纳税义务终止";
@@ -81,9 +81,9 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             // stateButtonCancel
             // 
             this.stateButtonCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.stateButtonCancel.BackgroundImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_DefaultBackImg;
+            this.stateButtonCancel.BackgroundImage = global::eTax.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_DefaultBackImg;
             this.stateButtonCancel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.stateButtonCancel.EnterBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_EnterBackImg;
+            this.stateButtonCancel.EnterBackImage = global::eTax.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_EnterBackImg;
             this.stateButtonCancel.EnterForeColor = System.Drawing.Color.Empty;
             this.stateButtonCancel.FlatAppearance.BorderColor = System.Drawing.Color.White;
             this.stateButtonCancel.FlatAppearance.BorderSize = 0;
@@ -93,7 +93,7 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             this.stateButtonCancel.IsSelected = false;
             this.stateButtonCancel.Location = new System.Drawing.Point(23, 7);
             this.stateButtonCancel.Name = "stateButtonCancel";
-            this.stateButtonCancel.SelectedBackImage = global::norroTor.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_ClickedBackImg;
+            this.stateButtonCancel.SelectedBackImage = global::eTax.TaxForm.ZALRATOR.Properties.Resources.Btn_Blue_ClickedBackImg;
             this.stateButtonCancel.Size = new System.Drawing.Size(180, 30);
             this.stateButtonCancel.TabIndex = 18;
             this.stateButtonCancel.Text = "纳税义务终止确认";
@@ -104,10 +104,10 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             // 
             this.panel2.Controls.Add(this.dateTimePickerZCSJ);
             this.panel2.Controls.Add(this.dateTimePickerZZSJ);
-            this.panel2.Controls.Add(this.norrotorLabel1);
-            this.panel2.Controls.Add(this.norrotorLabel20);
-            this.panel2.Controls.Add(this.norrotorLabel25);
-            this.panel2.Controls.Add(this.norrotorLabel21);
+            this.panel2.Controls.Add(this.etaxLabel1);
+            this.panel2.Controls.Add(this.etaxLabel20);
+            this.panel2.Controls.Add(this.etaxLabel25);
+            this.panel2.Controls.Add(this.etaxLabel21);
             this.panel2.Controls.Add(this.labelTypeName);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel2.Location = new System.Drawing.Point(0, 340);
@@ -136,51 +136,51 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             this.dateTimePickerZZSJ.TabIndex = 279;
             this.dateTimePickerZZSJ.Value = new System.DateTime(0L);
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Location = new System.Drawing.Point(580, 40);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel1.TabIndex = 278;
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel1.Location = new System.Drawing.Point(580, 40);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel1.TabIndex = 278;
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel20
+            // etaxLabel20
             // 
-            this.norrotorLabel20.Location = new System.Drawing.Point(201, 40);
-            this.norrotorLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel20.Name = "norrotorLabel20";
-            this.norrotorLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel20.ShowRedStar = false;
-            this.norrotorLabel20.Size = new System.Drawing.Size(200, 28);
-            this.norrotorLabel20.TabIndex = 276;
-            this.norrotorLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel20.Location = new System.Drawing.Point(201, 40);
+            this.etaxLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel20.Name = "norrotorLabel20";
+            this.etaxLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel20.ShowRedStar = false;
+            this.etaxLabel20.Size = new System.Drawing.Size(200, 28);
+            this.etaxLabel20.TabIndex = 276;
+            this.etaxLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel25
+            // etaxLabel25
             // 
-            this.norrotorLabel25.Location = new System.Drawing.Point(21, 40);
-            this.norrotorLabel25.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel25.Name = "norrotorLabel25";
-            this.norrotorLabel25.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel25.ShowRedStar = false;
-            this.norrotorLabel25.Size = new System.Drawing.Size(180, 28);
-            this.norrotorLabel25.TabIndex = 275;
-            this.norrotorLabel25.Text = "房屋转出时间";
-            this.norrotorLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel25.Location = new System.Drawing.Point(21, 40);
+            this.etaxLabel25.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel25.Name = "norrotorLabel25";
+            this.etaxLabel25.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel25.ShowRedStar = false;
+            this.etaxLabel25.Size = new System.Drawing.Size(180, 28);
+            this.etaxLabel25.TabIndex = 275;
+            this.etaxLabel25.Text = "房屋转出时间";
+            this.etaxLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel21
+            // etaxLabel21
             // 
-            this.norrotorLabel21.Location = new System.Drawing.Point(401, 40);
-            this.norrotorLabel21.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel21.Name = "norrotorLabel21";
-            this.norrotorLabel21.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel21.ShowRedStar = false;
-            this.norrotorLabel21.Size = new System.Drawing.Size(180, 28);
-            this.norrotorLabel21.TabIndex = 274;
-            this.norrotorLabel21.Text = "纳税义务终止时间";
-            this.norrotorLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.etaxLabel21.Location = new System.Drawing.Point(401, 40);
+            this.etaxLabel21.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel21.Name = "norrotorLabel21";
+            this.etaxLabel21.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel21.ShowRedStar = false;
+            this.etaxLabel21.Size = new System.Drawing.Size(180, 28);
+            this.etaxLabel21.TabIndex = 274;
+            this.etaxLabel21.Text = "纳税义务终止时间";
+            this.etaxLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // labelTypeName
             // 
@@ -219,13 +219,13 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
         private Library.UIControls.StateButton stateButtonUnCancel;
         private Library.UIControls.StateButton stateButtonCancel;
         private System.Windows.Forms.Panel panel2;
-        private norroTorDateTimePicker dateTimePickerZCSJ;
-        private norroTorDateTimePicker dateTimePickerZZSJ;
-        private NorrotorLabel norrotorLabel1;
-        private NorrotorLabel norrotorLabel20;
-        private NorrotorLabel norrotorLabel25;
-        private NorrotorLabel norrotorLabel21;
-        private NorrotorLabel labelTypeName;
+        private eTaxDateTimePicker dateTimePickerZCSJ;
+        private eTaxDateTimePicker dateTimePickerZZSJ;
+        private EtaxLabel etaxLabel1;
+        private EtaxLabel etaxLabel20;
+        private EtaxLabel etaxLabel25;
+        private EtaxLabel etaxLabel21;
+        private EtaxLabel labelTypeName;
 
     }
 }

@@ -1,27 +1,27 @@
 using System;
 using System.Windows.Forms;
-using norroTor.TaxForm.T002009000.R002009000;
-using norroTor.Controller;
+using eTax.TaxForm.T002009000.R002009000;
+using eTax.Controller;
 using System.Drawing.Printing;
-using norroTor.Data.Report.Helper;
-using norroTor.Library.Utility;
-using norroTor.Library.UIControls;
-using norroTor.Data.Extract.Report;
-using norroTor.Data.Protocol.Declare;
-using norroTor.Data.Protocol.Register;
-using norroTor.Data.Protocol.Enum;
-using norroTor.TaxForm.T027031;
-using norroTor.TaxForm.T040001.PersonSoftFileTax;
+using eTax.Data.Report.Helper;
+using eTax.Library.Utility;
+using eTax.Library.UIControls;
+using eTax.Data.Extract.Report;
+using eTax.Data.Protocol.Declare;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Protocol.Enum;
+using eTax.TaxForm.T027031;
+using eTax.TaxForm.T040001.PersonSoftFileTax;
 
-namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
+namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
 {
     public partial class FormNsywzz011035000 : Form
     {
         private Data.Report.Helper.ReportHelper helper;
         UserControl011035000 control = new UserControl011035000();
         Mediator myMediator = null;
-        private norroTor.TaxForm.ZALRATOR.T011035003.Mediator myMediator1 = null;
-        public FormNsywzz011035000(UserControlReportBase parentReport, norroTor.Data.Report.Helper.ReportHelper helper, MediatorBase mediator)
+        private eTax.TaxForm.ZALRATOR.T011035003.Mediator myMediator1 = null;
+        public FormNsywzz011035000(UserControlReportBase parentReport, eTax.Data.Report.Helper.ReportHelper helper, MediatorBase mediator)
         {
             InitializeComponent();
             this.helper = helper;
@@ -34,7 +34,7 @@ namespace norroTor.TaxForm.ZALRATOR.T011035002.R011035000
             this.Controls.Add(control);
             control.Dock = System.Windows.Forms.DockStyle.Fill;
             myMediator = mediator as Mediator;
-            myMediator1 = mediator as norroTor.TaxForm.ZALRATOR.T011035003.Mediator;
+            myMediator1 = mediator as eTax.TaxForm.ZALRATOR.T011035003.Mediator;
             // A stored transfer date means the termination is already recorded. Only the reversal
             // button is shown, moved into the confirm button's slot.
             if (!string.IsNullOrEmpty(control.CZRSJ))

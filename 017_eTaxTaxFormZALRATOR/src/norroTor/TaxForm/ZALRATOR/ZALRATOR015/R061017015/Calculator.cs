@@ -1,8 +1,8 @@
 using System.Security.Cryptography;
-using norroTorXmlX;
-using norroTorXmlX.Retn;
+using eTaxXmlX;
+using eTaxXmlX.Retn;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR015.R061017015
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR015.R061017015
 {
     /// <summary>
     /// Adds no calculation steps; every result for this form comes from ReturnCalculatorBase.

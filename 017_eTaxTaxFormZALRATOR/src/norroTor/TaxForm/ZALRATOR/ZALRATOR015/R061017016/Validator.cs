@@ -1,7 +1,7 @@
-using norroTorXmlX;
-using norroTorXmlX.Retn;
+using eTaxXmlX;
+using eTaxXmlX.Retn;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR015.R061017016
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR015.R061017016
 {
     /// <summary>
     /// Adds no rules of its own; every check for this form comes from ValidatorBase.

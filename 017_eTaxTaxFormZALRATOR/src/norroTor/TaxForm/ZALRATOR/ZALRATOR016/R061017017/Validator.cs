@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR016.R061017017
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017017
 {
     /// <summary>
     /// Checks grid B17 so that every row holding data names its vessel type.

@@ -1,13 +1,13 @@
 using System.Collections.Generic;
-using norroTor.Data;
-using norroTor.Library;
+using eTax.Data;
+using eTax.Library;
 using DevExpress.XtraEditors.DXErrorProvider;
-using norroTor.TaxForm.ZALRATOR.ZALRATOR018.R061017018;
+using eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018;
 using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
-using norroTor.Data.Report.Helper.T161001;
+using eTax.Data.Report.Helper.T161001;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR018.R061017018
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
 {
     /// <summary>
     /// 计算类

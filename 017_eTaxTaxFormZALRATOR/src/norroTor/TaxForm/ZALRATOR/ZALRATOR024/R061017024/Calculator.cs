@@ -1,13 +1,13 @@
-using norroTor.Controller;
+using eTax.Controller;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017024
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017024
 {
     public class Calculator : ReturnCalculatorBase
     {

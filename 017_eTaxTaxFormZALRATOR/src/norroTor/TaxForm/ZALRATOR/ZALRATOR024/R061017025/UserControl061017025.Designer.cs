@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025
 {
     partial class UserControl061017025
     {
@@ -15,38 +15,38 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
 
         private void InitializeComponent()
         {
-            this.label1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.label4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrsbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.nsrmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.tbrq = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.lc2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel29 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel28 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel27 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel26 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel24 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.bdcxmbh = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmdz = new norroTor.Library.UIControls.NorrotorLabel();
-            this.xmmc = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel18 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.label1 = new eTax.Library.UIControls.EtaxLabel();
+            this.label4 = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrsbh = new eTax.Library.UIControls.EtaxLabel();
+            this.nsrmc = new eTax.Library.UIControls.EtaxLabel();
+            this.tbrq = new eTax.Library.UIControls.EtaxLabel();
+            this.lc3 = new eTax.Library.UIControls.EtaxLabel();
+            this.lc2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel29 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel28 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel27 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel26 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel24 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel16 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel13 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel14 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel15 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel10 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel11 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel12 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel8 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel9 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel5 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
+            this.bdcxmbh = new eTax.Library.UIControls.EtaxLabel();
+            this.xmdz = new eTax.Library.UIControls.EtaxLabel();
+            this.xmmc = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel17 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel18 = new eTax.Library.UIControls.EtaxLabel();
             this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
             this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
             this.panelContent.SuspendLayout();
@@ -60,31 +60,31 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel13);
-            this.panelBody.Controls.Add(this.norrotorLabel14);
+            this.panelBody.Controls.Add(this.etaxLabel13);
+            this.panelBody.Controls.Add(this.etaxLabel14);
             this.panelBody.Controls.Add(this.xmdz);
             this.panelBody.Controls.Add(this.xmmc);
             this.panelBody.Controls.Add(this.bdcxmbh);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel5);
             this.panelBody.Controls.Add(this.lc3);
             this.panelBody.Controls.Add(this.lc2);
-            this.panelBody.Controls.Add(this.norrotorLabel29);
-            this.panelBody.Controls.Add(this.norrotorLabel28);
-            this.panelBody.Controls.Add(this.norrotorLabel27);
-            this.panelBody.Controls.Add(this.norrotorLabel26);
-            this.panelBody.Controls.Add(this.norrotorLabel24);
-            this.panelBody.Controls.Add(this.norrotorLabel16);
-            this.panelBody.Controls.Add(this.norrotorLabel15);
-            this.panelBody.Controls.Add(this.norrotorLabel10);
-            this.panelBody.Controls.Add(this.norrotorLabel11);
-            this.panelBody.Controls.Add(this.norrotorLabel12);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
-            this.panelBody.Controls.Add(this.norrotorLabel9);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
-            this.panelBody.Controls.Add(this.norrotorLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel29);
+            this.panelBody.Controls.Add(this.etaxLabel28);
+            this.panelBody.Controls.Add(this.etaxLabel27);
+            this.panelBody.Controls.Add(this.etaxLabel26);
+            this.panelBody.Controls.Add(this.etaxLabel24);
+            this.panelBody.Controls.Add(this.etaxLabel16);
+            this.panelBody.Controls.Add(this.etaxLabel15);
+            this.panelBody.Controls.Add(this.etaxLabel10);
+            this.panelBody.Controls.Add(this.etaxLabel11);
+            this.panelBody.Controls.Add(this.etaxLabel12);
+            this.panelBody.Controls.Add(this.etaxLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel1);
             this.panelBody.Location = new System.Drawing.Point(0, 95);
             this.panelBody.Size = new System.Drawing.Size(857, 295);
             // 
@@ -95,8 +95,8 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             // 
             // panelHead
             // 
-            this.panelHead.Controls.Add(this.norrotorLabel17);
-            this.panelHead.Controls.Add(this.norrotorLabel18);
+            this.panelHead.Controls.Add(this.etaxLabel17);
+            this.panelHead.Controls.Add(this.etaxLabel18);
             this.panelHead.Controls.Add(this.dateTimePicker2);
             this.panelHead.Controls.Add(this.dateTimePicker1);
             this.panelHead.Controls.Add(this.label1);
@@ -186,225 +186,225 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             this.lc2.Text = "2";
             this.lc2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel29
+            // etaxLabel29
             // 
-            this.norrotorLabel29.Location = new System.Drawing.Point(24, 177);
-            this.norrotorLabel29.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel29.Name = "norrotorLabel29";
-            this.norrotorLabel29.ShowRedStar = false;
-            this.norrotorLabel29.Size = new System.Drawing.Size(322, 28);
-            this.norrotorLabel29.TabIndex = 143;
-            this.norrotorLabel29.Text = "扣除项目金额合计3=1×2";
-            this.norrotorLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel29.Location = new System.Drawing.Point(24, 177);
+            this.etaxLabel29.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel29.Name = "norrotorLabel29";
+            this.etaxLabel29.ShowRedStar = false;
+            this.etaxLabel29.Size = new System.Drawing.Size(322, 28);
+            this.etaxLabel29.TabIndex = 143;
+            this.etaxLabel29.Text = "扣除项目金额合计3=1×2";
+            this.etaxLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel28
+            // etaxLabel28
             // 
-            this.norrotorLabel28.Location = new System.Drawing.Point(24, 205);
-            this.norrotorLabel28.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel28.Name = "norrotorLabel28";
-            this.norrotorLabel28.ShowRedStar = false;
-            this.norrotorLabel28.Size = new System.Drawing.Size(194, 28);
-            this.norrotorLabel28.TabIndex = 142;
-            this.norrotorLabel28.Text = "本次与转让房地产有关的营业税";
-            this.norrotorLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel28.Location = new System.Drawing.Point(24, 205);
+            this.etaxLabel28.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel28.Name = "norrotorLabel28";
+            this.etaxLabel28.ShowRedStar = false;
+            this.etaxLabel28.Size = new System.Drawing.Size(194, 28);
+            this.etaxLabel28.TabIndex = 142;
+            this.etaxLabel28.Text = "本次与转让房地产有关的营业税";
+            this.etaxLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel27
+            // etaxLabel27
             // 
-            this.norrotorLabel27.Location = new System.Drawing.Point(24, 121);
-            this.norrotorLabel27.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel27.Name = "norrotorLabel27";
-            this.norrotorLabel27.ShowRedStar = false;
-            this.norrotorLabel27.Size = new System.Drawing.Size(322, 28);
-            this.norrotorLabel27.TabIndex = 141;
-            this.norrotorLabel27.Text = "本次清算后尾盘销售的销售面积";
-            this.norrotorLabel27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel27.Location = new System.Drawing.Point(24, 121);
+            this.etaxLabel27.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel27.Name = "norrotorLabel27";
+            this.etaxLabel27.ShowRedStar = false;
+            this.etaxLabel27.Size = new System.Drawing.Size(322, 28);
+            this.etaxLabel27.TabIndex = 141;
+            this.etaxLabel27.Text = "本次清算后尾盘销售的销售面积";
+            this.etaxLabel27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel26
+            // etaxLabel26
             // 
-            this.norrotorLabel26.Location = new System.Drawing.Point(24, 149);
-            this.norrotorLabel26.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel26.Name = "norrotorLabel26";
-            this.norrotorLabel26.ShowRedStar = false;
-            this.norrotorLabel26.Size = new System.Drawing.Size(322, 28);
-            this.norrotorLabel26.TabIndex = 140;
-            this.norrotorLabel26.Text = "单位成本费用";
-            this.norrotorLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel26.Location = new System.Drawing.Point(24, 149);
+            this.etaxLabel26.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel26.Name = "norrotorLabel26";
+            this.etaxLabel26.ShowRedStar = false;
+            this.etaxLabel26.Size = new System.Drawing.Size(322, 28);
+            this.etaxLabel26.TabIndex = 140;
+            this.etaxLabel26.Text = "单位成本费用";
+            this.etaxLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel24
+            // etaxLabel24
             // 
-            this.norrotorLabel24.Location = new System.Drawing.Point(346, 121);
-            this.norrotorLabel24.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel24.Name = "norrotorLabel24";
-            this.norrotorLabel24.ShowRedStar = false;
-            this.norrotorLabel24.Size = new System.Drawing.Size(78, 28);
-            this.norrotorLabel24.TabIndex = 139;
-            this.norrotorLabel24.Text = "1";
-            this.norrotorLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel24.Location = new System.Drawing.Point(346, 121);
+            this.etaxLabel24.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel24.Name = "norrotorLabel24";
+            this.etaxLabel24.ShowRedStar = false;
+            this.etaxLabel24.Size = new System.Drawing.Size(78, 28);
+            this.etaxLabel24.TabIndex = 139;
+            this.etaxLabel24.Text = "1";
+            this.etaxLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel16
+            // etaxLabel16
             // 
-            this.norrotorLabel16.Location = new System.Drawing.Point(24, 75);
-            this.norrotorLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel16.Name = "norrotorLabel16";
-            this.norrotorLabel16.ShowRedStar = false;
-            this.norrotorLabel16.Size = new System.Drawing.Size(322, 46);
-            this.norrotorLabel16.TabIndex = 137;
-            this.norrotorLabel16.Text = "项目";
-            this.norrotorLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel16.Location = new System.Drawing.Point(24, 75);
+            this.etaxLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel16.Name = "norrotorLabel16";
+            this.etaxLabel16.ShowRedStar = false;
+            this.etaxLabel16.Size = new System.Drawing.Size(322, 46);
+            this.etaxLabel16.TabIndex = 137;
+            this.etaxLabel16.Text = "项目";
+            this.etaxLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel13
+            // etaxLabel13
             // 
-            this.norrotorLabel13.Location = new System.Drawing.Point(424, 75);
-            this.norrotorLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel13.Name = "norrotorLabel13";
-            this.norrotorLabel13.ShowRedStar = false;
-            this.norrotorLabel13.Size = new System.Drawing.Size(400, 23);
-            this.norrotorLabel13.TabIndex = 136;
-            this.norrotorLabel13.Text = "金额";
-            this.norrotorLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel13.Location = new System.Drawing.Point(424, 75);
+            this.etaxLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel13.Name = "norrotorLabel13";
+            this.etaxLabel13.ShowRedStar = false;
+            this.etaxLabel13.Size = new System.Drawing.Size(400, 23);
+            this.etaxLabel13.TabIndex = 136;
+            this.etaxLabel13.Text = "金额";
+            this.etaxLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel14
+            // etaxLabel14
             // 
-            this.norrotorLabel14.Location = new System.Drawing.Point(724, 98);
-            this.norrotorLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel14.Name = "norrotorLabel14";
-            this.norrotorLabel14.ShowRedStar = false;
-            this.norrotorLabel14.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel14.TabIndex = 135;
-            this.norrotorLabel14.Text = "合计";
-            this.norrotorLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel14.Location = new System.Drawing.Point(724, 98);
+            this.etaxLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel14.Name = "norrotorLabel14";
+            this.etaxLabel14.ShowRedStar = false;
+            this.etaxLabel14.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel14.TabIndex = 135;
+            this.etaxLabel14.Text = "合计";
+            this.etaxLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel15
+            // etaxLabel15
             // 
-            this.norrotorLabel15.Location = new System.Drawing.Point(346, 75);
-            this.norrotorLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel15.Name = "norrotorLabel15";
-            this.norrotorLabel15.ShowRedStar = false;
-            this.norrotorLabel15.Size = new System.Drawing.Size(78, 46);
-            this.norrotorLabel15.TabIndex = 134;
-            this.norrotorLabel15.Text = "行次";
-            this.norrotorLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel15.Location = new System.Drawing.Point(346, 75);
+            this.etaxLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel15.Name = "norrotorLabel15";
+            this.etaxLabel15.ShowRedStar = false;
+            this.etaxLabel15.Size = new System.Drawing.Size(78, 46);
+            this.etaxLabel15.TabIndex = 134;
+            this.etaxLabel15.Text = "行次";
+            this.etaxLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel10
+            // etaxLabel10
             // 
-            this.norrotorLabel10.Location = new System.Drawing.Point(524, 98);
-            this.norrotorLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel10.Name = "norrotorLabel10";
-            this.norrotorLabel10.ShowRedStar = false;
-            this.norrotorLabel10.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel10.TabIndex = 133;
-            this.norrotorLabel10.Text = "非普";
-            this.norrotorLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel10.Location = new System.Drawing.Point(524, 98);
+            this.etaxLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel10.Name = "norrotorLabel10";
+            this.etaxLabel10.ShowRedStar = false;
+            this.etaxLabel10.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel10.TabIndex = 133;
+            this.etaxLabel10.Text = "非普";
+            this.etaxLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel11
+            // etaxLabel11
             // 
-            this.norrotorLabel11.Location = new System.Drawing.Point(624, 98);
-            this.norrotorLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel11.Name = "norrotorLabel11";
-            this.norrotorLabel11.ShowRedStar = false;
-            this.norrotorLabel11.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel11.TabIndex = 132;
-            this.norrotorLabel11.Text = "其他";
-            this.norrotorLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel11.Location = new System.Drawing.Point(624, 98);
+            this.etaxLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel11.Name = "norrotorLabel11";
+            this.etaxLabel11.ShowRedStar = false;
+            this.etaxLabel11.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel11.TabIndex = 132;
+            this.etaxLabel11.Text = "其他";
+            this.etaxLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel12
+            // etaxLabel12
             // 
-            this.norrotorLabel12.Location = new System.Drawing.Point(424, 98);
-            this.norrotorLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel12.Name = "norrotorLabel12";
-            this.norrotorLabel12.ShowRedStar = false;
-            this.norrotorLabel12.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel12.TabIndex = 131;
-            this.norrotorLabel12.Text = "普通住宅";
-            this.norrotorLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel12.Location = new System.Drawing.Point(424, 98);
+            this.etaxLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel12.Name = "norrotorLabel12";
+            this.etaxLabel12.ShowRedStar = false;
+            this.etaxLabel12.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel12.TabIndex = 131;
+            this.etaxLabel12.Text = "普通住宅";
+            this.etaxLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel8
+            // etaxLabel8
             // 
-            this.norrotorLabel8.Location = new System.Drawing.Point(281, 47);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(100, 28);
-            this.norrotorLabel8.TabIndex = 130;
-            this.norrotorLabel8.Text = "清算时已售面积";
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel8.Location = new System.Drawing.Point(281, 47);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(100, 28);
+            this.etaxLabel8.TabIndex = 130;
+            this.etaxLabel8.Text = "清算时已售面积";
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel9
+            // etaxLabel9
             // 
-            this.norrotorLabel9.Location = new System.Drawing.Point(24, 47);
-            this.norrotorLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel9.Name = "norrotorLabel9";
-            this.norrotorLabel9.ShowRedStar = false;
-            this.norrotorLabel9.Size = new System.Drawing.Size(99, 28);
-            this.norrotorLabel9.TabIndex = 129;
-            this.norrotorLabel9.Text = "总可售面积";
-            this.norrotorLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel9.Location = new System.Drawing.Point(24, 47);
+            this.etaxLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel9.Name = "norrotorLabel9";
+            this.etaxLabel9.ShowRedStar = false;
+            this.etaxLabel9.Size = new System.Drawing.Size(99, 28);
+            this.etaxLabel9.TabIndex = 129;
+            this.etaxLabel9.Text = "总可售面积";
+            this.etaxLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel3
+            // etaxLabel3
             // 
-            this.norrotorLabel3.Location = new System.Drawing.Point(24, 24);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel3.TabIndex = 124;
-            this.norrotorLabel3.Text = "项目地址";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel3.Location = new System.Drawing.Point(24, 24);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel3.TabIndex = 124;
+            this.etaxLabel3.Text = "项目地址";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel2
+            // etaxLabel2
             // 
-            this.norrotorLabel2.Location = new System.Drawing.Point(424, 1);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel2.TabIndex = 123;
-            this.norrotorLabel2.Text = "项目编号";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel2.Location = new System.Drawing.Point(424, 1);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel2.TabIndex = 123;
+            this.etaxLabel2.Text = "项目编号";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel1
+            // etaxLabel1
             // 
-            this.norrotorLabel1.Location = new System.Drawing.Point(24, 1);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(100, 23);
-            this.norrotorLabel1.TabIndex = 122;
-            this.norrotorLabel1.Text = "项目名称";
-            this.norrotorLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel1.Location = new System.Drawing.Point(24, 1);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(100, 23);
+            this.etaxLabel1.TabIndex = 122;
+            this.etaxLabel1.Text = "项目名称";
+            this.etaxLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel4
+            // etaxLabel4
             // 
-            this.norrotorLabel4.Location = new System.Drawing.Point(541, 47);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(122, 28);
-            this.norrotorLabel4.TabIndex = 124;
-            this.norrotorLabel4.Text = "清算后剩余可售面积";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel4.Location = new System.Drawing.Point(541, 47);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(122, 28);
+            this.etaxLabel4.TabIndex = 124;
+            this.etaxLabel4.Text = "清算后剩余可售面积";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel5
+            // etaxLabel5
             // 
-            this.norrotorLabel5.Location = new System.Drawing.Point(346, 205);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(144, 28);
-            this.norrotorLabel5.TabIndex = 145;
-            this.norrotorLabel5.Text = "本次与转让房地产有关的城市维护建设税";
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel5.Location = new System.Drawing.Point(346, 205);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(144, 28);
+            this.etaxLabel5.TabIndex = 145;
+            this.etaxLabel5.Text = "本次与转让房地产有关的城市维护建设税";
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel6
+            // etaxLabel6
             // 
-            this.norrotorLabel6.Location = new System.Drawing.Point(604, 205);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(120, 28);
-            this.norrotorLabel6.TabIndex = 145;
-            this.norrotorLabel6.Text = "本次与转让房地产有关的教育费附加";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel6.Location = new System.Drawing.Point(604, 205);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(120, 28);
+            this.etaxLabel6.TabIndex = 145;
+            this.etaxLabel6.Text = "本次与转让房地产有关的教育费附加";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // bdcxmbh
             // 
@@ -436,27 +436,27 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             this.xmmc.TabIndex = 159;
             this.xmmc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // norrotorLabel17
+            // etaxLabel17
             // 
-            this.norrotorLabel17.Location = new System.Drawing.Point(248, 67);
-            this.norrotorLabel17.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel17.Name = "norrotorLabel17";
-            this.norrotorLabel17.ShowRedStar = false;
-            this.norrotorLabel17.Size = new System.Drawing.Size(94, 18);
-            this.norrotorLabel17.TabIndex = 50;
-            this.norrotorLabel17.Text = "税款所属时期：";
-            this.norrotorLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel17.Location = new System.Drawing.Point(248, 67);
+            this.etaxLabel17.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel17.Name = "norrotorLabel17";
+            this.etaxLabel17.ShowRedStar = false;
+            this.etaxLabel17.Size = new System.Drawing.Size(94, 18);
+            this.etaxLabel17.TabIndex = 50;
+            this.etaxLabel17.Text = "税款所属时期：";
+            this.etaxLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // norrotorLabel18
+            // etaxLabel18
             // 
-            this.norrotorLabel18.Location = new System.Drawing.Point(466, 67);
-            this.norrotorLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel18.Name = "norrotorLabel18";
-            this.norrotorLabel18.ShowRedStar = false;
-            this.norrotorLabel18.Size = new System.Drawing.Size(17, 16);
-            this.norrotorLabel18.TabIndex = 49;
-            this.norrotorLabel18.Text = "至";
-            this.norrotorLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel18.Location = new System.Drawing.Point(466, 67);
+            this.etaxLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel18.Name = "norrotorLabel18";
+            this.etaxLabel18.ShowRedStar = false;
+            this.etaxLabel18.Size = new System.Drawing.Size(17, 16);
+            this.etaxLabel18.TabIndex = 49;
+            this.etaxLabel18.Text = "至";
+            this.etaxLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // dateTimePicker2
             // 
@@ -486,38 +486,38 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             this.ResumeLayout(false);
         }
 
-        private norroTor.Library.UIControls.NorrotorLabel label1;
-        private norroTor.Library.UIControls.NorrotorLabel label4;
-        private norroTor.Library.UIControls.NorrotorLabel nsrsbh;
-        private norroTor.Library.UIControls.NorrotorLabel nsrmc;
-        private norroTor.Library.UIControls.NorrotorLabel tbrq;
-        private norroTor.Library.UIControls.NorrotorLabel lc3;
-        private norroTor.Library.UIControls.NorrotorLabel lc2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel29;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel28;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel27;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel26;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel24;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel16;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel13;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel14;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel15;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel10;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel11;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel12;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel8;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel9;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel4;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel5;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel6;
-        public norroTor.Library.UIControls.NorrotorLabel bdcxmbh;
-        public norroTor.Library.UIControls.NorrotorLabel xmdz;
-        public norroTor.Library.UIControls.NorrotorLabel xmmc;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel17;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel18;
+        private eTax.Library.UIControls.EtaxLabel label1;
+        private eTax.Library.UIControls.EtaxLabel label4;
+        private eTax.Library.UIControls.EtaxLabel nsrsbh;
+        private eTax.Library.UIControls.EtaxLabel nsrmc;
+        private eTax.Library.UIControls.EtaxLabel tbrq;
+        private eTax.Library.UIControls.EtaxLabel lc3;
+        private eTax.Library.UIControls.EtaxLabel lc2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel29;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel28;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel27;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel26;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel24;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel16;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel13;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel14;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel15;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel10;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel11;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel12;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel8;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel9;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel4;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel5;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel6;
+        public eTax.Library.UIControls.EtaxLabel bdcxmbh;
+        public eTax.Library.UIControls.EtaxLabel xmdz;
+        public eTax.Library.UIControls.EtaxLabel xmmc;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel17;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel18;
         public System.Windows.Forms.DateTimePicker dateTimePicker2;
         public System.Windows.Forms.DateTimePicker dateTimePicker1;
     }

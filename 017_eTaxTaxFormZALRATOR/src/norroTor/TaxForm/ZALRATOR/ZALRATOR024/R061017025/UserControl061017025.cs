@@ -6,15 +6,15 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using norroTor.Controller.Report.ZALRATOR.ZALRATOR024.R061017024;
-using norroTor.Controller.Report.ZALRATOR.ZALRATOR024.R061017025;
-using norroTor.Data;
-using norroTor.Data.Report.DOM.ZALRATOR;
-using norroTor.Data.Report.Helper.ZALRATOR;
-using norroTor.Data.Report.Helper.T061027;
-using norroTor.Library;
+using eTax.Controller.Report.ZALRATOR.ZALRATOR024.R061017024;
+using eTax.Controller.Report.ZALRATOR.ZALRATOR024.R061017025;
+using eTax.Data;
+using eTax.Data.Report.DOM.ZALRATOR;
+using eTax.Data.Report.Helper.ZALRATOR;
+using eTax.Data.Report.Helper.T061027;
+using eTax.Library;
 
-namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
+namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025
 {
     public partial class UserControl061017025 : UserControlReturnBase
     {
@@ -34,13 +34,13 @@ namespace norroTor.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             InitializeComponent();
             // The load and save loops address this grid as rows 1-3, columns 1-4. The cells
             // created below sit at column 5, rows 1-6.
-            this.CreateControls(norrotorLabel24.Top, norrotorLabel24.Right, 4, 3, 1, 1);
-            this.CreateControls(norrotorLabel9.Top, norrotorLabel9.Right, 1, 1, 1, 5, 159);
-            this.CreateControls(norrotorLabel8.Top, norrotorLabel8.Right, 1, 1, 2, 5, 160);
-            this.CreateControls(norrotorLabel4.Top, norrotorLabel4.Right, 1, 1, 3, 5, 161);
-            this.CreateControls(norrotorLabel28.Top, norrotorLabel28.Right, 1, 1, 4, 5, 128, 28);
-            this.CreateControls(norrotorLabel5.Top, norrotorLabel5.Right, 1, 1, 5, 5, 114, 28);
-            this.CreateControls(norrotorLabel6.Top, norrotorLabel6.Right, 1, 1, 6, 5, 100, 28);
+            this.CreateControls(etaxLabel24.Top, etaxLabel24.Right, 4, 3, 1, 1);
+            this.CreateControls(etaxLabel9.Top, etaxLabel9.Right, 1, 1, 1, 5, 159);
+            this.CreateControls(etaxLabel8.Top, etaxLabel8.Right, 1, 1, 2, 5, 160);
+            this.CreateControls(etaxLabel4.Top, etaxLabel4.Right, 1, 1, 3, 5, 161);
+            this.CreateControls(etaxLabel28.Top, etaxLabel28.Right, 1, 1, 4, 5, 128, 28);
+            this.CreateControls(etaxLabel5.Top, etaxLabel5.Right, 1, 1, 5, 5, 114, 28);
+            this.CreateControls(etaxLabel6.Top, etaxLabel6.Right, 1, 1, 6, 5, 100, 28);
         }
 
         /// <summary>

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 
-using norroTor.Controller.Validate;
-using norroTor.Data.Project;
-using norroTor.Library;
+using eTax.Controller.Validate;
+using eTax.Data.Project;
+using eTax.Library;
 
 
-namespace norroTor.TaxForm.T161001.T161001001.R161001001
+namespace eTax.TaxForm.T161001.T161001001.R161001001
 {
     /// <summary>
     /// Validates the combined tax-and-fee filing form and derives the overall filing period from

@@ -6,14 +6,14 @@ using System.Xml.Xsl;
 
 using System.Data;
 using System.Data.OleDb;
-using norroTor.Data;
-using norroTor.Controller;
-using norroTor.Library;
-using norroTor.Library.WSClass;
+using eTax.Data;
+using eTax.Controller;
+using eTax.Library;
+using eTax.Library.WSClass;
 using DevExpress.XtraEditors;
-using norroTor.TaxForm.XSLTTemplateClass;
-using norroTor.TaxForm.T161001;
-namespace norroTor.TaxForm.T161001.T161001001.R161001011
+using eTax.TaxForm.XSLTTemplateClass;
+using eTax.TaxForm.T161001;
+namespace eTax.TaxForm.T161001.T161001001.R161001011
 {
     public class Validator : ValidatorBase
     {

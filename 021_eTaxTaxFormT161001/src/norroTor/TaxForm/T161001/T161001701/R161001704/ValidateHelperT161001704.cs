@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T161001.T161001701.R161001704
+namespace eTax.TaxForm.T161001.T161001701.R161001704
 {
     /// <summary>
     /// Parameterless notification signature with no event data.

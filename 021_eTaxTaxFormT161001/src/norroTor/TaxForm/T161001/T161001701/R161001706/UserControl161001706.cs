@@ -7,21 +7,21 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using norroTor.Data;
-using norroTor.Data.Protocol.Account;
-using norroTor.Data.Protocol.Register;
-using norroTor.Data.Protocol.Verification;
-using norroTor.Data.Report;
-using norroTor.Data.Report.Helper;
-using norroTor.Data.Report.Helper.T161001;
-using norroTor.Library;
-using norroTor.Library.UIControls;
-using norroTor.TaxForm.T161001.T161001001;
-using Report_UIControls = norroTor.Library.UIControls;
-using norroTor.TaxForm.T161001.T161001701.R161001703;
-using norroTor.Data.DbAccessDao;
+using eTax.Data;
+using eTax.Data.Protocol.Account;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Protocol.Verification;
+using eTax.Data.Report;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.Helper.T161001;
+using eTax.Library;
+using eTax.Library.UIControls;
+using eTax.TaxForm.T161001.T161001001;
+using Report_UIControls = eTax.Library.UIControls;
+using eTax.TaxForm.T161001.T161001701.R161001703;
+using eTax.Data.DbAccessDao;
 
-namespace norroTor.TaxForm.T161001.T161001701.R161001706
+namespace eTax.TaxForm.T161001.T161001701.R161001706
 {
     public partial class UserControl161001706 : UserControlReturnBase
     {
@@ -190,8 +190,8 @@ namespace norroTor.TaxForm.T161001.T161001701.R161001706
             // When the page sits under the parent helper, helper is swapped for its
             // T161001701Helper child. From here on, Root and FCSHelper take their direct branch.
             // NsrxxForm is read first, which works either way.
-            if (helper is norroTor.Data.Report.Helper.T161001.T161001001Helper)
-                helper = helper.ListChildReportHelper.Find(r => r is norroTor.Data.Report.Helper.T161001.T161001701Helper) as norroTor.Data.Report.Helper.T161001.T161001701Helper;
+            if (helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
+                helper = helper.ListChildReportHelper.Find(r => r is eTax.Data.Report.Helper.T161001.T161001701Helper) as eTax.Data.Report.Helper.T161001.T161001701Helper;
             if (Root != null && Root.Tdzzssyxxcjb6ywbw != null)
             {
 
@@ -275,7 +275,7 @@ namespace norroTor.TaxForm.T161001.T161001701.R161001706
             h6RTax.Tdzzssyxxcjb6ywbw = m_tdzzssyxxcjb6ywbw;
             // The balance is pushed to the parent report only when this page is not hosted under
             // the parent helper.
-            if (!(ParentReport.Helper is norroTor.Data.Report.Helper.T161001.T161001001Helper))
+            if (!(ParentReport.Helper is eTax.Data.Report.Helper.T161001.T161001001Helper))
             {
                 ParentReport.BalanceDue = FindCell(30).Value;
             }

@@ -4,30 +4,30 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using norroTor.Library.UIControls;
+using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Views.Grid;
-using norroTor.Data.Report.DOM.T061015;
-using norroTor.Data.InformationSource.ZD;
+using eTax.Data.Report.DOM.T061015;
+using eTax.Data.InformationSource.ZD;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraGrid.Views.Layout;
-using norroTor.Data.Report.Helper.T861015.T861015119;
-using norroTor.Data.Report.DOM.T865603;
-using norroTor.Data.Report.DOM.T865710;
-using norroTor.Data.Report.Helper.T865710;
-using norroTor.Data.Report.Helper.T865603;
-using norroTor.Data.Report.Save;
-using norroTor.Data.Base;
-using norroTor.Data.Report.Helper;
+using eTax.Data.Report.Helper.T861015.T861015119;
+using eTax.Data.Report.DOM.T865603;
+using eTax.Data.Report.DOM.T865710;
+using eTax.Data.Report.Helper.T865710;
+using eTax.Data.Report.Helper.T865603;
+using eTax.Data.Report.Save;
+using eTax.Data.Base;
+using eTax.Data.Report.Helper;
 using DevExpress.XtraGrid.Views.Base;
-using norroTor.Data.Report.Get;
-using norroTor.Data.Register.SB.T061015119;
-using norroTor.Data.Report.DOM.TJCSR01891;
-using norroTor.Data.Report.Helper.TJCSR01891;
-using norroTor.Data.Report.Save.TJCSR01891;
-using norroTor.Data.Report.Get.TJCSR01891;
+using eTax.Data.Report.Get;
+using eTax.Data.Register.SB.T061015119;
+using eTax.Data.Report.DOM.TJCSR01891;
+using eTax.Data.Report.Helper.TJCSR01891;
+using eTax.Data.Report.Save.TJCSR01891;
+using eTax.Data.Report.Get.TJCSR01891;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015119
+namespace eTax.TaxForm.T861015.T861015119.R061015119
 {
     public partial class UserControl061015119 : UserControlReturnBase
     {

@@ -2,16 +2,16 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using System.Xml.Serialization;
-using norroTor.Library;
-using norroTor.Data;
-using norroTor.Controller;
-using norroTor.TaxForm;
+using eTax.Library;
+using eTax.Data;
+using eTax.Controller;
+using eTax.TaxForm;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015122
+namespace eTax.TaxForm.T861015.T861015119.R061015122
 {
     public partial class UserControl061015122 : UserControlReturnBase
     {

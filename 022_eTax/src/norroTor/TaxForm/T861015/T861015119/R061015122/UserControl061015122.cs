@@ -1,15 +1,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using norroTor.Data;
-using norroTor.Controller;
-using norroTor.Library.Print;
+using eTax.Data;
+using eTax.Controller;
+using eTax.Library.Print;
 using FarPoint.Win.Spread;
 using Microsoft.Office.Interop.Excel;
-using norroTor.Library;
+using eTax.Library;
 using FarPoint.Win;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015122
+namespace eTax.TaxForm.T861015.T861015119.R061015122
 {
     public partial class UserControl061015122 : UserControlReturnBase
     {
@@ -115,7 +115,7 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015122
             FarPoint.Win.Spread.CellType.GeneralCellType generalCellType34 = new FarPoint.Win.Spread.CellType.GeneralCellType();
             this.fpSpread1 = new FarPoint.Win.Spread.FpSpread();
             this.fpSpread1_Sheet1 = new FarPoint.Win.Spread.SheetView();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -140,7 +140,7 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015122
             // 
             // panelHead
             // 
-            this.panelHead.Controls.Add(this.norrotorLabel2);
+            this.panelHead.Controls.Add(this.etaxLabel2);
             this.panelHead.Size = new System.Drawing.Size(909, 40);
             // 
             // fpSpread1

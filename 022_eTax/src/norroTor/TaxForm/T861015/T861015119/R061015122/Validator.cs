@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using FarPoint.Win.Spread;
 
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015122
+namespace eTax.TaxForm.T861015.T861015119.R061015122
 {
     public class Validator : ValidatorBase
     {
@@ -16,13 +16,13 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015122
             List<string> errorList = new List<string>();
 
 
-            decimal ld_h = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(15, 4));
-            decimal ld_g = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(7, 4));
-            decimal ld_i = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(14, 4));
+            decimal ld_h = eTax.Library.Report.ToDecimal(base.GetSpreadValue(15, 4));
+            decimal ld_g = eTax.Library.Report.ToDecimal(base.GetSpreadValue(7, 4));
+            decimal ld_i = eTax.Library.Report.ToDecimal(base.GetSpreadValue(14, 4));
 
-            decimal ld_l = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(30, 4));
-            decimal ld_k = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(22, 4));
-            decimal ld_m = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(29, 4));
+            decimal ld_l = eTax.Library.Report.ToDecimal(base.GetSpreadValue(30, 4));
+            decimal ld_k = eTax.Library.Report.ToDecimal(base.GetSpreadValue(22, 4));
+            decimal ld_m = eTax.Library.Report.ToDecimal(base.GetSpreadValue(29, 4));
 
             // Row 15 must be at least rows 7 and 14 combined; equality passes.
             if (ld_h < ld_g + ld_i)
@@ -57,7 +57,7 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015122
 
                 // A missing column 4 value counts as not positive, so a named row with an empty
                 // amount is reported.
-                if (objCol2 != null && objCol2.ToString() != "" && (objCol4 == null || norroTor.Library.Report.ToDecimal(objCol4.ToString()) <= 0))
+                if (objCol2 != null && objCol2.ToString() != "" && (objCol4 == null || eTax.Library.Report.ToDecimal(objCol4.ToString()) <= 0))
                 {
                     errorList.Add("G102000，第" + this.validateRow[i] + "行第2列不为空时，第4列必须大于0!");
                 }
@@ -68,10 +68,10 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015122
             // at least one related party name.
             if (bflag == false)
             {
-                decimal ld_g6 = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(6, 4));
-                decimal ld_g13 = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(13, 4));
-                decimal ld_g21 = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(21, 4));
-                decimal ld_g28 = norroTor.Library.Report.ToDecimal(base.GetSpreadValue(28, 4));
+                decimal ld_g6 = eTax.Library.Report.ToDecimal(base.GetSpreadValue(6, 4));
+                decimal ld_g13 = eTax.Library.Report.ToDecimal(base.GetSpreadValue(13, 4));
+                decimal ld_g21 = eTax.Library.Report.ToDecimal(base.GetSpreadValue(21, 4));
+                decimal ld_g28 = eTax.Library.Report.ToDecimal(base.GetSpreadValue(28, 4));
                 if (ld_g6 == 0 && ld_g13 == 0 && ld_g21 == 0 && ld_g28 == 0)
                     errorList.Add("G102000,关联方名称为必填!");
             }

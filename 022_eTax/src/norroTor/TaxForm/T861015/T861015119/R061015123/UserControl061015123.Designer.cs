@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T861015.T861015119.R061015123 {
+namespace eTax.TaxForm.T861015.T861015119.R061015123 {
     public partial class UserControl061015123 {
         private void InitializeComponentPart4() {
             this.fpSpread1_Sheet1.Cells.Get(15, 4).ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T861015.T861015119.R061015124
+namespace eTax.TaxForm.T861015.T861015119.R061015124
 {
     public partial class UserControl061015124 : UserControlReturnBase
     {
@@ -249,16 +249,16 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015124
             this.fpSpread1_Sheet1.Rows.Get(31).Height = 28F;
             this.fpSpread1_Sheet1.SelectionPolicy = FarPoint.Win.Spread.Model.SelectionPolicy.MultiRange;
             this.fpSpread1_Sheet1.ReferenceStyle = FarPoint.Win.Spread.Model.ReferenceStyle.A1;
-            this.norrotorLabel2.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.norrotorLabel2.Font = new System.Drawing.Font("宋体", 10.125F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel2.Location = new System.Drawing.Point(314, 9);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(280, 23);
-            this.norrotorLabel2.TabIndex = 84;
-            this.norrotorLabel2.Text = "有形资产使用权交易表";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.etaxLabel2.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.etaxLabel2.Font = new System.Drawing.Font("宋体", 10.125F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel2.Location = new System.Drawing.Point(314, 9);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(280, 23);
+            this.etaxLabel2.TabIndex = 84;
+            this.etaxLabel2.Text = "有形资产使用权交易表";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // UserControl061015124
             // 

@@ -1,10 +1,10 @@
 using System.Windows.Forms;
-using norroTor.Library;
-using norroTor.Controller;
+using eTax.Library;
+using eTax.Controller;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015125
+namespace eTax.TaxForm.T861015.T861015119.R061015125
 {
     /// <summary>
     /// This class has no members, so it adds no calculation.

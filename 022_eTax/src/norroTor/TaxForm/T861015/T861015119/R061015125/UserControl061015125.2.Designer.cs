@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T861015.T861015119.R061015125
+namespace eTax.TaxForm.T861015.T861015119.R061015125
 {
     public partial class UserControl061015125
     {

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T861015.T861015119.R061015125
+namespace eTax.TaxForm.T861015.T861015119.R061015125
 {
     partial class UserControl061015125
     {
@@ -109,7 +109,7 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015125
             FarPoint.Win.Spread.CellType.GeneralCellType generalCellType33 = new FarPoint.Win.Spread.CellType.GeneralCellType();
             this.fpSpread1 = new FarPoint.Win.Spread.FpSpread();
             this.fpSpread1_Sheet1 = new FarPoint.Win.Spread.SheetView();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -134,7 +134,7 @@ namespace norroTor.TaxForm.T861015.T861015119.R061015125
             // 
             // panelHead
             // 
-            this.panelHead.Controls.Add(this.norrotorLabel2);
+            this.panelHead.Controls.Add(this.etaxLabel2);
             this.panelHead.Size = new System.Drawing.Size(909, 40);
             // 
             // fpSpread1

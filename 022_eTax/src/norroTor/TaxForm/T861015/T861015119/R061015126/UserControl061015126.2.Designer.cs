@@ -1,10 +1,10 @@
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using norroTor.TaxForm;
-using norroTor.Data;
+using eTax.TaxForm;
+using eTax.Data;
 using System.Drawing;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015126
+namespace eTax.TaxForm.T861015.T861015119.R061015126
 {
     partial class UserControl061015126
     {

@@ -1,6 +1,6 @@
 using FarPoint.Win.Spread;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015126
+namespace eTax.TaxForm.T861015.T861015119.R061015126
 {
     partial class UserControl061015126
     {

@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015126
+namespace eTax.TaxForm.T861015.T861015119.R061015126
 {
     /// <summary>
     /// UserControl061015126

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using norroTor.Library;
-using norroTor.Controller;
+using eTax.Library;
+using eTax.Controller;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015126
+namespace eTax.TaxForm.T861015.T861015119.R061015126
 {
     /// <summary>
     /// Checks the related-party sheet. Every message starts with the code "G106000" and a comma,

@@ -1,22 +1,22 @@
 using System;
 using System.Linq;
-using norroTor.Library;
-using norroTor.Data;
+using eTax.Library;
+using eTax.Data;
 using FarPoint.Win.Spread;
 using DevExpress.XtraGrid.Views.Grid;
-using norroTor.Controller;
+using eTax.Controller;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015129
+namespace eTax.TaxForm.T861015.T861015119.R061015129
 {
     using System;
     using System.Xml.Serialization;
     using System.Windows.Forms;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
-    using norroTor.TaxForm;
-    using norroTor.TaxForm.T861015.Common;
+    using eTax.TaxForm;
+    using eTax.TaxForm.T861015.Common;
 
     /// <summary>
     /// 附报表计算器

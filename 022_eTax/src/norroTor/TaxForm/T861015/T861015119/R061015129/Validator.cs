@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015129
+namespace eTax.TaxForm.T861015.T861015119.R061015129
 {
     /// <summary>
     /// Validates the equity investment rows and the shareholder rows of this report page, returning

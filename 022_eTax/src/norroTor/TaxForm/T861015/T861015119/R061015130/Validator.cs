@@ -1,25 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using norroTor.Library;
-using norroTor.Data;
+using eTax.Library;
+using eTax.Data;
 using FarPoint.Win.Spread;
 
 
-using norroTor.Controller;
-using norroTor.TaxForm;
+using eTax.Controller;
+using eTax.TaxForm;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Windows.Forms;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015130
+namespace eTax.TaxForm.T861015.T861015119.R061015130
 {
     using System;
     using System.Xml.Serialization;
     using System.Windows.Forms;
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
-    using norroTor.TaxForm;
-    using norroTor.TaxForm.T861015.Common;
+    using eTax.TaxForm;
+    using eTax.TaxForm.T861015.Common;
 
 
 

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T861015.T861015119.R061015133
+namespace eTax.TaxForm.T861015.T861015119.R061015133
 {
     partial class UserControl061015133
     {

@@ -1,10 +1,10 @@
-using norroTor.Library.Base;
-using norroTor.Library.Common;
-using norroTor.TaxForm.Common.Spreadsheet;
+using eTax.Library.Base;
+using eTax.Library.Common;
+using eTax.TaxForm.Common.Spreadsheet;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-namespace norroTor.TaxForm.T861015.T861015119.R061015133
+namespace eTax.TaxForm.T861015.T861015119.R061015133
 {
     /// <summary>
     /// 年度关联交易财务状况分析表

@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T961008.T961008002.R961008002
+namespace eTax.TaxForm.T961008.T961008002.R961008002
 {
     partial class FormAddSJWJ
     {
@@ -6,7 +6,7 @@ namespace norroTor.TaxForm.T961008.T961008002.R961008002
 
         private void InitializeComponent()
         {
-            this.label4 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.label4 = new eTax.Library.UIControls.EtaxLabel();
             this.listBoxFileName = new System.Windows.Forms.ListBox();
             this.buttonNext = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
@@ -100,7 +100,7 @@ namespace norroTor.TaxForm.T961008.T961008002.R961008002
             this.PerformLayout();
         }
 
-        private norroTor.Library.UIControls.NorrotorLabel label4;
+        private eTax.Library.UIControls.EtaxLabel label4;
         private System.Windows.Forms.ListBox listBoxFileName;
         private System.Windows.Forms.Button buttonNext;
         private System.Windows.Forms.Button buttonCancel;

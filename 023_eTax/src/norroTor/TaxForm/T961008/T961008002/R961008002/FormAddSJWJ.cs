@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using norroTor.Library.Zip;
+using eTax.Library.Zip;
 
-namespace norroTor.TaxForm.T961008.T961008002.R961008002
+namespace eTax.TaxForm.T961008.T961008002.R961008002
 {
     public partial class FormAddSJWJ : Form
     {

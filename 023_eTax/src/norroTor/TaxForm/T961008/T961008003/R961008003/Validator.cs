@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using norroTor.Data.Report.Helper.T961008;
-using norroTor.Library;
+using eTax.Data.Report.Helper.T961008;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T961008.T961008003.R961008003
+namespace eTax.TaxForm.T961008.T961008003.R961008003
 {
     /// <summary>
     /// 业务校验

@@ -4,19 +4,19 @@ using System.Reflection;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using norroTor;
-using norroTor.Library;
-using norroTor.Library.Dal.SQLHelp;
-using norroTor.Library.UIControls;
-using norroTor.Library.Common.Helper;
-using norroTor.Controller;
-using norroTor.Base.Forms;
-using norroTor.Data.Report.DAL;
-using norroTor.Data.Report.DOM;
-using norroTor.Data.Report.DOM.T961008;
+using eTax;
+using eTax.Library;
+using eTax.Library.Dal.SQLHelp;
+using eTax.Library.UIControls;
+using eTax.Library.Common.Helper;
+using eTax.Controller;
+using eTax.Base.Forms;
+using eTax.Data.Report.DAL;
+using eTax.Data.Report.DOM;
+using eTax.Data.Report.DOM.T961008;
 using Selvoza.Qyd.SBSJCheck;
 
-namespace norroTor.TaxForm.T961008.T961008035.R961008035
+namespace eTax.TaxForm.T961008.T961008035.R961008035
 {
     public partial class UserControl961008035 : UserControlReturnBase
     {
@@ -164,7 +164,7 @@ namespace norroTor.TaxForm.T961008.T961008035.R961008035
 			// March 2024 becomes "202403".
 			head.NSRSBH = helper.CurrentAccount.TaxPayerInfo.nsrsbh; 
 			head.NSRMC =  helper.CurrentAccount.TaxPayerInfo.nsrmc;
-			head.SBBDM =  helper.NorrotorID;
+			head.SBBDM =  helper.EtaxID;
 			head.SBBMC =  helper.Name;
 			head.SBBLX = "0";
 			head.SBNY =  helper.CurrentAccount.CurrentMonth.ToString("yyyyMM");
@@ -358,7 +358,7 @@ namespace norroTor.TaxForm.T961008.T961008035.R961008035
 			if (xmlDoc == null)
 			{
                 xmlDoc = new XmlDocument();
-                xmlDoc.Load(Assembly.GetExecutingAssembly().GetManifestResourceStream("norroTor.TaxForm.T961008.T961008035.XMLDM.xml"));
+                xmlDoc.Load(Assembly.GetExecutingAssembly().GetManifestResourceStream("eTax.TaxForm.T961008.T961008035.XMLDM.xml"));
 			}
 			// tabname is concatenated straight into the XPath, so a name containing a single quote
 			// breaks the query.
@@ -569,9 +569,9 @@ namespace norroTor.TaxForm.T961008.T961008035.R961008035
         {
              if (count > originalCount)
             {
-                NorrotorLabel l1 = new NorrotorLabel();
-                NorrotorLabel l2 = new NorrotorLabel();
-                NorrotorLabel l3 = new NorrotorLabel();
+                EtaxLabel l1 = new EtaxLabel();
+                EtaxLabel l2 = new EtaxLabel();
+                EtaxLabel l3 = new EtaxLabel();
                 // Names follow the pattern "labell" + row + column, which lets the else branch
                 // find and remove the last row by name.
                 l1.Name = "labell" + (count - 1).ToString() + "1" ;

@@ -1,10 +1,10 @@
 using System.Windows.Forms;
-using norroTor.Controller;
-using norroTor.Library;
+using eTax.Controller;
+using eTax.Library;
 using DevExpress.XtraRichEdit.Layout;
 using System.Data.SQLite;
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015036 {
+namespace eTax.TaxForm.T961015.T961015008.R061015036 {
     /// <summary>
     /// Adds no rules; validation comes entirely from ValidatorBase.
     /// </summary>

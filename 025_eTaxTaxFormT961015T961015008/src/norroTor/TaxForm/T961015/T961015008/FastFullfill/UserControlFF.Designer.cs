@@ -1,4 +1,4 @@
-namespace norroTor.TaxForm.T961015.T961015008.FastFullfill
+namespace eTax.TaxForm.T961015.T961015008.FastFullfill
 {
     public partial class UserControlFF : UserControlReturnBase
     {
@@ -11,43 +11,43 @@ namespace norroTor.TaxForm.T961015.T961015008.FastFullfill
         {
             this.InitializeComponent();
             #region 第一块
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel3.Right, this.norrotorLabel3.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel3.Right, this.etaxLabel3.Top),
                             new System.Drawing.Size(200, 28), 1);
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel8.Right, this.norrotorLabel8.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel8.Right, this.etaxLabel8.Top),
                             new System.Drawing.Size(200, 28), 2);
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel6.Right, this.norrotorLabel6.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel6.Right, this.etaxLabel6.Top),
                             new System.Drawing.Size(200, 28), 3);
             #endregion
 
             #region 第二块
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel14.Right, this.norrotorLabel14.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel14.Right, this.etaxLabel14.Top),
                             new System.Drawing.Size(200, 28), 4);
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel10.Right, this.norrotorLabel10.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel10.Right, this.etaxLabel10.Top),
                             new System.Drawing.Size(200, 28), 5);
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel12.Right, this.norrotorLabel12.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel12.Right, this.etaxLabel12.Top),
                             new System.Drawing.Size(200, 28), 6);
             #endregion
 
             #region 第三块
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel21.Right, this.norrotorLabel21.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel21.Right, this.etaxLabel21.Top),
                             new System.Drawing.Size(200, 28), 7);
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel17.Right, this.norrotorLabel17.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel17.Right, this.etaxLabel17.Top),
                             new System.Drawing.Size(200, 28), 8);
-            this.CreateComboEdit(new System.Drawing.Point(this.norrotorLabel19.Right, this.norrotorLabel19.Top),
+            this.CreateComboEdit(new System.Drawing.Point(this.etaxLabel19.Right, this.etaxLabel19.Top),
                             new System.Drawing.Size(200, 28), 9);
             #endregion
 
             #region 第四块
-            this.CreateControls(this.norrotorLabel4.Top, this.norrotorLabel4.Right, 1, 3, 1, 1, 200);
-            this.CreateControls(this.norrotorLabel13.Top, this.norrotorLabel13.Right, 1, 3, 4, 1, 200);
-            this.CreateControls(this.norrotorLabel20.Top, this.norrotorLabel20.Right, 1, 3, 7, 1, 200);
-            this.CreateControls(this.norrotorLabel27.Top, this.norrotorLabel27.Right, 1, 5, 10, 1, 200);
+            this.CreateControls(this.etaxLabel4.Top, this.etaxLabel4.Right, 1, 3, 1, 1, 200);
+            this.CreateControls(this.etaxLabel13.Top, this.etaxLabel13.Right, 1, 3, 4, 1, 200);
+            this.CreateControls(this.etaxLabel20.Top, this.etaxLabel20.Right, 1, 3, 7, 1, 200);
+            this.CreateControls(this.etaxLabel27.Top, this.etaxLabel27.Right, 1, 5, 10, 1, 200);
             #endregion
 
             #region 第五块
-            this.CreateControls(this.norrotorLabel35.Top, this.norrotorLabel35.Right, 1, 1, 15, 1, 200);
-            this.CreateControls(this.norrotorLabel34.Top, this.norrotorLabel34.Right, 1, 1, 16, 1, 200);
-            this.CreateControls(this.norrotorLabel38.Top, this.norrotorLabel38.Right, 1, 1, 17, 1, 200);
+            this.CreateControls(this.etaxLabel35.Top, this.etaxLabel35.Right, 1, 1, 15, 1, 200);
+            this.CreateControls(this.etaxLabel34.Top, this.etaxLabel34.Right, 1, 1, 16, 1, 200);
+            this.CreateControls(this.etaxLabel38.Top, this.etaxLabel38.Right, 1, 1, 17, 1, 200);
             #endregion
 
 
@@ -253,44 +253,44 @@ namespace norroTor.TaxForm.T961015.T961015008.FastFullfill
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
         private void InitializeComponent() {
-            this.norrotorLabel1 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel2 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel3 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel4 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel5 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel6 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel7 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel8 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel9 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel10 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel11 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel12 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel13 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel14 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel15 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel16 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel17 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel18 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel19 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel20 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel21 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel22 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel23 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel24 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel25 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel26 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel27 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel28 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel29 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel30 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel31 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel32 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel33 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel34 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel35 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel36 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel37 = new norroTor.Library.UIControls.NorrotorLabel();
-            this.norrotorLabel38 = new norroTor.Library.UIControls.NorrotorLabel();
+            this.etaxLabel1 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel2 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel3 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel4 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel5 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel6 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel7 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel8 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel9 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel10 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel11 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel12 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel13 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel14 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel15 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel16 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel17 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel18 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel19 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel20 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel21 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel22 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel23 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel24 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel25 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel26 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel27 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel28 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel29 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel30 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel31 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel32 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel33 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel34 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel35 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel36 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel37 = new eTax.Library.UIControls.EtaxLabel();
+            this.etaxLabel38 = new eTax.Library.UIControls.EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             this.panelHead.SuspendLayout();
@@ -302,42 +302,42 @@ namespace norroTor.TaxForm.T961015.T961015008.FastFullfill
             // 
             // panelBody
             // 
-            this.panelBody.Controls.Add(this.norrotorLabel38);
-            this.panelBody.Controls.Add(this.norrotorLabel34);
-            this.panelBody.Controls.Add(this.norrotorLabel35);
-            this.panelBody.Controls.Add(this.norrotorLabel36);
-            this.panelBody.Controls.Add(this.norrotorLabel32);
-            this.panelBody.Controls.Add(this.norrotorLabel33);
-            this.panelBody.Controls.Add(this.norrotorLabel30);
-            this.panelBody.Controls.Add(this.norrotorLabel31);
-            this.panelBody.Controls.Add(this.norrotorLabel23);
-            this.panelBody.Controls.Add(this.norrotorLabel24);
-            this.panelBody.Controls.Add(this.norrotorLabel25);
-            this.panelBody.Controls.Add(this.norrotorLabel26);
-            this.panelBody.Controls.Add(this.norrotorLabel27);
-            this.panelBody.Controls.Add(this.norrotorLabel28);
-            this.panelBody.Controls.Add(this.norrotorLabel29);
-            this.panelBody.Controls.Add(this.norrotorLabel16);
-            this.panelBody.Controls.Add(this.norrotorLabel17);
-            this.panelBody.Controls.Add(this.norrotorLabel18);
-            this.panelBody.Controls.Add(this.norrotorLabel19);
-            this.panelBody.Controls.Add(this.norrotorLabel20);
-            this.panelBody.Controls.Add(this.norrotorLabel21);
-            this.panelBody.Controls.Add(this.norrotorLabel22);
-            this.panelBody.Controls.Add(this.norrotorLabel9);
-            this.panelBody.Controls.Add(this.norrotorLabel10);
-            this.panelBody.Controls.Add(this.norrotorLabel11);
-            this.panelBody.Controls.Add(this.norrotorLabel12);
-            this.panelBody.Controls.Add(this.norrotorLabel13);
-            this.panelBody.Controls.Add(this.norrotorLabel14);
-            this.panelBody.Controls.Add(this.norrotorLabel15);
-            this.panelBody.Controls.Add(this.norrotorLabel7);
-            this.panelBody.Controls.Add(this.norrotorLabel8);
-            this.panelBody.Controls.Add(this.norrotorLabel5);
-            this.panelBody.Controls.Add(this.norrotorLabel6);
-            this.panelBody.Controls.Add(this.norrotorLabel4);
-            this.panelBody.Controls.Add(this.norrotorLabel3);
-            this.panelBody.Controls.Add(this.norrotorLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel38);
+            this.panelBody.Controls.Add(this.etaxLabel34);
+            this.panelBody.Controls.Add(this.etaxLabel35);
+            this.panelBody.Controls.Add(this.etaxLabel36);
+            this.panelBody.Controls.Add(this.etaxLabel32);
+            this.panelBody.Controls.Add(this.etaxLabel33);
+            this.panelBody.Controls.Add(this.etaxLabel30);
+            this.panelBody.Controls.Add(this.etaxLabel31);
+            this.panelBody.Controls.Add(this.etaxLabel23);
+            this.panelBody.Controls.Add(this.etaxLabel24);
+            this.panelBody.Controls.Add(this.etaxLabel25);
+            this.panelBody.Controls.Add(this.etaxLabel26);
+            this.panelBody.Controls.Add(this.etaxLabel27);
+            this.panelBody.Controls.Add(this.etaxLabel28);
+            this.panelBody.Controls.Add(this.etaxLabel29);
+            this.panelBody.Controls.Add(this.etaxLabel16);
+            this.panelBody.Controls.Add(this.etaxLabel17);
+            this.panelBody.Controls.Add(this.etaxLabel18);
+            this.panelBody.Controls.Add(this.etaxLabel19);
+            this.panelBody.Controls.Add(this.etaxLabel20);
+            this.panelBody.Controls.Add(this.etaxLabel21);
+            this.panelBody.Controls.Add(this.etaxLabel22);
+            this.panelBody.Controls.Add(this.etaxLabel9);
+            this.panelBody.Controls.Add(this.etaxLabel10);
+            this.panelBody.Controls.Add(this.etaxLabel11);
+            this.panelBody.Controls.Add(this.etaxLabel12);
+            this.panelBody.Controls.Add(this.etaxLabel13);
+            this.panelBody.Controls.Add(this.etaxLabel14);
+            this.panelBody.Controls.Add(this.etaxLabel15);
+            this.panelBody.Controls.Add(this.etaxLabel7);
+            this.panelBody.Controls.Add(this.etaxLabel8);
+            this.panelBody.Controls.Add(this.etaxLabel5);
+            this.panelBody.Controls.Add(this.etaxLabel6);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel2);
             this.panelBody.Size = new System.Drawing.Size(748, 590);
             // 
             // panelFoot
@@ -347,502 +347,502 @@ namespace norroTor.TaxForm.T961015.T961015008.FastFullfill
             // 
             // panelHead
             // 
-            this.panelHead.Controls.Add(this.norrotorLabel37);
-            this.panelHead.Controls.Add(this.norrotorLabel1);
+            this.panelHead.Controls.Add(this.etaxLabel37);
+            this.panelHead.Controls.Add(this.etaxLabel1);
             this.panelHead.Size = new System.Drawing.Size(748, 100);
             // 
-            // norrotorLabel1
-            // 
-            this.norrotorLabel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.norrotorLabel1.AutoSize = true;
-            this.norrotorLabel1.Font = new System.Drawing.Font("宋体", 10.125F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel1.Location = new System.Drawing.Point(326, 31);
-            this.norrotorLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel1.Name = "norrotorLabel1";
-            this.norrotorLabel1.ShowRedStar = false;
-            this.norrotorLabel1.Size = new System.Drawing.Size(97, 14);
-            this.norrotorLabel1.TabIndex = 0;
-            this.norrotorLabel1.Text = "快速填表导航";
-            // 
-            // norrotorLabel2
-            // 
-            this.norrotorLabel2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel2.Location = new System.Drawing.Point(24, 0);
-            this.norrotorLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel2.Name = "norrotorLabel2";
-            this.norrotorLabel2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel2.ShowRedStar = false;
-            this.norrotorLabel2.Size = new System.Drawing.Size(700, 28);
-            this.norrotorLabel2.TabIndex = 1;
-            this.norrotorLabel2.Text = "第一部分：收入明细";
-            this.norrotorLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel3
-            // 
-            this.norrotorLabel3.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel3.Location = new System.Drawing.Point(24, 28);
-            this.norrotorLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel3.Name = "norrotorLabel3";
-            this.norrotorLabel3.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel3.ShowRedStar = false;
-            this.norrotorLabel3.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel3.TabIndex = 2;
-            this.norrotorLabel3.Text = "主营业务收入";
-            this.norrotorLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel4
-            // 
-            this.norrotorLabel4.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel4.Location = new System.Drawing.Point(374, 28);
-            this.norrotorLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel4.Name = "norrotorLabel4";
-            this.norrotorLabel4.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel4.ShowRedStar = false;
-            this.norrotorLabel4.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel4.TabIndex = 3;
-            this.norrotorLabel4.Text = "金额";
-            this.norrotorLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel5
-            // 
-            this.norrotorLabel5.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel5.Location = new System.Drawing.Point(374, 84);
-            this.norrotorLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel5.Name = "norrotorLabel5";
-            this.norrotorLabel5.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel5.ShowRedStar = false;
-            this.norrotorLabel5.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel5.TabIndex = 5;
-            this.norrotorLabel5.Text = "金额";
-            this.norrotorLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel6
-            // 
-            this.norrotorLabel6.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel6.Location = new System.Drawing.Point(24, 84);
-            this.norrotorLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel6.Name = "norrotorLabel6";
-            this.norrotorLabel6.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel6.ShowRedStar = false;
-            this.norrotorLabel6.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel6.TabIndex = 4;
-            this.norrotorLabel6.Text = "营业外收入";
-            this.norrotorLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel7
-            // 
-            this.norrotorLabel7.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel7.Location = new System.Drawing.Point(374, 56);
-            this.norrotorLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel7.Name = "norrotorLabel7";
-            this.norrotorLabel7.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel7.ShowRedStar = false;
-            this.norrotorLabel7.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel7.TabIndex = 7;
-            this.norrotorLabel7.Text = "金额";
-            this.norrotorLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel8
-            // 
-            this.norrotorLabel8.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel8.Location = new System.Drawing.Point(24, 56);
-            this.norrotorLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel8.Name = "norrotorLabel8";
-            this.norrotorLabel8.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel8.ShowRedStar = false;
-            this.norrotorLabel8.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel8.TabIndex = 6;
-            this.norrotorLabel8.Text = "其他业务收入";
-            this.norrotorLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel9
-            // 
-            this.norrotorLabel9.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel9.Location = new System.Drawing.Point(374, 168);
-            this.norrotorLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel9.Name = "norrotorLabel9";
-            this.norrotorLabel9.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel9.ShowRedStar = false;
-            this.norrotorLabel9.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel9.TabIndex = 14;
-            this.norrotorLabel9.Text = "金额";
-            this.norrotorLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel10
-            // 
-            this.norrotorLabel10.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel10.Location = new System.Drawing.Point(24, 168);
-            this.norrotorLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel10.Name = "norrotorLabel10";
-            this.norrotorLabel10.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel10.ShowRedStar = false;
-            this.norrotorLabel10.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel10.TabIndex = 13;
-            this.norrotorLabel10.Text = "其他业务成本";
-            this.norrotorLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel11
-            // 
-            this.norrotorLabel11.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel11.Location = new System.Drawing.Point(374, 196);
-            this.norrotorLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel11.Name = "norrotorLabel11";
-            this.norrotorLabel11.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel11.ShowRedStar = false;
-            this.norrotorLabel11.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel11.TabIndex = 12;
-            this.norrotorLabel11.Text = "金额";
-            this.norrotorLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel12
-            // 
-            this.norrotorLabel12.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel12.Location = new System.Drawing.Point(24, 196);
-            this.norrotorLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel12.Name = "norrotorLabel12";
-            this.norrotorLabel12.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel12.ShowRedStar = false;
-            this.norrotorLabel12.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel12.TabIndex = 11;
-            this.norrotorLabel12.Text = "营业外支出";
-            this.norrotorLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel13
-            // 
-            this.norrotorLabel13.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel13.Location = new System.Drawing.Point(374, 140);
-            this.norrotorLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel13.Name = "norrotorLabel13";
-            this.norrotorLabel13.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel13.ShowRedStar = false;
-            this.norrotorLabel13.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel13.TabIndex = 10;
-            this.norrotorLabel13.Text = "金额";
-            this.norrotorLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel14
-            // 
-            this.norrotorLabel14.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel14.Location = new System.Drawing.Point(24, 140);
-            this.norrotorLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel14.Name = "norrotorLabel14";
-            this.norrotorLabel14.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel14.ShowRedStar = false;
-            this.norrotorLabel14.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel14.TabIndex = 9;
-            this.norrotorLabel14.Text = "主营业务成本";
-            this.norrotorLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel15
-            // 
-            this.norrotorLabel15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel15.Location = new System.Drawing.Point(24, 112);
-            this.norrotorLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel15.Name = "norrotorLabel15";
-            this.norrotorLabel15.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel15.ShowRedStar = false;
-            this.norrotorLabel15.Size = new System.Drawing.Size(700, 28);
-            this.norrotorLabel15.TabIndex = 8;
-            this.norrotorLabel15.Text = "第二部分：支出明细";
-            this.norrotorLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel16
-            // 
-            this.norrotorLabel16.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel16.Location = new System.Drawing.Point(374, 280);
-            this.norrotorLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel16.Name = "norrotorLabel16";
-            this.norrotorLabel16.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel16.ShowRedStar = false;
-            this.norrotorLabel16.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel16.TabIndex = 21;
-            this.norrotorLabel16.Text = "金额";
-            this.norrotorLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel17
-            // 
-            this.norrotorLabel17.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel17.Location = new System.Drawing.Point(24, 280);
-            this.norrotorLabel17.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel17.Name = "norrotorLabel17";
-            this.norrotorLabel17.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel17.ShowRedStar = false;
-            this.norrotorLabel17.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel17.TabIndex = 20;
-            this.norrotorLabel17.Text = "管理费用";
-            this.norrotorLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel18
-            // 
-            this.norrotorLabel18.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel18.Location = new System.Drawing.Point(374, 308);
-            this.norrotorLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel18.Name = "norrotorLabel18";
-            this.norrotorLabel18.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel18.ShowRedStar = false;
-            this.norrotorLabel18.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel18.TabIndex = 19;
-            this.norrotorLabel18.Text = "金额";
-            this.norrotorLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel19
-            // 
-            this.norrotorLabel19.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel19.Location = new System.Drawing.Point(24, 308);
-            this.norrotorLabel19.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel19.Name = "norrotorLabel19";
-            this.norrotorLabel19.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel19.ShowRedStar = false;
-            this.norrotorLabel19.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel19.TabIndex = 18;
-            this.norrotorLabel19.Text = "财务费用";
-            this.norrotorLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel20
-            // 
-            this.norrotorLabel20.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel20.Location = new System.Drawing.Point(374, 252);
-            this.norrotorLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel20.Name = "norrotorLabel20";
-            this.norrotorLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel20.ShowRedStar = false;
-            this.norrotorLabel20.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel20.TabIndex = 17;
-            this.norrotorLabel20.Text = "金额";
-            this.norrotorLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel21
-            // 
-            this.norrotorLabel21.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel21.Location = new System.Drawing.Point(24, 252);
-            this.norrotorLabel21.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel21.Name = "norrotorLabel21";
-            this.norrotorLabel21.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel21.ShowRedStar = false;
-            this.norrotorLabel21.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel21.TabIndex = 16;
-            this.norrotorLabel21.Text = "销售费用";
-            this.norrotorLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel22
-            // 
-            this.norrotorLabel22.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel22.Location = new System.Drawing.Point(24, 224);
-            this.norrotorLabel22.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel22.Name = "norrotorLabel22";
-            this.norrotorLabel22.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel22.ShowRedStar = false;
-            this.norrotorLabel22.Size = new System.Drawing.Size(700, 28);
-            this.norrotorLabel22.TabIndex = 15;
-            this.norrotorLabel22.Text = "第三部分：期间费用";
-            this.norrotorLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel23
-            // 
-            this.norrotorLabel23.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel23.Location = new System.Drawing.Point(374, 392);
-            this.norrotorLabel23.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel23.Name = "norrotorLabel23";
-            this.norrotorLabel23.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel23.ShowRedStar = false;
-            this.norrotorLabel23.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel23.TabIndex = 28;
-            this.norrotorLabel23.Text = "税收金额";
-            this.norrotorLabel23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel24
-            // 
-            this.norrotorLabel24.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel24.Location = new System.Drawing.Point(24, 392);
-            this.norrotorLabel24.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel24.Name = "norrotorLabel24";
-            this.norrotorLabel24.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel24.ShowRedStar = false;
-            this.norrotorLabel24.Size = new System.Drawing.Size(350, 28);
-            this.norrotorLabel24.TabIndex = 27;
-            this.norrotorLabel24.Text = "工资薪金支出";
-            this.norrotorLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel25
-            // 
-            this.norrotorLabel25.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel25.Location = new System.Drawing.Point(374, 420);
-            this.norrotorLabel25.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel25.Name = "norrotorLabel25";
-            this.norrotorLabel25.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel25.ShowRedStar = false;
-            this.norrotorLabel25.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel25.TabIndex = 26;
-            this.norrotorLabel25.Text = "帐载金额";
-            this.norrotorLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel26
-            // 
-            this.norrotorLabel26.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel26.Location = new System.Drawing.Point(24, 420);
-            this.norrotorLabel26.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel26.Name = "norrotorLabel26";
-            this.norrotorLabel26.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel26.ShowRedStar = false;
-            this.norrotorLabel26.Size = new System.Drawing.Size(350, 28);
-            this.norrotorLabel26.TabIndex = 25;
-            this.norrotorLabel26.Text = "职工福利费支出";
-            this.norrotorLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel27
-            // 
-            this.norrotorLabel27.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel27.Location = new System.Drawing.Point(374, 364);
-            this.norrotorLabel27.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel27.Name = "norrotorLabel27";
-            this.norrotorLabel27.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel27.ShowRedStar = false;
-            this.norrotorLabel27.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel27.TabIndex = 24;
-            this.norrotorLabel27.Text = "帐载金额";
-            this.norrotorLabel27.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel28
-            // 
-            this.norrotorLabel28.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel28.Location = new System.Drawing.Point(24, 364);
-            this.norrotorLabel28.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel28.Name = "norrotorLabel28";
-            this.norrotorLabel28.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel28.ShowRedStar = false;
-            this.norrotorLabel28.Size = new System.Drawing.Size(350, 28);
-            this.norrotorLabel28.TabIndex = 23;
-            this.norrotorLabel28.Text = "工资薪金支出";
-            this.norrotorLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel29
-            // 
-            this.norrotorLabel29.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel29.Location = new System.Drawing.Point(24, 336);
-            this.norrotorLabel29.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel29.Name = "norrotorLabel29";
-            this.norrotorLabel29.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel29.ShowRedStar = false;
-            this.norrotorLabel29.Size = new System.Drawing.Size(700, 28);
-            this.norrotorLabel29.TabIndex = 22;
-            this.norrotorLabel29.Text = "第四部分：职工薪酬";
-            this.norrotorLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel30
-            // 
-            this.norrotorLabel30.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel30.Location = new System.Drawing.Point(374, 476);
-            this.norrotorLabel30.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel30.Name = "norrotorLabel30";
-            this.norrotorLabel30.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel30.ShowRedStar = false;
-            this.norrotorLabel30.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel30.TabIndex = 30;
-            this.norrotorLabel30.Text = "帐载金额";
-            this.norrotorLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel31
-            // 
-            this.norrotorLabel31.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel31.Location = new System.Drawing.Point(24, 476);
-            this.norrotorLabel31.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel31.Name = "norrotorLabel31";
-            this.norrotorLabel31.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel31.ShowRedStar = false;
-            this.norrotorLabel31.Size = new System.Drawing.Size(350, 28);
-            this.norrotorLabel31.TabIndex = 29;
-            this.norrotorLabel31.Text = "基本社会保障性缴款";
-            this.norrotorLabel31.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel32
-            // 
-            this.norrotorLabel32.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel32.Location = new System.Drawing.Point(374, 448);
-            this.norrotorLabel32.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel32.Name = "norrotorLabel32";
-            this.norrotorLabel32.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel32.ShowRedStar = false;
-            this.norrotorLabel32.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel32.TabIndex = 32;
-            this.norrotorLabel32.Text = "帐载金额";
-            this.norrotorLabel32.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel33
-            // 
-            this.norrotorLabel33.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel33.Location = new System.Drawing.Point(24, 448);
-            this.norrotorLabel33.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel33.Name = "norrotorLabel33";
-            this.norrotorLabel33.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel33.ShowRedStar = false;
-            this.norrotorLabel33.Size = new System.Drawing.Size(350, 28);
-            this.norrotorLabel33.TabIndex = 31;
-            this.norrotorLabel33.Text = "职工教育费支出";
-            this.norrotorLabel33.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel34
-            // 
-            this.norrotorLabel34.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel34.Location = new System.Drawing.Point(374, 532);
-            this.norrotorLabel34.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel34.Name = "norrotorLabel34";
-            this.norrotorLabel34.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel34.ShowRedStar = false;
-            this.norrotorLabel34.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel34.TabIndex = 35;
-            this.norrotorLabel34.Text = "投资收益";
-            this.norrotorLabel34.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel35
-            // 
-            this.norrotorLabel35.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel35.Location = new System.Drawing.Point(24, 532);
-            this.norrotorLabel35.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel35.Name = "norrotorLabel35";
-            this.norrotorLabel35.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel35.ShowRedStar = false;
-            this.norrotorLabel35.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel35.TabIndex = 34;
-            this.norrotorLabel35.Text = "营业税金及附加";
-            this.norrotorLabel35.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel36
-            // 
-            this.norrotorLabel36.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
-            this.norrotorLabel36.Location = new System.Drawing.Point(24, 504);
-            this.norrotorLabel36.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel36.Name = "norrotorLabel36";
-            this.norrotorLabel36.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel36.ShowRedStar = false;
-            this.norrotorLabel36.Size = new System.Drawing.Size(700, 28);
-            this.norrotorLabel36.TabIndex = 33;
-            this.norrotorLabel36.Text = "第五部分：其他";
-            this.norrotorLabel36.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // norrotorLabel37
-            // 
-            this.norrotorLabel37.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.norrotorLabel37.AutoSize = true;
-            this.norrotorLabel37.Location = new System.Drawing.Point(192, 60);
-            this.norrotorLabel37.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.norrotorLabel37.Name = "norrotorLabel37";
-            this.norrotorLabel37.ShowRedStar = false;
-            this.norrotorLabel37.Size = new System.Drawing.Size(365, 12);
-            this.norrotorLabel37.TabIndex = 1;
-            this.norrotorLabel37.Text = "！有下拉框时请选择下拉框内容，否则填写的金额将不会录入表内！";
-            // 
-            // norrotorLabel38
-            // 
-            this.norrotorLabel38.Font = new System.Drawing.Font("宋体", 9F);
-            this.norrotorLabel38.Location = new System.Drawing.Point(24, 560);
-            this.norrotorLabel38.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.norrotorLabel38.Name = "norrotorLabel38";
-            this.norrotorLabel38.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
-            this.norrotorLabel38.ShowRedStar = false;
-            this.norrotorLabel38.Size = new System.Drawing.Size(150, 28);
-            this.norrotorLabel38.TabIndex = 36;
-            this.norrotorLabel38.Text = "业务招待费";
-            this.norrotorLabel38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // etaxLabel1
+            // 
+            this.etaxLabel1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.etaxLabel1.AutoSize = true;
+            this.etaxLabel1.Font = new System.Drawing.Font("宋体", 10.125F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel1.Location = new System.Drawing.Point(326, 31);
+            this.etaxLabel1.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel1.Name = "norrotorLabel1";
+            this.etaxLabel1.ShowRedStar = false;
+            this.etaxLabel1.Size = new System.Drawing.Size(97, 14);
+            this.etaxLabel1.TabIndex = 0;
+            this.etaxLabel1.Text = "快速填表导航";
+            // 
+            // etaxLabel2
+            // 
+            this.etaxLabel2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel2.Location = new System.Drawing.Point(24, 0);
+            this.etaxLabel2.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel2.Name = "norrotorLabel2";
+            this.etaxLabel2.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel2.ShowRedStar = false;
+            this.etaxLabel2.Size = new System.Drawing.Size(700, 28);
+            this.etaxLabel2.TabIndex = 1;
+            this.etaxLabel2.Text = "第一部分：收入明细";
+            this.etaxLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel3
+            // 
+            this.etaxLabel3.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel3.Location = new System.Drawing.Point(24, 28);
+            this.etaxLabel3.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "norrotorLabel3";
+            this.etaxLabel3.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel3.ShowRedStar = false;
+            this.etaxLabel3.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel3.TabIndex = 2;
+            this.etaxLabel3.Text = "主营业务收入";
+            this.etaxLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel4
+            // 
+            this.etaxLabel4.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel4.Location = new System.Drawing.Point(374, 28);
+            this.etaxLabel4.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "norrotorLabel4";
+            this.etaxLabel4.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel4.ShowRedStar = false;
+            this.etaxLabel4.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel4.TabIndex = 3;
+            this.etaxLabel4.Text = "金额";
+            this.etaxLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel5
+            // 
+            this.etaxLabel5.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel5.Location = new System.Drawing.Point(374, 84);
+            this.etaxLabel5.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel5.Name = "norrotorLabel5";
+            this.etaxLabel5.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel5.ShowRedStar = false;
+            this.etaxLabel5.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel5.TabIndex = 5;
+            this.etaxLabel5.Text = "金额";
+            this.etaxLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel6
+            // 
+            this.etaxLabel6.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel6.Location = new System.Drawing.Point(24, 84);
+            this.etaxLabel6.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel6.Name = "norrotorLabel6";
+            this.etaxLabel6.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel6.ShowRedStar = false;
+            this.etaxLabel6.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel6.TabIndex = 4;
+            this.etaxLabel6.Text = "营业外收入";
+            this.etaxLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel7
+            // 
+            this.etaxLabel7.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel7.Location = new System.Drawing.Point(374, 56);
+            this.etaxLabel7.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel7.Name = "norrotorLabel7";
+            this.etaxLabel7.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel7.ShowRedStar = false;
+            this.etaxLabel7.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel7.TabIndex = 7;
+            this.etaxLabel7.Text = "金额";
+            this.etaxLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel8
+            // 
+            this.etaxLabel8.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel8.Location = new System.Drawing.Point(24, 56);
+            this.etaxLabel8.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel8.Name = "norrotorLabel8";
+            this.etaxLabel8.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel8.ShowRedStar = false;
+            this.etaxLabel8.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel8.TabIndex = 6;
+            this.etaxLabel8.Text = "其他业务收入";
+            this.etaxLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel9
+            // 
+            this.etaxLabel9.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel9.Location = new System.Drawing.Point(374, 168);
+            this.etaxLabel9.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel9.Name = "norrotorLabel9";
+            this.etaxLabel9.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel9.ShowRedStar = false;
+            this.etaxLabel9.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel9.TabIndex = 14;
+            this.etaxLabel9.Text = "金额";
+            this.etaxLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel10
+            // 
+            this.etaxLabel10.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel10.Location = new System.Drawing.Point(24, 168);
+            this.etaxLabel10.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel10.Name = "norrotorLabel10";
+            this.etaxLabel10.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel10.ShowRedStar = false;
+            this.etaxLabel10.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel10.TabIndex = 13;
+            this.etaxLabel10.Text = "其他业务成本";
+            this.etaxLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel11
+            // 
+            this.etaxLabel11.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel11.Location = new System.Drawing.Point(374, 196);
+            this.etaxLabel11.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel11.Name = "norrotorLabel11";
+            this.etaxLabel11.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel11.ShowRedStar = false;
+            this.etaxLabel11.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel11.TabIndex = 12;
+            this.etaxLabel11.Text = "金额";
+            this.etaxLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel12
+            // 
+            this.etaxLabel12.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel12.Location = new System.Drawing.Point(24, 196);
+            this.etaxLabel12.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel12.Name = "norrotorLabel12";
+            this.etaxLabel12.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel12.ShowRedStar = false;
+            this.etaxLabel12.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel12.TabIndex = 11;
+            this.etaxLabel12.Text = "营业外支出";
+            this.etaxLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel13
+            // 
+            this.etaxLabel13.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel13.Location = new System.Drawing.Point(374, 140);
+            this.etaxLabel13.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel13.Name = "norrotorLabel13";
+            this.etaxLabel13.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel13.ShowRedStar = false;
+            this.etaxLabel13.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel13.TabIndex = 10;
+            this.etaxLabel13.Text = "金额";
+            this.etaxLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel14
+            // 
+            this.etaxLabel14.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel14.Location = new System.Drawing.Point(24, 140);
+            this.etaxLabel14.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel14.Name = "norrotorLabel14";
+            this.etaxLabel14.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel14.ShowRedStar = false;
+            this.etaxLabel14.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel14.TabIndex = 9;
+            this.etaxLabel14.Text = "主营业务成本";
+            this.etaxLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel15
+            // 
+            this.etaxLabel15.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel15.Location = new System.Drawing.Point(24, 112);
+            this.etaxLabel15.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel15.Name = "norrotorLabel15";
+            this.etaxLabel15.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel15.ShowRedStar = false;
+            this.etaxLabel15.Size = new System.Drawing.Size(700, 28);
+            this.etaxLabel15.TabIndex = 8;
+            this.etaxLabel15.Text = "第二部分：支出明细";
+            this.etaxLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel16
+            // 
+            this.etaxLabel16.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel16.Location = new System.Drawing.Point(374, 280);
+            this.etaxLabel16.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel16.Name = "norrotorLabel16";
+            this.etaxLabel16.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel16.ShowRedStar = false;
+            this.etaxLabel16.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel16.TabIndex = 21;
+            this.etaxLabel16.Text = "金额";
+            this.etaxLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel17
+            // 
+            this.etaxLabel17.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel17.Location = new System.Drawing.Point(24, 280);
+            this.etaxLabel17.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel17.Name = "norrotorLabel17";
+            this.etaxLabel17.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel17.ShowRedStar = false;
+            this.etaxLabel17.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel17.TabIndex = 20;
+            this.etaxLabel17.Text = "管理费用";
+            this.etaxLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel18
+            // 
+            this.etaxLabel18.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel18.Location = new System.Drawing.Point(374, 308);
+            this.etaxLabel18.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel18.Name = "norrotorLabel18";
+            this.etaxLabel18.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel18.ShowRedStar = false;
+            this.etaxLabel18.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel18.TabIndex = 19;
+            this.etaxLabel18.Text = "金额";
+            this.etaxLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel19
+            // 
+            this.etaxLabel19.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel19.Location = new System.Drawing.Point(24, 308);
+            this.etaxLabel19.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel19.Name = "norrotorLabel19";
+            this.etaxLabel19.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel19.ShowRedStar = false;
+            this.etaxLabel19.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel19.TabIndex = 18;
+            this.etaxLabel19.Text = "财务费用";
+            this.etaxLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel20
+            // 
+            this.etaxLabel20.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel20.Location = new System.Drawing.Point(374, 252);
+            this.etaxLabel20.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel20.Name = "norrotorLabel20";
+            this.etaxLabel20.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel20.ShowRedStar = false;
+            this.etaxLabel20.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel20.TabIndex = 17;
+            this.etaxLabel20.Text = "金额";
+            this.etaxLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel21
+            // 
+            this.etaxLabel21.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel21.Location = new System.Drawing.Point(24, 252);
+            this.etaxLabel21.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel21.Name = "norrotorLabel21";
+            this.etaxLabel21.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel21.ShowRedStar = false;
+            this.etaxLabel21.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel21.TabIndex = 16;
+            this.etaxLabel21.Text = "销售费用";
+            this.etaxLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel22
+            // 
+            this.etaxLabel22.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel22.Location = new System.Drawing.Point(24, 224);
+            this.etaxLabel22.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel22.Name = "norrotorLabel22";
+            this.etaxLabel22.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel22.ShowRedStar = false;
+            this.etaxLabel22.Size = new System.Drawing.Size(700, 28);
+            this.etaxLabel22.TabIndex = 15;
+            this.etaxLabel22.Text = "第三部分：期间费用";
+            this.etaxLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel23
+            // 
+            this.etaxLabel23.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel23.Location = new System.Drawing.Point(374, 392);
+            this.etaxLabel23.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel23.Name = "norrotorLabel23";
+            this.etaxLabel23.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel23.ShowRedStar = false;
+            this.etaxLabel23.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel23.TabIndex = 28;
+            this.etaxLabel23.Text = "税收金额";
+            this.etaxLabel23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel24
+            // 
+            this.etaxLabel24.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel24.Location = new System.Drawing.Point(24, 392);
+            this.etaxLabel24.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel24.Name = "norrotorLabel24";
+            this.etaxLabel24.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel24.ShowRedStar = false;
+            this.etaxLabel24.Size = new System.Drawing.Size(350, 28);
+            this.etaxLabel24.TabIndex = 27;
+            this.etaxLabel24.Text = "工资薪金支出";
+            this.etaxLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel25
+            // 
+            this.etaxLabel25.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel25.Location = new System.Drawing.Point(374, 420);
+            this.etaxLabel25.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel25.Name = "norrotorLabel25";
+            this.etaxLabel25.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel25.ShowRedStar = false;
+            this.etaxLabel25.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel25.TabIndex = 26;
+            this.etaxLabel25.Text = "帐载金额";
+            this.etaxLabel25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel26
+            // 
+            this.etaxLabel26.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel26.Location = new System.Drawing.Point(24, 420);
+            this.etaxLabel26.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel26.Name = "norrotorLabel26";
+            this.etaxLabel26.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel26.ShowRedStar = false;
+            this.etaxLabel26.Size = new System.Drawing.Size(350, 28);
+            this.etaxLabel26.TabIndex = 25;
+            this.etaxLabel26.Text = "职工福利费支出";
+            this.etaxLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel27
+            // 
+            this.etaxLabel27.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel27.Location = new System.Drawing.Point(374, 364);
+            this.etaxLabel27.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel27.Name = "norrotorLabel27";
+            this.etaxLabel27.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel27.ShowRedStar = false;
+            this.etaxLabel27.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel27.TabIndex = 24;
+            this.etaxLabel27.Text = "帐载金额";
+            this.etaxLabel27.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel28
+            // 
+            this.etaxLabel28.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel28.Location = new System.Drawing.Point(24, 364);
+            this.etaxLabel28.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel28.Name = "norrotorLabel28";
+            this.etaxLabel28.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel28.ShowRedStar = false;
+            this.etaxLabel28.Size = new System.Drawing.Size(350, 28);
+            this.etaxLabel28.TabIndex = 23;
+            this.etaxLabel28.Text = "工资薪金支出";
+            this.etaxLabel28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel29
+            // 
+            this.etaxLabel29.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel29.Location = new System.Drawing.Point(24, 336);
+            this.etaxLabel29.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel29.Name = "norrotorLabel29";
+            this.etaxLabel29.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel29.ShowRedStar = false;
+            this.etaxLabel29.Size = new System.Drawing.Size(700, 28);
+            this.etaxLabel29.TabIndex = 22;
+            this.etaxLabel29.Text = "第四部分：职工薪酬";
+            this.etaxLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel30
+            // 
+            this.etaxLabel30.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel30.Location = new System.Drawing.Point(374, 476);
+            this.etaxLabel30.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel30.Name = "norrotorLabel30";
+            this.etaxLabel30.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel30.ShowRedStar = false;
+            this.etaxLabel30.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel30.TabIndex = 30;
+            this.etaxLabel30.Text = "帐载金额";
+            this.etaxLabel30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel31
+            // 
+            this.etaxLabel31.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel31.Location = new System.Drawing.Point(24, 476);
+            this.etaxLabel31.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel31.Name = "norrotorLabel31";
+            this.etaxLabel31.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel31.ShowRedStar = false;
+            this.etaxLabel31.Size = new System.Drawing.Size(350, 28);
+            this.etaxLabel31.TabIndex = 29;
+            this.etaxLabel31.Text = "基本社会保障性缴款";
+            this.etaxLabel31.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel32
+            // 
+            this.etaxLabel32.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel32.Location = new System.Drawing.Point(374, 448);
+            this.etaxLabel32.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel32.Name = "norrotorLabel32";
+            this.etaxLabel32.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel32.ShowRedStar = false;
+            this.etaxLabel32.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel32.TabIndex = 32;
+            this.etaxLabel32.Text = "帐载金额";
+            this.etaxLabel32.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel33
+            // 
+            this.etaxLabel33.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel33.Location = new System.Drawing.Point(24, 448);
+            this.etaxLabel33.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel33.Name = "norrotorLabel33";
+            this.etaxLabel33.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel33.ShowRedStar = false;
+            this.etaxLabel33.Size = new System.Drawing.Size(350, 28);
+            this.etaxLabel33.TabIndex = 31;
+            this.etaxLabel33.Text = "职工教育费支出";
+            this.etaxLabel33.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel34
+            // 
+            this.etaxLabel34.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel34.Location = new System.Drawing.Point(374, 532);
+            this.etaxLabel34.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel34.Name = "norrotorLabel34";
+            this.etaxLabel34.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel34.ShowRedStar = false;
+            this.etaxLabel34.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel34.TabIndex = 35;
+            this.etaxLabel34.Text = "投资收益";
+            this.etaxLabel34.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel35
+            // 
+            this.etaxLabel35.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel35.Location = new System.Drawing.Point(24, 532);
+            this.etaxLabel35.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel35.Name = "norrotorLabel35";
+            this.etaxLabel35.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel35.ShowRedStar = false;
+            this.etaxLabel35.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel35.TabIndex = 34;
+            this.etaxLabel35.Text = "营业税金及附加";
+            this.etaxLabel35.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel36
+            // 
+            this.etaxLabel36.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold);
+            this.etaxLabel36.Location = new System.Drawing.Point(24, 504);
+            this.etaxLabel36.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel36.Name = "norrotorLabel36";
+            this.etaxLabel36.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel36.ShowRedStar = false;
+            this.etaxLabel36.Size = new System.Drawing.Size(700, 28);
+            this.etaxLabel36.TabIndex = 33;
+            this.etaxLabel36.Text = "第五部分：其他";
+            this.etaxLabel36.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // etaxLabel37
+            // 
+            this.etaxLabel37.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.etaxLabel37.AutoSize = true;
+            this.etaxLabel37.Location = new System.Drawing.Point(192, 60);
+            this.etaxLabel37.MyBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.etaxLabel37.Name = "norrotorLabel37";
+            this.etaxLabel37.ShowRedStar = false;
+            this.etaxLabel37.Size = new System.Drawing.Size(365, 12);
+            this.etaxLabel37.TabIndex = 1;
+            this.etaxLabel37.Text = "！有下拉框时请选择下拉框内容，否则填写的金额将不会录入表内！";
+            // 
+            // etaxLabel38
+            // 
+            this.etaxLabel38.Font = new System.Drawing.Font("宋体", 9F);
+            this.etaxLabel38.Location = new System.Drawing.Point(24, 560);
+            this.etaxLabel38.MyBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.etaxLabel38.Name = "norrotorLabel38";
+            this.etaxLabel38.Padding = new System.Windows.Forms.Padding(5, 0, 0, 0);
+            this.etaxLabel38.ShowRedStar = false;
+            this.etaxLabel38.Size = new System.Drawing.Size(150, 28);
+            this.etaxLabel38.TabIndex = 36;
+            this.etaxLabel38.Text = "业务招待费";
+            this.etaxLabel38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // UserControlFF
             // 
@@ -859,43 +859,43 @@ namespace norroTor.TaxForm.T961015.T961015008.FastFullfill
 
         #endregion
 
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel1;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel2;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel34;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel35;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel36;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel32;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel33;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel30;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel31;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel23;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel24;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel25;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel26;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel27;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel28;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel29;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel16;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel17;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel18;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel19;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel20;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel21;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel22;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel9;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel10;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel11;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel12;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel13;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel14;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel15;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel7;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel8;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel5;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel6;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel4;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel3;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel37;
-        private norroTor.Library.UIControls.NorrotorLabel norrotorLabel38;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel1;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel2;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel34;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel35;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel36;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel32;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel33;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel30;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel31;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel23;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel24;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel25;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel26;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel27;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel28;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel29;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel16;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel17;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel18;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel19;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel20;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel21;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel22;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel9;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel10;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel11;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel12;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel13;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel14;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel15;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel7;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel8;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel5;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel6;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel4;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel3;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel37;
+        private eTax.Library.UIControls.EtaxLabel etaxLabel38;
     }
 }

@@ -1,6 +1,6 @@
-using norroTor.Controller;
-using norroTor.Library;
-namespace norroTor.TaxForm.T961015.T961015008.R061015031
+using eTax.Controller;
+using eTax.Library;
+namespace eTax.TaxForm.T961015.T961015008.R061015031
 {
     public class Calculator : ReturnCalculatorBase
     {
@@ -15,7 +15,7 @@ namespace norroTor.TaxForm.T961015.T961015008.R061015031
         /// </summary>
         public override void CalculateReference(UserControlReturnBase changedReturn, int changedRow, int changedColumn)
         {
-            if (changedReturn is norroTor.TaxForm.T961015.T961015008.R061015009.UserControl061015009)
+            if (changedReturn is eTax.TaxForm.T961015.T961015008.R061015009.UserControl061015009)
                 Calculate061015031(changedReturn, changedRow, changedColumn);
         }
 

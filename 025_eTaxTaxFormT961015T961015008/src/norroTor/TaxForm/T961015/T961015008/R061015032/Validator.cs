@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using norroTor.Library;
-using norroTor.Controller;
-using norroTor.Data;
+using eTax.Library;
+using eTax.Controller;
+using eTax.Data;
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015032
+namespace eTax.TaxForm.T961015.T961015008.R061015032
 {
     /// <summary>
     /// Checks for this schedule. Validate returns blocking errors and WarningValidate returns

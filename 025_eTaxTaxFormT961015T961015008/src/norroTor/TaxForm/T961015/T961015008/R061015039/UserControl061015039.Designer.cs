@@ -6,7 +6,7 @@ using FarPoint.Win.Spread.Model;
 
 #endregion
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015039
+namespace eTax.TaxForm.T961015.T961015008.R061015039
 {
     /// <summary>
     ///     减免所得税优惠明细表

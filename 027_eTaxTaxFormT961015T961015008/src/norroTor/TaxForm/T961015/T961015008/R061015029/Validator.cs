@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015029
+namespace eTax.TaxForm.T961015.T961015008.R061015029
 {
     /// <summary>
     /// Enforces sign rules on column 1 of schedule A105110; every breach is reported, not just the
     /// first.
     /// </summary>
-    public class Validator : norroTor.TaxForm.ValidatorBase
+    public class Validator : eTax.TaxForm.ValidatorBase
     {
         public override List<string> Validate()
         {
@@ -24,11 +24,11 @@ namespace norroTor.TaxForm.T961015.T961015008.R061015029
 
             // Zero passes both checks, so rows must be at least 0 here and at most 0 below.
             foreach (int row in positiveRows)
-                if (norroTor.Library.Report.ToDecimal(this.GetSpreadValue(row, 1)) < 0)
+                if (eTax.Library.Report.ToDecimal(this.GetSpreadValue(row, 1)) < 0)
                     errors.Add("A105110第" + row + "行应大于等于0！");
 
             foreach (int row in negativeRows)
-                if (norroTor.Library.Report.ToDecimal(this.GetSpreadValue(row, 1)) > 0)
+                if (eTax.Library.Report.ToDecimal(this.GetSpreadValue(row, 1)) > 0)
                     errors.Add("A105110第" + row + "行应小于等于0！");
 
             // An empty list means the schedule passed.

@@ -1,7 +1,7 @@
-namespace norroTor.TaxForm.T961015.T961015008.R061015030
+namespace eTax.TaxForm.T961015.T961015008.R061015030
 {
     using System.Collections.Generic;
-    using norroTor.Library;
+    using eTax.Library;
 
     /// <summary>
     /// Validates schedule A105120: row 3 against the sum of rows 4 to 7, and column 9 of rows 1, 8

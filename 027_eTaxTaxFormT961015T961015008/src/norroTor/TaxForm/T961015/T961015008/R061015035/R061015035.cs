@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
-using norroTor.Library;
+using eTax.Library;
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015035 {
+namespace eTax.TaxForm.T961015.T961015008.R061015035 {
     public partial class UserControl061015035 : UserControlReturnBase {
         private class Info {
             /// <summary>

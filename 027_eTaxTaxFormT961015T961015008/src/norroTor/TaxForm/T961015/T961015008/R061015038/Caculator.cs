@@ -1,15 +1,15 @@
-using norroTor.Controller;
-using norroTor.TaxForm.RuleConstant;
-using norroTor.Library;
-using norroTor.TaxForm;
+using eTax.Controller;
+using eTax.TaxForm.RuleConstant;
+using eTax.Library;
+using eTax.TaxForm;
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015038
+namespace eTax.TaxForm.T961015.T961015008.R061015038
 {
 	internal class Caculator : ReturnCalculatorBase
 	{
 		public override void CalculateReference(UserControlReturnBase changedReturn, int changedRow, int changedColumn)
 		{
-			if (changedReturn is norroTor.TaxForm.T961015.T961015008.R061015009.UserControl061015009)
+			if (changedReturn is eTax.TaxForm.T961015.T961015008.R061015009.UserControl061015009)
 				CalculateReference009(changedReturn, changedRow, changedColumn);
 
 		}

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using norroTor.Controller;
-using norroTor.TaxForm.RuleConstant;
-using norroTor.Library;
-using norroTor.TaxForm;
+using eTax.Controller;
+using eTax.TaxForm.RuleConstant;
+using eTax.Library;
+using eTax.TaxForm;
 
-namespace norroTor.TaxForm.T961015.T961015008.R061015039
+namespace eTax.TaxForm.T961015.T961015008.R061015039
 {
 	/// <summary>
 	/// Blocks relief rows on schedule A107040 that the company has no registered qualification for.
