@@ -9,7 +9,7 @@ namespace eTax.Data
     public enum DataFileStoreType
     {
         Program = 0,
-        AllUserDocument = 1,
+        ExAllUsers = 1,
         MyDocument = 2,
         /// <summary>
         /// 自定义路径;

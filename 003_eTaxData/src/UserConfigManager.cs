@@ -473,7 +473,7 @@ namespace eTax.Data
                 if (MyDocument.Equals(dataFileDirectory))
                     mydatafileStroe = DataFileStoreType.MyDocument;
                 else if (AllUsers.Equals(dataFileDirectory))
-                    mydatafileStroe = DataFileStoreType.AllUserDocument;
+                    mydatafileStroe = DataFileStoreType.ExAllUsers;
                 else
                     mydatafileStroe = DataFileStoreType.Other;
             }

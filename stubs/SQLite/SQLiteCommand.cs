@@ -261,6 +261,11 @@ namespace System.Data.SQLite
             command = new SQLiteCommand(commandText, connection);
         }
 
+        public SQLiteDataAdapter(SQLiteCommand selectCommand)
+        {
+            command = selectCommand;
+        }
+
         public MissingSchemaAction MissingSchemaAction { get; set; }
 
         public int Fill(DataSet dataSet, string srcTable)

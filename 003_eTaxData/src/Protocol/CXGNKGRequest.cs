@@ -60,10 +60,10 @@ namespace eTax.Data.Protocol
                             ClassGNKG tempItem = new ClassGNKG();
                             // A row lacking CSBM or SFKQ throws here; the catch below logs it and
                             // the rows read before it are still published.
-                            tempItem.ItemCode = node.SelectSingleNode("CSBM").InnerText;
+                            tempItem.CSBM = node.SelectSingleNode("CSBM").InnerText;
                             // Only "Y" or "y" counts as enabled; any other value, including an
                             // empty one, is false.
-                            tempItem.IsEnabled = "Y".Equals(node.SelectSingleNode("SFKQ").InnerText) || ("y".Equals(node.SelectSingleNode("SFKQ").InnerText));
+                            tempItem.SFKQ = "Y".Equals(node.SelectSingleNode("SFKQ").InnerText) || ("y".Equals(node.SelectSingleNode("SFKQ").InnerText));
                             lsGnkgList.Add(tempItem);
                         }
                     }
@@ -87,7 +87,7 @@ namespace eTax.Data.Protocol
 
     public class ClassGNKG
     {
-        public string ItemCode;
-        public bool IsEnabled;
+        public string CSBM;
+        public bool SFKQ;
     }
 }
