@@ -4,7 +4,7 @@ using System.Collections;
 using System.IO;
 using System.Web;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using System.Text;
 //SharpZipLib http://www.icsharpcode.net/OpenSource/SharpZipLib/ 
 
@@ -453,7 +453,7 @@ namespace eTax.Library.Zip
 
                         fs.Read(writeData, 0, readSize);
                         writeMaxLen -= readSize;
-                        crc.Update(writeData, 0, readSize);
+                        crc.Update(new ArraySegment<byte>(writeData, 0, readSize));
                     }
                     entry.Crc = crc.Value;
 
@@ -569,7 +569,7 @@ namespace eTax.Library.Zip
                             readSize = (int)writeMaxLen;
                         fsInput.Read(readdata, 0, readSize);
                         writeMaxLen -= readSize;
-                        crc.Update(readdata, 0, readSize);
+                        crc.Update(new ArraySegment<byte>(readdata, 0, readSize));
                     }
                     entry.Crc = crc.Value;
 
