@@ -1,7 +1,6 @@
 using System.Data.SQLite;
 
 using eTax.Library.IO;
-using eTax.Library.Collections;
 
 namespace eTax.Library.ADO
 {

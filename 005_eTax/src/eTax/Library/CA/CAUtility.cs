@@ -4,9 +4,7 @@ using System.Data;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using eTax.Library.Utils;
 using eTax.Library.Log;
-using eTax.Library.MD5;
 using System.Diagnostics;
 
 using System.Security;

@@ -435,13 +435,13 @@ namespace eTax.Library.IO
             {
                 return strData;
             }
-            // The ampersand is decoded first, so input such as "&amp;lt;" ends up as "<" instead
-            // of "&lt;".
-            strData = replaceString(strData, "&amp;", "&");
+            // The ampersand is decoded last, so "&amp;lt;" gives "&lt;", the reverse of
+            // EncodeXmlSpecialChar.
             strData = replaceString(strData, "&lt;", "<");
             strData = replaceString(strData, "&gt;", ">");
             strData = replaceString(strData, "&apos;", "'");
             strData = replaceString(strData, "&quot;", "\"");
+            strData = replaceString(strData, "&amp;", "&");
             return strData;
         }
 		
