@@ -26,6 +26,15 @@ namespace eTax.Data
         private static List<ClassPeriodCalendar> _listPeriodCalendar = null;
 
         /// <summary>
+        /// 重读日历期（代码表更新后）
+        /// </summary>
+        public static void Reload()
+        {
+            _listPeriodCalendar = null;
+            _listPeriodCalendar = GetListPeriodCalendar;
+        }
+
+        /// <summary>
         /// 得到所有的期间集合
         /// </summary>
         public static List<ClassPeriodCalendar> GetListPeriodCalendar

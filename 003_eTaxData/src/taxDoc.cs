@@ -5,7 +5,6 @@ using System.Text;
 using eTax.Library.IO;
 using System.Xml.Serialization;
 using System.Xml;
-using eTax.Data.Protocol.Package;
 
 using eTax.Data.DbDataModel;
 
@@ -306,7 +305,7 @@ namespace eTax.Data
             gotDataModel.XsdNo = xsdNo;
             gotDataModel.SKSSQQ = this.BeginDate;
             gotDataModel.SKSSQZ = this.EndDate;
-            DataBuffer.Add(gotDataModel);
+            Package.DataBuffer.Add(gotDataModel);
             #endregion
         }
         public virtual string GetCRC(string xml)

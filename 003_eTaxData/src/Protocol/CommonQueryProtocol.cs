@@ -14,7 +14,19 @@ namespace eTax.Data.Protocol
         /// </summary>
         Common = 0,
         ReportExtend = 1,
-        Custom = 2
+        Custom = 2,
+        报表 = 3,
+        Report = 4,
+        SearchTaxRelevant = 5,
+        Persion = 6,
+        QueryArchiveInfo = 7,
+        CommonQuery = 8,
+        TaxPayerInfo = 9,
+        ReportData = 10,
+        QueryHistoryReport = 11,
+        QueryFromObject = 12,
+        CWJJ_ZSSDYSNSRSDE = 13,
+        SFXY = 14
     }
 
     public delegate void GetResultDelegate(ResultObject result);

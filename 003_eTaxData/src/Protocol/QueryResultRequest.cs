@@ -15,9 +15,6 @@ using System.IO;
 
 namespace eTax.Data.Protocol
 {
-    public delegate void GetResultDelegate(ResultObject result);
-
-    public delegate void GetMessageDelegate(MessageModel message);
     /// <summary>
     /// 查询结果（所有异步返回结果！）
     /// </summary>
