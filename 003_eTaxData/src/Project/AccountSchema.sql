@@ -21,7 +21,7 @@ create table status(id integer primary key autoincrement, account_id int, month 
 create table sent(id integer primary key autoincrement, account_id int, month varchar(10), send_time datetime, subject varchar(200), size int, sbxm_count int, sbxh varchar(100), se decimal);
 create table sent_detail(id integer primary key autoincrement, sent_id int, account_id int, sbxh varchar(100), month varchar(10), sbxm_id int, sbxm_mc varchar(200), signature text,
   se decimal, fjse decimal, zsxm_dm varchar(20), zsxm_mc varchar(100), pzzl_dm varchar(20), tbrq datetime, ssqs datetime, ssqz datetime, content text, content2 text,
-  xh int, uid varchar(100), status_id int, pzxh varchar(100), pzxh2 varchar(100));
+  xh int, uid varchar(100), status_id int, pzxh varchar(100), pzxh2 varchar(100), non_payment decimal);
 create table sent_detail_pdf(sent_detail_id int, bddm varchar(50), bdmc varchar(200), file_pdf blob, xh int, zbbz int, pre_pdf text);
 create table sent_detail_attachment(sent_detail_id int, file_name varchar(260), file_no int, file blob, file_encoding varchar(50));
 create table inbox(id integer primary key autoincrement, account_id int, send_time datetime, got_time datetime, subject varchar(200), type_id int, read_time datetime, hzhm varchar(100),
