@@ -11,15 +11,11 @@ using eTax.Data.DbDataModel;
 using System.IO;
 
 using BusinessDataModel = eTax.Data.Protocol.HelperDocument.BusinessDataModel;
-using eTax.Data.Properties;
 using eTax.Library.Log;
-using eTax.Library.Dialog;
 using eTax.Library.Zip;
 using eTax.Data.Protocol;
 using eTax.Library.Security;
 using eTax.Data.Account;
-using eTax.Data.Protocol.Getallonline;
-using eTax.Data.Business;
 using eTax.Library.CA;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;

@@ -23,7 +23,6 @@ using eTax.Library;
 using eTax.Library.CA;
 using eTax.Library.IO;
 using eTax.Library.Log;
-using eTax.Library.Settings;
 
 
 namespace eTax.Data.Account

@@ -4,13 +4,11 @@ using eTax.Library;
 using System.IO;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
-using eTax.Data.DbAccessDao.InEntity;
 using eTax.Library.Log;
 using System.Xml;
 using System.Collections.Generic;
 using eTax.Library.Security;
 using eTax.Data.Project;
-using eTax.Data.DbAccessDao.OutEntity;
 
 namespace eTax.Data.Account
 {

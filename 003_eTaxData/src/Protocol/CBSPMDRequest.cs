@@ -5,7 +5,6 @@ using eTax.Data.Account;
 using System.Xml;
 using eTax.Library.IO;
 using System.Xml.Serialization;
-using eTax.Library.Settings;
 using eTax.Library.Log;
 
 namespace eTax.Data.Protocol

@@ -2,7 +2,6 @@ using System.Xml;
 using eTax.Data.Account;
 using System.Collections.Generic;
 using eTax.Library.IO;
-using eTax.Library.Settings;
 
 namespace eTax.Data.Protocol
 {

@@ -2,7 +2,6 @@ using eTax.Data.Account;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using System.Xml.Serialization;
-using eTax.Data.Protocol.T061001;
 using System;
 
 namespace eTax.Data.Protocol

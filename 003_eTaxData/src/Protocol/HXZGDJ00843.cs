@@ -7,7 +7,6 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Account;
 using eTax.Library.Log;
 using eTax.Data.Register;
-using eTax.Library.Win.TextBox;
 
 namespace eTax.Data.Protocol
 {

@@ -1,19 +1,13 @@
 using System.Xml;
 using eTax.Data.DbDataModel;
-using eTax.Data.DbAccessDao.InEntity;
 using eTax.Data.Register;
 using System.Collections.Generic;
 using eTax.Library;
-using eTax.Library.Win.TextBox;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Invoice;
-using eTax.Data.DbDataModel.Base;
-using eTax.Data.Util;
-using eTax.Data.DbDataModel.YCSB;
 
 
 namespace eTax.Data.Protocol

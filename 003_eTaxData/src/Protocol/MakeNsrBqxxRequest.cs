@@ -4,7 +4,6 @@ using eTax.Data.Account;
 using System.Xml;
 using eTax.Library.IO;
 using System.Xml.Serialization;
-using eTax.Library.Settings;
 
 namespace eTax.Data.Protocol
 {

@@ -2,7 +2,6 @@ using System.Xml;
 using eTax.Data.Account;
 using eTax.Data.DbDataModel;
 using System.Collections.Generic;
-using eTax.Library.Win.TextBox;
 using eTax.Library.Log;
 
 namespace eTax.Data.Protocol

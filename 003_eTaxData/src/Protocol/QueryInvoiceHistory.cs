@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Xml;
 using eTax.Library.IO;
-using eTax.Library.Data;
 
 namespace eTax.Data.Protocol
 {

@@ -4,7 +4,6 @@ using System.Xml;
 
 using eTax.Data.Account;
 using eTax.Library.IO;
-using eTax.Data.Forms;
 
 namespace eTax.Data.Protocol
 {

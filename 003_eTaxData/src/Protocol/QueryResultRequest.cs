@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using eTax.Library;
 using eTax.Library.Security;
 using eTax.Library.IO;
-using eTax.Library.Data;
 using eTax.Library.Log;
 using eTax.Data.Account;
 using eTax.Data.DbDataModel;

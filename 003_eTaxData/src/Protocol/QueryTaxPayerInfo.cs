@@ -3,12 +3,10 @@ using System.Collections.Specialized;
 using System.Xml;
 using eTax.Library;
 using eTax.Library.Log;
-using eTax.Library.Xml;
 using eTax.Library.IO;
 using System.Text;
 using System.Windows;
 using System.Xml.Serialization;
-using eTax.Library.Data;
 
 namespace eTax.Data.Protocol
 {

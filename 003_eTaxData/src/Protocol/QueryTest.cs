@@ -1,11 +1,9 @@
 using System.Xml;
 using eTax.Library;
 using eTax.Library.Log;
-using eTax.Library.Xml;
 using eTax.Library.IO;
 using System.Windows;
 using System.Xml.Serialization;
-using eTax.Library.Data;
 using eTax.Data.DbDataModel;
 using System.IO;
 

@@ -6,7 +6,6 @@ using eTax.Library.IO;
 using eTax.Library;
 using System.Text;
 using eTax.Library.Security;
-using eTax.Library.Data;
 using System.Windows;
 
 namespace eTax.Data.Protocol

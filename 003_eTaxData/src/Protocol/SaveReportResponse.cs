@@ -1,9 +1,7 @@
 using System.Xml;
 using eTax.Data.DbDataModel;
-using eTax.Data.DbAccessDao.InEntity;
 using eTax.Library.Log;
 using eTax.Library.IO;
-using eTax.Library.Win.TextBox;
 
 namespace eTax.Data.Protocol
 {

@@ -3,7 +3,6 @@ using eTax.Library.IO;
 using eTax.Library.Log;
 using System.Xml;
 using System.Xml.Serialization;
-using eTax.Data.Protocol.T061001;
 using System.Collections.Generic;
 
 namespace eTax.Data.Protocol

@@ -1,27 +1,16 @@
 using System;
 using System.Xml;
 using eTax.Data.Account;
-using eTax.Data.Material;
 using eTax.Data.Register;
-using eTax.Data.Exam;
 using eTax.Library;
 using eTax.Data.Report.Helper;
-using eTax.Data.Protocol.Register.Base;
 using eTax.Data.Report;
 using eTax.Library.IO;
 using System.Collections.Specialized;
-using eTax.Data.Validators;
 using eTax.Data.DbAccessDao;
-using eTax.Data.Protocol.WdTax.DataTransfer;
-using eTax.Data.Report.Helper.T061001;
-using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper.ZALRATOR;
-using eTax.Data.Report.Helper.T061018;
-using eTax.Data.Ext;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.ZALRATOR;
-using eTax.Data.Log;
-using eTax.Data.Task;
 using eTax.Data.Register.SB.T061018;
 using eTax.Data.Register.SB.T061015;
 

@@ -5,7 +5,6 @@ using System.Xml;
 using eTax.Data.DbDataModel;
 using eTax.Library;
 using eTax.Data.Register;
-using eTax.Library.Win.TextBox;
 using eTax.Data.Protocol;
 
 namespace eTax.Data.Protocol.Register

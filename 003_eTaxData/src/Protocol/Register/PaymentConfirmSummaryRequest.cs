@@ -3,8 +3,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Xml;
 using eTax.Data.Account;
-using eTax.Data.Instance;
-using eTax.Library.Cipher;
 using eTax.Library.Log;
 using eTax.Library.IO;
 using eTax.Library.CA;

@@ -8,15 +8,10 @@ using System.Xml.Serialization;
 using System.Data.SQLite;
 using System.Xml;
 using eTax.Data.Register.RD;
-using eTax.Data.Ext;
-using eTax.Data.Protocol.Register.Base;
-using eTax.Data.Validators;
-using eTax.Data.Material;
 using eTax.Library.Log;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report;
 using eTax.Data.Account;
-using eTax.Data.Exam;
 
 namespace eTax.Data.Protocol.Register
 {

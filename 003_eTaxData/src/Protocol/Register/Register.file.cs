@@ -7,14 +7,12 @@ using eTax.Data.Account;
 using System.Data.SQLite;
 using System.Xml;
 using eTax.Library.IO;
-using eTax.Library.Command.Protocol;
 using eTax.Library.Log;
 using System.Collections.Specialized;
 using eTax.Data.Register;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Register.DJ;
-using eTax.Library.Command.Data;
 
 namespace eTax.Data.Protocol.Register
 {

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Text;
 using System.Xml;
-using eTax.Data.Network;
 using eTax.Data.Account;
 using eTax.Library.IO;
 using System.Timers;

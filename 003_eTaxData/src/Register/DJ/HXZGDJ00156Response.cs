@@ -1,4 +1,3 @@
-using eTax.Library.Web.Interface;
 using System.Xml.Serialization;
 
 namespace eTax.Data.Register.DJ

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using eTax.Library.Web.Interface;
 
 namespace eTax.Data.Register.DJ
 {

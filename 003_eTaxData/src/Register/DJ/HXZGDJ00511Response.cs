@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using eTax.Library.Web.Interface;
 
 namespace eTax.Data.Register.DJ
 {

@@ -2,7 +2,6 @@ namespace eTax.Data.Register.DJ
 {
     using eTax.Data.Report.DOM.VatReturnForms;
     using System.Xml.Serialization;
-    using eTax.Data.Service.Control;
 
     /// <summary>
     /// Items bind to generic rows and row element names rather than a named grid, so this type fits

@@ -1,4 +1,3 @@
-using eTax.Data.Service.Control;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,7 +1,6 @@
 namespace eTax.Data.Register.DJ
 {
     using eTax.Data.Account;
-    using eTax.Data.Service.Control;
     using System;
     using System.Collections.Generic;
     using System.Collections.Specialized;

@@ -2,7 +2,6 @@ namespace eTax.Data.Register.DJ
 {
     using eTax.Data.Report.DOM.VatReturnForms;
     using System.Xml.Serialization;
-    using eTax.Data.Service.Control;
 
     /// <summary>
     /// Reply listing the first part of the consolidated-filing enterprise record, one row per

@@ -2,7 +2,6 @@ namespace eTax.Data.Register.DJ
 {
     using eTax.Data.Report.DOM.VatReturnForms;
     using System.Xml.Serialization;
-    using eTax.Data.Service.Control;
 
     /// <summary>
     /// Reply carrying the full consolidated-filing table as one nested object; a missing element

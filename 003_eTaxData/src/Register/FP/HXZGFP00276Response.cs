@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTax.Data.Pay;
-using eTax.WS;
 using eTax.Library;
-using eTax.Data.Base;
 using System.Xml.Serialization;
-using eTax.WS.WebService;
 namespace eTax.Data.Register.FP
 {
     /// <summary>

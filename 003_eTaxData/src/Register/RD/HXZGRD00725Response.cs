@@ -1,4 +1,3 @@
-using eTax.Data.Service.Control;
 
 using eTax.Data.Project;
 using eTax.Data.Account;

@@ -2,7 +2,6 @@ namespace eTax.Data.Register.RD
 {
     using eTax.Data.Account;
     using eTax.Data.Project;
-    using eTax.Data.Service.Control;
     using System.Xml.Serialization;
 
     [XmlRoot(ElementName = "taxML", Namespace = "http://www.chinatax.gov.cn/dataspec/", DataType = "string", IsNullable = true)]

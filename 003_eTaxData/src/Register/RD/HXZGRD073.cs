@@ -1,4 +1,3 @@
-using eTax.Data.Service.Control;
 using System.Xml.Serialization;
 
 namespace eTax.Data.Register.RD

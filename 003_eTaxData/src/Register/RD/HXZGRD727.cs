@@ -2,7 +2,6 @@ namespace eTax.Data.Register.RD
 {
     using eTax.Data.Account;
     using eTax.Data.Project;
-    using eTax.Data.Service.Control;
     using System;
     using System.Collections.Generic;
     using System.Collections.Specialized;

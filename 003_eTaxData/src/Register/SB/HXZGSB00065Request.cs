@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using eTax.Data.Base;
 using System.Xml;
 using System.Xml.Serialization;
-using eTax.Data.Base.Document;
 using eTax.Data.Account;
 using System.Collections.Specialized;
 using eTax.Data.Protocol;

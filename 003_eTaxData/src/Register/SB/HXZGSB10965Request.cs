@@ -1,6 +1,4 @@
-using eTax.Data.Base;
 using System.Xml.Serialization;
-using eTax.Data.Base.Document;
 using System.Collections.Specialized;
 using eTax.Data.Account;
 

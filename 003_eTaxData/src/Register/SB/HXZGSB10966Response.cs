@@ -1,4 +1,3 @@
-using eTax.Data.Base;
 using System.Xml;
 using System.Xml.Serialization;
 

@@ -1,13 +1,10 @@
 using System;
-using eTax.Data.Base;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Data.Report.DOM.T1010101;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
-using eTax.Data.Mobile;
 
 namespace eTax.Data.Register.YH
 {

@@ -1,10 +1,7 @@
 using System;
-using eTax.Data.Base;
 using System.Xml;
 using System.Xml.Serialization;
 using eTax.Library;
-using eTax.WS.WebService;
-using eTax.WS;
 
 namespace eTax.Data.Register.ZS
 {

@@ -1,9 +1,6 @@
 using System;
-using eTax.Data.Base;
 using System.Xml.Serialization;
 using eTax.Library;
-using eTax.WS.WebService;
-using eTax.WS;
 
 namespace eTax.Data.Register.ZS
 {

@@ -1,4 +1,3 @@
-using eTax.Data.Base;
 using System.Xml.Serialization;
 using eTax.Library;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.Data.Base;
 using System.Xml.Serialization;
 
 namespace eTax.Data.Register.ZS

@@ -6,12 +6,10 @@ using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Data.Account;
-using eTax.Data.Logic;
 
 using FarPoint.Win.Spread;
 using eTax.Data.Report.Logic;
 using eTax.Data.Register.SB.SummaryReturns;
-using eTax.Data.Register.SB.T961017;
 
 using FarPoint.Win.Spread.CellType;
 
@@ -20,13 +18,10 @@ using eTax.Data.Protocol;
 
 using eTax.Data.Register.SB.T061001005;
 using eTax.Data.Register.SB.FormSet1038;
-using eTax.Data.Register.SB.T061001013;
 using eTax.Data.Register.SB.FormSet1048;
 using eTax.Data.Register.SB.CorporateTaxReturn;
 using eTax.Data.Register.DJ;
 using System.Data.SQLite;
-using eTax.Data.Report.Logic.BQ;
-using eTax.Data.Register.SB.T01300100;
 using eTax.Data.Register.SB.CorporateTaxReturn.Equity;
 
 namespace eTax.Data.Report.Helper

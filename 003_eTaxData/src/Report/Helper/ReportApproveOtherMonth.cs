@@ -13,7 +13,6 @@ using eTax.Data.Register.SB.FormSet1038;
 using eTax.Data.Register.SB.CorporateTaxReturn.Provisional;
 using eTax.Data.Register.SB.T061015.T061015087;
 using eTax.Data.Register.SB.ZALRATOR;
-using eTax.Data.Report.Helper.T061001;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Project;

@@ -18,12 +18,10 @@ using eTax.Data.AppServer;
 using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Protocol;
-using eTax.Data.Protocol.Request;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.RD;
 using eTax.Data.Register.SB;
 using eTax.Data.Report.DOM;
-using eTax.Data.DbAccessDao.sqlite;
 using System.Xml;
 
 namespace eTax.Data.Report.Helper

@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using eTax.Data.Account;
 
 using eTax.Data.Report;
-using eTax.Data.Report.Helper.T959001;
 
 namespace eTax.Data.Report.Helper
 {

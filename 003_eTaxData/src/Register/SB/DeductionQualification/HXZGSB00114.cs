@@ -1,5 +1,4 @@
 using eTax.Data.Account;
-using eTax.Data.HttpClients;
 using eTax.Data.Protocol.Register;
 using System;
 using System.Collections.Specialized;

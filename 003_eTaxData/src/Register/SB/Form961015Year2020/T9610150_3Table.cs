@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Application = Microsoft.Office.Interop.Excel.Application;
-using eTax.Library.Common;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.SummaryReturns;
 using eTax.Data.Report.DOM.CorporateTax2020;
-using eTax.Data.Register.IM.T001010;
-using eTax.Library.Common.Constants;
-using eTax.Data.Report.Print;
-using eTax.Library.Sqlite;
-using eTax.Data.Register.SB.T000000;
-using eTax.Library.Common.Exceptions;
 using eTax.Data.Register.SB.CorporateTaxReturn;
 
 namespace eTax.Data.Register.SB.Form961015Year2020

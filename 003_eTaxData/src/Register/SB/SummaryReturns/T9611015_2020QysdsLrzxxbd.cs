@@ -2,15 +2,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using Application = Microsoft.Office.Interop.Excel.Application;
-using eTax.Library.Common;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.CorporateTaxReturn;
-using eTax.Data.Register.IM.T001010;
-using eTax.Library.Common.Constants;
-using eTax.Data.Report.Print;
-using eTax.Library.Sqlite;
-using eTax.Data.Register.SB.T000000;
-using eTax.Library.Common.Exceptions;
 
 namespace eTax.Data.Register.SB.SummaryReturns
 {

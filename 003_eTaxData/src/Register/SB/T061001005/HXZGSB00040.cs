@@ -1,7 +1,6 @@
 namespace eTax.Data.Register.SB.T061001005
 {
     using eTax.Data.Report.DOM.VatReturnForms;
-    using eTax.Data.Service.Control;
     using System.Xml.Serialization;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using eTax.Data.Register.SB.ConsumptionTaxFilings;
-using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using System.Collections.Generic;
 namespace eTax.Data.Register.SB.T061013047
 {

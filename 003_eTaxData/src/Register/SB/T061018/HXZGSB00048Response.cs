@@ -1,8 +1,5 @@
-using eTax.Data.Base;
 using System.Xml;
 using System.Xml.Serialization;
-using eTax.WS.WebService;
-using eTax.WS;
 using eTax.Library;
 
 namespace eTax.Data.Register.SB.T061018

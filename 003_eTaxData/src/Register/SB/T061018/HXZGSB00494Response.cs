@@ -1,4 +1,3 @@
-using eTax.Data.Base;
 using System.Xml.Serialization;
 
 namespace eTax.Data.Register.SB.T061018

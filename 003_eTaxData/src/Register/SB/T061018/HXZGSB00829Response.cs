@@ -1,8 +1,5 @@
-using eTax.Data.Base;
 using System.Xml.Serialization;
 using eTax.Library;
-using eTax.WS.WebService;
-using eTax.WS;
 using eTax.Data.Report.DOM.T061018;
 
 namespace eTax.Data.Register.SB.T061018

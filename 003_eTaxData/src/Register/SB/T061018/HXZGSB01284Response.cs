@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using eTax.Data.Base;
 using System.Xml;
 using System.Xml.Serialization;
 using eTax.Library;
-using eTax.WS.WebService;
-using eTax.WS;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Register.SB.T061001005;
 

@@ -3,30 +3,16 @@ using System.Xml.Schema;
 
 using System.Windows.Forms;
 
-using eTax.Data.Pay;
 using eTax.Data.Account;
-using eTax.Data.Mobile;
-using eTax.Data.Base;
-using eTax.ViewModel;
-using eTax.Data.Pay.HXZG;
 using eTax.Library;
-using eTax.Library.Compress;
 using eTax.Library.Log;
-using eTax.Library.Xml;
 using eTax.Library.IO;
-using eTax.Library.Serializer;
 
-using eTax.WS;
-using eTax.WS.WebService;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.Core;
-using eTax.Data.Base.Document;
-using eTax.Data.Base.Document.Schema;
 using eTax.Data.Protocol;
 using eTax.Data.Register.FP;
 using eTax.Data.Register.SB.EnterpriseDeclarations;
 using eTax.Data.Report.DOM.T061018;
-using eTax.Data.Report.DOM.T061015119;
 namespace eTax.Data.Register.SB.T061018
 {
     /// <summary>

@@ -4,23 +4,12 @@ using System.Xml.Schema;
 using System.Windows.Forms;
 
 using eTax.Data.Account;
-using eTax.Data.Mobile;
-using eTax.Data.Base;
-using eTax.ViewModel;
 
 using eTax.Library;
-using eTax.Library.Compress;
 using eTax.Library.Log;
-using eTax.Library.Xml;
 using eTax.Library.IO;
-using eTax.Library.Serializer;
 
-using eTax.WS;
-using eTax.WS.WebService;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.Core;
-using eTax.Data.Base.Document;
-using eTax.Data.Base.Document.Schema;
 using eTax.Data.Protocol;
 
 namespace eTax.Data.Register.SB.T061018

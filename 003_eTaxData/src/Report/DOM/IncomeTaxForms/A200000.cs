@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using eTax.Data.Register.SB.T961002;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms
 {

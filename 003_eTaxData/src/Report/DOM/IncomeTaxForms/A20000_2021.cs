@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data.Register.SB.CorporateTaxReturn.Provisional;
 using eTax.Data.Report.DOM.ReturnForms;
-using eTax.Data.Register.SB.T961015;
-using eTax.Data.Register.SB.T961015.T961015003;
 
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms

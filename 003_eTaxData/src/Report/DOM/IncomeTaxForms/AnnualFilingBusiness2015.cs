@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.T051015;
 using eTax.Data.Report.DOM.ReturnForms;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms

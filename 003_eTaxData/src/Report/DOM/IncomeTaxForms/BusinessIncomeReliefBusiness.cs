@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using eTax.Data.Register.SB.T961002;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms
 {

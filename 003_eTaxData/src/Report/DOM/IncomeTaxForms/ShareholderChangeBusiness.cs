@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using eTax.Data.Register.SB.T961002;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms
 {

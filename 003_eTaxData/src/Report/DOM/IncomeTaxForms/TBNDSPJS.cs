@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using eTax.Data.Excel.common;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms
 {

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using eTax.Data.Report.DOM.ReturnForms;
-using eTax.Data.Register.SB.T961015;
-using eTax.Data.Register.SB.T961015.T961015003;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using eTax.Data.Base;
 
 
 namespace eTax.Data.Report.DOM.ReportSetA

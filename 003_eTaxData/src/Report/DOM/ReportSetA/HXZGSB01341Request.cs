@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using eTax.Data.Base;
-using eTax.Data.Domain;
 
 namespace eTax.Data.Report.DOM.ReportSetA {
     /// <summary>

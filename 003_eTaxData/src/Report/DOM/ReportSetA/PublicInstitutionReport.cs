@@ -1,9 +1,4 @@
 using System.Xml.Serialization;
-using eTax.Library.Entity;
-using eTax.Library.Data.DBModel;
-using eTax.Library.Util.User.IDService;
-using eTax.Library.Entity.Zlzx;
-using eTax.Library.Data;
 
 namespace eTax.Data.Report.DOM.ReportSetA
 {

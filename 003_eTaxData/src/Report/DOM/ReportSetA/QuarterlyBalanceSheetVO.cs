@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using eTax.Library.Data.DBModel;
-using eTax.Library.Entity.Zlzx;
-using eTax.Library.Data; 
 
 namespace eTax.Data.Report.DOM.ReportSetA
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using eTax.Library.Entity;
-using eTax.Library.Data.DBModel;
-using eTax.Library.Util.User.IDService;
 
 namespace eTax.Data.Report.DOM.ReportSetB
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.T061003;
-using eTax.Data.Report.DOM.T955502;
 
 namespace eTax.Data.Report.DOM.T061018
 {

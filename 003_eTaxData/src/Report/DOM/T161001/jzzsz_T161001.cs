@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM.VatReturnForms;
-using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using eTax.Data.Report.DOM.IncomeTaxForms;
 
 namespace eTax.Data.Report.DOM.T161001

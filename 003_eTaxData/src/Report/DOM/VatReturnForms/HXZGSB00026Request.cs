@@ -1,5 +1,4 @@
 using eTax.Data.Account;
-using eTax.Data.Model;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM;

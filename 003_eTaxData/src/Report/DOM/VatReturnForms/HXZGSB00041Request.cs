@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using eTax.Data.Account;
-using eTax.Data.Model;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM;

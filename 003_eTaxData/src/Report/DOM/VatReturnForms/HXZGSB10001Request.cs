@@ -4,15 +4,11 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using eTax.Data.Account;
-using eTax.Data.Model;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM;
-using eTax.Library.Database;
-using eTax.Library.Forms;
 using eTax.Library.IO;
 using eTax.Library.Log;
-using eTax.Library.Login;
 
 namespace eTax.Data.Report.DOM.VatReturnForms
 {

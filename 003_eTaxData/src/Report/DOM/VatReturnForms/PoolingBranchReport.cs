@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.T061005;
 
 namespace eTax.Data.Report.DOM.VatReturnForms
 {

@@ -1,12 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.T938101;
-using eTax.Data.Report.DOM.T940011;
-using eTax.Data.Report.DOM.T961013;
-using eTax.Data.Report.DOM.T961703;
-using eTax.Data.Report.DOM.T961705;
-using eTax.Data.Report.DOM.T961716;
-using eTax.Data.Report.DOM.T961017;
 using eTax.Data.Report.DOM.ReturnForms;
 using eTax.Data.Report.DOM.T061018;
 

@@ -1,7 +1,5 @@
 using eTax.Data.Report.DOM.ReportSetA;
-using eTax.Enumeration;
 using eTax.Library;
-using eTax.Library.Parsers;
 
 namespace eTax.Data.Report.Helper.T061008
 {

@@ -1,8 +1,5 @@
-using eTax.Common;
 using eTax.Data.Report.DOM.ReportSetA;
-using eTax.Enumeration;
 using eTax.Library;
-using eTax.Library.Parsers;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

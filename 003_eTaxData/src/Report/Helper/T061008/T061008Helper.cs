@@ -13,7 +13,6 @@ using eTax.Library.Log;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.SB.T061008;
 using System.Security.Cryptography;
-using eTax.Library.Database.Core;
 using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.Data.Report.Helper.T061008

@@ -3,22 +3,13 @@ using System.Data;
 
 using eTax.Library;
 using eTax.Library.IO;
-using eTax.Library.Validation;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Database;
 using eTax.Data.Account;
 using eTax.Data.Report.DOM;
-using eTax.Data.Register.Base;
-using eTax.Data.Register.Helper;
-using eTax.Data.Report.Family;
-using eTax.Data.Form.Base;
 using eTax.Data.DbDataModel;
 using eTax.Data.Register;
 using eTax.Data.Report.Helper.T961015;
-using eTax.Data.Form.Helper;
-using eTax.Data.Report.Validation;
-using eTax.Data.Report.Income;
 
 namespace eTax.Data.Report.Helper.T961015
 {

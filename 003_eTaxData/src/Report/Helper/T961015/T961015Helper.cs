@@ -2,20 +2,14 @@ using System;
 using System.Collections.Generic;
 
 using System.Data.SQLite;
-using eTax.Data.DbAccessor;
 using eTax.Data.Report.Helper;
-using eTax.Data.Log;
 using eTax.Data.Report;
-using eTax.Data.Report.Helper.summary;
 using eTax.Data.DbAccessDao;
-using eTax.Data.External.WebService;
 
-using eTax.Data.Register.CX;
 using eTax.Data.Project;
 
 using eTax.Data.Account;
 using eTax.Data.Register.DJ;
-using eTax.Data.Report.Helper.T001000;
 
 namespace eTax.Data.Report.Helper.T961015
 {

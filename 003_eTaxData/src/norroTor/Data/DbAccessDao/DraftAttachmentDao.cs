@@ -1,5 +1,4 @@
 using eTax.Data.DbDataModel;
-using eTax.Library.DbAccess;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,4 @@
 using eTax.Data.DbDataModel;
-using eTax.Library.DbAccess;
 using eTax.Library.IO;
 using eTax.Library.Zip;
 using System;

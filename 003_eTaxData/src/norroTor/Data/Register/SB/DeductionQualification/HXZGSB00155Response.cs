@@ -4,7 +4,6 @@ using eTax.Data.Protocol;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using eTax.Data.Report;
-using eTax.Data.Report.DOM.SB.T061005Service;
 
 namespace eTax.Data.Register.SB.DeductionQualification
 {

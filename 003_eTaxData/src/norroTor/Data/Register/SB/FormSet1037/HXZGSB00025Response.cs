@@ -1,6 +1,5 @@
 using eTax.Data.Register.SB.T061001005;
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.SB.T061005;
 
 namespace eTax.Data.Register.SB.FormSet1037
 {

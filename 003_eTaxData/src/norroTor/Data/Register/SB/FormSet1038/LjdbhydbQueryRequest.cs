@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
 using eTax.Library.IO;
-using eTax.Data.Protocol.SB;
 using eTax.Data.Protocol;
 using eTax.Data.Account;
 using System.Xml;

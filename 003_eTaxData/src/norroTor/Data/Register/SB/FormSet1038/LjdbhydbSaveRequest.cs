@@ -1,15 +1,12 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Xml.Serialization;
-using eTax.Data.Protocol.SB;
 using eTax.Data.Protocol;
 using eTax.Data.Account;
 using System.Xml;
 using System.Windows.Forms;
 using eTax.Library.IO;
-using eTax.Library.General;
 using eTax.Library.Log;
-using eTax.Library.Forms;
 
 namespace eTax.Data.Register.SB.FormSet1038
 {

@@ -1,12 +1,8 @@
 namespace eTax.Data.Report.DOM.CorporateTax2020
 {
     using eTax.Data.Account;
-    using eTax.Data.Base;
-    using eTax.Data.Helper;
     using eTax.Data.Protocol;
     using eTax.Data.Protocol.Register;
-    using eTax.Data.Report.DOM.T061002;
-    using eTax.Library.Extensions;
     using eTax.Library.IO;
     using eTax.Library.Log;
     using FarPoint.Win.Spread;
