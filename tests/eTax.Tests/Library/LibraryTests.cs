@@ -143,6 +143,39 @@ namespace eTax.Tests.Library
         }
 
         [Fact]
+        public void DatePickerCanBeEmptyAndComboEditShowsTheChosenItem()
+        {
+            using (eTaxDateTimePicker picker = new eTaxDateTimePicker())
+            {
+                picker.CustomFormat = " ";
+                picker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+                picker.Value = new DateTime(0);
+                Assert.True(picker.IsEmpty);
+                Assert.Equal(DateTime.MinValue, picker.Value);
+                picker.Value = new DateTime(2019, 1, 1);
+                Assert.False(picker.IsEmpty);
+                Assert.Equal("yyyy-MM-dd", picker.CustomFormat);
+            }
+
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("value");
+            table.Columns.Add("display");
+            table.Rows.Add("1", "一般");
+            table.Rows.Add("2", "小企业");
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (ComboEditBox box = new ComboEditBox())
+            {
+                form.Controls.Add(box);
+                box.ComboBox.DisplayMember = "display";
+                box.ComboBox.ValueMember = "value";
+                box.ComboBox.DataSource = table;
+                box.Value = "2";
+                Assert.Equal("小企业", box.TextBox.Text);
+                Assert.Equal("2", box.Value.ToString());
+            }
+        }
+
+        [Fact]
         public void HttpClientPostsWithHeadersAndDownloads()
         {
             HttpListener listener = new HttpListener();

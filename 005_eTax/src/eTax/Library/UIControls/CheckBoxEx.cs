@@ -1,0 +1,28 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace eTax.Library.UIControls
+{
+    /// <summary>
+    /// 复选框：方框按 BaseColor 着色
+    /// </summary>
+    public class CheckBoxEx : CheckBox
+    {
+        private Color baseColor = Color.FromArgb(51, 161, 224);
+
+        /// <summary>
+        /// 方框及选中底色
+        /// </summary>
+        public Color BaseColor
+        {
+            get { return baseColor; }
+            set
+            {
+                baseColor = value;
+                this.FlatStyle = FlatStyle.Flat;
+                this.FlatAppearance.BorderColor = value;
+                this.FlatAppearance.CheckedBackColor = value;
+            }
+        }
+    }
+}
