@@ -68,7 +68,7 @@ namespace eTax.Library.UIControls
 
             // 小红星画在右侧，与 TextBoxContainer 中输入框的红星同样大小
             if (showRedStar)
-                e.Graphics.DrawImage(Properties.Resources.RedStar, Width - 12, (Height - 9) / 2, 9, 9);
+                e.Graphics.DrawImage(Properties.Resources.RedStar, Width - 11, (Height - 9) / 2, 9, 9);
         }
         #endregion
     }
