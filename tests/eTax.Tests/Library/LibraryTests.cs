@@ -180,6 +180,32 @@ namespace eTax.Tests.Library
         }
 
         [Fact]
+        public void TreeViewFillsItsEditorWithTheCheckedItems()
+        {
+            using (System.Windows.Forms.Panel cells = new System.Windows.Forms.Panel())
+            {
+                DevExpress.XtraEditors.PopupContainerControl popup = new DevExpress.XtraEditors.PopupContainerControl();
+                EtaxTreeView tree = new EtaxTreeView { MultiSelect = true };
+                tree.Nodes.Add("A 甲").Tag = "A";
+                System.Windows.Forms.TreeNode b = tree.Nodes.Add("B 乙");
+                b.Tag = "B";
+                b.Nodes.Add("C 丙").Tag = "C";
+                popup.Controls.Add(tree);
+                cells.Controls.Add(popup);
+                DevExpress.XtraEditors.PopupContainerEdit edit = new DevExpress.XtraEditors.PopupContainerEdit();
+                tree.BindEditor(edit.Properties);
+                edit.Properties.PopupControl = popup;
+                cells.Controls.Add(edit);
+
+                tree.setTreeItemSelect("A,C");
+                Assert.Equal("A 甲,C 丙", edit.EditValue);
+                Assert.False(b.Checked);
+                tree.selectAll(tree.Nodes);
+                Assert.True(tree.isSelectAll && b.Checked);
+            }
+        }
+
+        [Fact]
         public void HttpClientPostsWithHeadersAndDownloads()
         {
             HttpListener listener = new HttpListener();
