@@ -117,6 +117,10 @@ namespace eTax.Tests.Library
             Assert.Equal("91310000TESTCA0001", info.NSRSBM);
             Assert.Equal(info.ID, CAUtility.GetID("usb1", CALoadType.USB));
             Assert.Equal(CAUtility.GetCADates("usb1", CALoadType.USB)[1], CAUtility.GetCAExpireDate("usb1", CALoadType.USB));
+
+            // No IA device is plugged in: IA reports it with its own error table.
+            Assert.False(IA.IsReady());
+            Assert.StartsWith("未检测到证书设备", Assert.Throws<CAException>(() => IA.Open()).TeldafenMessage);
         }
 
         [Fact]
@@ -139,6 +143,65 @@ namespace eTax.Tests.Library
                 Assert.Equal(Color.FromArgb(220, 220, 220).ToArgb(), bmp.GetPixel(0, 10).ToArgb());
                 Color star = bmp.GetPixel(32, 10);
                 Assert.True(star.R > 200 && star.G < 100);
+            }
+        }
+
+        [Fact]
+        public void DatePickerCanBeEmptyAndComboEditShowsTheChosenItem()
+        {
+            using (eTaxDateTimePicker picker = new eTaxDateTimePicker())
+            {
+                picker.CustomFormat = " ";
+                picker.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+                picker.Value = new DateTime(0);
+                Assert.True(picker.IsEmpty);
+                Assert.Equal(DateTime.MinValue, picker.Value);
+                picker.Value = new DateTime(2019, 1, 1);
+                Assert.False(picker.IsEmpty);
+                Assert.Equal("yyyy-MM-dd", picker.CustomFormat);
+            }
+
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("value");
+            table.Columns.Add("display");
+            table.Rows.Add("1", "一般");
+            table.Rows.Add("2", "小企业");
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (ComboEditBox box = new ComboEditBox())
+            {
+                form.Controls.Add(box);
+                box.ComboBox.DisplayMember = "display";
+                box.ComboBox.ValueMember = "value";
+                box.ComboBox.DataSource = table;
+                box.Value = "2";
+                Assert.Equal("小企业", box.TextBox.Text);
+                Assert.Equal("2", box.Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void TreeViewFillsItsEditorWithTheCheckedItems()
+        {
+            using (System.Windows.Forms.Panel cells = new System.Windows.Forms.Panel())
+            {
+                DevExpress.XtraEditors.PopupContainerControl popup = new DevExpress.XtraEditors.PopupContainerControl();
+                EtaxTreeView tree = new EtaxTreeView { MultiSelect = true };
+                tree.Nodes.Add("A 甲").Tag = "A";
+                System.Windows.Forms.TreeNode b = tree.Nodes.Add("B 乙");
+                b.Tag = "B";
+                b.Nodes.Add("C 丙").Tag = "C";
+                popup.Controls.Add(tree);
+                cells.Controls.Add(popup);
+                DevExpress.XtraEditors.PopupContainerEdit edit = new DevExpress.XtraEditors.PopupContainerEdit();
+                tree.BindEditor(edit.Properties);
+                edit.Properties.PopupControl = popup;
+                cells.Controls.Add(edit);
+
+                tree.setTreeItemSelect("A,C");
+                Assert.Equal("A 甲,C 丙", edit.EditValue);
+                Assert.False(b.Checked);
+                tree.selectAll(tree.Nodes);
+                Assert.True(tree.isSelectAll && b.Checked);
             }
         }
 
