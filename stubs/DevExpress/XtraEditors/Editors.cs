@@ -129,7 +129,7 @@ namespace DevExpress.XtraEditors
             if (t != null && Properties.TextEditStyle != TextEditStyles.Standard) t.ReadOnly = true;
             foreach (EditorButton b in Properties.Buttons)
             {
-                if (!b.Visible) continue;
+                if (!b.Visible || b.Kind == ButtonPredefines.Combo && Inner is ComboBox) continue;
                 EditorButton eb = b;
                 var btn = new Button { Text = eb.Text, Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 18 : 40), Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, FlatStyle = FlatStyle.Flat, TabStop = false };
                 btn.Click += delegate { OnButtonClick(eb); };

@@ -269,7 +269,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             CheckState s = GetCheckState(value, null);
             string t = s == CheckState.Checked ? DisplayValueChecked : s == CheckState.Indeterminate ? DisplayValueGrayed : DisplayValueUnchecked;
-            return t ?? (s == CheckState.Checked ? "☑" : "☐");
+            return t ?? (s == CheckState.Checked ? "√" : "");
         }
 
         public override BaseEdit CreateEditor() { return new CheckEdit(this); }

@@ -190,7 +190,10 @@ namespace DevExpress.XtraGrid
         internal GridColumn Column;
 
         /// <summary>The summary's value over the view's data rows.</summary>
-        public object SummaryValue { get { return View == null ? null : View.CalcSummary(this); } }
+        public object SummaryValue
+        {
+            get { ColumnView v = View ?? (Column == null ? null : Column.View); return v == null ? null : v.CalcSummary(this); }
+        }
 
         /// <summary>The value written by DisplayFormat.</summary>
         public string GetDisplayText()

@@ -150,9 +150,14 @@ namespace DevExpress.XtraGrid
         /// <summary>Called by the view when what it shows changed.</summary>
         internal void ViewChanged()
         {
-            UpdateScrollBars();
+            scrollDirty = true;
             Invalidate();
         }
+
+        bool scrollDirty = true;
+
+        /// <summary>Brings the scroll bars up to date before the view measures where things stand.</summary>
+        internal void SyncScroll() { if (scrollDirty) { scrollDirty = false; UpdateScrollBars(); } }
 
         void UpdateScrollBars()
         {
@@ -185,7 +190,8 @@ namespace DevExpress.XtraGrid
             int visible = v.VisibleLineCount(ViewClientRectangle);
             if (i >= 0 && i < v.TopLine) v.TopLine = i;
             else if (i >= v.TopLine + visible) v.TopLine = i - visible + 1;
-            ViewChanged();
+            UpdateScrollBars();
+            Invalidate();
         }
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); UpdateScrollBars(); }
@@ -194,6 +200,7 @@ namespace DevExpress.XtraGrid
         {
             GridView v = View;
             if (v == null) { e.Graphics.Clear(BackColor); return; }
+            if (scrollDirty) { scrollDirty = false; UpdateScrollBars(); }
             v.Draw(e.Graphics, ViewClientRectangle);
             if (vscroll.Visible && hscroll.Visible)
                 e.Graphics.FillRectangle(SystemBrushes.Control, vscroll.Left, hscroll.Top, vscroll.Width, hscroll.Height);
@@ -218,7 +225,8 @@ namespace DevExpress.XtraGrid
             GridView v = View;
             if (v == null || !vscroll.Visible) return;
             v.TopLine = Math.Max(0, Math.Min(vscroll.Maximum - vscroll.LargeChange + 1, v.TopLine - Math.Sign(e.Delta) * 3));
-            ViewChanged();
+            vscroll.Value = v.TopLine;
+            Invalidate();
         }
 
         protected override bool IsInputKey(Keys keyData)

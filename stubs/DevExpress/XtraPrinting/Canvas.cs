@@ -15,18 +15,27 @@ namespace DevExpress.XtraPrinting
         SizeF MeasureText(string text, Font font);
     }
 
+    /// <summary>Paints on a Graphics; scale turns points into its page units, fontZoom enlarges the fonts with the zoom.</summary>
     internal sealed class GdiCanvas : ICanvas
     {
         readonly Graphics g;
-        public GdiCanvas(Graphics g) { this.g = g; }
-        public void FillRectangle(Color color, RectangleF r) { using (var b = new SolidBrush(color)) g.FillRectangle(b, r); }
-        public void DrawLine(Color color, float width, PointF a, PointF b) { using (var p = new Pen(color, width)) g.DrawLine(p, a, b); }
-        public void DrawImage(Image image, RectangleF r) { g.DrawImage(image, r); }
+        readonly float k, fontZoom;
+        public GdiCanvas(Graphics g, float scale, float fontZoom) { this.g = g; k = scale; this.fontZoom = fontZoom; }
+        RectangleF R(RectangleF r) { return new RectangleF(r.X * k, r.Y * k, r.Width * k, r.Height * k); }
+        PointF P(PointF p) { return new PointF(p.X * k, p.Y * k); }
+        Font F(Font f) { return fontZoom == 1f ? f : new Font(f.FontFamily, f.SizeInPoints * fontZoom, f.Style, GraphicsUnit.Point); }
+        public void FillRectangle(Color color, RectangleF r) { using (var b = new SolidBrush(color)) g.FillRectangle(b, R(r)); }
+        public void DrawLine(Color color, float width, PointF a, PointF b) { using (var p = new Pen(color, Math.Max(1f, width * k))) g.DrawLine(p, P(a), P(b)); }
+        public void DrawImage(Image image, RectangleF r) { g.DrawImage(image, R(r)); }
         public void DrawText(string text, Font font, Color color, PointF topLeft)
         {
-            using (var b = new SolidBrush(color)) g.DrawString(text, font, b, topLeft, StringFormat.GenericTypographic);
+            using (var b = new SolidBrush(color)) g.DrawString(text, F(font), b, P(topLeft), StringFormat.GenericTypographic);
         }
-        public SizeF MeasureText(string text, Font font) { return g.MeasureString(text, font, PointF.Empty, StringFormat.GenericTypographic); }
+        public SizeF MeasureText(string text, Font font)
+        {
+            SizeF s = g.MeasureString(text, F(font), PointF.Empty, StringFormat.GenericTypographic);
+            return new SizeF(s.Width / k, s.Height / k);
+        }
     }
 
     /// <summary>Paints a brick: background, text (wrapped and aligned), check box or image, then borders.</summary>

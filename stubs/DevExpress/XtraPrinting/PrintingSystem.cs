@@ -148,12 +148,11 @@ namespace DevExpress.XtraPrinting
         {
             SizeF s = Pages[index].Size;
             var bmp = new Bitmap(Math.Max(1, (int)(s.Width / 72f * 96f * zoom)), Math.Max(1, (int)(s.Height / 72f * 96f * zoom)));
+            bmp.SetResolution(96, 96);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
-                g.PageUnit = GraphicsUnit.Point;
-                g.ScaleTransform(zoom, zoom);
-                DrawPage(index, new GdiCanvas(g));
+                DrawPage(index, new GdiCanvas(g, 96f / 72f * zoom, zoom));
             }
             return bmp;
         }
@@ -169,8 +168,8 @@ namespace DevExpress.XtraPrinting
             doc.BeginPrint += delegate { next = 0; };
             doc.PrintPage += (sender, e) =>
             {
-                e.Graphics.PageUnit = GraphicsUnit.Point;
-                DrawPage(next, new GdiCanvas(e.Graphics));
+                e.Graphics.PageUnit = GraphicsUnit.Display;
+                DrawPage(next, new GdiCanvas(e.Graphics, 100f / 72f, 1f));
                 next++;
                 e.HasMorePages = next < PageCount;
             };

@@ -429,7 +429,7 @@ namespace DevExpress.XtraGrid.Views.Base
             EnsureData();
             if (rowHandle == focusedRowHandle) return true;
             if (!IsValidRowHandle(rowHandle)) rowHandle = rowHandle >= order.Count && order.Count > 0 ? order.Count - 1 : GridControl.InvalidRowHandle;
-            if (validate && !PostEditor()) return false;
+            if (!CloseEditorCore()) return false;
             if (validate && !ValidateFocusedRow()) return false;
             int prev = focusedRowHandle;
             focusedRowHandle = rowHandle;
@@ -441,10 +441,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void OnFocusedRowChangedCore() { }
 
+        /// <summary>Posts and closes the open cell editor; false when its value was refused.</summary>
+        internal virtual bool CloseEditorCore() { return PostEditor(); }
+
         public GridColumn FocusedColumn
         {
             get { return focusedColumn; }
-            set { if (focusedColumn == value) return; PostEditor(); focusedColumn = value; LayoutChanged(); }
+            set { if (focusedColumn == value) return; CloseEditorCore(); focusedColumn = value; LayoutChanged(); }
         }
 
         /// <summary>Set when the user changed a value of the focused row since it was last validated.</summary>

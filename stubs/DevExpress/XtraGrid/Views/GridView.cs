@@ -296,6 +296,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Rectangle GetCellBounds(int rowHandle, GridColumn column)
         {
             if (GridControl == null) return Rectangle.Empty;
+            GridControl.SyncScroll();
             Rectangle client = GridControl.ViewClientRectangle;
             CalcLayout(client.Width);
             Rectangle cb;
@@ -312,6 +313,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridHitInfo CalcHitInfo(Point pt)
         {
             if (GridControl == null) return new GridHitInfo(GridHitTest.None, GridControl.InvalidRowHandle, null);
+            GridControl.SyncScroll();
             Rectangle client = GridControl.ViewClientRectangle;
             CalcLayout(client.Width);
             GridColumn col = null;
@@ -596,6 +598,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn c = FocusedColumn;
             if (!CanEdit(handle, c) || !RaiseShowingEditor()) return;
             RepositoryItem item = GetRowCellRepositoryItem(handle, c) ?? defaultEdit;
+            GridControl.ScrollToFocused();
             Rectangle r = GetCellBounds(handle, c);
             if (r.IsEmpty) return;
             BaseEdit ed = item.CreateEditor();
@@ -651,6 +654,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void CloseEditor() { if (PostEditor()) HideEditor(); }
+        internal override bool CloseEditorCore() { if (!PostEditor()) return false; HideEditor(); return true; }
 
         /// <summary>Gives the grid the focus with this view in it.</summary>
         public void Focus() { if (GridControl != null) GridControl.Focus(); }
