@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Raised when the user (not code) changed the value; the grid posts on it.</summary>
         internal event EventHandler UserChanged;
         internal bool Updating;
+        /// <summary>Set while the grid loads a cell's value into its editor: no events are raised.</summary>
+        internal bool Silent;
 
         protected BaseEdit(RepositoryItem properties)
         {
@@ -44,6 +46,8 @@ namespace DevExpress.XtraEditors
                 if (Equals(editValue, value)) return;
                 editValue = value;
                 UpdateInner();
+                if (Silent) return;
+                OnValueSet();
                 Properties.RaiseEditValueChanged(this);
             }
         }
@@ -51,11 +55,15 @@ namespace DevExpress.XtraEditors
         /// <summary>Shows EditValue in the inner control.</summary>
         internal virtual void UpdateInner() { }
 
-        /// <summary>Takes a value the user entered.</summary>
-        internal void SetUserValue(object value)
+        /// <summary>Raises the editor's own change events (SelectedIndexChanged, CheckedChanged) for a value set by code.</summary>
+        internal virtual void OnValueSet() { }
+
+        /// <summary>Takes a value the user entered; refresh shows it again in the inner control first.</summary>
+        internal void SetUserValue(object value, bool refresh = false)
         {
             if (Equals(editValue, value)) return;
             editValue = value;
+            if (refresh) UpdateInner();
             Properties.RaiseEditValueChanged(this);
             if (UserChanged != null) UserChanged(this, EventArgs.Empty);
         }
@@ -131,7 +139,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible || b.Kind == ButtonPredefines.Combo && Inner is ComboBox) continue;
                 EditorButton eb = b;
-                var btn = new Button { Text = eb.Text, Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 18 : 40), Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, FlatStyle = FlatStyle.Flat, TabStop = false };
+                var btn = new EditorButtonControl(eb) { Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 18 : 40), Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, TabStop = false };
                 btn.Click += delegate { OnButtonClick(eb); };
                 Controls.Add(btn);
             }
@@ -139,6 +147,18 @@ namespace DevExpress.XtraEditors
         }
 
         internal virtual void OnButtonClick(EditorButton button) { Properties.RaiseButton(this, button); }
+    }
+
+    /// <summary>A button of a button editor: the combo arrow, or its caption.</summary>
+    sealed class EditorButtonControl : Button
+    {
+        readonly EditorButton button;
+        public EditorButtonControl(EditorButton button) { this.button = button; Text = button.Kind == ButtonPredefines.Combo ? "" : button.Text; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (button.Kind == ButtonPredefines.Combo) ControlPaint.DrawComboButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            else base.OnPaint(e);
+        }
     }
 
     /// <summary>An editor that drops down a popup under itself.</summary>
@@ -266,6 +286,8 @@ namespace DevExpress.XtraEditors
             Updating = false;
         }
 
+        internal override void OnValueSet() { Properties.RaiseSelected(this); }
+
         public int SelectedIndex
         {
             get { return Properties.Items.IndexOf(EditValue); }
@@ -376,7 +398,7 @@ namespace DevExpress.XtraEditors
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime) cal.SetDate((DateTime)EditValue);
-            cal.DateSelected += delegate { SetUserValue(cal.SelectionStart.Date); UpdateInner(); ClosePopup(); };
+            cal.DateSelected += delegate { SetUserValue(cal.SelectionStart.Date, true); ClosePopup(); };
             return cal;
         }
 
@@ -428,7 +450,7 @@ namespace DevExpress.XtraEditors
             if (accept)
             {
                 object v = Properties.RaiseQueryResultValue(this, EditValue);
-                SetUserValue(v);
+                SetUserValue(v, true);
             }
             UpdateInner();
         }
@@ -483,7 +505,7 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < list.Items.Count; i++)
                     ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
                 string v = Properties.GetCheckedValue();
-                SetUserValue(v);
+                SetUserValue(v, true);
             }
             list = null;
             UpdateInner();
@@ -506,12 +528,19 @@ namespace DevExpress.XtraEditors
         CheckBox Box { get { return (CheckBox)Inner; } }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
 
+        CheckState shown;
         internal override void UpdateInner()
         {
+            shown = Box.CheckState;
             Updating = true;
             Box.ThreeState = Properties.AllowGrayed;
             Box.CheckState = Properties.GetCheckState(EditValue, this);
             Updating = false;
+        }
+
+        internal override void OnValueSet()
+        {
+            if (Box.CheckState != shown) Properties.RaiseCheckedChanged(this);
         }
 
         public bool Checked

@@ -451,8 +451,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!e.Handled)
                 {
                     string text = info.DisplayText;
-                    if (string.IsNullOrEmpty(text)) text = isNew ? "*" : focused ? "▶" : "";
-                    if (IsMasterRow(handle)) text = (GetMasterRowExpanded(handle) ? "−" : "+") + text;
+                    if (IsMasterRow(handle)) text = GetMasterRowExpanded(handle) ? "−" : "+";
+                    else if (string.IsNullOrEmpty(text)) text = isNew ? "*" : focused ? "▶" : "";
                     DrawHeaderCell(g, ir, text, e.Appearance, null);
                 }
             }
@@ -604,7 +604,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             BaseEdit ed = item.CreateEditor();
             editRow = handle; editColumn = c;
             editStart = handle == GridControl.NewItemRowHandle ? null : GetRowCellValue(handle, c);
+            ed.Silent = true;
             ed.EditValue = editStart is DBNull ? null : editStart;
+            ed.Silent = false;
             ed.Bounds = r;
             editor = ed;
             GridControl.Controls.Add(ed);
@@ -716,12 +718,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 ShowEditor();
                 var ce = editor as CheckEdit;
-                if (ce != null) ce.Checked = !ce.Checked;
-                if (ce != null) OnCheckToggled(ce);
+                if (ce != null) { ce.Checked = !ce.Checked; PostEditor(); }
             }
         }
-
-        void OnCheckToggled(CheckEdit ce) { ce.Properties.RaiseCheckedChanged(ce); PostEditor(); }
 
         void ToggleSort(GridColumn c)
         {
