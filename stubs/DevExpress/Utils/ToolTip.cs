@@ -93,6 +93,8 @@ namespace DevExpress.Utils
         {
             if (BeforeShow != null) BeforeShow(this, args);
             Form owner = Form.ActiveForm;
+            foreach (Form f in Application.OpenForms)
+                if (owner == null && f.Visible && f.Bounds.Contains(screenPoint)) owner = f;
             if (owner == null || string.IsNullOrEmpty(args.ToolTip)) return;
             HideHint();
             shownOn = owner;

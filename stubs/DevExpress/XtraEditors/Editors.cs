@@ -86,13 +86,16 @@ namespace DevExpress.XtraEditors
         public TextEdit() : this(new RepositoryItemTextEdit()) { }
         internal TextEdit(RepositoryItem properties) : base(properties)
         {
-            Inner.TextChanged += delegate { if (!Updating) SetUserValue(Inner.Text); };
+            Inner.TextChanged += delegate { if (!Updating && TextIsValue) SetUserValue(Inner.Text); };
             Inner.KeyPress += OnInnerKeyPress;
         }
         internal override Control CreateInner() { return new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
-        public string SelectedText { get { var t = Inner as TextBox; return t != null ? t.SelectedText : ((ComboBox)Inner).SelectedText; } }
+        /// <summary>True when the text the user types is the value (not so for lists).</summary>
+        internal virtual bool TextIsValue { get { return true; } }
+
+        public virtual string SelectedText { get { var t = Inner as TextBox; return t != null ? t.SelectedText : ((ComboBox)Inner).SelectedText; } }
 
         internal override void UpdateInner()
         {
@@ -257,6 +260,7 @@ namespace DevExpress.XtraEditors
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown }; }
         internal ComboBox Combo { get { return (ComboBox)Inner; } }
+        internal override bool TextIsValue { get { return Combo.DropDownStyle != ComboBoxStyle.DropDownList && Combo.SelectedIndex < 0; } }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
         internal override Control GetPopupContent() { Combo.DroppedDown = true; return null; }
 
@@ -309,7 +313,7 @@ namespace DevExpress.XtraEditors
         internal LookUpEditBase(RepositoryItem properties) : base(properties)
         {
             Combo.DropDown += delegate { FillItems(); };
-            Combo.SelectionChangeCommitted += delegate
+            Combo.SelectedIndexChanged += delegate
             {
                 if (Updating) return;
                 var item = Combo.SelectedItem as Entry;
@@ -318,6 +322,7 @@ namespace DevExpress.XtraEditors
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }; }
         internal ComboBox Combo { get { return (ComboBox)Inner; } }
+        internal override bool TextIsValue { get { return false; } }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
         internal override Control GetPopupContent() { FillItems(); Combo.DroppedDown = true; return null; }
 
@@ -356,7 +361,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The DisplayMember text of the value.</summary>
         public override string Text
         {
-            get { return EditValue == null || EditValue is DBNull ? Properties.NullText ?? "" : Properties.GetDisplayText(EditValue); }
+            get { return EditValue == null || EditValue is DBNull ? "" : Properties.GetDisplayText(EditValue); }
             set { }
         }
 
@@ -369,7 +374,8 @@ namespace DevExpress.XtraEditors
         public LookUpEdit() : this(new RepositoryItemLookUpEdit()) { }
         internal LookUpEdit(RepositoryItem properties) : base(properties) { }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
-        public string SelectedText { get { return Text; } }
+        /// <summary>The text a drop-down list shows is selected as a whole.</summary>
+        public override string SelectedText { get { return Text; } }
     }
 
     public class GridLookUpEdit : LookUpEditBase
