@@ -186,7 +186,7 @@ namespace DevExpress.XtraGrid
             GridView v = View;
             if (v == null) return;
             List<GridView.Line> lines = v.GetLines();
-            int i = lines.FindIndex(l => l.Detail == null && l.Handle == v.FocusedRowHandle);
+            int i = lines.FindIndex(l => l.Detail == null && !l.Group && l.Handle == v.FocusedRowHandle);
             int visible = v.VisibleLineCount(ViewClientRectangle);
             if (i >= 0 && i < v.TopLine) v.TopLine = i;
             else if (i >= v.TopLine + visible) v.TopLine = i - visible + 1;

@@ -295,7 +295,32 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
         public int GetDataSourceRowIndex(int rowHandle) { EnsureData(); return rowHandle >= 0 && rowHandle < order.Count ? order[rowHandle] : -1; }
         public int GetRowHandle(int dataSourceIndex) { EnsureData(); int h = order.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
-        public int GetDataRowHandleByGroupRowHandle(int rowHandle) { return rowHandle; }
+        public int GetDataRowHandleByGroupRowHandle(int rowHandle)
+        {
+            if (rowHandle >= 0) return rowHandle;
+            List<int> starts = GroupStarts();
+            int g = -rowHandle - 1;
+            return g < starts.Count ? starts[g] : GridControl.InvalidRowHandle;
+        }
+
+        /// <summary>The column the rows are grouped by: the first sorted column when GroupCount is set.</summary>
+        internal GridColumn GroupColumn { get { return GroupCount > 0 && SortInfo.Count > 0 ? SortInfo[0].Column : null; } }
+
+        /// <summary>The first data row of each group (rows are sorted by the group column).</summary>
+        internal List<int> GroupStarts()
+        {
+            var starts = new List<int>();
+            GridColumn c = GroupColumn;
+            if (c == null) return starts;
+            object last = null;
+            for (int i = 0; i < DataRowCount; i++)
+            {
+                object v = GetRowCellValue(i, c);
+                if (i == 0 || !Equals(v, last)) starts.Add(i);
+                last = v;
+            }
+            return starts;
+        }
 
         public object GetRowCellValue(int rowHandle, string fieldName) { return GetListValue(GetRow(rowHandle), fieldName); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
@@ -446,7 +471,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumn FocusedColumn
         {
-            get { return focusedColumn; }
+            get { return focusedColumn ?? FirstVisibleColumn; }
             set { if (focusedColumn == value) return; CloseEditorCore(); focusedColumn = value; LayoutChanged(); }
         }
 
@@ -534,10 +559,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region summaries
         /// <summary>Computes a summary over the data rows.</summary>
-        internal object CalcSummary(GridSummaryItem item)
+        internal object CalcSummary(GridSummaryItem item) { return CalcSummary(item, 0, DataRowCount); }
+
+        /// <summary>Computes a summary over the data rows first..first+n-1 (a group's rows, or all).</summary>
+        internal object CalcSummary(GridSummaryItem item, int first, int n)
         {
             string field = !string.IsNullOrEmpty(item.FieldName) ? item.FieldName : item.Column != null ? item.Column.FieldName : null;
-            int n = DataRowCount;
             switch (item.SummaryType)
             {
                 case SummaryItemType.Count: return n;
@@ -547,7 +574,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         if (CustomSummaryCalculate == null) return null;
                         CustomSummaryCalculate(this, e);
                         e.SummaryProcess = CustomSummaryProcess.Calculate;
-                        for (int i = 0; i < n; i++) { e.RowHandle = i; e.FieldValue = GetRowCellValue(i, field); CustomSummaryCalculate(this, e); }
+                        for (int i = first; i < first + n; i++) { e.RowHandle = i; e.FieldValue = GetRowCellValue(i, field); CustomSummaryCalculate(this, e); }
                         e.SummaryProcess = CustomSummaryProcess.Finalize;
                         CustomSummaryCalculate(this, e);
                         return e.TotalValue;
@@ -555,7 +582,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 case SummaryItemType.None: return null;
             }
             decimal sum = 0, min = 0, max = 0; int count = 0;
-            for (int i = 0; i < n; i++)
+            for (int i = first; i < first + n; i++)
             {
                 object v = GetRowCellValue(i, field);
                 decimal d;
@@ -575,6 +602,9 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         internal abstract int GetVisibleWidth(GridColumn column);
+
+        /// <summary>The leftmost visible column, focused until another is.</summary>
+        internal virtual GridColumn FirstVisibleColumn { get { return null; } }
         internal virtual void BestFitColumn(GridColumn column) { }
     }
 }

@@ -200,7 +200,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, RowCell, RowIndicator, Column, Band, Footer, EmptyRow }
+    public enum GridHitTest { None, RowCell, RowIndicator, Column, Band, Footer, EmptyRow, GroupRow }
 
     public class GridHitInfo
     {

@@ -174,6 +174,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             public int Handle;       // row handle in this view or in Detail
             public GridView Detail;  // null for this view's rows
             public bool DetailHeader;
+            public bool Group;       // a group row: Handle is the group row handle (-1, -2...)
         }
 
         internal List<GridColumn> LayoutColumns = new List<GridColumn>();
@@ -199,6 +200,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return list;
         }
 
+        internal override GridColumn FirstVisibleColumn { get { List<GridColumn> v = GetVisibleColumns(); return v.Count > 0 ? v[0] : null; } }
+
         internal virtual int CalcHeaderHeight() { return ColumnPanelHeightPx; }
 
         /// <summary>Works out where each visible column stands for a client width.</summary>
@@ -206,6 +209,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             layoutWidth = clientWidth;
             LayoutColumns = GetVisibleColumns();
+            if (!OptionsView.ShowGroupedColumns && GroupColumn != null) LayoutColumns.Remove(GroupColumn);
             ColumnBounds.Clear();
             int avail = clientWidth - IndicatorWidthPx;
             var widths = new int[LayoutColumns.Count];
@@ -269,8 +273,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool newRow = HasNewItemRow;
             if (newRow && OptionsView.NewItemRowPosition == NewItemRowPosition.Top) lines.Add(new Line { Handle = GridControl.NewItemRowHandle });
             int n = DataRowCount;
+            List<int> groups = GroupStarts();
             for (int i = 0; i < n; i++)
             {
+                int g = groups.IndexOf(i);
+                if (g >= 0) lines.Add(new Line { Handle = -g - 1, Group = true });
                 lines.Add(new Line { Handle = i });
                 GridView d;
                 object k = details.Count > 0 ? GetRow(i) : null;
@@ -302,7 +309,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Rectangle cb;
             if (!ColumnBounds.TryGetValue(column, out cb)) return Rectangle.Empty;
             List<Line> lines = GetLines();
-            int index = lines.FindIndex(l => l.Detail == null && l.Handle == rowHandle);
+            int index = lines.FindIndex(l => l.Detail == null && !l.Group && l.Handle == rowHandle);
             if (index < TopLine) return Rectangle.Empty;
             Rectangle area = RowsArea(client);
             int y = area.Top + (index - TopLine) * RowHeightPx;
@@ -325,6 +332,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             List<Line> lines = GetLines();
             int index = TopLine + (pt.Y - area.Top) / RowHeightPx;
             if (index >= lines.Count || lines[index].Detail != null) return new GridHitInfo(GridHitTest.EmptyRow, GridControl.InvalidRowHandle, null);
+            if (lines[index].Group) return new GridHitInfo(GridHitTest.GroupRow, lines[index].Handle, null);
             int handle = lines[index].Handle;
             if (pt.X < client.Left + IndicatorWidthPx) return new GridHitInfo(GridHitTest.RowIndicator, handle, null);
             return new GridHitInfo(col == null ? GridHitTest.EmptyRow : GridHitTest.RowCell, handle, col);
@@ -366,7 +374,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Line line = lines[li];
                 var rowRect = new Rectangle(client.Left, ry, client.Width, rh);
                 if (line.Detail != null) { DrawDetailLine(g, rowRect, line); continue; }
-                DrawRow(g, cache, rowRect, line.Handle, li > TopLine && lines[li - 1].Detail == null ? lines[li - 1].Handle : GridControl.InvalidRowHandle);
+                if (line.Group) { DrawGroupRow(g, cache, rowRect, line.Handle); continue; }
+                DrawRow(g, cache, rowRect, line.Handle, li > TopLine && lines[li - 1].Detail == null && !lines[li - 1].Group ? lines[li - 1].Handle : GridControl.InvalidRowHandle);
             }
             if (OptionsView.ShowFooter) DrawFooter(g, cache, new Rectangle(client.Left, area.Bottom, client.Width, FooterHeightPx));
         }
@@ -537,6 +546,31 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.FillEllipse(Brushes.Red, r.Right - 9, r.Top + 2, 6, 6);
         }
 
+        /// <summary>Paints a group row: the group value (or what CustomDrawGroupRow makes of it) and the group summaries.</summary>
+        void DrawGroupRow(Graphics g, GraphicsCache cache, Rectangle rowRect, int groupHandle)
+        {
+            GridColumn c = GroupColumn;
+            int first = GetDataRowHandleByGroupRowHandle(groupHandle);
+            List<int> starts = GroupStarts();
+            int gi = -groupHandle - 1;
+            int count = (gi + 1 < starts.Count ? starts[gi + 1] : DataRowCount) - first;
+            var info = new GridGroupRowInfo { GroupText = (c.Caption ?? c.FieldName) + ": " + GetRowCellDisplayText(first, c) };
+            var parts = new List<string>();
+            foreach (GridGroupSummaryItem item in GroupSummary)
+            {
+                object v = CalcSummary(item, first, count);
+                string fmt = string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat;
+                try { parts.Add(string.Format(fmt, v)); } catch (FormatException) { parts.Add(Convert.ToString(v)); }
+            }
+            if (parts.Count > 0) info.GroupText += " (" + string.Join(", ", parts) + ")";
+            var e = new RowObjectCustomDrawEventArgs(cache, rowRect, Appearance.GroupRow, groupHandle, info);
+            if (CustomDrawGroupRow != null) CustomDrawGroupRow(this, e);
+            if (e.Handled) return;
+            using (var b = new SolidBrush(Pick(Appearance.GroupRow.BackColor, Color.FromArgb(235, 238, 244)))) g.FillRectangle(b, rowRect);
+            TextRenderer.DrawText(g, info.GroupText ?? "", ViewFont, new Rectangle(rowRect.Left + IndicatorWidthPx + 4, rowRect.Top, rowRect.Width - IndicatorWidthPx - 4, rowRect.Height), Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+            g.DrawLine(Pens.LightGray, rowRect.Left, rowRect.Bottom - 1, rowRect.Right, rowRect.Bottom - 1);
+        }
+
         void DrawDetailLine(Graphics g, Rectangle rowRect, Line line)
         {
             GridView d = line.Detail;
@@ -686,7 +720,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (rows != 0)
             {
-                List<Line> lines = GetLines().FindAll(l => l.Detail == null);
+                List<Line> lines = GetLines().FindAll(l => l.Detail == null && !l.Group);
                 int i = lines.FindIndex(l => l.Handle == FocusedRowHandle) + rows;
                 if (i >= 0 && i < lines.Count) FocusedRowHandle = lines[i].Handle;
             }
