@@ -518,6 +518,25 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A link: clicking it raises Properties.Click.</summary>
+    public class HyperLinkEdit : BaseEdit
+    {
+        public HyperLinkEdit() : this(new RepositoryItemHyperLinkEdit()) { }
+        internal HyperLinkEdit(RepositoryItem properties) : base(properties)
+        {
+            ((LinkLabel)Inner).LinkClicked += delegate { PerformClick(); };
+        }
+        internal override Control CreateInner() { return new LinkLabel { TextAlign = ContentAlignment.MiddleLeft }; }
+        public new RepositoryItemHyperLinkEdit Properties { get { return (RepositoryItemHyperLinkEdit)base.Properties; } }
+        internal override void UpdateInner()
+        {
+            var link = (LinkLabel)Inner;
+            link.Text = Properties.GetDisplayText(EditValue);
+            if (!Properties.LinkColor.IsEmpty) link.LinkColor = Properties.LinkColor;
+        }
+        public void PerformClick() { Properties.RaiseClick(this); }
+    }
+
     public class CheckEdit : BaseEdit
     {
         public CheckEdit() : this(new RepositoryItemCheckEdit()) { }

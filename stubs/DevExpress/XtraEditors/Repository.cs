@@ -101,6 +101,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             return !string.IsNullOrEmpty(Caption) ? Caption : base.GetDisplayText(value);
         }
+        public override BaseEdit CreateEditor() { return new HyperLinkEdit(this); }
     }
 
     public class RepositoryItemImageEdit : RepositoryItemButtonEdit

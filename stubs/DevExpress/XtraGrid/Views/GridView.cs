@@ -433,6 +433,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (own.Options.UseBackColor && !own.BackColor.IsEmpty) a.BackColor = own.BackColor;
             if (own.Options.UseForeColor && !own.ForeColor.IsEmpty) a.ForeColor = own.ForeColor;
             if (own.Options.UseFont && own.HasFont) a.Font = own.Font;
+            AppearanceObject ia = c.ColumnEdit == null ? null : c.ColumnEdit.Appearance;
+            if (ia != null && ia.Options.UseForeColor && !ia.ForeColor.IsEmpty) a.ForeColor = ia.ForeColor;
+            if (ia != null && ia.Options.UseBackColor && !ia.BackColor.IsEmpty) a.BackColor = ia.BackColor;
+            var link = c.ColumnEdit as RepositoryItemHyperLinkEdit;
+            if (link != null && !link.LinkColor.IsEmpty) a.ForeColor = link.LinkColor;
             a.TextOptions.HAlignment = own.Options.UseTextOptions || own.TextOptions.HAlignment != HorzAlignment.Default ? own.TextOptions.HAlignment : HorzAlignment.Default;
             a.TextOptions.WordWrap = own.TextOptions.WordWrap;
             if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(handle, c, value, a));
@@ -491,6 +496,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Clip = clip;
         }
 
+        /// <summary>Paints a button editor's cell: its buttons at the right, its text unless hidden.</summary>
+        static void DrawButtons(Graphics g, Rectangle r, RepositoryItemButtonEdit item, string text, AppearanceObject a)
+        {
+            int right = r.Right - 1;
+            foreach (EditorButton b in item.Buttons)
+            {
+                if (!b.Visible) continue;
+                int w = b.Width > 0 ? b.Width : string.IsNullOrEmpty(b.Caption) ? 18 : TextRenderer.MeasureText(b.Caption, a.Font).Width + 8;
+                var br = new Rectangle(Math.Max(r.Left, right - w), r.Top + 1, Math.Min(w, right - r.Left), r.Height - 3);
+                if (b.Kind == ButtonPredefines.Combo) ControlPaint.DrawComboButton(g, br, ButtonState.Normal);
+                else { ControlPaint.DrawButton(g, br, ButtonState.Normal); TextRenderer.DrawText(g, b.Text, a.Font, br, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter); }
+                right = br.Left;
+            }
+            if (item.TextEditStyle != TextEditStyles.HideTextEditor)
+                TextRenderer.DrawText(g, text ?? "", a.Font, new Rectangle(r.Left + 3, r.Top, Math.Max(0, right - r.Left - 3), r.Height), Pick(a.ForeColor, Color.Black), Flags(a.TextOptions.HAlignment, WordWrap.NoWrap));
+        }
+
         bool MergeWith(int h1, int h2, GridColumn c)
         {
             object v1 = GetRowCellValue(h1, c), v2 = GetRowCellValue(h2, c);
@@ -533,6 +555,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var box = new Rectangle(r.Left + (r.Width - size) / 2, r.Top + (r.Height - size) / 2, size, size);
                     ControlPaint.DrawCheckBox(g, box, s == CheckState.Checked ? ButtonState.Checked | ButtonState.Flat : s == CheckState.Indeterminate ? ButtonState.Checked | ButtonState.Inactive | ButtonState.Flat : ButtonState.Flat);
                 }
+                else if (item != null && item.GetType() == typeof(RepositoryItemButtonEdit) && !mergedUp)
+                    DrawButtons(g, r, (RepositoryItemButtonEdit)item, e.DisplayText, a);
                 else
                     TextRenderer.DrawText(g, e.DisplayText ?? "", a.Font, Rectangle.Inflate(r, -3, 0), Pick(a.ForeColor, Color.Black), Flags(a.TextOptions.HAlignment, a.TextOptions.WordWrap));
             }
@@ -753,6 +777,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ShowEditor();
                 var ce = editor as CheckEdit;
                 if (ce != null) { ce.Checked = !ce.Checked; PostEditor(); }
+                var link = editor as HyperLinkEdit;
+                if (link != null) link.PerformClick();
+                // a click on an editor button presses it at once
+                Control child = editor == null ? null : editor.GetChildAtPoint(editor.PointToClient(GridControl.PointToScreen(e.Location)));
+                if (child is Button) ((Button)child).PerformClick();
             }
         }
 
