@@ -77,8 +77,16 @@ namespace DevExpress.Utils
             control.MouseLeave += delegate { HideHint(); };
         }
 
+        /// <summary>Takes the colours of Appearance that are in force.</summary>
+        void ApplyAppearance()
+        {
+            if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty) tip.BackColor = appearance.BackColor;
+            if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty) tip.ForeColor = appearance.ForeColor;
+        }
+
         void ShowFor(Control control, string text)
         {
+            ApplyAppearance();
             var e = new ToolTipControllerShowEventArgs { ToolTip = text, SelectedControl = control, ShowBeak = ShowBeak };
             if (BeforeShow != null) BeforeShow(this, e);
             if (string.IsNullOrEmpty(e.ToolTip)) return;
@@ -92,6 +100,7 @@ namespace DevExpress.Utils
         public void ShowHint(ToolTipControllerShowEventArgs args, Point screenPoint)
         {
             if (BeforeShow != null) BeforeShow(this, args);
+            ApplyAppearance();
             Form owner = Form.ActiveForm;
             foreach (Form f in Application.OpenForms)
                 if (owner == null && f.Visible && f.Bounds.Contains(screenPoint)) owner = f;

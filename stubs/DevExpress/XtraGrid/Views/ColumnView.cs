@@ -222,8 +222,9 @@ namespace DevExpress.XtraGrid.Views.Base
             int n = order.Count;
             if (n != lastRowCount)
             {
+                bool first = lastRowCount < 0 && n == 0;
                 lastRowCount = n;
-                if (RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
+                if (!first && RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
             }
             LayoutChanged();
         }
