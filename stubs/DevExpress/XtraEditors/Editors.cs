@@ -255,8 +255,16 @@ namespace DevExpress.XtraEditors
                 SetUserValue(Combo.SelectedItem);
                 Properties.RaiseSelected(this);
             };
-            Properties.Items.Changed += delegate { FillItems(); };
+            itemsChanged = delegate { FillItems(); };
+            Properties.Items.Changed += itemsChanged;
             FillItems();
+        }
+
+        readonly EventHandler itemsChanged;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Properties.Items.Changed -= itemsChanged;
+            base.Dispose(disposing);
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown }; }
         internal ComboBox Combo { get { return (ComboBox)Inner; } }
