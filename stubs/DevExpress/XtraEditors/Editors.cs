@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Raised when the user (not code) changed the value; the grid posts on it.</summary>
         internal event EventHandler UserChanged;
         internal bool Updating;
+        /// <summary>Set while the grid loads a cell's value into its editor: no events are raised.</summary>
+        internal bool Silent;
 
         protected BaseEdit(RepositoryItem properties)
         {
@@ -44,6 +46,8 @@ namespace DevExpress.XtraEditors
                 if (Equals(editValue, value)) return;
                 editValue = value;
                 UpdateInner();
+                if (Silent) return;
+                OnValueSet();
                 Properties.RaiseEditValueChanged(this);
             }
         }
@@ -51,11 +55,15 @@ namespace DevExpress.XtraEditors
         /// <summary>Shows EditValue in the inner control.</summary>
         internal virtual void UpdateInner() { }
 
-        /// <summary>Takes a value the user entered.</summary>
-        internal void SetUserValue(object value)
+        /// <summary>Raises the editor's own change events (SelectedIndexChanged, CheckedChanged) for a value set by code.</summary>
+        internal virtual void OnValueSet() { }
+
+        /// <summary>Takes a value the user entered; refresh shows it again in the inner control first.</summary>
+        internal void SetUserValue(object value, bool refresh = false)
         {
             if (Equals(editValue, value)) return;
             editValue = value;
+            if (refresh) UpdateInner();
             Properties.RaiseEditValueChanged(this);
             if (UserChanged != null) UserChanged(this, EventArgs.Empty);
         }
@@ -78,13 +86,16 @@ namespace DevExpress.XtraEditors
         public TextEdit() : this(new RepositoryItemTextEdit()) { }
         internal TextEdit(RepositoryItem properties) : base(properties)
         {
-            Inner.TextChanged += delegate { if (!Updating) SetUserValue(Inner.Text); };
+            Inner.TextChanged += delegate { if (!Updating && TextIsValue) SetUserValue(Inner.Text); };
             Inner.KeyPress += OnInnerKeyPress;
         }
         internal override Control CreateInner() { return new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
-        public string SelectedText { get { var t = Inner as TextBox; return t != null ? t.SelectedText : ((ComboBox)Inner).SelectedText; } }
+        /// <summary>True when the text the user types is the value (not so for lists).</summary>
+        internal virtual bool TextIsValue { get { return true; } }
+
+        public virtual string SelectedText { get { var t = Inner as TextBox; return t != null ? t.SelectedText : ((ComboBox)Inner).SelectedText; } }
 
         internal override void UpdateInner()
         {
@@ -129,9 +140,9 @@ namespace DevExpress.XtraEditors
             if (t != null && Properties.TextEditStyle != TextEditStyles.Standard) t.ReadOnly = true;
             foreach (EditorButton b in Properties.Buttons)
             {
-                if (!b.Visible) continue;
+                if (!b.Visible || b.Kind == ButtonPredefines.Combo && Inner is ComboBox) continue;
                 EditorButton eb = b;
-                var btn = new Button { Text = eb.Text, Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 18 : 40), Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, FlatStyle = FlatStyle.Flat, TabStop = false };
+                var btn = new EditorButtonControl(eb) { Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 18 : 40), Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, TabStop = false };
                 btn.Click += delegate { OnButtonClick(eb); };
                 Controls.Add(btn);
             }
@@ -139,6 +150,18 @@ namespace DevExpress.XtraEditors
         }
 
         internal virtual void OnButtonClick(EditorButton button) { Properties.RaiseButton(this, button); }
+    }
+
+    /// <summary>A button of a button editor: the combo arrow, or its caption.</summary>
+    sealed class EditorButtonControl : Button
+    {
+        readonly EditorButton button;
+        public EditorButtonControl(EditorButton button) { this.button = button; Text = button.Kind == ButtonPredefines.Combo ? "" : button.Text; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (button.Kind == ButtonPredefines.Combo) ControlPaint.DrawComboButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            else base.OnPaint(e);
+        }
     }
 
     /// <summary>An editor that drops down a popup under itself.</summary>
@@ -232,11 +255,20 @@ namespace DevExpress.XtraEditors
                 SetUserValue(Combo.SelectedItem);
                 Properties.RaiseSelected(this);
             };
-            Properties.Items.Changed += delegate { FillItems(); };
+            itemsChanged = delegate { FillItems(); };
+            Properties.Items.Changed += itemsChanged;
             FillItems();
+        }
+
+        readonly EventHandler itemsChanged;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Properties.Items.Changed -= itemsChanged;
+            base.Dispose(disposing);
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDown }; }
         internal ComboBox Combo { get { return (ComboBox)Inner; } }
+        internal override bool TextIsValue { get { return Combo.DropDownStyle != ComboBoxStyle.DropDownList && Combo.SelectedIndex < 0; } }
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
         internal override Control GetPopupContent() { Combo.DroppedDown = true; return null; }
 
@@ -266,6 +298,8 @@ namespace DevExpress.XtraEditors
             Updating = false;
         }
 
+        internal override void OnValueSet() { Properties.RaiseSelected(this); }
+
         public int SelectedIndex
         {
             get { return Properties.Items.IndexOf(EditValue); }
@@ -287,7 +321,7 @@ namespace DevExpress.XtraEditors
         internal LookUpEditBase(RepositoryItem properties) : base(properties)
         {
             Combo.DropDown += delegate { FillItems(); };
-            Combo.SelectionChangeCommitted += delegate
+            Combo.SelectedIndexChanged += delegate
             {
                 if (Updating) return;
                 var item = Combo.SelectedItem as Entry;
@@ -296,6 +330,7 @@ namespace DevExpress.XtraEditors
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }; }
         internal ComboBox Combo { get { return (ComboBox)Inner; } }
+        internal override bool TextIsValue { get { return false; } }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
         internal override Control GetPopupContent() { FillItems(); Combo.DroppedDown = true; return null; }
 
@@ -334,7 +369,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The DisplayMember text of the value.</summary>
         public override string Text
         {
-            get { return EditValue == null || EditValue is DBNull ? Properties.NullText ?? "" : Properties.GetDisplayText(EditValue); }
+            get { return EditValue == null || EditValue is DBNull ? "" : Properties.GetDisplayText(EditValue); }
             set { }
         }
 
@@ -347,7 +382,8 @@ namespace DevExpress.XtraEditors
         public LookUpEdit() : this(new RepositoryItemLookUpEdit()) { }
         internal LookUpEdit(RepositoryItem properties) : base(properties) { }
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
-        public string SelectedText { get { return Text; } }
+        /// <summary>The text a drop-down list shows is selected as a whole.</summary>
+        public override string SelectedText { get { return Text; } }
     }
 
     public class GridLookUpEdit : LookUpEditBase
@@ -376,7 +412,7 @@ namespace DevExpress.XtraEditors
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime) cal.SetDate((DateTime)EditValue);
-            cal.DateSelected += delegate { SetUserValue(cal.SelectionStart.Date); UpdateInner(); ClosePopup(); };
+            cal.DateSelected += delegate { SetUserValue(cal.SelectionStart.Date, true); ClosePopup(); };
             return cal;
         }
 
@@ -428,7 +464,7 @@ namespace DevExpress.XtraEditors
             if (accept)
             {
                 object v = Properties.RaiseQueryResultValue(this, EditValue);
-                SetUserValue(v);
+                SetUserValue(v, true);
             }
             UpdateInner();
         }
@@ -483,11 +519,30 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < list.Items.Count; i++)
                     ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
                 string v = Properties.GetCheckedValue();
-                SetUserValue(v);
+                SetUserValue(v, true);
             }
             list = null;
             UpdateInner();
         }
+    }
+
+    /// <summary>A link: clicking it raises Properties.Click.</summary>
+    public class HyperLinkEdit : BaseEdit
+    {
+        public HyperLinkEdit() : this(new RepositoryItemHyperLinkEdit()) { }
+        internal HyperLinkEdit(RepositoryItem properties) : base(properties)
+        {
+            ((LinkLabel)Inner).LinkClicked += delegate { PerformClick(); };
+        }
+        internal override Control CreateInner() { return new LinkLabel { TextAlign = ContentAlignment.MiddleLeft }; }
+        public new RepositoryItemHyperLinkEdit Properties { get { return (RepositoryItemHyperLinkEdit)base.Properties; } }
+        internal override void UpdateInner()
+        {
+            var link = (LinkLabel)Inner;
+            link.Text = Properties.GetDisplayText(EditValue);
+            if (!Properties.LinkColor.IsEmpty) link.LinkColor = Properties.LinkColor;
+        }
+        public void PerformClick() { Properties.RaiseClick(this); }
     }
 
     public class CheckEdit : BaseEdit
@@ -506,12 +561,19 @@ namespace DevExpress.XtraEditors
         CheckBox Box { get { return (CheckBox)Inner; } }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
 
+        CheckState shown;
         internal override void UpdateInner()
         {
+            shown = Box.CheckState;
             Updating = true;
             Box.ThreeState = Properties.AllowGrayed;
             Box.CheckState = Properties.GetCheckState(EditValue, this);
             Updating = false;
+        }
+
+        internal override void OnValueSet()
+        {
+            if (Box.CheckState != shown) Properties.RaiseCheckedChanged(this);
         }
 
         public bool Checked

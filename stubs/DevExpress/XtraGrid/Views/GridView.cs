@@ -174,6 +174,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             public int Handle;       // row handle in this view or in Detail
             public GridView Detail;  // null for this view's rows
             public bool DetailHeader;
+            public bool Group;       // a group row: Handle is the group row handle (-1, -2...)
         }
 
         internal List<GridColumn> LayoutColumns = new List<GridColumn>();
@@ -199,6 +200,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return list;
         }
 
+        internal override GridColumn FirstVisibleColumn { get { List<GridColumn> v = GetVisibleColumns(); return v.Count > 0 ? v[0] : null; } }
+
         internal virtual int CalcHeaderHeight() { return ColumnPanelHeightPx; }
 
         /// <summary>Works out where each visible column stands for a client width.</summary>
@@ -206,6 +209,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             layoutWidth = clientWidth;
             LayoutColumns = GetVisibleColumns();
+            if (!OptionsView.ShowGroupedColumns && GroupColumn != null) LayoutColumns.Remove(GroupColumn);
             ColumnBounds.Clear();
             int avail = clientWidth - IndicatorWidthPx;
             var widths = new int[LayoutColumns.Count];
@@ -269,8 +273,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool newRow = HasNewItemRow;
             if (newRow && OptionsView.NewItemRowPosition == NewItemRowPosition.Top) lines.Add(new Line { Handle = GridControl.NewItemRowHandle });
             int n = DataRowCount;
+            List<int> groups = GroupStarts();
             for (int i = 0; i < n; i++)
             {
+                int g = groups.IndexOf(i);
+                if (g >= 0) lines.Add(new Line { Handle = -g - 1, Group = true });
                 lines.Add(new Line { Handle = i });
                 GridView d;
                 object k = details.Count > 0 ? GetRow(i) : null;
@@ -296,12 +303,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Rectangle GetCellBounds(int rowHandle, GridColumn column)
         {
             if (GridControl == null) return Rectangle.Empty;
+            GridControl.SyncScroll();
             Rectangle client = GridControl.ViewClientRectangle;
             CalcLayout(client.Width);
             Rectangle cb;
             if (!ColumnBounds.TryGetValue(column, out cb)) return Rectangle.Empty;
             List<Line> lines = GetLines();
-            int index = lines.FindIndex(l => l.Detail == null && l.Handle == rowHandle);
+            int index = lines.FindIndex(l => l.Detail == null && !l.Group && l.Handle == rowHandle);
             if (index < TopLine) return Rectangle.Empty;
             Rectangle area = RowsArea(client);
             int y = area.Top + (index - TopLine) * RowHeightPx;
@@ -312,6 +320,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridHitInfo CalcHitInfo(Point pt)
         {
             if (GridControl == null) return new GridHitInfo(GridHitTest.None, GridControl.InvalidRowHandle, null);
+            GridControl.SyncScroll();
             Rectangle client = GridControl.ViewClientRectangle;
             CalcLayout(client.Width);
             GridColumn col = null;
@@ -323,6 +332,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             List<Line> lines = GetLines();
             int index = TopLine + (pt.Y - area.Top) / RowHeightPx;
             if (index >= lines.Count || lines[index].Detail != null) return new GridHitInfo(GridHitTest.EmptyRow, GridControl.InvalidRowHandle, null);
+            if (lines[index].Group) return new GridHitInfo(GridHitTest.GroupRow, lines[index].Handle, null);
             int handle = lines[index].Handle;
             if (pt.X < client.Left + IndicatorWidthPx) return new GridHitInfo(GridHitTest.RowIndicator, handle, null);
             return new GridHitInfo(col == null ? GridHitTest.EmptyRow : GridHitTest.RowCell, handle, col);
@@ -364,7 +374,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Line line = lines[li];
                 var rowRect = new Rectangle(client.Left, ry, client.Width, rh);
                 if (line.Detail != null) { DrawDetailLine(g, rowRect, line); continue; }
-                DrawRow(g, cache, rowRect, line.Handle, li > TopLine && lines[li - 1].Detail == null ? lines[li - 1].Handle : GridControl.InvalidRowHandle);
+                if (line.Group) { DrawGroupRow(g, cache, rowRect, line.Handle); continue; }
+                DrawRow(g, cache, rowRect, line.Handle, li > TopLine && lines[li - 1].Detail == null && !lines[li - 1].Group ? lines[li - 1].Handle : GridControl.InvalidRowHandle);
             }
             if (OptionsView.ShowFooter) DrawFooter(g, cache, new Rectangle(client.Left, area.Bottom, client.Width, FooterHeightPx));
         }
@@ -422,6 +433,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (own.Options.UseBackColor && !own.BackColor.IsEmpty) a.BackColor = own.BackColor;
             if (own.Options.UseForeColor && !own.ForeColor.IsEmpty) a.ForeColor = own.ForeColor;
             if (own.Options.UseFont && own.HasFont) a.Font = own.Font;
+            AppearanceObject ia = c.ColumnEdit == null ? null : c.ColumnEdit.Appearance;
+            if (ia != null && ia.Options.UseForeColor && !ia.ForeColor.IsEmpty) a.ForeColor = ia.ForeColor;
+            if (ia != null && ia.Options.UseBackColor && !ia.BackColor.IsEmpty) a.BackColor = ia.BackColor;
+            var link = c.ColumnEdit as RepositoryItemHyperLinkEdit;
+            if (link != null && !link.LinkColor.IsEmpty) a.ForeColor = link.LinkColor;
             a.TextOptions.HAlignment = own.Options.UseTextOptions || own.TextOptions.HAlignment != HorzAlignment.Default ? own.TextOptions.HAlignment : HorzAlignment.Default;
             a.TextOptions.WordWrap = own.TextOptions.WordWrap;
             if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(handle, c, value, a));
@@ -449,8 +465,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!e.Handled)
                 {
                     string text = info.DisplayText;
-                    if (string.IsNullOrEmpty(text)) text = isNew ? "*" : focused ? "▶" : "";
-                    if (IsMasterRow(handle)) text = (GetMasterRowExpanded(handle) ? "−" : "+") + text;
+                    if (IsMasterRow(handle)) text = GetMasterRowExpanded(handle) ? "−" : "+";
+                    else if (string.IsNullOrEmpty(text)) text = isNew ? "*" : focused ? "▶" : "";
                     DrawHeaderCell(g, ir, text, e.Appearance, null);
                 }
             }
@@ -478,6 +494,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DrawCell(g, cache, r, handle, c, value, a, mergedUp);
             }
             g.Clip = clip;
+        }
+
+        /// <summary>Paints a button editor's cell: its buttons at the right, its text unless hidden.</summary>
+        static void DrawButtons(Graphics g, Rectangle r, RepositoryItemButtonEdit item, string text, AppearanceObject a)
+        {
+            int right = r.Right - 1;
+            foreach (EditorButton b in item.Buttons)
+            {
+                if (!b.Visible) continue;
+                int w = b.Width > 0 ? b.Width : string.IsNullOrEmpty(b.Caption) ? 18 : TextRenderer.MeasureText(b.Caption, a.Font).Width + 8;
+                var br = new Rectangle(Math.Max(r.Left, right - w), r.Top + 1, Math.Min(w, right - r.Left), r.Height - 3);
+                if (b.Kind == ButtonPredefines.Combo) ControlPaint.DrawComboButton(g, br, ButtonState.Normal);
+                else { ControlPaint.DrawButton(g, br, ButtonState.Normal); TextRenderer.DrawText(g, b.Text, a.Font, br, Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter); }
+                right = br.Left;
+            }
+            if (item.TextEditStyle != TextEditStyles.HideTextEditor)
+                TextRenderer.DrawText(g, text ?? "", a.Font, new Rectangle(r.Left + 3, r.Top, Math.Max(0, right - r.Left - 3), r.Height), Pick(a.ForeColor, Color.Black), Flags(a.TextOptions.HAlignment, WordWrap.NoWrap));
         }
 
         bool MergeWith(int h1, int h2, GridColumn c)
@@ -522,6 +555,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var box = new Rectangle(r.Left + (r.Width - size) / 2, r.Top + (r.Height - size) / 2, size, size);
                     ControlPaint.DrawCheckBox(g, box, s == CheckState.Checked ? ButtonState.Checked | ButtonState.Flat : s == CheckState.Indeterminate ? ButtonState.Checked | ButtonState.Inactive | ButtonState.Flat : ButtonState.Flat);
                 }
+                else if (item != null && item.GetType() == typeof(RepositoryItemButtonEdit) && !mergedUp)
+                    DrawButtons(g, r, (RepositoryItemButtonEdit)item, e.DisplayText, a);
                 else
                     TextRenderer.DrawText(g, e.DisplayText ?? "", a.Font, Rectangle.Inflate(r, -3, 0), Pick(a.ForeColor, Color.Black), Flags(a.TextOptions.HAlignment, a.TextOptions.WordWrap));
             }
@@ -533,6 +568,31 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (handle == FocusedRowHandle && !string.IsNullOrEmpty(GetColumnError(c)))
                 g.FillEllipse(Brushes.Red, r.Right - 9, r.Top + 2, 6, 6);
+        }
+
+        /// <summary>Paints a group row: the group value (or what CustomDrawGroupRow makes of it) and the group summaries.</summary>
+        void DrawGroupRow(Graphics g, GraphicsCache cache, Rectangle rowRect, int groupHandle)
+        {
+            GridColumn c = GroupColumn;
+            int first = GetDataRowHandleByGroupRowHandle(groupHandle);
+            List<int> starts = GroupStarts();
+            int gi = -groupHandle - 1;
+            int count = (gi + 1 < starts.Count ? starts[gi + 1] : DataRowCount) - first;
+            var info = new GridGroupRowInfo { GroupText = (c.Caption ?? c.FieldName) + ": " + GetRowCellDisplayText(first, c) };
+            var parts = new List<string>();
+            foreach (GridGroupSummaryItem item in GroupSummary)
+            {
+                object v = CalcSummary(item, first, count);
+                string fmt = string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat;
+                try { parts.Add(string.Format(fmt, v)); } catch (FormatException) { parts.Add(Convert.ToString(v)); }
+            }
+            if (parts.Count > 0) info.GroupText += " (" + string.Join(", ", parts) + ")";
+            var e = new RowObjectCustomDrawEventArgs(cache, rowRect, Appearance.GroupRow, groupHandle, info);
+            if (CustomDrawGroupRow != null) CustomDrawGroupRow(this, e);
+            if (e.Handled) return;
+            using (var b = new SolidBrush(Pick(Appearance.GroupRow.BackColor, Color.FromArgb(235, 238, 244)))) g.FillRectangle(b, rowRect);
+            TextRenderer.DrawText(g, info.GroupText ?? "", ViewFont, new Rectangle(rowRect.Left + IndicatorWidthPx + 4, rowRect.Top, rowRect.Width - IndicatorWidthPx - 4, rowRect.Height), Color.Black, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+            g.DrawLine(Pens.LightGray, rowRect.Left, rowRect.Bottom - 1, rowRect.Right, rowRect.Bottom - 1);
         }
 
         void DrawDetailLine(Graphics g, Rectangle rowRect, Line line)
@@ -596,12 +656,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn c = FocusedColumn;
             if (!CanEdit(handle, c) || !RaiseShowingEditor()) return;
             RepositoryItem item = GetRowCellRepositoryItem(handle, c) ?? defaultEdit;
+            GridControl.ScrollToFocused();
             Rectangle r = GetCellBounds(handle, c);
             if (r.IsEmpty) return;
             BaseEdit ed = item.CreateEditor();
             editRow = handle; editColumn = c;
             editStart = handle == GridControl.NewItemRowHandle ? null : GetRowCellValue(handle, c);
+            ed.Silent = true;
             ed.EditValue = editStart is DBNull ? null : editStart;
+            ed.Silent = false;
             ed.Bounds = r;
             editor = ed;
             GridControl.Controls.Add(ed);
@@ -651,6 +714,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void CloseEditor() { if (PostEditor()) HideEditor(); }
+        internal override bool CloseEditorCore() { if (!PostEditor()) return false; HideEditor(); return true; }
 
         /// <summary>Gives the grid the focus with this view in it.</summary>
         public void Focus() { if (GridControl != null) GridControl.Focus(); }
@@ -680,7 +744,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             if (rows != 0)
             {
-                List<Line> lines = GetLines().FindAll(l => l.Detail == null);
+                List<Line> lines = GetLines().FindAll(l => l.Detail == null && !l.Group);
                 int i = lines.FindIndex(l => l.Handle == FocusedRowHandle) + rows;
                 if (i >= 0 && i < lines.Count) FocusedRowHandle = lines[i].Handle;
             }
@@ -712,12 +776,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 ShowEditor();
                 var ce = editor as CheckEdit;
-                if (ce != null) ce.Checked = !ce.Checked;
-                if (ce != null) OnCheckToggled(ce);
+                if (ce != null) { ce.Checked = !ce.Checked; PostEditor(); }
+                var link = editor as HyperLinkEdit;
+                if (link != null) link.PerformClick();
+                // a click on an editor button presses it at once
+                Control child = editor == null ? null : editor.GetChildAtPoint(editor.PointToClient(GridControl.PointToScreen(e.Location)));
+                if (child is Button) ((Button)child).PerformClick();
             }
         }
-
-        void OnCheckToggled(CheckEdit ce) { ce.Properties.RaiseCheckedChanged(ce); PostEditor(); }
 
         void ToggleSort(GridColumn c)
         {
