@@ -12,19 +12,19 @@ namespace eTax.Data
 
 		}
 
-		public string PeriodCode;
-		public DateTime TaxPeriodStart;
-		public DateTime TaxPeriodEnd;
-		public DateTime DeclarationStart;
-		public DateTime DeclarationEnd;
-		public string VoucherTypeCode;
-		public bool IsMiscellaneous;
+		public string NSQXDM;
+		public DateTime SKSSQQ;
+		public DateTime SKSSQZ;
+		public DateTime SBQXQ;
+		public DateTime SBQXZ;
+		public string PZZLDM;
+		public bool IsQT;
 		public DateTime DueDateBegin
 		{
 			get
 			{
 				// The window opens one second past midnight, not at midnight.
-				return new DateTime(DeclarationStart.Year, DeclarationStart.Month, DeclarationStart.Day, 0, 0, 1);
+				return new DateTime(SBQXQ.Year, SBQXQ.Month, SBQXQ.Day, 0, 0, 1);
 			}
 		}
 
@@ -32,19 +32,19 @@ namespace eTax.Data
 		{
 			get
 			{
-				return new DateTime(DeclarationEnd.Year, DeclarationEnd.Month, DeclarationEnd.Day, 23, 59, 59);
+				return new DateTime(SBQXZ.Year, SBQXZ.Month, SBQXZ.Day, 23, 59, 59);
 			}
 		}
 
 		public int CompareTo(object obj)
 		{
-			// PeriodCode must parse as an integer on both entries, or sorting throws.
-			int result = int.Parse(PeriodCode).CompareTo(int.Parse((obj as ClassPeriodCalendar).PeriodCode));
+			// NSQXDM must parse as an integer on both entries, or sorting throws.
+			int result = int.Parse(NSQXDM).CompareTo(int.Parse((obj as ClassPeriodCalendar).NSQXDM));
 
 			// When GroupPeriodType is false, period kind is ignored and only filing start orders
 			// entries.
 			if ((result == 0) || !GroupPeriodType)
-				return DeclarationStart.CompareTo((obj as ClassPeriodCalendar).DeclarationStart);
+				return SBQXQ.CompareTo((obj as ClassPeriodCalendar).SBQXQ);
 			else
 			return result;
 		}

@@ -10,7 +10,6 @@ using eTax.Data.DbDataModel;
 
 using System.IO;
 
-using BusinessDataModel = eTax.Data.Protocol.HelperDocument.BusinessDataModel;
 using eTax.Library.Log;
 using eTax.Library.Zip;
 using eTax.Data.Protocol;
@@ -64,11 +63,11 @@ namespace eTax.Data
             }
         }
         [XmlAttribute("bbh")]
-        public string ReportVersion = "String";
+        public string bbh = "String";
         [XmlAttribute("xmlbh")]
-        public string XmlNumber = "String";
+        public string xmlbh = "String";
         [XmlAttribute("xmlmc")]
-        public string XmlName = "String";
+        public string xmlmc = "String";
         string serviceName = string.Empty;
         [XmlIgnore]
         public virtual string ServiceName

@@ -2,6 +2,7 @@ namespace eTax.Data.DbAccessDao
 {
     #region Using Directives
 
+    using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Data.SQLite;

@@ -18,7 +18,7 @@ namespace eTax.Data.Protocol
             get { return "WSBS.FP.TYJDFPLGCX"; }
         }
 
-        protected override bool DeserializeToObject
+        public override bool DeserializeToObject
         {
             get { return false; }
         }

@@ -33,7 +33,7 @@ namespace eTax.Data.Protocol
         public override string ServiceName { get { return "WSBS.TY.QUERYXWQYMD"; } set { base.ServiceName = value; } }
         protected override bool StandardNameSpace { get { return false; } }
 
-        public override void SaveContent(XmlNode contentNode, Account account, XmlNamespaceManager nsmgr, List<ContentControl> controlList, string tranSeq)
+        public override void SaveContent(XmlNode contentNode, Account.Account account, XmlNamespaceManager nsmgr, List<ContentControl> controlList, string tranSeq)
         {
             // Unlike the other parsers, a malformed reply is not caught here and the exception
             // reaches the caller.

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2020
 {
@@ -28,7 +29,7 @@ namespace eTax.Data.Register.SB.Form961015Year2020
         public eTax.Data.Register.SB.CorporateTaxReturn.CorporateTaxBranchInfoVO sbQysdszjgxxVO;
 
         [XmlArray("fzjgxxGrid"), XmlArrayItem("fzjgxxGridlb")]
-        public eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO[] fzjgxxGridlb;
+        public eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO[] fzjgxxGridlb;
 
         /// <summary>
         /// Bound by the field name itself, because no attribute is given.

@@ -1,6 +1,7 @@
 using System.CodeDom;
 using System.Xml.Serialization;
 using System.Collections.Generic;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2020 {
     /// <summary>
@@ -33,7 +34,7 @@ namespace eTax.Data.Register.SB.Form961015Year2020 {
         /// rather than Length.
         /// </summary>
         [XmlArray("fzjgxxGrid"), XmlArrayItem("fzjgxxGridlb")]
-        public List<eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO> fzjgxxGridlb;
+        public List<eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO> fzjgxxGridlb;
 
         /// <summary>
         /// The element name follows the field name. Renaming the field breaks the binding to the

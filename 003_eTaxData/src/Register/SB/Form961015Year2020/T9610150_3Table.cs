@@ -6,6 +6,7 @@ using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.SummaryReturns;
 using eTax.Data.Report.DOM.CorporateTax2020;
 using eTax.Data.Register.SB.CorporateTaxReturn;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2020
 {
@@ -145,7 +146,7 @@ namespace eTax.Data.Register.SB.Form961015Year2020
         /// </summary>
         [XmlArray("fhbxzctzdynstzmxbGrid")]
         [XmlArrayItem("fhbxzctzdynstzmxbGridlb")]
-        public List<eTax.Data.Report.DOM.CorporateTax2020.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
+        public List<eTax.Data.Register.SB.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
 
         /// <summary>
         /// 登记日期
@@ -262,7 +263,7 @@ namespace eTax.Data.Register.SB.Form961015Year2020
         /// </summary>
         [XmlArray("fhbxzctzdynstzmxbGrid")]
         [XmlArrayItem("fhbxzctzdynstzmxbGridlb")]
-        public List<eTax.Data.Report.DOM.CorporateTax2020.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
+        public List<eTax.Data.Register.SB.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
 
     }
 

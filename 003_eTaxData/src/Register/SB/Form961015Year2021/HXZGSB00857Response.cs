@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2021
 {
@@ -32,14 +33,14 @@ namespace eTax.Data.Register.SB.Form961015Year2021
         public eTax.Data.Register.SB.CorporateTaxReturn.CorporateTaxBranchInfoVO zjgxx;
 
         [XmlArray("fzjgxxGrid"), XmlArrayItem("fzjgxxGridlb")]
-        public eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO[] fzjgxxGridlb;
+        public eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO[] fzjgxxGridlb;
 
         /// <summary>
         /// fzjgxxAllGrid is a separate element from fzjgxxGrid, so each list fills independently,
         /// and either can be null while the other has data.
         /// </summary>
         [XmlArray("fzjgxxAllGrid"), XmlArrayItem("fzjgxxAllGridlb")]
-        public List<eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO> fzjgxxAllGridlb;
+        public List<eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO> fzjgxxAllGridlb;
 
         /// <summary>
         /// TaxSharingInfoVO

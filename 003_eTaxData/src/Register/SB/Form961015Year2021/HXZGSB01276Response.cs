@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2021
 {
@@ -26,7 +27,7 @@ namespace eTax.Data.Register.SB.Form961015Year2021
         public eTax.Data.Register.SB.CorporateTaxReturn.CorporateTaxBranchInfoVO sbQysdszjgxxVO;
 
         [XmlArray("fzjgxxGrid"), XmlArrayItem("fzjgxxGridlb")]
-        public eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO[] fzjgxxGridlb;
+        public eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO[] fzjgxxGridlb;
 
         /// <summary>
         /// Binds to TaxBasedIncomeDetailVO from this namespace, not the 2020 one.

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Report.DOM.ReturnForms;
 
 namespace eTax.Data.Register.SB.Form961015Year2021
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2021
 {
@@ -36,10 +37,10 @@ namespace eTax.Data.Register.SB.Form961015Year2021
         public eTax.Data.Register.SB.CorporateTaxReturn.CorporateTaxBranchInfoVO zjgxx;
 
         [XmlArray("fzjgxxGrid"), XmlArrayItem("fzjgxxGridlb")]
-        public eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO[] fzjgxxGridlb;
+        public eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO[] fzjgxxGridlb;
 
         [XmlArray("fzjgxxAllGrid"), XmlArrayItem("fzjgxxAllGridlb")]
-        public List<eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO> fzjgxxAllGridlb;
+        public List<eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO> fzjgxxAllGridlb;
 
         #endregion
         #region 申报明细表

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.Form961015Year2021
 {
@@ -30,7 +31,7 @@ namespace eTax.Data.Register.SB.Form961015Year2021
         public eTax.Data.Register.SB.CorporateTaxReturn.CorporateTaxBranchInfoVO sbQysdszjgxxVO;
 
         [XmlArray("fzjgxxGrid"), XmlArrayItem("fzjgxxGridlb")]
-        public List<eTax.Data.Register.SB.CorporateTaxReturn.SBQysdsfzjgxxVO> fzjgxxGridlb;
+        public List<eTax.Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO> fzjgxxGridlb;
 
         /// <summary>
         /// Element qtxx binds to SBQysdsczzsyjdsbqtxxVO, a type whose code is not shown here.

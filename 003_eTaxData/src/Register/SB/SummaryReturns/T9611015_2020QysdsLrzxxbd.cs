@@ -4,6 +4,7 @@ using System.Xml;
 using Application = Microsoft.Office.Interop.Excel.Application;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.CorporateTaxReturn;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.SummaryReturns
 {
@@ -428,7 +429,7 @@ namespace eTax.Data.Register.SB.SummaryReturns
         /// </summary>
         [XmlArray("fhbxzctzdynstzmxbGrid")]
         [XmlArrayItem("fhbxzctzdynstzmxbGridlb")]
-        public List<eTax.Data.Report.DOM.ReturnForms.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
+        public List<eTax.Data.Register.SB.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
 using eTax.Data.Register.SB.ConsumptionTaxFilings;
 using System.Collections.Generic;
+using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 namespace eTax.Data.Register.SB.T061013047
 {
     /// <summary>

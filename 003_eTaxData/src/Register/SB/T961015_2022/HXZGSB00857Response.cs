@@ -3,6 +3,8 @@ using System.Xml.Serialization;
 using eTax.Data.Register.SB.CorporateTaxReturn;
 using eTax.Data.Register.SB.T961015_2022;
 using eTax.Data.Report.DOM.ReturnForms2022;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
+using eTax.Data.Register.SB.Form961015Year2021;
 
 namespace eTax.Data.Register.SB.T961015_2022
 {

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using eTax.Data.Register.SB.CorporateTaxReturn;
 using eTax.Data.Register.SB.CorporateTaxReturn.Provisional;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.T961015_2022
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using eTax.Data.Register.SB.CorporateTaxReturn;
 using eTax.Data.Report.DOM.ReturnForms2022;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.T961015_2022 {
     /// <summary>

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using eTax.Data.Report.DOM.T061013;
 
 namespace eTax.Data.Report.DOM.ConsumptionTaxForms
 {

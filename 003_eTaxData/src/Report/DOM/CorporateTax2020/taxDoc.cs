@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Collections.Specialized;
 using eTax.Data.Account;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Protocol.Register;
 
 namespace eTax.Data.Report.DOM.CorporateTax2020
 {

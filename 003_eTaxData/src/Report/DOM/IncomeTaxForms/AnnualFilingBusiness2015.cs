@@ -39,7 +39,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElement("hsyqscssqzfqkb")]
-        public eTax.Data.Report.DOM.ReturnForms.hsyqscssqzfqkb TaxCalcStatementField;
+        public eTax.Data.Report.DOM.CorporateTax2020.hsyqscssqzfqkb TaxCalcStatementField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttribute("bbh")]
@@ -70,7 +70,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
             this.fjmqysdsSsyhmxb = new TaxIncentiveDetail();
             this.fjmqysdsJssbMbksmxsbb = new ReliefDeclarationDetail();
             this.fjmqysdsDwhzkcsyqyktkffyndmxb = new ResourceExplorationDevelopmentDetail();
-            this.TaxCalcStatementField = new eTax.Data.Report.DOM.ReturnForms.hsyqscssqzfqkb();
+            this.TaxCalcStatementField = new eTax.Data.Report.DOM.CorporateTax2020.hsyqscssqzfqkb();
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM.ReturnForms;
+using eTax.Data.Register.SB.CorporateTaxReturn.Equity;
 
 namespace eTax.Data.Report.DOM.IncomeTaxForms
 {

@@ -9,6 +9,8 @@ using eTax.Data.Protocol;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using eTax.Data.Protocol.Register;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Report.DOM.CorporateTax2020;
 
 namespace eTax.Data.Report.DOM.ReturnForms
 {

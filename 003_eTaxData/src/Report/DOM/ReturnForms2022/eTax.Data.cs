@@ -1,4 +1,7 @@
 using System.Xml.Serialization;
+using eTax.Data.Report.DOM.CorporateTax2020;
+using eTax.Data.Report.DOM.IncomeTaxForms;
+using eTax.Data.Protocol.Register;
 
 
 

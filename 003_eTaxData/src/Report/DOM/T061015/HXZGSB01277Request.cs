@@ -1,3 +1,4 @@
+using eTax.Data.Report.DOM.IncomeTaxForms;
 namespace eTax.Data.Report.DOM.T061015 {
 	using System.Xml;
 	using System.Xml.Serialization;

@@ -616,7 +616,7 @@ namespace eTax.Data.Report.DOM.T061018
         /// Adds a taxpayer info block and is otherwise the same as SB_00049. Because the base
         /// constructor runs first, type and schemaLocation end up with this class's values.
         /// </summary>
-        public ReturnForms.nsrxxJhVO nsrxxVO = new ReturnForms.nsrxxJhVO();
+        public nsrxxJhVO nsrxxVO = new nsrxxJhVO();
         public HXZGSB00830Request()
         {
             type = "HXZGSB00830Request";

@@ -1,3 +1,4 @@
+using eTax.Data.Report.DOM.IncomeTaxForms;
 namespace eTax.Data.Report.DOM.T061027
 {
     /// <summary>

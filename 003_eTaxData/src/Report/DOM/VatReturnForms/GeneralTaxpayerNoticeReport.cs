@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 namespace eTax.Data.Report.DOM.VatReturnForms
 {

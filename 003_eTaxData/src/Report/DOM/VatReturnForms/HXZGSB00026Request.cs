@@ -37,7 +37,7 @@ namespace eTax.Data.Report.DOM.VatReturnForms
     /// </summary>
     public class SalesWrapper
     {
-        public yytrqzzssb yytrqzzssb;
+        public eTax.Data.Register.SB.FormSet1037.yytrqzzsywbw.yytrqzzssb yytrqzzssb;
         public SmallScaleDeclaration yysfjssb;
     }
 

@@ -3,6 +3,7 @@ using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 
 namespace eTax.Data.Report.DOM.VatReturnForms

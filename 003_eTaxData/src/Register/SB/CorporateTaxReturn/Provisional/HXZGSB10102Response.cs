@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
 {
     /// <summary>

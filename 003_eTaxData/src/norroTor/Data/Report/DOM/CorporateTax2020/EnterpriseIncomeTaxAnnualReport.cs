@@ -1,3 +1,5 @@
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Report.DOM.T061002;
 namespace eTax.Data.Report.DOM.CorporateTax2020
 {
     using eTax.Data.Account;

@@ -1,0 +1,104 @@
+namespace eTax.Data.Protocol.Register
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class CXZHSBCXResponseRow
+    {
+    }
+
+    public class DeductionItem
+    {
+    }
+
+    public class ReinvestmentPreferenceDetailBusiness
+    {
+    }
+
+    public class fcsjmxxGridlbVO
+    {
+    }
+
+    public class fhbxzctzdynstzmxbForm
+    {
+    }
+
+    public class fhtjdjmqyzjdgxhldqyxtzsyyhmxbForm
+    {
+    }
+
+    public class jrbxdjgqddsnlxbfsryhmxbForm
+    {
+    }
+
+    public class jrqysrmxbForm
+    {
+    }
+
+    public class jrqyzcmxbForm
+    {
+    }
+
+    public class jwfzjgmbksmxbForm
+    {
+    }
+
+    public class jwsdnstzhsdmxbForm
+    {
+    }
+
+    public class jwsdssdmmxbForm
+    {
+    }
+
+    public class kdqjyhznsqyndftqysdsmxbForm
+    {
+    }
+
+    public class kndjzdmjwsdsmxbForm
+    {
+    }
+
+    public class nstzxmmxbForm
+    {
+    }
+
+    public class qjfymxbForm
+    {
+    }
+
+    public class qysdsFzjgYhbaqdForm
+    {
+    }
+
+    public class qysdshznsfzjgsdsfpbForm
+    {
+    }
+
+    public class sydwmjfylzzsrzcmxbForm
+    {
+    }
+
+    public class ybqycbzcmxbForm
+    {
+    }
+
+    public class ybqycbzcmxbVO
+    {
+    }
+
+    public class ybqysrmxbForm
+    {
+    }
+
+    public class yfxmkjjkcgjbForm
+    {
+    }
+
+    public class zhlyzysccpqddsryhmxbmxbForm
+    {
+    }
+
+    public class zhrmghgqysdsndnssbbForm
+    {
+    }
+}

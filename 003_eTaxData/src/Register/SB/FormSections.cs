@@ -1,0 +1,24 @@
+namespace eTax.Data.Register.SB
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class SBQysdsczzsndsb2014NsrjbxxVO
+    {
+    }
+
+    public class SByqtfpxxVO
+    {
+    }
+
+    public class bqzykcsejsbqtGridlbVO
+    {
+    }
+
+    public class fhbxzctzdynstzmxbFormVO
+    {
+    }
+
+    public class kchyqkGridlbVO
+    {
+    }
+}

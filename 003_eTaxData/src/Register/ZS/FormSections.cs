@@ -1,0 +1,12 @@
+namespace eTax.Data.Register.ZS
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class HouseItem
+    {
+    }
+
+    public class NsrvqjxxVO
+    {
+    }
+}

@@ -1,0 +1,632 @@
+namespace eTax.Data.Report.DOM
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class AdvanceInfoVO
+    {
+    }
+
+    public class BxzjgskjhsbfLrbVO
+    {
+    }
+
+    public class BxzjgskjhsbfZcfzbVO
+    {
+    }
+
+    public class ChsydwkjzdJzcbdqkbVO
+    {
+    }
+
+    public class ChsydwkjzdZcmxbVO
+    {
+    }
+
+    public class CpjgkjzdfzVO
+    {
+    }
+
+    public class DbqykjhsbfLrjlrfpbVO
+    {
+    }
+
+    public class DbqykjhsbfSyzqybdbVO
+    {
+    }
+
+    public class DbqykjhsbfZcfzbVO
+    {
+    }
+
+    public class DeclarationInfoVO
+    {
+    }
+
+    public class DeclarationSupplementVO
+    {
+    }
+
+    public class ExemptionInfoVO
+    {
+    }
+
+    public class FcsLandUseDeclarationVO
+    {
+    }
+
+    public class FyazxzfldbcclVO
+    {
+    }
+
+    public class GdxxkjzdfzVO
+    {
+    }
+
+    public class HykjzdysjtCwzkbdbVO
+    {
+    }
+
+    public class HykjzdysjtLrfpbVO
+    {
+    }
+
+    public class HykjzdysjtSybVO
+    {
+    }
+
+    public class HykjzdysjtZcfzbVO
+    {
+    }
+
+    public class HykjzdysjtZyywszmxbVO
+    {
+    }
+
+    public class KxsydwkjzdfzVO
+    {
+    }
+
+    public class LandUseDeclarationVO
+    {
+    }
+
+    public class MainAgencyInfoFormVO
+    {
+    }
+
+    public class MjfylzzkjzdfzVO
+    {
+    }
+
+    public class ProductionSalesStatusRowVO
+    {
+    }
+
+    public class QtsygxmjsdshzrsyqkVO
+    {
+    }
+
+    public class QtzhsygxmdtjqkVO
+    {
+    }
+
+    public class QykjzzfzVO
+    {
+    }
+
+    public class ReportHeaderVO
+    {
+    }
+
+    public class ScheduleGridItemVO
+    {
+    }
+
+    public class Srzcbnbsyzxzfkjzdddw
+    {
+    }
+
+    public class YykjzdfzVO
+    {
+    }
+
+    public class ZxxxkjzdfzVO
+    {
+    }
+
+    public class cpjgCpzjfpmxVO
+    {
+    }
+
+    public class cpjgCzzhhbzjsrzcbVO
+    {
+    }
+
+    public class cpjgFjjjbdxmVO
+    {
+    }
+
+    public class cpjgSrzcnbVO
+    {
+    }
+
+    public class cpjgSrzcybVO
+    {
+    }
+
+    public class cpjgZcfzbVO
+    {
+    }
+
+    public class gdxxczbzsrzcVO
+    {
+    }
+
+    public class gdxxsrzcbnbVO
+    {
+    }
+
+    public class gdxxsrzcbybVO
+    {
+    }
+
+    public class gdxxzcfzbVO
+    {
+    }
+
+    public class ghkjjfsjqkbVO
+    {
+    }
+
+    public class ghkjsrzcbVO
+    {
+    }
+
+    public class ghkjwlkxmxbVO
+    {
+    }
+
+    public class ghkjzcfzbVO
+    {
+    }
+
+    public class jmqyjwtzxxbgbVo
+    {
+    }
+
+    public class jmqyzcgqhztsxswclsbbFormVO
+    {
+    }
+
+    public class jrkgjtjbqkbVO
+    {
+    }
+
+    public class jrkgjtlrbVO
+    {
+    }
+
+    public class jrkgjtqybVO
+    {
+    }
+
+    public class jrkgjtsjjsbfjnqkbVO
+    {
+    }
+
+    public class jrkgjtywjglfyyywszmxbVO
+    {
+    }
+
+    public class jrkgjtzcfzbVO
+    {
+    }
+
+    public class jrkgjtzcjzzbmxbVO
+    {
+    }
+
+    public class jrzcglgdzcqkbVO
+    {
+    }
+
+    public class jrzcgljbqkbVO
+    {
+    }
+
+    public class jrzcgllrbVO
+    {
+    }
+
+    public class jrzcglqybVO
+    {
+    }
+
+    public class jrzcglsjjsbfjnqkbVO
+    {
+    }
+
+    public class jrzcglxjllbVO
+    {
+    }
+
+    public class jrzcglywjglfyyywszmxbVO
+    {
+    }
+
+    public class jrzcglzcfzbVO
+    {
+    }
+
+    public class jrzcglzcjzzbmxbVO
+    {
+    }
+
+    public class kxsydwkjzdcwbbsrzcbybVO
+    {
+    }
+
+    public class kxsydwkjzdczbzsrzcVO
+    {
+    }
+
+    public class kxsydwkjzdsrzcbnbVO
+    {
+    }
+
+    public class lrbsyyhVO
+    {
+    }
+
+    public class nsrxxJhVO
+    {
+    }
+
+    public class nyhzscyqybdbVO
+    {
+    }
+
+    public class nyhzsyyfpbVO
+    {
+    }
+
+    public class nyhzszcfzbVO
+    {
+    }
+
+    public class qybsyyhVO
+    {
+    }
+
+    public class qykjzzbxgslrbVO
+    {
+    }
+
+    public class qykjzzbxgssyzqybdVO
+    {
+    }
+
+    public class qykjzzbxgsxjllbVO
+    {
+    }
+
+    public class qyndglywwlbg2016_G000000
+    {
+    }
+
+    public class qyndglywwlbg2016_G102000
+    {
+    }
+
+    public class sbJmxxVO
+    {
+    }
+
+    public class srzcbVO
+    {
+    }
+
+    public class sybxlgdzcqkbVO
+    {
+    }
+
+    public class sybxljbqkbVO
+    {
+    }
+
+    public class sybxllrbVO
+    {
+    }
+
+    public class sybxlqybVO
+    {
+    }
+
+    public class sybxlsjjsbfjnqkbVO
+    {
+    }
+
+    public class sybxlywjglfyyywszmxbVO
+    {
+    }
+
+    public class sybxlzcfzbVO
+    {
+    }
+
+    public class sybxlzcjzzbmxbVO
+    {
+    }
+
+    public class sybxlzczlqkbVO
+    {
+    }
+
+    public class sycjtsyjsyfpbVO
+    {
+    }
+
+    public class sycjtzcfzbVO
+    {
+    }
+
+    public class sydblgdzcqkbVO
+    {
+    }
+
+    public class sydbljbqkbVO
+    {
+    }
+
+    public class sydbllrbVO
+    {
+    }
+
+    public class sydblqybVO
+    {
+    }
+
+    public class sydblsjjsbfjnqkbVO
+    {
+    }
+
+    public class sydblyyfyjyywszmxbVO
+    {
+    }
+
+    public class sydblzcfzbVO
+    {
+    }
+
+    public class sydblzcjzzbmxbVO
+    {
+    }
+
+    public class sydblzczlqkbVO
+    {
+    }
+
+    public class sygtgshlclrbxxFormVO
+    {
+    }
+
+    public class sygtgshyssdbxxFormVO
+    {
+    }
+
+    public class sygtgshzcfzbVO
+    {
+    }
+
+    public class sysydwczbzsrzcVO
+    {
+    }
+
+    public class sysydwsrzcbnbVO
+    {
+    }
+
+    public class sysydwsrzcbybVO
+    {
+    }
+
+    public class syxqyxjllbnbVO
+    {
+    }
+
+    public class syyhlgdzcqkbVO
+    {
+    }
+
+    public class syyhljbqkbVO
+    {
+    }
+
+    public class syyhllrbVO
+    {
+    }
+
+    public class syyhlqybVO
+    {
+    }
+
+    public class syyhlxjllbVO
+    {
+    }
+
+    public class syyhlxtywlrbVO
+    {
+    }
+
+    public class syyhlxtywzcfzbVO
+    {
+    }
+
+    public class syyhlywjglfyyywszmxbVO
+    {
+    }
+
+    public class syyhlzcfzbVO
+    {
+    }
+
+    public class syyhlzcjzzbmxbVO
+    {
+    }
+
+    public class syyhlzczlqkbVO
+    {
+    }
+
+    public class syzqlgdzcqkbVO
+    {
+    }
+
+    public class syzqljbqkbVO
+    {
+    }
+
+    public class syzqllrbVO
+    {
+    }
+
+    public class syzqlqybVO
+    {
+    }
+
+    public class syzqlsjjsbfjnqkbVO
+    {
+    }
+
+    public class syzqlxjllbVO
+    {
+    }
+
+    public class syzqlywjglfyyywszmxbVO
+    {
+    }
+
+    public class syzqlzcfzbVO
+    {
+    }
+
+    public class syzqlzcjzzbmxbVO
+    {
+    }
+
+    public class syzqlzczlqkbVO
+    {
+    }
+
+    public class xjllbmjfylVO
+    {
+    }
+
+    public class xjllbsyyhVO
+    {
+    }
+
+    public class xqykjzzDqtzdplVO
+    {
+    }
+
+    public class xqykjzzGdzcdplVO
+    {
+    }
+
+    public class xqykjzzLrfpbVO
+    {
+    }
+
+    public class xqykjzzYfzgxcmxbVO
+    {
+    }
+
+    public class ybqysyzqybdbVO
+    {
+    }
+
+    public class yffyjjkcyhmxbForm
+    {
+    }
+
+    public class ywhdbmjfylVO
+    {
+    }
+
+    public class yykjzdCzbzszqkbVO
+    {
+    }
+
+    public class yykjzdSrfyzbVO
+    {
+    }
+
+    public class yykjzdXjllbVO
+    {
+    }
+
+    public class yykjzdYlsrfymxbVO
+    {
+    }
+
+    public class yykjzdZcfzbVO
+    {
+    }
+
+    public class zcfzbbwxmVO
+    {
+    }
+
+    public class zcfzbmjfylVO
+    {
+    }
+
+    public class zcfzbsyyhVO
+    {
+    }
+
+    public class zcfzbybVO
+    {
+    }
+
+    public class zdsyfdcqykfjyxxjb04VO
+    {
+    }
+
+    public class zdsygyqyzycpyssxx02VO
+    {
+    }
+
+    public class zdsyqycwxxjbb03VO
+    {
+    }
+
+    public class zdsyqyjbxxbVO
+    {
+    }
+
+    public class zdsyqyjqdcwjjbb05VO
+    {
+    }
+
+    public class zdsyqyssxxybb01VO
+    {
+    }
+
+    public class zxxxkjzdcwbbczbzsrzcbVO
+    {
+    }
+
+    public class zxxxkjzdcwbbsrzcbnbVO
+    {
+    }
+
+    public class zxxxkjzdcwbbsrzcbybVO
+    {
+    }
+
+    public class zxxxkjzdcwbbzcfzbVO
+    {
+    }
+}

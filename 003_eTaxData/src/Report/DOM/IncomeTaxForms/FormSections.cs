@@ -1,0 +1,104 @@
+namespace eTax.Data.Report.DOM.IncomeTaxForms
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class F400Ywbd
+    {
+    }
+
+    public class ForeignTaxGridItemVO
+    {
+    }
+
+    public class InfoChangeBusiness
+    {
+    }
+
+    public class hdzsqysrzemxb
+    {
+    }
+
+    public class qyndglywwlbg2016_G100000
+    {
+    }
+
+    public class qyndglywwlbg2016_G101000
+    {
+    }
+
+    public class qyndglywwlbg2016_G103000
+    {
+    }
+
+    public class qyndglywwlbg2016_G104000
+    {
+    }
+
+    public class qyndglywwlbg2016_G105000
+    {
+    }
+
+    public class qyndglywwlbg2016_G106000
+    {
+    }
+
+    public class qyndglywwlbg2016_G107000
+    {
+    }
+
+    public class qyndglywwlbg2016_G108000
+    {
+    }
+
+    public class qyndglywwlbg2016_G109000
+    {
+    }
+
+    public class qyndglywwlbg2016_G110000
+    {
+    }
+
+    public class qyndglywwlbg2016_G111000
+    {
+    }
+
+    public class qyndglywwlbg2016_G112000hj
+    {
+    }
+
+    public class qyndglywwlbg2016_G113010
+    {
+    }
+
+    public class qyndglywwlbg2016_G113020
+    {
+    }
+
+    public class qyndglywwlbg2016_G114010
+    {
+    }
+
+    public class qyndglywwlbg2016_G114011
+    {
+    }
+
+    public class qyndglywwlbg2016_G114020
+    {
+    }
+
+    public class qyndglywwlbg2016_G114021
+    {
+    }
+
+    public class qyndglywwlbg2016_G114030
+    {
+    }
+
+    public class qyndglywwlbg2016_G114031
+    {
+    }
+
+    public class qysdsjmhdndsbjcxx
+    {
+    }
+}

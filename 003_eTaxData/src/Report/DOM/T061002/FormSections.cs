@@ -1,0 +1,16 @@
+namespace eTax.Data.Report.DOM.T061002
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class SBSbjmTjVO
+    {
+    }
+
+    public class SBSbxxTjVO
+    {
+    }
+
+    public class SBSbyjTjVO
+    {
+    }
+}

@@ -1,0 +1,20 @@
+namespace eTax.Data.Report.DOM.T061013
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class bqjmsejsbtl
+    {
+    }
+
+    public class syqywgsnyrlypzmxb
+    {
+    }
+
+    public class xfssb_tl
+    {
+    }
+
+    public class xfssbywbw
+    {
+    }
+}
