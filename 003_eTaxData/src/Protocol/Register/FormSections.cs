@@ -6,9 +6,6 @@ namespace eTax.Data.Protocol.Register
     {
     }
 
-    public class DeductionItem
-    {
-    }
 
     public class ReinvestmentPreferenceDetailBusiness
     {

@@ -24,6 +24,7 @@ namespace eTax.Data.Protocol.T161001
 
     public class nsrxxFormVO
     {
+        public string djxh;
     }
 
     public class sbxxGridlbVO
@@ -32,5 +33,12 @@ namespace eTax.Data.Protocol.T161001
 
     public class HXZGSB10736Request
     {
+        public CxstysbnsrxxVO cxstysbnsrxx;
+    }
+
+    public class CxstysbnsrxxVO
+    {
+        public string skssqq;
+        public string skssqz;
     }
 }

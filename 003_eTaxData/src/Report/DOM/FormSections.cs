@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace eTax.Data.Report.DOM
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
@@ -8,6 +10,7 @@ namespace eTax.Data.Report.DOM
 
     public class BxzjgskjhsbfLrbVO
     {
+        public List<bxzjgskjhsbfLrbGridlblbVO> bxzjgskjhsbfLrbGridlb;
     }
 
     public class BxzjgskjhsbfZcfzbVO
@@ -68,6 +71,7 @@ namespace eTax.Data.Report.DOM
 
     public class HykjzdysjtLrfpbVO
     {
+        public List<hykjzdysjtLrfpbGridlbVO> hykjzdysjtLrfpbGrid;
     }
 
     public class HykjzdysjtSybVO
@@ -300,6 +304,7 @@ namespace eTax.Data.Report.DOM
 
     public class qykjzzbxgslrbVO
     {
+        public List<lrbGridlbVO> lrbGrid;
     }
 
     public class qykjzzbxgssyzqybdVO
@@ -628,5 +633,20 @@ namespace eTax.Data.Report.DOM
 
     public class zxxxkjzdcwbbzcfzbVO
     {
+    }
+
+    public class bxzjgskjhsbfLrbGridlblbVO
+    {
+        public string bnljs;
+    }
+
+    public class hykjzdysjtLrfpbGridlbVO
+    {
+        public string bnljs;
+    }
+
+    public class lrbGridlbVO
+    {
+        public string bqje;
     }
 }

@@ -4,6 +4,7 @@ namespace eTax.Data.Register.SB.Form961015Year2021
 
     public class SBQysdsczzsNbbywbw
     {
+        public string A000000;
     }
 
     public class qysdsCzzsNdnssbVO

@@ -1,32 +1,76 @@
+using System.Collections.Generic;
+using eTax.Data.Register.ZS;
+
 namespace eTax.Data.Register.SB.ZALRATOR
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
+    /// <summary>
+    /// 从价计征房产税税源
+    /// </summary>
     public class AdValoremTaxItem
     {
+        public string cjsyuuid;
+        public string yxqq;
+        public string yxqz;
+    }
+
+    /// <summary>
+    /// 从租计征房产税税源
+    /// </summary>
+    public class RentalTaxItem
+    {
+        public string czsyuuid;
+        public string sbzjsszlqq;
+        public string sbzjsszlqz;
     }
 
     public class DJHbsjcxxcjbVO
     {
+        public string sfcycycsfjsbz;
     }
 
+    /// <summary>
+    /// 城镇土地使用税税源（土地）登记信息
+    /// </summary>
     public class HXZGSB01685Response
     {
+        public List<LandItem> SyxxList;
     }
 
+    /// <summary>
+    /// 一块土地的应税信息
+    /// </summary>
     public class HXZGSB01688Response
     {
+        public LandTaxInfoVO[] ysxx;
     }
 
+    /// <summary>
+    /// 房产税源登记信息
+    /// </summary>
     public class HXZGSB01701Response
     {
+        public List<HouseItem> fwxxGrid;
     }
 
+    /// <summary>
+    /// 一处房产的明细
+    /// </summary>
     public class HXZGSB01702Response
     {
+        public FcssyxxcjbVO fcssyxxcjb;
     }
 
+    /// <summary>
+    /// 税源的减免信息
+    /// </summary>
     public class HXZGSB01719Response
+    {
+        public List<DeductionItem> jmxxList;
+    }
+
+    public class DeductionItem
     {
     }
 
@@ -36,13 +80,24 @@ namespace eTax.Data.Register.SB.ZALRATOR
 
     public class LandItem
     {
+        public string csqdsj;
+        public string nsywzzsj;
+        public string syuuid;
+        public string xzqhszDm;
+        public string yxqq;
+        public string yxqz;
     }
 
     public class LandTaxInfoVO
     {
+        public string ysuuid;
+        public string yxqq;
+        public string yxqz;
     }
 
-    public class RentalTaxItem
+    public class FcssyxxcjbVO
     {
+        public AdValoremTaxItem[] cjjzsymxbGrid;
+        public RentalTaxItem[] czjzsymxbGrid;
     }
 }

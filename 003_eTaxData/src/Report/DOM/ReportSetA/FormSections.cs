@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace eTax.Data.Report.DOM.ReportSetA
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
@@ -12,10 +14,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Kcsjqykjzdcwbbywbw
     {
+        public SybVOVO sybVO;
     }
 
     public class Mhqykjhsbfcwbbywbw
     {
+        public LrfpbVOVO lrfpbVO;
     }
 
     public class NsrxxForm
@@ -32,6 +36,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Qykjzzddqycwbbywbw
     {
+        public LrfpbVOVO lrfpbVO;
     }
 
     public class Srfybybsyzxzfkjzdddw
@@ -44,6 +49,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzbxgslrb
     {
+        public List<SywzxxzzbxgslrbGridlbVO> sywzxxzzbxgslrbGrid;
     }
 
     public class Sywzxxzzbxgssyzqybdb
@@ -56,10 +62,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzbxgszcfzb
     {
+        public List<SywzxxzzbxgszcfzbGridlbVO> sywzxxzzbxgszcfzbGrid;
     }
 
     public class Sywzxxzzsyyhlrb
     {
+        public List<SywzxxzzsyyhlrbGridlbVO> sywzxxzzsyyhlrbGrid;
     }
 
     public class Sywzxxzzsyyhsyzqybdb
@@ -72,10 +80,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzsyyhzcfzb
     {
+        public List<sywzxxzzsyyhzcfzbGridlbVO> sywzxxzzsyyhzcfzbGrid;
     }
 
     public class Sywzxxzzzqgslrb
     {
+        public List<SywzxxzzzqgslrbGridlbVO> sywzxxzzzqgslrbGrid;
     }
 
     public class Sywzxxzzzqgssyzqybdb
@@ -84,10 +94,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzzqgszcfzb
     {
+        public List<sywzxxzzzqgszcfzbGridlbVO> sywzxxzzzqgszcfzbGrid;
     }
 
     public class Syyzxxzzjrqylrb
     {
+        public List<SyyzxxzzjrqylrbGridlbVO> syyzxxzzjrqylrbGrid;
     }
 
     public class Syyzxxzzjrqysyzqybdb
@@ -100,6 +112,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Syyzxxzzjrqyzcfzb
     {
+        public List<SyyzxxzzjrqyzcfzbGridlbVO> syyzxxzzjrqyzcfzbGrid;
     }
 
     public class Xjllbsyzxzfkjzdddw
@@ -128,10 +141,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class kxsydwkjzdzcfzbVO
     {
+        public string zcfzbdxxGridlb;
     }
 
     public class lrb
     {
+        public List<lrbzqgsGridlbVO> lrbzqgsGrid;
     }
 
     public class sybxlxjllbVO
@@ -176,9 +191,100 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class zcfzb
     {
+        public List<zcfzbzqgsGridlbVO> zcfzbzqgsGrid;
     }
 
     public class zlfxsxxcj
     {
+    }
+
+    public class LrfpbVOVO
+    {
+        public List<QykjzzddqyLrfpbGridlbVOlbVO> QykjzzddqyLrfpbGridlbVO;
+        public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb;
+    }
+
+    public class SybVOVO
+    {
+        public List<KcsjqykjzdSybGridlblbVO> KcsjqykjzdSybGridlb;
+    }
+
+    public class SywzxxzzbxgslrbGridlbVO
+    {
+        public string bqje;
+        public string xmmc;
+    }
+
+    public class SywzxxzzbxgszcfzbGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class SywzxxzzsyyhlrbGridlbVO
+    {
+        public string bqje;
+        public string hmc;
+    }
+
+    public class SywzxxzzzqgslrbGridlbVO
+    {
+        public string bqje;
+        public string xmmc;
+    }
+
+    public class SyyzxxzzjrqylrbGridlbVO
+    {
+        public string bqje;
+        public string hmc;
+    }
+
+    public class SyyzxxzzjrqyzcfzbGridlbVO
+    {
+        public string qmyeZc;
+        public string snnmyeZc;
+        public string zcxmmc;
+    }
+
+    public class lrbzqgsGridlbVO
+    {
+        public string bqje;
+    }
+
+    public class sywzxxzzsyyhzcfzbGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class sywzxxzzzqgszcfzbGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class zcfzbzqgsGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class KcsjqykjzdSybGridlblbVO
+    {
+        public string bnljs;
+    }
+
+    public class QykjzzddqyLrfpbGridlbVOlbVO
+    {
+        public string bnljs;
+    }
+
+    public class mhqykjhsbfLrfpbGridlblbVO
+    {
+        public string bnljs;
     }
 }

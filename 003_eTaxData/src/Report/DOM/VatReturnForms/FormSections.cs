@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace eTax.Data.Report.DOM.VatReturnForms
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
@@ -8,6 +10,8 @@ namespace eTax.Data.Report.DOM.VatReturnForms
 
     public class ZzsybsbSbbdxxVO
     {
+        public List<zzsfjssblbVO> zzsfjssb;
+        public Zzssyyybnsr_zbVO zzssyyybnsr_zb;
     }
 
     public class jdclscqyxsmxb
@@ -20,6 +24,7 @@ namespace eTax.Data.Report.DOM.VatReturnForms
 
     public class xgmfjsxxGrid
     {
+        public List<xgmfjsxxGridlblbVO> xgmfjsxxGridlb;
     }
 
     public class zzsjmssbmxb
@@ -28,6 +33,7 @@ namespace eTax.Data.Report.DOM.VatReturnForms
 
     public class zzssyyxgmnsr
     {
+        public SbbheadVO sbbhead;
     }
 
     public class zzsxgmflzl
@@ -39,6 +45,29 @@ namespace eTax.Data.Report.DOM.VatReturnForms
     }
 
     public class syjjdjxggnywbw
+    {
+    }
+
+    public class SbbheadVO
+    {
+        public string skssqq;
+        public string skssqz;
+    }
+
+    public class Zzssyyybnsr_zbVO
+    {
+        public SbbheadVO sbbhead;
+    }
+
+    public class xgmfjsxxGridlblbVO
+    {
+    }
+
+    public class zzsfjssb
+    {
+    }
+
+    public class zzsfjssblbVO
     {
     }
 }
