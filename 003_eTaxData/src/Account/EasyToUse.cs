@@ -348,6 +348,11 @@ namespace eTax.Data.Account
         /// Returns null when no XML is cached for this account and XSD number, or when the cached
         /// XML is empty.
         /// </summary>
+        public static object LoadRegistrationData(int accountID, Type dataType, string xsdNo)
+        {
+            return LoadRegistrationData(accountID, dataType, xsdNo, (System.Data.SQLite.SQLiteTransaction)null);
+        }
+
         public static object LoadRegistrationData(int accountID, Type dataType, string xsdNo, System.Data.SQLite.SQLiteTransaction transaction)
         {
             string xml = LoadXml(accountID, xsdNo, transaction);

@@ -243,6 +243,11 @@ namespace eTax.Data.DbAccessDao
         /// <summary>
         /// 检测是否已经存在此表体
         /// </summary>
+        public bool Exist(int accountId, string xsdNo, DateTime beginDate, DateTime endDate)
+        {
+            return Exist(accountId, xsdNo, beginDate, endDate, null);
+        }
+
         public bool Exist(int accountId, string xsdNo,DateTime beginDate,DateTime endDate, SQLiteTransaction transaction)
         {
             // Time of day is dropped and T00:00:00 appended. A row stored with a non-midnight time

@@ -18,6 +18,9 @@ namespace eTax.Data.Report.Helper
         /// <summary>
         /// V2.2.7 增加对报表的变更属性
         /// </summary>
-        Modification
+        Modification,
+        Add,
+        Exigence,
+        TAX = Tax
     }
 }
