@@ -438,7 +438,7 @@ namespace eTax.UIControl.Home
         /// </summary>
         private void InitializeComponent()
         {
-            this.userControlHomeTitleSbqkcx = new eTax.UIControl.UserControlHomeTitle();
+            this.userControlHomeTitleSbqkcx = new eTax.UIControl.Home.UserControlHomeTitle();
             this.panelContent = new System.Windows.Forms.Panel();
             this.labelWJSE = new System.Windows.Forms.Label();
             this.gridControlSbqk = new DevExpress.XtraGrid.GridControl();

@@ -9,6 +9,8 @@ using eTax.UIControl.SssxHome;
 using eTax.Controller;
 using eTax.UIControl.CommunalControl;
 using eTax.UIControl.InitializationWizard;
+using UserControlDraftPage = eTax.UIControl.SssxHome.UserControlDraftPage;
+using UserControlAccountTree = eTax.UIControl.SssxHome.UserControlAccountTree;
 
 namespace eTax.UIControl.Home
 {
@@ -101,7 +103,7 @@ namespace eTax.UIControl.Home
 
 
             Group group = AccountReader.Instance.DefaultGroup;
-            Dictionary<int, Account.Account> accounts = group.Accounts;
+            Dictionary<int, Account> accounts = group.Accounts;
 
             // The handler is removed before it is added, so it is attached at most once even if
             // this method runs again.
@@ -118,7 +120,7 @@ namespace eTax.UIControl.Home
         /// 载入默认首页
         /// </summary>
         /// <param name="account"></param>
-        private void LoadDefaultPage(Account.Account account)
+        private void LoadDefaultPage(Account account)
         {
             UserControlDefaultPage ucDefaultPage = null;
 
@@ -139,7 +141,7 @@ namespace eTax.UIControl.Home
         /// <summary>
         /// 载入届满组合主页面（申请）
         /// </summary>
-        private void LoadSxPage(Account.Account account)
+        private void LoadSxPage(Account account)
         {
             UserControlSXPage ucSXPage = null;
 
@@ -153,7 +155,7 @@ namespace eTax.UIControl.Home
         /// <summary>
         /// 载入草稿箱主页面(申请档案查询)
         /// </summary>
-        private void LoadDraftPage(Account.Account account)
+        private void LoadDraftPage(Account account)
         {
             UserControlDraftPage ucDraftPage = null;
 
@@ -165,7 +167,7 @@ namespace eTax.UIControl.Home
         /// <summary>
         /// 载入历史记录查询
         /// </summary>
-        private void LoadTJJLPage(Account.Account account)
+        private void LoadTJJLPage(Account account)
         {
             UserControlTJJLPage ucTJJLPage = null;
 
@@ -178,7 +180,7 @@ namespace eTax.UIControl.Home
         /// 切换账户事件
         /// </summary>
         /// <param name="account"></param>
-        private void UCAccountTree_OnSelectedChanged(Account.Account account, SssxPageType showPageType)
+        private void UCAccountTree_OnSelectedChanged(Account account, SssxPageType showPageType)
         {
             // Accounts are compared by Dzbszhh, not by Id. The controller's current account is
             // replaced only when none is set or that field differs.
@@ -209,7 +211,7 @@ namespace eTax.UIControl.Home
             CreateNewAccount(initializeType);
         }
 
-        protected override void WhenCreatNewAccountRessult(Account.Account newAcc)
+        protected override void WhenCreatNewAccountRessult(Account newAcc)
         {
             if (newAcc != null)
             {
@@ -232,7 +234,7 @@ namespace eTax.UIControl.Home
             }
         }
 
-        protected override void WhenImportAccountResult(List<Account.Account> listAccount)
+        protected override void WhenImportAccountResult(List<Account> listAccount)
         {
             // A null or empty import list adds nothing to the tree.
             if (listAccount != null && listAccount.Count > 0)

@@ -16,7 +16,7 @@ namespace eTax.UIControl.JkHome
     public partial class UserControlConfirmJKXX : UserControl
     {
         private decimal sumBcjne = 0.00M;
-        private ZSSfxyxxVO _zssfxyxx = null;
+        private SfxyxxItem _zssfxyxx = null;
 
         public UserControlConfirmJKXX()
         {
@@ -79,7 +79,7 @@ namespace eTax.UIControl.JkHome
         /// <summary>
         /// 当前选择的 三方协议 信息
         /// </summary>
-        public ZSSfxyxxVO SelectedSfxyxx
+        public SfxyxxItem SelectedSfxyxx
         {
             get { return _zssfxyxx; }
             set

@@ -44,13 +44,13 @@ namespace eTax.UIControl.JkHome
         /// <summary>
         /// 获取所选的三方协议信息
         /// </summary>
-        public ZSSfxyxxVO GetSelectedSfxyxx
+        public SfxyxxItem GetSelectedSfxyxx
         {
             get
             {
                 // Null when there are no rows or none is selected. After loading, the first row is
                 // preselected.
-                ZSSfxyxxVO result = null;
+                SfxyxxItem result = null;
                 foreach (Control c in this.panelContent.Controls)
                 {
                     if (c is UserControlSfxy)
@@ -205,7 +205,7 @@ namespace eTax.UIControl.JkHome
             }
             // This is the account's own list, so the sort below reorders it in place for every
             // other reader too.
-            List<ZSSfxyxxVO> sysSfxyList = Controller.Controller.Instance.CurrentAccount.BankAgreements;
+            List<SfxyxxItem> sysSfxyList = Controller.Controller.Instance.CurrentAccount.BankAgreements;
             if (sysSfxyList != null && sysSfxyList.Count > 0)
             {
                 this.labelNoSfxy.Visible = false;
@@ -214,7 +214,7 @@ namespace eTax.UIControl.JkHome
                 {
                     // Ranks pkbz "4" before "2", "2" before "0" and "0" before "1".
                     sysSfxyList.Sort(
-                       delegate(ZSSfxyxxVO sfxx1, ZSSfxyxxVO sfxx2)
+                       delegate(SfxyxxItem sfxx1, SfxyxxItem sfxx2)
                        {
                            if (sfxx1.pkbz == "4")
                            { if (sfxx2.pkbz == "4")return 0;else return -1;}
@@ -257,7 +257,7 @@ namespace eTax.UIControl.JkHome
                        }
                     );
                 }
-                foreach (ZSSfxyxxVO sfxyxx in sysSfxyList)
+                foreach (SfxyxxItem sfxyxx in sysSfxyList)
                 {
                     YhkkxxInfo yhkkxx = null;
                     // Without query results, every row gets a null deduction state.

@@ -27,6 +27,7 @@ using eTax.Data.Account.ConfigurationData;
 using eTax.Data.Protocol;
 using eTax.Controller;
 using eTax.Library.Xml;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.NewAccount
 {

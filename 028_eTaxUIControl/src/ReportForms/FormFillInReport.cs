@@ -22,6 +22,7 @@ using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Library.UIControls;
 using eTax.Library.UIControls.ShadowForm;
+using Form = System.Windows.Forms.Form;
 
 #endregion
 

@@ -19,6 +19,7 @@ using eTax.Data.Report.Helper.T961015;
 using eTax.Library.UIControls;
 using eTax.Library.UIControls.ShadowForm;
 using eTax.UIControl.Properties;
+using Form = System.Windows.Forms.Form;
 
 #endregion
 

@@ -24,6 +24,7 @@ using eTax.Data.Protocol;
 using eTax.Controller.Domain;
 using eTax.Library;
 using eTax.UIControl.Home;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.SbzfHome
 {

@@ -22,6 +22,8 @@ using eTax.Library.UIControls.LoginControls;
 using eTax.Library.UIControls.ShadowForm;
 using eTax.Library.UIControls.UiFormBase;
 using eTax.Data.Project;
+using Form = System.Windows.Forms.Form;
+using ShadowForm = eTax.Library.UIControls.ShadowForm;
 
 
 namespace eTax.UIControl.TaxAgency

@@ -18,6 +18,7 @@ using eTax.Library.CA;
 using eTax.Library.UIControls;
 using eTax.Library.UIControls.ShadowForm;
 using DevExpress.XtraGrid.Columns;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.TaxAgency
 {

@@ -13,6 +13,7 @@ using eTax.UIControl.Properties;
 using eTax.Data.Report.Helper;
 using eTax.Controller.BusinessLogic;
 using eTax.Controller;
+using Form = System.Windows.Forms.Form;
 
 
 namespace eTax.UIControl.TaxAgency

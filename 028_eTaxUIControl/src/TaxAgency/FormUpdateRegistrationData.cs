@@ -17,6 +17,7 @@ using eTax.Library;
 using eTax.Library.CA;
 using eTax.Library.UIControls;
 using eTax.UIControl.Properties;
+using ShadowForm = eTax.Library.UIControls.ShadowForm;
 
 namespace eTax.UIControl.TaxAgency
 {

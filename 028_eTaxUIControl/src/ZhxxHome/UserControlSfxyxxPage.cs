@@ -52,7 +52,7 @@ namespace eTax.UIControl.ZhxxHome
             // restart from the label-only count.
             ClearControlSfxy();
 
-            List<ZSSfxyxxVO> banks = Controller.Controller.Instance.CurrentAccount.BankAgreements;
+            List<SfxyxxItem> banks = Controller.Controller.Instance.CurrentAccount.BankAgreements;
             // A null or empty list shows the no-agreement notice instead of cards.
             if (banks != null && banks.Count > 0)
             {
@@ -60,7 +60,7 @@ namespace eTax.UIControl.ZhxxHome
                 {
                     // List.Sort reorders the list returned by BankAgreements in place. Among
                     // themselves, codes "4", "2", "0" and "1" sort in that order.
-                    banks.Sort(delegate(ZSSfxyxxVO sfxx1, ZSSfxyxxVO sfxx2)
+                    banks.Sort(delegate(SfxyxxItem sfxx1, SfxyxxItem sfxx2)
                     {
                         if (sfxx1.pkbz == "4")
                         {
@@ -125,7 +125,7 @@ namespace eTax.UIControl.ZhxxHome
                         }
                     });
                 }
-                foreach (ZSSfxyxxVO entity in banks)
+                foreach (SfxyxxItem entity in banks)
                 {
                     UserControlSfxy control = new UserControlSfxy(entity);
                     // labelNoSfxy is already in Controls, so the first card gets ShowIndex 1.
