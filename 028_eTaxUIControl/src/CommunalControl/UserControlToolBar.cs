@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
+using eTax.Controller;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Project;
@@ -22,7 +23,7 @@ namespace eTax.UIControl.CommunalControl
         public event SbbToolBarButtonClickedHandler OnSbbToolBarButtonClicked;
 
         /// <summary>
-        /// 切换所属月的方向：true 切换到上月，false 切回本月
+        /// 切换所属月的方向：true 切换到下月，false 切回本月
         /// </summary>
         public static bool IsSwitchDownMonth = true;
 
@@ -76,7 +77,7 @@ namespace eTax.UIControl.CommunalControl
                 SbbToolBarClikedBtn.ImportAccount, "导入账户", SbbToolBarClikedBtn.ZH, "账户检查",
                 SbbToolBarClikedBtn.SYMMBH, "设置保护密码", SbbToolBarClikedBtn.Exit, "退出");
             AddMenu("申报",
-                SbbToolBarClikedBtn.SBXMSZ, "申报项目设置", SbbToolBarClikedBtn.SwitchMonth, "切换到上月",
+                SbbToolBarClikedBtn.SBXMSZ, "申报项目设置", SbbToolBarClikedBtn.SwitchMonth, "切换到下月",
                 SbbToolBarClikedBtn.HQZLBSSQSJ, "获取资料上期申报数据", SbbToolBarClikedBtn.SBZF, "申报作废",
                 SbbToolBarClikedBtn.GZSB, "更正申报", SbbToolBarClikedBtn.HSQJLNGZSB, "历年汇算清缴更正申报",
                 SbbToolBarClikedBtn.YQBSB, "逾期补申报", SbbToolBarClikedBtn.JGYSB, "按季改按月申报");
@@ -243,7 +244,7 @@ namespace eTax.UIControl.CommunalControl
                 return;
 
             IsSwitchDownMonth = account.CurrentMonth.Month == ProjectInstance.Instance.Now.Month;
-            _items[SbbToolBarClikedBtn.SwitchMonth].Text = IsSwitchDownMonth ? "切换到上月" : "切换到本月";
+            _items[SbbToolBarClikedBtn.SwitchMonth].Text = IsSwitchDownMonth ? "切换到下月" : "切换回本月";
             // 非本系统用户不能发送、收取、缴款
             _items[SbbToolBarClikedBtn.FS].Enabled = account.EtaxUser;
             _items[SbbToolBarClikedBtn.SQ].Enabled = account.EtaxUser;

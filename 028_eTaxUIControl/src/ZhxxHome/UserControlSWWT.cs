@@ -33,8 +33,15 @@ namespace eTax.UIControl.ZhxxHome
         /// </summary>
         public void LoadPhones()
         {
+            LoadPhones(Controller.Controller.Instance.CurrentAccount);
+        }
+
+        /// <summary>
+        /// 载入给定账户登记的授权人手机号，选中账户已保存的那个
+        /// </summary>
+        internal void LoadPhones(Account account)
+        {
             comboBoxPhone.Items.Clear();
-            Account account = Controller.Controller.Instance.CurrentAccount;
             XmlDocument doc = RegistrationDataReader.LoadXmlDoc(account.Id, AccountBusinessLogic.PhoneXsdNo);
             if (doc == null)
                 return;
