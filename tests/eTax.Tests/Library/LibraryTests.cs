@@ -26,6 +26,19 @@ namespace eTax.Tests.Library
         }
 
         [Fact]
+        public void ReportConvertsCellValues()
+        {
+            Assert.Equal(0m, Report.ToDecimal("null"));
+            Assert.Equal(0m, Report.ToDecimal("abc"));
+            Assert.Equal(0.125m, Report.ToDecimal("12.5%"));
+            Assert.Equal(1500m, Report.ToDecimal("1.5E3"));
+            Assert.Equal(2.35m, Report.ToDecimal("2.345", 2));
+            Assert.Equal(-2.35m, Report.Round(-2.345m));
+            Assert.Throws<FormatException>(() => Report.ToInt("x"));
+            Assert.Equal(DateTime.MinValue, Report.toDateTime(""));
+        }
+
+        [Fact]
         public void ZipBytesRoundTrip()
         {
             byte[] data = Encoding.UTF8.GetBytes(new string('税', 5000));
