@@ -7,7 +7,7 @@ using System.Text;
 
 namespace eTax.Library
 {
-    public class Report
+    public static class Report
     {
 		#region 属性访问
 		/// <summary>
@@ -72,7 +72,7 @@ namespace eTax.Library
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
         }
-		public static decimal ToDecimal(string decimalString)
+		public static decimal ToDecimal(this string decimalString)
 		{
             // Empty input and the text "null" in any letter case both give 0.
             if (string.IsNullOrEmpty(decimalString) || string.Compare(decimalString, "null", true) == 0) return 0;
@@ -133,7 +133,7 @@ namespace eTax.Library
 			return ToDecimal(ToString(decimalObject));
 		}
 
-        public static int ToInt(string intString)
+        public static int ToInt(this string intString)
         {
             if (string.IsNullOrEmpty(intString))
             {
@@ -441,7 +441,7 @@ namespace eTax.Library
             return true;
        }
 
-        public static DateTime toDateTime(string time)
+        public static DateTime toDateTime(this string time)
         {   
             if(string.IsNullOrEmpty(time)) return DateTime.MinValue;
 
@@ -490,7 +490,7 @@ namespace eTax.Library
             // apart.
             return result;
         }
-        public static void SaveString2DataRow(System.Data.DataRow dataRow, string column, object stringValue)
+        public static void SaveString2DataRow(this System.Data.DataRow dataRow, string column, object stringValue)
         {
             Type sqlType = dataRow.Table.Columns[column].DataType;
             if (sqlType.Equals(typeof(decimal)))
