@@ -1,0 +1,66 @@
+using System.Data;
+
+namespace eTax.Data.Report.Helper
+{
+    /// <summary>
+    /// 代码表（基础数据库 DB_DM_JS 中的代码表），首次使用时读入
+    /// </summary>
+    public static class CodeLibrary
+    {
+        private static DataTable administrativeDivisionSH;
+        private static DataTable townshipDivision;
+        private static DataTable taxDivision;
+
+        /// <summary>
+        /// 本市的行政区划（DM_GY_XZQH 中 XZQHJC 为 1 或 2 的）
+        /// </summary>
+        public static DataTable AdministrativeDivisionSH
+        {
+            get
+            {
+                if (administrativeDivisionSH == null)
+                    administrativeDivisionSH = datebase.Instance.GetDataTableBySql("DM_GY_XZQH", "XZQHJC='1' or XZQHJC='2'").Tables["DM_GY_XZQH"];
+                return administrativeDivisionSH;
+            }
+        }
+
+        /// <summary>
+        /// 街道乡镇（DM_GY_JDXZ）
+        /// </summary>
+        public static DataTable TownshipDivision
+        {
+            get
+            {
+                if (townshipDivision == null)
+                    townshipDivision = datebase.Instance.GetDataTable("DM_GY_JDXZ").Tables["DM_GY_JDXZ"];
+                return townshipDivision;
+            }
+        }
+
+        /// <summary>
+        /// 税务机关（DM_GY_SWJG）
+        /// </summary>
+        public static DataTable TaxDivision
+        {
+            get
+            {
+                if (taxDivision == null)
+                    taxDivision = datebase.Instance.GetDataTable("DM_GY_SWJG").Tables["DM_GY_SWJG"];
+                return taxDivision;
+            }
+        }
+
+        /// <summary>
+        /// 代码在表中对应的名称；代码为空或表中没有时返回代码本身
+        /// </summary>
+        public static object GetDisplayValue(string code, string codeColumn, string nameColumn, DataTable table)
+        {
+            if (string.IsNullOrEmpty(code) || table == null || !table.Columns.Contains(codeColumn) || !table.Columns.Contains(nameColumn))
+                return code;
+            foreach (DataRow row in table.Rows)
+                if (code.Equals(row[codeColumn] as string))
+                    return row[nameColumn];
+            return code;
+        }
+    }
+}
