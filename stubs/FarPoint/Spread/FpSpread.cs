@@ -21,7 +21,7 @@ namespace FarPoint.Win.Spread
         private int activeSheetIndex;
         private Control editor;
         private int editRow, editColumn;
-        private bool editLoading, editChanged;
+        private bool editLoading, moving;
         private ScrollBarPolicy hPolicy, vPolicy;
 
         public FpSpread()
@@ -151,7 +151,9 @@ namespace FarPoint.Win.Spread
         {
             SheetView sheet = ActiveSheet;
             if (sheet == null) return;
+            moving = true;
             EndEdit(true, true);
+            moving = false;
             int oldRow = sheet.ActiveRowIndex, oldColumn = sheet.ActiveColumnIndex;
             bool moved = oldRow != row || oldColumn != column;
             if (raise && moved && LeaveCell != null) LeaveCell(this, new LeaveCellEventArgs(oldRow, oldColumn, row, column));
@@ -222,6 +224,8 @@ namespace FarPoint.Win.Spread
             if (editor != null || sheet == null) return;
             int r = sheet.ActiveRowIndex, c = sheet.ActiveColumnIndex;
             if (!sheet.IsEditable(r, c) || !sheet.CanFocusAt(r, c)) return;
+            string formula = sheet.Cells.Get(r, c).Formula;
+            if (formula.Length > 0 && !AllowUserFormulas) return;
             BaseCellType type = sheet.TypeAt(r, c);
             Control ctl = type.CreateEditor();
             if (ctl == null) return;
@@ -233,13 +237,12 @@ namespace FarPoint.Win.Spread
             ctl.Font = cell.Font;
             editRow = r;
             editColumn = c;
-            editChanged = false;
             editLoading = true;
             TextBox box = ctl as TextBox;
             ComboBox combo = ctl as ComboBox;
             if (box != null)
             {
-                box.Text = text ?? type.EditText(cell.Value, cell);
+                box.Text = text ?? (formula.Length > 0 ? "=" + formula : type.EditText(cell.Value, cell));
                 box.TextAlign = EditorAlign(sheet, r, c);
                 box.SetBounds(rect.X + 1, rect.Y + Math.Max(1, (rect.Height - box.PreferredHeight) / 2), rect.Width - 2, Math.Min(rect.Height - 2, box.PreferredHeight));
                 if (box.Multiline) box.SetBounds(rect.X + 1, rect.Y + 1, rect.Width - 2, rect.Height - 2);
@@ -299,10 +302,18 @@ namespace FarPoint.Win.Spread
             TextBox box = ctl as TextBox;
             if (commit && box != null && sheet != null)
             {
+                Cell cell = sheet.Cells.Get(editRow, editColumn);
                 object v;
-                if (sheet.TypeAt(editRow, editColumn).TryParse(box.Text, sheet.Cells.Get(editRow, editColumn), out v)
-                    && !Equals(v, sheet.GetValue(editRow, editColumn)))
+                if (AllowUserFormulas && box.Text.Length > 1 && box.Text[0] == '=')
                 {
+                    // 允许用户输入公式时，"=" 开头的文本是公式
+                    changed = cell.Formula != box.Text.Substring(1);
+                    if (changed) cell.Formula = box.Text.Substring(1);
+                }
+                else if (sheet.TypeAt(editRow, editColumn).TryParse(box.Text, cell, out v)
+                    && (cell.Formula.Length > 0 || !Equals(v, cell.Value)))
+                {
+                    cell.Formula = null;
                     sheet.SetValue(editRow, editColumn, v);
                     changed = true;
                 }
@@ -427,7 +438,7 @@ namespace FarPoint.Win.Spread
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            if (EditModePermanent && editor == null) BeginEdit(null);
+            if (EditModePermanent && !moving) BeginEdit(null);
             Invalidate();
         }
 

@@ -328,10 +328,18 @@ namespace FarPoint.Win.Spread
             return true;
         }
 
-        /// <summary>设置值；值改变时重算依赖它的公式，再发出改变事件。</summary>
+        /// <summary>
+        /// 设置值；值改变时重算依赖它的公式，再发出改变事件。
+        /// 有公式的单元格的值总是公式的结果：设置它只会让公式重算。
+        /// </summary>
         internal void SetValue(int row, int col, object value)
         {
             CellData d = CellAt(row, col);
+            if (d.Formula != null)
+            {
+                foreach (FormulaCell f in calc.Recalc(row, col, true)) RaiseChanged(f.Row, f.Col);
+                return;
+            }
             object old = d.Value;
             d.Value = value;
             if (Equals(old, value)) return;

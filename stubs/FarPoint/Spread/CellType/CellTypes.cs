@@ -159,7 +159,7 @@ namespace FarPoint.Win.Spread.CellType
             if (string.IsNullOrEmpty(text.Trim())) return true;
             double d;
             if (!double.TryParse(text, NumberStyles.Any, NumberFormat, out d) || d > MaximumValue || d < MinimumValue) return false;
-            value = Math.Round(d, DecimalPlaces, MidpointRounding.AwayFromZero);
+            value = FarPoint.CalcEngine.CallExpr.Round(d, DecimalPlaces);
             return true;
         }
     }
