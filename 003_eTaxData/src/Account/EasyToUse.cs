@@ -315,7 +315,7 @@ namespace eTax.Data.Account
         /// <returns></returns>
         public static object LoadRegistrationData(int accountID, Type dataType)
         {
-            return LoadRegistrationData(accountID, dataType, null);
+            return LoadRegistrationData(accountID, dataType, (System.Data.SQLite.SQLiteTransaction)null);
         }
 
         /// <summary>

@@ -98,4 +98,17 @@ namespace eTax.Data.Protocol.Register
     public class zhrmghgqysdsndnssbbForm
     {
     }
+
+    // 更正申报查询的响应：应答由 Package 按类型保存。
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB01307Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10117Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10121Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10881Response : taxDoc { }
 }

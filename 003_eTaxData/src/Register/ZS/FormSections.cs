@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace eTax.Data.Register.ZS
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
@@ -24,4 +26,21 @@ namespace eTax.Data.Register.ZS
         public string yzpzzlDm;
         public string zsuuid;
     }
+
+    /// <summary>
+    /// 纳税人未缴清税费（HXZG_ZS_00377）
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGZS00377Response : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("nsrwqjxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("nsrwqjxxGridlb")]
+        public List<NsrvqjxxVO> nsrwqjxxGrid;
+    }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class ZSHXZG00168ResponseVO : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class ZSHXZG00171ResponseVO : taxDoc { }
 }

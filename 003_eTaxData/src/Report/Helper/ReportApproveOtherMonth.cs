@@ -15,6 +15,7 @@ using eTax.Data.Register.SB.T061015.T061015087;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061008;
+using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Project;
 
 namespace eTax.Data.Report.Helper {

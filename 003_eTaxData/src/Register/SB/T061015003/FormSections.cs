@@ -5,4 +5,10 @@ namespace eTax.Data.Register.SB.T061015003
     public class gdzcjszjbVO
     {
     }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00323Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10869Response : taxDoc { }
 }

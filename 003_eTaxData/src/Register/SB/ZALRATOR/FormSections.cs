@@ -100,4 +100,47 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public AdValoremTaxItem[] cjjzsymxbGrid;
         public RentalTaxItem[] czjzsymxbGrid;
     }
+
+    // 登记信息缓存的响应（HXZG_SB_xxxxx），按类型名存取；成员随读取它们的代码补上。
+
+    /// <summary>
+    /// 土地税源信息（HXZG_SB_01750）
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB01750Response : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("zdxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("zdxxGridlb")]
+        public LandItem[] zdxxGrid;
+    }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB01626Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB01615ResponseVO : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB01616Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00015Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00018Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00021ResponseVO : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00271Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00712Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10048Response : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB00036Response : taxDoc { }
 }

@@ -1,0 +1,9 @@
+namespace eTax.Data.Report.Helper.T061008
+{
+    /// <summary>
+    /// 财务报表 T061008001 的帮助类
+    /// </summary>
+    public class T061008001Helper : T061008Helper
+    {
+    }
+}
