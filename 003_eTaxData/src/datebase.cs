@@ -122,7 +122,7 @@ namespace eTax.Data
                     accountInstance=new datebase();
                     //如果当前系统不存在历史账户数据
                     var databaseFilePath = RegistryTool.RegistryGet(accountInstance.RegistryPath, accountInstance.RegistryKeyHistoryDbFile);
-                    LogUtility.WriteLog("AccountInstance初始化：HistoryDbFile=" + Report.ToString(databaseFilePath));
+                    LogUtility.WriteLog("AccountInstance初始化：HistoryDbFile=" + eTax.Library.Report.ToString(databaseFilePath));
                     // The historical copy is used only when the registry names a file that exists.
                     if (!string.IsNullOrEmpty(databaseFilePath) && File.Exists(databaseFilePath))
                     {

@@ -1725,6 +1725,9 @@ namespace eTax.Data.Account
                                      ReportHelper.GetHelperByInteralID(this.Id, info.Id, info.BeginDate.Value, info.EndDate.Value)
                                      : ReportHelper.GetHelperByInteralID(this.Id, info.Id);
 
+                    if (reportHelper == null)
+                        continue;
+
                     #region 判断房产税、城镇土地使用税的申报期
                     if (reportHelper.EtaxID == "CX013")
                     {
@@ -1743,9 +1746,6 @@ namespace eTax.Data.Account
                         }
                     }
                     #endregion
-
-                    if (reportHelper == null)
-                        continue;
 
                     if (onlyTax && reportHelper.Type != ReportType.TAX)
                         continue;

@@ -413,7 +413,7 @@ namespace eTax.Data.Protocol
                 foreach (ZipItem file in ReadFiles(subPackage, contentNode, controls, nsmgr))
                 {
                     if (businessObject != null) businessObject.TrigGetResponseEvent(file.Data, nsmgr);
-                    if (OnGetXmlResponse != null) OnGetXmlResponse(file.Data, nsmgr);
+                    TrigGetXmlResponseEvent(file.Data, nsmgr);
                     SaveSubBusinessNode(file.FileName, XmlUtility.UTF8.GetString(file.Data), index, contentNode, nsmgr);
                 }
             }
@@ -450,6 +450,11 @@ namespace eTax.Data.Protocol
         protected void TrigGetSubContentEvent(string returnCode, string message)
         {
             if (OnGetSubContent != null) OnGetSubContent(returnCode, message);
+        }
+
+        protected void TrigGetXmlResponseEvent(byte[] data, XmlNamespaceManager nsmgr)
+        {
+            if (OnGetXmlResponse != null) OnGetXmlResponse(data, nsmgr);
         }
 
         /// <summary>

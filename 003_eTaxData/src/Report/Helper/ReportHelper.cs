@@ -1909,7 +1909,7 @@ namespace eTax.Data.Report.Helper
         #region 允许作废申报
         public virtual bool EnableCancel()
         {
-            return Type != DbDataModel.ReportType.Information;
+            return Type != ReportType.Information;
         }
         #endregion
 

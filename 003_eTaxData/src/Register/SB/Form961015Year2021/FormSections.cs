@@ -4,7 +4,7 @@ namespace eTax.Data.Register.SB.Form961015Year2021
 
     public class SBQysdsczzsNbbywbw
     {
-        public string A000000;
+        public eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd A000000;
     }
 
     public class qysdsCzzsNdnssbVO

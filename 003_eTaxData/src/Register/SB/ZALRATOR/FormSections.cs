@@ -70,8 +70,16 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public List<DeductionItem> jmxxList;
     }
 
+    /// <summary>
+    /// 税源的一条减免信息
+    /// </summary>
     public class DeductionItem
     {
+        public string ssjmxzDm;
+        public string jmszjsr;
+        public string yjmsje1;
+        public string yxqq;
+        public string yxqz;
     }
 
     public class HbsGtfwcjjcxxVO

@@ -200,13 +200,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class LrfpbVOVO
     {
-        public List<QykjzzddqyLrfpbGridlbVOlbVO> QykjzzddqyLrfpbGridlbVO;
+        public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
         public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb;
     }
 
     public class SybVOVO
     {
-        public List<KcsjqykjzdSybGridlblbVO> KcsjqykjzdSybGridlb;
+        public KcsjqykjzdSybGridlblbVO[] KcsjqykjzdSybGridlb;
     }
 
     public class SywzxxzzbxgslrbGridlbVO

@@ -16,7 +16,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlArray("ybqyzcfzbzbGrid"), XmlArrayItem("ybqyzcfzbzbGridlb")]
-        public List<QuarterlyBalanceSheetItemVO> QuarterlyBalanceSheetItems;
+        public List<QuarterlyBalanceSheetItemVO> ybqyzcfzbzbGrid;
 
         /// <summary>
         /// Both members are created so the nsrxxForm1 element and the grid wrapper are always
@@ -29,7 +29,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
             nsrxxForm1 = new TaxpayerInfoVO1();
             // Rows are serialized in list order, each as ybqyzcfzbzbGridlb inside ybqyzcfzbzbGrid,
             // so the caller must add them in row order.
-            QuarterlyBalanceSheetItems = new List<QuarterlyBalanceSheetItemVO>();
+            ybqyzcfzbzbGrid = new List<QuarterlyBalanceSheetItemVO>();
         }
     }
 

@@ -5,4 +5,44 @@ namespace eTax.Data.Report.DOM.ReturnForms
     public class A000000Nd2018Ywbd
     {
     }
+
+    /// <summary>
+    /// 居民企业所得税年度申报的更正申报请求
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10086Request : HXZGSB10071Request
+    {
+        [System.Xml.Serialization.XmlElement("nsrxxJh")]
+        public eTax.Data.Protocol.Register.TaxpayerInfoData sbNsrxxJhVO;
+
+        /// <summary>
+        /// 业务报文（即 BusinessPart）
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public AnnualIncomeTaxBusiness ywbw
+        {
+            get { return BusinessPart; }
+            set { BusinessPart = value; }
+        }
+
+        public HXZGSB10086Request()
+        {
+            type = "HXZGSB10086Request";
+            schemaLocation = "TaxMLBw_HXZG_SB_10086_Request_V1.0.xsd";
+        }
+
+        public override string ServiceName
+        {
+            get { return "WSBS.SB.GZSB"; }
+        }
+    }
+
+    /// <summary>
+    /// 企业所得税年度申报的基础信息表
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGSB10067Request : taxDoc
+    {
+        public A000000Nd2018Ywbd A000000;
+    }
 }

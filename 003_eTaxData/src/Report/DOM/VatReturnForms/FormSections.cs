@@ -10,7 +10,7 @@ namespace eTax.Data.Report.DOM.VatReturnForms
 
     public class ZzsybsbSbbdxxVO
     {
-        public List<zzsfjssblbVO> zzsfjssb;
+        public SmallScaleDeclaration zzsfjssb;
         public Zzssyyybnsr_zbVO zzssyyybnsr_zb;
     }
 
@@ -24,7 +24,8 @@ namespace eTax.Data.Report.DOM.VatReturnForms
 
     public class xgmfjsxxGrid
     {
-        public List<xgmfjsxxGridlblbVO> xgmfjsxxGridlb;
+        [System.Xml.Serialization.XmlElement("xgmfjsxxGridlb")]
+        public SmallScaleGridRow[] xgmfjsxxGridlb;
     }
 
     public class zzsjmssbmxb
@@ -59,15 +60,6 @@ namespace eTax.Data.Report.DOM.VatReturnForms
         public SbbheadVO sbbhead;
     }
 
-    public class xgmfjsxxGridlblbVO
-    {
-    }
 
-    public class zzsfjssb
-    {
-    }
 
-    public class zzsfjssblbVO
-    {
-    }
 }

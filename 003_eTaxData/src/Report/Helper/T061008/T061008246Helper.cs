@@ -79,7 +79,7 @@ namespace eTax.Data.Report.Helper.T061008
                 // The profit is the bnljs value of the grid row at index 24.
                 if (data != null && data.lrfpbVO != null && data.lrfpbVO.mhqykjhsbfLrfpbGridlb!=null
                     &&data.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count>0)
-                    return Report.ToDecimal(data.lrfpbVO.mhqykjhsbfLrfpbGridlb[24].bnljs);
+                    return eTax.Library.Report.ToDecimal(data.lrfpbVO.mhqykjhsbfLrfpbGridlb[24].bnljs);
             }
             return base.GetProfit(reportData);
         }

@@ -636,7 +636,7 @@ namespace eTax.Data.Report.Helper.T061008
             foreach (ReturnDetailItem vo in request.ReturnData.DetailInfo.DetailItems)
                 vo.MaterialUuid = request.ReturnData.DetailInfo.MaterialUuid;
 
-            request.TaxPeriod = new TaxPeriod2();
+            request.TaxPeriod = new DOM.ReportSetA.TaxPeriod2();
             request.TaxPeriod.PeriodStart = BeginDate.ToString("yyyy-MM-dd");
             request.TaxPeriod.PeriodEnd = EndDate.ToString("yyyy-MM-dd");
 

@@ -7,18 +7,31 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
     public class HXZGSB10615Request
     {
         public string gluuid;
-        public List<xfssbSbbdxxVOlbVO> xfssbSbbdxxVO;
+        public xfssbNewYwbw xfssbSbbdxxVO;
     }
 
+    /// <summary>
+    /// 消费税申报表的比对信息：主表与附加税费
+    /// </summary>
     public class xfssbNewYwbw
     {
+        public xfssbzbVO xfssbzb;
+        public xfsFjsVO xfsFjs;
     }
 
-    public class XfssbSbbdxxVOVO
+    public class xfssbzbVO
     {
+        public xfssbNsrxxVO nsrxxvo;
     }
 
-    public class xfssbSbbdxxVOlbVO
+    public class xfssbNsrxxVO
     {
+        public string skssqq;
+        public string skssqz;
+    }
+
+    public class xfsFjsVO
+    {
+        public eTax.Data.Report.DOM.VatReturnForms.SmallScaleDeclaration fjssb;
     }
 }

@@ -26,6 +26,8 @@ namespace eTax.Data.Report.DOM.CorporateTax2020
     [XmlType("SBQysdsczzsNbbywbw")]
     public class EnterpriseIncomeTaxAnnualReport
     {
+        [XmlElement("A000000")]
+        public BasicSection2018 A000000;
 		
 
         /// <summary>
