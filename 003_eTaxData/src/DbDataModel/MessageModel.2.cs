@@ -36,6 +36,8 @@ namespace eTax.Data.DbDataModel
     {
         Processing = 1,
         Sucess = 2,
+        Success = Sucess,
+        Successed = Sucess,
         Failed = 3,
         Canceled = 4,
         Finished = 5,

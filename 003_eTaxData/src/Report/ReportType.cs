@@ -1,0 +1,16 @@
+namespace eTax.Data.Report
+{
+    /// <summary>
+    /// 按报表目录（TaxItem.xml）中的 id 标识的报表：T061001 加三位的 id
+    /// </summary>
+    public enum ReportType
+    {
+        T061001001 = 1,
+        T061001003 = 3,
+        T061001025 = 25,
+        T061001026 = 26,
+        T061001034 = 34,
+        T061001035 = 35,
+        T061001073 = 73
+    }
+}
