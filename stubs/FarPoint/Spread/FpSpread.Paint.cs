@@ -115,17 +115,28 @@ namespace FarPoint.Win.Spread
         {
             SheetView s = ActiveSheet;
             if (layoutDirty) LayoutParts();
-            int top = s.TopRow, left = s.LeftColumn;
-            if (row < top) top = row;
-            else while (top < row && Offset(s, true, top, row + 1) > view.Height - HeaderHeight(s)) top++;
-            if (col < left) left = col;
-            else while (left < col && Offset(s, false, left, col + 1) > view.Width - HeaderWidth(s)) left++;
+            int top = FirstShown(s, true, s.TopRow, row, view.Height - HeaderHeight(s));
+            int left = FirstShown(s, false, s.LeftColumn, col, view.Width - HeaderWidth(s));
             if (top != s.TopRow || left != s.LeftColumn)
             {
                 s.TopRow = top;
                 s.LeftColumn = left;
                 LayoutParts();
             }
+        }
+
+        /// <summary>要让第 index 行（列）整个露出来时的首行（列）：已可见则不变。</summary>
+        private static int FirstShown(SheetView s, bool rows, int first, int index, int room)
+        {
+            if (index <= first) return index;
+            float sum = 0;
+            int k = index;
+            for (; k >= 0; k--)
+            {
+                sum += rows ? s.RowHeight(k) : s.ColumnWidth(k);
+                if (sum > room) break;
+            }
+            return Math.Max(first, Math.Min(index, k + 1));
         }
 
         /// <summary>从 from 到 to（不含）的行高或列宽之和；to &lt; from 时为负。</summary>

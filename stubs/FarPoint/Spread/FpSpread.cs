@@ -37,6 +37,7 @@ namespace FarPoint.Win.Spread
             Controls.Add(hScroll);
             TabStripRatio = 0.5;
             TextTipDelay = 500;
+            tipTimer.Tick += ShowTip;
         }
 
         public event EventHandler EditModeOn;
@@ -466,7 +467,9 @@ namespace FarPoint.Win.Spread
             }
             int r, c;
             if (!HitCell(e.Location, out r, out c)) return;
+            moving = true;
             if (!ContainsFocus) Focus();
+            moving = false;
             if (sheet.CanFocusAt(r, c) && (r != sheet.ActiveRowIndex || c != sheet.ActiveColumnIndex || editor == null)) MoveActive(r, c, true);
             if (CellClick != null) CellClick(this, new CellClickEventArgs(r, c));
             if (!sheet.CanFocusAt(r, c) || sheet.ActiveRowIndex != r || sheet.ActiveColumnIndex != c) return;
@@ -496,7 +499,10 @@ namespace FarPoint.Win.Spread
 
         // ---- text tips ----
 
+        private readonly Timer tipTimer = new Timer();
         private int tipRow = -1, tipColumn = -1;
+        private string tipText;
+        private Point tipAt;
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
@@ -519,10 +525,17 @@ namespace FarPoint.Win.Spread
                 tip.BackColor = TextTipAppearance.BackColor;
                 tip.ForeColor = TextTipAppearance.ForeColor;
             }
-            tip.InitialDelay = TextTipDelay;
             Rectangle rect = CellBounds(r, c);
-            Point at = TextTipPolicy == TextTipPolicy.Fixed ? new Point(rect.Left, rect.Bottom) : new Point(e.X + 12, e.Y + 18);
-            tip.Show(args.TipText, this, at);
+            tipText = args.TipText;
+            tipAt = TextTipPolicy == TextTipPolicy.Fixed ? new Point(rect.Left, rect.Bottom) : new Point(e.X + 12, e.Y + 18);
+            tipTimer.Interval = Math.Max(1, TextTipDelay);
+            tipTimer.Start();
+        }
+
+        private void ShowTip(object sender, EventArgs e)
+        {
+            tipTimer.Stop();
+            if (tipRow >= 0) tip.Show(tipText, this, tipAt);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -533,6 +546,7 @@ namespace FarPoint.Win.Spread
 
         private void HideTip()
         {
+            tipTimer.Stop();
             if (tipRow < 0) return;
             tip.Hide(this);
             tipRow = tipColumn = -1;
@@ -540,7 +554,11 @@ namespace FarPoint.Win.Spread
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) tip.Dispose();
+            if (disposing)
+            {
+                tip.Dispose();
+                tipTimer.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
