@@ -21,7 +21,7 @@ namespace FarPoint.Win.Spread
         private int activeSheetIndex;
         private Control editor;
         private int editRow, editColumn;
-        private bool editLoading, editChanged;
+        private bool editLoading, moving;
         private ScrollBarPolicy hPolicy, vPolicy;
 
         public FpSpread()
@@ -37,6 +37,7 @@ namespace FarPoint.Win.Spread
             Controls.Add(hScroll);
             TabStripRatio = 0.5;
             TextTipDelay = 500;
+            tipTimer.Tick += ShowTip;
         }
 
         public event EventHandler EditModeOn;
@@ -151,7 +152,9 @@ namespace FarPoint.Win.Spread
         {
             SheetView sheet = ActiveSheet;
             if (sheet == null) return;
+            moving = true;
             EndEdit(true, true);
+            moving = false;
             int oldRow = sheet.ActiveRowIndex, oldColumn = sheet.ActiveColumnIndex;
             bool moved = oldRow != row || oldColumn != column;
             if (raise && moved && LeaveCell != null) LeaveCell(this, new LeaveCellEventArgs(oldRow, oldColumn, row, column));
@@ -222,6 +225,8 @@ namespace FarPoint.Win.Spread
             if (editor != null || sheet == null) return;
             int r = sheet.ActiveRowIndex, c = sheet.ActiveColumnIndex;
             if (!sheet.IsEditable(r, c) || !sheet.CanFocusAt(r, c)) return;
+            string formula = sheet.Cells.Get(r, c).Formula;
+            if (formula.Length > 0 && !AllowUserFormulas) return;
             BaseCellType type = sheet.TypeAt(r, c);
             Control ctl = type.CreateEditor();
             if (ctl == null) return;
@@ -233,13 +238,12 @@ namespace FarPoint.Win.Spread
             ctl.Font = cell.Font;
             editRow = r;
             editColumn = c;
-            editChanged = false;
             editLoading = true;
             TextBox box = ctl as TextBox;
             ComboBox combo = ctl as ComboBox;
             if (box != null)
             {
-                box.Text = text ?? type.EditText(cell.Value, cell);
+                box.Text = text ?? (formula.Length > 0 ? "=" + formula : type.EditText(cell.Value, cell));
                 box.TextAlign = EditorAlign(sheet, r, c);
                 box.SetBounds(rect.X + 1, rect.Y + Math.Max(1, (rect.Height - box.PreferredHeight) / 2), rect.Width - 2, Math.Min(rect.Height - 2, box.PreferredHeight));
                 if (box.Multiline) box.SetBounds(rect.X + 1, rect.Y + 1, rect.Width - 2, rect.Height - 2);
@@ -299,10 +303,18 @@ namespace FarPoint.Win.Spread
             TextBox box = ctl as TextBox;
             if (commit && box != null && sheet != null)
             {
+                Cell cell = sheet.Cells.Get(editRow, editColumn);
                 object v;
-                if (sheet.TypeAt(editRow, editColumn).TryParse(box.Text, sheet.Cells.Get(editRow, editColumn), out v)
-                    && !Equals(v, sheet.GetValue(editRow, editColumn)))
+                if (AllowUserFormulas && box.Text.Length > 1 && box.Text[0] == '=')
                 {
+                    // 允许用户输入公式时，"=" 开头的文本是公式
+                    changed = cell.Formula != box.Text.Substring(1);
+                    if (changed) cell.Formula = box.Text.Substring(1);
+                }
+                else if (sheet.TypeAt(editRow, editColumn).TryParse(box.Text, cell, out v)
+                    && (cell.Formula.Length > 0 || !Equals(v, cell.Value)))
+                {
+                    cell.Formula = null;
                     sheet.SetValue(editRow, editColumn, v);
                     changed = true;
                 }
@@ -427,7 +439,7 @@ namespace FarPoint.Win.Spread
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            if (EditModePermanent && editor == null) BeginEdit(null);
+            if (EditModePermanent && !moving) BeginEdit(null);
             Invalidate();
         }
 
@@ -455,7 +467,9 @@ namespace FarPoint.Win.Spread
             }
             int r, c;
             if (!HitCell(e.Location, out r, out c)) return;
+            moving = true;
             if (!ContainsFocus) Focus();
+            moving = false;
             if (sheet.CanFocusAt(r, c) && (r != sheet.ActiveRowIndex || c != sheet.ActiveColumnIndex || editor == null)) MoveActive(r, c, true);
             if (CellClick != null) CellClick(this, new CellClickEventArgs(r, c));
             if (!sheet.CanFocusAt(r, c) || sheet.ActiveRowIndex != r || sheet.ActiveColumnIndex != c) return;
@@ -485,7 +499,10 @@ namespace FarPoint.Win.Spread
 
         // ---- text tips ----
 
+        private readonly Timer tipTimer = new Timer();
         private int tipRow = -1, tipColumn = -1;
+        private string tipText;
+        private Point tipAt;
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
@@ -508,10 +525,17 @@ namespace FarPoint.Win.Spread
                 tip.BackColor = TextTipAppearance.BackColor;
                 tip.ForeColor = TextTipAppearance.ForeColor;
             }
-            tip.InitialDelay = TextTipDelay;
             Rectangle rect = CellBounds(r, c);
-            Point at = TextTipPolicy == TextTipPolicy.Fixed ? new Point(rect.Left, rect.Bottom) : new Point(e.X + 12, e.Y + 18);
-            tip.Show(args.TipText, this, at);
+            tipText = args.TipText;
+            tipAt = TextTipPolicy == TextTipPolicy.Fixed ? new Point(rect.Left, rect.Bottom) : new Point(e.X + 12, e.Y + 18);
+            tipTimer.Interval = Math.Max(1, TextTipDelay);
+            tipTimer.Start();
+        }
+
+        private void ShowTip(object sender, EventArgs e)
+        {
+            tipTimer.Stop();
+            if (tipRow >= 0) tip.Show(tipText, this, tipAt);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -522,6 +546,7 @@ namespace FarPoint.Win.Spread
 
         private void HideTip()
         {
+            tipTimer.Stop();
             if (tipRow < 0) return;
             tip.Hide(this);
             tipRow = tipColumn = -1;
@@ -529,7 +554,11 @@ namespace FarPoint.Win.Spread
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) tip.Dispose();
+            if (disposing)
+            {
+                tip.Dispose();
+                tipTimer.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
