@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using System.Reflection;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
@@ -441,6 +442,18 @@ namespace eTax.Controller {
 
 
 
+
+        /// <summary>
+        /// 提示框标题
+        /// </summary>
+        public static readonly string ShowMessageBoxCaption = "eTax@SH 3";
+
+        /// <summary>
+        /// 当前时间（项目时钟）
+        /// </summary>
+        public DateTime Now {
+            get { return ProjectInstance.Instance.Now; }
+        }
 
         public Account CurrentAccount {
             get { return currentAccount; }

@@ -11,6 +11,7 @@ namespace eTax.Controller.Action
     using System;
     using System.Collections.Generic;
     using System.Xml;
+    using eTax.Data.Report.DOM.IncomeTaxForms;
 
     /// <summary>
     /// Sends T061015003 report data to the pre-filing risk check and keeps the reply in Result.

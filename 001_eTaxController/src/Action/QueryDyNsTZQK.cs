@@ -21,7 +21,7 @@ using eTax.Data.Configuration.Tax;
 using eTax.Data.PackageControl;
 using eTax.Data.Protocol.Declaration;
 using eTax.Data.Register.SB.T061005;
-using eTax.Data.eTax.Data.Activity;
+using eTax.Data.Register.SB.DeductionQualification;
 
 namespace eTax.Controller.Action
 {
@@ -81,8 +81,8 @@ namespace eTax.Controller.Action
             {
                 // The response is bound to the chinatax dataspec namespace; with a different
                 // namespace the cast gives null.
-                this.Result = XmlUtility.DeSerializeXml(xmlBytes, typeof(eTax.Data.Register.SB.T061005.HXZGSB10711Response), "http://www.chinatax.gov.cn/dataspec/") 
-                        as eTax.Data.Register.SB.T061005.HXZGSB10711Response;
+                this.Result = XmlUtility.DeSerializeXml(xmlBytes, typeof(eTax.Data.Register.SB.DeductionQualification.HXZGSB10711Response), "http://www.chinatax.gov.cn/dataspec/") 
+                        as eTax.Data.Register.SB.DeductionQualification.HXZGSB10711Response;
             }
         }
     }

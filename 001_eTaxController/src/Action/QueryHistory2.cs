@@ -1,5 +1,6 @@
 using System;
 using eTax.Data.Protocol;
+using eTax.Data;
 using eTax.Library.Log;
 using System.Xml;
 using eTax.Library.IO;

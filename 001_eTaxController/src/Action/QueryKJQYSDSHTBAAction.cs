@@ -12,6 +12,7 @@ using eTax.Data.DbAccessDao;
 using eTax.Data.Protocol.YSYBSuisBusiness;
 using eTax.Data.Report;
 using eTax.Data.Report.Detail;
+using eTax.Data.Register.SB.DeductionQualification;
 
 namespace eTax.Controller.Action
 {

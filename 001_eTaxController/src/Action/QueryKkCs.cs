@@ -23,7 +23,6 @@ using eTax.Data.Configuration.Tax;
 using eTax.Data.PackageControl;
 using eTax.Data.Protocol.Declaration;
 using eTax.Data.Register.SB.T061005;
-using eTax.Data.eTax.Data.Activity;
 
 namespace eTax.Controller.Action
 {

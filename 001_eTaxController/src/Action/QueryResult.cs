@@ -10,7 +10,7 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB;
 using eTax.Data.DbAccessDao;
-using eTax.Data.datebase;
+using static eTax.Data.datebase;
 using System.Data.SQLite;
 using eTax.Data.Report.AccessDao;
 using eTax.Library;

@@ -10,6 +10,7 @@ using eTax.Data.Protocol.Register;
 using eTax.Library.Log;
 using eTax.Library.IO;
 using eTax.Data.Report.DOM.T961015;
+using eTax.Data.Report.DOM.ReturnForms;
 
 namespace eTax.Controller.Action
 {

@@ -438,7 +438,7 @@ namespace eTax.Controller.BusinessLogic
                 return action;
             }
 
-            QueryTaxPayerInfo qtpiAction = new QueryTaxPayerInfo(account);
+            Action.QueryTaxPayerInfo qtpiAction = new Action.QueryTaxPayerInfo(account);
             qtpiAction.DoAction();
             if (!qtpiAction.IsSuccess)
             {
@@ -1946,6 +1946,28 @@ namespace eTax.Controller.BusinessLogic
 
             account.MycaJjjdm = caInfo.JiJianJuID;
             account.MycaXlh = caInfo.ID;
+        }
+
+        /// <summary>
+        /// 根据本机用户证书的信息更新账户
+        /// </summary>
+        /// <param name="account"></param>
+        public void ReloadMyCAInfo(AccountModel account)
+        {
+            try
+            {
+                string certFileName = CAUtility.GetUserCertFileName(account.CAType, LogUtility.AppStartPath);
+                AllCertInfo caInfo = CAUtility.GetCAInfos(certFileName, account.CAType);
+                if (caInfo != null)
+                {
+                    UpdateCA(account, caInfo);
+                    AccountDao.Instance.UpdateAccount(account);
+                }
+            }
+            catch (Exception exp)
+            {
+                LogUtility.WriteLog(exp.ToString());
+            }
         }
 
         /// <summary>
