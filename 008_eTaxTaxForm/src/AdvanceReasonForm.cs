@@ -1,7 +1,5 @@
-using eTax.Library.Util;
 using System;
 using System.Windows.Forms;
-using eTax.Library.Constant;
 using eTax.Data.Account;
 
 namespace eTax.TaxForm

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using eTax.Library.UIControls;
-using eTax.Library.FormBaseFrm;
 using eTax.Data.Report.Guide;
 
 namespace eTax.TaxForm

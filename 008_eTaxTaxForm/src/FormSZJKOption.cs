@@ -1,14 +1,6 @@
-using eTax.Library.Guidance;
-using eTax.Library.LogForeign;
-using eTax.Library.Util;
 using System;
 using System.Windows.Forms;
-using eTax.Library.Constant;
 using eTax.Data.Account;
-using eTax.Controller.AccControllers;
-using eTax.Library.ExceptionPublish;
-using eTax.Library.Soap.SzjkService;
-using eTax.TaxForm.Publish;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using eTax.Data.Account;
-using eTax.Library.UI;
 #endregion
 
 namespace eTax.TaxForm
@@ -120,20 +119,20 @@ namespace eTax.TaxForm
         #region 不享受理由下拉框
         private void Load_ComboboxBxsly()
         {
-            List<Util.Info> list = new List<Util.Info>();
+            List<Info> list = new List<Info>();
             if (IsZxqy)
             {
-                list.Add(new Util.Info { Id = "01", Name = "不是制造业" });
-                list.Add(new Util.Info { Id = "02", Name = "不是中型企业" });
-                list.Add(new Util.Info { Id = "03", Name = "相关部门办理证照需要" });
-                list.Add(new Util.Info { Id = "04", Name = "其他" });
+                list.Add(new Info { Id = "01", Name = "不是制造业" });
+                list.Add(new Info { Id = "02", Name = "不是中型企业" });
+                list.Add(new Info { Id = "03", Name = "相关部门办理证照需要" });
+                list.Add(new Info { Id = "04", Name = "其他" });
             }
             else
             {
-                list.Add(new Util.Info { Id = "01", Name = "不是制造业" });
-                list.Add(new Util.Info { Id = "02", Name = "不是小微企业" });
-                list.Add(new Util.Info { Id = "03", Name = "相关部门办理证照需要" });
-                list.Add(new Util.Info { Id = "04", Name = "其他" });
+                list.Add(new Info { Id = "01", Name = "不是制造业" });
+                list.Add(new Info { Id = "02", Name = "不是小微企业" });
+                list.Add(new Info { Id = "03", Name = "相关部门办理证照需要" });
+                list.Add(new Info { Id = "04", Name = "其他" });
             }
 
             this.comboBoxBxsly.DataSource = list;

@@ -1,6 +1,4 @@
 using eTax.Library;
-using eTax.Data.UI;
-using eTax.Data.Exceptions;
 using eTax.Data.Report.Helper;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;

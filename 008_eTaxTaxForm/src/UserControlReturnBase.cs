@@ -881,7 +881,7 @@ namespace eTax.TaxForm
 
         public void CreateDeductionCell(Point location, Size size, int index, string[] fliterName, bool isWithin)
         {
-            CreateDeductionCell(location, size, index, UserControlDeductionList.createDeductionSql(fliterName, isWithin));
+            CreateDeductionCell(location, size, index, UserControlDeductionListNew.createDeductionSql(fliterName, isWithin));
         }
 
         /// <summary>
@@ -890,7 +890,7 @@ namespace eTax.TaxForm
         /// </summary>
         public void CreateDeductionCell(Point location, Size size, int index, string sql)
         {
-            UserControlDeductionList deductionList = new UserControlDeductionList();
+            UserControlDeductionListNew deductionList = new UserControlDeductionListNew();
             DevExpress.XtraEditors.PopupContainerControl popupControl = new DevExpress.XtraEditors.PopupContainerControl();
             CellContainer.Controls.Add(popupControl);
             popupControl.Size = deductionList.Size;
@@ -2587,6 +2587,14 @@ namespace eTax.TaxForm
 
         public virtual void Custom4()
         { }
+
+        /// <summary>
+        /// 显示操作结果（同报表的 ShowResultForm）
+        /// </summary>
+        protected static void ShowResultForm(Control owner, string information)
+        {
+            UserControlReportBase.ShowResultForm(owner, information);
+        }
 
         #endregion
 

@@ -10,8 +10,6 @@ using eTax.Library.UIControls;
 using System.Drawing;
 using eTax.TaxForm.Properties;
 using System.Collections.Specialized;
-using eTax.Data.Helpers;
-using eTax.Data.Util.Helpers;
 
 namespace eTax.TaxForm
 {

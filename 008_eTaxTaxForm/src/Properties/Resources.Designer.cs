@@ -47,79 +47,116 @@ namespace eTax.TaxForm.Properties {
             }
         }
         
+        private static global::System.Collections.Generic.Dictionary<string, System.Drawing.Bitmap> drawn = new global::System.Collections.Generic.Dictionary<string, System.Drawing.Bitmap>();
+
+        /// <summary>
+        ///   第一次提交没有图片文件：按名称用代码画出最简单的图（按钮底色、表单标记、三角、关闭叉），其余为空白小图。
+        /// </summary>
+        private static System.Drawing.Bitmap Draw(string name) {
+            System.Drawing.Bitmap bmp;
+            if (drawn.TryGetValue(name, out bmp))
+                return bmp;
+            bool button = name.StartsWith("Btn_");
+            bmp = button ? new System.Drawing.Bitmap(100, 30) : new System.Drawing.Bitmap(name == "ZhuB" || name == "FuB" ? 12 : 16, name == "ZhuB" || name == "FuB" ? 12 : 16);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp)) {
+                if (button) {
+                    int shade = name.EndsWith("ClickBackImg") ? 40 : name.EndsWith("EnterBackImg") ? 20 : 0;
+                    System.Drawing.Color color = name.StartsWith("Btn_Blue")
+                        ? System.Drawing.Color.FromArgb(66 - shade, 139 - shade, 202 - shade)
+                        : System.Drawing.Color.FromArgb(230 - shade, 230 - shade, 230 - shade);
+                    g.Clear(color);
+                }
+                else if (name == "ZhuB")
+                    g.FillRectangle(System.Drawing.Brushes.SteelBlue, 2, 2, 8, 8);
+                else if (name == "FuB")
+                    g.DrawRectangle(System.Drawing.Pens.SteelBlue, 2, 2, 7, 7);
+                else if (name == "默认的展开小三角")
+                    g.FillPolygon(System.Drawing.Brushes.Gray, new System.Drawing.Point[] { new System.Drawing.Point(3, 5), new System.Drawing.Point(13, 5), new System.Drawing.Point(8, 11) });
+                else if (name == "默认的收起小三角")
+                    g.FillPolygon(System.Drawing.Brushes.Gray, new System.Drawing.Point[] { new System.Drawing.Point(5, 3), new System.Drawing.Point(11, 8), new System.Drawing.Point(5, 13) });
+                else if (name.StartsWith("Close_")) {
+                    System.Drawing.Pen pen = name == "Close_Gray_Default" ? System.Drawing.Pens.Gray : System.Drawing.Pens.Black;
+                    g.DrawLine(pen, 4, 4, 11, 11);
+                    g.DrawLine(pen, 11, 4, 4, 11);
+                }
+            }
+            drawn[name] = bmp;
+            return bmp;
+        }
+
         internal static System.Drawing.Bitmap Back {
             get {
-                object obj = ResourceManager.GetObject("Back", resourceCulture);
+                object obj = Draw("Back");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Bottom_Border {
             get {
-                object obj = ResourceManager.GetObject("Bottom_Border", resourceCulture);
+                object obj = Draw("Bottom_Border");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Btn_Blue_ClickBackImg {
             get {
-                object obj = ResourceManager.GetObject("Btn_Blue_ClickBackImg", resourceCulture);
+                object obj = Draw("Btn_Blue_ClickBackImg");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Btn_Blue_DefaultBackImg {
             get {
-                object obj = ResourceManager.GetObject("Btn_Blue_DefaultBackImg", resourceCulture);
+                object obj = Draw("Btn_Blue_DefaultBackImg");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Btn_Blue_EnterBackImg {
             get {
-                object obj = ResourceManager.GetObject("Btn_Blue_EnterBackImg", resourceCulture);
+                object obj = Draw("Btn_Blue_EnterBackImg");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Btn_Gray_ClickBackImg {
             get {
-                object obj = ResourceManager.GetObject("Btn_Gray_ClickBackImg", resourceCulture);
+                object obj = Draw("Btn_Gray_ClickBackImg");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Btn_Gray_DefaultBackImg {
             get {
-                object obj = ResourceManager.GetObject("Btn_Gray_DefaultBackImg", resourceCulture);
+                object obj = Draw("Btn_Gray_DefaultBackImg");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Btn_Gray_EnterBackImg {
             get {
-                object obj = ResourceManager.GetObject("Btn_Gray_EnterBackImg", resourceCulture);
+                object obj = Draw("Btn_Gray_EnterBackImg");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap CD {
             get {
-                object obj = ResourceManager.GetObject("CD", resourceCulture);
+                object obj = Draw("CD");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Check {
             get {
-                object obj = ResourceManager.GetObject("Check", resourceCulture);
+                object obj = Draw("Check");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap CheckDisable {
             get {
-                object obj = ResourceManager.GetObject("CheckDisable", resourceCulture);
+                object obj = Draw("CheckDisable");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -128,49 +165,49 @@ namespace eTax.TaxForm.Properties {
         {
             get
             {
-                object obj = ResourceManager.GetObject("Click2Down", resourceCulture);
+                object obj = Draw("Click2Down");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap Click2Hide {
             get {
-                object obj = ResourceManager.GetObject("Click2Hide", resourceCulture);
+                object obj = Draw("Click2Hide");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Click2Show {
             get {
-                object obj = ResourceManager.GetObject("Click2Show", resourceCulture);
+                object obj = Draw("Click2Show");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Close_Clicked {
             get {
-                object obj = ResourceManager.GetObject("Close_Clicked", resourceCulture);
+                object obj = Draw("Close_Clicked");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Close_Enter {
             get {
-                object obj = ResourceManager.GetObject("Close_Enter", resourceCulture);
+                object obj = Draw("Close_Enter");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Close_Gray_Default {
             get {
-                object obj = ResourceManager.GetObject("Close_Gray_Default", resourceCulture);
+                object obj = Draw("Close_Gray_Default");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Commit {
             get {
-                object obj = ResourceManager.GetObject("Commit", resourceCulture);
+                object obj = Draw("Commit");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -179,273 +216,273 @@ namespace eTax.TaxForm.Properties {
         {
             get
             {
-                object obj = ResourceManager.GetObject("CommitDisable", resourceCulture);
+                object obj = Draw("CommitDisable");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap Default2Down {
             get {
-                object obj = ResourceManager.GetObject("Default2Down", resourceCulture);
+                object obj = Draw("Default2Down");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Default2Hide {
             get {
-                object obj = ResourceManager.GetObject("Default2Hide", resourceCulture);
+                object obj = Draw("Default2Hide");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Default2Show {
             get {
-                object obj = ResourceManager.GetObject("Default2Show", resourceCulture);
+                object obj = Draw("Default2Show");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Delete {
             get {
-                object obj = ResourceManager.GetObject("Delete", resourceCulture);
+                object obj = Draw("Delete");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap DeleteDisable {
             get {
-                object obj = ResourceManager.GetObject("DeleteDisable", resourceCulture);
+                object obj = Draw("DeleteDisable");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap downloadFpsj {
             get {
-                object obj = ResourceManager.GetObject("downloadFpsj", resourceCulture);
+                object obj = Draw("downloadFpsj");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Draft {
             get {
-                object obj = ResourceManager.GetObject("Draft", resourceCulture);
+                object obj = Draw("Draft");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Draft_New {
             get {
-                object obj = ResourceManager.GetObject("Draft_New", resourceCulture);
+                object obj = Draw("Draft_New");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap DropDwon_Arrow {
             get {
-                object obj = ResourceManager.GetObject("DropDwon_Arrow", resourceCulture);
+                object obj = Draw("DropDwon_Arrow");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap Error {
             get {
-                object obj = ResourceManager.GetObject("Error", resourceCulture);
+                object obj = Draw("Error");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Error_Info {
             get {
-                object obj = ResourceManager.GetObject("Error_Info", resourceCulture);
+                object obj = Draw("Error_Info");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap FS_White {
             get {
-                object obj = ResourceManager.GetObject("FS_White", resourceCulture);
+                object obj = Draw("FS_White");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap FuB {
             get {
-                object obj = ResourceManager.GetObject("FuB", resourceCulture);
+                object obj = Draw("FuB");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap GGSSQ {
             get {
-                object obj = ResourceManager.GetObject("GGSSQ", resourceCulture);
+                object obj = Draw("GGSSQ");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap GuideChecked {
             get {
-                object obj = ResourceManager.GetObject("GuideChecked", resourceCulture);
+                object obj = Draw("GuideChecked");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap GuideIndex {
             get {
-                object obj = ResourceManager.GetObject("GuideIndex", resourceCulture);
+                object obj = Draw("GuideIndex");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap GuideNext {
             get {
-                object obj = ResourceManager.GetObject("GuideNext", resourceCulture);
+                object obj = Draw("GuideNext");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap GuidePrev {
             get {
-                object obj = ResourceManager.GetObject("GuidePrev", resourceCulture);
+                object obj = Draw("GuidePrev");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap GuideUnChecked {
             get {
-                object obj = ResourceManager.GetObject("GuideUnChecked", resourceCulture);
+                object obj = Draw("GuideUnChecked");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Left_Boder {
             get {
-                object obj = ResourceManager.GetObject("Left_Boder", resourceCulture);
+                object obj = Draw("Left_Boder");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Navigation {
             get {
-                object obj = ResourceManager.GetObject("Navigation", resourceCulture);
+                object obj = Draw("Navigation");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Print {
             get {
-                object obj = ResourceManager.GetObject("Print", resourceCulture);
+                object obj = Draw("Print");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap ReportAssistant {
             get {
-                object obj = ResourceManager.GetObject("ReportAssistant", resourceCulture);
+                object obj = Draw("ReportAssistant");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Right_Boder {
             get {
-                object obj = ResourceManager.GetObject("Right_Boder", resourceCulture);
+                object obj = Draw("Right_Boder");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Save {
             get {
-                object obj = ResourceManager.GetObject("Save", resourceCulture);
+                object obj = Draw("Save");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap Search {
             get {
-                object obj = ResourceManager.GetObject("Search", resourceCulture);
+                object obj = Draw("Search");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap SendError_Clicked {
             get {
-                object obj = ResourceManager.GetObject("SendError_Clicked", resourceCulture);
+                object obj = Draw("SendError_Clicked");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap SendError_Default {
             get {
-                object obj = ResourceManager.GetObject("SendError_Default", resourceCulture);
+                object obj = Draw("SendError_Default");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap SendError_Enter {
             get {
-                object obj = ResourceManager.GetObject("SendError_Enter", resourceCulture);
+                object obj = Draw("SendError_Enter");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap SZJK {
             get {
-                object obj = ResourceManager.GetObject("SZJK", resourceCulture);
+                object obj = Draw("SZJK");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Top_Border {
             get {
-                object obj = ResourceManager.GetObject("Top_Border", resourceCulture);
+                object obj = Draw("Top_Border");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Warn {
             get {
-                object obj = ResourceManager.GetObject("Warn", resourceCulture);
+                object obj = Draw("Warn");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap ZhuB {
             get {
-                object obj = ResourceManager.GetObject("ZhuB", resourceCulture);
+                object obj = Draw("ZhuB");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap Zoom {
             get {
-                object obj = ResourceManager.GetObject("Zoom", resourceCulture);
+                object obj = Draw("Zoom");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap ZXKF {
             get {
-                object obj = ResourceManager.GetObject("ZXKF", resourceCulture);
+                object obj = Draw("ZXKF");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap ZXRX {
             get {
-                object obj = ResourceManager.GetObject("ZXRX", resourceCulture);
+                object obj = Draw("ZXRX");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap 默认的展开小三角 {
             get {
-                object obj = ResourceManager.GetObject("默认的展开小三角", resourceCulture);
+                object obj = Draw("默认的展开小三角");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
         
         internal static System.Drawing.Bitmap 默认的收起小三角 {
             get {
-                object obj = ResourceManager.GetObject("默认的收起小三角", resourceCulture);
+                object obj = Draw("默认的收起小三角");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
