@@ -1,4 +1,5 @@
-using System;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 
@@ -34,16 +35,21 @@ namespace eTax.TaxForm
         }
 
         /// <summary>
-        /// 加载报表控件，报表返回时关闭窗体
+        /// 加载报表控件（报表程序集中的 UserControlReportT+报表ID），报表返回时关闭窗体
         /// </summary>
         public virtual void LoadUIControls()
         {
             this.Text = Helper.Caption;
             if (report != null)
                 return;
-            report = ReportFactory.GetReport(Helper, Helper.DraftId);
+            string path = Path.Combine(Path.Combine(Application.StartupPath, "RAC"), Helper.GetAssemblyName(string.Empty));
+            Assembly assembly = Assembly.LoadFile(path);
+            report = assembly.CreateInstance("eTax.TaxForm.T" + Helper.ProjectID + ".T" + Helper.ID + ".UserControlReportT" + Helper.ID) as UserControlReportBase;
             if (report == null)
                 return;
+            ReportFactory.InitializeReport(report, Helper, assembly);
+            ReportFactory.LoadReportData(Helper);
+            report.LoadUIControls();
             report.Dock = DockStyle.Fill;
             report.OnBackBtnClicked += delegate { this.Close(); };
             this.Controls.Add(report);

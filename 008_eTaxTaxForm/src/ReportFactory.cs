@@ -273,7 +273,7 @@ namespace eTax.TaxForm
         /// <param name="helper">报表Helper</param>
         /// <param name="draftId">报表草稿ID 不是草稿则使用默认值（0）</param>
         /// <returns>报表控件</returns>
-        internal static UserControlReportBase GetReport(ReportHelper helper, int draftId)
+        private static UserControlReportBase GetReport(ReportHelper helper, int draftId)
         {
             helper.DraftId = draftId;
             string projectID = helper.ProjectID;
