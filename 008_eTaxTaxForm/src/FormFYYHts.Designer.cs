@@ -41,7 +41,7 @@ namespace eTax.TaxForm
             // 
             // pictureBoxIcon
             // 
-            this.pictureBoxIcon.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxIcon.Image")));
+            this.pictureBoxIcon.Image = System.Drawing.SystemIcons.Information.ToBitmap();
             this.pictureBoxIcon.Location = new System.Drawing.Point(12, 12);
             this.pictureBoxIcon.Name = "pictureBoxIcon";
             this.pictureBoxIcon.Size = new System.Drawing.Size(40, 40);

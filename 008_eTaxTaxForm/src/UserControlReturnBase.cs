@@ -2655,7 +2655,7 @@ namespace eTax.TaxForm
             // 
             // imageListRedStar
             // 
-            this.imageListRedStar.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListRedStar.ImageStream")));
+            this.imageListRedStar.Images.Add(eTax.TaxForm.Properties.Resources.RedStar);
             this.imageListRedStar.TransparentColor = System.Drawing.Color.Transparent;
             this.imageListRedStar.Images.SetKeyName(0, "RedStar.png");
             // 

@@ -66,6 +66,15 @@ namespace eTax.TaxForm.Properties {
                         : System.Drawing.Color.FromArgb(230 - shade, 230 - shade, 230 - shade);
                     g.Clear(color);
                 }
+                else if (name == "RedStar") {
+                    System.Drawing.PointF[] points = new System.Drawing.PointF[10];
+                    for (int i = 0; i < 10; i++) {
+                        double r = i % 2 == 0 ? 6 : 2.5;
+                        double a = System.Math.PI * (i * 36 - 90) / 180;
+                        points[i] = new System.Drawing.PointF((float)(8 + r * System.Math.Cos(a)), (float)(8 + r * System.Math.Sin(a)));
+                    }
+                    g.FillPolygon(System.Drawing.Brushes.Red, points);
+                }
                 else if (name == "ZhuB")
                     g.FillRectangle(System.Drawing.Brushes.SteelBlue, 2, 2, 8, 8);
                 else if (name == "FuB")
@@ -84,6 +93,12 @@ namespace eTax.TaxForm.Properties {
             return bmp;
         }
 
+        internal static System.Drawing.Bitmap RedStar {
+            get {
+                return Draw("RedStar");
+            }
+        }
+        
         internal static System.Drawing.Bitmap Back {
             get {
                 object obj = Draw("Back");
