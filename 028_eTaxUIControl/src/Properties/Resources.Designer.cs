@@ -25,7 +25,7 @@ namespace eTax.UIControl.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("eTax.UIControl.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new PlainResourceManager();
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -72,6 +72,16 @@ namespace eTax.UIControl.Properties {
         internal static System.Drawing.Bitmap _8_1完成情况_更多时间 {
             get {
                 object obj = ResourceManager.GetObject("8.1完成情况-更多时间", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   查找类似 (System.Drawing.Bitmap)的资源对象。
+        /// </summary>
+        internal static System.Drawing.Bitmap _9_2核定信息_刷新图标 {
+            get {
+                object obj = ResourceManager.GetObject("9.2核定信息-刷新图标", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -8,7 +8,7 @@ namespace eTax.UIControl.ReportForms
     /// <summary>
     /// 询问是否启用综合申报表（ZH001）代替各税种的单独申报表
     /// </summary>
-    public partial class FormIsEnableZHReport : Form
+    public partial class FormIsEnableZHReport : System.Windows.Forms.Form
     {
         public FormIsEnableZHReport(ReportHelper report)
         {
