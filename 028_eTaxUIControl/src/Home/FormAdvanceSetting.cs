@@ -9,7 +9,7 @@ using System.Drawing;
 using eTax.Data.DbAccessDao;
 using System.IO;
 using eTax.Library.Log;
-using eTax.Data.datebase;
+using static eTax.Data.datebase;
 
 namespace eTax.UIControl.Home
 {

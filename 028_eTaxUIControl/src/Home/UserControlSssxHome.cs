@@ -11,6 +11,7 @@ using eTax.UIControl.CommunalControl;
 using eTax.UIControl.InitializationWizard;
 using UserControlDraftPage = eTax.UIControl.SssxHome.UserControlDraftPage;
 using UserControlAccountTree = eTax.UIControl.SssxHome.UserControlAccountTree;
+using UserControlAccountItem = eTax.UIControl.SssxHome.UserControlAccountItem;
 
 namespace eTax.UIControl.Home
 {

@@ -5,6 +5,7 @@ using System.Data.SQLite;
 using System.IO;
 using System.Windows.Forms;
 
+using eTax.Controller;
 using eTax.Controller.BusinessLogic;
 using eTax.Data;
 using eTax.Data.Account;
