@@ -22,6 +22,7 @@ using eTax.UIControl.FxHome;
 using eTax.UIControl.Home;
 using eTax.UIControl.JkHome;
 using eTax.UIControl.Receive;
+using eTax.UIControl.SbzfHome;
 using eTax.UIControl.TaxAgency;
 
 namespace eTax.Form
@@ -177,10 +178,10 @@ namespace eTax.Form
             _controller.OnJiaoKuan += new EventHandler(Controller_OnJiaoKuan);
             _controller.OnLookOverJkjl += delegate { UserControlJkjlHome p = new UserControlJkjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnLookOverJksbjl += delegate { UserControlJksbjlHome p = new UserControlJksbjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
-            _controller.OnZuoFeiSbData += delegate { UserControlSbzfjlHome p = new UserControlSbzfjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
+            _controller.OnZuoFeiSbData += delegate { ShowTitledPage(new UserControlSbzfNewQuery(), "申报作废"); };
             _controller.OnLookOverSbzfjl += delegate { UserControlSbzfjlHome p = new UserControlSbzfjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnGengZhengSb += delegate { UserControlGzsb p = new UserControlGzsb(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
-            _controller.OnYuQiBuSb += delegate { UserControlGzsb p = new UserControlGzsb(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
+            _controller.OnYuQiBuSb += new EventHandler(Controller_OnYuQiBuSb);
             _controller.OnJiGaiYueSb += delegate { UserControlJgysb p = new UserControlJgysb(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnSearchSBQK += delegate { UserControlSBQKCXHome p = new UserControlSBQKCXHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnLookOverZqrl += delegate { UserControlZqrlHome p = new UserControlZqrlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
@@ -191,7 +192,7 @@ namespace eTax.Form
             _controller.OnUpdateSoftware += delegate { RunUpdate(FormUpdateExcute.UpdateType.Software); };
             _controller.OnUpdateEtaxSh3Lib += delegate { RunUpdate(FormUpdateExcute.UpdateType.Lib); };
             _controller.OnUpdateEtaxSh3ImportTemplate += delegate { RunUpdate(FormUpdateExcute.UpdateType.ImportTemplate); };
-            _controller.OnLookOverEtaxAbout += delegate { new FormUpgrade().ShowDialog(this); };
+            _controller.OnLookOverEtaxAbout += delegate { MessageBox.Show(this, "eTax@SH 3\r\n\r\n版本 " + Application.ProductVersion, "关于", MessageBoxButtons.OK, MessageBoxIcon.Information); };
             _controller.OnAskOnlineCustomer += delegate { new FormOnlineCustomer(_controller.CurrentAccount).Show(this); };
             _controller.OnSwitchToTheAccount += new EventHandler(Controller_OnSwitchToTheAccount);
             _controller.OnReceive += new ReceiveDelegate(Controller_OnReceive);
@@ -265,6 +266,16 @@ namespace eTax.Form
             UserControlJkHome page = new UserControlJkHome();
             page.OnBackClicked += new EventHandler(Page_OnBackClicked);
             ShowPage(page);
+        }
+
+        /// <summary>
+        /// 逾期补申报：补申报完成后回到原来的页面
+        /// </summary>
+        private void Controller_OnYuQiBuSb(object sender, EventArgs e)
+        {
+            UserControlYqbsbNewQuery query = new UserControlYqbsbNewQuery();
+            query.OnModificationFinished += delegate { Page_OnBackClicked(query.Parent, EventArgs.Empty); };
+            ShowTitledPage(query, "逾期补申报");
         }
 
         private void Controller_OnSwitchToTheAccount(object sender, EventArgs e)
