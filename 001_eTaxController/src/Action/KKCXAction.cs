@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using eTax.Controller.MessageBox;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using eTax.Data.Protocol;
-using eTax.Controller.MessageBox;
 
 using eTax.Data;
 using eTax.Data.DbAccessDao;

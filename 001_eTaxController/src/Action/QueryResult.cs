@@ -40,14 +40,14 @@ namespace eTax.Controller.Action
             account = currentAccount;
             // The list is static, so every new instance replaces it; entries gathered by an
             // earlier instance are discarded here.
-            ZZSQMLDTSList = new List<VatRefundInfo>();
+            ZZSQMLDTSList = new List<FhZzsQmldtsInfo>();
         }
 
         /// <summary>
         /// Holds returns that met the refund condition; static so callers can read it after the
         /// action ends, keyed by period and account to avoid duplicates.
         /// </summary>
-        public static List<VatRefundInfo> ZZSQMLDTSList
+        public static List<FhZzsQmldtsInfo> ZZSQMLDTSList
         {
             get;
             private set;
@@ -253,17 +253,17 @@ namespace eTax.Controller.Action
                                                         if (queryFhldts.IsFHLDTSTJ)
                                                         {
                                                             //去重
-                                                            if (ZZSQMLDTSList.Find(q => q.PeriodStart == matchRow.ssqq && q.PeriodEnd == matchRow.ssqz && q.accountid==account.Id) == null)
+                                                            if (ZZSQMLDTSList.Find(q => q.ssqq == matchRow.ssqq && q.ssqz == matchRow.ssqz && q.accountid==account.Id) == null)
                                                             {
-                                                                VatRefundInfo info = new VatRefundInfo();
+                                                                FhZzsQmldtsInfo info = new FhZzsQmldtsInfo();
                                                                 info.accountid = account.Id;
-                                                                info.FeedbackResult = "Y";
-                                                                info.FeedbackTime = ProjectInstance.Instance.Now;
-                                                                info.DeclarationUuid = claim.sbuuid;
-                                                                info.DeclarationSerial = matchRow.sbxh;
-                                                                info.PeriodStart = matchRow.ssqq;
-                                                                info.PeriodEnd = matchRow.ssqz;
-                                                                info.CorrectionFlag = matchRow.gzsbbz;
+                                                                info.fkjg = "Y";
+                                                                info.fksj = ProjectInstance.Instance.Now;
+                                                                info.sbuuid = claim.sbuuid;
+                                                                info.sbxh = matchRow.sbxh;
+                                                                info.ssqq = matchRow.ssqq;
+                                                                info.ssqz = matchRow.ssqz;
+                                                                info.gzsbbz = matchRow.gzsbbz;
                                                                 ZZSQMLDTSList.Add(info);
                                                             }
                                                         }
@@ -603,7 +603,7 @@ namespace eTax.Controller.Action
             //修改本地状态
             int reportId = ReportList.GetReportIdBySbbddm(result.SBBDDM);
 
-            ReportStatusModel status = StatusDao.Instance.GetStatus(account.Id, reportId
+            StatusModel status = StatusDao.Instance.GetStatus(account.Id, reportId
                 , result.ID, result.Index, transaction);
 
             if (null != status)
@@ -676,27 +676,27 @@ namespace eTax.Controller.Action
     /// <summary>
     /// 符合增值税期末留抵退税条件的申报信息
     /// </summary>
-    public class VatRefundInfo
+    public class FhZzsQmldtsInfo
     {
         public int accountid;
 
         //申报UUID
-        public string DeclarationUuid;
+        public string sbuuid;
 
         //申报序号
-        public string DeclarationSerial;
+        public string sbxh;
 
-        public string PeriodStart;
+        public string ssqq;
 
-        public string PeriodEnd;
+        public string ssqz;
 
         //反馈结果
-        public string FeedbackResult;
+        public string fkjg;
 
         //反馈时间
-        public DateTime FeedbackTime;
+        public DateTime fksj;
 
         //更正申报标志
-        public string CorrectionFlag;
+        public string gzsbbz;
     }
 }

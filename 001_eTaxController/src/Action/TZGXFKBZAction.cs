@@ -10,16 +10,16 @@ namespace eTax.Controller.Action
     /// Fetches a feedback notice by its number. The result comes from the request's own flag and
     /// message, not from the package.
     /// </summary>
-    public class FeedbackNoticeAction : ActionBase
+    public class TZGXFKBZAction : ActionBase
     {
         eTax.Data.Account.Account account = null;
         
-        public FeedbackNoticeAction(eTax.Data.Account.Account account) 
+        public TZGXFKBZAction(eTax.Data.Account.Account account) 
         {
             this.account = account;
         }
 
-        public string FeedbackNumber { get; set; }
+        public string HZXH { get; set; }
 
         public void DoAction() 
         {
@@ -28,7 +28,7 @@ namespace eTax.Controller.Action
             package.Encrypt = false;
 
             TZGXFKBZRequest request = new TZGXFKBZRequest();
-            request.HZXH = FeedbackNumber; 
+            request.HZXH = HZXH; 
 
             package.BusinessObjects = new List<Data.taxDoc>();
             package.BusinessObjects.Add(request);
@@ -36,8 +36,8 @@ namespace eTax.Controller.Action
             this.ReturnCode = request.RESULTFLAG;
             this.ReturnMessage = request.RESULTMSG;
             // The number echoed back in the response replaces the one that was sent, so callers
-            // read FeedbackNumber again after the call.
-            FeedbackNumber = request.HZXH;
+            // read HZXH again after the call.
+            HZXH = request.HZXH;
 
             // Only the exact string "Y" counts as success, and the comparison is case-sensitive.
             IsSuccess = ReturnCode == "Y";

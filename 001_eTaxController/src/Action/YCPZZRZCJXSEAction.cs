@@ -8,13 +8,13 @@ namespace eTax.Controller.Action
     /// <summary>
     /// Queries certified input VAT for a range of tax periods, encrypting the request.
     /// </summary>
-    public class InputVatCertifiedSalesAction : ActionBase
+    public class YCPZZRZCJXSEAction : ActionBase
     {
         public static readonly string Xsd_No = "WSBS.TY.QUERYDZDZSE";
 
         eTax.Data.Account.Account account = null;
 
-        public InputVatCertifiedSalesAction(eTax.Data.Account.Account account,DateTime skssqq,DateTime skssqz)
+        public YCPZZRZCJXSEAction(eTax.Data.Account.Account account,DateTime skssqq,DateTime skssqz)
         {
             this.account = account;
             TaxPeriodStart = skssqq;
