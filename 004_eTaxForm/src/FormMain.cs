@@ -18,6 +18,7 @@ using eTax.Form.SwitchAccount;
 using eTax.Library.Log;
 using eTax.TaxForm;
 using eTax.UIControl;
+using eTax.UIControl.FpHome;
 using eTax.UIControl.FxHome;
 using eTax.UIControl.Home;
 using eTax.UIControl.JkHome;

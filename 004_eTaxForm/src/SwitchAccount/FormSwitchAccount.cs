@@ -11,6 +11,7 @@ using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Controller;
 using eTax.Listener;
+using ShadowForm = eTax.Library.UIControls.ShadowForm;
 
 namespace eTax.Form.SwitchAccount
 {
