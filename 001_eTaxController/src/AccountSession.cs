@@ -67,7 +67,9 @@ namespace eTax.Controller
                 return new ActionBase() { ReturnMessage = LocalValidateCAFailed };
 
             LoginAction action = new LoginAction(account);
-            action.DoAction();
+            string message = action.DoAction();
+            if (!action.IsSuccess && string.IsNullOrEmpty(action.ReturnMessage))
+                action.ReturnMessage = message;
             if (action.IsSuccess)
             {
                 lock (logined)

@@ -6,11 +6,9 @@ using System.Reflection;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using System.IO;
-using eTax.UIControl.Temp;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
 using eTax.Data.Project;
-using eTax.Data.DbAccess;
 
 namespace eTax.Controller {
     /// <summary>

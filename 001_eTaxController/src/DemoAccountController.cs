@@ -11,7 +11,6 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Account;
 using eTax.Library.IO;
-using eTax.Library.GUI;
 using eTax.Controller;
 
 namespace eTax.Controller

@@ -1,8 +1,6 @@
 using eTax.Data;
 using eTax.Data.DbDataModel;
 using eTax.Data.Protocol;
-using eTax.Data.Register.JDCX;
-using eTax.Data.Register.TXDJ;
 using eTax.Data.Report.Helper;
 using System;
 using System.Collections.Generic;

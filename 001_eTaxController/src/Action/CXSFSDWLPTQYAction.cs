@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
-using eTax.Data.Transformation.Output;
 
 namespace eTax.Controller.Action
 {

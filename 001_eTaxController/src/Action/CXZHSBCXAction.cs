@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
-using eTax.Data.Transformation.Output;
-using eTax.Data.Response;
-using eTax.Data.Response.Base;
-using eTax.Data.Transformation.Input;
 using eTax.Data.Protocol.Register;
 
 namespace eTax.Controller.Action

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 
 using eTax.Data.Protocol;
-using eTax.Data.Response.DataUpdate;
 using eTax.Data.DbDataModel;
 using eTax.Controller.BusinessLogic;
 using System.ComponentModel;

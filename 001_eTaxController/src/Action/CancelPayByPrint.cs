@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Transformation.Output;
-using eTax.Data.Transformation.Input;
 
 namespace eTax.Controller.Action
 {

@@ -4,7 +4,6 @@ namespace eTax.Controller.Action
     using eTax.Data.Account;
     using eTax.Data.DbDataModel;
     using eTax.Data.Protocol;
-    using eTax.Data.Report.DOM.T961015;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T961015;
     using eTax.Library.IO;

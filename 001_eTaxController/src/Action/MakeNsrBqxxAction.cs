@@ -4,29 +4,17 @@ using System.Text;
 using eTax.Data.Report;
 using eTax.Library;
 using eTax.Data;
-using eTax.Data.Report.Helper.T960214;
 using eTax.Data.Report.Helper;
 using System.Windows.Forms;
-using eTax.Data.Configuration;
-using eTax.Data.Report.DOM.T960214;
 using eTax.Library.IO;
-using eTax.Library.Utility;
-using eTax.Data.Import;
 using eTax.Data.Account;
-using eTax.Data.StateMent.Helper.C1;
 using eTax.Data.Protocol;
 using System.Globalization;
-using eTax.Data.StateMent.Helper;
 using eTax.Data.DbDataModel;
-using eTax.Data.Register.SB.T061002001;
-using eTax.Data.PackageControl;
-using eTax.Data.Report.Helper.T966010;
 using eTax.Data.Report.Helper.T961015;
-using eTax.Data.Report.DOM.T961015;
 using System.Xml;
 using System.Xml.XPath;
 using eTax.Library.Log;
-using eTax.Data.Register.SB.T809040;
 
 
 namespace eTax.Controller.Action

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Project;
 using eTax.Data.Protocol;
-using DataType = eTax.Data.DbDataModel.DataType;
-using eTax.Data.Sqlite.DataAccess;
 using eTax.Data;
-using eTax.Controller.Cache;
 using eTax.Library;
 using eTax.Data.Register.ZS;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DataType = eTax.Data.DbDataModel.DataType;
-using eTax.Data.Sqlite.DataAccess;
 using eTax.Data.Protocol;
 using eTax.Data;
 using eTax.Data.Register.YH;

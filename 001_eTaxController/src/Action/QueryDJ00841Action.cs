@@ -7,9 +7,6 @@ using eTax.Data.Account;
 using eTax.Library.IO;
 using eTax.Data.Register.DJ;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.DJ00841;
-using eTax.Data.Register.DJ.HXZGDJ00841;
-using eTax.Data.Report.DOM.T061001;
 
 namespace eTax.Controller.Action
 {

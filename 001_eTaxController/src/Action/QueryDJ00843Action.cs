@@ -6,7 +6,6 @@ using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 
-using eTax.Data.Helper;
 using eTax.Data.Protocol;
 
 using eTax.Library.Log;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DataType = eTax.Data.DbDataModel.DataType;
-using eTax.Data.Sqlite.DataAccess;
 
 using eTax.Data;
 using eTax.Data.Protocol;
@@ -11,7 +9,6 @@ using eTax.Data.Report;
 using eTax.Library.IO;
 using System.Xml;
 using System.Collections.Specialized;
-using eTax.Library.RSA;
 using eTax.Library.Log;
 
 namespace eTax.Controller.Action

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Protocol = eTax.Data.Protocol.Register;
-using DataType = eTax.Data.DbDataModel.DataType;
-using eTax.Data.Sqlite.DataAccess;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data;

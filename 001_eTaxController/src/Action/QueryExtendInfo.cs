@@ -9,8 +9,6 @@ using System.Collections.Specialized;
 using eTax.Data.Register.DJ;
 using System.Xml;
 using System.Collections.Generic;
-using eTax.Data.Register.DJ.HXZGDJ00841;
-using eTax.Data.Report.DOM.DJ00841;
 
 namespace eTax.Controller.Action
 {

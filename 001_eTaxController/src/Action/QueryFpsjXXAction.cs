@@ -6,8 +6,6 @@ using eTax.Data.Account;
 using eTax.Library.Log;
 using eTax.Data.Protocol;
 using eTax.Data.Register.SB.T061001005;
-using eTax.Data.Register.SB.HXZGSB00023;
-using eTax.Data.Report.DOM.T061001;
 using eTax.Controller;
 
 namespace eTax.Controller.Action

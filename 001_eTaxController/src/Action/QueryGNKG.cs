@@ -1,7 +1,5 @@
 using eTax.Data;
-using eTax.Data.Configuration;
 using eTax.Data.DbDataModel;
-using eTax.Data.OtherExplains;
 using eTax.Data.Protocol;
 using eTax.Library.IO;
 using System;

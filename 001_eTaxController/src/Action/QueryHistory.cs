@@ -6,7 +6,6 @@ using eTax.Data;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
-using eTax.Data.Helper;
 using eTax.Data.Register.SB.T061018;
 using eTax.Controller;
 

@@ -1,6 +1,5 @@
 using System;
 using eTax.Data.Account;
-using eTax.Library.Exceptions;
 using eTax.Data.Protocol;
 using eTax.Data.Report.Helper;
 

@@ -1,10 +1,7 @@
 using System;
 using eTax.Data.Protocol;
 using eTax.Data.Account;
-using eTax.Data.Package;
-using eTax.Data.DataBase;
 using System.Data.SQLite;
-using eTax.Data.XmlDataBase;
 
 namespace eTax.Controller.Action
 {

@@ -7,11 +7,8 @@ using eTax.Data.Protocol.Register;
 using eTax.Data.Protocol;
 using eTax.Data;
 using eTax.Data.Register.SB.T061005;
-using eTax.Library.Exceptions;
 using eTax.Data.DbAccessDao;
-using eTax.Data.Protocol.YSYBSuisBusiness;
 using eTax.Data.Report;
-using eTax.Data.Report.Detail;
 using eTax.Data.Register.SB.DeductionQualification;
 
 namespace eTax.Controller.Action

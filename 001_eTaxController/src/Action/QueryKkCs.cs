@@ -3,25 +3,13 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using eTax.Data;
-using eTax.Data.BackClient;
-using eTax.Data.BackClient.DbTableModel;
-using eTax.Data.Configuration;
 using eTax.Data.DbDataModel;
-using eTax.Data.LunchData;
 using eTax.Data.Protocol;
-using eTax.Library.Utility;
 using eTax.Data.Account;
 using eTax.Library.IO;
 using System.Xml;
 using eTax.Library;
-using eTax.Data.Register.SB.T060502;
-using eTax.Data.StateMent.SbValidate;
 using eTax.Library.Log;
-using eTax.Data.Declaration.ResponseXsList;
-using eTax.Data.StateMent.BLL;
-using eTax.Data.Configuration.Tax;
-using eTax.Data.PackageControl;
-using eTax.Data.Protocol.Declaration;
 using eTax.Data.Register.SB.T061005;
 
 namespace eTax.Controller.Action

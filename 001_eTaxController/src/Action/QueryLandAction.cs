@@ -6,7 +6,6 @@ using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB;
-using eTax.Library.Exceptions;
 using System.Data.SQLite;
 using eTax.Data.DbAccessDao;
 

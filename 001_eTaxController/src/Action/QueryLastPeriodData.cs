@@ -6,12 +6,9 @@ using eTax.Data.Account;
 using eTax.Data.Report.Helper;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
-using eTax.Library.Exceptions;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Register.SB;
 using System.Windows.Forms;
-using eTax.Data.Protocol.YSYBSuisBusiness;
-using eTax.Controller.Business;
 using System.Xml;
 
 namespace eTax.Controller.Action

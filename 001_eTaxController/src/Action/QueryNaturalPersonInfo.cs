@@ -7,7 +7,6 @@ using eTax.Data.Account;
 using eTax.Data.Report.Helper;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
-using eTax.Library.Exceptions;
 using System.Collections.Specialized;
 using System.Xml;
 using eTax.Library.IO;

@@ -1,6 +1,5 @@
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.Configuration;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Project;

@@ -4,7 +4,6 @@ using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Protocol.TYJCServices;
 
 namespace eTax.Controller.Action
 {

@@ -6,10 +6,8 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Account;
 using eTax.Library;
 using eTax.Library.Log;
-using eTax.Library.Config;
 using eTax.Library.IO;
 using eTax.Data.Protocol;
-using eTax.Data.High;
 
 namespace eTax.Controller.Action
 {

@@ -5,7 +5,6 @@ using System.Text;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
-using eTax.Data.Protocol.FDC;
 using eTax.Library;
 using eTax.Library.IO;
 using eTax.Library.Log;

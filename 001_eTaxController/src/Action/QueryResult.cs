@@ -12,12 +12,8 @@ using eTax.Data.Register.SB;
 using eTax.Data.DbAccessDao;
 using static eTax.Data.datebase;
 using System.Data.SQLite;
-using eTax.Data.Report.AccessDao;
 using eTax.Library;
-using eTax.Library.Soap;
-using eTax.Data.Resourses;
 using System.Linq;
-using eTax.Data.Report.Helper.T06;
 using eTax.Data.Report.Helper;
 using eTax.Data.Project;
 

@@ -4,8 +4,6 @@ using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Library.IO;
-using eTax.Data.Template.Enum;
-using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T961015;
 

@@ -7,14 +7,12 @@ using eTax.Data;
 using System.Collections.Specialized;
 using eTax.Data.Register;
 using eTax.Data.Project;
-using eTax.Data.Schema;
 using eTax.Data.Report;
 using System.Data.SQLite;
 using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Report.Helper;
-using eTax.Library.Reflection;
 using eTax.Data.Protocol.Register;
 namespace eTax.Controller.Action
 {

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using eTax.Data;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
-using eTax.Data.Interface;
 using eTax.Data.Protocol;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;
 using eTax.Library.Log;
 using eTax.Library.IO;
-using eTax.Data.Report.DOM.T961015;
 
 namespace eTax.Controller.Action
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using eTax.Data;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
-using eTax.Data.Interface;
 using eTax.Data.Protocol;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;

@@ -4,7 +4,6 @@ using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Library.IO;
 using eTax.Data;
-using eTax.Data.Schema;
 using eTax.Data.Register;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;

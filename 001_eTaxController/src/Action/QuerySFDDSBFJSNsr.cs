@@ -5,8 +5,6 @@ using eTax.Data;
 using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Data.Report;
-using eTax.Data.Schema;
-using eTax.Data.SysDataModel;
 using eTax.Library.IO;
 using eTax.Data.Register;
 using System.Data.SQLite;

@@ -3,18 +3,11 @@ using System.Xml;
 using System.Xml.XPath;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.Configuration;
-using eTax.Data.Declaration.ResponseXsList;
 using eTax.Data.Protocol;
 using eTax.Data.Register.SB.T061005;
-using eTax.Data.Report.DOM.T961016;
 using eTax.Data.Report.Helper;
-using eTax.Data.StateMent.Helper.C1;
 using eTax.Library.IO;
-using eTax.Library.Project;
 using System;
-using eTax.Library.Utility;
-using eTax.Data.SBModel;
 using eTax.Library.Log;
 
 namespace eTax.Controller.Action

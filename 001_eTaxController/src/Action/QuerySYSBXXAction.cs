@@ -5,10 +5,8 @@ using eTax.Data.Protocol;
 using System.Xml;
 using eTax.Library.IO;
 using eTax.Data;
-using eTax.Data.Schema;
 using eTax.Data.Register;
 using eTax.Data.Project;
-using eTax.Data.Import;
 using eTax.Data.Protocol.Register;
 using eTax.Library.Log;
 

@@ -2,11 +2,9 @@ using System;
 using eTax.Data.Protocol;
 using eTax.Data.Account;
 using eTax.Library.IO;
-using eTax.Data.Schema;
 using eTax.Data.Register;
 using eTax.Data;
 using eTax.Data.Project;
-using eTax.Data.Import;
 using eTax.Data.Protocol.Register;
 
 namespace eTax.Controller.Action

@@ -1,6 +1,5 @@
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.BackClient;
 using eTax.Data.Protocol;
 using eTax.Library.IO;
 using System;

@@ -5,7 +5,6 @@ using eTax.Data.Protocol;
 using eTax.Library;
 using eTax.Library.IO;
 using eTax.Data;
-using eTax.Data.Schema;
 using eTax.Data.Register;
 using eTax.Data.Register.ZS;
 using eTax.Data.Project;

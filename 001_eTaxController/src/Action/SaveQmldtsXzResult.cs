@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.Register.DJ.T011002072.Vo;
 
 using eTax.Data.Protocol;
 using eTax.Library.IO;

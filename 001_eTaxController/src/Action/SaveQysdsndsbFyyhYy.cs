@@ -10,7 +10,6 @@ using eTax.Data.Protocol;
 using eTax.Library.IO;
 using System.Web;
 using eTax.Library.Log;
-using eTax.Data.Protocol.CommPacket;
 using eTax.Data.Report.Helper;
 
 namespace eTax.Controller.Action

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using eTax.Data;
 using eTax.Data.Account;
 
-using eTax.Data.Register.SB.T061001038;
 
 using eTax.Data.Protocol;
 using eTax.Library.IO;

@@ -1,5 +1,4 @@
 using eTax.Data;
-using eTax.Data.Parameter;
 using eTax.Library.IO;
 using System.Windows.Forms;
 

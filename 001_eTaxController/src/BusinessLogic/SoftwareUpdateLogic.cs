@@ -7,18 +7,12 @@ using System.IO;
 using System.Xml;
 
 using eTax.Data.Protocol;
-using eTax.Data.Transformation.Input;
 using eTax.Library.IO;
 using eTax.Library.Zip;
-using eTax.Data.Transformation.Output;
-using eTax.Data.Model;
 using eTax.Data.Project;
 using eTax.Library.Log;
 using eTax.Data;
 using System.Data.SqlClient;
-using eTax.Data.Response.Base;
-using eTax.Data.Transformation.OutputHandler;
-using eTax.Data.Response;
 using eTax.Data.AppServer;
 using System.Threading;
 using eTax.Data.DbAccessDao;

@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
-using eTax.Data.AppLicence;
 using System.IO;
 using System.Reflection;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Form = System.Windows.Forms.Form;
-using eTax.Data.AppLicence;
 using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using eTax.Data.DbAccessDao;

@@ -2,7 +2,6 @@ using System.Data.SQLite;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Data.Protocol;
-using eTax.Data.Interface;
 using eTax.Library;
 
 namespace eTax.Controller.TE.Messenger
