@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -16,6 +17,12 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Library.Zip;
 using Xunit;
+using Xunit.Abstractions;
+
+// The tests share the account database in the start folder, and DataTests begins with a fresh one, which works only
+// while no other test has opened it: the test classes run one at a time, in descending order of their names.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("eTax.Tests.Controller.DescendingCollectionOrderer", "eTax.Tests")]
 
 namespace eTax.Tests.Controller
 {
@@ -165,6 +172,14 @@ namespace eTax.Tests.Controller
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return port;
+        }
+    }
+
+    public class DescendingCollectionOrderer : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderByDescending(c => c.DisplayName, StringComparer.Ordinal);
         }
     }
 }
