@@ -619,15 +619,9 @@ namespace eTax.TaxForm
                 string ns = helper.RemoveNameSpace ? string.Empty : "http://www.chinatax.gov.cn/dataspec/";
                 helper.DataFileXml = reportData == null ? null : XmlUtility.Serial(reportData, ns);
                 helper.DataFileXml2 = helper.ReportData2 == null ? null : XmlUtility.Serial(helper.ReportData2, string.Empty);
-                helper.PDFScripts = new Dictionary<string, string>();
-                foreach (string id in helper.Returns.AllKeys)
-                {
-                    UserControlReturnBase returnControl = ReturnTable[id] as UserControlReturnBase;
-                    if (returnControl != null && IsListItemShow(id))
-                        helper.PDFScripts[id] = returnControl.ExportToScriptForPDF();
-                }
                 string errorXml = XmlUtility.Serial(reportErrorList, ns);
                 helper.DraftId = ReportBusinessLogic.Instance.SaveReport(account, helper, 0, balanceDue, errorXml);
+                SaveDraftPdfs();
                 isModified = false;
             }
             finally
@@ -638,6 +632,36 @@ namespace eTax.TaxForm
                 AfterSave("保存成功！表中数据存在错误，请修改后再申报。");
             else
                 AfterSave("保存成功！");
+        }
+
+        /// <summary>
+        /// 草稿的打印脚本：每张显示中的表单一条，发送时生成PDF
+        /// </summary>
+        private void SaveDraftPdfs()
+        {
+            DraftPdfDao.Insatnce.DeleteDraftPdf(helper.DraftId);
+            int xh = 0;
+            foreach (string id in helper.Returns.AllKeys)
+            {
+                UserControlReturnBase returnControl = ReturnTable[id] as UserControlReturnBase;
+                if (returnControl == null || !IsListItemShow(id))
+                    continue;
+                DraftPdfModel pdf = new DraftPdfModel();
+                pdf.DraftId = helper.DraftId;
+                pdf.Bddm = id;
+                pdf.Bdmc = helper.GetReturnTitle(id);
+                pdf.XH = ++xh;
+                try
+                {
+                    pdf.PrePdf = returnControl.ExportToScriptForPDF();
+                }
+                catch (Exception ex)
+                {
+                    eTax.Library.Log.LogUtility.WriteLog(ex.ToString());
+                    continue;
+                }
+                DraftPdfDao.Insatnce.SaveNewDraftPdf(pdf);
+            }
         }
 
         /// <summary>
