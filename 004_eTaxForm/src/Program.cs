@@ -72,26 +72,28 @@ namespace eTax.Form
         {
             DialogResult choice = MessageBox.Show("还没有账户。\r\n\r\n按【是】新建账户，按【否】建立演示账户（培训用），按【取消】以后再建。",
                 "eTax@SH 3", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (choice == DialogResult.Cancel)
-                return;
+            if (choice != DialogResult.Cancel)
+                CreateAccount(choice == DialogResult.No ? InitializeType.DemoAccount : InitializeType.NewAccount);
+        }
 
+        /// <summary>
+        /// 新建账户向导；演示账户的名称和电子申报账号是固定的。建好的账户成为当前账户
+        /// </summary>
+        private static Account CreateAccount(InitializeType initializeType)
+        {
             FormAccount formAccount = new FormAccount();
-            if (choice == DialogResult.No)
+            formAccount.InitializeType = initializeType;
+            if (initializeType == InitializeType.DemoAccount)
             {
-                formAccount.InitializeType = InitializeType.DemoAccount;
                 formAccount.Dzsbzhh = AccountReader.DemoAccountDzbszhh;
                 formAccount.AccountName = "演示账户";
             }
-            else
-            {
-                formAccount.InitializeType = InitializeType.NewAccount;
-            }
-            if (formAccount.ShowDialog() == DialogResult.OK)
-            {
-                Account account = formAccount.NewAccount;
-                AccountReader.Instance.DefaultGroup.Accounts[account.Id] = account;
-                Controller.Controller.Instance.CurrentAccount = account;
-            }
+            if (formAccount.ShowDialog() != DialogResult.OK)
+                return null;
+            Account account = formAccount.NewAccount;
+            AccountReader.Instance.DefaultGroup.Accounts[account.Id] = account;
+            Controller.Controller.Instance.CurrentAccount = account;
+            return account;
         }
     }
 }
