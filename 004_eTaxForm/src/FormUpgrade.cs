@@ -6,10 +6,8 @@ using eTax.Data;
 using System.Windows.Forms.VisualStyles;
 
 using eTax.Library.UIControls;
-using eTax.Library.FormBase;
 using eTax.Data;
 using eTax.Data.Project;
-using eTax.Library.UIControls.ExWindows;
 using eTax.UIControl;
 using eTax.Library.UIControls.ShadowForm;
 

@@ -3,7 +3,6 @@ using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.Forms;
 using eTax.TaxForm;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;

@@ -11,7 +11,6 @@ using eTax.Data.DbAccessDao;
 using eTax.Data.Protocol;
 using eTax.Library.UIControls;
 using eTax.Data.DbDataModel;
-using eTax.Controller.Action.DataInterface;
 using System.Threading;
 
 namespace eTax.UIControl

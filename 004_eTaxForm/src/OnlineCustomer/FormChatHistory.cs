@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO;
 using eTax.Data.Project;
 
-using eTax.Listener;
 
 namespace eTax.Form.OnlineCustomer
 {

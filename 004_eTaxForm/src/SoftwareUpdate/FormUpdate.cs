@@ -16,7 +16,6 @@ using System.Runtime.InteropServices;
 using eTax.Library.Log;
 using eTax.Library.UIControls.ShadowForm;
 using Microsoft.Win32;
-using eTax.Library.Process;
 
 namespace eTax.Form.SoftwareUpdate
 {

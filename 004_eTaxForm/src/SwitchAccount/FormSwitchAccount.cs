@@ -10,7 +10,6 @@ using eTax.Library.UIControls;
 using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Controller;
-using eTax.Listener;
 using ShadowForm = eTax.Library.UIControls.ShadowForm;
 
 namespace eTax.Form.SwitchAccount

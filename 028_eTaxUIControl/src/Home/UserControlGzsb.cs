@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using eTax.UIControl.SbzfHome;
-using eTax.Library.Uitility;
 using eTax.Controller;
 using eTax.Controller.Action;
 

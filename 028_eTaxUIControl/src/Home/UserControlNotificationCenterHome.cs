@@ -1,7 +1,6 @@
 using eTax.Controller;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
-using eTax.Data.Model.PresentationModel;
 using eTax.Data.Project;
 using eTax.UIControl.NotificationHome;
 using System;

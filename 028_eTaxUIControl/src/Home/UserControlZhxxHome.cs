@@ -14,7 +14,6 @@ using eTax.Controller.BusinessLogic;
 using eTax.Data.EtaxException;
 using eTax.UIControl.ZhxxHome;
 using eTax.Controller.Action;
-using eTax.UIControl.Forms;
 using eTax.Data.Project;
 using DevExpress.XtraRichEdit.Model;
 using eTax.Data.Protocol;

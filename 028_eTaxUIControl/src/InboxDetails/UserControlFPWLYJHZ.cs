@@ -6,12 +6,7 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.TaxForm;
 using eTax.Controller;
-using eTax.TaxForm.LogicAdapter;
 using eTax.Library.Log;
-using eTax.Data.Interface;
-using eTax.Library.UIStyle;
-using eTax.Library.GridStyle;
-using eTax.Library.GridStyleV14;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace eTax.UIControl.InboxDetails

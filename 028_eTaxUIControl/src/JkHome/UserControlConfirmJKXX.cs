@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using eTax.Data;
 using eTax.Controller;
 using eTax.Data.Project;
-using eTax.BDControl;
 using Microsoft.Win32;
 using System.Drawing;
 using System.Xml.Xsl;

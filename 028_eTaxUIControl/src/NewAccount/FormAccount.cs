@@ -6,9 +6,6 @@ using eTax.Data.DbDataModel;
 using eTax.Controller.Action;
 using eTax.Data.Project;
 using eTax.UIControl.Properties;
-using eTax.UIControl.Report;
-using eTax.Environment.Validation;
-using eTax.Library.UIControls.Helper;
 using Point = System.Drawing.Point;
 using System.Collections.Generic;
 using eTax.Library.CA;
@@ -21,12 +18,9 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Account;
 using eTax.UIControl.InitializationWizard;
 using eTax.Library.IO;
-using eTax.Data.Protocol.SendHome;
 using eTax.UIControl.SendHome;
-using eTax.Data.Account.ConfigurationData;
 using eTax.Data.Protocol;
 using eTax.Controller;
-using eTax.Library.Xml;
 using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.NewAccount

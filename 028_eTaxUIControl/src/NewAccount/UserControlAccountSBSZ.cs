@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Controller.BusinessLogic;
-using eTax.Controller.UIService;
 using eTax.Data.Report.Helper;
 using eTax.Library;
 using DevExpress.XtraGrid.Views.Grid;

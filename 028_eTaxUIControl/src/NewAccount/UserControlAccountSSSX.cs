@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using eTax.Controller.BusinessLogic;
-using eTax.Controller.UIService;
 using eTax.Data.Report.Helper;
 using eTax.Library;
 using DevExpress.XtraEditors.Controls;

@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Library.Common;
 using eTax.Data.Register.DJ;
 using eTax.UIControl.CommunalControl;
 using System.Drawing.Drawing2D;
-using eTax.Library.Function;
 using eTax.TaxForm;
 
 namespace eTax.UIControl.NewAccount

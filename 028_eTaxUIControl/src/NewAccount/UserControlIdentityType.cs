@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using eTax.Library.Common;
 using System.Drawing.Drawing2D;
 
 namespace eTax.UIControl.NewAccount

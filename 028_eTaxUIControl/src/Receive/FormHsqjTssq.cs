@@ -9,17 +9,12 @@ using eTax.Data.Account;
 using eTax.Data.Protocol.Register;
 using eTax.Library;
 using eTax.Library.IO;
-using eTax.UIControl.Common;
-using eTax.Data.Protocol.Query;
 using eTax.Controller;
 using eTax.Controller.Action;
 using System.Xml;
 using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Diagnostics;
-using eTax.UIControl.Receive.Report;
-using eTax.Data.Protocol.Ljsy;
-using eTax.Library.Xml;
 
 namespace eTax.UIControl.Receive
 {

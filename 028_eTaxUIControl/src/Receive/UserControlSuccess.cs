@@ -15,7 +15,6 @@ using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Library.IO;
 using eTax.Library.UIControls;
-using eTax.Library.UIControls.Base;
 using eTax.UIControl.Home;
 using System.Xml;
 using eTax.Data.Register;

@@ -13,8 +13,6 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using System.Drawing;
 using eTax.Library;
-using eTax.Data.Report.Helper.Common;
-using eTax.EtaxCom;
 using eTax.UIControl;
 using eTax.UIControl.Properties;
 using eTax.Data.Report.Helper.T061015;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using eTax.Library.Constants;
 
 namespace eTax.UIControl.ReportForms
 {

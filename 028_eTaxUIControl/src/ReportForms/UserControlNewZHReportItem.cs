@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Library.UIControls;
-using eTax.Library.Helper;
-using eTax.Data.BaseInfo;
 using eTax.Library;
 using System.Drawing;
-using eTax.Data.Announce;
 
 namespace eTax.UIControl.ReportForms
 {

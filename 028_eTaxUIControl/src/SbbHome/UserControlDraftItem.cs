@@ -1,6 +1,5 @@
 using eTax.Data.DbDataModel;
 using eTax.Library;
-using eTax.UIControl.BanShiTuRecord;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

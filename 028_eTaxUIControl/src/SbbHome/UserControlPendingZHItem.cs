@@ -1,30 +1,19 @@
 using System;
 using System.Windows.Forms;
 using eTax.Library.UIControls;
-using eTax.Data.Common;
 using eTax.Data.Account;
-using eTax.Data.ReportDefine;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Controller;
-using eTax.Data.Persistence.Interface;
-using eTax.Data.Persistence.Helper;
 using System.Drawing;
-using eTax.Controller.Common;
 using eTax.Controller.BusinessLogic;
-using eTax.Library.ActiveX;
 using System.IO.Compression;
 using eTax.Data.Project;
-using eTax.Library.Common;
 using eTax.Data.Report;
-using eTax.UIControl.Common;
 using eTax.Data.Message;
-using eTax.Library.Comm;
 using eTax.UIControl.SbbHome;
 using eTax.UIControl.SbzfHome;
-using eTax.UIControl.CsszHome;
-using eTax.UIControl.FormDisplayer;
 
 namespace eTax.UIControl.SbbHome
 {

@@ -5,9 +5,7 @@ using System.Drawing;
 using eTax.UIControl.ReportForms;
 using eTax.Controller.BusinessLogic;
 using eTax.Controller;
-using eTax.Data.Common.Logging;
 using eTax.Data.DbDataModel;
-using eTax.Library.Utilities;
 using eTax.Data.Account;
 
 namespace eTax.UIControl.SbzfHome

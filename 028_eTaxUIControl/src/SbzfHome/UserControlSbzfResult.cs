@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using eTax.Library.Common;
 using eTax.Controller;
 
 namespace eTax.UIControl.SbzfHome

@@ -5,7 +5,6 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Data.Account;
 using eTax.Controller;
-using eTax.Data.InterfaceStructData.SbReturnDatas;
 using eTax.Library;
 
 

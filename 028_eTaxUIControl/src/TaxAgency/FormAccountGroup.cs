@@ -3,7 +3,6 @@ using eTax.Controller.BusinessLogic;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbDataModel;
-using eTax.Data.DbDataModel.Enum;
 using eTax.Data.Project;
 using eTax.Library.UIControls;
 using System;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.eTaxModal;
 namespace eTax.UIControl.TaxAgency
 {
     public partial class UserControlAccountGroup : System.Windows.Forms.UserControl

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using eTax.Data.Account;
-using eTax.Library.Tools;
 using eTax.Library.Security;
-using eTax.Library.Implements;
 using eTax.Controller;
-using eTax.UIControl.CommunalForm;
 using eTax.Library;
 
 namespace eTax.UIControl.TaxAgency

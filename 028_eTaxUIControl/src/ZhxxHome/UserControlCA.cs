@@ -8,10 +8,8 @@ using eTax.Library.UIControls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Library.Statistics;
 using System.ComponentModel;
 using eTax.Controller.BusinessLogic;
-using eTax.Data.Source;
 using eTax.Data.Project;
 
 namespace eTax.UIControl.ZhxxHome

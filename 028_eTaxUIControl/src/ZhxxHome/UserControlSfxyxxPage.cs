@@ -4,14 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using eTax.Library;
-using eTax.Library.DBHelpler;
 using eTax.Data;
-using eTax.Library.Tool;
 using eTax.Controller;
 using eTax.UIControl.CommunalControl;
-using eTax.Data.JKS;
-using eTax.Data.Other;
-using eTax.Data.ZJ;
 using eTax.Data.Register.ZS;
 
 namespace eTax.UIControl.ZhxxHome

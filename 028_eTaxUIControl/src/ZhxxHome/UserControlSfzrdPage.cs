@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using eTax.Data.Project;
 using eTax.Controller.BusinessLogic;
-using eTax.Data.Import;
 using eTax.Data.Report.Helper;
 
 namespace eTax.UIControl.ZhxxHome
