@@ -54,6 +54,9 @@ namespace eTax.Form
         #region 首页导航
         private void ShowHome(Control home, Button navButton)
         {
+            // 打开的页面盖在首页之上，换首页时先把它们都关掉
+            while (panelContainer.Controls.Count > 2)
+                Page_OnBackClicked(panelContainer.Controls[0], EventArgs.Empty);
             if (_currentHome == home)
                 return;
             home.Dock = DockStyle.Fill;
