@@ -5,22 +5,16 @@ using System.Text;
 using eTax.Library.IO;
 using System.Xml.Serialization;
 using System.Xml;
-using eTax.Data.Protocol.Package;
 
 using eTax.Data.DbDataModel;
 
 using System.IO;
 
-using BusinessDataModel = eTax.Data.Protocol.HelperDocument.BusinessDataModel;
-using eTax.Data.Properties;
 using eTax.Library.Log;
-using eTax.Library.Dialog;
 using eTax.Library.Zip;
 using eTax.Data.Protocol;
 using eTax.Library.Security;
 using eTax.Data.Account;
-using eTax.Data.Protocol.Getallonline;
-using eTax.Data.Business;
 using eTax.Library.CA;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;
@@ -69,11 +63,11 @@ namespace eTax.Data
             }
         }
         [XmlAttribute("bbh")]
-        public string ReportVersion = "String";
+        public string bbh = "String";
         [XmlAttribute("xmlbh")]
-        public string XmlNumber = "String";
+        public string xmlbh = "String";
         [XmlAttribute("xmlmc")]
-        public string XmlName = "String";
+        public string xmlmc = "String";
         string serviceName = string.Empty;
         [XmlIgnore]
         public virtual string ServiceName
@@ -306,7 +300,7 @@ namespace eTax.Data
             gotDataModel.XsdNo = xsdNo;
             gotDataModel.SKSSQQ = this.BeginDate;
             gotDataModel.SKSSQZ = this.EndDate;
-            DataBuffer.Add(gotDataModel);
+            Package.DataBuffer.Add(gotDataModel);
             #endregion
         }
         public virtual string GetCRC(string xml)

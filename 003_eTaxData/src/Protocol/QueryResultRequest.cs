@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using eTax.Library;
 using eTax.Library.Security;
 using eTax.Library.IO;
-using eTax.Library.Data;
 using eTax.Library.Log;
 using eTax.Data.Account;
 using eTax.Data.DbDataModel;
@@ -15,9 +14,6 @@ using System.IO;
 
 namespace eTax.Data.Protocol
 {
-    public delegate void GetResultDelegate(ResultObject result);
-
-    public delegate void GetMessageDelegate(MessageModel message);
     /// <summary>
     /// 查询结果（所有异步返回结果！）
     /// </summary>

@@ -18,12 +18,10 @@ using eTax.Data.AppServer;
 using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Protocol;
-using eTax.Data.Protocol.Request;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.RD;
 using eTax.Data.Register.SB;
 using eTax.Data.Report.DOM;
-using eTax.Data.DbAccessDao.sqlite;
 using System.Xml;
 
 namespace eTax.Data.Report.Helper
@@ -1911,7 +1909,7 @@ namespace eTax.Data.Report.Helper
         #region 允许作废申报
         public virtual bool EnableCancel()
         {
-            return Type != DbDataModel.ReportType.Information;
+            return Type != ReportType.Information;
         }
         #endregion
 

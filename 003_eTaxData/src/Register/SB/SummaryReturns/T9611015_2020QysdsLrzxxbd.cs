@@ -2,15 +2,9 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using Application = Microsoft.Office.Interop.Excel.Application;
-using eTax.Library.Common;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.CorporateTaxReturn;
-using eTax.Data.Register.IM.T001010;
-using eTax.Library.Common.Constants;
-using eTax.Data.Report.Print;
-using eTax.Library.Sqlite;
-using eTax.Data.Register.SB.T000000;
-using eTax.Library.Common.Exceptions;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.Data.Register.SB.SummaryReturns
 {
@@ -435,7 +429,7 @@ namespace eTax.Data.Register.SB.SummaryReturns
         /// </summary>
         [XmlArray("fhbxzctzdynstzmxbGrid")]
         [XmlArrayItem("fhbxzctzdynstzmxbGridlb")]
-        public List<eTax.Data.Report.DOM.ReturnForms.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
+        public List<eTax.Data.Register.SB.fhbxzctzdynstzmxbFormVO> fhbxzctzdynstzmxbGridlb;
     }
 
     /// <summary>

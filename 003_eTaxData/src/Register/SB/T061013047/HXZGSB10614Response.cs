@@ -1,6 +1,6 @@
 using eTax.Data.Register.SB.ConsumptionTaxFilings;
-using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using System.Collections.Generic;
+using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 namespace eTax.Data.Register.SB.T061013047
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using eTax.Library.Data.DBModel;
-using eTax.Library.Entity.Zlzx;
-using eTax.Library.Data; 
 
 namespace eTax.Data.Report.DOM.ReportSetA
 {
@@ -19,7 +16,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlArray("ybqyzcfzbzbGrid"), XmlArrayItem("ybqyzcfzbzbGridlb")]
-        public List<QuarterlyBalanceSheetItemVO> QuarterlyBalanceSheetItems;
+        public List<QuarterlyBalanceSheetItemVO> ybqyzcfzbzbGrid;
 
         /// <summary>
         /// Both members are created so the nsrxxForm1 element and the grid wrapper are always
@@ -32,7 +29,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
             nsrxxForm1 = new TaxpayerInfoVO1();
             // Rows are serialized in list order, each as ybqyzcfzbzbGridlb inside ybqyzcfzbzbGrid,
             // so the caller must add them in row order.
-            QuarterlyBalanceSheetItems = new List<QuarterlyBalanceSheetItemVO>();
+            ybqyzcfzbzbGrid = new List<QuarterlyBalanceSheetItemVO>();
         }
     }
 

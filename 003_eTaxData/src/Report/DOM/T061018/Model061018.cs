@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.T061003;
-using eTax.Data.Report.DOM.T955502;
 
 namespace eTax.Data.Report.DOM.T061018
 {
@@ -618,7 +616,7 @@ namespace eTax.Data.Report.DOM.T061018
         /// Adds a taxpayer info block and is otherwise the same as SB_00049. Because the base
         /// constructor runs first, type and schemaLocation end up with this class's values.
         /// </summary>
-        public ReturnForms.nsrxxJhVO nsrxxVO = new ReturnForms.nsrxxJhVO();
+        public nsrxxJhVO nsrxxVO = new nsrxxJhVO();
         public HXZGSB00830Request()
         {
             type = "HXZGSB00830Request";

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 namespace eTax.Data.Report.DOM.VatReturnForms
 {

@@ -1,5 +1,4 @@
 using eTax.Data.Account;
-using eTax.Data.Model;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM;
@@ -38,7 +37,7 @@ namespace eTax.Data.Report.DOM.VatReturnForms
     /// </summary>
     public class SalesWrapper
     {
-        public yytrqzzssb yytrqzzssb;
+        public eTax.Data.Register.SB.FormSet1037.yytrqzzsywbw.yytrqzzssb yytrqzzssb;
         public SmallScaleDeclaration yysfjssb;
     }
 

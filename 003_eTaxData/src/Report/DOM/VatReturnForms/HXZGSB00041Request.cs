@@ -1,9 +1,9 @@
 using System.Xml.Serialization;
 using eTax.Data.Account;
-using eTax.Data.Model;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 
 namespace eTax.Data.Report.DOM.VatReturnForms

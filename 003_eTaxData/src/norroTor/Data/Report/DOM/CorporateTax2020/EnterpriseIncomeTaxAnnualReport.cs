@@ -1,12 +1,10 @@
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Report.DOM.T061002;
 namespace eTax.Data.Report.DOM.CorporateTax2020
 {
     using eTax.Data.Account;
-    using eTax.Data.Base;
-    using eTax.Data.Helper;
     using eTax.Data.Protocol;
     using eTax.Data.Protocol.Register;
-    using eTax.Data.Report.DOM.T061002;
-    using eTax.Library.Extensions;
     using eTax.Library.IO;
     using eTax.Library.Log;
     using FarPoint.Win.Spread;
@@ -28,6 +26,8 @@ namespace eTax.Data.Report.DOM.CorporateTax2020
     [XmlType("SBQysdsczzsNbbywbw")]
     public class EnterpriseIncomeTaxAnnualReport
     {
+        [XmlElement("A000000")]
+        public BasicSection2018 A000000;
 		
 
         /// <summary>

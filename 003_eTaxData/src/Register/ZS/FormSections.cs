@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+namespace eTax.Data.Register.ZS
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    /// <summary>
+    /// 一处房产（房产税源）
+    /// </summary>
+    public class HouseItem
+    {
+        public string csqdsj;
+        public string fyxxuuid;
+        public string nsywzzsj;
+        public string yxqq;
+        public string yxqz;
+    }
+
+    public class NsrvqjxxVO
+    {
+        public string skssqq;
+        public string skssqz;
+        public string ybtse;
+        public string yzpzmxxh;
+        public string yzpzxh;
+        public string yzpzzlDm;
+        public string zsuuid;
+    }
+
+    /// <summary>
+    /// 纳税人未缴清税费（HXZG_ZS_00377）
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class HXZGZS00377Response : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("nsrwqjxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("nsrwqjxxGridlb")]
+        public List<NsrvqjxxVO> nsrwqjxxGrid;
+    }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class ZSHXZG00168ResponseVO : taxDoc { }
+
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class ZSHXZG00171ResponseVO : taxDoc { }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class HXZGSB10615Request
+    {
+        public string gluuid;
+        public xfssbNewYwbw xfssbSbbdxxVO;
+    }
+
+    /// <summary>
+    /// 消费税申报表的比对信息：主表与附加税费
+    /// </summary>
+    public class xfssbNewYwbw
+    {
+        public xfssbzbVO xfssbzb;
+        public xfsFjsVO xfsFjs;
+    }
+
+    public class xfssbzbVO
+    {
+        public xfssbNsrxxVO nsrxxvo;
+    }
+
+    public class xfssbNsrxxVO
+    {
+        public string skssqq;
+        public string skssqz;
+    }
+
+    public class xfsFjsVO
+    {
+        public eTax.Data.Report.DOM.VatReturnForms.SmallScaleDeclaration fjssb;
+    }
+}

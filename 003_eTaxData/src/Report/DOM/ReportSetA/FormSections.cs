@@ -1,0 +1,290 @@
+using System.Collections.Generic;
+
+namespace eTax.Data.Report.DOM.ReportSetA
+{
+    // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
+
+    public class ChsydwkjzdZcfzbnbVO
+    {
+    }
+
+    public class Jzcbdbsyzxzfkjzdddw
+    {
+    }
+
+    public class Kcsjqykjzdcwbbywbw
+    {
+        public SybVOVO sybVO;
+    }
+
+    public class Mhqykjhsbfcwbbywbw
+    {
+        public LrfpbVOVO lrfpbVO;
+    }
+
+    public class NsrxxForm
+    {
+    }
+
+    public class NsrxxFormVO
+    {
+    }
+
+    public class Qyjthbcwbbywbw
+    {
+    }
+
+    public class Qykjzzddqycwbbywbw
+    {
+        public LrfpbVOVO lrfpbVO;
+    }
+
+    public class Srfybybsyzxzfkjzdddw
+    {
+    }
+
+    public class SydwkjzdfzForm
+    {
+    }
+
+    public class Sywzxxzzbxgslrb
+    {
+        public List<SywzxxzzbxgslrbGridlbVO> sywzxxzzbxgslrbGrid;
+    }
+
+    public class Sywzxxzzbxgssyzqybdb
+    {
+    }
+
+    public class Sywzxxzzbxgsxjllb
+    {
+    }
+
+    public class Sywzxxzzbxgszcfzb
+    {
+        public List<SywzxxzzbxgszcfzbGridlbVO> sywzxxzzbxgszcfzbGrid;
+    }
+
+    public class Sywzxxzzsyyhlrb
+    {
+        public List<SywzxxzzsyyhlrbGridlbVO> sywzxxzzsyyhlrbGrid;
+    }
+
+    public class Sywzxxzzsyyhsyzqybdb
+    {
+    }
+
+    public class Sywzxxzzsyyhxjllb
+    {
+    }
+
+    public class Sywzxxzzsyyhzcfzb
+    {
+        public List<sywzxxzzsyyhzcfzbGridlbVO> sywzxxzzsyyhzcfzbGrid;
+    }
+
+    public class Sywzxxzzzqgslrb
+    {
+        public List<SywzxxzzzqgslrbGridlbVO> sywzxxzzzqgslrbGrid;
+    }
+
+    public class Sywzxxzzzqgssyzqybdb
+    {
+    }
+
+    public class Sywzxxzzzqgszcfzb
+    {
+        public List<sywzxxzzzqgszcfzbGridlbVO> sywzxxzzzqgszcfzbGrid;
+    }
+
+    public class Syyzxxzzjrqylrb
+    {
+        public List<SyyzxxzzjrqylrbGridlbVO> syyzxxzzjrqylrbGrid;
+    }
+
+    public class Syyzxxzzjrqysyzqybdb
+    {
+    }
+
+    public class Syyzxxzzjrqyxjllb
+    {
+    }
+
+    public class Syyzxxzzjrqyzcfzb
+    {
+        public List<SyyzxxzzjrqyzcfzbGridlbVO> syyzxxzzjrqyzcfzbGrid;
+    }
+
+    public class Xjllbsyzxzfkjzdddw
+    {
+    }
+
+    public class XqykjzzfzForm
+    {
+    }
+
+    public class Zcfzbsyzxzfkjzddcpjg
+    {
+    }
+
+    public class Zcfzbsyzxzfkjzdddw
+    {
+    }
+
+    public class Zcfzbsyzxzfkjzddgylchmp
+    {
+    }
+
+    public class Zcfzbsyzxzfkjzddjcylwsjg
+    {
+    }
+
+    public class kxsydwkjzdzcfzbVO
+    {
+        public string zcfzbdxxGridlb;
+    }
+
+    public class lrb
+    {
+        public List<lrbzqgsGridlbVO> lrbzqgsGrid;
+    }
+
+    public class sybxlxjllbVO
+    {
+    }
+
+    public class sycjtsyjsyfpb
+    {
+    }
+
+    public class sycjtzcfzb
+    {
+    }
+
+    public class sysydwzcfzb
+    {
+    }
+
+    public class syyhlsjjsbfjnqkbVO
+    {
+    }
+
+    public class syzqybdb
+    {
+    }
+
+    public class xjllb
+    {
+    }
+
+    public class xqykjzzChdplVO
+    {
+    }
+
+    public class xqykjzzYjsfmxbVO
+    {
+    }
+
+    public class xqylrbnbVO
+    {
+    }
+
+    public class zcfzb
+    {
+        public List<zcfzbzqgsGridlbVO> zcfzbzqgsGrid;
+    }
+
+    public class zlfxsxxcj
+    {
+    }
+
+    public class LrfpbVOVO
+    {
+        public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
+        public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb;
+    }
+
+    public class SybVOVO
+    {
+        public KcsjqykjzdSybGridlblbVO[] KcsjqykjzdSybGridlb;
+    }
+
+    public class SywzxxzzbxgslrbGridlbVO
+    {
+        public string bqje;
+        public string xmmc;
+    }
+
+    public class SywzxxzzbxgszcfzbGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class SywzxxzzsyyhlrbGridlbVO
+    {
+        public string bqje;
+        public string hmc;
+    }
+
+    public class SywzxxzzzqgslrbGridlbVO
+    {
+        public string bqje;
+        public string xmmc;
+    }
+
+    public class SyyzxxzzjrqylrbGridlbVO
+    {
+        public string bqje;
+        public string hmc;
+    }
+
+    public class SyyzxxzzjrqyzcfzbGridlbVO
+    {
+        public string qmyeZc;
+        public string snnmyeZc;
+        public string zcxmmc;
+    }
+
+    public class lrbzqgsGridlbVO
+    {
+        public string bqje;
+    }
+
+    public class sywzxxzzsyyhzcfzbGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class sywzxxzzzqgszcfzbGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class zcfzbzqgsGridlbVO
+    {
+        public string ncyeZc;
+        public string qmyeZc;
+        public string zcxmmc;
+    }
+
+    public class KcsjqykjzdSybGridlblbVO
+    {
+        public string bnljs;
+    }
+
+    public class QykjzzddqyLrfpbGridlbVOlbVO
+    {
+        public string bnljs;
+    }
+
+    public class mhqykjhsbfLrfpbGridlblbVO
+    {
+        public string bnljs;
+    }
+}
