@@ -85,7 +85,7 @@ namespace System.Data.SQLite
             int flags = builder.ReadOnly ? raw.SQLITE_OPEN_READONLY
                 : raw.SQLITE_OPEN_READWRITE | (builder.FailIfMissing ? 0 : raw.SQLITE_OPEN_CREATE);
             sqlite3 db;
-            int rc = raw.sqlite3_open_v2(builder.DataSource, out db, flags, null);
+            int rc = raw.sqlite3_open_v2(builder.DataSource.Replace('\\', '/'), out db, flags, null);
             if (rc != raw.SQLITE_OK)
             {
                 string msg = raw.sqlite3_errstr(rc).utf8_to_string() + ": " + builder.DataSource;
