@@ -42,7 +42,7 @@ namespace eTax.Controller.Action
             item.djxh = this.account.RegistedID;
             item.skssqq = helperByInteralID.BeginDate.ToString("yyyy-MM-dd");
             item.skssqz = helperByInteralID.EndDate.ToString("yyyy-MM-dd");
-            eTax.Data.Report.DOM.T061015.HXZGSB10109Request reportData = helperByInteralID.ReportData as eTax.Data.Report.DOM.T061015.HXZGSB10109Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request reportData = helperByInteralID.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request;
             // When ReportData is not an HXZGSB10109Request, the request is sent with only the
             // taxpayer id and period filled in.
             if (reportData != null)
@@ -78,7 +78,7 @@ namespace eTax.Controller.Action
             item.djxh = this.account.RegistedID;
             item.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
             item.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
-            eTax.Data.Report.DOM.T061015.HXZGSB10109Request reportData = helper.ReportData as eTax.Data.Report.DOM.T061015.HXZGSB10109Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request reportData = helper.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request;
             if (reportData != null)
             {
                 item.sbxxGridlb = reportData.sbxxGridlb;

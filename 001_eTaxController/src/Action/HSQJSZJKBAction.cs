@@ -44,7 +44,7 @@ namespace eTax.Controller.Action
             // The nested object is always created, so even without report data an empty
             // hxzgsb10109Request is sent rather than null.
             item.hxzgsb10109Request = new eTax.Data.Protocol.HXZGSB10109Request();
-            eTax.Data.Report.DOM.T061015.HXZGSB10109Request reportData = helperByInteralID.ReportData as eTax.Data.Report.DOM.T061015.HXZGSB10109Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request reportData = helperByInteralID.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request;
             // When ReportData is not the T061015 HXZGSB10109Request, the nested request stays
             // empty.
             if (reportData != null)
@@ -82,7 +82,7 @@ namespace eTax.Controller.Action
             item.hxzgsb10109Request = new eTax.Data.Protocol.HXZGSB10109Request();
             // This is the report DOM type, which differs from the protocol HXZGSB10109Request
             // created just above.
-            eTax.Data.Report.DOM.T061015.HXZGSB10109Request request2 = reportData as eTax.Data.Report.DOM.T061015.HXZGSB10109Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request request2 = reportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request;
             if (request2 != null)
             {
                 item.hxzgsb10109Request.sbxxGridlb = request2.sbxxGridlb;

@@ -32,7 +32,7 @@ namespace eTax.Controller.Action
             package.Encrypt = true;
             package.BusinessObjects = new List<taxDoc>();
 
-            XgmLJDBHYDBXzRequest request = new XgmLJDBHYDBXzRequest();
+            eTax.Data.Register.SB.FormSet1038.LjdbhydbSaveRequest request = new eTax.Data.Register.SB.FormSet1038.LjdbhydbSaveRequest();
             request.djxh = _account.RegistedID;
             // Formatting with the invariant culture keeps the digits Gregorian and fixed under any
             // local culture.

@@ -423,7 +423,7 @@ namespace eTax.Controller.BusinessLogic
             // consumption-tax form go through the deduction checks.
             if ((reportHelper is T161001001Helper) && zhDraft.Content.Contains("</XF047>"))
             {
-                eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request requestjo = null;
+                eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request requestjo = null;
                 if (reportHelper is T161001001Helper)
                 {
                     requestjo = (reportHelper.LoadReport(zhDraft) as eTax.Data.Report.DOM.T161001.T161001).XF047;
@@ -435,7 +435,7 @@ namespace eTax.Controller.BusinessLogic
                     // The response handlers are static and write to currentDraft, so it must be
                     // set before DoAction.
                     currentDraft = zhDraft;
-                    eTax.Data.Report.DOM.T061013.HXZGSB10618Request request = new eTax.Data.Report.DOM.T061013.HXZGSB10618Request(reportHelper, requestjo);
+                    eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10618Request request = new eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10618Request(reportHelper, requestjo);
                     if (!request.NeedVerify)
                     {
                         // Returning here skips both the 10993 check and the sequence check below.
@@ -454,7 +454,7 @@ namespace eTax.Controller.BusinessLogic
                 if ((requestjo != null) && (requestjo.xfssbSbbdxxVO != null))
                 {
                     bool flag = false;
-                    foreach (eTax.Data.Report.DOM.T061013.T061013.xfssbxxGridlbVO gridItem in requestjo.xfssbSbbdxxVO.xfssbzb.xfssbxxGrid)
+                    foreach (eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.xfssbxxGridlbVO gridItem in requestjo.xfssbSbbdxxVO.xfssbzb.xfssbxxGrid)
                     {
                         // The 10993 verification runs if at least one grid row carries one of
                         // these zspmDm codes.
@@ -467,7 +467,7 @@ namespace eTax.Controller.BusinessLogic
                     if (flag)
                     {
                         currentDraft = zhDraft;
-                        eTax.Data.Report.DOM.T061013.HXZGSB10993Request request3 = new eTax.Data.Report.DOM.T061013.HXZGSB10993Request(reportHelper, requestjo);
+                        eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request request3 = new eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request(reportHelper, requestjo);
                         if (!request3.NeedVerify)
                         {
                             return null;
@@ -673,18 +673,18 @@ namespace eTax.Controller.BusinessLogic
                     }
                     else if (helperByInteralID is T061013047Helper)
                     {
-                        eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request requestjo = null;
+                        eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request requestjo = null;
                         if (helperByInteralID is T061013047Helper)
                         {
                             // The standalone consumption-tax draft follows the same two
                             // verification steps as the composite path, with handlers that use the
                             // "SB" prefix.
-                            requestjo = helperByInteralID.LoadReport(draft) as eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request;
+                            requestjo = helperByInteralID.LoadReport(draft) as eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request;
                         }
                         if ((requestjo != null) && (requestjo.xfssbSbbdxxVO != null) && (requestjo.xfssbSbbdxxVO.bqzykcsejsbcpy != null) && (requestjo.xfssbSbbdxxVO.bqzykcsejsb == null))
                         {
                             currentDraft = draft;
-                            eTax.Data.Report.DOM.T061013.HXZGSB10618Request request = new eTax.Data.Report.DOM.T061013.HXZGSB10618Request(helperByInteralID, requestjo);
+                            eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10618Request request = new eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10618Request(helperByInteralID, requestjo);
                             if (!request.NeedVerify)
                             {
                                 // Moves on to the next draft and skips the rest of this draft's
@@ -704,7 +704,7 @@ namespace eTax.Controller.BusinessLogic
                         if ((requestjo != null) && (requestjo.xfssbSbbdxxVO != null))
                         {
                             bool flag2 = false;
-                            foreach (eTax.Data.Report.DOM.T061013.T061013.xfssbxxGridlbVO gridItem in requestjo.xfssbSbbdxxVO.xfssbzb.xfssbxxGrid)
+                            foreach (eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.xfssbxxGridlbVO gridItem in requestjo.xfssbSbbdxxVO.xfssbzb.xfssbxxGrid)
                             {
                                 if ("101020101".Equals(gridItem.zspmDm) || "101020104".Equals(gridItem.zspmDm) || "101020102".Equals(gridItem.zspmDm) || "101020105".Equals(gridItem.zspmDm) || "101020106".Equals(gridItem.zspmDm) || "101020109".Equals(gridItem.zspmDm) || "101020110".Equals(gridItem.zspmDm) || "101020111".Equals(gridItem.zspmDm))
                                 {
@@ -715,7 +715,7 @@ namespace eTax.Controller.BusinessLogic
                             if (flag2)
                             {
                                 currentDraft = draft;
-                                eTax.Data.Report.DOM.T061013.HXZGSB10993Request request3 = new eTax.Data.Report.DOM.T061013.HXZGSB10993Request(helperByInteralID, requestjo);
+                                eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request request3 = new eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request(helperByInteralID, requestjo);
                                 if (!request3.NeedVerify)
                                 {
                                     continue;
