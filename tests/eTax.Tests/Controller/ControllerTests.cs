@@ -15,6 +15,9 @@ using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Project;
+using eTax.Data.Register.DJ;
+using eTax.Data.Register.RD;
+using eTax.Data.Register.ZS;
 using eTax.Library.Zip;
 using Xunit;
 using Xunit.Abstractions;
@@ -125,6 +128,27 @@ namespace eTax.Tests.Controller
             AccountReader.Instance.LoadGroups();
             Assert.False(AccountReader.Instance.DefaultGroup.Accounts.ContainsKey(defaultId));
             Assert.DoesNotContain(AccountReader.Instance.Groups, g => g.GroupId == groupId || g.Accounts.ContainsKey(groupAccountId));
+        }
+
+        [Fact]
+        public void TrainingAccountRegistrationDataShipsReadableInTheStartFolder()
+        {
+            string hd = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            Assert.Equal(Path.Combine(System.Windows.Forms.Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "HD"), hd);
+
+            HXZGDJ00004Response taxpayer = Read<HXZGDJ00004Response>(hd, "HXZG_DJ_00004");
+            Assert.Equal(AccountReader.DemoAccountDzbszhh, Assert.Single(taxpayer.nsrxxGridlb).nsrsbh);
+            RDSfzrdxxbVO vat = Assert.Single(Read<HXZGRD00073Response>(hd, "HXZG_RD_00073").sfzrdxxGrid);
+            Assert.Equal("10101", vat.zsxmDm);
+            Assert.True(eTax.Library.Report.IsYxqValid(vat.rdyxqq, vat.rdyxqz, DateTime.Today, DateTime.Today));
+            Assert.Single(Read<HXZGZS00996Response>(hd, "HXZG_ZS_00996").sfxyxxGrid);
+            Assert.Empty(Read<HXZGZS00377Response>(hd, "HXZG_ZS_00377").nsrwqjxxGrid);
+        }
+
+        private static T Read<T>(string dir, string xsdNo) where T : class
+        {
+            Assert.Equal(xsdNo, taxDoc.GetXsdNo(typeof(T)));
+            return eTax.Library.IO.XmlUtility.DeSerialize(Path.Combine(dir, xsdNo + ".xml"), typeof(T), Ns) as T;
         }
 
         private static Account NewAccount()
