@@ -55,6 +55,10 @@ namespace eTax.Controller
         /// <param name="forceLogin">true 时即使已登录也重新登录</param>
         public ActionBase Login(IWin32Window owner, Account account, bool forceLogin)
         {
+            // 培训账户由 DemoAccountController 在本地应答，不登录税务端
+            if (account.IsPeiXunAccount)
+                return new ActionBase() { ReturnCode = ActionBase.SUCCESS_CODE };
+
             lock (logined)
             {
                 if (!forceLogin && logined.Contains(account.Dzbszhh))

@@ -20,6 +20,13 @@ namespace eTax.Controller.Action
 
         public void DoAction()
         {
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.QueryBankAgreements(account);
+                ReturnCode = SUCCESS_CODE;
+                account.BankAgreements = null;
+                return;
+            }
             eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
             package.BusinessObjects = new List<eTax.Data.taxDoc>();
             HXZGZS00996 gsqxxcx = new HXZGZS00996();

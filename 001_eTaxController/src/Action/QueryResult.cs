@@ -81,6 +81,13 @@ namespace eTax.Controller.Action
 
         public void DoAction(bool offLine)
         {
+            if (account.IsPeiXunAccount)
+            {
+                ResultList = DemoAccountController.QueryResult(account);
+                Count = ResultList.Count;
+                IsSuccess = true;
+                return;
+            }
             QueryTaxpayerTips.ResponseXml = string.Empty;
 
             // Results queued before this run are drained first, from the end backwards, so

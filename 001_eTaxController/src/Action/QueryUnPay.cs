@@ -34,6 +34,13 @@ namespace eTax.Controller.Action
 
         public void DoAction()
         {
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.QueryUnpayInfo(account);
+                ReturnCode = SUCCESS_CODE;
+            }
+            else
+            {
             Package package = new Package(account);
             package.BusinessObjects = new List<taxDoc>();
             HXZGZS00377 request = new HXZGZS00377();
@@ -42,6 +49,7 @@ namespace eTax.Controller.Action
             package.SendRequest();
             ReturnCode = package.ReturnCode;
             ReturnMessage = package.ReturnMessage;
+            }
             // Local status is updated only for a saved account (Id > 0) and only when asked.
             if (IsSuccess && account.Id > 0 && NeedUpdateStatus)
             {

@@ -412,6 +412,9 @@ namespace eTax.Controller.BusinessLogic
         public void UpdateDBAfterSend(string sendSequence, string subject, decimal hjse)
         {
             Account account = Controller.Instance.CurrentAccount;
+            // 培训账户的回执在本地生成（DemoAccountController.QueryResult 取回）
+            if (account.IsPeiXunAccount)
+                DemoAccountController.CreateSbhz(account, sendSequence);
             SaveSent(account.Id, account.CurrentMonth.ToString("yyyyMM"), sendSequence, subject, hjse, account.GetToSendDraft(), Status.Processing);
         }
 
