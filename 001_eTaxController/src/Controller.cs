@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using System.Reflection;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using System.IO;
-using eTax.UIControl.Temp;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
 using eTax.Data.Project;
-using eTax.Data.DbAccess;
 
 namespace eTax.Controller {
     /// <summary>
@@ -441,6 +440,18 @@ namespace eTax.Controller {
 
 
 
+
+        /// <summary>
+        /// 提示框标题
+        /// </summary>
+        public static readonly string ShowMessageBoxCaption = "eTax@SH 3";
+
+        /// <summary>
+        /// 当前时间（项目时钟）
+        /// </summary>
+        public DateTime Now {
+            get { return ProjectInstance.Instance.Now; }
+        }
 
         public Account CurrentAccount {
             get { return currentAccount; }

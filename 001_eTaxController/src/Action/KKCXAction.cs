@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using eTax.Controller.MessageBox;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
-using eTax.Data.Helper;
 using eTax.Data.Protocol;
 using eTax.Library.Log;
 using eTax.Data.Protocol.Register;

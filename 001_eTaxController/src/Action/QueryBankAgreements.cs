@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Project;
 using eTax.Data.Protocol;
-using DataType = eTax.Data.DbDataModel.DataType;
-using eTax.Data.Sqlite.DataAccess;
 using eTax.Data;
-using eTax.Controller.Cache;
 using eTax.Library;
 using eTax.Data.Register.ZS;
 
@@ -23,6 +20,13 @@ namespace eTax.Controller.Action
 
         public void DoAction()
         {
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.QueryBankAgreements(account);
+                ReturnCode = SUCCESS_CODE;
+                account.BankAgreements = null;
+                return;
+            }
             eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
             package.BusinessObjects = new List<eTax.Data.taxDoc>();
             HXZGZS00996 gsqxxcx = new HXZGZS00996();

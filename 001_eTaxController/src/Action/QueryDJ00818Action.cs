@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using eTax.Controller.MessageBox;
 
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 
-using eTax.Data.Helper;
 using eTax.Data.Protocol;
 
 using eTax.Library.Log;

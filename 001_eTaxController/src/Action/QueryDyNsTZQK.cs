@@ -1,27 +1,15 @@
 using System;
 using System.Collections.Generic;
 using eTax.Data;
-using eTax.Data.BackClient;
-using eTax.Data.BackClient.DbTableModel;
-using eTax.Data.Configuration;
 using eTax.Data.DbDataModel;
-using eTax.Data.LunchData;
 using eTax.Data.Protocol;
-using eTax.Library.Utility;
 using eTax.Data.Account;
 using eTax.Library.IO;
 using System.Xml;
 using eTax.Library;
-using eTax.Data.Register.SB.T060502;
-using eTax.Data.StateMent.SbValidate;
 using eTax.Library.Log;
-using eTax.Data.Declaration.ResponseXsList;
-using eTax.Data.StateMent.BLL;
-using eTax.Data.Configuration.Tax;
-using eTax.Data.PackageControl;
-using eTax.Data.Protocol.Declaration;
 using eTax.Data.Register.SB.T061005;
-using eTax.Data.eTax.Data.Activity;
+using eTax.Data.Register.SB.DeductionQualification;
 
 namespace eTax.Controller.Action
 {
@@ -81,8 +69,8 @@ namespace eTax.Controller.Action
             {
                 // The response is bound to the chinatax dataspec namespace; with a different
                 // namespace the cast gives null.
-                this.Result = XmlUtility.DeSerializeXml(xmlBytes, typeof(eTax.Data.Register.SB.T061005.HXZGSB10711Response), "http://www.chinatax.gov.cn/dataspec/") 
-                        as eTax.Data.Register.SB.T061005.HXZGSB10711Response;
+                this.Result = XmlUtility.DeSerializeXml(xmlBytes, typeof(eTax.Data.Register.SB.DeductionQualification.HXZGSB10711Response), "http://www.chinatax.gov.cn/dataspec/") 
+                        as eTax.Data.Register.SB.DeductionQualification.HXZGSB10711Response;
             }
         }
     }

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using eTax.Data.Protocol;
-using eTax.Controller.MessageBox;
 
 using eTax.Data;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
-using eTax.Data.Helper;
 using eTax.Data.Register.SB.T061018;
 using eTax.Controller;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using eTax.Data.AppLicence;
+using Form = System.Windows.Forms.Form;
 using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using eTax.Data.DbAccessDao;
