@@ -12,6 +12,7 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Account;
 using eTax.Library.IO;
 using eTax.Controller;
+using ReportType = eTax.Data.Report.Helper.ReportType;
 
 namespace eTax.Controller
 {

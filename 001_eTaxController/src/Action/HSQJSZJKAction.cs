@@ -6,6 +6,7 @@ namespace eTax.Controller.Action
     using eTax.Data.Protocol;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T961015;
+    using eTax.Data.Report.DOM.ReturnForms;
     using eTax.Library.IO;
     using System;
     using System.Collections.Generic;

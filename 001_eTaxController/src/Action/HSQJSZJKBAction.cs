@@ -43,7 +43,7 @@ namespace eTax.Controller.Action
             item.skssqz = helperByInteralID.EndDate.ToString("yyyy-MM-dd");
             // The nested object is always created, so even without report data an empty
             // hxzgsb10109Request is sent rather than null.
-            item.hxzgsb10109Request = new eTax.Data.Protocol.HXZGSB10109Request();
+            item.hxzgsb10109Request = new eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request();
             eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request reportData = helperByInteralID.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request;
             // When ReportData is not the T061015 HXZGSB10109Request, the nested request stays
             // empty.
@@ -79,7 +79,7 @@ namespace eTax.Controller.Action
             item.djxh = this.account.RegistedID;
             item.skssqq = hsqjHelper.BeginDate.ToString("yyyy-MM-dd");
             item.skssqz = hsqjHelper.EndDate.ToString("yyyy-MM-dd");
-            item.hxzgsb10109Request = new eTax.Data.Protocol.HXZGSB10109Request();
+            item.hxzgsb10109Request = new eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request();
             // This is the report DOM type, which differs from the protocol HXZGSB10109Request
             // created just above.
             eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request request2 = reportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request;

@@ -5,6 +5,7 @@ using eTax.Data.Protocol;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T961015;
+using eTax.Data.Report.DOM.ReturnForms;
 using eTax.Library;
 using eTax.Library.IO;
 using eTax.Library.Log;

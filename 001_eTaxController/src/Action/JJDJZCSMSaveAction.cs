@@ -4,6 +4,7 @@ namespace eTax.Controller.Action
     using eTax.Data.Account;
     using eTax.Data.DbDataModel;
     using eTax.Data.Protocol;
+    using eTax.Data.Report.DOM.T061001;
     using System;
     using System.Collections.Generic;
 

@@ -46,9 +46,9 @@ namespace eTax.Controller.Action
             package.BusinessObjects = new List<taxDoc>();
 
             MakeNsrBqxxRequest request = new MakeNsrBqxxRequest();
-            request.djxh = account.RegistedID;
-            request.shxydm = account.TaxPayerInfo.shxydm;
-            request.swjgdm = account.TaxPayerInfo.zgswjDm;
+            request.RegistrationId = account.RegistedID;
+            request.UnifiedSocialCreditCode = account.TaxPayerInfo.shxydm;
+            request.TaxAuthorityCode = account.TaxPayerInfo.zgswjDm;
             request.startDate = startDate.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
             request.expiryDate = expiryDate.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
             request.tagCode = tagCode;

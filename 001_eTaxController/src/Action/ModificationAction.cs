@@ -9,7 +9,7 @@ namespace eTax.Controller.Action
         public System.DateTime BeginDate;
         protected eTax.Data.Account.Account account;
         public System.DateTime EndDate;
-        public eTax.Data.Protocol.Register.SBNsrxxJhVO TaxpayerInfoVO;
+        public eTax.Data.Protocol.Register.TaxpayerInfoData TaxpayerInfoVO;
 
         public ModificationAction(eTax.Data.Account.Account account)
         {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using eTax.Data.Protocol;
 using eTax.Data;
 using eTax.Data.Register.YH;
+using YhkksjGrid = eTax.Data.Register.YH.DebitAccountGrid;
 namespace eTax.Controller.Action
 {
     public class QueryBankDeductionPeriod : ActionBase

@@ -27,7 +27,7 @@ namespace eTax.Controller.Action
         {
             Package package = new Package(account);
             package.BusinessObjects = new List<taxDoc>();
-            HXZGDJ00098 HXZGDJ00098 = new HXZGDJ00098();
+            LandTaxAccountQueryRequest HXZGDJ00098 = new LandTaxAccountQueryRequest();
             HXZGDJ00098.djxh = account.RegistedID;
             package.BusinessObjects.Add(HXZGDJ00098);
             package.SendRequest();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Library.Log;

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using xxfpdata = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
 using System.Collections.Specialized;
 using eTax.Data;
 using eTax.Data.Account;

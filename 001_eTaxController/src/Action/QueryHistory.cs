@@ -7,6 +7,7 @@ using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Account;
 using eTax.Data.Register.SB.T061018;
+using SbqkGridlbVO = eTax.Data.Register.SB.T061018.SbqkItem;
 using eTax.Controller;
 
 using eTax.Library.Log;

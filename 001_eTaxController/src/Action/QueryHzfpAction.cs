@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Library.Log;

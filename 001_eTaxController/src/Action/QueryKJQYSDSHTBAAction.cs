@@ -10,6 +10,7 @@ using eTax.Data.Register.SB.T061005;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Report;
 using eTax.Data.Register.SB.DeductionQualification;
+using SbJnjgfbgclwbGridGridlbVO = eTax.Data.Register.SB.DeductionQualification.JnjgfbgclwbRow;
 
 namespace eTax.Controller.Action
 {

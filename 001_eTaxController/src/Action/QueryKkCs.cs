@@ -52,14 +52,14 @@ namespace eTax.Controller.Action
             package.Account = account;
             // The registration ID comes from AccountModel.Djxh here, not from RegistedID as in the
             // other actions.
-            request.djxh = account.AccountModel.Djxh;
+            request.RegistrationId = account.AccountModel.Djxh;
             request.kkType = type;
             // DateTime.MinValue and DateTime.MaxValue mean no bound, and the date field is then
             // left unset in the request.
             if (dateTimeCxsjQ != DateTime.MinValue && dateTimeCxsjQ != DateTime.MaxValue)
-                request.cxsjq = dateTimeCxsjQ.ToString("yyyy-MM-dd",DateTimeFormatInfo.InvariantInfo);
+                request.QueryStartDate = dateTimeCxsjQ.ToString("yyyy-MM-dd",DateTimeFormatInfo.InvariantInfo);
             if (dateTimeCxsjZ != DateTime.MinValue && dateTimeCxsjZ != DateTime.MaxValue)
-                request.cxsjz = dateTimeCxsjZ.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
+                request.QueryEndDate = dateTimeCxsjZ.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
 
             package.RequestIDList.Add(request.XsdNo);
             package.SaveResponseXml = false;

@@ -31,7 +31,7 @@ namespace eTax.Controller.Action
 
             package.BusinessObjects = new List<Data.taxDoc>();
             var request = new CXNsrBQXXRequest();
-            request.DJXH = account.TaxPayerInfo.djxh;
+            request.RegistrationId = account.TaxPayerInfo.djxh;
 
             // With a null or empty list, BSLIST is never assigned and the request carries no tag
             // filter.

@@ -41,9 +41,9 @@ namespace eTax.Controller.Action
             package.Encrypt = false;
             package.BusinessObjects = new List<taxDoc>();
             CXNSRBINDXXRequest request = new CXNSRBINDXXRequest();
-            request.NSRSBH = nsrsbh;
-            request.XM = xm;
-            request.SFZJHM = sfzjhm;
+            request.TaxpayerIdentificationNumber = nsrsbh;
+            request.PersonName = xm;
+            request.IdCardNumber = sfzjhm;
             package.Account = _accont;
             package.BusinessObjects = new List<taxDoc>();
             package.BusinessObjects.Add(request);

@@ -33,7 +33,7 @@ namespace eTax.Controller.Action
         public void DoAction()
         {
             ReportRequest tempReportRequest = new ReportRequest();
-            ReportHelper currentHelper = ReportHelper.GetHelperByInteralID(account.Id, ReportType.HighRD);
+            ReportHelper currentHelper = ReportHelper.GetHelperByInteralID(account.Id, (int)eTax.Data.Report.ReportType.HighRD);
 
             tempReportRequest.ID = "HXZG_RD_00725";
             tempReportRequest.ServiceID = "SWZJ.HXZG.RD.CXNSRFSYQWRD";

@@ -11,6 +11,7 @@ using eTax.Library.Log;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.Helper;
 using eTax.Data.Register.SB.ZALRATOR;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
 
 
 namespace eTax.Controller.Action

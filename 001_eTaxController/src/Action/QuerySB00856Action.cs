@@ -6,6 +6,7 @@ using eTax.Data.Protocol;
 using eTax.Library.IO;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T961015;
+using HXZGSB00856Request = eTax.Data.Report.DOM.CorporateTax2020.HXZGSB00856Request;
 
 namespace eTax.Controller.Action
 {

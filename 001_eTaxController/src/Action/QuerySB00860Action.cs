@@ -4,6 +4,7 @@ using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
+using SBNsrxxJhVO = eTax.Data.Protocol.Register.TaxpayerInfoData;
 using eTax.Library.IO;
 using eTax.Controller.BusinessLogic;
 
@@ -34,7 +35,7 @@ namespace eTax.Controller.Action
             {
                 HXZGSB10085Request request = new HXZGSB10085Request();
                 request.nsrxxJhVO = this.TaxpayerInfoVO;
-                request.cxbz = "3";
+                request.QueryFlag = "3";
                 request.BeginDate = this.BeginDate;
                 request.EndDate = this.EndDate;
 

@@ -7,6 +7,7 @@ using eTax.Data.Account;
 using eTax.Data.Protocol;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;
+using SBNsrxxJhVO = eTax.Data.Protocol.Register.TaxpayerInfoData;
 using eTax.Library.Log;
 using eTax.Library.IO;
 

@@ -39,7 +39,7 @@ namespace eTax.Controller.Action
             package.Account = this._account;
             package.Encrypt = true;
             package.BusinessObjects = new List<taxDoc>();
-            eTax.Data.Register.SB.T061001038.XgmLJDBHYDBQcRequest request = new eTax.Data.Register.SB.T061001038.XgmLJDBHYDBQcRequest();
+            eTax.Data.Register.SB.FormSet1038.LjdbhydbQueryRequest request = new eTax.Data.Register.SB.FormSet1038.LjdbhydbQueryRequest();
             request.djxh = this._account.RegistedID;
             request.skssqq = skssqq.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
             request.skssqz = skssqz.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);

@@ -39,7 +39,7 @@ namespace eTax.Controller.Action
             package.Encrypt = true;
             package.BusinessObjects = new List<taxDoc>();
             CXTDZZXMRequest request = new CXTDZZXMRequest();
-            request.djxh = this._account.RegistedID;
+            request.RegistrationId = this._account.RegistedID;
             package.BusinessObjects = new List<taxDoc>();
             package.BusinessObjects.Add(request);
             package.OnGetXmlResponse += new GetXmlReponseDelegate(Request_OnGetXmlResponse);

@@ -37,7 +37,7 @@ namespace eTax.Controller.Action
             // The survey month is the month before CurrentMonth, written as yyyyMM. January rolls
             // back to December of the previous year.
             request.DCYD = account.CurrentMonth.AddMonths(-1).ToString("yyyyMM");
-            request.WZBM = account.GetWzdm.WZDM;
+            request.WZBM = account.GetWzdm.WebsiteCode;
             request.MYD = Satisfaction;
 
             package.BusinessObjects = new List<taxDoc>();

@@ -1,6 +1,9 @@
 #region
 using System;
 using System.Collections.Generic;
+using xxfpdata = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
 using System.Data;
 using System.Data.SQLite;
 using System.Globalization;
@@ -16,6 +19,7 @@ using eTax.Data.Protocol.Register;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper.T061018;
+using eTax.Data.Report.Helper.T861015;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.RD;

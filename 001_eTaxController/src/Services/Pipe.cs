@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
+using eTax.Data.AppLicence;
 
 namespace eTax.Controller.Services
 {

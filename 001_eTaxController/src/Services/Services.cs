@@ -7,6 +7,7 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using eTax.Data.DbAccessDao;
 using eTax.Library.IO;
+using eTax.Data.AppLicence;
 using System.IO;
 
 namespace eTax.Controller.Services

@@ -62,6 +62,11 @@ namespace eTax.Data.Account
         public bool NeedWriteFileWhenHDGXDone = false;
 
         /// <summary>
+        /// 是否小型微利企业：0 未知，1 是，2 否，3 未确定
+        /// </summary>
+        public int IsLslfXxwlQy;
+
+        /// <summary>
         /// Each instance starts with the current time. CreateInstance then replaces it.
         /// </summary>
         public DateTime CurrentMonth = ProjectInstance.Instance.Now;

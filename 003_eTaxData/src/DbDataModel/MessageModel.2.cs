@@ -47,7 +47,41 @@ namespace eTax.Data.DbDataModel
         /// <summary>
         /// 部分成功（当前报表返回成功，但是连带报表或后缴款还在处理）
         /// </summary>
-        PartSucess = 8
+        PartSucess = 8,
+
+        // 调用处的其他叫法：同一状态用同一个值
+        成功申报 = Sucess,
+        已申报 = Sucess,
+        Report = Sucess,
+        Reported = Sucess,
+        /// <summary>
+        /// 申报成功、尚未缴款
+        /// </summary>
+        UnPay = Sucess,
+        Submited = Processing,
+        作废 = Canceled,
+        Void = Canceled,
+        Scrapped = Canceled,
+        Abandon = Canceled,
+        Pay = Finished,
+
+        /// <summary>
+        /// 已受理
+        /// </summary>
+        Acceptted = 9,
+        /// <summary>
+        /// 代征缴款（见于代扣代缴小卡片）
+        /// </summary>
+        DZPay = 10,
+        /// <summary>
+        /// 税局申报记录中已无此凭证
+        /// </summary>
+        删除 = 11,
+        ModifyReport = 12,
+        Draft = 13,
+        Passed = 14,
+        Declared = 15,
+        ToBeDone = 16
     }
 
     /// <summary>

@@ -365,6 +365,6 @@ namespace eTax.Data.Protocol
         public List<ResultObject> ListResult;
 
         [XmlIgnore]
-        public string SummaryNumber = string.Empty;
+        public string HZHM = string.Empty;
     }
 }

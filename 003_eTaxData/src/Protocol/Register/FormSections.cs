@@ -2,8 +2,25 @@ namespace eTax.Data.Protocol.Register
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
+    /// <summary>
+    /// 综合申报查询的答复
+    /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
+    public class CXZHSBCXResponse
+    {
+        public string djxh;
+        [System.Xml.Serialization.XmlArray("rows"), System.Xml.Serialization.XmlArrayItem("row")]
+        public CXZHSBCXResponseRow[] row;
+    }
+
     public class CXZHSBCXResponseRow
     {
+        /// <summary>
+        /// 录入时间
+        /// </summary>
+        public string lrsj;
+        public string sbxh;
+        public string sbuuid;
     }
 
 

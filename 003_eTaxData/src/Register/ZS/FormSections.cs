@@ -25,6 +25,20 @@ namespace eTax.Data.Register.ZS
         public string yzpzxh;
         public string yzpzzlDm;
         public string zsuuid;
+        /// <summary>
+        /// 缴款期限
+        /// </summary>
+        public string jkqx;
+        /// <summary>
+        /// 纳税申报日期
+        /// </summary>
+        public string nssbrq;
+        public string zsxmDm;
+        public string zspmDm;
+        /// <summary>
+        /// 操作类型代码（HJ 缓缴）
+        /// </summary>
+        public string czlxDm;
     }
 
     /// <summary>

@@ -21,7 +21,19 @@ namespace eTax.Data.Report.Helper
         Modification,
         Add,
         Exigence,
-        TAX = Tax
+        TAX = Tax,
+        /// <summary>
+        /// 申报表，即 Tax
+        /// </summary>
+        Report = Tax,
+        /// <summary>
+        /// 涉税事项
+        /// </summary>
+        SSSX,
+        Issue,
+        Twelve,
+        TiDiao,
+        Warning
     }
 
     /// <summary>

@@ -8,6 +8,11 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms {
         public nsrxxJhVO TaxpayerInfo;
         [XmlElement("qtxx")]
         public SBSBbcTjqtxxVO OtherInfo;
+        /// <summary>
+        /// 调用处对 OtherInfo 的叫法
+        /// </summary>
+        [XmlIgnore]
+        public SBSBbcTjqtxxVO qtxx { get { return OtherInfo; } set { OtherInfo = value; } }
         [XmlElement("ysjybtsdseBq")]
         public String CurrentTaxableAmount;
         public HXZGSB10870Request() {

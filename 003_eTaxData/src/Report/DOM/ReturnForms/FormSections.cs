@@ -4,6 +4,15 @@ namespace eTax.Data.Report.DOM.ReturnForms
 
     public class A000000Nd2018Ywbd
     {
+        /// <summary>
+        /// 企业基础信息表
+        /// </summary>
+        public CorporateTax2020.EnterpriseBasicInfoVo qyjcxxbForm;
+
+        /// <summary>
+        /// 企业主要股东及分红情况
+        /// </summary>
+        public System.Collections.Generic.List<CorporateTax2020.OwnershipChangeItemVo> qyzygdjfhqkGrid;
     }
 
     /// <summary>
@@ -14,16 +23,6 @@ namespace eTax.Data.Report.DOM.ReturnForms
     {
         [System.Xml.Serialization.XmlElement("nsrxxJh")]
         public eTax.Data.Protocol.Register.TaxpayerInfoData sbNsrxxJhVO;
-
-        /// <summary>
-        /// 业务报文（即 BusinessPart）
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnore]
-        public AnnualIncomeTaxBusiness ywbw
-        {
-            get { return BusinessPart; }
-            set { BusinessPart = value; }
-        }
 
         public HXZGSB10086Request()
         {
@@ -43,6 +42,9 @@ namespace eTax.Data.Report.DOM.ReturnForms
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB10067Request : taxDoc
     {
+        [System.Xml.Serialization.XmlElement("nsrxxJhVO")]
+        public eTax.Data.Protocol.Register.TaxpayerInfoData sbNsrxxJhVO;
+
         public A000000Nd2018Ywbd A000000;
     }
 }

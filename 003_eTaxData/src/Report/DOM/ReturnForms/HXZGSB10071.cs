@@ -33,6 +33,14 @@ namespace eTax.Data.Report.DOM.ReturnForms
         public AnnualIncomeTaxSupplement OtherSupplement;
 
         /// <summary>
+        /// 调用处对 BusinessPart、OtherSupplement 的叫法
+        /// </summary>
+        [XmlIgnore]
+        public AnnualIncomeTaxBusiness ywbw { get { return BusinessPart; } set { BusinessPart = value; } }
+        [XmlIgnore]
+        public AnnualIncomeTaxSupplement qtbcxx { get { return OtherSupplement; } set { OtherSupplement = value; } }
+
+        /// <summary>
         /// ParameterList is replaced rather than added to. NameValueCollection.Add appends, so
         /// reusing the old collection would stack a second FWID value on every call. Unlike
         /// HXZGSB10069Request, this method does not call base.CreateRequest. It serializes the
@@ -529,6 +537,14 @@ namespace eTax.Data.Report.DOM.ReturnForms
         public TaxpayerInfoData TaxpayerInfo;
         [XmlElement("yxtbbdstr")]
         public String SubmitText;
+
+        /// <summary>
+        /// 调用处对 TaxpayerInfo、SubmitText 的叫法
+        /// </summary>
+        [XmlIgnore]
+        public TaxpayerInfoData nsrxxJhVO { get { return TaxpayerInfo; } set { TaxpayerInfo = value; } }
+        [XmlIgnore]
+        public String yxtbbdstr { get { return SubmitText; } set { SubmitText = value; } }
 
         /// <summary>
         /// These assignments run after the base constructor, so they replace any defaults it sets

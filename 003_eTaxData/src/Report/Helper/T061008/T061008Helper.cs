@@ -46,6 +46,14 @@ namespace eTax.Data.Report.Helper.T061008
         public string ReportCategoryCode;
         public string ReportSubcategoryCode;
         public string TaxDeclarationTypeCode;
+        /// <summary>
+        /// 报送资料代码（调用处的叫法）
+        /// </summary>
+        public string BSZLDM { get { return TaxDeclarationTypeCode; } set { TaxDeclarationTypeCode = value; } }
+        /// <summary>
+        /// 资料报送小类代码（调用处的叫法）
+        /// </summary>
+        public string ZLBSXLDM { get { return ReportSubcategoryCode; } set { ReportSubcategoryCode = value; } }
 
         private string slswsxdm;
         private string xsdName;

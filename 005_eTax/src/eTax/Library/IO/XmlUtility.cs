@@ -158,6 +158,14 @@ namespace eTax.Library.IO
         }
 
         /// <summary>
+        /// 反序列化无命名空间的xml
+        /// </summary>
+        public static Object DeSerializeXml(byte[] xmlFrag, Type type)
+        {
+            return DeSerializeXml(xmlFrag, type, null);
+        }
+
+        /// <summary>
         /// 读取xml字符串来反序列化
         ///</summary>
         ///<param name="xmlFrag">Xml数据</param>

@@ -17,11 +17,31 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
     {
         public xfssbzbVO xfssbzb;
         public xfsFjsVO xfsFjs;
+        /// <summary>
+        /// 本期准予扣除税额计算表
+        /// </summary>
+        public CurrentPeriodDeductionReturn bqzykcsejsb;
+        /// <summary>
+        /// 本期准予扣除税额计算表（成品油消费税纳税人适用）
+        /// </summary>
+        public bqzykcsejsbcpyVO bqzykcsejsbcpy;
+    }
+
+    public class bqzykcsejsbcpyVO
+    {
+        public CpyConsumptionDeductionForm cpyxfskcjsb;
     }
 
     public class xfssbzbVO
     {
         public xfssbNsrxxVO nsrxxvo;
+        [System.Xml.Serialization.XmlArray("xfssbxxGrid"), System.Xml.Serialization.XmlArrayItem("xfssbxxGridlb")]
+        public xfssbxxGridlbVO[] xfssbxxGrid;
+    }
+
+    public class xfssbxxGridlbVO
+    {
+        public string zspmDm;
     }
 
     public class xfssbNsrxxVO
