@@ -79,8 +79,8 @@ namespace eTax.Data.DbDataModel
         }
 
         /// <summary>
-        /// Compares MycaType without case. "USB", "YYZZ", "IA" and "None" map to USB, NetHid, SWWT
-        /// and Test, and any other value, including null, maps to NetHid.
+        /// Compares MycaType without case. "USB", "YYZZ", "IA", "None" and "Ocx" map to USB, NetHid,
+        /// SWWT, Test and Ocx (the training account), and any other value, including null, maps to NetHid.
         /// </summary>
         public CALoadType CAType
         {
@@ -89,7 +89,8 @@ namespace eTax.Data.DbDataModel
                 return string.Compare(MycaType, "USB", true) == 0 ? CALoadType.USB :
                     string.Compare(MycaType, "YYZZ", true) == 0 ? CALoadType.NetHid :
                     string.Compare(MycaType, "IA", true) == 0 ? CALoadType.SWWT :
-                    string.Compare(MycaType, "None", true) == 0 ? CALoadType.Test : CALoadType.NetHid;
+                    string.Compare(MycaType, "None", true) == 0 ? CALoadType.Test :
+                    string.Compare(MycaType, "Ocx", true) == 0 ? CALoadType.Ocx : CALoadType.NetHid;
 
             }
             // The setter writes the enum name, so SWWT is stored as "SWWT" and not "IA", and the

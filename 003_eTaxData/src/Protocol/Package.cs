@@ -368,9 +368,12 @@ namespace eTax.Data.Protocol
 
         #region 应答
 
+        /// <summary>
+        /// 0000 和 1000 都是成功的应答（同 ActionBase.IsSuccess），其业务内容要解析
+        /// </summary>
         protected virtual bool SuccessCode(string code)
         {
-            return SuccessReturnCode == code;
+            return SuccessReturnCode == code || "1000" == code;
         }
 
         /// <summary>

@@ -4,12 +4,15 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Xml;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
+using eTax.Controller.Services;
+using eTax.Data.AppLicence;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
@@ -18,14 +21,11 @@ using eTax.Data.Project;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.RD;
 using eTax.Data.Register.ZS;
+using eTax.Data.Report.Helper;
+using eTax.Library.CA;
+using eTax.Library.IO;
 using eTax.Library.Zip;
 using Xunit;
-using Xunit.Abstractions;
-
-// The tests share the account database in the start folder, and DataTests begins with a fresh one, which works only
-// while no other test has opened it: the test classes run one at a time, in descending order of their names.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-[assembly: TestCollectionOrderer("eTax.Tests.Controller.DescendingCollectionOrderer", "eTax.Tests")]
 
 namespace eTax.Tests.Controller
 {
@@ -55,7 +55,9 @@ namespace eTax.Tests.Controller
                     Assert.True(server.Join(10000));
                     Assert.Equal(code, action.ReturnCode);
                     Assert.Equal(code != "2001", action.IsSuccess);
-                    if (code == "0000")
+                    if (code == "2001")
+                        Assert.Null(action.hxzgDj00004);
+                    else
                         Assert.Equal("测试企业", action.hxzgDj00004.nsrxxGridlb[0].nsrmc);
                 }
             }
@@ -145,6 +147,158 @@ namespace eTax.Tests.Controller
             Assert.Empty(Read<HXZGZS00377Response>(hd, "HXZG_ZS_00377").nsrwqjxxGrid);
         }
 
+        [Fact]
+        public void ThirdPartySoftwareIsAnsweredThroughThePipeAndRefusedWithoutALicence()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                Pipe.Instance.Start(form);
+                try
+                {
+                    // the client end, as a third-party program opens it; the server makes its pipes on its own thread
+                    MethodInfo createFile = typeof(Pipe).GetMethod("CreateFile", BindingFlags.NonPublic | BindingFlags.Static);
+                    IntPtr client = new IntPtr(-1);
+                    for (int i = 0; i < 50 && client == new IntPtr(-1); i++)
+                    {
+                        Thread.Sleep(100);
+                        client = (IntPtr)createFile.Invoke(null, new object[] { @"\\.\pipe\etax3sjpipe", 0xC0000000u, 0, 0, 3u, 128u, 0 });
+                    }
+                    Assert.NotEqual(new IntPtr(-1), client);
+
+                    byte[] request = XmlUtility.Serial2Binary(Proxy("eTax.SJ.Services.GetList", "310000000000011", null), sjTaxDoc.NameSpace);
+                    uint count = 0;
+                    Assert.True(Pipe.WriteFile(client, request, (uint)request.Length, ref count, 0));
+                    byte[] answer = new byte[64 * 1024];
+                    uint read = 0;
+                    Thread reader = new Thread(() => Pipe.ReadFile(client, answer, (uint)answer.Length, ref read, 0)) { IsBackground = true };
+                    reader.Start();
+                    Assert.True(reader.Join(20000));
+                    Pipe.CloseHandle(client);
+
+                    sjResponseType response = XmlUtility.DeSerializeXml(answer.Take((int)read).ToArray(), typeof(sjResponseType), sjTaxDoc.NameSpace) as sjResponseType;
+                    Assert.Equal("500", response.returnCode);
+                    Assert.Contains("许可", response.errorMessage);
+                }
+                finally
+                {
+                    Pipe.Instance.Stop();
+                }
+            }
+        }
+
+        [Fact]
+        public void ServicesListSaveEditAndDeleteTheDraftsOfThirdPartySoftware()
+        {
+            AccountDatabase.Fresh();
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "310000000000011", Name = "第三方账户", Nsrmc = "第三方企业" });
+            int id = AccountDao.Instance.GetAccountByDzsbzhh("310000000000011").Id;
+            // the registration data of the training account serves as this account's
+            foreach (string file in Directory.GetFiles(Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD")))
+                Assert.True(GotDataDao.Instance.InsertOrUpdateGotData(id, Path.GetFileNameWithoutExtension(file), File.ReadAllText(file)));
+            AccountReader.Instance.LoadGroups();
+            Account account = AccountReader.Instance.DefaultGroup.Accounts[id];
+
+            listResponseType list = (listResponseType)CallServices("GetCompanyList", Proxy("eTax.SJ.Services.GetList", "310000000000011", null));
+            companyDataType company = Assert.Single(list.CompanyList);
+            Assert.Equal("第三方企业", company.nsrmc);
+            Assert.Equal("310000000000011", company.dzbszhh);
+
+            // the account's form ZH001 (36) in the period that the package names, as the to-do list sets an approved form
+            ReportHelper form = ReportHelper.GetHelperByInteralID(id, 36);
+            form.BeginDate = new DateTime(2024, 1, 1);
+            form.EndDate = new DateTime(2024, 1, 31);
+            string xml = Path.Combine(Path.GetTempPath(), "sj" + DateTime.Now.Ticks + ".xml");
+            Assert.Equal("404", CallServices("Save", Proxy("eTax.SJ.Services.Save", "310000000000011", xml)).returnCode);
+            File.WriteAllText(xml, "<taxML xmlns=\"" + Ns + "\"></taxML>");
+            int loaded = 0;
+            EditReportDelegate load = (reportId, draftId) => { loaded = draftId; return true; };
+            eTax.Controller.Controller.Instance.OnLoadDraft += load;
+            try
+            {
+                sjResponseType saved = CallServices("Save", Proxy("eTax.SJ.Services.Save", "310000000000011", xml));
+                Assert.Equal("0", saved.returnCode);
+                DraftModel draft = Assert.Single(ReportBusinessLogic.Instance.GetDraftList(account));
+                Assert.Equal(saved.DraftId, draft.Id);
+                Assert.Equal("ZH001", draft.Sbxmdm);
+                Assert.Equal(1, draft.ErrorType);
+
+                sjResponseType edited = CallServices("Edit", Proxy("eTax.SJ.Services.Edit", "310000000000011", xml));
+                Assert.Equal("0", edited.returnCode);
+                Assert.Equal(draft.Id, Assert.Single(ReportBusinessLogic.Instance.GetDraftList(account)).Id);
+                Assert.Equal(draft.Id, loaded);
+
+                Assert.Equal("0", CallServices("Delete", Proxy("eTax.SJ.Services.Delete", "310000000000011", xml)).returnCode);
+                Assert.Empty(ReportBusinessLogic.Instance.GetDraftList(account));
+            }
+            finally
+            {
+                eTax.Controller.Controller.Instance.OnLoadDraft -= load;
+                File.Delete(xml);
+            }
+        }
+
+        [Fact]
+        public void TrainingAccountSendIsAnsweredByALocalReceipt()
+        {
+            string hd = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            byte[] shipped = File.ReadAllBytes(Path.Combine(hd, "HXZG_ZS_00377.xml"));
+            Account current = eTax.Controller.Controller.Instance.CurrentAccount;
+            try
+            {
+                AccountDatabase.Fresh();
+                AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx });
+                AccountReader.Instance.LoadGroups();
+                Account demo = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
+                Assert.True(demo.IsPeiXunAccount);
+                ReportHelper helper = ReportHelper.GetHelperByInteralID(demo.Id, 36, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+                helper.DataFileXml = "<taxML xmlns=\"" + Ns + "\"></taxML>";
+                ReportBusinessLogic.Instance.SaveReport(demo, helper, 0, 120m, null);
+                demo.SetToSendDraft = ReportBusinessLogic.Instance.GetDraftList(demo);
+                eTax.Controller.Controller.Instance.CurrentAccount = null;
+                eTax.Controller.Controller.Instance.CurrentAccount = demo;
+
+                ReportBusinessLogic.Instance.UpdateDBAfterSend("SBXH0001", "申报", 120m);
+                Assert.Empty(ReportBusinessLogic.Instance.GetDraftList(demo));
+                Assert.Equal(Status.Processing, Assert.Single(StatusDao.Instance.GetStatusByAccountId(demo.Id)).Status);
+
+                QueryResult query = new QueryResult(demo);
+                query.DoAction();
+                Assert.True(query.IsSuccess);
+                Assert.Equal("SBXH0001", Assert.Single(query.ResultList).SbSbxh);
+                StatusModel status = Assert.Single(StatusDao.Instance.GetStatusByAccountId(demo.Id));
+                Assert.Equal(Status.Success, status.Status);
+                Assert.Equal(120m, status.NonPayment);
+                Assert.Equal(status.Pzxh, Assert.Single(Read<HXZGZS00377Response>(hd, "HXZG_ZS_00377").nsrwqjxxGrid).yzpzxh);
+
+                query = new QueryResult(demo);
+                query.DoAction();
+                Assert.Empty(query.ResultList);
+            }
+            finally
+            {
+                File.WriteAllBytes(Path.Combine(hd, "HXZG_ZS_00377.xml"), shipped);
+                eTax.Controller.Controller.Instance.CurrentAccount = current;
+            }
+        }
+
+        private static sjeTax3ProxyType Proxy(string serviceId, string taxPayerId, string reportXml)
+        {
+            sjeTax3ProxyType proxy = new sjeTax3ProxyType();
+            proxy.identity = new identityType() { product = new productType() { licenceId = "L0001" }, taxPayer = new taxPayerType() { taxPayerId = taxPayerId } };
+            proxy.service = new serviceType() { serviceId = serviceId };
+            proxy.reportData = new reportDataType() { dataPackage = new[] { new dataPackageType() { reportId = "ZH001", beginDate = "2024-01-01", endDate = "2024-01-31", se = "120.00", reportXml = reportXml } } };
+            return proxy;
+        }
+
+        /// <summary>
+        /// Services' handlers behind the licence check, which refuses every request here
+        /// </summary>
+        private static sjResponseType CallServices(string name, sjeTax3ProxyType proxy)
+        {
+            MethodInfo method = typeof(Services).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(sjeTax3ProxyType) }, null);
+            return (sjResponseType)method.Invoke(Services.Instance, new object[] { proxy });
+        }
+
         private static T Read<T>(string dir, string xsdNo) where T : class
         {
             Assert.Equal(xsdNo, taxDoc.GetXsdNo(typeof(T)));
@@ -196,14 +350,6 @@ namespace eTax.Tests.Controller
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return port;
-        }
-    }
-
-    public class DescendingCollectionOrderer : ITestCollectionOrderer
-    {
-        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
-        {
-            return testCollections.OrderByDescending(c => c.DisplayName, StringComparer.Ordinal);
         }
     }
 }

@@ -10,7 +10,6 @@ using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
-using eTax.Data.Project;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.RD;
@@ -38,11 +37,9 @@ namespace eTax.Tests.Data
         [Fact]
         public void RegistrationDataIsStoredAndReadBackFromAFreshAccountDatabase()
         {
-            string file = Path.Combine(ProjectInstance.DataPath, ProjectInstance.DataBaseName);
-            if (File.Exists(file)) File.Delete(file);
+            AccountDatabase.Fresh();
 
             Assert.True(GotDataDao.Instance.InsertOrUpdateGotData(7, "HXZG_ZS_00377", UnpaidTaxXml));
-            Assert.True(File.Exists(file));
             Assert.True(GotDataDao.Instance.InsertOrUpdateGotData(7, "HXZG_ZS_00377", UnpaidTaxXml.Replace("1200.50", "99.00")));
 
             HXZGZS00377Response unpaid = RegistrationDataReader.LoadRegistrationData(7, typeof(HXZGZS00377Response), "HXZG_ZS_00377") as HXZGZS00377Response;
