@@ -10,6 +10,10 @@ namespace eTax.Controller.Action
         protected eTax.Data.Account.Account account;
         public System.DateTime EndDate;
         public eTax.Data.Protocol.Register.TaxpayerInfoData TaxpayerInfoVO;
+        /// <summary>
+        /// 页面对 TaxpayerInfoVO 的叫法
+        /// </summary>
+        public eTax.Data.Protocol.Register.TaxpayerInfoData SBNsrxxJhVO { get { return TaxpayerInfoVO; } set { TaxpayerInfoVO = value; } }
 
         public ModificationAction(eTax.Data.Account.Account account)
         {

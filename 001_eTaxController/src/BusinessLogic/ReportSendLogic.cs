@@ -426,7 +426,7 @@ namespace eTax.Controller.BusinessLogic
                 eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request requestjo = null;
                 if (reportHelper is T161001001Helper)
                 {
-                    requestjo = (reportHelper.LoadReport(zhDraft) as eTax.Data.Report.DOM.T161001.T161001).ConsumptionTaxRequest;
+                    requestjo = (reportHelper.LoadReport(zhDraft) as eTax.Data.Report.DOM.T161001.T161001).XF047;
                 }
                 // The 10618 verification is sent only when bqzykcsejsbcpy is present and
                 // bqzykcsejsb is still null.

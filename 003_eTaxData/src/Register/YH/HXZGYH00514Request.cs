@@ -20,6 +20,12 @@ namespace eTax.Data.Register.YH
         /// </summary>
         [XmlElement("YHXX")]
         public DebitAccountInfo[] DebitAccountItems;
+
+        /// <summary>
+        /// 调用处对 DebitAccountItems 的叫法
+        /// </summary>
+        [XmlIgnore]
+        public DebitAccountInfo[] yhkkxxlb { get { return DebitAccountItems; } set { DebitAccountItems = value; } }
     }
 
     /// <summary>

@@ -40,6 +40,20 @@ namespace eTax.Data.Report.DOM.T161001
         /// </summary>
         [XmlElement("CX003")]
         public eTax.Data.Protocol.T161001.HXZGSB10736Request CitSupplementRequest;
+
+        // 调用处以表单代码（即上面的元素名）称呼各表
+        [XmlIgnore]
+        public VatReturnBase ZZ005 { get { return VatDeclarationReport; } set { VatDeclarationReport = value; } }
+        [XmlIgnore]
+        public NewTaxpayerDeclarationRequest ZZ038 { get { return VatSmallTaxpayerDeclaration; } set { VatSmallTaxpayerDeclaration = value; } }
+        [XmlIgnore]
+        public eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request XF047 { get { return ConsumptionTaxRequest; } set { ConsumptionTaxRequest = value; } }
+        [XmlIgnore]
+        public HXZGSB10868Request SD003 { get { return CorporateIncomeRequest; } set { CorporateIncomeRequest = value; } }
+        [XmlIgnore]
+        public HXZGSB10109Request SD087 { get { return CorporateIncomeDetailRequest; } set { CorporateIncomeDetailRequest = value; } }
+        [XmlIgnore]
+        public eTax.Data.Protocol.T161001.HXZGSB10736Request CX003 { get { return CitSupplementRequest; } set { CitSupplementRequest = value; } }
         /// <summary>
         /// 减征政策适用主体代码
         /// </summary>   
