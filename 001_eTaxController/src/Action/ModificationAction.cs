@@ -9,7 +9,11 @@ namespace eTax.Controller.Action
         public System.DateTime BeginDate;
         protected eTax.Data.Account.Account account;
         public System.DateTime EndDate;
-        public eTax.Data.Protocol.Register.SBNsrxxJhVO TaxpayerInfoVO;
+        public eTax.Data.Protocol.Register.TaxpayerInfoData TaxpayerInfoVO;
+        /// <summary>
+        /// 页面对 TaxpayerInfoVO 的叫法
+        /// </summary>
+        public eTax.Data.Protocol.Register.TaxpayerInfoData SBNsrxxJhVO { get { return TaxpayerInfoVO; } set { TaxpayerInfoVO = value; } }
 
         public ModificationAction(eTax.Data.Account.Account account)
         {
