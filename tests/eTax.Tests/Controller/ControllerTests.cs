@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -14,8 +15,17 @@ using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Project;
+using eTax.Data.Register.DJ;
+using eTax.Data.Register.RD;
+using eTax.Data.Register.ZS;
 using eTax.Library.Zip;
 using Xunit;
+using Xunit.Abstractions;
+
+// The tests share the account database in the start folder, and DataTests begins with a fresh one, which works only
+// while no other test has opened it: the test classes run one at a time, in descending order of their names.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("eTax.Tests.Controller.DescendingCollectionOrderer", "eTax.Tests")]
 
 namespace eTax.Tests.Controller
 {
@@ -120,6 +130,27 @@ namespace eTax.Tests.Controller
             Assert.DoesNotContain(AccountReader.Instance.Groups, g => g.GroupId == groupId || g.Accounts.ContainsKey(groupAccountId));
         }
 
+        [Fact]
+        public void TrainingAccountRegistrationDataShipsReadableInTheStartFolder()
+        {
+            string hd = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            Assert.Equal(Path.Combine(System.Windows.Forms.Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "HD"), hd);
+
+            HXZGDJ00004Response taxpayer = Read<HXZGDJ00004Response>(hd, "HXZG_DJ_00004");
+            Assert.Equal(AccountReader.DemoAccountDzbszhh, Assert.Single(taxpayer.nsrxxGridlb).nsrsbh);
+            RDSfzrdxxbVO vat = Assert.Single(Read<HXZGRD00073Response>(hd, "HXZG_RD_00073").sfzrdxxGrid);
+            Assert.Equal("10101", vat.zsxmDm);
+            Assert.True(eTax.Library.Report.IsYxqValid(vat.rdyxqq, vat.rdyxqz, DateTime.Today, DateTime.Today));
+            Assert.Single(Read<HXZGZS00996Response>(hd, "HXZG_ZS_00996").sfxyxxGrid);
+            Assert.Empty(Read<HXZGZS00377Response>(hd, "HXZG_ZS_00377").nsrwqjxxGrid);
+        }
+
+        private static T Read<T>(string dir, string xsdNo) where T : class
+        {
+            Assert.Equal(xsdNo, taxDoc.GetXsdNo(typeof(T)));
+            return eTax.Library.IO.XmlUtility.DeSerialize(Path.Combine(dir, xsdNo + ".xml"), typeof(T), Ns) as T;
+        }
+
         private static Account NewAccount()
         {
             Account account = new Account();
@@ -165,6 +196,14 @@ namespace eTax.Tests.Controller
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return port;
+        }
+    }
+
+    public class DescendingCollectionOrderer : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderByDescending(c => c.DisplayName, StringComparer.Ordinal);
         }
     }
 }
