@@ -143,22 +143,22 @@ namespace eTax.TaxForm
         /// <summary>显示“增值税加计抵减声明”按钮</summary>
         public bool ShowZZSJJDJSM
         {
-            get { return userControlReportToolBarMain.IsShown("ZZSJJDJSM"); }
-            set { userControlReportToolBarMain.SetShown("ZZSJJDJSM", value); }
+            get { return userControlReportToolBarMain.IsShown(ReportToolBarOperationType.FillZZSJJDJSM); }
+            set { userControlReportToolBarMain.SetShown(ReportToolBarOperationType.FillZZSJJDJSM, value); }
         }
 
         /// <summary>显示“打印加计抵减声明”按钮</summary>
         public bool ShowZZSJJDJSMPrint
         {
-            get { return userControlReportToolBarMain.IsShown("ZZSJJDJSMPrint"); }
-            set { userControlReportToolBarMain.SetShown("ZZSJJDJSMPrint", value); }
+            get { return userControlReportToolBarMain.IsShown(ReportToolBarOperationType.PrintZZSJJDJSM); }
+            set { userControlReportToolBarMain.SetShown(ReportToolBarOperationType.PrintZZSJJDJSM, value); }
         }
 
         /// <summary>自定义4按钮的图片</summary>
         public Image ToolbarCustom4Image
         {
-            get { return userControlReportToolBarMain.GetImage("Custom4"); }
-            set { userControlReportToolBarMain.SetImage("Custom4", value); }
+            get { return userControlReportToolBarMain.GetImage(ReportToolBarOperationType.Custom4); }
+            set { userControlReportToolBarMain.SetImage(ReportToolBarOperationType.Custom4, value); }
         }
 
         /// <summary>数据已修改或尚未保存为草稿，申报前需先保存</summary>
@@ -849,36 +849,51 @@ namespace eTax.TaxForm
                 OnBackBtnClicked(this, EventArgs.Empty);
         }
 
-        private void ToolBar_OnButtonClicked(string name)
+        private void ToolBar_OnButtonClicked(ReportToolBarOperationType operation)
         {
-            switch (name)
+            switch (operation)
             {
-                case "Back": Back(); break;
-                case "Save": Save(false); break;
-                case "Check":
+                case ReportToolBarOperationType.Back: Back(); break;
+                case ReportToolBarOperationType.Save: Save(false); break;
+                case ReportToolBarOperationType.Check:
                     Check();
                     if (reportErrorList.ErrorCount == 0 && reportErrorList.WarningCount == 0)
                         ShowResultForm(this, "审核通过！");
                     break;
-                case "Print": if (currentReturn != null) currentReturn.PrintPreview(); break;
-                case "Delete": if (currentReturn != null) currentReturn.Delete(); break;
-                case "ImportXml": ImportXml(); break;
-                case "ImportExcel": ImportExcel(); break;
-                case "ExportXml": ExportXml(); break;
-                case "ExportExcel": ExportExcel(); break;
-                case "Refresh": RefreshRegistrationData(); break;
-                case "Search": Search(); break;
-                case "Custom4": Custom4(); break;
-                case "Custom5": SZJK(); break;
-                case "LastPeriod": ShowLastPeriodData(); break;
-                case "ZZSJJDJSM": FillZZSJJDJSM(); break;
-                case "ZZSJJDJSMPrint": PrintZZSJJDJSM(); break;
-                case "ZZJYTYSB": ShowZzjytysbXxCj(); break;
-                case "QTZTRY": ShowQtzdryXxCj(); break;
-                case "YBJC": YBJC(); break;
-                case "Commit": Commit(); break;
+                case ReportToolBarOperationType.PrintView: if (currentReturn != null) currentReturn.PrintPreview(); break;
+                case ReportToolBarOperationType.Print: if (currentReturn != null) currentReturn.Print(); break;
+                case ReportToolBarOperationType.SaveAsPdf: SaveAsPdf(); break;
+                case ReportToolBarOperationType.DeleteRow: if (currentReturn != null) currentReturn.Delete(); break;
+                case ReportToolBarOperationType.BDXZ: OnBDXZ(); break;
+                case ReportToolBarOperationType.ImportXML: ImportXml(); break;
+                case ReportToolBarOperationType.ImportExcel: ImportExcel(); break;
+                case ReportToolBarOperationType.ExportXML: ExportXml(); break;
+                case ReportToolBarOperationType.ExportExcel: ExportExcel(); break;
+                case ReportToolBarOperationType.Refresh: RefreshRegistrationData(); break;
+                case ReportToolBarOperationType.Search: Search(); break;
+                case ReportToolBarOperationType.QCSJ: ShowLastPeriodData(); break;
+                case ReportToolBarOperationType.Custom4: Custom4(); break;
+                case ReportToolBarOperationType.SZJK: SZJK(); break;
+                case ReportToolBarOperationType.FillZZSJJDJSM: FillZZSJJDJSM(); break;
+                case ReportToolBarOperationType.PrintZZSJJDJSM: PrintZZSJJDJSM(); break;
+                case ReportToolBarOperationType.ZzjytysbXxCj: ShowZzjytysbXxCj(); break;
+                case ReportToolBarOperationType.QtzdryXxCj: ShowQtzdryXxCj(); break;
+                case ReportToolBarOperationType.YBJC: YBJC(); break;
+                case ReportToolBarOperationType.Commit: Commit(); break;
             }
             UpdateToolBar();
+        }
+
+        /// <summary>把当前表单另存为PDF文件</summary>
+        private void SaveAsPdf()
+        {
+            if (currentReturn == null)
+                return;
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "PDF 文件 (*.pdf)|*.pdf";
+            dialog.FileName = helper.GetReturnTitle(currentReturn.ID) + ".pdf";
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+                System.IO.File.WriteAllBytes(dialog.FileName, currentReturn.ExportToPDF());
         }
 
         /// <summary>按报表的设置刷新工具栏</summary>
@@ -886,25 +901,28 @@ namespace eTax.TaxForm
         {
             UserControlReportToolBar bar = userControlReportToolBarMain;
             bool edit = !ShowPDF;
-            bar.SetShown("Save", ShowToolbarSave);
-            bar.SetShown("Check", edit);
-            bar.SetShown("Print", edit && currentReturn != null);
-            bar.SetShown("Delete", edit && ShowToolbarDelete);
-            bar.SetEnabled("Delete", currentReturn != null && !currentReturn.DisableDeleteGridRow);
-            bar.SetShown("ImportXml", edit && IsOverridden("ImportXml"));
-            bar.SetShown("ImportExcel", edit && currentReturn != null && currentReturn.ImportExcelMenuIsEnable && IsReturnOverridden("Import_Excel_Data"));
-            bar.SetShown("ExportXml", ShowExportXml);
-            bar.SetShown("ExportExcel", ShowExportExcel);
-            bar.SetShown("Refresh", edit && ShowRefresh);
-            bar.SetCaption("Refresh", RefreshMenuCaption);
-            bar.SetShown("Search", ShowToolbarSearch);
-            bar.SetShown("Custom4", ShowToolbarCustom4);
-            bar.SetCaption("Custom4", ToolbarCustom4Caption);
-            bar.SetShown("Custom5", ShowToolbarCustom5);
-            bar.SetCaption("Custom5", ToolbarCustom5Caption);
+            bar.SetShown(ReportToolBarOperationType.Save, ShowToolbarSave);
+            bar.SetShown(ReportToolBarOperationType.Check, edit);
+            bar.SetShown(ReportToolBarOperationType.PrintView, edit && currentReturn != null);
+            bar.SetShown(ReportToolBarOperationType.Print, edit && currentReturn != null);
+            bar.SetShown(ReportToolBarOperationType.SaveAsPdf, edit && currentReturn != null);
+            bar.SetShown(ReportToolBarOperationType.BDXZ, userControlReturnList1.ReportSelectIsEnable);
+            bar.SetShown(ReportToolBarOperationType.DeleteRow, edit && ShowToolbarDelete);
+            bar.SetEnabled(ReportToolBarOperationType.DeleteRow, currentReturn != null && !currentReturn.DisableDeleteGridRow);
+            bar.SetShown(ReportToolBarOperationType.ImportXML, edit && (IsOverridden("ImportXml") || (currentReturn != null && IsReturnOverridden("ImportXml"))));
+            bar.SetShown(ReportToolBarOperationType.ImportExcel, edit && currentReturn != null && currentReturn.ImportExcelMenuIsEnable && IsReturnOverridden("Import_Excel_Data"));
+            bar.SetShown(ReportToolBarOperationType.ExportXML, ShowExportXml);
+            bar.SetShown(ReportToolBarOperationType.ExportExcel, ShowExportExcel);
+            bar.SetShown(ReportToolBarOperationType.Refresh, edit && ShowRefresh);
+            bar.SetCaption(ReportToolBarOperationType.Refresh, RefreshMenuCaption);
+            bar.SetShown(ReportToolBarOperationType.Search, ShowToolbarSearch);
+            bar.SetShown(ReportToolBarOperationType.Custom4, ShowToolbarCustom4);
+            bar.SetCaption(ReportToolBarOperationType.Custom4, ToolbarCustom4Caption);
+            bar.SetShown(ReportToolBarOperationType.SZJK, ShowToolbarCustom5);
+            bar.SetCaption(ReportToolBarOperationType.SZJK, ToolbarCustom5Caption);
             List<Type> lastPeriod = lastPeriodTypeList;
-            bar.SetShown("LastPeriod", lastPeriod != null && lastPeriod.Count > 0);
-            bar.SetShown("YBJC", edit && IsOverridden("YBJC"));
+            bar.SetShown(ReportToolBarOperationType.QCSJ, lastPeriod != null && lastPeriod.Count > 0);
+            bar.SetShown(ReportToolBarOperationType.YBJC, edit && IsOverridden("YBJC"));
         }
 
         /// <summary>报表类是否重写了该方法</summary>

@@ -9,15 +9,15 @@ namespace eTax.TaxForm
     /// </summary>
     public class UserControlReportToolBar : UserControl
     {
-        public delegate void ButtonClickedHandler(string name);
+        internal delegate void ButtonClickedHandler(ReportToolBarOperationType operation);
 
         /// <summary>点击按钮</summary>
-        public event ButtonClickedHandler OnButtonClicked;
+        internal event ButtonClickedHandler OnButtonClicked;
 
         private readonly ToolStrip toolStrip = new ToolStrip();
         private readonly ToolStripLabel labelBalanceDue = new ToolStripLabel();
-        private readonly Dictionary<string, ToolStripButton> buttons = new Dictionary<string, ToolStripButton>();
-        private readonly Dictionary<string, bool> shown = new Dictionary<string, bool>();
+        private readonly Dictionary<ReportToolBarOperationType, ToolStripButton> buttons = new Dictionary<ReportToolBarOperationType, ToolStripButton>();
+        private readonly Dictionary<ReportToolBarOperationType, bool> shown = new Dictionary<ReportToolBarOperationType, bool>();
 
         public UserControlReportToolBar()
         {
@@ -25,26 +25,29 @@ namespace eTax.TaxForm
             toolStrip.GripStyle = ToolStripGripStyle.Hidden;
             toolStrip.BackColor = Color.FromArgb(241, 247, 255);
             toolStrip.Font = new Font("微软雅黑", 13F, FontStyle.Regular, GraphicsUnit.Pixel);
-            AddButton("Back", "返回", true);
-            AddButton("Save", "保存", true);
-            AddButton("Check", "审核", true);
-            AddButton("Print", "打印", true);
-            AddButton("Delete", "删除行", false);
-            AddButton("ImportXml", "导入XML", false);
-            AddButton("ImportExcel", "导入Excel", false);
-            AddButton("ExportXml", "导出XML", false);
-            AddButton("ExportExcel", "导出Excel", false);
-            AddButton("Refresh", "刷新", false);
-            AddButton("Search", "查询", false);
-            AddButton("LastPeriod", "期初数据", false);
-            AddButton("Custom4", string.Empty, false);
-            AddButton("Custom5", string.Empty, false);
-            AddButton("ZZSJJDJSM", "加计抵减声明", false);
-            AddButton("ZZSJJDJSMPrint", "打印加计抵减声明", false);
-            AddButton("ZZJYTYSB", "退役士兵采集", false);
-            AddButton("QTZTRY", "重点群体人员采集", false);
-            AddButton("YBJC", "一表集成", false);
-            AddButton("Commit", "申报", false);
+            AddButton(ReportToolBarOperationType.Back, "返回", true);
+            AddButton(ReportToolBarOperationType.Save, "保存", true);
+            AddButton(ReportToolBarOperationType.Check, "审核", true);
+            AddButton(ReportToolBarOperationType.PrintView, "打印预览", true);
+            AddButton(ReportToolBarOperationType.Print, "打印", true);
+            AddButton(ReportToolBarOperationType.SaveAsPdf, "另存为PDF", true);
+            AddButton(ReportToolBarOperationType.DeleteRow, "删除行", false);
+            AddButton(ReportToolBarOperationType.BDXZ, "表单选择", false);
+            AddButton(ReportToolBarOperationType.ImportXML, "导入XML", false);
+            AddButton(ReportToolBarOperationType.ImportExcel, "导入Excel", false);
+            AddButton(ReportToolBarOperationType.ExportXML, "导出XML", false);
+            AddButton(ReportToolBarOperationType.ExportExcel, "导出Excel", false);
+            AddButton(ReportToolBarOperationType.Refresh, "刷新", false);
+            AddButton(ReportToolBarOperationType.Search, "查询", false);
+            AddButton(ReportToolBarOperationType.QCSJ, "期初数据", false);
+            AddButton(ReportToolBarOperationType.Custom4, string.Empty, false);
+            AddButton(ReportToolBarOperationType.SZJK, string.Empty, false);
+            AddButton(ReportToolBarOperationType.FillZZSJJDJSM, "加计抵减声明", false);
+            AddButton(ReportToolBarOperationType.PrintZZSJJDJSM, "打印加计抵减声明", false);
+            AddButton(ReportToolBarOperationType.ZzjytysbXxCj, "退役士兵采集", false);
+            AddButton(ReportToolBarOperationType.QtzdryXxCj, "重点群体人员采集", false);
+            AddButton(ReportToolBarOperationType.YBJC, "辅助审计", false);
+            AddButton(ReportToolBarOperationType.Commit, "申报", false);
             labelBalanceDue.Alignment = ToolStripItemAlignment.Right;
             labelBalanceDue.ForeColor = Color.FromArgb(220, 60, 40);
             toolStrip.Items.Add(labelBalanceDue);
@@ -52,10 +55,10 @@ namespace eTax.TaxForm
             Height = 34;
         }
 
-        private void AddButton(string name, string caption, bool visible)
+        private void AddButton(ReportToolBarOperationType name, string caption, bool visible)
         {
             ToolStripButton button = new ToolStripButton(caption);
-            button.Name = name;
+            button.Name = name.ToString();
             button.Visible = visible;
             button.Click += delegate
             {
@@ -68,33 +71,33 @@ namespace eTax.TaxForm
         }
 
         /// <summary>按钮是否显示（与工具栏本身是否可见无关）</summary>
-        public bool IsShown(string name)
+        internal bool IsShown(ReportToolBarOperationType name)
         {
             return shown[name];
         }
 
-        public void SetShown(string name, bool value)
+        internal void SetShown(ReportToolBarOperationType name, bool value)
         {
             shown[name] = value;
             buttons[name].Visible = value;
         }
 
-        public void SetEnabled(string name, bool value)
+        internal void SetEnabled(ReportToolBarOperationType name, bool value)
         {
             buttons[name].Enabled = value;
         }
 
-        public void SetCaption(string name, string caption)
+        internal void SetCaption(ReportToolBarOperationType name, string caption)
         {
             buttons[name].Text = caption;
         }
 
-        public Image GetImage(string name)
+        internal Image GetImage(ReportToolBarOperationType name)
         {
             return buttons[name].Image;
         }
 
-        public void SetImage(string name, Image image)
+        internal void SetImage(ReportToolBarOperationType name, Image image)
         {
             buttons[name].Image = image;
         }
@@ -109,42 +112,42 @@ namespace eTax.TaxForm
         /// <summary>“申报”按钮改为发票数据比对</summary>
         public void setCommitText()
         {
-            SetCaption("Commit", "发票数据");
+            SetCaption(ReportToolBarOperationType.Commit, "发票数据");
         }
 
         /// <summary>显示“申报”按钮</summary>
         public bool ShowToolbarCommit
         {
-            get { return IsShown("Commit"); }
-            set { SetShown("Commit", value); }
+            get { return IsShown(ReportToolBarOperationType.Commit); }
+            set { SetShown(ReportToolBarOperationType.Commit, value); }
         }
 
         /// <summary>显示“退役士兵采集”按钮</summary>
         public bool ShowToolbarZZJYTYSB
         {
-            get { return IsShown("ZZJYTYSB"); }
-            set { SetShown("ZZJYTYSB", value); }
+            get { return IsShown(ReportToolBarOperationType.ZzjytysbXxCj); }
+            set { SetShown(ReportToolBarOperationType.ZzjytysbXxCj, value); }
         }
 
         /// <summary>显示“重点群体人员采集”按钮</summary>
         public bool ShowToolbarQTZTRY
         {
-            get { return IsShown("QTZTRY"); }
-            set { SetShown("QTZTRY", value); }
+            get { return IsShown(ReportToolBarOperationType.QtzdryXxCj); }
+            set { SetShown(ReportToolBarOperationType.QtzdryXxCj, value); }
         }
 
         /// <summary>“退役士兵采集”按钮的标题</summary>
         public string ButtonTysbCation
         {
-            get { return buttons["ZZJYTYSB"].Text; }
-            set { buttons["ZZJYTYSB"].Text = value; }
+            get { return buttons[ReportToolBarOperationType.ZzjytysbXxCj].Text; }
+            set { buttons[ReportToolBarOperationType.ZzjytysbXxCj].Text = value; }
         }
 
         /// <summary>“重点群体人员采集”按钮的标题</summary>
         public string ButtonQtzdryCation
         {
-            get { return buttons["QTZTRY"].Text; }
-            set { buttons["QTZTRY"].Text = value; }
+            get { return buttons[ReportToolBarOperationType.QtzdryXxCj].Text; }
+            set { buttons[ReportToolBarOperationType.QtzdryXxCj].Text = value; }
         }
     }
 }

@@ -163,7 +163,11 @@ namespace eTax.TaxForm
         /// <summary>
         /// 其他资金来源人员信息
         /// </summary>
-        QtzdryXxCj = 31
+        QtzdryXxCj = 31,
+        /// <summary>
+        /// 报表自定义的按钮（标题由报表给出）
+        /// </summary>
+        Custom4 = 32
     }
 
     /// <summary>
