@@ -3,8 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using eTax.Data.Register.ZS;
-using eTax.Data.Protocol;
-using eTax.Controller;
+using eTax.Data.Register.YH;
 
 namespace eTax.UIControl.CommunalControl
 {
@@ -23,7 +22,7 @@ namespace eTax.UIControl.CommunalControl
         }
 
         /// <param name="yhkkxx">银行当前的扣款时段，为空则不显示</param>
-        public UserControlSfxy(SfxyxxItem sfxyxx, YhkkxxInfo yhkkxx)
+        public UserControlSfxy(SfxyxxItem sfxyxx, DebitAccountInfo yhkkxx)
         {
             InitializeComponent();
             _sfxyxx = sfxyxx;

@@ -13,6 +13,8 @@ using eTax.Data.Protocol;
 using eTax.Data.DbDataModel;
 using eTax.Controller.Action;
 using eTax.Data.Register.ZS;
+using YhkksjGrid = eTax.Data.Register.YH.DebitAccountGrid;
+using YhkkxxInfo = eTax.Data.Register.YH.DebitAccountInfo;
 using eTax.Data.Register.YH;
 
 namespace eTax.UIControl.JkHome

@@ -278,7 +278,7 @@ namespace eTax.UIControl.Receive
             {
                 // This option may be picked only once the filing period is over. Inside the
                 // period, selection is refused with Message3.
-                bool isInSbq = PeriodCalendarManager.NowIsInPeriod("BDA0610606", Report.toDateTime(ZzsQmldtsInfo.PeriodStart), Report.toDateTime(ZzsQmldtsInfo.PeriodEnd));
+                bool isInSbq = PeriodCalendarManager.NowIsInPeriod("BDA0610606", Report.toDateTime(ZzsQmldtsInfo.ssqq), Report.toDateTime(ZzsQmldtsInfo.ssqz));
 
                 if (isInSbq)
                 {
@@ -379,7 +379,7 @@ namespace eTax.UIControl.Receive
         /// <summary>  
         /// 获取或设置期末留抵退税信息  
         /// </summary>  
-        public VatRefundInfo ZzsQmldtsInfo { get; set; }
+        public FhZzsQmldtsInfo ZzsQmldtsInfo { get; set; }
 
 
         private void FormZZSQMLDTS_FormClosing(object sender, FormClosingEventArgs e)
@@ -405,7 +405,7 @@ namespace eTax.UIControl.Receive
             {
                 // "Apply now" is accepted only inside the filing period. Otherwise the selection
                 // is reset and the reason tree is left as it was.
-                bool isInSbq = PeriodCalendarManager.NowIsInPeriod("BDA0610606", Report.toDateTime(ZzsQmldtsInfo.PeriodStart), Report.toDateTime(ZzsQmldtsInfo.PeriodEnd));
+                bool isInSbq = PeriodCalendarManager.NowIsInPeriod("BDA0610606", Report.toDateTime(ZzsQmldtsInfo.ssqq), Report.toDateTime(ZzsQmldtsInfo.ssqz));
 
                 if (!isInSbq)
                 {
@@ -538,7 +538,7 @@ namespace eTax.UIControl.Receive
                 // taxpayer info.
                 if (_sb11078Response.ldtsyycjqrdVO != null)
                 {
-                    bool isInSbq = PeriodCalendarManager.NowIsInPeriod("BDA0610606", Report.toDateTime(ZzsQmldtsInfo.PeriodStart), Report.toDateTime(ZzsQmldtsInfo.PeriodEnd));
+                    bool isInSbq = PeriodCalendarManager.NowIsInPeriod("BDA0610606", Report.toDateTime(ZzsQmldtsInfo.ssqq), Report.toDateTime(ZzsQmldtsInfo.ssqz));
                     // A saved reason is restored unless it is "0100" and the filing period is
                     // over. A legacy "1" passes this check, becomes "0100" below, and is then
                     // reset by the selection handler with Message4.
@@ -622,8 +622,8 @@ namespace eTax.UIControl.Receive
             QueryLdtsyycjqrdVO vo = new QueryLdtsyycjqrdVO();
             vo.djxh = _account.RegistedID;
             vo.nsrsbh = _account.TaxPayerInfo.nsrsbh;
-            vo.skssqq = ZzsQmldtsInfo.PeriodStart;
-            vo.skssqz = ZzsQmldtsInfo.PeriodEnd;
+            vo.skssqq = ZzsQmldtsInfo.ssqq;
+            vo.skssqz = ZzsQmldtsInfo.ssqz;
             //get initdata
             QueryLdtsyycjqrd action = new QueryLdtsyycjqrd(_account);
             action.DoAction(vo);
@@ -665,7 +665,7 @@ namespace eTax.UIControl.Receive
             // The uuid is set only when a saved record was loaded. Otherwise it keeps its default.
             if (_sb11078Response != null && _sb11078Response.ldtsyycjqrdVO != null)
                 vo.uuid = _sb11078Response.ldtsyycjqrdVO.uuid;
-            vo.sbuuid = ZzsQmldtsInfo.DeclarationUuid;
+            vo.sbuuid = ZzsQmldtsInfo.sbuuid;
             vo.djxh = _account.RegistedID;
             vo.nsrsbh = _account.TaxPayerInfo.nsrsbh;
             vo.nsrmc = _account.TaxPayerInfo.nsrmc;
@@ -675,8 +675,8 @@ namespace eTax.UIControl.Receive
                 vo.yyxx = comboBoxYyxx.SelectedValue.ToString();
             // Invariant culture keeps the yyyy-MM-dd digits independent of the user's locale.
             vo.tbrq = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
-            vo.skssqq = ZzsQmldtsInfo.PeriodStart;
-            vo.skssqz = ZzsQmldtsInfo.PeriodEnd;
+            vo.skssqq = ZzsQmldtsInfo.ssqq;
+            vo.skssqz = ZzsQmldtsInfo.ssqz;
             //主管国税机关
             vo.zgswjg = _account.TaxPayerInfo.zgswjDm;
             //主管税务所（分局）
@@ -743,9 +743,9 @@ namespace eTax.UIControl.Receive
         {
             LdtsyycjqrdVO vo = e.Argument as LdtsyycjqrdVO;
             //整改保存
-            if ("Y".Equals(ZzsQmldtsInfo.CorrectionFlag) || (_sb11078Response != null && _sb11078Response.ldtsyycjqrdVO != null && string.IsNullOrEmpty(_sb11078Response.ldtsyycjqrdVO.yyxx)))
+            if ("Y".Equals(ZzsQmldtsInfo.gzsbbz) || (_sb11078Response != null && _sb11078Response.ldtsyycjqrdVO != null && string.IsNullOrEmpty(_sb11078Response.ldtsyycjqrdVO.yyxx)))
             {
-                SaveQmldtsXzResult yysblxxAction = new SaveQmldtsXzResult(_account, ZzsQmldtsInfo.DeclarationSerial, ZzsQmldtsInfo.DeclarationUuid, ZzsQmldtsInfo.PeriodStart, ZzsQmldtsInfo.PeriodEnd, "Y", string.Empty, ZzsQmldtsInfo.FeedbackResult, ZzsQmldtsInfo.FeedbackTime.ToString("yyy-MM-dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo), vo.yyxx, vo.zbsqtsyy, Data.Project.ProjectInstance.Instance.Now.ToString("yyy-MM-dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo), vo.qtyy, vo.lxr, vo.lxfs, vo.tbr);
+                SaveQmldtsXzResult yysblxxAction = new SaveQmldtsXzResult(_account, ZzsQmldtsInfo.sbxh, ZzsQmldtsInfo.sbuuid, ZzsQmldtsInfo.ssqq, ZzsQmldtsInfo.ssqz, "Y", string.Empty, ZzsQmldtsInfo.fkjg, ZzsQmldtsInfo.fksj.ToString("yyy-MM-dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo), vo.yyxx, vo.zbsqtsyy, Data.Project.ProjectInstance.Instance.Now.ToString("yyy-MM-dd HH:mm:ss", DateTimeFormatInfo.InvariantInfo), vo.qtyy, vo.lxr, vo.lxfs, vo.tbr);
 
                 yysblxxAction.DoAction();
                 if (!yysblxxAction.IsSuccess)

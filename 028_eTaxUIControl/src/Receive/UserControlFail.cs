@@ -227,7 +227,7 @@ namespace eTax.UIControl.Receive
                             // before the annual-settlement form.
                             if (QueryResult.ZZSQMLDTSList.FindAll(q => q.accountid == account.Id).Count > 0)
                             {
-                                foreach (eTax.Controller.Action.VatRefundInfo zzsQmldts in QueryResult.ZZSQMLDTSList)
+                                foreach (eTax.Controller.Action.FhZzsQmldtsInfo zzsQmldts in QueryResult.ZZSQMLDTSList)
                                 {
                                     eTax.UIControl.FormLdtsyycjqrd fm = new eTax.UIControl.FormLdtsyycjqrd(account);
                                     fm.ZzsQmldtsInfo = zzsQmldts;
