@@ -98,7 +98,7 @@ namespace eTax.TaxForm
         public bool SuspendCalculation = false;
         public bool LoadLastPeriod = false;
         public string commitResult = "";
-        private System.ComponentModel.IContainer components = null;
+        protected System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// The logging switch is static and shared by every form. MediatorLogString holds text
