@@ -73,7 +73,7 @@ namespace eTax.TaxForm
         /// <summary>
         /// 纳税人的减免审批结果中，代码和征收项目相符、期限与所属期相交的一条
         /// </summary>
-        public eTax.Data.Register.YH.JmsspjgItem GetDeductionInfo(string code, DateTime beginDate, DateTime endDate)
+        public eTax.Data.Register.YH.YHJmsspjgVO GetDeductionInfo(string code, DateTime beginDate, DateTime endDate)
         {
             return helper.CurrentAccount.Deductions.Find(r =>
                 r.ssjmxzhzDm == code

@@ -688,6 +688,14 @@ namespace eTax.Data.Account
         }
 
 
+        /// <summary>
+        /// 是否单独申报附加税（费）：产教融合名单企业，名单记录当前有效
+        /// </summary>
+        public bool IsDdsbfjs
+        {
+            get { return HasValidDdsbfjsRecord; }
+        }
+
         public bool HasValidDdsbfjsRecord
         {
             get
@@ -1375,8 +1383,8 @@ namespace eTax.Data.Account
         #endregion
 
         #region =====================优惠信息================================
-        List<JmsspjgItem> deductions = null;
-        public List<JmsspjgItem> Deductions
+        List<YHJmsspjgVO> deductions = null;
+        public List<YHJmsspjgVO> Deductions
         {
             get
             {

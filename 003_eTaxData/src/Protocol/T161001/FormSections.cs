@@ -8,6 +8,8 @@ namespace eTax.Data.Protocol.T161001
 
     public class HXZGSB10735Response
     {
+        [System.Xml.Serialization.XmlArray("sbxxGrid"), System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public System.Collections.Generic.List<sbxxGridlbVO> sbxxGrid = new System.Collections.Generic.List<sbxxGridlbVO>();
     }
 
     public class SbCxstysbSlxx
@@ -29,11 +31,14 @@ namespace eTax.Data.Protocol.T161001
 
     public class sbxxGridlbVO
     {
+        public string zsxmDm;
     }
 
     public class HXZGSB10736Request
     {
         public CxstysbnsrxxVO cxstysbnsrxx;
+        [System.Xml.Serialization.XmlArray("sbxxGrid"), System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public System.Collections.Generic.List<sbxxGridlbVO> sbxxGrid;
     }
 
     public class CxstysbnsrxxVO

@@ -2,7 +2,7 @@ namespace eTax.Data.Register.SB
 {
     /// <summary>
     /// This is the relief row shared by the jmxxGrid arrays. It matches the first twenty fields of
-    /// JmsspjgItem.
+    /// YHJmsspjgVO.
     /// </summary>
     public class JmxxPlanItem
     {

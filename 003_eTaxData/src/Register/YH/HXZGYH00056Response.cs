@@ -17,14 +17,14 @@ namespace eTax.Data.Register.YH
         /// </summary>
         [XmlArray("jmsspjgGrid")]
         [XmlArrayItem("jmsspjgGridlb")]
-        public List<JmsspjgItem> jmsspjgGrid;
+        public List<YHJmsspjgVO> jmsspjgGrid;
     }
 
     /// <summary>
     /// This is one relief record. jmqxq and jmqxz hold the relief start and end as unparsed
     /// strings.
     /// </summary>
-    public class JmsspjgItem
+    public class YHJmsspjgVO
     {
         public string yhpzuuid;
         public string djxh;

@@ -33,7 +33,15 @@ namespace eTax.Data.Report.Helper
         Issue,
         Twelve,
         TiDiao,
-        Warning
+        Warning,
+        /// <summary>
+        /// 申报表清单：清单中各表之间多留 12 像素
+        /// </summary>
+        RETURNLIST,
+        /// <summary>
+        /// 附表：表单代码取后三位
+        /// </summary>
+        ReturnAttached
     }
 
     /// <summary>

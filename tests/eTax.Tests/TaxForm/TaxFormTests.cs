@@ -1,4 +1,3 @@
-// Not yet compiled: rename to TaxFormTests.cs once 008_eTaxTaxForm is in the build (it waits for eTax.Data names, see issue 9's report).
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
