@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Library.CA;
+using eTax.Data.DbDataModel;
 using eTax.Library.UIControls;
 
 namespace eTax.UIControl

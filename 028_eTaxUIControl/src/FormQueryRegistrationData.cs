@@ -114,7 +114,7 @@ namespace eTax.UIControl
                         // This flag is true only while the registration update runs. It is cleared
                         // on the UI thread once the result is shown.
                         _account.NeedWriteFileWhenHDGXDone = true;
-                        AccountBusinessLogic.Instance.UpdateAccountRegistrationData(_account, ref updateRegistrationNum, ref unUpdateRegistrationNum);
+                        AccountBusinessLogic.Instance.UpdateAccountRegistrationData(_account, out updateRegistrationNum, out unUpdateRegistrationNum);
                         // The "not updated" count shown to the user is replaced here by the number
                         // of entries in sbqxList, or 0 when the list is null.
                         unUpdateRegistrationNum = sbqxList != null ? sbqxList.Count : 0;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;  
 using eTax.Data.Account;
-using eTax.Data.SQLiteWrapper;
 using eTax.UIControl.Home; 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository; 

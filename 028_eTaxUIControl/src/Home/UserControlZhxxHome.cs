@@ -600,7 +600,7 @@ namespace eTax.UIControl.Home
                         // this refresh. The completed handler passes updateRegistrationNum on to
                         // the result dialog.
                         updateRegistrationNum = unUpdateRegistrationNum = 0;
-                        AccountBusinessLogic.Instance.UpdateAccountRegistrationData(_currentAccount, ref updateRegistrationNum, ref unUpdateRegistrationNum);
+                        AccountBusinessLogic.Instance.UpdateAccountRegistrationData(_currentAccount, out updateRegistrationNum, out unUpdateRegistrationNum);
 
                         // An empty list leaves Result null, so the completed handler treats the
                         // run as a success with no list to show.

@@ -16,6 +16,7 @@ using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Library.IO;
 using eTax.Library.UIControls;
+using Form = System.Windows.Forms.Form;
 
 
 namespace eTax.UIControl.JkHome

@@ -229,7 +229,7 @@ namespace eTax.UIControl.Receive
                             {
                                 foreach (eTax.Controller.Action.FhZzsQmldtsInfo zzsQmldts in QueryResult.ZZSQMLDTSList)
                                 {
-                                    eTax.UIControl.FormLdtsyycjqrd fm = new eTax.UIControl.FormLdtsyycjqrd(account);
+                                    FormLdtsyycjqrd fm = new FormLdtsyycjqrd(account);
                                     fm.ZzsQmldtsInfo = zzsQmldts;
                                     fm.ShowDialog(this.FindForm());
                                 }
@@ -237,7 +237,7 @@ namespace eTax.UIControl.Receive
 
                             if (hasHsqjTsxx)
                             {
-                                UIControl.FormHsqjTssq form1 = new UIControl.FormHsqjTssq(account, QueryHSQJKtsxx.ResponseXml, true);
+                                FormHsqjTssq form1 = new FormHsqjTssq(account, QueryHSQJKtsxx.ResponseXml, true);
                                 form1.Owner = this.FindForm();
                                 form1.ShowDialog();
                             }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
-using eTax.Data.Message;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.DbDataModel;

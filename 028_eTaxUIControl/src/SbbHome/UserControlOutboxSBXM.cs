@@ -13,6 +13,7 @@ using eTax.Library.UIControls;
 using eTax.Data;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Project;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.SbbHome
 {

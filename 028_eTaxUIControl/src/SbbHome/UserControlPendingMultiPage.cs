@@ -15,7 +15,6 @@ using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper.T961015;
-using eTax.Enums;
 using eTax.Library.UIControls;
 using eTax.UIControl.ReportForms;
 using eTax.UIControl.SbzfHome;

@@ -860,7 +860,7 @@ namespace eTax.UIControl.SbbHome
             {
                 int errorSaveCount = 0;
                 int newCount = 0;
-                AccountBusinessLogic.Instance.UpdateAccountRegistrationData(this._account, ref errorSaveCount, ref newCount);
+                AccountBusinessLogic.Instance.UpdateAccountRegistrationData(this._account, out errorSaveCount, out newCount);
 
                 if (lastPeriodDataList.Count > 0)
                 {

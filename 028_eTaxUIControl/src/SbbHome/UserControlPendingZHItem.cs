@@ -11,7 +11,6 @@ using eTax.Controller.BusinessLogic;
 using System.IO.Compression;
 using eTax.Data.Project;
 using eTax.Data.Report;
-using eTax.Data.Message;
 using eTax.UIControl.SbbHome;
 using eTax.UIControl.SbzfHome;
 

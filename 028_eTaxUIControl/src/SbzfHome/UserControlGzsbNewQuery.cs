@@ -29,6 +29,7 @@ using eTax.Data.Report.Helper.T961015;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Project;
 using eTax.Data.Report.Helper.T161001;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.SbzfHome
 {

@@ -22,6 +22,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.SbzfHome
 {

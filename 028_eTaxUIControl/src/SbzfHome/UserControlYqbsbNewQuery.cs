@@ -19,6 +19,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using eTax.UIControl.Home;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl.SbzfHome
 {

@@ -157,7 +157,7 @@ namespace eTax.UIControl.TaxAgency
             {
                 int updatedInfoNum = 0;
                 int unupdatedInfoNum = 0;
-                AccountBusinessLogic.Instance.UpdateAccountRegistrationData(updatingAccount, ref updatedInfoNum, ref unupdatedInfoNum);
+                AccountBusinessLogic.Instance.UpdateAccountRegistrationData(updatingAccount, out updatedInfoNum, out unupdatedInfoNum);
                 // This replaces the count returned through ref with the number of failed queries
                 // from the worker run. A null list gives 0.
                 unupdatedInfoNum = listFailedQuery != null ? listFailedQuery.Count : 0;     //未更新的
