@@ -19,6 +19,7 @@ using eTax.Library.UIControls;
 using eTax.UIControl.ReportForms;
 using eTax.UIControl.SbzfHome;
 using Timer = System.Windows.Forms.Timer;
+using eTax.Data.Report.Helper.T861015;
 
 namespace eTax.UIControl.SbbHome
 {
