@@ -458,7 +458,7 @@ namespace eTax.UIControl.SbzfHome
             var ssqz = (DateTime)dr["EndDate"];
             var sbrq = (DateTime)dr["SBRQ"];
             var mid = (int)dr["MODIFICATIONID"];
-            SBNsrxxJhVO sbNsrxxJhVO = new SBNsrxxJhVO();
+            TaxpayerInfoData sbNsrxxJhVO = new TaxpayerInfoData();
             sbNsrxxJhVO.djxh = this.currentAccount.RegistedID;
             sbNsrxxJhVO.pzxh = dr["YZPZXH"] as string;
             sbNsrxxJhVO.skssqq = ssqs.ToString("yyyy-MM-dd");

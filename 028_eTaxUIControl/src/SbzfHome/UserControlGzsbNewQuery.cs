@@ -969,7 +969,7 @@ namespace eTax.UIControl.SbzfHome
             {
                 // Request built from the focused row. Dates are sent as yyyy-MM-dd, for example
                 // 2024-01-01.
-                SBNsrxxJhVO sbqNsrxxJhVO = new SBNsrxxJhVO();
+                TaxpayerInfoData sbqNsrxxJhVO = new TaxpayerInfoData();
                 sbqNsrxxJhVO.djxh = currentAccount.RegistedID;
                 sbqNsrxxJhVO.pzxh = dr["YZPZXH"] as string;
                 sbqNsrxxJhVO.skssqq = beginDate.ToString("yyyy-MM-dd");

@@ -13,6 +13,7 @@ using eTax.Data.Protocol.Register;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T061015;
+using eTax.Data.Report.Helper.T961015;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Library.UIControls;
 using eTax.UIControl.Home;
@@ -380,7 +381,7 @@ namespace eTax.UIControl.SbzfHome
                 DateTime beginDate = (DateTime)DataTableSBZF.Rows[rowIndex]["BeginDate"];
                 DateTime endDate = (DateTime)DataTableSBZF.Rows[rowIndex]["EndDate"];
 
-                    SBNsrxxJhVO nsrxxVO = new SBNsrxxJhVO();
+                    TaxpayerInfoData nsrxxVO = new TaxpayerInfoData();
                     nsrxxVO.djxh = currentAccount.RegistedID;
 
                     nsrxxVO.pzxh = DataTableSBZF.Rows[rowIndex]["YZPZXH"] as string;
@@ -618,7 +619,7 @@ namespace eTax.UIControl.SbzfHome
             DateTime endDate = (DateTime)DataTableSBZF.Rows[rowIndex]["EndDate"];
             int modificationId = (int)DataTableSBZF.Rows[rowIndex]["MODIFICATIONID"];
 
-            SBNsrxxJhVO nsrxxVO = new SBNsrxxJhVO();
+            TaxpayerInfoData nsrxxVO = new TaxpayerInfoData();
             nsrxxVO.djxh = currentAccount.RegistedID;
 
             nsrxxVO.pzxh = DataTableSBZF.Rows[rowIndex]["YZPZXH"] as string;
