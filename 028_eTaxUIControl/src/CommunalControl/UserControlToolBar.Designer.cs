@@ -29,7 +29,8 @@ namespace eTax.UIControl.CommunalControl
             // 
             // menuStripMain
             // 
-            this.menuStripMain.BackColor = System.Drawing.Color.Transparent;
+            this.menuStripMain.BackColor = System.Drawing.Color.FromArgb(42, 114, 204);
+            this.menuStripMain.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.menuStripMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.menuStripMain.Location = new System.Drawing.Point(0, 0);
             this.menuStripMain.Name = "menuStripMain";
