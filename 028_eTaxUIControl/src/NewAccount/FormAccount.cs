@@ -649,7 +649,10 @@ namespace eTax.UIControl.NewAccount
                 return CALoadType.营业执照;
             else if (this.controlIdentityType.LoginByIA)
                 return CALoadType.IA;
-            else if (this.initializeType == InitializeType.DemoAccount || !this.userControlAccountJBXX1.CreateEtaxAccount || this.userControlAccountJBXX1.UseAppointedCA)
+            // 培训账户的证书类型为 Ocx，Account.IsPeiXunAccount 以此认出它
+            else if (this.initializeType == InitializeType.DemoAccount)
+                return CALoadType.Ocx;
+            else if (!this.userControlAccountJBXX1.CreateEtaxAccount || this.userControlAccountJBXX1.UseAppointedCA)
                 return CALoadType.国地税批量;
             else
             {
