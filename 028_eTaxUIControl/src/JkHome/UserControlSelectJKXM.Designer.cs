@@ -109,6 +109,7 @@ namespace eTax.UIControl.JkHome
             // 
             // labelNone
             // 
+            this.labelNone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.labelNone.AutoSize = true;
             this.labelNone.ForeColor = System.Drawing.Color.Gray;
             this.labelNone.Location = new System.Drawing.Point(20, 540);
