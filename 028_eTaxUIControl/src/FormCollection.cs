@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data.Account;
 using eTax.Data.DbDataModel;
@@ -34,12 +33,6 @@ namespace eTax.UIControl
 
         private void Worker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // 培训账户的回执在本地模拟
-            if (_account.IsPeiXunAccount)
-            {
-                e.Result = DemoAccountController.QueryResult(_account);
-                return;
-            }
             QueryResult query = new QueryResult(_account);
             query.Worker = _worker;
             query.DoAction();
