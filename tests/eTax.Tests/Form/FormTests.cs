@@ -1,0 +1,132 @@
+// Compiled once eTax.UIControl and eTax.Form are in the build (their csproj files drop the UiAll condition): until
+// then they wait for names that eTax.Data and eTax.Controller do not hold yet (see README).
+#if UIALL
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using eTax.Controller;
+using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
+using eTax.Data.Project;
+using eTax.Form;
+using eTax.UIControl.Home;
+using eTax.UIControl.InitializationWizard;
+using Xunit;
+
+namespace eTax.Tests.Form
+{
+    /// <summary>
+    /// eTax.Form: the demo account made by the new-account wizard, the main window with its home page, switching
+    /// accounts. Its collection sorts after the others (they run in descending order of name), as the main window's
+    /// singletons stay for the rest of the run.
+    /// </summary>
+    [Collection("Form")]
+    public class FormTests
+    {
+        private static eTax.Controller.Controller Hub
+        {
+            get { return eTax.Controller.Controller.Instance; }
+        }
+
+        /// <summary>Pumps messages until the condition holds or 20 s have passed.</summary>
+        private static bool PumpUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        /// <summary>
+        /// Makes the demo account as the first start does: the modal wizard is clicked through by a timer.
+        /// </summary>
+        private static Account CreateDemoAccount()
+        {
+            Timer driver = new Timer();
+            driver.Interval = 200;
+            driver.Tick += delegate
+            {
+                System.Windows.Forms.Form wizard = Application.OpenForms["FormAccount"];
+                if (wizard == null)
+                    return;
+                foreach (string name in new string[] { "buttonCreate", "buttonNext" })
+                {
+                    Control[] found = wizard.Controls.Find(name, true);
+                    if (found.Length > 0 && found[0].Visible && found[0].Enabled)
+                    {
+                        ((Button)found[0]).PerformClick();
+                        return;
+                    }
+                }
+            };
+            driver.Start();
+            try
+            {
+                MethodInfo createAccount = typeof(FormMain).Assembly.GetType("eTax.Form.Program")
+                    .GetMethod("CreateAccount", BindingFlags.NonPublic | BindingFlags.Static);
+                return (Account)createAccount.Invoke(null, new object[] { InitializeType.DemoAccount });
+            }
+            finally
+            {
+                driver.Stop();
+            }
+        }
+
+        [Fact]
+        public void DemoAccountIsCreatedByTheWizardAndBecomesTheCurrentAccount()
+        {
+            AccountModel old = AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh);
+            if (old != null)
+                AccountDao.Instance.DeleteAccount(old.Id);
+
+            Account demo = CreateDemoAccount();
+
+            Assert.NotNull(demo);
+            Assert.Equal(AccountReader.DemoAccountDzbszhh, AccountDao.Instance.GetAccountRow(demo.Id).Dzbszhh);
+            Assert.True(demo.IsPeiXunAccount);
+            Assert.NotNull(demo.TaxPayerInfo);
+            Assert.Equal(demo.Id, Hub.CurrentAccount.Id);
+        }
+
+        [Fact]
+        public void StartShowsTheMainWindowWithTheDeclarationHomeAndSwitchesAccounts()
+        {
+            // Only the demo account and a second one with the same registration data, so that every account
+            // shown has its registration data
+            foreach (int id in AccountDao.Instance.GetAllAccountId())
+                AccountDao.Instance.DeleteAccount(id);
+            AccountModel demo = CreateDemoAccount().AccountModel;
+            AccountModel other = AccountDao.Instance.GetAccountRow(demo.Id);
+            other.Dzbszhh = "310106888888889";
+            other.Name = "演示账户二";
+            AccountDao.Instance.SaveAccount(other);
+            other = AccountDao.Instance.GetAccountByDzsbzhh(other.Dzbszhh);
+            foreach (GotDataModel data in ProjectInstance.GetUpdateGotData(demo.Id))
+                GotDataDao.Instance.InsertOrUpdateGotData(other.Id, data.XsdNo, data.FileXml);
+            AccountReader.Instance.LoadGroups();
+
+            FormMain main = new FormMain();
+            try
+            {
+                main.Show();
+                Assert.True(PumpUntil(() => Hub.CurrentAccount != null));
+                Assert.Same(main, Application.OpenForms["FormMain"]);
+                Assert.Same(Hub.ContentPanel, UserControlSBBHome.Instance.Parent);
+                Assert.True(UserControlSBBHome.Instance.Visible);
+
+                int target = Hub.CurrentAccount.Id == other.Id ? demo.Id : other.Id;
+                Hub.SwitchToAccount(target, 0);
+                Assert.True(PumpUntil(() => Hub.CurrentAccount.Id == target));
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+    }
+}
+#endif
