@@ -1,5 +1,5 @@
-// Compiled once eTax.UIControl and eTax.Form are in the build (their csproj files drop the UiAll condition): until
-// then they wait for names that eTax.Data and eTax.Controller do not hold yet (see README).
+// Waits, like eTax.UIControl and eTax.Form (built only with -p:UiAll=true), for names that eTax.Data and
+// eTax.Controller do not hold yet; the #if goes when those two projects drop their UiAll condition.
 #if UIALL
 using System;
 using System.Reflection;
