@@ -76,6 +76,18 @@ namespace eTax.Tests.Form
             }
         }
 
+        /// <summary>
+        /// The account database is shared with the other test classes: no account is left behind, and the wizard's
+        /// note that the certificate was just checked does not carry over to their logins.
+        /// </summary>
+        private static void LeaveNoAccounts()
+        {
+            foreach (int id in AccountDao.Instance.GetAllAccountId())
+                AccountDao.Instance.DeleteAccount(id);
+            AccountReader.Instance.LoadGroups();
+            AccountSession.Instance.HasValidateCA = false;
+        }
+
         [Fact]
         public void DemoAccountIsCreatedByTheWizardAndBecomesTheCurrentAccount()
         {
@@ -84,12 +96,18 @@ namespace eTax.Tests.Form
                 AccountDao.Instance.DeleteAccount(old.Id);
 
             Account demo = CreateDemoAccount();
-
-            Assert.NotNull(demo);
-            Assert.Equal(AccountReader.DemoAccountDzbszhh, AccountDao.Instance.GetAccountRow(demo.Id).Dzbszhh);
-            Assert.True(demo.IsPeiXunAccount);
-            Assert.NotNull(demo.TaxPayerInfo);
-            Assert.Equal(demo.Id, Hub.CurrentAccount.Id);
+            try
+            {
+                Assert.NotNull(demo);
+                Assert.Equal(AccountReader.DemoAccountDzbszhh, AccountDao.Instance.GetAccountRow(demo.Id).Dzbszhh);
+                Assert.True(demo.IsPeiXunAccount);
+                Assert.NotNull(demo.TaxPayerInfo);
+                Assert.Equal(demo.Id, Hub.CurrentAccount.Id);
+            }
+            finally
+            {
+                LeaveNoAccounts();
+            }
         }
 
         [Fact]
@@ -97,8 +115,7 @@ namespace eTax.Tests.Form
         {
             // Only the demo account and a second one with the same registration data, so that every account
             // shown has its registration data
-            foreach (int id in AccountDao.Instance.GetAllAccountId())
-                AccountDao.Instance.DeleteAccount(id);
+            LeaveNoAccounts();
             AccountModel demo = CreateDemoAccount().AccountModel;
             AccountModel other = AccountDao.Instance.GetAccountRow(demo.Id);
             other.Dzbszhh = "310106888888889";
@@ -125,6 +142,7 @@ namespace eTax.Tests.Form
             finally
             {
                 main.Close();
+                LeaveNoAccounts();
             }
         }
     }
