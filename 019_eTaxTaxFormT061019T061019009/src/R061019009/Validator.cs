@@ -1,8 +1,3 @@
-using eTaxValidation;
-using eTax.TaxForm.Library;
-using TF = eTax.TaxForm.Library.ValidationHelper;
-using eTax.TaxForm.CustomAttribute;
-
 namespace eTax.TaxForm.T061019.T061019009.R061019009
 {
     /// <summary>
