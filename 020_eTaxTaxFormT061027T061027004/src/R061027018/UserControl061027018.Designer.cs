@@ -3,7 +3,6 @@ using eTax.Library;
 using eTax.Controller;
 using eTax.Library.UIControls;
 using System.Windows.Forms;
-using eTax.Data.Core;
 namespace eTax.TaxForm.T061027.T061027004.R061027018
 {
     public class UserControl061027018 : UserControlReturnBase

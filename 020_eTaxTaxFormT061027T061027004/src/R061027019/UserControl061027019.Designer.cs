@@ -8,9 +8,7 @@ namespace eTax.TaxForm.T061027.T061027004.R061027019
     using eTax.Data;
     using eTax.Data.Report.DOM.T061027;
     using eTax.Library;
-    using eTax.Library.Data.Package;
     using eTax.Library.UIControls;
-    using eTax.Library.UserControlDataGridViews;
     using eTax.TaxForm.T061027.T061027004;
     
 

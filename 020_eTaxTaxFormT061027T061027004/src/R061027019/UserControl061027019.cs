@@ -8,12 +8,8 @@ namespace eTax.TaxForm.T061027.T061027004.R061027019
     using eTax.Data;
     using eTax.Data.Report.DOM.T061027;
     using eTax.Library;
-    using eTax.Library.Data.Package;
     using eTax.Library.UIControls;
-    using eTax.Library.UserControlDataGridViews;
     using eTax.TaxForm.T061027.T061027004;
-    using eTax.Library.Data.BaseClass;
-    using eTax.Library.Data.Checker;
 
     public partial class UserControl061027019 : UserControlReturnBase
     {

@@ -2,10 +2,6 @@ namespace eTax.Data.Report.DOM.T061027
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
-    public class tdzzsqssbb
-    {
-    }
-
     public class fptzzjmxxGridlb
     {
     }
