@@ -8,6 +8,8 @@ namespace eTax.Data.Report.DOM.T061002
 
     public class SBSbxxTjVO
     {
+        // 计税依据、核定计税依据、本期应纳税额、减免税额、减免性质
+        public string jsyj, hdjsyj, bqynse, jmse, jmxz;
     }
 
     public class SBSbyjTjVO

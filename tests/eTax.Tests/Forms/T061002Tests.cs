@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using eTax.Data.Report.DOM.T061002;
+using eTax.Data.Report.Helper;
+using eTax.TaxForm;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    public class T061002Tests
+    {
+        [Fact]
+        public void RowsAreCheckedAgainstTheAssessedBasisAndTheTaxAndSavedInTheDraft()
+        {
+            UserControlReportBase report = PluginForms.Open(88, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            GridView rows = (GridView)((GridControl)report.GetReturn("061002005").panelBody.Controls[0]).MainView;
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "jsyj", 100m);
+            rows.SetRowCellValue(0, "hdjsyj", 200m);
+            rows.SetRowCellValue(0, "bqynse", 5m);
+            rows.SetRowCellValue(0, "jmse", 10m);
+
+            ReportErrorList errors = PluginForms.Check(report);
+            Assert.Equal(new[] { "B05第1行计税依据必须大于核定计税依据！", "B05第1行减免税额应小于等于本期应纳税额！", "B05第1行减免性质代码为空，不能录入减免税额" },
+                errors.Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            rows.SetRowCellValue(0, "jsyj", 300m);
+            rows.SetRowCellValue(0, "jmse", 5m);
+            rows.SetRowCellValue(0, "jmxz", "0099129999");
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            SBSbxxTjVO saved = Assert.Single(((eTax.Data.Report.DOM.T061002.T061002005)report.Helper.ReportData).sbxxGrid);
+            Assert.Equal("300.00", saved.jsyj);
+            Assert.Equal("0099129999", saved.jmxz);
+        }
+    }
+}
