@@ -61,7 +61,7 @@ namespace eTax.TaxForm.T061027.T061027004
             for (int i = 0; i < RowCaption.Length; i++)
                 panelBody.Controls.Add(Caption(RowCaption[i], left, top + (i + 1) * height, captionWidth, height));
             CreateControls(top + height, left + captionWidth, CollumName.Length, RowName.Length, 1, 1, width, height);
-            panelBody.Height = top + (RowName.Length + 2) * height;
+            Size = new Size(left * 2 + width * 6, panelHead.Height + top + (RowName.Length + 2) * height + panelFoot.Height);
         }
 
         private static EtaxLabel Caption(string text, int x, int y, int w, int h)

@@ -38,6 +38,7 @@ namespace eTax.TaxForm.T061019.T061019009.R061019009
                 panelBody.Controls.Add(caption);
             }
             CreateControls(top + 40, left, Captions.Length, 1, 1, 1, width);
+            Size = new Size(left * 2 + width * Captions.Length, 300);
         }
 
         private HXZGSB01769Request Root

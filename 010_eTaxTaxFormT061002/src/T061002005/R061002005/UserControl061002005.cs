@@ -50,6 +50,7 @@ namespace eTax.TaxForm.T061002.T061002005.R061002005
             gridControl1.DataSource = table;
             panelBody.Controls.Add(gridControl1);
             RegisterGridView(gridView1);
+            Size = new Size(790, 500);
         }
 
         private eTax.Data.Report.DOM.T061002.T061002005 Root
