@@ -22,7 +22,7 @@ namespace eTax.Data.Report.DOM.T961008
     {
     }
 
-    public class YysFBDataHead
+    public class YysFBDataHead : FBDataHead
     {
     }
 }

@@ -5,7 +5,6 @@ using System.Xml;
 using eTax.Data.Report.DOM.T961008;
 using eTax.Data.Report.Helper.T961008;
 using System.Data;
-using eTax.Data.Report.Entity;
 
 namespace eTax.TaxForm.T961008.T961008001
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Data.Report.Result;
 
 
 namespace eTax.TaxForm.T961008.T961008002

@@ -1,4 +1,3 @@
-using eTax.Data.Report.Entity;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T961008.T961008001.R961008001

@@ -7,7 +7,6 @@ using eTax.Data.DbDataModel;
 using System.Drawing;
 using eTax.Library.UIControls;
 using Selvoza.Qyd.SBSJCheck.DataFPP;
-using eTax.Data.Report.Result;
 
 namespace eTax.TaxForm.T961008.T961008002.R961008002
 {

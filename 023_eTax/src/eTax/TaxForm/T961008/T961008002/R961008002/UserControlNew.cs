@@ -189,7 +189,7 @@ namespace eTax.TaxForm.T961008.T961008002.R961008002
                         // Index 0 is the lower bound of the range and index 1 the upper bound,
                         // both inclusive.
                         string[] kcfphs = new string[2];
-                        kcfphs[0] = fprow.fpsl;
+                        kcfphs[0] = fprow.fpqshm;
                         kcfphs[1] = fprow.fpzzhm;
                         al.Add(kcfphs);
                     }

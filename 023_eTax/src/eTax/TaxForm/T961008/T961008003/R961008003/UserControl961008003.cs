@@ -82,7 +82,7 @@ namespace eTax.TaxForm.T961008.T961008003.R961008003
 
             dt.Rows.Clear();
             SCHEMA model = null;
-            CustomsImportDocument hgjh = this.helper.ReportData as CustomsImportDocument;
+            Hgjhb hgjh = this.helper.ReportData as Hgjhb;
 
             if (hgjh == null)
             {
@@ -235,7 +235,7 @@ namespace eTax.TaxForm.T961008.T961008003.R961008003
             hgjhb += hgjh;
             hgjhb += @"</CJJKSXX></taxML>]]></body></service>";
 
-            CustomsImportDocument model = sender as CustomsImportDocument;
+            Hgjhb model = sender as Hgjhb;
             model.Body = new eTax.Data.Report.DOM.T961008.T961008003.Body();
             // UTF-8 bytes, to match the encoding="utf-8" declaration written at the top of hgjhb.
             model.Body.BODY = Convert.ToBase64String(Encoding.UTF8.GetBytes(hgjhb));

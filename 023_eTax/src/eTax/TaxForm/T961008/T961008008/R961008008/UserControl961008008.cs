@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Data.Project;
 using eTax.Library.UIControls;
-using eTax.Library.Report;
 using eTax.Data;
 
 using eTax.Data.Report.DOM.T961008;
@@ -77,7 +76,7 @@ namespace eTax.TaxForm.T961008.T961008008.R961008008
         public override void LoadReportData2UI()
         {
 
-            TaxDataReport data = base.helper.ReportData as TaxDataReport;
+            FB208 data = base.helper.ReportData as FB208;
             if (data != null)
             {
 
@@ -117,7 +116,7 @@ namespace eTax.TaxForm.T961008.T961008008.R961008008
         public override void Save(object sender)
         {
             // Any other sender is ignored, leaving the report untouched.
-            if (sender is TaxDataReport)
+            if (sender is FB208)
             {
 
                 FB208Head head = new FB208Head();
@@ -132,12 +131,12 @@ namespace eTax.TaxForm.T961008.T961008008.R961008008
                 head.tbryddh = FindCell(9, 2).Text;
 
                 FB208Body body = new FB208Body();
-                body.qhjtxxmxb = new MonthlyDetailSection();
-                body.qhjtxxmxb.DataRows = new List<MonthlyDetailRow>();
+                body.qhjtxxmxb = new qhjtxxmxb();
+                body.qhjtxxmxb.DataRows = new List<qhjtxxmxbGridlb>();
                 string ycqksm = FindCell(10, 1).Text;
                 for (int i = 0; i < 8; i++)
                 {
-                    MonthlyDetailRow qhjtxxmxbrow = new MonthlyDetailRow();
+                    qhjtxxmxbGridlb qhjtxxmxbrow = new qhjtxxmxbGridlb();
                     qhjtxxmxbrow.ewbhxh = (i + 1).ToString();
                     qhjtxxmxbrow.ewbhmc = rowName[i];
                     // "f2" writes two decimals in the current culture, e.g. 3.456 becomes "3.46".
@@ -148,8 +147,8 @@ namespace eTax.TaxForm.T961008.T961008008.R961008008
                 }
                 body.qhjtxxmxb.ycqksm = FindCell(10, 1).Text;
 
-                (sender as TaxDataReport).Head = head;
-                (sender as TaxDataReport).Body = body;
+                (sender as FB208).Head = head;
+                (sender as FB208).Body = body;
             }
 
         }

@@ -64,11 +64,11 @@ namespace eTax.TaxForm.T961008.T961008008.R961008009
         }
 
         /// <summary>
-        /// Nothing is loaded when the report data is not a TaxDataReport.
+        /// Nothing is loaded when the report data is not a FB208.
         /// </summary>
         public override void LoadReportData2UI()
         {
-            eTax.Data.Report.DOM.T961008.TaxDataReport o = helper.ReportData as eTax.Data.Report.DOM.T961008.TaxDataReport;
+            eTax.Data.Report.DOM.T961008.FB208 o = helper.ReportData as eTax.Data.Report.DOM.T961008.FB208;
             if (o != null)
             {
                 FindCell(22, 1).Text = o.Head.tbr;
@@ -103,7 +103,7 @@ namespace eTax.TaxForm.T961008.T961008008.R961008009
         public override void Save(object sender)
         {
             // Other senders are ignored and leave the report unchanged.
-            if (sender is eTax.Data.Report.DOM.T961008.TaxDataReport)
+            if (sender is eTax.Data.Report.DOM.T961008.FB208)
             {
                 eTax.Data.Report.DOM.T961008.FB208Head head = new eTax.Data.Report.DOM.T961008.FB208Head();
 
@@ -119,12 +119,12 @@ namespace eTax.TaxForm.T961008.T961008008.R961008009
 
                 eTax.Data.Report.DOM.T961008.FB208Body body = new eTax.Data.Report.DOM.T961008.FB208Body();
 
-                body.qhjtxxmxb = new eTax.Data.Report.DOM.T961008.MonthlyDetailSection();
-                body.qhjtxxmxb.DataRows = new System.Collections.Generic.List<eTax.Data.Report.DOM.T961008.MonthlyDetailRow>();
+                body.qhjtxxmxb = new eTax.Data.Report.DOM.T961008.qhjtxxmxb();
+                body.qhjtxxmxb.DataRows = new System.Collections.Generic.List<eTax.Data.Report.DOM.T961008.qhjtxxmxbGridlb>();
 
                 for (int i = 0; i < 20; i++)
                 {
-                    eTax.Data.Report.DOM.T961008.MonthlyDetailRow detailRow = new eTax.Data.Report.DOM.T961008.MonthlyDetailRow();
+                    eTax.Data.Report.DOM.T961008.qhjtxxmxbGridlb detailRow = new eTax.Data.Report.DOM.T961008.qhjtxxmxbGridlb();
                     // Row numbers are 1-based strings, so the first item is "1".
                     detailRow.ewbhxh =(i+1).ToString();
                     detailRow.ewbhmc = rowName[i];
@@ -135,8 +135,8 @@ namespace eTax.TaxForm.T961008.T961008008.R961008009
                     body.qhjtxxmxb.DataRows.Add(detailRow);
                 }
                 body.qhjtxxmxb.ycqksm = FindCell(21, 1).Text;
-                (sender as eTax.Data.Report.DOM.T961008.TaxDataReport).Head = head;
-                (sender as eTax.Data.Report.DOM.T961008.TaxDataReport).Body = body;
+                (sender as eTax.Data.Report.DOM.T961008.FB208).Head = head;
+                (sender as eTax.Data.Report.DOM.T961008.FB208).Body = body;
             }
         }
 

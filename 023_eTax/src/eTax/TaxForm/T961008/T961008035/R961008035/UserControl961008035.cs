@@ -8,7 +8,6 @@ using System.Reflection;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.DOM.T961008;
-using eTax.ReportInterface;
 
 namespace eTax.TaxForm.T961008.T961008035.R961008035
 {

@@ -107,9 +107,9 @@ namespace eTax.TaxForm.T961008.T961008002.R961008002
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            FormXZSJWJ form = new FormXZSJWJ();
+            FileSelectionForm form = new FileSelectionForm();
             form.radioIndex = radioIndex;
-            form.BDDM = this.BDDM;
+            form.FormCode = this.BDDM;
             if (form.ShowDialog(this) == DialogResult.OK)
             {
                 string[] toAddList = form.InputFileName;

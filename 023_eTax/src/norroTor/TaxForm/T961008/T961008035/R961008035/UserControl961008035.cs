@@ -6,12 +6,8 @@ using System.Windows.Forms;
 
 using eTax;
 using eTax.Library;
-using eTax.Library.Dal.SQLHelp;
 using eTax.Library.UIControls;
-using eTax.Library.Common.Helper;
 using eTax.Controller;
-using eTax.Base.Forms;
-using eTax.Data.Report.DAL;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T961008;
 using Selvoza.Qyd.SBSJCheck;

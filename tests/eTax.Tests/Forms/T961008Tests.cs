@@ -1,0 +1,102 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using eTax.Data.Report.DOM.T961008;
+using eTax.TaxForm;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    public class T961008Tests
+    {
+        [Fact]
+        public void TheGroupFormUnlocksTheAnomalyNoteWhenTaxExceedsHalfTheIncomeAndSavesItsRows()
+        {
+            UserControlReportBase report = PluginForms.Open(1004, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase form = report.GetReturn("961008008");
+            Assert.True(form.FindCell(10, 1).ReadOnly);
+            PluginForms.Type(form, 3, 1, 100m);
+            PluginForms.Type(form, 1, 1, 60m);
+            Assert.False(form.FindCell(10, 1).ReadOnly);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FB208 saved = (FB208)report.Helper.ReportData;
+            Assert.Equal("06", saved.Head.sbqx);
+            Assert.Equal(new[] { "60.00", "0.00", "100.00" }, saved.Body.qhjtxxmxb.DataRows.Take(3).Select(r => r.bqje));
+        }
+
+        [Fact]
+        public void TheCustomsListWantsARow()
+        {
+            UserControlReportBase report = PluginForms.Open(1002, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal(new[] { "至少要有一条记录！" }, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
+
+        /// <summary>
+        /// The user adds a .kp archive (its password is the middle part of its name): the invoice usage file in it is
+        /// read, shown and saved in the draft.
+        /// </summary>
+        [Fact]
+        public void AnInvoiceDetailArchiveIsAddedShownAndSavedWithTheDraft()
+        {
+            UserControlReportBase report = PluginForms.Open(1007, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            string kp = Path.Combine(Path.GetTempPath(), "FPMX_k9p2_" + Guid.NewGuid().ToString("N") + ".kp");
+            using (ZipOutputStream zip = new ZipOutputStream(File.Create(kp)) { Password = "k9p2" })
+            {
+                zip.PutNextEntry(new ZipEntry("fpmx.xml"));
+                byte[] xml = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><TYFP Ver=\"1.0\"><Head><NSRSBH>" + report.Helper.CurrentAccount.TaxPayerID + "</NSRSBH>"
+                    + "<NSRMC>培训演示企业</NSRMC><SCSJ>20240201 09:30:00</SCSJ><SCFS>1</SCFS></Head><FPSY><KSSJ>20240101 00:00:00</KSSJ>"
+                    + "<JSSJ>20240131 23:59:59</JSSJ><JLS>12</JLS><ZPFS>2</ZPFS><ZPJE>35.5</ZPJE><FPFS /><TPFS /><TPJE /><YSFS /><JXFS>1</JXFS></FPSY></TYFP>");
+                zip.Write(xml, 0, xml.Length);
+            }
+            UserControlReturnBase form = report.GetReturn("961008002");
+            Control fileView = form.panelBody.Controls.Cast<Control>().Single(c => c.GetType().Name == "UserControlNew");
+            Set(fileView, "radioButton2", true);
+
+            Timer addFile = new Timer() { Interval = 200 };
+            addFile.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                    if (dialog.GetType().Name == "FormAddSJWJ")
+                    {
+                        addFile.Stop();
+                        // as its add button leaves them
+                        ((System.Collections.Generic.List<string>)Get(dialog, "inputFileList")).Add(kp);
+                        ((ListBox)Get(dialog, "listBoxFileName")).Items.Add(kp);
+                        Call(dialog, "buttonNext_Click");
+                    }
+            };
+            addFile.Start();
+            Call(fileView, "buttonNext_Click");
+            addFile.Dispose();
+            Assert.Equal("2", form.Controls.Find("labelZPFS", true)[0].Text);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Kpmxbs saved = (Kpmxbs)report.Helper.ReportData;
+            Assert.Equal("20240101", saved.Head.SSQS);
+            Assert.Equal("12", saved.FJ.FJ001.JLS);
+            Assert.Equal("35.5", saved.FJ.FJ001.ZPJE);
+        }
+
+        static object Get(object target, string field)
+        {
+            return target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        static void Set(object target, string field, bool check)
+        {
+            ((RadioButton)Get(target, field)).Checked = check;
+        }
+
+        static void Call(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+    }
+}
