@@ -14,7 +14,4 @@ namespace eTax.Data.Report.DOM.T061013
     {
     }
 
-    public class xfssbywbw
-    {
-    }
 }

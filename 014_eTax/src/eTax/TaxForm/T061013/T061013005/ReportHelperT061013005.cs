@@ -1,4 +1,3 @@
-using eTax.Data.Enums;
 using eTax.Data;
 using eTax.TaxForm.T061013.T061013005;
 using eTax.TaxForm.T061013.T061013005.R061013041;

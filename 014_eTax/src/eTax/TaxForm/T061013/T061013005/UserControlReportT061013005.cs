@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.Data.Util;
 using eTax.TaxForm.T061013.T061013005;
 using eTax.TaxForm.T061013.T061013005.R061013041;
 

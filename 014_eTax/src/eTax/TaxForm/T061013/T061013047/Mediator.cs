@@ -1,16 +1,15 @@
 using System;
+using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Data.Report.DOM.T061013.T061013;
 using eTax.Data.Report.Helper;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using eTax.TaxForm.T061013.T061013005.R061013005;
 using eTax.Library;
-using eTax.TaxForm.T061013.T061013005.R061013010;
 using eTax.TaxForm.T061013.T061013005.R061013014;
 using eTax.TaxForm.T061013.T061013005.R061013020;
 using eTax.TaxForm.T061013.T061013005.R061013023;
@@ -30,7 +29,7 @@ using eTax.TaxForm.T061013.T061013005.R061013FJ;
 
 namespace eTax.TaxForm.T061013.T061013047
 {
-    public class Mediator : eTax.Controller.MediatorBase
+    public class Mediator : MediatorBase
     {
         /// <summary>
         /// 判断指定的表是否已生成，以便使用
@@ -266,7 +265,7 @@ namespace eTax.TaxForm.T061013.T061013047
                         // A blank form is the default. If the response or any level under it is
                         // null, the prior amounts fall back to whatever Report.ToDecimal gives for
                         // the unset fields.
-                        eTax.Data.Report.DOM.T061013.T061013.sbsjxxForm sbsjxxForm = new eTax.Data.Report.DOM.T061013.T061013.sbsjxxForm();
+                        eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.sbsjxxForm sbsjxxForm = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.sbsjxxForm();
 
                         eTax.Data.Register.SB.T061013047.HXZGSB10614Response response = XFSHelper.Root;
                         if (response != null && response.sqywbw != null && response.sqywbw.xfssbzb != null && response.sqywbw.xfssbzb.sbsjxxForm != null)

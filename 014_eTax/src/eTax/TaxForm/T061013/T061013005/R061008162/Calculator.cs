@@ -1,5 +1,3 @@
-using eTax.Data.BLL;
-using eTax.Data.Report.Helper.Base;
 
 namespace eTax.TaxForm.T061013.T061013005.R061008162
 {

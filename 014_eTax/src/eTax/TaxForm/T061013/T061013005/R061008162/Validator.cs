@@ -2,7 +2,6 @@ using eTax.Controller;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using eTax.Library.Messages;
 
 namespace eTax.TaxForm.T061013.T061013005.R061008162
 {

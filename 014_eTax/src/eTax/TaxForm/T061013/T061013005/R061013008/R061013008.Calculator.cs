@@ -1,8 +1,5 @@
 using eTax.Data;
 using eTax.Data.Report;
-using eTax.Data.SP;
-using eTax.TaxForm.BaseDataGridView;
-using eTax.Data.Report.Helper.Return;
 using eTax.Data.Report.Helper.T061013;
 using eTax.Library;
 using System.Windows.Forms;

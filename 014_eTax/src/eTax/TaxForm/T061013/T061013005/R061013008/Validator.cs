@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.TaxForm.T061013.T061013005.R061013006;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061013;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
-using eTax.TaxForm.BaseDataGridView;
 using DevExpress.XtraGrid.Views.Grid;
 
 using eTax.Data;
-using eTax.Data.XYield;
-using eTax.Data.YY.Business.UDataEntity;
 using eTax.Data.Report;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Data.SP;
 
 
 namespace eTax.TaxForm.T061013.T061013005.R061013009

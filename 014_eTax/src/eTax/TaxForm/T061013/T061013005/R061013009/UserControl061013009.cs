@@ -9,7 +9,6 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using eTax.Data;
-    using eTax.Data.datacache;
     using eTax.Data.Report.DOM.T061013;
     using eTax.Data.Report.DOM.T161001;
     using eTax.Data.Report.Helper;
@@ -29,9 +28,9 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
     using System.Reflection;
     using System.Text;
     using System.Windows.Forms;
-    using HXZGSB10615Request = eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request;
-    using jypfqyyfxsmxqdywbw = eTax.Data.Report.DOM.T061013.T061013.jypfqyyfxsmxqdywbw;
-    using xfssbNewYwbw = eTax.Data.Report.DOM.T061013.T061013.xfssbNewYwbw;
+    using HXZGSB10615Request = eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request;
+    using jypfqyyfxsmxqdywbw = eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.jypfqyyfxsmxqdywbw;
+    using xfssbNewYwbw = eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.xfssbNewYwbw;
 
     public class UserControl061013009 : UserControlReturnBase
     {
@@ -417,7 +416,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
                 {
                     request2.xfssbSbbdxxVO.jypfqyyfxsmxqd = new jypfqyyfxsmxqdywbw();
                 }
-                eTax.Data.Report.DOM.T061013.T061013.jypfqyyfxsmxqd jypfqyyfxsmxqd2 = new eTax.Data.Report.DOM.T061013.T061013.jypfqyyfxsmxqd {
+                eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.jypfqyyfxsmxqd jypfqyyfxsmxqd2 = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.jypfqyyfxsmxqd {
                     bqdsdjsejsbyGridlb = new List<jypfqyyfxsmxqdGridlbVO>()
                 };
                 for (int j = 0; j < this.DataTableJYPFQYYFXSMXQD.Rows.Count; j++)

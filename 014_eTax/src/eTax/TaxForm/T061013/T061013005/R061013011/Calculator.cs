@@ -1,9 +1,6 @@
 using eTax.Data;
 using System.Windows.Forms;
-using eTax.Core;
-using eTax.Data.DataBridge;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Data.Forms;
 namespace eTax.TaxForm.T061013.T061013005.R061013011
 {
     /// <summary>

@@ -16,7 +16,7 @@ using eTax.Data.Report.Helper;
 using System.Diagnostics;
 using System.Reflection;
 using System.IO;
-using Dom10615 = eTax.Data.Report.DOM.T061013.T061013;
+using Dom10615 = eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013015
 {

@@ -1,4 +1,3 @@
-using eTax.Controller.Calculation;
 using eTax.Data.Report.Helper.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013017

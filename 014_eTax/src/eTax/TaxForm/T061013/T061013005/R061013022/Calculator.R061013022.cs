@@ -1,8 +1,6 @@
 namespace eTax.TaxForm.T061013.T061013005.R061013022 {
     using eTax.Data.Report;
     using eTax.Data.Report.Helper.T061013;
-    using eTax.Data.Report.Helper.Type;
-    using eTaxCommon;
     /// <summary>
     /// 计算 应税消费品（红字）表 R061013022
     /// </summary>

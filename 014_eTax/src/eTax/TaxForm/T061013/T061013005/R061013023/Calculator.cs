@@ -1,7 +1,5 @@
 using eTax.Library;
-using eTax.Library.Report;
 using eTax.Data.Report.Helper.T061013;
-using eTax.TaxForm.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 

@@ -10,7 +10,6 @@ using eTax.Data.Report.Helper.T061013;
 using eTax.Library;
 using DevExpress.XtraEditors.Controls;
 
-using eTax.Library.Utils;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013023
 {
@@ -20,7 +19,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013023
        
         public string[] ColumnName = { "zspmDm", "sl1", "xssl", "xse", "ynse" };
         //新增抵减税额项目弹出页面
-        private UserControlDeductionList ListNewZspm;
+        private UserControlDeductionListNew ListNewZspm;
 
         //行变化
         public int Now_row = 0;
@@ -151,7 +150,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013023
             sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
             tbrq.Text = "填表日期：" + helper.Now.ToString("yyyy-MM-dd");
 
-            ListNewZspm = new UserControlDeductionList();
+            ListNewZspm = new UserControlDeductionListNew();
             ListNewZspm.ShowCode = true;
 
             if (XFSHelper.ZB != null)

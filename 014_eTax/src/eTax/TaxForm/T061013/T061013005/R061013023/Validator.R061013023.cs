@@ -1,7 +1,6 @@
 namespace eTax.TaxForm.T061013.T061013005.R061013023 {
     using eTax.Data.Report;
     using eTax.Data.Report.Helper.T061013;
-    using eTaxCommon;
     using System.Collections.Generic;
 
     /// <summary>

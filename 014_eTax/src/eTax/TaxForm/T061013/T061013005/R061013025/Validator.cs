@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using eTax.Library;
-using eTax.Library.UserControls;
-using eTax.Library.Report;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Data.IDAO;
-using eTax.Data.DAO;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using eTax.TaxForm.Base;
 using eTax.TaxForm.T061013.T061013005.R061013025;
 
 /// <summary>

@@ -1,19 +1,11 @@
-using eTax.Controller.Extensions;
-using eTax.Core.Domain.Interface.IService.I040102;
 using DevExpress.XtraEditors;
-using eTax.Library.Exceptions;
-using eTax.Controller.Interface;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using eTax.Library.Extensions;
-using eTax.Core.Domain.Core;
-using eTax.Core.Domain.Core.T06.R0610;
-using eTax.Library.Utils.Log;
 using eTax.Data.Report.Helper.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013026
 {
-    public class Calculator : eTax.Controller.Utils.ReturnCalculatorBase
+    public class Calculator : ReturnCalculatorBase
     {
         //方便取用Helper與Mediator
         private T061013005Helper XFSHelper { get { return helper as T061013005Helper; } }  

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Business.Service;
 using eTax.Library;
-using eTax.Library.Constants;
 using eTax.Library.UIControls;
 using eTax.TaxForm.T061013.T061013005;
 using eTax.TaxForm.T061013.T061013005.R061013023;
-using eTax.TaxInterface;
 using eTax.Data.Report.DOM.T061013;
-using eTax.Library.Common;
-using eTax.TaxForm.T061013.Common;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Business.Service.InformationSecurity;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013026
 {

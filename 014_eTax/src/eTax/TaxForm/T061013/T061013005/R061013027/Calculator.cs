@@ -1,5 +1,4 @@
 using eTax.Controller;
-using eTax.TaxForm.IR301;
 using eTax.Data.Report.Helper.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013027

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using eTax.Data;
-using eTax.Data.Ctsb;
 using eTax.Data.Report;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper;

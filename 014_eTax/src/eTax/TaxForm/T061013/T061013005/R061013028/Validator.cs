@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using eTax.Data.Report;
-using eTax.Data.Report.Helper.T061014;
 using eTax.TaxForm.T061013;
-using eTax.Controller.UserControls;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013028
 {

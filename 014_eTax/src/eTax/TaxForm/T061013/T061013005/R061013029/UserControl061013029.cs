@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013029
 {
-    public class UserControl061013029 : eTax.Library.UserControlReturnBase
+    public class UserControl061013029 : UserControlReturnBase
     {
         #region Class Property
         /// <summary>

@@ -9,7 +9,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013029
     /// 表单编码: R061013029
     /// 表单名字: 消费税纳税申报表期初数据
     /// </summary>
-    public partial class UserControlQC : eTax.TaxForm.BaseReportUserControl.UserControlReturnBase
+    public partial class UserControlQC : UserControlReturnBase
     {
         private DataTable DataTable;
 

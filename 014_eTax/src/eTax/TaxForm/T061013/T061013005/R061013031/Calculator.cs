@@ -1,5 +1,3 @@
-using Utility;
-using eTax.Controls.Report;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061013;

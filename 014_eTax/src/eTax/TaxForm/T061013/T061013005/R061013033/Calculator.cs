@@ -1,8 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Data.Report.Fill;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Data.Report.TMP.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013033
 {

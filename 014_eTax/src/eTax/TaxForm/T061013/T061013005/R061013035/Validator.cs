@@ -1,7 +1,5 @@
-using eTax.Data.Report.Validate;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Controller.ExceptionCS;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013035
 {

@@ -2,17 +2,12 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using eTax.TaxForm.TypeHelper;
-using eTax.Client.Forms;
 using eTax.Data;
 using eTax.Data.Report.DOM.T061013;
 using eTax.Data.Report.Helper.T061013;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.UserControlExtensionMethod;
 using DevExpress.XtraEditors;
-using eTax.Library.Log4NET;
-using eTax.Library.Expression;
 #endregion
 
 namespace eTax.TaxForm.T061013.T061013005.R061013037

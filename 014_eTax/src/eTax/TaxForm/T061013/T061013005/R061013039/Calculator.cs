@@ -1,7 +1,6 @@
 namespace eTax.TaxForm.T061013.T061013005.R061013039 {
     using System.Windows.Forms;
     using eTax.Controller;
-    using eTax.Data.Form;
     using eTax.Data.Report.Helper.T061013;
 
     public class Calculator : ReturnCalculatorBase {

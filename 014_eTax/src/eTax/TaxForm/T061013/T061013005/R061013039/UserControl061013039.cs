@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Base;
 using eTax.Data;
 using eTax.Controller;
 using eTax.Library;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.Data.Enums;
-using eTax.Data.Template;
 using eTax.TaxForm.T061013.T061013005.R061013041;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013041

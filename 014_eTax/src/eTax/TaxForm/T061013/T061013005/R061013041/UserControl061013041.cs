@@ -12,7 +12,7 @@ using eTax.Data.Report.Helper.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013041
 {
-    public partial class UserControl061013041 : eTax.TaxForm.Report.UserControlReturnBase
+    public partial class UserControl061013041 : UserControlReturnBase
     {
         public UserControl061013041()
         {

@@ -84,7 +84,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
         }
     }
     //添加计算器
-    public class Calculator : eTax.CalculatorBase.ReturnCalculatorBase
+    public class Calculator : ReturnCalculatorBase
     {
         /// <summary>
         /// Totals the relief amounts of all data rows in the grid, treating unreadable cells as

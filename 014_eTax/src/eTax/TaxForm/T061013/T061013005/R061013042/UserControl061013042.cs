@@ -1,4 +1,5 @@
 using System;
+using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -9,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using eTax.Data;
 using eTax.Data.Report.DOM.T061013;
-using eTax.Data.Report.DOM.T061013.T061013;
 using eTax.Data.Report.DOM.T161001;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061013;
@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using eTax.TaxForm.T061013.T061013005.R061013005;
-using eTax.TaxForm.T061013.T061013005.R061013010;
 using eTax.TaxForm.T061013.T061013005.R061013014;
 using eTax.TaxForm.T061013.T061013005.R061013020;
 using eTax.TaxForm.T061013.T061013005.R061013023;
@@ -39,7 +38,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
     public partial class UserControl061013042 : UserControlReturnBase
     {
 
-        private UserControlDeductionList List1;
+        private UserControlDeductionListNew List1;
         private List<string> ZspmMcList = new List<string>();
         public DataTable DataTableBQJMSEMXB;
         private DataTable DataTableZSPMDM;
@@ -61,7 +60,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
         {
             InitializeComponent();
             SetBQJMSEMXB();
-            List1 = new UserControlDeductionList();
+            List1 = new UserControlDeductionListNew();
             // The popup takes the size of the reduction list it hosts.
             popupContainerControl1.Size = List1.Size;
             popupContainerControl1.Controls.Add(List1);
@@ -867,11 +866,11 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
                 if (request.xfssbSbbdxxVO.bqjmsemx == null)
                     request.xfssbSbbdxxVO.bqjmsemx = new bqjmsemxbywbw();
                 if (request.xfssbSbbdxxVO.bqjmsemx.bqjmsemxb == null)
-                    request.xfssbSbbdxxVO.bqjmsemx.bqjmsemxb = new eTax.Data.Report.DOM.T061013.T061013.bqjmsemxb();
+                    request.xfssbSbbdxxVO.bqjmsemx.bqjmsemxb = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.bqjmsemxb();
 
                 // For the 2019 return the existing section object is kept, and only its row list
                 // is replaced below.
-                eTax.Data.Report.DOM.T061013.T061013.bqjmsemxb xfssb061013042 = request.xfssbSbbdxxVO.bqjmsemx.bqjmsemxb;
+                eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.bqjmsemxb xfssb061013042 = request.xfssbSbbdxxVO.bqjmsemx.bqjmsemxb;
                 xfssb061013042.bqjmsemxbGridlb = new List<bqjmsemxbGridlbVO>();
 
                 for (int i = 0; i < DataTableBQJMSEMXB.Rows.Count; i++)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using eTax.Data.Report.Helper;
 using eTax.Library;
-using eTax.TaxForm.Controller;
 
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

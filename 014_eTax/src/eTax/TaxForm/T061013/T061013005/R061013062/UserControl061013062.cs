@@ -89,10 +89,10 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
             get { return this.helper.ReportData as eTax.Data.Report.DOM.T061013.HXZGSB00002Request; }
         }
 
-        private eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request Root10615
+        private eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request Root10615
         {
             // Reads through XFS2019Helper, so it depends on that helper having been found.
-            get { return this.XFS2019Helper.ReportData as eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request; }
+            get { return this.XFS2019Helper.ReportData as eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request; }
         }
         private void SetWGMSYPHZFWBZZSZYFP()
         {
@@ -455,9 +455,9 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
             // T161001 document. For the combined document it fills that document's XF047 child.
             // When sender is HXZGSB10615Request itself, the cast succeeds and the child lookup is
             // skipped.
-            if (sender is eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request || sender is Data.Report.DOM.T161001.T161001)
+            if (sender is eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request || sender is Data.Report.DOM.T161001.T161001)
             {
-                eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request root = sender as eTax.Data.Report.DOM.T061013.T061013.HXZGSB10615Request;
+                eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request root = sender as eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request;
                 if (root == null && sender is Data.Report.DOM.T161001.T161001)
                 {
                     // The version stamp is the file version of the assembly at RAC\<assembly name>
@@ -469,7 +469,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
                         // A missing XF047 child is created and attached to the combined document.
                         // An existing one is reused, so its other content stays and only the
                         // version is refreshed.
-                        root = new Data.Report.DOM.T061013.T061013.HXZGSB10615Request();
+                        root = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request();
                         root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(asmVersion).Location).FileVersion;
                         ((Data.Report.DOM.T161001.T161001)sender).XF047 = root;
                     }
@@ -482,16 +482,16 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
 
                 if (root.xfssbSbbdxxVO == null)
                 {
-                    root.xfssbSbbdxxVO = new Data.Report.DOM.T061013.T061013.xfssbNewYwbw();
+                    root.xfssbSbbdxxVO = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.xfssbNewYwbw();
                 }
 
                 if (root.xfssbSbbdxxVO.syqywgsnyrlypzmxbywbw == null)
                 {
-                    root.xfssbSbbdxxVO.syqywgsnyrlypzmxbywbw = new Data.Report.DOM.T061013.T061013.syqywgsnyrlypzmxbywbw();
+                    root.xfssbSbbdxxVO.syqywgsnyrlypzmxbywbw = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.syqywgsnyrlypzmxbywbw();
                 }
                 // The whole syqywgsnyrlypzmxb is replaced, so only rows present in the grids
                 // survive the save.
-                Data.Report.DOM.T061013.T061013.syqywgsnyrlypzmxb _temp1 = new Data.Report.DOM.T061013.T061013.syqywgsnyrlypzmxb();
+                eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.syqywgsnyrlypzmxb _temp1 = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.syqywgsnyrlypzmxb();
                 _temp1.syqywgsnyrlypzmxbGridlb = new List<Data.Report.DOM.T061013.syqywgsnyrlypzmxbGridlbVO>();
                 //外购免税油品汉字防伪版
                 for (int i = 0; i < this.DataTableWGMSYPHZFWBZZSZYFP.Rows.Count; i++)
@@ -553,10 +553,10 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
                 }
                 root.xfssbSbbdxxVO.syqywgsnyrlypzmxbywbw.syqywgsnyrlypzmxb = _temp1;
                 //外购含税油品海关进口专用缴款书
-                _temp1.jksxxGridlb = new List<Data.Report.DOM.T061013.T061013.jksxxGridlbVO>();
+                _temp1.jksxxGridlb = new List<eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.jksxxGridlbVO>();
                 for (int i = 0; i < this.DataTableWGHSYPHGJKXFSZYJSK.Rows.Count; i++)
                 {
-                    Data.Report.DOM.T061013.T061013.jksxxGridlbVO _temp2 = new Data.Report.DOM.T061013.T061013.jksxxGridlbVO();
+                    eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.jksxxGridlbVO _temp2 = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.jksxxGridlbVO();
                     this.DataTableWGHSYPHGJKXFSZYJSK.Rows[i]["ewbhxh"] = (i + 1);
                     // Import rows keep the combined fpzlmc name even in this format. The load path
                     // reads jksxxGridlb without filtering, so the name does not affect reloading.

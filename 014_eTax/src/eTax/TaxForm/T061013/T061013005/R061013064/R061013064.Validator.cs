@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.ReportComponent;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Library;

@@ -1,4 +1,5 @@
 using System;
+using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -17,21 +18,15 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using eTax.Data;
-using eTax.Data.DbAccess;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061013.T061013;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061013;
 using eTax.Library;
-using eTax.Controller.TaxBureauComponents;
 using eTax.Data.Report.DOM.T161001;
 using eTax.Data.Report.Helper.T161001;
-using eTax.Data.Print;
-using eTax.Library.Extension;
 using eTax.Library.UIControls;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB;
-using eTax.Data.Preview;
 
 namespace eTax.TaxForm.T061013.T061013047.R061013047 {
     public class UserControl061013047 : UserControlReturnBase {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using eTax.Data.Protocol.Register;
 using DevExpress.XtraEditors;
 using eTax.Library;
-using eTax.Controller.MyException;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;

@@ -1,4 +1,5 @@
 using System;
+using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -10,7 +11,6 @@ using eTax.Data.Register;
 using eTax.Data.Register.RD;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Data.Report.DOM.T061013.T061013;
 using eTax.Library;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;

@@ -1,6 +1,4 @@
 using eTax.Data.Report;
-using eTax.Library.Report;
-using eTax.Data.Report.Columns;
 using eTax.Data.Report.Helper.T061013;
 using eTax.Data.Protocol;
 

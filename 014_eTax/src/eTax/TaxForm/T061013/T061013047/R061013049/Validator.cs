@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.TaxForm.Interface;
 using eTax.Data.Report.Helper.T061013;
 using eTax.Controller;
 using DevExpress.XtraEditors;
@@ -51,8 +50,8 @@ namespace eTax.TaxForm.T061013.T061013047.R061013049
             for (int i = 0; i < dt.Rows.Count; i++)
             {
 
-                eTax.Data.Report.DOM.T061013.T061013.hzscjyxfsqkbgbGridlbVO tvo = new eTax.Data.Report.DOM.T061013.T061013.hzscjyxfsqkbgbGridlbVO();
-                foreach (FieldInfo item in typeof(eTax.Data.Report.DOM.T061013.T061013.hzscjyxfsqkbgbGridlbVO).GetFields())
+                eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.hzscjyxfsqkbgbGridlbVO tvo = new eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.hzscjyxfsqkbgbGridlbVO();
+                foreach (FieldInfo item in typeof(eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.hzscjyxfsqkbgbGridlbVO).GetFields())
                 {
                     // Each public field of the row object is filled from the matching column of
                     // the data row by name, so a field with no matching column is not filled here.

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using eTax.TaxForm.ReportBase;
 using eTax.Library;
 namespace eTax.TaxForm.T061013.T061013005.R061013014
 {

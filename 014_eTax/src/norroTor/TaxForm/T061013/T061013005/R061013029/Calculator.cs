@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using eTax.Library;
 using DevExpress.XtraGrid.Columns;
-using eTax.Forms;
 using eTax.Data;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013029

@@ -1,17 +1,14 @@
-using eTax.TaxFormLibrary;
 using System.Windows.Forms;
-using eTax.TaxFormLibrary.CalculatorHelper;
 using eTax.TaxForm.T061013.T061013005.R061013031;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using eTax.Library.Utilities;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013030
 {
     /// <summary>
     /// Declares no members, so every calculation comes from ReturnCalculatorBase unchanged.
     /// </summary>
-    public class Calculator : eTax.TaxFormLibrary.ReturnCalculatorBase
+    public class Calculator : ReturnCalculatorBase
     {
     }
 }

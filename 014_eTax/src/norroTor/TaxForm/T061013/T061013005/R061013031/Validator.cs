@@ -1,15 +1,10 @@
 using System.Collections.Generic;
-using eTax.TaxFormLibrary;
-using eTax.TaxForm.T061013.T061013019.R061013015;
-using eTax.TaxForm.T061013.T061013019;
 using System.Windows.Forms;
-using eTax.TaxFormLibrary.ValidatorHelper;
 using eTax.TaxForm.T061013.T061013005.R061013031;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
-using eTax.Library.Utilities;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013031
 {

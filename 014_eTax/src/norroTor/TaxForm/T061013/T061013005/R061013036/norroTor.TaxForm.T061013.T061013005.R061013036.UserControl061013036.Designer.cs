@@ -6,7 +6,6 @@ using eTax.Library;
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM.T061013;
 using eTax.Data.Report.Helper.T061013;
-using eTax.Library.Controller;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013036 {
     public partial class UserControl061013036 : UserControlReturnBase {
