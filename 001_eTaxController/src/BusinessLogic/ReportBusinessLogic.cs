@@ -227,6 +227,16 @@ namespace eTax.Controller.BusinessLogic
             }
 
             helper.DraftId = draft.Id;
+            // 草稿附件随草稿保存，发送时由 LoadReportData 读回
+            DraftAttachmentDao.Insatnce.DeleteDraftAttachment(draft.Id);
+            if (helper.Attachments != null)
+            {
+                foreach (DraftAttachmentModel attachment in helper.Attachments)
+                {
+                    attachment.DraftId = draft.Id;
+                    DraftAttachmentDao.Insatnce.SaveNewDraftAttachment(attachment);
+                }
+            }
             SetGuideLamp(account.Id, draft.month, lamp => lamp.WriteOff = true);
             DataChangedListener.Instance.NotifyDraftChanged(this, account.Id);
             return draft.Id;

@@ -82,6 +82,7 @@ namespace eTax.Tests.Forms
             Assert.Equal("20240101", saved.Head.SSQS);
             Assert.Equal("12", saved.FJ.FJ001.JLS);
             Assert.Equal("35.5", saved.FJ.FJ001.ZPJE);
+            Assert.Single(report.Helper.Attachments);
         }
 
         static object Get(object target, string field)
