@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using eTax.Library.Message;
 using eTax.Library;
-using eTax.Library.Serialization;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Library.HTTP;
 using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraEditors;
@@ -22,7 +19,6 @@ using eTax.Library.CA;
 
 using ActionBase = eTax.Controller.Action.ActionBase;
 using eTax.Data.DbDataModel;
-using eTax.Data.Sbjcsj;
 using eTax.Data.Account;
 
 namespace eTax.TaxForm.T061005.T061005001

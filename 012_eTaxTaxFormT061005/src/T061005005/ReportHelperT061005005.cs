@@ -1,5 +1,4 @@
 using eTax.Library;
-using eTax.Data.Report.DO.T061005005;
 using eTax.Data.Report.DOM.T061005;
 
 namespace eTax.TaxForm.T061005.T061005005

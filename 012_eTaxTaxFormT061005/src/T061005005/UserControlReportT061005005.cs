@@ -11,9 +11,7 @@ using eTax.Controller.Action;
 using eTax.Data;
 using eTax.Data.Register.SB.T061005;
 using eTax.Library.Log;
-using eTax.Library.Message;
 using eTax.Library.UIControls;
-using eTax.Library.Utility;
 using eTax.Library.IO;
 using System.Xml;
 

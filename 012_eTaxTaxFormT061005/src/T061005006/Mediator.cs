@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using eTax.Library;
-using eTax.DeclareData;
-using eTax.DeclareData.FormAction;
 using eTax.TaxForm;
 using eTax.Data;
 

@@ -142,7 +142,7 @@ namespace eTax.TaxForm.T061018.T061018005
         /// <returns></returns>
         public override bool UpdateRegistrationData()
         {
-            if (UserConfigManager.Instance.Environment == EnvironmentType.General)
+            if (UserConfigManager.Instance.Environment == EnvironmentType.Production)
             {
                 // In the General environment, only DSK key accounts not logged in through YYZZ go
                 // on to log in and refresh. All others report success at once.

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using eTax.TaxForm.Report;
 namespace eTax.TaxForm.T061018.T061018006
 {
     /// <summary>

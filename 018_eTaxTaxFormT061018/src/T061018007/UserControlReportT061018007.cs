@@ -3,34 +3,20 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Common;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
-using eTax.Controller.BusinessLogic.Validate;
+using eTax.UIControl;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.FileFormat;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061018;
-using eTax.Data.Settings;
 using eTax.Library;
 using eTax.Library.CA;
-using eTax.Library.FileHandle;
 using eTax.Library.Log;
-using eTax.Library.OCX.SDSCANOCX;
-using eTax.Library.Pack;
 using eTax.Library.Print;
-using eTax.Library.Print.PdfPrint;
 using eTax.Library.UIControls;
-using eTax.Library.WebRequest;
-using eTax.Library.Xml;
-using eTax.Localization;
-using eTax.Navigation;
-using eTax.Parameter;
-using eTax.TaxForm.Helper;
-using eTax.UIControl;
 
 namespace eTax.TaxForm.T061018.T061018007
 {
@@ -76,7 +62,7 @@ namespace eTax.TaxForm.T061018.T061018007
         {
             // FindForm is null until the control is placed on a form; the form named "FormMain" is
             // the fallback.
-            Form mainForm = this.FindForm() != null ? this.FindForm() : Application.OpenForms["FormMain"];
+            System.Windows.Forms.Form mainForm = this.FindForm() != null ? this.FindForm() : Application.OpenForms["FormMain"];
 
             Size promptSize = new Size(360, 60);
             // Centre on the primary screen's working area, e.g. width 1920 gives (1920 - 360) / 2
@@ -258,7 +244,7 @@ namespace eTax.TaxForm.T061018.T061018007
             {
                 // In the UFT environment, login and refresh run only for CA type ZZ accounts not
                 // logged in as YYZZ. All others return true at once.
-                if (UserConfigManager.Instance.Environment == EnvironmentType.UFT)//UFT环境下
+                if (UserConfigManager.Instance.Environment == EnvironmentType.Test)//UFT环境下
                 {
                     if (Helper.CurrentAccount.AccountModel.CAType != CALoadType.ZZ || Helper.CurrentAccount.AccountModel.LoginAsYYZZ)
                     {

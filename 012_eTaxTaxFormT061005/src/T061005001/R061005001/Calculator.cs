@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using eTax.Data.Entity.V9.ReturnData;
-using eTax.Controller.V9;
 using eTax.Library;
-using eTax.Library.V11;
-using eTax.TaxForm.V10;
 using DevExpress.XtraEditors.Controls;
 namespace eTax.TaxForm.T061005.T061005001.R061005001
 {

@@ -3,7 +3,6 @@ using eTax.Controller.Action;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using eTax.Data.Animations;
 using eTax;
 using eTax.Data.Register.DJ;
 using System.Data;
@@ -15,7 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
-using eTax.Data.Log;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005001
 {

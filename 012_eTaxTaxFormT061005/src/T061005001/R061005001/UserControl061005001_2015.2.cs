@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using eTax.Controller.Common;
 using eTax.Data;
 using eTax.Data.Report.Helper.T061005;
 using eTax.Data.Report.DOM.T061005;

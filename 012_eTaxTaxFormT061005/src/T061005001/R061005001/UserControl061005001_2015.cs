@@ -8,19 +8,15 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using eTax.Controller;
 using eTax.Data.Account;
-using eTax.Data.Convertable;
-using eTax.Data.InnerDOM;
 using eTax.Data.Register.DJ;
 using eTax.Data.Report.DOM.T061005;
 using eTax.Data.Report.Helper.T061005;
-using eTax.Data.Report.Info.T061005;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller.Action;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.TaxForm.T061005.CalendarCall;
 using eTax.Data;
 #endregion
 

@@ -5,27 +5,7 @@ using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
-using eTax.Attribute;
-using eTax.Data.Entity.V10;
-using eTax.Data.Entity.V11;
-using eTax.Data.Entity.V8;
-using eTax.Data.Entity.V9.ReturnData;
-using eTax.Data.Access.V10;
-using eTax.Data.Access.V11;
-using eTax.Data.Access.V8;
-using eTax.Data.Access.V9;
-using eTax.Controller.V10;
-using eTax.Controller.V11;
-using eTax.Controller.V8;
-using eTax.Controller.V9;
 using eTax.Library;
-using eTax.Library.V10;
-using eTax.Library.V10.Util.XmlConvert;
-using eTax.Library.V11;
-using eTax.TaxForm.Custom;
-using eTax.TaxForm.Custom.V11;
-using eTax.TaxForm.Custom.V9;
-using eTax.TaxForm.V10;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005018
 {

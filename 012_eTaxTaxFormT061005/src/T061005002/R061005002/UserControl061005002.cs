@@ -10,7 +10,6 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller;
 using eTax.Data;
-using eTax.Library.Report;
 using eTax.Data.Report.Helper.T061005;
 using eTax.Data.Account;
 using eTax.Data.Register.DJ;

@@ -1,4 +1,3 @@
-using eTax.Controller.ReturnCommon;
 using eTax.Data.Report.Helper.T061005;
 
 namespace eTax.TaxForm.T061005.T061005005.R061005005

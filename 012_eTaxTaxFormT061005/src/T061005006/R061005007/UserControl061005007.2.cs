@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using eTax.Framework;
-using eTax.Framework.Core;
 using eTax.Library;
 using System.Data;
-using eTax.Controller.Business;
 
 namespace eTax.TaxForm.T061005.T061005006.R061005007
 {

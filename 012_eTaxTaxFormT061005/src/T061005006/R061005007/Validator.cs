@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
-using eTax.Framework;
-using eTax.Framework.Core;
-using eTax.Properties;
 using eTax.Library;
 using System.Windows.Forms;
 
-using eTax.Controller.Business;
-using eTax.Controller.Report.T61005;
 using DevExpress.LookAndFeel;
 
 namespace eTax.TaxForm.T061005.T061005006.R061005007

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using eTaxUtility;
 using DevExpress.XtraEditors;
 
 namespace eTax.TaxForm.T061005.T061005006.R0610050S2

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Base;
 using eTax.TaxForm;
 using eTax.Data;
 using eTax.Library;
-using eTax.DeclareData;
 using eTax.TaxForm.T061005.T061005001.R061005001;
 using eTax.TaxForm.T061005.T061005006.R061005006;
 

@@ -1,4 +1,3 @@
-using eTax.Controller.Report;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T061014;
 using eTax.Library;

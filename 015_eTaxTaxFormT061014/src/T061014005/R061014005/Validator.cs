@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using eTax.Data.Declaration;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper.T061014;
 using eTax.Data.Report.Logic;

@@ -1,5 +1,4 @@
 using eTax.Library;
-using eTax.Library.Exceptions;
 using eTax.Controller;
 
 namespace eTax.TaxForm.T061014.T061014005.R061014006

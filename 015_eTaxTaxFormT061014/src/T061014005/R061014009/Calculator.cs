@@ -1,4 +1,3 @@
-using eTax.Controller.Utils;
 using eTax.Library;
 using DevExpress.XtraGrid.Views.BandedGrid;
 

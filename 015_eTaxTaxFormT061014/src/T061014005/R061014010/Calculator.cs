@@ -1,12 +1,8 @@
-using eTax.DB.DataModel;
 
-using eTax.Data.Report.Helper.General;
 using eTax.Data.Report.Helper.T061014;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm.T061014.T061014005.R061014011;
-using eTax.Data.Report.Entity;
-using eTax.Data.Report.Entity.T061014;
 using eTax.Data.Report.Helper.T061001;
 
 namespace eTax.TaxForm.T061014.T061014005.R061014010

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using eTax.Controller.Utils;
 using eTax.Library;
 
 

@@ -1,11 +1,5 @@
-using eTax.Common.Utilities;
 using eTax.Controller;
 using eTax.Data.Report.Helper.T061014;
-using eTax.Enum;
-using eTax.Resource;
-using eTaxUtility.ExtendMethods;
-using eTaxUtility.Extends.Common;
-using eTax.Controller.Declare;
 using System.Collections.Generic;
 namespace eTax.TaxForm.T061014.T061014005.R061014011
 {

@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using eTax.DB;
-using eTax.DB.DataModel;
 
 namespace eTax.TaxForm.T061014.T061014005.R061014011
 {

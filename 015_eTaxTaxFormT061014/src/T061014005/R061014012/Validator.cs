@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
-using eTaxUtility.ExtendMethods;
-using eTax.Resource;
-using eTaxUtility.Extends.Common;
 
 
 namespace eTax.TaxForm.T061014.T061014005.R061014012

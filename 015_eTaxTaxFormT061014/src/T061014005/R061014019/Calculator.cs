@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using eTax.Utility;
 using eTax.Library;
 using eTax.Controller;
 

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
-using eTax.Utility;
 using eTax.Controller;
 using eTax.Library;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using eTax.Library.Enumeration;
 
 namespace eTax.TaxForm.T061014.T061014005.R061014021
 {

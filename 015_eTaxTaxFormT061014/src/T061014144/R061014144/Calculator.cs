@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 
 using eTax.Controller;
-using eTax.Controller.Report.Part;
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;

@@ -1,5 +1,4 @@
 using eTax.Data.Account;
-using eTax.Data.Const;
 using eTax.Data.DbDataModel;
 using eTax.Data.Report.DOM.T061014;
 using eTax.Library;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
-using eTax.Controller.Report.Part;
 using eTax.Data.Report.Helper.T061014;
 
 namespace eTax.TaxForm.T061014.T061014145.R061014145

@@ -14,11 +14,8 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using eTax.Data;
-using eTax.Data.Common.Debug;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
-using eTax.Data.Declare;
-using eTax.Data.Declare.J;
 using eTax.Data.Register.RD;
 using eTax.Data.Register.SB;
 using eTax.Data.Report.DOM.T061018;
@@ -26,7 +23,11 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061018;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.App.Class;
+using SBSbxxJhVO = eTax.Data.Register.SB.SbxxPlanItem;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
+using fjsnsrxxFormVO = eTax.Data.Report.DOM.T061018.AdditionalTaxpayerInfoVO;
+using fjsslxxForm = eTax.Data.Report.DOM.T061018.AdditionalAcceptanceForm;
+using sbxxGridlbVO = eTax.Data.Report.DOM.T061018.DeclarationItemVO;
 
 namespace eTax.TaxForm.T061018.T061018005.R061018005
 {
@@ -200,11 +201,11 @@ namespace eTax.TaxForm.T061018.T061018005.R061018005
                 }
 
                 decimal max = 0M;
-                if (this.CJFJSHelper.Root.zspmdzGrid != null && this.CJFJSHelper.Root.zspmdzGrid.Count > 0)
+                if (this.CJFJSHelper.Root.ZspmdzItems != null && this.CJFJSHelper.Root.ZspmdzItems.Count > 0)
                 {
                     int index = 0;
 
-                    foreach (eTax.Data.Register.SB.T061018.zspmdzGridlbVO v in this.CJFJSHelper.Root.zspmdzGrid)
+                    foreach (eTax.Data.Register.SB.T061018.ZspmdzItem v in this.CJFJSHelper.Root.ZspmdzItems)
                     {
                         // A row is kept only when sfysb is not "Y" and bz reads 已申报. The indexer
                         // throws if the zspmDm is absent from sbxxGridlb.
@@ -465,10 +466,10 @@ namespace eTax.TaxForm.T061018.T061018005.R061018005
 
             d.sbSBbcTjqtxxVO = this.helper.CreateSaveInfor();
 
-            eTax.Data.Report.DOM.T061018.fjssbbw fjssbbw1 = new eTax.Data.Report.DOM.T061018.fjssbbw();
+            eTax.Data.Report.DOM.T061018.AdditionalTaxWrapper fjssbbw1 = new eTax.Data.Report.DOM.T061018.AdditionalTaxWrapper();
             if (fjssbbw1.fjssbb == null)
             {
-                fjssbbw1.fjssbb = new eTax.Data.Report.DOM.T061018.fjssbb();
+                fjssbbw1.fjssbb = new eTax.Data.Report.DOM.T061018.AdditionalTaxBody();
             }
             fjssbbw1.fjssbb.fjsnsrxxForm = new fjsnsrxxFormVO();
             fjssbbw1.fjssbb.fjsnsrxxForm.sbsxDm1 = this.helper.SBSXDM;

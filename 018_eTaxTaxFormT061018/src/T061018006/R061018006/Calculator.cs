@@ -1,5 +1,4 @@
 using eTax.Library;
-using eTax.Data.Helper;
 
 namespace eTax.TaxForm.T061018.T061018006.R061018006
 {

@@ -8,6 +8,12 @@ using eTax.Data.Report.DOM.T061018;
 using eTax.Library;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001;
+using T061001 = eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using whsyjsfsbywbw1 = eTax.Data.Report.DOM.T061018.WithholdingWrapper;
+using whsyjsfsbb = eTax.Data.Report.DOM.T061018.WithholdingBody;
+using sbbheadkz1VO = eTax.Data.Report.DOM.T061018.DeclarationHeaderVO;
+using whsyjsfsbbGridlb = eTax.Data.Report.DOM.T061018.WithholdingItem;
 
 namespace eTax.TaxForm.T061018.T061018006.R061018006
 {

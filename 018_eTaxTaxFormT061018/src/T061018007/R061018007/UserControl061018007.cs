@@ -6,14 +6,16 @@ using System.Linq;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Library.UIControls.Grid;
 using eTax.Data.Register.RD;
-using eTax.Data.Register.RegistedInfo;
 using eTax.Data.Report.DOM.T061018;
 using eTax.Data.Report.Helper.T061018;
 using System.Collections;
-using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.DOM;
+using whsyjsfsbywbw = eTax.Data.Report.DOM.T061018.WithholdingDetailWrapper;
+using whsyjsfsbbygz = eTax.Data.Report.DOM.T061018.WithholdingDetailBody;
+using sbheadkz1VO = eTax.Data.Report.DOM.T061018.DeclarationHeaderInfo;
+using SbsjxxForm = eTax.Data.Report.DOM.T061018.WithholdingInfoForm;
+using nsrxxJhVO = eTax.Data.Protocol.Register.TaxpayerInfoData;
 
 namespace eTax.TaxForm.T061018.T061018007.R061018007
 {

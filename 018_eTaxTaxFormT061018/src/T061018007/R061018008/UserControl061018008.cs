@@ -9,6 +9,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using ysfwxmjcqdGrid = eTax.Data.Report.DOM.T061018.ServiceProjectGrid;
+using ysfwxmjcqdGridlb = eTax.Data.Report.DOM.T061018.ServiceProjectItem;
 
 namespace eTax.TaxForm.T061018.T061018007.R061018008
 {

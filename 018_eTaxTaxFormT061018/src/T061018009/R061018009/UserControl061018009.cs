@@ -13,7 +13,7 @@ using eTax.Data.Register.RD;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061018;
 using eTax.Library;
-using eTax.TaxForm.T061018.T061018001.R061018001;
+using SBCjrjybzjVO = eTax.Data.Report.DOM.T061018.CjrInfoVO;
 
 namespace eTax.TaxForm.T061018.T061018009.R061018009
 {
@@ -214,7 +214,7 @@ namespace eTax.TaxForm.T061018.T061018009.R061018009
         {
             eTax.Data.Report.DOM.T061018.HXZGSB01807Request p = sender as eTax.Data.Report.DOM.T061018.HXZGSB01807Request;
 
-            p.sbNsrxxVO = new eTax.Data.Report.DOM.T061018.SBNsrxxVO();
+            p.sbNsrxxVO = new eTax.Data.Report.DOM.T061018.TaxpayerInfoVO();
 
             p.sbNsrxxVO.djxh = helper.CurrentAccount.AccountModel.Djxh;
 
@@ -301,7 +301,7 @@ namespace eTax.TaxForm.T061018.T061018009.R061018009
             }
 
             //对于表头的各个项目，如取不到，给初值
-            p.yqtfbvo = new eTax.Data.Report.DOM.T061018.yqtfb();
+            p.yqtfbvo = new eTax.Data.Report.DOM.T061018.PaymentVoucherWrapper();
 
             p.sbsbbcTjqtxxVO = new SBSBbcTjqtxxVO();
             p.sbsbbcTjqtxxVO.djxh = helper.CurrentAccount.RegistedID;

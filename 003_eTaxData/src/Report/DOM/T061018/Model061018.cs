@@ -11,21 +11,21 @@ namespace eTax.Data.Report.DOM.T061018
     [XmlRootAttribute("taxML")]
     public class HXZGSB01285Request : taxDoc
     {
-        public DeclarationInfoVO[] sbxxGrid;
-        public ExemptionInfoVO[] jmxxGrid;
-        public AdvanceInfoVO[] yjxxGrid;
+        public sbSbxxVO[] sbxxGrid;
+        public sbJmxxVO[] jmxxGrid;
+        public sbYjxxVO[] yjxxGrid;
         public AdditionalTaxWrapper fjsSbbdxxVO;
         /// <summary>
         /// Initialized inline, so the supplement element is present even when the constructor sets
         /// nothing.
         /// </summary>
-        public DeclarationSupplementVO sbSBbcTjqtxxVO = new DeclarationSupplementVO();
+        public SBSBbcTjqtxxVO sbSBbcTjqtxxVO = new SBSBbcTjqtxxVO();
 
         public HXZGSB01285Request()
         {
-            sbxxGrid = new DeclarationInfoVO[] { };
-            jmxxGrid = new ExemptionInfoVO[] { };
-            yjxxGrid = new AdvanceInfoVO[] { };
+            sbxxGrid = new sbSbxxVO[] { };
+            jmxxGrid = new sbJmxxVO[] { };
+            yjxxGrid = new sbYjxxVO[] { };
             type = "HXZGSB01285Request";
             schemaLocation = "TaxMLBw_HXZG_SB_01285_Request_V1.0.xsd";
         }
@@ -527,17 +527,17 @@ namespace eTax.Data.Report.DOM.T061018
         /// Culture construction fee return, built the same way as the surcharge request, with empty
         /// grids and an inline supplement.
         /// </summary>
-        public DeclarationInfoVO[] sbxxGrid;
-        public ExemptionInfoVO[] jmxxGrid;
-        public AdvanceInfoVO[] yjxxGrid;
+        public sbSbxxVO[] sbxxGrid;
+        public sbJmxxVO[] jmxxGrid;
+        public sbYjxxVO[] yjxxGrid;
         public WithholdingWrapper whsyjsfsbxx;
-        public DeclarationSupplementVO sbbcTjqtxxVO = new DeclarationSupplementVO();
+        public SBSBbcTjqtxxVO sbbcTjqtxxVO = new SBSBbcTjqtxxVO();
 
         public HXZGSB00645Request()
         {
-            sbxxGrid = new DeclarationInfoVO[] { };
-            jmxxGrid = new ExemptionInfoVO[] { };
-            yjxxGrid = new AdvanceInfoVO[] { };
+            sbxxGrid = new sbSbxxVO[] { };
+            jmxxGrid = new sbJmxxVO[] { };
+            yjxxGrid = new sbYjxxVO[] { };
             type = "HXZGSB00645Request";
             schemaLocation = "TaxMLBw_HXZG_SB_00645_Request_V1.0.xsd";
         }
@@ -616,7 +616,7 @@ namespace eTax.Data.Report.DOM.T061018
         /// Adds a taxpayer info block and is otherwise the same as SB_00049. Because the base
         /// constructor runs first, type and schemaLocation end up with this class's values.
         /// </summary>
-        public nsrxxJhVO nsrxxVO = new nsrxxJhVO();
+        public eTax.Data.Protocol.Register.TaxpayerInfoData nsrxxVO = new eTax.Data.Protocol.Register.TaxpayerInfoData();
         public HXZGSB00830Request()
         {
             type = "HXZGSB00830Request";
@@ -635,20 +635,20 @@ namespace eTax.Data.Report.DOM.T061018
     [XmlRootAttribute("taxML")]
     public class HXZGSB00049Request : taxDoc
     {
-        public DeclarationInfoVO[] sbxxGrid;
-        public ExemptionInfoVO[] jmxxGrid;
-        public AdvanceInfoVO[] yjxxGrid;
+        public sbSbxxVO[] sbxxGrid;
+        public sbJmxxVO[] jmxxGrid;
+        public sbYjxxVO[] yjxxGrid;
         /// <summary>
         /// Starts out null, so the detail element is left out until the caller assigns it.
         /// </summary>
         public WithholdingDetailWrapper whsyjsfsbygzbdxxVO;
-        public DeclarationSupplementVO sbSBbcTjqtxxVO = new DeclarationSupplementVO();
+        public SBSBbcTjqtxxVO sbSBbcTjqtxxVO = new SBSBbcTjqtxxVO();
 
         public HXZGSB00049Request()
         {
-            sbxxGrid = new DeclarationInfoVO[] { };
-            jmxxGrid = new ExemptionInfoVO[] { };
-            yjxxGrid = new AdvanceInfoVO[] { };
+            sbxxGrid = new sbSbxxVO[] { };
+            jmxxGrid = new sbJmxxVO[] { };
+            yjxxGrid = new sbYjxxVO[] { };
             type = "HXZGSB00049Request";
             schemaLocation = "TaxMLBw_HXZG_SB_00049_Request_V1.0.xsd";
         }
@@ -818,7 +818,7 @@ namespace eTax.Data.Report.DOM.T061018
         /// default to "String".
         /// </summary>
         public PaymentVoucherWrapper yqtfbvo;
-        public DeclarationSupplementVO sbsbbcTjqtxxVO;
+        public SBSBbcTjqtxxVO sbsbbcTjqtxxVO;
 
         public HXZGSB01807Request()
         {
