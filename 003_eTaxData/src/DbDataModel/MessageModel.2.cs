@@ -58,6 +58,7 @@ namespace eTax.Data.DbDataModel
         /// 申报成功、尚未缴款
         /// </summary>
         UnPay = Sucess,
+        HasCommitedAndChecked = Sucess,
         Submited = Processing,
         作废 = Canceled,
         Void = Canceled,

@@ -235,7 +235,7 @@ namespace eTax.TaxForm.T061005.T061005001
             // In the test environment, accounts not using a USB key, or logged in as YYZZ, skip
             // the refresh and report success.
             if (UserConfigManager.Instance.Environment
-                    == EnvironmentType.CeShiHuanJing)
+                    == EnvironmentType.Test)
             {
                 if (Helper.CurrentAccount.AccountModel.CAType != CALoadType.UsbKey
                     || Helper.CurrentAccount.AccountModel.LoginAsYYZZ == true)
@@ -325,7 +325,7 @@ namespace eTax.TaxForm.T061005.T061005001
             {
                 // Export is hidden only in the ShangSheng environment.
                 return UserConfigManager.Instance.Environment
-                    != eTax.Data.EnvironmentType.ShangSheng;
+                    != eTax.Data.EnvironmentType.Production;
             }
         }
         public override void ExportXml()

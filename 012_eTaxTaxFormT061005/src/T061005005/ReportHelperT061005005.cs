@@ -1,5 +1,5 @@
 using eTax.Library;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 
 namespace eTax.TaxForm.T061005.T061005005
 {

@@ -14,6 +14,10 @@ using eTax.Library.Log;
 using eTax.Library.UIControls;
 using eTax.Library.IO;
 using System.Xml;
+using HXZGSB00114Request = eTax.Data.Register.SB.DeductionQualification.HXZGSB00114Request;
+using HXZGSB00114Response = eTax.Data.Register.SB.DeductionQualification.HXZGSB00114Response;
+using HXZGSB01800Request = eTax.Data.Register.SB.DeductionQualification.HXZGSB01800Request;
+using HXZGSB01800Response = eTax.Data.Register.SB.DeductionQualification.HXZGSB01800Response;
 
 namespace eTax.TaxForm.T061005.T061005005
 {
@@ -125,7 +129,7 @@ namespace eTax.TaxForm.T061005.T061005005
                 qc00141.OnGetXml += new GetXmlReponseDelegate(ActionSB00114_OnGetXml);
                 List<taxDoc> request = new List<taxDoc>();
                 HXZGSB00114Request sb00114Request = new HXZGSB00114Request();
-                sb00114Request.nsrxxJhVO = new eTax.Data.Protocol.Register.SBNsrxxJhVO();
+                sb00114Request.nsrxxJhVO = new eTax.Data.Protocol.Register.TaxpayerInfoData();
                 sb00114Request.nsrxxJhVO.djxh = base.Helper.CurrentAccount.RegistedID;
                 sb00114Request.nsrxxJhVO.yzpzzlDm = base.Helper.VoucherType;
                 // InvariantInfo keeps the Gregorian "yyyy-MM-dd" form whatever the user's regional
@@ -175,7 +179,7 @@ namespace eTax.TaxForm.T061005.T061005005
                         qc00180.OnGetXml += new GetXmlReponseDelegate(ActionSB01800_OnGetXml);
                         List<taxDoc> requestSb00180 = new List<taxDoc>();
                         HXZGSB01800Request sb00180Request = new HXZGSB01800Request();
-                        sb00180Request.sbnsrxx = new eTax.Data.Protocol.Register.SBNsrxxJhVO();
+                        sb00180Request.sbnsrxx = new eTax.Data.Protocol.Register.TaxpayerInfoData();
                         sb00180Request.sbnsrxx.djxh = base.Helper.CurrentAccount.RegistedID;
                         sb00180Request.sbnsrxx.yzpzzlDm = base.Helper.VoucherType;
                         // sbuuid, pzxh and sbrq come from the prior filing, so the query targets
@@ -277,7 +281,7 @@ namespace eTax.TaxForm.T061005.T061005005
             // In the real environment the refresh is skipped, and true returned, unless the
             // account is a YSJ certificate that is not logging in as YYZZ. Other environments
             // always log in again.
-            if (UserConfigManager.Instance.Environment == EnvironmentType.RealTax)
+            if (UserConfigManager.Instance.Environment == EnvironmentType.Production)
             {// 真实环境下，仅此类非营改增纳税人需重新登录，更新期初信息
                 if (base.Helper.CurrentAccount.AccountModel.CAType != Library.CA.CALoadType.YSJ
                     || base.Helper.CurrentAccount.AccountModel.LoginAsYYZZ)

@@ -10,6 +10,7 @@ namespace eTax.Data.Report.Helper
         private static DataTable administrativeDivisionSH;
         private static DataTable townshipDivision;
         private static DataTable taxDivision;
+        private static DataTable reliefRange;
 
         /// <summary>
         /// 本市的行政区划（DM_GY_XZQH 中 XZQHJC 为 1 或 2 的）
@@ -47,6 +48,19 @@ namespace eTax.Data.Report.Helper
                 if (taxDivision == null)
                     taxDivision = datebase.Instance.GetDataTable("DM_GY_SWJG").Tables["DM_GY_SWJG"];
                 return taxDivision;
+            }
+        }
+
+        /// <summary>
+        /// 减免性质的减免幅度（CS_GY_SSJMXZJMFDEDSLGX：SSJMXZ_DM、JMFD）
+        /// </summary>
+        public static DataTable SSJMFD
+        {
+            get
+            {
+                if (reliefRange == null)
+                    reliefRange = datebase.Instance.GetDataTable("CS_GY_SSJMXZJMFDEDSLGX").Tables["CS_GY_SSJMXZJMFDEDSLGX"];
+                return reliefRange;
             }
         }
 

@@ -1,6 +1,6 @@
 using eTax.Data.Project;
 using eTax.Data.Register.SB.T061005;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Report.Helper.T061005;
 using eTax.Data.Protocol.Register;
 using eTax.Data;
@@ -12,6 +12,13 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SBKjqysdsHtbaxxGridlbVO = eTax.Data.Register.SB.DeductionQualification.ContractRecordGridVO;
+using WbxxVO = eTax.Data.Report.DOM.ReportSetB.ForeignTaxRow;
+using fdyqkjqkFormVO2019 = eTax.Data.Report.DOM.ReportSetB.NonDeductibleSituationForm2019;
+using kjywrjbxxFormVO2019 = eTax.Data.Report.DOM.ReportSetB.ResidentBasicInfoForm2019;
+using nsrjbxxFormVO2019 = eTax.Data.Report.DOM.ReportSetB.EnterpriseBasicInfoForm2019;
+using zgswjgzdkjqkFormVO2019 = eTax.Data.Report.DOM.ReportSetB.TaxAuthorityOffsetForm2019;
+using zhrmghgkjqysdsbgb2019 = eTax.Data.Report.DOM.ReportSetB.IncomeTaxReturnForm2019;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005001
 {
@@ -145,7 +152,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 }
                 // There is one WbxxVO per row of datatableWBMXB. The decimal columns are turned
                 // back into strings, and a DBNull cell becomes an empty string.
-                kjqysdssbvo.wbmxGrid = new List<WbxxVO>();
+                kjqysdssbvo.ForeignDetailList = new List<WbxxVO>();
                 foreach (DataRow dr in datatableWBMXB.Rows)
                 {
                     WbxxVO w = new WbxxVO();
@@ -156,7 +163,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     w.je = dr["je"].ToString();
                     w.sl = dr["sl"].ToString();
                     w.zsrmbje = dr["zsrmbje"].ToString();
-                    kjqysdssbvo.wbmxGrid.Add(w);
+                    kjqysdssbvo.ForeignDetailList.Add(w);
                 }
                 kjqysdssbvo.slxxForm = new slxxForm2019();
                 kjqysdssbvo.slxxForm.jbr = "";
@@ -353,7 +360,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     DataRow dr = datatableFDYQ.NewRow();
                     foreach (var f in fdyqFields)
                     {
-                        dr[f.Name] = vo.GetStringByName(f.Name);
+                        dr[f.Name] = Report.GetStringByName(vo, f.Name);
                     }
                     datatableFDYQ.Rows.Add(dr);
                 }
@@ -367,7 +374,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     DataRow dr = datatableZDKJ.NewRow();
                     foreach (var f in zdkjFields)
                     {
-                        string v = c.GetStringByName(f.Name);
+                        string v = Report.GetStringByName(c, f.Name);
                         // A missing zdkjwsbh is filled from the query result. The value is wszg
                         // from the first row whose htbh equals the contract's xthtbh.
                         if ("zdkjwsbh".Equals(f.Name) && string.IsNullOrEmpty(v) && queryResult != null && queryResult.rows != null)

@@ -268,7 +268,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
 
         private void SetPromptFormConfig()
         {
-            Form form = base.FindForm();
+            System.Windows.Forms.Form form = base.FindForm();
             Size size = new Size(220, 60);
             // Centers the prompt on the form, e.g. width 800 at Left 100 gives (800 − 220) / 2 +
             // 100 = 390.

@@ -9,11 +9,13 @@ using System.Data;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Register.SB.T061005;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
+using SbJnjgfbgclwbGridGridlbVO = eTax.Data.Register.SB.DeductionQualification.JnjgfbgclwbRow;
+using SbkjqysdshtbadjxxGridlbVO = eTax.Data.Register.SB.DeductionQualification.HtbadjxxRow;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005001
 {
@@ -295,14 +297,14 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                                 // The first entry that matches wins, and return skips the
                                 // background query.
                                 if (item.hth == htbh && item.fjmqyzwmc == fjmqyzwmc &&
-                                           item.hthxymc == hthxymc && item.bh == bh)
+                                           item.hthxymc == hthxymc && item.Bh == bh)
                                 {
                                     // The country/region code is copied and locked only when the
                                     // ID number has 15 or more characters after trimming. Shorter
                                     // IDs leave searchLookUpEdit2 as it was and editable.
                                     if (this.FindCell(5, 1).Text.Trim().Length >= 15)
                                     {
-                                        this.searchLookUpEdit2.EditValue = item.gjhdqszDm;
+                                        this.searchLookUpEdit2.EditValue = item.GjhdqszDm;
                                         this.searchLookUpEdit2.Enabled = false;
                                     }
                                     this.FindCell(7, 1).Text = item.fjmqyzwmc;

@@ -160,7 +160,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
         {
             setDatatable();
             // A ReportData of another type leaves every field at its default.
-            Data.Report.DOM.T061005.HXZGSB10594Request searchObject = this.helper.ReportData as Data.Report.DOM.T061005.HXZGSB10594Request;
+            eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request searchObject = this.helper.ReportData as eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request;
             if (searchObject != null && searchObject.kjqysdssbvo != null)
             {
                 if (searchObject.kjqysdssbvo.kjywrjbxxForm != null)
@@ -294,9 +294,9 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 // Each saved foreign-currency detail becomes one row of datatableWBMXB.
                 // UpdateTurnGrayAppearance later checks whether that table has rows to lock the
                 // currency and exchange fields.
-                if (searchObject.kjqysdssbvo.wbmxGrid != null && searchObject.kjqysdssbvo.wbmxGrid.Count > 0)
+                if (searchObject.kjqysdssbvo.ForeignDetailList != null && searchObject.kjqysdssbvo.ForeignDetailList.Count > 0)
                 {
-                    foreach(Data.Report.DOM.T061005.WbxxVO wbmxitem in searchObject.kjqysdssbvo.wbmxGrid)
+                    foreach(eTax.Data.Report.DOM.ReportSetB.ForeignTaxRow wbmxitem in searchObject.kjqysdssbvo.ForeignDetailList)
                     {
                         DataRow dr = datatableWBMXB.NewRow();
                         dr["uuid"] = Report.ToString((object)wbmxitem.uuid);

@@ -6,10 +6,12 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using eTax.Data;
 using eTax.Data.Report.Helper.T061005;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Register.SB.T061005;
 using eTax.Library;
 using eTax.Library.UIControls;
+using SbJnjgfbgclwbGridGridlbVO = eTax.Data.Register.SB.DeductionQualification.JnjgfbgclwbRow;
+using SbkjqysdshtbadjxxGridlbVO = eTax.Data.Register.SB.DeductionQualification.HtbadjxxRow;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005001
 {
@@ -17,7 +19,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
     /// 企业所得税月（季）度预缴和年度纳税申报表(B)
     /// <para>A类表的将作专门的控件文件处理</para>
     /// </summary>
-    public partial class UserControl061005001_2015 : eTax.Library.UIControls.UserControlReturnBase
+    public partial class UserControl061005001_2015 : UserControlReturnBase
     {
         #region 企业所得税月（季）度预缴和年度纳税申报表(B)
 
@@ -116,7 +118,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     DataRow drow = datatableFDYQ.NewRow();
                     // Every public field name of the VO must exist as a column in datatableFDYQ,
                     // or the DataRow indexer throws. Each value is copied as a string.
-                    foreach (System.Reflection.FieldInfo p in typeof(eTax.Data.Register.SB.T061005.SbkjqysdshtbadjxxGridlbVO).GetFields())
+                    foreach (System.Reflection.FieldInfo p in typeof(eTax.Data.Register.SB.DeductionQualification.HtbadjxxRow).GetFields())
                     {
                         drow[p.Name] = eTax.Library.Report.GetStringByName(jsfbgcwftbjsrlVO, p.Name);
                     }
@@ -131,7 +133,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     DataRow drow = datatableZDKJ.NewRow();
                     // Every public field name of this VO must exist as a column in datatableZDKJ,
                     // or the DataRow indexer throws.
-                    foreach (System.Reflection.FieldInfo p in typeof(eTax.Data.Register.SB.T061005.SbJnjgfbgclwbGridGridlbVO).GetFields())
+                    foreach (System.Reflection.FieldInfo p in typeof(eTax.Data.Register.SB.DeductionQualification.JnjgfbgclwbRow).GetFields())
                     {
                         drow[p.Name] = eTax.Library.Report.GetStringByName(jsglyszsfyzmxbListVO, p.Name);
                     }

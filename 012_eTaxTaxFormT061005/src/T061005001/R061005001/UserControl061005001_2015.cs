@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 using eTax.Controller;
 using eTax.Data.Account;
 using eTax.Data.Register.DJ;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Report.Helper.T061005;
 using eTax.Library;
 using eTax.Library.UIControls;
@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data;
+using t061005001 = eTax.Data.Report.DOM.ReportSetB.EnterpriseIncomeTaxReturnRequest;
 #endregion
 
 namespace eTax.TaxForm.T061005.T061005001.R061005001

@@ -15,6 +15,8 @@ using eTax.Data.Project;
 using eTax.Library;
 using System.Reflection;
 using eTax.Data;
+using SbJnjgfbgclwbGridGridlbVO = eTax.Data.Register.SB.DeductionQualification.JnjgfbgclwbRow;
+using SbkjqysdshtbadjxxGridlbVO = eTax.Data.Register.SB.DeductionQualification.HtbadjxxRow;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005001
 {
@@ -32,7 +34,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
             setDatatable();
             // The "as" cast gives null when the helper holds some other report type; then no field
             // is filled, but the handler at the end is still attached.
-            Data.Report.DOM.T061005.t061005001 ReportData = base.helper.ReportData as Data.Report.DOM.T061005.t061005001;
+            eTax.Data.Report.DOM.ReportSetB.EnterpriseIncomeTaxReturnRequest ReportData = base.helper.ReportData as eTax.Data.Report.DOM.ReportSetB.EnterpriseIncomeTaxReturnRequest;
             if (ReportData != null 
                 && ReportData.kjqysdssbvo != null)
             {
@@ -187,10 +189,10 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
         {
             // Only a t061005001 document is filled; any other sender is ignored and BalanceDue is
             // left unchanged.
-            if (sender is Data.Report.DOM.T061005.t061005001)
+            if (sender is eTax.Data.Report.DOM.ReportSetB.EnterpriseIncomeTaxReturnRequest)
             {
-                Data.Report.DOM.T061005.zhrmghgkjqysdsbgb sbb = new Data.Report.DOM.T061005.zhrmghgkjqysdsbgb();
-                sbb.nsrxxForm = new Data.Report.DOM.T061005.nsrxxForm();
+                eTax.Data.Report.DOM.ReportSetB.IncomeTaxReturnForm sbb = new eTax.Data.Report.DOM.ReportSetB.IncomeTaxReturnForm();
+                sbb.nsrxxForm = new eTax.Data.Report.DOM.ReportSetB.nsrxxForm();
                 sbb.nsrxxForm.kjywrsbh = KJHelper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 sbb.nsrxxForm.kjywrmc = KJHelper.CurrentAccount.TaxPayerInfo.nsrmc;
                 // Stored as the combo index so that LoadReportData2UI can int.Parse it back into
@@ -208,7 +210,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 base.helper.BeginDate = skssqq.Value;
                 base.helper.EndDate = skssqz.Value;
                 sbb.nsrxxForm.sbsxDm1 = "11";
-                sbb.kjywrjbxxForm = new Data.Report.DOM.T061005.kjywrjbxxFormVO();
+                sbb.kjywrjbxxForm = new eTax.Data.Report.DOM.ReportSetB.ResidentBasicInfoForm();
                 sbb.kjywrjbxxForm.kjywrnsrsbh = KJHelper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 sbb.kjywrjbxxForm.kjywrJjlxDm = Library.Report.ToString(searchLookUpEdit5.EditValue);
                 sbb.kjywrjbxxForm.kjywrmc1 = KJHelper.CurrentAccount.TaxPayerInfo.nsrmc;
@@ -219,7 +221,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 sbb.kjywrjbxxForm.kjywrYwdz = this.FindCell(5, 1).Text;
                 sbb.kjywrjbxxForm.kjywrLxdh = this.FindCell(4, 2).Text;
                 sbb.kjywrjbxxForm.kjywryzbm = this.FindCell(5, 2).Text;
-                sbb.nsrjbxxForm = new Data.Report.DOM.T061005.nsrjbxxFormVO();
+                sbb.nsrjbxxForm = new eTax.Data.Report.DOM.ReportSetB.EnterpriseBasicInfoForm();
                 sbb.nsrjbxxForm.zqjmgnssbh = this.FindCell(6, 1).Text;
                 sbb.nsrjbxxForm.kjdjxh = bkjnsrDjxh;
                 sbb.nsrjbxxForm.nsrzqjmgDqMcjdm = Library.Report.ToString(searchLookUpEdit2.EditValue);
@@ -241,7 +243,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 sbb.nsrjbxxForm.htzxqssj = eTaxDateTimePicker1.Value.ToString("yyyy-MM-dd");
                 sbb.nsrjbxxForm.htzxzzsj = eTaxDateTimePicker2.Value.ToString("yyyy-MM-dd");
                 sbb.nsrjbxxForm.htbz = Library.Report.ToString(searchLookUpEdit1.EditValue);
-                sbb.fdyqkjqkForm = new Data.Report.DOM.T061005.fdyqkjqkFormVO();
+                sbb.fdyqkjqkForm = new eTax.Data.Report.DOM.ReportSetB.NonDeductibleSituationForm();
                 sbb.fdyqkjqkForm.rmbje = this.FindCell(19, 1).Value.ToString();
                 sbb.fdyqkjqkForm.mc = Library.Report.ToString(searchLookUpEdit3.EditValue);
                 sbb.fdyqkjqkForm.je = this.FindCell(21, 1).Value.ToString();
@@ -256,7 +258,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 sbb.fdyqkjqkForm.sjzsl = this.FindCell(30, 1).Value.ToString();
                 sbb.fdyqkjqkForm.ysjjndqysdse = this.FindCell(31, 1).Value.ToString();
                 sbb.fdyqkjqkForm.jmqysdse = this.FindCell(32, 1).Value.ToString();
-                sbb.zgswjgzdkjqkForm=new Data.Report.DOM.T061005.zgswjgzdkjqkFormVO();
+                sbb.zgswjgzdkjqkForm=new eTax.Data.Report.DOM.ReportSetB.TaxAuthorityOffsetForm();
                 sbb.zgswjgzdkjqkForm.bcsbdsrze = this.FindCell(33, 1).Value.ToString();
                 sbb.zgswjgzdkjqkForm.swjghdlrl = this.FindCell(34, 1).Value.ToString();
                 sbb.zgswjgzdkjqkForm.ynssde = this.FindCell(35, 1).Value.ToString();
@@ -268,13 +270,13 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 // buttons is checked.
                 sbb.zgswjgzdkjqkForm.kjhyDm = radioButton1.Checked ? "1001" : (radioButton2.Checked ? "1002" : (radioButton3.Checked ? "1003" : "1004"));
                 //受理信息
-                sbb.slxxForm = new Data.Report.DOM.T061005.slxxForm();
+                sbb.slxxForm = new eTax.Data.Report.DOM.ReportSetB.slxxForm();
                 sbb.slxxForm.swdlrdlsbrq = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd");
                 sbb.slxxForm.slr = "dzsb";
                 sbb.slxxForm.slrq = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd");
 
-                ((Data.Report.DOM.T061005.t061005001)sender).kjqysdssbvo = sbb;
-                ((Data.Report.DOM.T061005.t061005001)sender).sbbcTjqtxxVO = base.helper.CreateSaveInfor();
+                ((eTax.Data.Report.DOM.ReportSetB.EnterpriseIncomeTaxReturnRequest)sender).kjqysdssbvo = sbb;
+                ((eTax.Data.Report.DOM.ReportSetB.EnterpriseIncomeTaxReturnRequest)sender).sbbcTjqtxxVO = base.helper.CreateSaveInfor();
                 // Tax due comes from cell 31 when it is positive, otherwise from cell 39. For
                 // example, 31 = 1200 and 39 = 800 gives 1200, while 31 = 0 and 39 = 800 gives 800.
                 ParentReport.BalanceDue = this.FindCell(31, 1).Value > 0 ? this.FindCell(31, 1).Value : this.FindCell(39, 1).Value;

@@ -2,9 +2,10 @@ using System;
 using System.ComponentModel;
 
 using System.Windows.Forms;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Library;
 using eTax.Data;
+using zhrmghgkjqysdsbgb2019 = eTax.Data.Report.DOM.ReportSetB.IncomeTaxReturnForm2019;
 
 namespace eTax.TaxForm.T061005.T061005001.R061005018
 {
@@ -69,11 +70,11 @@ namespace eTax.TaxForm.T061005.T061005001.R061005018
             searchLookUpEdit3.Properties.ValueMember = "SSXDSDLX_DM";
         }
 
-        private eTax.Data.Report.DOM.T061005.HXZGSB10594Request Root
+        private eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request Root
         {
             get
             {
-                return base.helper.ReportData as eTax.Data.Report.DOM.T061005.HXZGSB10594Request;
+                return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request;
             }
         }
         /// <summary>
@@ -134,14 +135,14 @@ namespace eTax.TaxForm.T061005.T061005001.R061005018
         public override void Save(object sender)
         {
             // Senders of any other type are ignored.
-            if (sender is eTax.Data.Report.DOM.T061005.HXZGSB10594Request)
+            if (sender is eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request)
             {
-                eTax.Data.Report.DOM.T061005.HXZGSB10594Request root = sender as eTax.Data.Report.DOM.T061005.HXZGSB10594Request;
+                eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request root = sender as eTax.Data.Report.DOM.ReportSetB.HXZGSB10594Request;
                 if (root.kjqysdssbvo == null)
                     root.kjqysdssbvo = new zhrmghgkjqysdsbgb2019();
                 // A fresh object replaces any previous xddyYwbd on every save, so fields not set
                 // here are not carried over.
-                eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd xddyxxbgbYwbd = new eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd();
+                eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness xddyxxbgbYwbd = new eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness();
                 xddyxxbgbYwbd.slxx = new eTax.Data.Report.DOM.T061015.XddySlxxForm();
                 eTax.Data.Report.DOM.T061015.XddyxxForm xddyxx = new eTax.Data.Report.DOM.T061015.XddyxxForm();
                 xddyxx.zwmc = base.FindCell(1, 1).Text;

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Register.SB.T061005;
 using eTax.Library;
 using eTax.Library.UIControls;
@@ -17,6 +17,9 @@ using eTax.Controller.Action;
 using eTax.Data.DbDataModel;
 using eTax.Controller.BusinessLogic;
 using System.ComponentModel;
+using SbkjqysdshtbadjxxGridlbVO = eTax.Data.Register.SB.DeductionQualification.HtbadjxxRow;
+using SBKjqysdsHtbaxxGridlbVo = eTax.Data.Register.SB.DeductionQualification.KjqysdsHtbaxxRow;
+using kjqysdshtbadjbFormVO = eTax.Data.Report.DOM.ReportSetB.ForeignEquityContractForm;
 
 
 namespace eTax.TaxForm.T061005.T061005002.R061005002

@@ -4,9 +4,16 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Controller.Action;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Register.SB;
 using eTax.Controller;
+using sbbxxForm = eTax.Data.Report.DOM.ReportSetB.TaxAmountForm;
+using SbmxxxGridlbVO = eTax.Data.Register.SB.SbmxxxItem;
+using dkdcklxsdfrsdsSBVO = eTax.Data.Report.DOM.ReportSetB.WithholdingTaxDeclaration;
+using dkdjcklxsdGrsdssb = eTax.Data.Report.DOM.ReportSetB.WithholdingTaxReturn;
+using dkdjdsdjdkdszy = eTax.Data.Report.DOM.ReportSetB.WithholdingRefundForm;
+using dkdjdsdjyhjszy = eTax.Data.Report.DOM.ReportSetB.BankRefundForm;
+using slxxform1 = eTax.Data.Report.DOM.ReportSetB.AcceptanceInfoForm1;
 
 namespace eTax.TaxForm.T061005.T061005004.R061005004
 {
@@ -136,9 +143,9 @@ namespace eTax.TaxForm.T061005.T061005004.R061005004
                 }
             }
             bool value = true;
-            if (res != null && res.sbmxxxGridlb != null && res.sbmxxxGridlb.Count > 0)
+            if (res != null && res.SbmxxxItems != null && res.SbmxxxItems.Count > 0)
             {
-                foreach (SbmxxxGridlbVO item in res.sbmxxxGridlb)
+                foreach (SbmxxxGridlbVO item in res.SbmxxxItems)
                 {
                     // Both sides go through Report.ToString, so the rates are compared as text. A
                     // filed rate blocks the selection only when both values render to the same

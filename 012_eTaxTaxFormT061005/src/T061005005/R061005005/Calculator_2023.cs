@@ -1,7 +1,8 @@
 using eTax.Data.Report.Helper.T061005;
 using eTax.Library;
 using eTax.TaxForm.T061005.T061005005;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
+using bgbskmxList = eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow;
 
 namespace eTax.TaxForm.T061005.T061005005.R061005005
 {

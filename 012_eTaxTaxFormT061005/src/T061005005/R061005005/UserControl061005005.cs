@@ -7,6 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
 
 // 代扣代缴证券交易印花税报告表录入界面
 namespace eTax.TaxForm.T061005.T061005005.R061005005
@@ -108,9 +109,9 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
             Library.Report.SetStringByName(ob, name, value);
         }
 
-        private Data.Report.DOM.T061005.HXZGSB00116Request Root
+        private eTax.Data.Report.DOM.ReportSetB.HXZGSB00116Request Root
         {
-            get { return this.helper.ReportData as Data.Report.DOM.T061005.HXZGSB00116Request; }
+            get { return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetB.HXZGSB00116Request; }
         }
 
         public override void LoadRegistrationData2UI()
@@ -173,7 +174,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
                                 dataRow["bqjmse"] = 0m;
                                 dataRow["bqdkdjje"] = 0m;
 
-                                Data.Report.DOM.T061005.bgbskmxList bgbskmxVO = getBgbskmxInfo(sfzrdxx.zspmDm);
+                                eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow bgbskmxVO = getBgbskmxInfo(sfzrdxx.zspmDm);
                                 dataRow["bnljjyje"] = Library.Report.ToDecimal(bgbskmxVO.bnljjyje);
                                 dataRow["bnrkje"] = Library.Report.ToDecimal(bgbskmxVO.bnljrkje);
                                 dataRow["bnljrkje"] = Library.Report.ToDecimal(bgbskmxVO.bnljrkje);
@@ -295,7 +296,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
         {
             if (DKDJHelper.SB00114Response != null && DKDJHelper.SB00114Response.zspmGrid != null && DKDJHelper.SB00114Response.zspmGrid.Count > 0)
             {
-                foreach (Data.Register.SB.T061005.zspmGridlbVO zspmGridlb in DKDJHelper.SB00114Response.zspmGrid)
+                foreach (eTax.Data.Register.SB.DeductionQualification.TaxSubItemGridVO zspmGridlb in DKDJHelper.SB00114Response.zspmGrid)
                 {
                     if (zspmDm.Equals(zspmGridlb.zspmDm))
                     {
@@ -310,7 +311,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
         // 保存报表数据
         public override void Save(object sender)
         {
-            Data.Report.DOM.T061005.HXZGSB00116Request request = sender as Data.Report.DOM.T061005.HXZGSB00116Request;
+            eTax.Data.Report.DOM.ReportSetB.HXZGSB00116Request request = sender as eTax.Data.Report.DOM.ReportSetB.HXZGSB00116Request;
             //保存修改该人信息登记表头信息（保存基本信息）
             request.sbbcTjqtxxVO = helper.CreateSaveInfor();
 
@@ -318,14 +319,14 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
 
             if (request.dkdjzqjyyhsSBVO == null)
             {
-                request.dkdjzqjyyhsSBVO = new Data.Report.DOM.T061005.dkdjzqjyyhsSBVO();
+                request.dkdjzqjyyhsSBVO = new eTax.Data.Report.DOM.ReportSetB.WithholdingExemptionDeclaration();
             }
 
             // A fresh object replaces the whole section, so rows removed from the grid do not
             // survive in the request.
-            Data.Report.DOM.T061005.dkdjzqjyyhsSBVO dk_0002 = new Data.Report.DOM.T061005.dkdjzqjyyhsSBVO();
+            eTax.Data.Report.DOM.ReportSetB.WithholdingExemptionDeclaration dk_0002 = new eTax.Data.Report.DOM.ReportSetB.WithholdingExemptionDeclaration();
 
-            dk_0002.bgbxx = new Data.Report.DOM.T061005.bgbxx();
+            dk_0002.bgbxx = new eTax.Data.Report.DOM.ReportSetB.ChangeInfo();
             dk_0002.bgbxx.kjywrdjxh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
 
             dk_0002.bgbxx.zhmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
@@ -346,13 +347,13 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
                 dk_0002.bgbxx.yhzh = Response098Ruselt.tdzsbmxx.DJNsrckzhzhxxVO.yhzh;
             }
           
-            dk_0002.bgbskmx = new System.Collections.Generic.List<Data.Report.DOM.T061005.bgbskmxList>();
+            dk_0002.bgbskmx = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow>();
             Decimal sumBqdkdjje = default(decimal);
             // DataRowCount counts only data rows, so the blank new-item row at the bottom is not
             // saved.
             for (int i = 0; i < this.gridView1.DataRowCount; ++i)
             {
-                Data.Report.DOM.T061005.bgbskmxList bgbskmx = new Data.Report.DOM.T061005.bgbskmxList();
+                eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow bgbskmx = new eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow();
                 bgbskmx.zsxmDm = "10111";
                 bgbskmx.zspmDm = Library.Report.ToString(gridView1.GetRowCellValue(i, "zspmDm"));
                 bgbskmx.bqjyzrje = Library.Report.ToDecimal(gridView1.GetRowCellValue(i, "bqjyzrje")).ToString();
@@ -438,7 +439,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
 
                     gridView1.SetRowCellValue(currentRow, "sl1", getSL(zspmDm));
 
-                    Data.Report.DOM.T061005.bgbskmxList bgbskmxVO = getBgbskmxInfo( Library.Report.ToString(gridView1.GetRowCellValue(currentRow, "zspmDm")));
+                    eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow bgbskmxVO = getBgbskmxInfo( Library.Report.ToString(gridView1.GetRowCellValue(currentRow, "zspmDm")));
                     gridView1.SetRowCellValue(currentRow, "bnljjyje", bgbskmxVO.bnljjyje);
                     gridView1.SetRowCellValue(currentRow, "bnrkje", bgbskmxVO.bnljrkje);
                     gridView1.SetRowCellValue(currentRow, "bnljrkje", bgbskmxVO.bnljrkje);
@@ -514,7 +515,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
 
                 if (!string.IsNullOrEmpty(Library.Report.ToString(gridView1.GetRowCellValue(currentRow, "zspmDm"))))
                 {
-                    Data.Report.DOM.T061005.bgbskmxList bgbskmxVO = getBgbskmxInfo(Library.Report.ToString(gridView1.GetRowCellValue(currentRow, "zspmDm")));
+                    eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow bgbskmxVO = getBgbskmxInfo(Library.Report.ToString(gridView1.GetRowCellValue(currentRow, "zspmDm")));
 
                     // Year-to-date amounts add this period's figure to the prior record for the
                     // same item. Example: bqjyzrje 10000 and a prior bnljjyje of 50000 give 60000.
@@ -589,11 +590,11 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
         /// Finds the prior figures for a tax item by code. Never returns null: an unmatched code,
         /// or no prior data at all, yields a new blank record.
         /// </summary>
-        private Data.Report.DOM.T061005.bgbskmxList getBgbskmxInfo(String zspmDm)
+        private eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow getBgbskmxInfo(String zspmDm)
         {
             if (DKDJHelper.SB01800Response != null && DKDJHelper.SB01800Response.sbxx != null && DKDJHelper.SB01800Response.sbxx.cwgzPzhvo != null && DKDJHelper.SB01800Response.sbxx.cwgzPzhvo.bgbskmx!=null && DKDJHelper.SB01800Response.sbxx.cwgzPzhvo.bgbskmx.Count > 0)
             {
-                foreach (Data.Report.DOM.T061005.bgbskmxList bgbskmx in DKDJHelper.SB01800Response.sbxx.cwgzPzhvo.bgbskmx)
+                foreach (eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow bgbskmx in DKDJHelper.SB01800Response.sbxx.cwgzPzhvo.bgbskmx)
                 {
                     if (zspmDm.Equals(bgbskmx.zspmDm))
                     {
@@ -601,7 +602,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
                     }
                 }
             }
-            return new Data.Report.DOM.T061005.bgbskmxList();
+            return new eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow();
         }
 
 

@@ -4,11 +4,15 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Report.Helper.T061005;
 using DevExpress.XtraEditors.Repository;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.SB.T061005;
+using bgbskmxList = eTax.Data.Report.DOM.ReportSetB.ChangeDeductionRow;
+using zspmGridlbVO = eTax.Data.Register.SB.DeductionQualification.TaxSubItemGridVO;
+using bgbxx = eTax.Data.Report.DOM.ReportSetB.ChangeInfo;
+using dkdjzqjyyhsSBVO = eTax.Data.Report.DOM.ReportSetB.WithholdingExemptionDeclaration;
 
 namespace eTax.TaxForm.T061005.T061005005.R061005005
 {

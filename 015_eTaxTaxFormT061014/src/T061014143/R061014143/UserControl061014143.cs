@@ -22,6 +22,7 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using SBNsrxxJhVO = eTax.Data.Protocol.Register.TaxpayerInfoData;
 
     public class UserControl061014143 : UserControlReturnBase
     {

@@ -498,7 +498,7 @@ namespace eTax.TaxForm.T061014.T061014144.R061014144
                 rd.ywbwVO = new sytbsyjsbywbw();
 
             sytbsyj sbyw = new sytbsyj();
-            sbyw.nsrxxForm = new eTax.Data.Protocol.Register.SBNsrxxJhVO();
+            sbyw.nsrxxForm = new eTax.Data.Protocol.Register.TaxpayerInfoData();
             sbyw.nsrxxForm.djxh = this.helper.CurrentAccount.RegistedID;
             sbyw.nsrxxForm.skssqq = this.helper.BeginDate.ToString("yyyy-MM-dd");
             sbyw.nsrxxForm.skssqz = this.helper.EndDate.ToString("yyyy-MM-dd");

@@ -10,8 +10,13 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
     {
     }
 
+    /// <summary>
+    /// 非居民纳税人享受协定待遇信息报告表（xddyYwbd）
+    /// </summary>
     public class InfoChangeBusiness
     {
+        public T061015.XddyxxForm xddyxx;
+        public T061015.XddySlxxForm slxx;
     }
 
     public class hdzsqysrzemxb
