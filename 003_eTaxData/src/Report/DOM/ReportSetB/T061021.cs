@@ -75,121 +75,121 @@ namespace eTax.Data.Report.DOM.ReportSetB
     /// </summary>
     public class TaxAmountForm
     {
-        public string hqllxrmb { get; set; }
+        public string hqllxrmb;
 
-        public string hqllxwb { get; set; }
+        public string hqllxwb;
 
-        public string hqllxhj { get; set; }
+        public string hqllxhj;
 
-        public string hqlsl { get; set; }
+        public string hqlsl;
 
-        public string hqlkjsdse { get; set; }
+        public string hqlkjsdse;
 
-        public string hqlkjskrc { get; set; }
+        public string hqlkjskrc;
 
-        public string hqlyermb { get; set; }
+        public string hqlyermb;
 
-        public string hqlyewb { get; set; }
+        public string hqlyewb;
 
-        public string hqlyehj { get; set; }
+        public string hqlyehj;
 
-        public string dqllxrmb { get; set; }
+        public string dqllxrmb;
 
-        public string dqllxwb { get; set; }
+        public string dqllxwb;
 
-        public string dqllxhj { get; set; }
+        public string dqllxhj;
 
-        public string dqlsl { get; set; }
+        public string dqlsl;
 
-        public string dqlkjsdse { get; set; }
+        public string dqlkjsdse;
 
-        public string dqlkjskrc { get; set; }
+        public string dqlkjskrc;
 
-        public string dqlyermb { get; set; }
+        public string dqlyermb;
 
-        public string dqlyewb { get; set; }
+        public string dqlyewb;
 
-        public string dqlyehj { get; set; }
+        public string dqlyehj;
 
-        public string ynqlxrmb { get; set; }
+        public string ynqlxrmb;
 
-        public string ynqlxwb { get; set; }
+        public string ynqlxwb;
 
-        public string ynqlxhj { get; set; }
+        public string ynqlxhj;
 
-        public string ynqsl { get; set; }
+        public string ynqsl;
 
-        public string ynqkjsdse { get; set; }
+        public string ynqkjsdse;
 
-        public string ynqkjskrc { get; set; }
+        public string ynqkjskrc;
 
-        public string ynqyermb { get; set; }
+        public string ynqyermb;
 
-        public string ynqyewb { get; set; }
+        public string ynqyewb;
 
-        public string ynqyehj { get; set; }
+        public string ynqyehj;
 
-        public string hjlxrmb { get; set; }
+        public string hjlxrmb;
 
-        public string hjlxwb { get; set; }
+        public string hjlxwb;
 
-        public string hjlxhj { get; set; }
+        public string hjlxhj;
 
-        public string hjkjsdse { get; set; }
+        public string hjkjsdse;
 
-        public string hjkjskrc { get; set; }
+        public string hjkjskrc;
 
-        public string hjyermb { get; set; }
+        public string hjyermb;
 
-        public string hjyewb { get; set; }
+        public string hjyewb;
 
-        public string hjyehj { get; set; }
+        public string hjyehj;
 
-        public string jycxlxrmb { get; set; }
+        public string jycxlxrmb;
 
-        public string jycxlxwb { get; set; }
+        public string jycxlxwb;
 
-        public string jycxlxhj { get; set; }
+        public string jycxlxhj;
 
-        public string jycxyermb { get; set; }
+        public string jycxyermb;
 
-        public string jycxyewb { get; set; }
+        public string jycxyewb;
 
-        public string jycxyehj { get; set; }
+        public string jycxyehj;
 
-        public string qtzxlxrmb { get; set; }
+        public string qtzxlxrmb;
 
-        public string qtzxlxwb { get; set; }
+        public string qtzxlxwb;
 
-        public string qtzxlxhj { get; set; }
+        public string qtzxlxhj;
 
-        public string qtzxyermb { get; set; }
+        public string qtzxyermb;
 
-        public string qtzxyewb { get; set; }
+        public string qtzxyewb;
 
-        public string qtzxyehj { get; set; }
+        public string qtzxyehj;
 
-        public string bzlxrmb { get; set; }
+        public string bzlxrmb;
 
-        public string bzlxwb { get; set; }
+        public string bzlxwb;
 
-        public string bzlxhj { get; set; }
+        public string bzlxhj;
 
-        public string bzyermb { get; set; }
+        public string bzyermb;
 
-        public string bzyewb { get; set; }
+        public string bzyewb;
 
-        public string bzyehj { get; set; }
+        public string bzyehj;
 
-        public string xssr { get; set; }
+        public string xssr;
 
-        public string sl1 { get; set; }
+        public string sl1;
 
-        public string ynse { get; set; }
+        public string ynse;
 
-        public string ybtse { get; set; }
+        public string ybtse;
 
-        public string ysxssrje { get; set; }
+        public string ysxssrje;
     }
 
     public class AcceptanceInfoForm1

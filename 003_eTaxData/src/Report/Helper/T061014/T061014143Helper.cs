@@ -20,7 +20,7 @@ namespace eTax.Data.Report.Helper.T061014
         }
 
         /// <summary>
-        /// 本表所属期内有效的税费种认定：征收项目、品目、认定凭证 uuid、纳税期限
+        /// 本表所属期内本表征收项目（目录中的 zsxm_dm，可多个）的税费种认定：征收项目、品目、认定凭证 uuid、纳税期限
         /// </summary>
         public DataTable ZSXMPM
         {
@@ -34,7 +34,8 @@ namespace eTax.Data.Report.Helper.T061014
                 table.Columns.Add(name, typeof(string));
             foreach (RDSfzrdxxbVO item in helper.CurrentVerifiedTaxInfo)
             {
-                if (helper.IsValidTaxInfo(item) && table.Select("zsxmDm='" + item.zsxmDm + "' and zspmDm='" + item.zspmDm + "'").Length == 0)
+                bool valid = helper.TaxTypeCodeArray == null ? helper.IsValidTaxInfo(item) : Array.IndexOf(helper.TaxTypeCodeArray, item.zsxmDm) >= 0;
+                if (valid && table.Select("zsxmDm='" + item.zsxmDm + "' and zspmDm='" + item.zspmDm + "'").Length == 0)
                     table.Rows.Add(item.zsxmDm, item.zspmDm, item.rdpzuuid, item.nsqxDm);
             }
             return table;
