@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using eTax.Library.Message;
 using eTax.Library;
-using eTax.Library.Serialization;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Library.HTTP;
 using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraEditors;
@@ -22,7 +19,6 @@ using eTax.Library.CA;
 
 using ActionBase = eTax.Controller.Action.ActionBase;
 using eTax.Data.DbDataModel;
-using eTax.Data.Sbjcsj;
 using eTax.Data.Account;
 
 namespace eTax.TaxForm.T061005.T061005001
@@ -239,7 +235,7 @@ namespace eTax.TaxForm.T061005.T061005001
             // In the test environment, accounts not using a USB key, or logged in as YYZZ, skip
             // the refresh and report success.
             if (UserConfigManager.Instance.Environment
-                    == EnvironmentType.CeShiHuanJing)
+                    == EnvironmentType.Test)
             {
                 if (Helper.CurrentAccount.AccountModel.CAType != CALoadType.UsbKey
                     || Helper.CurrentAccount.AccountModel.LoginAsYYZZ == true)
@@ -329,7 +325,7 @@ namespace eTax.TaxForm.T061005.T061005001
             {
                 // Export is hidden only in the ShangSheng environment.
                 return UserConfigManager.Instance.Environment
-                    != eTax.Data.EnvironmentType.ShangSheng;
+                    != eTax.Data.EnvironmentType.Production;
             }
         }
         public override void ExportXml()
