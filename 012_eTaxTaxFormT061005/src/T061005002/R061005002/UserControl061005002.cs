@@ -4,13 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using eTax.Data.Report.DOM.T061005;
+using eTax.Data.Report.DOM.ReportSetB;
 using eTax.Data.Register.SB.T061005;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller;
 using eTax.Data;
-using eTax.Library.Report;
 using eTax.Data.Report.Helper.T061005;
 using eTax.Data.Account;
 using eTax.Data.Register.DJ;
@@ -18,6 +17,9 @@ using eTax.Controller.Action;
 using eTax.Data.DbDataModel;
 using eTax.Controller.BusinessLogic;
 using System.ComponentModel;
+using SbkjqysdshtbadjxxGridlbVO = eTax.Data.Register.SB.DeductionQualification.HtbadjxxRow;
+using SBKjqysdsHtbaxxGridlbVo = eTax.Data.Register.SB.DeductionQualification.KjqysdsHtbaxxRow;
+using kjqysdshtbadjbFormVO = eTax.Data.Report.DOM.ReportSetB.ForeignEquityContractForm;
 
 
 namespace eTax.TaxForm.T061005.T061005002.R061005002
