@@ -11,23 +11,15 @@ using System.Windows.Forms;
 using eTax.Data;
 using eTax.Data.Project;
 using eTax.Data.Protocol;
-using eTax.Data.Register.SB.T061001002;
 using eTax.Data.Register.SB.T061001005;
 using eTax.UIControl;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
 using eTax.Library.Print;
-using eTax.Data.TaxForm;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Library.IO;
-using eTax.Library.Crypt;
-using eTax.Library.CustomAttribute;
-using eTax.Library.Helper;
-using eTax.Library.Collections;
 using System.Collections.Generic;
-using eTax.Data.Register.SB.T061001003;
-using eTax.Library.DBCommon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
@@ -761,10 +753,10 @@ namespace eTax.TaxForm.T061001
 
 			List<taxDoc> request = new List<taxDoc>();
             GT3CommonQueryRequest g = new GT3CommonQueryRequest();
-            g.DJXH = _reportHelper.CurrentAccount.RegistedID;
-            g.ND = _reportHelper.EndDate.Year.ToString();
+            g.RegistrationId = _reportHelper.CurrentAccount.RegistedID;
+            g.Year = _reportHelper.EndDate.Year.ToString();
             // "G" gives the enum member's name as text.
-            g.CJLX = CJLXEnum.QYTYSBCJ.ToString("G");
+            g.QueryType = CJLXEnum.QYTYSBCJ.ToString("G");
 			request.Add(g);
 
 			actionBase.DoAction(request);

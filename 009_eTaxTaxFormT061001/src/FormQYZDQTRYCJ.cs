@@ -21,6 +21,7 @@ using eTax.Library.UIControls;
 using eTax.UIControl;
 using eTax.Data.Project;
 
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001 {
     public partial class FormQYZDQTRYCJ : Form {
         private ReportHelper _reportHelper = null; //报表类
@@ -588,9 +589,9 @@ namespace eTax.TaxForm.T061001 {
 
             //获取已采数据
             GT3CommonQueryRequest requestZdqtry = new GT3CommonQueryRequest();
-            requestZdqtry.DJXH = _reportHelper.CurrentAccount.RegistedID;
-            requestZdqtry.ND = _reportHelper.EndDate.Year.ToString();
-            requestZdqtry.CJLX = CJLXEnum.Client.ToString("G");
+            requestZdqtry.RegistrationId = _reportHelper.CurrentAccount.RegistedID;
+            requestZdqtry.Year = _reportHelper.EndDate.Year.ToString();
+            requestZdqtry.QueryType = CJLXEnum.Client.ToString("G");
             taxDocs.Add(requestZdqtry);
 
             queryAction.DoAction(taxDocs);

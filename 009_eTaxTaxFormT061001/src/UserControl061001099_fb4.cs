@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using eTax.TaxForm.Base;
  using eTax.Library; namespace eTax.TaxForm.T061001.T061001005.R061001099
 {
 public class UserControl061001099_fb4 : UserControlReturnBase

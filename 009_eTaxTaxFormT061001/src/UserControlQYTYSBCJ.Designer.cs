@@ -1,6 +1,5 @@
 using System.Resources;
 using eTax.Data.Report.Helper;
-using eTax.Library.Utils;
 
 namespace eTax.TaxForm.T061001
 {

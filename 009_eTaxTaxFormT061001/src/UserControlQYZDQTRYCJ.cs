@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using eTax.Data.Register.SB.T061001005;
-using eTax.Library.WsProxy.SB;
-using eTax.Library.Utils;
 using eTax.Data;
 using eTax.Data.Report.Helper;
 using DevExpress.XtraGrid.Views.Grid;

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using eTax.Data;
 using eTax.Data.Register.SB.T061001005;
-using eTax.Library.Utility;
 using System;
 
 namespace eTax.TaxForm.T061001

@@ -1,7 +1,6 @@
 using eTax.Data;
 using eTax.Data.Register;
 using eTax.Data.Register.SB.T061001005;
-using eTax.Library.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -124,6 +124,11 @@ namespace eTax.Data.Account
 
         public int IsLslfXxwlEnterprise2 { get; set; }
 
+        /// <summary>
+        /// 附加税费情况表中小型微利企业减免政策的适用选择默认为“否”
+        /// </summary>
+        public bool LslfXxwlQyZcDefaultNo { get; set; }
+
         public bool HasRegistrationType351
         {
             get

@@ -22,5 +22,18 @@ namespace eTax.Data.Protocol
         OtherTaxExemptionCollection2024 = 3,
 
         IndividualOtherRegistration = 4,
+
+        CJLX2,
+        CJLX3,
+        CJLX4,
+        CJLX5,
+        CJLX16,
+        退役士兵,
+        创业就业,
+        个体重点群体人员信息,
+        一般企业重点群体人员信息,
+        一般企业退役士兵信息,
+        QYTYSBCJ,
+        Client,
     }
 }

@@ -6,7 +6,6 @@ using eTax.Library;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T061001.Properties;
 
 
 namespace eTax.TaxForm.T061001.T061001005

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T061001.Properties;
 
 namespace eTax.TaxForm.T061001.T061001005
 {

@@ -15,19 +15,19 @@ using System.Xml;
 using System.Windows.Forms;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using DevExpress.XtraGrid.Columns;
-using eTax.Data.Report.DOM.T010511;
-using eTax.Data.Report.DOM.T010323;
-using eTax.Data.Report.DOM.T160611;
 using eTax.Data.Register.SB;
 using eTax.TaxForm.T061001.T061001005.R061001FJ;
 using eTax.TaxForm.T061001.T061001005.R061001012;
 using System.Data.Common;
-using eTax.TaxForm.T061001.T061001005.R061001005;
 using eTax.TaxForm.T061001.T061001005.R061001009;
 using System.Linq;
 using eTax.TaxForm.T061001.T061001005.R061001051;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
+using SBZzsJcdlqyWgxpTzVO = eTax.Data.Report.DOM.VatReturnForms.VatAdditionalDeductionVO;
 namespace eTax.TaxForm.T061001.T061001005
 {
     public class Mediator : MediatorBase

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base; 
 using DevExpress.XtraGrid.Views.Grid; 
 using DevExpress.XtraPrinting; 
-using eTax.Controller.Common; 
 using eTax.Data; 
 using eTax.Data.Account; 
 using eTax.Data.Register.SB; 
@@ -20,12 +19,14 @@ using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001; 
 using eTax.Library; 
 using eTax.TaxForm; 
-using eTax.TaxForm.T061001.T061001005.R061001005; 
 using eTax.TaxForm.T061001.T061001005.R061001006; 
 using eTax.TaxForm.T061001.T061001005.R061001012; 
 using eTax.TaxForm.T061001.T061001005.R061001044; 
 using eTax.TaxForm.T061001.T061001005.R061001050; 
 using eTax.TaxForm.T061001.T061001005.R061001FJ; 
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
 
 namespace eTax.TaxForm.T061001.T061001005 {
   public class Mediator_201904 : MediatorBase {
@@ -73,7 +74,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       // loop never touches are still written, as zero.
       decimal[] jeTotals = new decimal[26];
       decimal[] seTotals = new decimal[26];
-      foreach (eTax.Data.Report.DOM.T061001.jxFp jxFp in jxfpdata.jxFps) {
+      foreach (eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice jxFp in jxfpdata.jxFps) {
         // The two old and new rate strings share one slot, so a period that spans a rate change
         // still gives a single total. The match is on exact text, so "0.160" or "0.16 " matches
         // nothing.
@@ -200,7 +201,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       decimal otherServiceTax = new decimal();
       decimal otherGoodsSales = new decimal();
       decimal otherServiceSales = new decimal();
-      foreach (eTax.Data.Report.DOM.T061001.xxFp xxFp in xxfps) {
+      foreach (eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice xxFp in xxfps) {
         if (xxFp.fplb == "1") {
           if (xxFp.jsfsId == "1") {
             if (xxFp.sl == "0.13") {

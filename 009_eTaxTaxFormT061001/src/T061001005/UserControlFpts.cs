@@ -6,6 +6,8 @@ using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.DOM.T061001;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
 
 namespace eTax.TaxForm.T061001.T061001005
 {

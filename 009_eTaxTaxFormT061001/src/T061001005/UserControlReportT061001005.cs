@@ -13,7 +13,6 @@ using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Protocol.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Register.RD;
@@ -23,31 +22,31 @@ using eTax.Library.CA;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T061001.T061001005.R061001005;
 using eTax.TaxForm.T061001.T061001005.R061001008;
 using eTax.TaxForm.T061001.T061001005.R061001009;
 using eTax.TaxForm.T061001.T061001005.R061001011;
 using eTax.TaxForm.T061001.T061001005.R061001028;
-using eTax.TaxForm.T061001.T061001005.R061001039;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using eTax.TaxForm.T061001.T061001005.R061001050;
 using eTax.TaxForm.T061001.T061001005.R061001051;
 using eTax.TaxForm.T061001.T061001005.R061001SM;
 using eTax.TaxForm.T061001.T061001005.R061001SM15;
-using eTax.TaxForm.T061001.T061001005.RCPY;
-using eTax.TaxForm.T061001.T061001005.RQT;
-using eTax.TaxForm.T061001.T061001005.RSM;
-using eTax.TaxForm.T061001.T061001005.RSM15;
-using eTax.TaxForm.T061001.T061001005.RSYN;
 using eTax.UIControl;
 using System.Xml;
 using System.Diagnostics;
 using System.IO;
 using eTax.Data.Report.DOM.T061001;
-using eTax.UIControl.ControlInfo;
 using eTax.TaxForm.T061001.T061001005.R061001006;
-using eTax.TaxForm.T061001.T061001005.R061001042;
-using eTax.TaxForm.T061001.T061001005.RFpdcYhzb;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using xxfpdata = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData;
+using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using UserControlSM = eTax.TaxForm.T061001.T061001005.R061001SM.UserControl061001SM;
+using UserControlSM15 = eTax.TaxForm.T061001.T061001005.R061001SM15.UserControl061001SM15;
+using YhZzjyrysbbndqygzsjVO = eTax.Data.Register.SB.T061001005.YhZzjyrysbbndqygzsjVO;
+using YhCjycyzrybndqygzsjVO = eTax.Data.Register.SB.T061001005.YhCjycyzrybndqygzsjVO;
+using syjjdjxggnywbw = eTax.Data.Report.DOM.VatReturnForms.syjjdjxggnywbw;
+using fpData = eTax.Data.Report.DOM.VatReturnForms.fpData;
 
 namespace eTax.TaxForm.T061001.T061001005
 {
@@ -529,9 +528,9 @@ namespace eTax.TaxForm.T061001.T061001005
 
                     List<taxDoc> docs = new List<taxDoc>();
                     GT3CommonQueryRequest req = new GT3CommonQueryRequest();
-                    req.DJXH = Helper.CurrentAccount.RegistedID;
-                    req.ND = Helper.EndDate.Year.ToString();
-                    req.CJLX = CJLXEnum.退役士兵.ToString("G");
+                    req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                    req.Year = Helper.EndDate.Year.ToString();
+                    req.QueryType = CJLXEnum.退役士兵.ToString("G");
                     docs.Add(req);
                     getAction2.DoAction(docs);
                     // The same list is reused for the next request, so it is emptied first to send
@@ -544,9 +543,9 @@ namespace eTax.TaxForm.T061001.T061001005
                     getAction2.OnGetXml += new GetXmlReponseDelegate(queryZdqtry_OnGetXml);
 
                     req = new GT3CommonQueryRequest();
-                    req.DJXH = Helper.CurrentAccount.RegistedID;
-                    req.ND = Helper.EndDate.Year.ToString();
-                    req.CJLX = CJLXEnum.创业就业.ToString("G");
+                    req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                    req.Year = Helper.EndDate.Year.ToString();
+                    req.QueryType = CJLXEnum.创业就业.ToString("G");
                     docs.Add(req);
                     getAction2.DoAction(docs);
                 }
@@ -561,8 +560,8 @@ namespace eTax.TaxForm.T061001.T061001005
                         //优惠认定基本信息
                         List<taxDoc> docs = new List<taxDoc>();
                         GT3CommonQueryRequest req = new GT3CommonQueryRequest();
-                        req.DJXH = Helper.CurrentAccount.RegistedID;
-                        req.CJLX = CJLXEnum.个体重点群体人员信息.ToString("G");
+                        req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                        req.QueryType = CJLXEnum.个体重点群体人员信息.ToString("G");
                         docs.Add(req);
                         queryAction.DoAction(docs);
                     }
@@ -576,8 +575,8 @@ namespace eTax.TaxForm.T061001.T061001005
 
                         List<taxDoc> docs = new List<taxDoc>();
                         GT3CommonQueryRequest req = new GT3CommonQueryRequest();
-                        req.DJXH = Helper.CurrentAccount.RegistedID;
-                        req.CJLX = CJLXEnum.一般企业重点群体人员信息.ToString("G");
+                        req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                        req.QueryType = CJLXEnum.一般企业重点群体人员信息.ToString("G");
                         docs.Add(req);
                         getAction2.DoAction(docs);
                         docs.Clear();
@@ -589,8 +588,8 @@ namespace eTax.TaxForm.T061001.T061001005
                         getAction2.OnGetXml += new GetXmlReponseDelegate(queryTysb2024_OnGetXml);
 
                         req = new GT3CommonQueryRequest();
-                        req.DJXH = Helper.CurrentAccount.RegistedID;
-                        req.CJLX = CJLXEnum.一般企业退役士兵信息.ToString("G");
+                        req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                        req.QueryType = CJLXEnum.一般企业退役士兵信息.ToString("G");
                         docs.Add(req);
                         getAction2.DoAction(docs);
                     }
@@ -713,7 +712,7 @@ namespace eTax.TaxForm.T061001.T061001005
                 if (nowyear.ToString() != Helper.CurrentAccount.AccountModel.JJDJSMBZTS)
                 {
                     FormForSMXZ form = new FormForSMXZ(true, Library.Report.toDateTime(account.TaxPayerInfo.kyslrq) <= new DateTime(2019, 9, 30),true, Helper.BeginDate.Year,
-                                                        account.IsSyJcdlJjdjzcNsr(Helper.BeginDate, Helper.EndDate));
+                                                        account.IsSyBasicEconomicRegistered(Helper.BeginDate, Helper.EndDate));
                     DialogResult dresult = form.ShowDialog();
                     if (dresult == DialogResult.OK)
                     {
@@ -868,7 +867,7 @@ namespace eTax.TaxForm.T061001.T061001005
             }
             #endregion
             FormForSMXZ form = new FormForSMXZ(true, Library.Report.toDateTime(account.TaxPayerInfo.kyslrq) <= new DateTime(2019, 9, 30), false, Helper.BeginDate.Year,
-                account.IsSyJcdlJjdjzcNsr(Helper.BeginDate, Helper.EndDate));
+                account.IsSyBasicEconomicRegistered(Helper.BeginDate, Helper.EndDate));
 
             DialogResult dresult = form.ShowDialog();
             if (dresult == DialogResult.OK)
@@ -1229,7 +1228,7 @@ namespace eTax.TaxForm.T061001.T061001005
             get
             {
                 // Shown in every environment except Formal.
-                return UserConfigManager.Instance.Environment != EnvironmentType.Formal;
+                return UserConfigManager.Instance.Environment != EnvironmentType.Production;
             }
         }
 

@@ -5,6 +5,7 @@ using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper;
 using eTax.Library;
 
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001.T061001038
 {
     public partial class FormXgmts : Form

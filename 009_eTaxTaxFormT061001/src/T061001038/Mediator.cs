@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data.Protocol;
-using eTax.Data.Register.SB.T061001038;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
@@ -16,6 +15,7 @@ using eTax.Library;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using eTax.TaxForm.T061001.T061001005.R061001FJ;
 using eTax.TaxForm.T061001.T061001038.R061001040;
+using nsrxxVO = eTax.Data.Report.DOM.VatReturnForms.TaxpayerInfoVO;
 
 namespace eTax.TaxForm.T061001.T061001038
 {

@@ -28,6 +28,13 @@ using eTax.Library.UIControls;
 using eTax.TaxForm.T061001.T061001005;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using eTax.UIControl;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using xxfpdata = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData;
+using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using YhZzjyrysbbndqygzsjVO = eTax.Data.Register.SB.T061001005.YhZzjyrysbbndqygzsjVO;
+using YhCjycyzrybndqygzsjVO = eTax.Data.Register.SB.T061001005.YhCjycyzrybndqygzsjVO;
+using fpData = eTax.Data.Report.DOM.VatReturnForms.fpData;
 
 namespace eTax.TaxForm.T061001.T061001038
 {
@@ -120,7 +127,7 @@ namespace eTax.TaxForm.T061001.T061001038
             }
             // In the BSY environment this returns true without querying, unless the CA type is WX
             // and the login is not LoginAsYYZZ.
-            if (UserConfigManager.Instance.Environment == EnvironmentType.BSY)
+            if (UserConfigManager.Instance.Environment == EnvironmentType.Develop)
             {
                 if (Helper.CurrentAccount.AccountModel.CAType != eTax.Library.CA.CALoadType.WX
                      || Helper.CurrentAccount.AccountModel.LoginAsYYZZ)
@@ -407,9 +414,9 @@ namespace eTax.TaxForm.T061001.T061001038
 
 
                     GT3CommonQueryRequest req = new GT3CommonQueryRequest();
-                    req.DJXH = Helper.CurrentAccount.RegistedID;
-                    req.ND = Helper.EndDate.Year.ToString();
-                    req.CJLX = CJLXEnum.CJLX16.ToString("G");
+                    req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                    req.Year = Helper.EndDate.Year.ToString();
+                    req.QueryType = CJLXEnum.CJLX16.ToString("G");
                     txes.Add(req);
                     queryTysbXxbtnq.DoAction(txes);
 
@@ -421,9 +428,9 @@ namespace eTax.TaxForm.T061001.T061001038
                     // The request list is reused, so it is cleared to send only this one request.
                     txes.Clear();
                     req = new GT3CommonQueryRequest();
-                    req.DJXH = Helper.CurrentAccount.RegistedID;
-                    req.ND = Helper.EndDate.Year.ToString();
-                    req.CJLX = CJLXEnum.CJLX2.ToString("G");
+                    req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                    req.Year = Helper.EndDate.Year.ToString();
+                    req.QueryType = CJLXEnum.CJLX2.ToString("G");
                     txes.Add(req);
                     queryZdqtryXxbtnq.DoAction(txes);
 
@@ -441,8 +448,8 @@ namespace eTax.TaxForm.T061001.T061001038
                             queryGtzdqtdjb.OnGetXml += new GetXmlReponseDelegate(queryGtzdqtdjb_OnGetXml);
                             List<taxDoc> txes = new List<taxDoc>();
                             GT3CommonQueryRequest req = new GT3CommonQueryRequest();
-                            req.DJXH = Helper.CurrentAccount.RegistedID;
-                            req.CJLX = CJLXEnum.CJLX5.ToString("G");
+                            req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                            req.QueryType = CJLXEnum.CJLX5.ToString("G");
                             txes.Add(req);
                             queryGtzdqtdjb.DoAction(txes);
                         }
@@ -455,8 +462,8 @@ namespace eTax.TaxForm.T061001.T061001038
                             queryCyzdqtrycj.OnGetXml += new GetXmlReponseDelegate(queryZdqtry2024_OnGetXml);
                             List<taxDoc> txes = new List<taxDoc>();
                             GT3CommonQueryRequest req = new GT3CommonQueryRequest();
-                            req.DJXH = Helper.CurrentAccount.RegistedID;
-                            req.CJLX = CJLXEnum.CJLX4.ToString("G");
+                            req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                            req.QueryType = CJLXEnum.CJLX4.ToString("G");
                             txes.Add(req);
                             queryCyzdqtrycj.DoAction(txes);
 
@@ -467,8 +474,8 @@ namespace eTax.TaxForm.T061001.T061001038
                             queryTysbcjx.OnGetXml += new GetXmlReponseDelegate(queryTysb2024_OnGetXml);
                             txes.Clear();
                             req = new GT3CommonQueryRequest();
-                            req.DJXH = Helper.CurrentAccount.RegistedID;
-                            req.CJLX = CJLXEnum.CJLX3.ToString("G");
+                            req.RegistrationId = Helper.CurrentAccount.RegistedID;
+                            req.QueryType = CJLXEnum.CJLX3.ToString("G");
                             txes.Add(req);
                             queryTysbcjx.DoAction(txes);
                         }
@@ -618,7 +625,7 @@ namespace eTax.TaxForm.T061001.T061001038
         {
             get
             {
-                return UserConfigManager.Instance.Environment != EnvironmentType.Normal;
+                return UserConfigManager.Instance.Environment != EnvironmentType.Production;
             }
         }
         /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using eTax.Library;
-using eTax.Library.Control;
-using eTax.TaxForm.Common;
 using eTax.TaxForm.T061001.T061001048.R061001049;
 using eTax.TaxForm.T061001.T061001005.R061001FJ;
 namespace eTax.TaxForm.T061001.T061001048

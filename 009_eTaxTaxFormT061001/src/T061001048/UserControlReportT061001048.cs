@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using eTax.Controller;
-using eTax.Library.Control;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
-using eTax.TaxForm.Common;
 using eTax.UIControl;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Controller.Action;

@@ -3,11 +3,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
     using System;
     using eTax.Data.Report.Helper.T061001;
     using System.Windows.Forms;
-    using eTax.Library.DevExpressHelper;
-    using eTax.Library.DataType;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T161001;
-    using eTax.Data.Report.Helper.T061001.R061001;
 
     /// <summary>
     /// Calculator for the sales schedule at current rates; each edited cell recomputes dependent

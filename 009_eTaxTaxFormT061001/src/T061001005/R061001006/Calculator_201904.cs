@@ -3,11 +3,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
     using System;
     using eTax.Data.Report.Helper.T061001;
     using System.Windows.Forms;
-    using eTax.Library.DevExpressHelper;
-    using eTax.Library.DataType;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T161001;
-    using eTax.Data.Report.Helper.T061001.R061001;
 
     /// <summary>
     /// Same sales-schedule calculator, for the rates before April 2019: 16% and 10% take the place

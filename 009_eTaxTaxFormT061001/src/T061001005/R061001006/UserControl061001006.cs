@@ -10,8 +10,6 @@ using eTax.Data.Report.Helper.T061001;
 using eTax.Library;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors.Repository;
-using eTax.Library.customControl;
-using eTax.Library.UIControls.Editors;
 using eTax.Data.Report.Helper.T161001;
 using System.IO;
 
@@ -39,12 +37,12 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
 					this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005") as T061001005Helper : this.helper as T061001005Helper;
 			}
 		}
-		private eTax.Data.Report.DOM.T061001.T061001 Root
+		private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
 		{
 			get
 			{
 				// This is the same lookup as ZZSHelper, returning the child's report document.
-				return this.helper is T161001001Helper ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001 : this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+				return this.helper is T161001001Helper ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase : this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 			}
 		}
 		public UserControl061001006()
@@ -178,7 +176,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
 
 		public override void Save(object sender)
 		{
-			eTax.Data.Report.DOM.T061001.T061001 root = sender as eTax.Data.Report.DOM.T061001.T061001;
+			eTax.Data.Report.DOM.VatReturnForms.VatReturnBase root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 			if (root == null && sender is eTax.Data.Report.DOM.T161001.T161001)
 			{
 				// The version stamp comes from the assembly under RAC; Assembly.LoadFile throws if
@@ -188,7 +186,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
 				// later saves reuse it.
 				if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
 				{
-					root = new eTax.Data.Report.DOM.T061001.T061001();
+					root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
 					root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(path).Location).FileVersion;
 					((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = root;
 				}

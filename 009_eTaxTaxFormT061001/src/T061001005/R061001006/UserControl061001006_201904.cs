@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.ClassCore;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.DOM;
 
@@ -29,9 +28,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
             get { return helper as eTax.Data.Report.Helper.T061001.T061001005Helper; }
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase; }
         }
 
         /// <summary>
@@ -164,7 +163,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
         {
             // The sender must be a T061001 whose zzsSbb.zzssyyybnsr01_bqxsqkmxb already exists,
             // because its header and grid are overwritten in place.
-            eTax.Data.Report.DOM.T061001.T061001 report = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase report = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 
             zzssyyybnsr01_bqxsqkmxb nsjsmxb = report.zzsSbb.zzssyyybnsr01_bqxsqkmxb;
             nsjsmxb.sbbheadVO = new sbbheadVO();

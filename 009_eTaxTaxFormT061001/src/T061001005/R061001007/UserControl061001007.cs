@@ -5,7 +5,6 @@ using eTax.Data;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper.T161001;
-using eTax.Library.Report;
 using eTax.Library;
 using eTax.Data.Report.Helper;
 using System.Reflection;
@@ -270,15 +269,15 @@ namespace eTax.TaxForm.T061001.T061001005.R061001007
              }
          }
 
-         private eTax.Data.Report.DOM.T061001.T061001 Root
+         private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
          {
              // Makes the same choice as ZZSHelper and returns that helper's report data.
              get
              {
                  if ((helper is T161001001Helper))
-                     return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                     return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                  else
-                     return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                     return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
              }
          }
 
@@ -471,7 +470,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001007
         {
             // This local hides the Root property, so everything below writes into the document
             // passed in, not into the helper's report data.
-            eTax.Data.Report.DOM.T061001.T061001 Root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 
             #region 判断root是不是合法
             if (Root == null)
@@ -485,7 +484,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001007
 
                     if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                     {
-                        Root = new eTax.Data.Report.DOM.T061001.T061001();
+                        Root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         Root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(dllpath).Location).FileVersion;
                         (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = Root;
                     }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace eTax.TaxForm.T061001.T061001005.R061001007
 {
    
-    public class UserControl061001007_201904 : eTax.Library.UserControlReturnBase
+    public class UserControl061001007_201904 : eTax.TaxForm.UserControlReturnBase
     {
 
         #region 属性
@@ -41,11 +41,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001007
             }
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
-                return base.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                return base.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         #endregion
@@ -185,7 +185,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001007
         public override void Save(object sender)
         {
             // sender must be a T061001 whose zzsSbb is set; otherwise the next line throws.
-            eTax.Data.Report.DOM.T061001.T061001 report = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase report = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             //创建主表模型
             eTax.Data.Report.DOM.T061001.zzssyyybnsr02_bqjxsemxb bqjxsemxb = report.zzsSbb.zzssyyybnsr02_bqjxsemxb;
 

@@ -2,7 +2,6 @@ using eTax.Data.Report.Helper.T061001;
 using System.Collections.Generic;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T161001;
-using eTax.Data.Report.Helper.T061001.R061001;
 namespace eTax.TaxForm.T061001.T061001005.R061001007
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using eTax.Data.Report.Helper.T061001;
-using eTax.Data.Report.Helper.T061001.R061001;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001007
 {

@@ -1,15 +1,6 @@
 using System.Windows.Forms;
-using eTax.Controller.Result;
-using eTax.Library.Component;
-using eTax.Library.Component.Enum;
-using eTax.Library.Component.Interface;
-using eTax.Library.EntityFramework.Model;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;
-using eTax.TaxForm.T061001.T061001005.R061001001;
-using eTax.TaxForm.T061001.T061001005.R061001003;
-using Return.Library.Module;
-using Return.Library.Module.Collection;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001008
 {

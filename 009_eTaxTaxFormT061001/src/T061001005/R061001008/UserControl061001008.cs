@@ -103,14 +103,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
             }
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (this.helper is T161001001Helper)
-                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -139,7 +139,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
 
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 Root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             // For the combined return, the ZZ005 section is created if absent, and its version is
             // stamped from the assembly under RAC.
             if (Root == null && sender is eTax.Data.Report.DOM.T161001.T161001)
@@ -149,7 +149,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
 
                 if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                 {
-                    Root = new eTax.Data.Report.DOM.T061001.T061001();
+                    Root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     Root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(asmFilePath).Location).FileVersion;
                     ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = Root;
                 }

@@ -71,11 +71,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
                 return helper as Data.Report.Helper.T061001.T061001005Helper;
             }
         }
-        private Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
-                return helper.ReportData as Data.Report.DOM.T061001.T061001;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         public override void LoadReportData2UI()
@@ -103,7 +103,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
 
         public override void Save(object sender)
         {
-            Data.Report.DOM.T061001.T061001 sbb = sender as Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase sbb = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             Data.Report.DOM.T061001.zzssyyybnsr03_ysfwkcxmmx zfjzsb = sbb.zzsSbb.zzssyyybnsr03_ysfwkcxmmx;
 
             zfjzsb.sbbheadVO = new Data.Report.DOM.sbbheadVO();

@@ -187,7 +187,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
             }
         }
 
-        private Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
@@ -195,9 +195,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001008
                 {
                     // Unlike ZZSHelper, this reads ReportData from the Find result directly, so a
                     // missing "ZZ005" child throws here instead of yielding null.
-                    return (base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as Data.Report.DOM.T061001.T061001);
+                    return (base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase);
                 }
-                return (base.helper.ReportData as Data.Report.DOM.T061001.T061001);
+                return (base.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase);
             }
         }
     }

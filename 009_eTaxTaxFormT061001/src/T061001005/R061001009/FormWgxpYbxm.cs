@@ -2,11 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.CommonMethod;
 using eTax.Library.UIControls;
 using eTax.Library.Log;
 using eTax.Controller;
-using eTax.TaxForm.T061001.Properties;
 using eTax.Data;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001009

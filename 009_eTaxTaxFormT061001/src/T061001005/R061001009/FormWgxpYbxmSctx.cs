@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T061001.Properties;
+using SBZzsJcdlqyWgxpTzVO = eTax.Data.Report.DOM.VatReturnForms.VatAdditionalDeductionVO;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001009
 {

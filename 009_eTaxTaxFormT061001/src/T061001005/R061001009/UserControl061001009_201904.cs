@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.T061001;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using zzsxgmflzlsedjqkb = eTax.Data.Report.DOM.VatReturnForms.zzsxgmflzlsedjqkb;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001009
 {
@@ -57,22 +59,22 @@ namespace eTax.TaxForm.T061001.T061001005.R061001009
         /// <summary>
         /// 增值税根节点
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
-                return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
         /// <summary>
         /// 小规模增值税根节点
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO XGMRoot
+        private eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest XGMRoot
         {
             get
             {
-                return helper.ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
             }
         }
         /// <summary>
@@ -166,7 +168,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001009
         {
             if (helper.ID == "061001005")
             {
-                eTax.Data.Report.DOM.T061001.T061001 Root = sender as eTax.Data.Report.DOM.T061001.T061001;
+                eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 zzssyyybnsr04_bqjxsemxb fb4 = Root.zzsSbb.zzssyyybnsr04_bqjxsemxb;
                 fb4.sbbheadVO = new eTax.Data.Report.DOM.sbbheadVO();
                 fb4.sbbheadVO.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Library;
-using eTax.Data.Report_Table.BLL;
 using eTax.Data.Report.Helper.T061001;
-using eTax.TaxForm.Helper;
 using eTax.Data.Report.Helper.T161001;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001011
@@ -12,7 +10,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001011
     /// Keeps the fixed-asset input tax schedule current: column 2 holds cumulative amounts, column
     /// 1 the current amounts, row 3 the totals.
     /// </summary>
-    public class Calculator : eTax.TaxForm.Helper.ReturnCalculatorBase 
+    public class Calculator : eTax.TaxForm.ReturnCalculatorBase 
     {
         private T061001005Helper ZZSHelper
         {

@@ -65,13 +65,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001011
                 return this.helper as T061001005Helper;
             }
         }
-        private global::eTax.Data.Report.DOM.T061001.T061001 Root
+        private global::eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return (this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as global::eTax.Data.Report.DOM.T061001.T061001);
-                return helper.ReportData as global::eTax.Data.Report.DOM.T061001.T061001;
+                    return (this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as global::eTax.Data.Report.DOM.VatReturnForms.VatReturnBase);
+                return helper.ReportData as global::eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001011
         /// </summary>
         public override void Save(object sender)
         {
-            global::eTax.Data.Report.DOM.T061001.T061001 eTax = sender as global::eTax.Data.Report.DOM.T061001.T061001;
+            global::eTax.Data.Report.DOM.VatReturnForms.VatReturnBase eTax = sender as global::eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             // The sender must be either this form's document or the combined T161001 document.
             // With any other sender, eTax stays null and the assignment at the end throws.
             if (eTax == null && sender is global::eTax.Data.Report.DOM.T161001.T161001)
@@ -157,7 +157,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001011
                 // FileVersion of the assembly under RAC.
                 if (t161001.ZZ005 == null)
                 {
-                    eTax = new global::eTax.Data.Report.DOM.T061001.T061001();
+                    eTax = new global::eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     //申报表版本
                     eTax.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(filepath).Location).FileVersion;
                     t161001.ZZ005 = eTax;

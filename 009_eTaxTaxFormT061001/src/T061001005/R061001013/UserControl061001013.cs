@@ -16,10 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using eTax.Data;
 using eTax.Library;
-using eTax.Data.Registration.Helper;
-using eTax.Data.Registration;
-using eTax.Data.IProvider;
-using eTax.Data.Registration.DOM;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.DOM;
@@ -94,7 +90,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001013
         /// <summary>
         ///纳税申报表DOM对象
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
@@ -103,10 +99,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001013
                 if (base.helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
                 {
                     return base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005")
-                        .ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                        .ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 }
                 else
-                    return base.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return base.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -453,7 +449,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001013
         {
             // This local Root shadows the Root property. Save writes into the passed document, not
             // into the one the helper exposes.
-            eTax.Data.Report.DOM.T061001.T061001 Root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             // The sender is either the T061001 document itself or a T161001 wrapper whose ZZ005
             // holds it. In the wrapper case ZZ005 is created when absent, and its eTaxAsmVersion
             // is refreshed from the assembly file under the RAC folder.
@@ -464,7 +460,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001013
                     string path = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                     if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                     {
-                        Root = new eTax.Data.Report.DOM.T061001.T061001();
+                        Root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         Root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(path).Location).FileVersion;//补充版本号
 
                         (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = Root;

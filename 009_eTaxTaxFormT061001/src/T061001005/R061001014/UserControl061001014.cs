@@ -95,7 +95,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001014
         /// <summary>
         /// 报表 data
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
@@ -103,11 +103,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001014
                 // the same child.
                 if (this.helper is T161001001Helper)
                 {
-                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 }
                 else
                 {
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 }
             }
         }
@@ -338,10 +338,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001014
         /// <summary>
         /// 出库前调用 将UI交互的数据保存至相应的Dom对象上。
         /// </summary>
-        /// <param name="sender">状态变化的数据对象，此数据对象dom对应的类应为：eTax.Data.Report.DOM.T061001.T061001</param>
+        /// <param name="sender">状态变化的数据对象，此数据对象dom对应的类应为：eTax.Data.Report.DOM.VatReturnForms.VatReturnBase</param>
         public override void Save(object sender)
         {
-            var dom = sender as eTax.Data.Report.DOM.T061001.T061001;
+            var dom = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             if (dom == null)
             {
                 // For the combined return, the sheet is saved under its ZZ005 child. The child is
@@ -352,7 +352,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001014
                     var location = Path.Combine(Application.StartupPath, @"RAC\" + ZZSHelper.GetAssemblyName(string.Empty));
                     if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                     {
-                        dom = new eTax.Data.Report.DOM.T061001.T061001();
+                        dom = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         dom.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(location).Location).FileVersion;
                         (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = dom;
                     }

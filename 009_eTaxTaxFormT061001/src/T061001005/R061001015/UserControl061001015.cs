@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 using System.IO;
 using eTax.Data.Report.Helper;
+using jdclscqyxsmxb = eTax.Data.Report.DOM.VatReturnForms.jdclscqyxsmxb;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001015
 {
@@ -81,15 +82,15 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
             }
         }
 
-        private Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get {
                 // This reads ReportData from the Find result, so under the combined helper a ZZ005
                 // child is expected.
                 if (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001; 
+                    return this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase; 
             }
         }
 
@@ -112,14 +113,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
             }
         }
 
-        private Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO XGMRoot
+        private eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest XGMRoot
         {
             get
             {
                 if (this.helper is Data.Report.Helper.T161001.T161001001Helper)
-                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
                 else
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
             }
         }
 
@@ -357,7 +358,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
             // stays as it was.
             if (this.ZZSHelper != null && DataTableJSB.Rows.Count != 0)
             {
-                Data.Report.DOM.T061001.T061001 sbb = sender as Data.Report.DOM.T061001.T061001;
+                eTax.Data.Report.DOM.VatReturnForms.VatReturnBase sbb = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 // sender is either the single return object or the combined T161001. For the
                 // combined one, the ZZ005 child is created if absent or reused, and stamped with
                 // the file version of the assembly under the RAC folder.
@@ -366,7 +367,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
                     string rac = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                     if (((T161001)sender).ZZ005 == null)
                     {
-                        sbb = new Data.Report.DOM.T061001.T061001();
+                        sbb = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         // Assembly.LoadFile loads that assembly into the process only to read its
                         // file version.
                         sbb.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(rac).Location).FileVersion;
@@ -402,7 +403,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
             }
             else if (this.XGMZZSHelper != null && DataTableJSB.Rows.Count != 0)
             {
-                Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO xgmSbb = sender as Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest xgmSbb = sender as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
                 // Same handling as the ZZ005 branch, but for the ZZ038 child of the combined
                 // T161001.
                 if (xgmSbb == null && sender is T161001)
@@ -410,7 +411,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
                     string rac = Path.Combine(Application.StartupPath, "RAC\\" + XGMZZSHelper.GetAssemblyName(string.Empty));
                     if (((T161001)sender).ZZ038 == null)
                     {
-                        xgmSbb = new Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO();
+                        xgmSbb = new eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest();
                         xgmSbb.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(rac).Location).FileVersion;
 
                         ((T161001)sender).ZZ038 = xgmSbb;

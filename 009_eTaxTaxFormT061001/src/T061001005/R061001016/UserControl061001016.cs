@@ -7,7 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using eTax.Controller.SubVoucher;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Library;
@@ -101,16 +100,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001016
         /// <summary>
         /// 报表数据
         /// </summary>
-        private Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 // Uses the same selection rule as ZZSHelper, so the data and the helper always
                 // come from the same report.
                 if (helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -219,7 +218,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001016
         public override void Save(object sender)
         {
             {
-                eTax.Data.Report.DOM.T061001.T061001 rpt = sender as eTax.Data.Report.DOM.T061001.T061001;
+                eTax.Data.Report.DOM.VatReturnForms.VatReturnBase rpt = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 if (rpt == null && (sender is eTax.Data.Report.DOM.T161001.T161001))
                 {
                     string path = System.IO.Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
@@ -227,7 +226,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001016
                     // branches refresh its version.
                     if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                     {
-                        rpt = new eTax.Data.Report.DOM.T061001.T061001();
+                        rpt = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         rpt.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(path).Location).FileVersion;
                         (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = rpt;
                     }

@@ -18,7 +18,8 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.ErrorCode;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using jdcxstyfpqdb = eTax.Data.Report.DOM.VatReturnForms.jdcxstyfpqdb;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001017
 {
@@ -77,14 +78,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001017
                     return helper as T061001005Helper;
             }
         }
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return helper.ListChildReportHelper.Find((ReportHelper r) => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ListChildReportHelper.Find((ReportHelper r) => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         public DevExpress.XtraGrid.Views.BandedGrid.BandedGridView BandedGridView
@@ -341,13 +342,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001017
         {
             if (ZZSHelper != null)
             {
-                eTax.Data.Report.DOM.T061001.T061001 t0610011 = sender as eTax.Data.Report.DOM.T061001.T061001;
+                eTax.Data.Report.DOM.VatReturnForms.VatReturnBase t0610011 = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 if (t0610011 == null && sender is eTax.Data.Report.DOM.T161001.T161001)
                 {
                     string Assembly_path = System.IO.Path.Combine(Application.StartupPath, @"RAC\" + ZZSHelper.GetAssemblyName(string.Empty));
                     if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                     {
-                        t0610011 = new eTax.Data.Report.DOM.T061001.T061001();
+                        t0610011 = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         t0610011.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(Assembly_path).Location).FileVersion; ;
                         ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = t0610011;
                     }

@@ -3,7 +3,6 @@ namespace eTax.TaxForm.T061001.T061001005.R061001017
     using System.Collections.Generic;
     using DevExpress.XtraGrid.Views.BandedGrid;
     using eTax.Data.Report.Helper;
-    using Core.Helper;
 
     /// <summary>
     /// Checks every data row and returns one message per failing field, naming the row; an empty

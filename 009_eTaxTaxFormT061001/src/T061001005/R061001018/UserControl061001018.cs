@@ -70,16 +70,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001018
             }
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 // Uses the same ZZ005 lookup as ZZSHelper so the data and the helper come from the
                 // same child report.
                 if (helper is T161001001Helper)
-                    return (helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005")).ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return (helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005")).ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -240,7 +240,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001018
 
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             string stAssemblyPath;
             // When saved as part of the combined return, this table lives in its ZZ005 entry. That
             // entry is created if absent, and in both cases it is stamped with the file version of
@@ -250,7 +250,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001018
                 stAssemblyPath = Path.Combine(Application.StartupPath, @"RAC\" + ZZSHelper.GetAssemblyName(string.Empty));
                 if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                 {
-                    root = new eTax.Data.Report.DOM.T061001.T061001();
+                    root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(stAssemblyPath).Location).FileVersion;
                     ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = root;
                 }

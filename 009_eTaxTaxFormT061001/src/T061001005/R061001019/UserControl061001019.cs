@@ -7,7 +7,6 @@ using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Library;
-using eTax.Library.Cfg;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
@@ -93,16 +92,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001019
         /// <summary>
         /// 增值税Root
         /// </summary>
-        eTax.Data.Report.DOM.T061001.T061001 Root
+        eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 // Same lookup as ZZSHelper; the composite helper must hold a "ZZ005" child, or
                 // ReportData is read from null.
                 if (this.helper is T161001001Helper)
-                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -334,7 +333,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001019
             // sender is either a T061001 root or a T161001 wrapper; for the wrapper, ZZ005 is
             // created if absent and stamped with the file version of the assembly under RAC in
             // both branches.
-            eTax.Data.Report.DOM.T061001.T061001 Root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             if (Root == null && sender is T161001)
             {
                 // The assembly file must exist at this path, or loading it fails.
@@ -342,7 +341,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001019
 
                 if ((sender as T161001).ZZ005 == null)
                 {
-                    Root = new eTax.Data.Report.DOM.T061001.T061001();
+                    Root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     Root.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(dllMainPath).Location).FileVersion;
 
                     (sender as T161001).ZZ005 = Root;

@@ -15,6 +15,8 @@ using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using XGMdlqyzzsxxsehjxsecdd = eTax.Data.Report.DOM.VatReturnForms.XGMdlqyzzsxxsehjxsecdd;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001020
 {
@@ -115,11 +117,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
         /// Under the combined helper this dereferences the ZZ005 child directly, so that child is
         /// expected to be present whenever Root is read.
         /// </summary>
-        eTax.Data.Report.DOM.T061001.T061001 Root
+        eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
-                return (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper) ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001 : this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                return (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper) ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase : this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         /// <summary>
@@ -129,11 +131,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
         {
             get { return (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper) ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038") as eTax.Data.Report.Helper.T061001.T061001038Helper : this.helper as eTax.Data.Report.Helper.T061001.T061001038Helper; }
         }
-        eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO XGMRoot
+        eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest XGMRoot
         {
             get
             {
-                return (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper) ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO : this.helper.ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                return (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper) ? this.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest : this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
             }
         }
         /// <summary>
@@ -313,7 +315,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
         {
             if (ZZSHelper != null)
             {
-                eTax.Data.Report.DOM.T061001.T061001 tp1 = sender as eTax.Data.Report.DOM.T061001.T061001;
+                eTax.Data.Report.DOM.VatReturnForms.VatReturnBase tp1 = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 // In a combined return the child is created and attached when missing. Either way
                 // it is stamped with the file version of the form assembly found under the RAC
                 // folder beside the executable.
@@ -323,7 +325,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
 
                     if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                     {
-                        tp1 = new eTax.Data.Report.DOM.T061001.T061001();
+                        tp1 = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         tp1.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(path).Location).FileVersion;
                         ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = tp1;
                     }

@@ -71,14 +71,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
         /// Uses the same child lookup as ZZSHelper. In a combined return, a child with EtaxID
         /// "ZZ005" must exist, because ReportData is read straight off the Find result.
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (helper is T161001001Helper)
-                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -124,7 +124,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
         {
             // The sender is either this table's own document or a combined T161001 document. In
             // the combined case, its ZZ005 slot is created when empty.
-            eTax.Data.Report.DOM.T061001.T061001 owner = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase owner = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             if (owner == null && sender is eTax.Data.Report.DOM.T161001.T161001)
             {
                 string asmPath;
@@ -133,7 +133,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
                 asmPath = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                 if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                 {    
-                    owner = new eTax.Data.Report.DOM.T061001.T061001();
+                    owner = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     owner.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(asmPath).Location).FileVersion;
                     ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = owner;
 

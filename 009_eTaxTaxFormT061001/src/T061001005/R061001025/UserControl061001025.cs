@@ -9,7 +9,7 @@ using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Library;
-using T061001_DM = eTax.Data.Report.DOM.T061001.T061001;
+using T061001_DM = eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001025
 {

@@ -85,14 +85,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
         /// <summary>
         /// 申报数据主节点
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (helper is T161001001Helper)
-                    return (helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005")).ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return (helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005")).ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 
-                return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -256,7 +256,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
         public override void Save(object sender)
         {
             //为了兼容集成申报时重新对_helper赋值
-            var root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            var root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             // In an integrated filing the sender is the T161001 document. Its ZZ005 child is
             // reused, or created when missing, and stamped with the file version of the module
             // assembly under RAC.
@@ -265,7 +265,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
                 string ModuleVerFile = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                 if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                 {
-                    root = new eTax.Data.Report.DOM.T061001.T061001();
+                    root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     root.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(ModuleVerFile).Location).FileVersion;
                     (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = root;
                 }

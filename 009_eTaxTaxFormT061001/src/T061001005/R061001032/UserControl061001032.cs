@@ -15,6 +15,9 @@ using eTax.Data.Report.Helper.T161001;
 using System.IO;
 using System.Diagnostics;
 using System.Reflection;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using zzsybnsrsb_yzqyfzjgzzshznsxxcdd = eTax.Data.Report.DOM.VatReturnForms.TaxableBranchReport;
+using zzsybnsrsb_qdjxseqkGridlb = eTax.Data.Report.DOM.VatReturnForms.InvoiceOutputRow;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001032
 {
@@ -152,14 +155,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001032
             }
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (helper is T161001001Helper)
-                    return (helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001);
+                    return (helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase);
                 else
-                    return (helper.ReportData as eTax.Data.Report.DOM.T061001.T061001);
+                    return (helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase);
             }
         }
 
@@ -316,7 +319,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001032
         /// </summary>
         public override void Save(Object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 R061001 = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase R061001 = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 
             // sender must be a T061001 or a T161001. For the combined T161001 the ZZ005 child is
             // reused or created, and in both cases it is stamped with the file version of the
@@ -330,7 +333,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001032
 
                 if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                 {
-                    R061001 = new eTax.Data.Report.DOM.T061001.T061001();
+                    R061001 = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     R061001.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(fileRAC).Location).FileVersion;
                     ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = R061001;
                 }

@@ -13,6 +13,9 @@ using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
 using eTax.Library.UIControls;
+using zzsybnsrsb_dxqyfzjgzzshznsxxcdd = eTax.Data.Report.DOM.VatReturnForms.SubsidiaryBranchReport;
+using dxyjnzzsqkGridlbVO = eTax.Data.Report.DOM.VatReturnForms.SubsidiaryPayableGridRow;
+using qdjxseGridlbVO = eTax.Data.Report.DOM.VatReturnForms.SubsidiaryInvoiceGridRow;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001034
 {
@@ -55,7 +58,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001034
             
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
@@ -65,11 +68,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001034
                 {
                     // 汇总申报
                     return (base.helper.ListChildReportHelper.Find(
-                        r => r.EtaxID == "ZZ005") as ReportHelper).ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                        r => r.EtaxID == "ZZ005") as ReportHelper).ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 }
                 else
                 {
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 }
             }
         }
@@ -199,8 +202,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001034
 
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 newRoot;
-            newRoot = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase newRoot;
+            newRoot = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             // A T061001 sender is written to directly. For a consolidated T161001 sender, the
             // ZZ005 child is created on first save and reused afterwards. Either way it is stamped
             // with the file version of the assembly under RAC.
@@ -212,7 +215,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001034
                     string raFileName = Path.Combine(Application.StartupPath, @"RAC\" + ZZSHelper.GetAssemblyName(""));
                     if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                     {
-                        newRoot = new eTax.Data.Report.DOM.T061001.T061001();
+                        newRoot = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                         newRoot.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(raFileName).Location).FileVersion;
                         (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = newRoot;
                     }

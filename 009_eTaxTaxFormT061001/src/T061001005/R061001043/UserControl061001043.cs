@@ -6,14 +6,9 @@ using System.Windows.Forms;
 using eTax.Data;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.DOM.T161001;
-using eTax.Data.Report.Extension;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;
-using eTax.Data.Report.Populator.T061001;
-using eTax.Data.Report.Validator;
-using eTax.Data.Report.Validator.T061001;
-using eTax.Data.Report.Validator.T161001;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.TaxForm;
@@ -96,16 +91,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001043
             }
         }
 
-        new eTax.Data.Report.DOM.T061001.T061001 Root
+        new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 // This reads ReportData from the Find result directly, so the ZZ005 child must
                 // exist here.
                 if (base.helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 else
-                    return base.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return base.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         /// <summary>
@@ -130,7 +125,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001043
         /// </summary>
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 R061001 = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase R061001 = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             zzssyyybnsr_bfcpxstjb R061001043 = null;
                  bool hasValue = false;
 
@@ -144,7 +139,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001043
 
                 if (null == (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005)
                 {
-                    R061001 = new eTax.Data.Report.DOM.T061001.T061001();
+                    R061001 = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     R061001.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(asmPath).Location).FileVersion;
                     (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = R061001;
                 }

@@ -27,6 +27,7 @@ using eTax.TaxForm.T061001.T061001038;
 using eTax.Data.Project;
 using eTax.Data;
 using eTax.Data.Register.YH;
+using zzsjmssbmxb = eTax.Data.Report.DOM.VatReturnForms.zzsjmssbmxb;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001044
 {
@@ -116,11 +117,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
             }
         }
 
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
-                return helper is eTax.Data.Report.Helper.T161001.T161001001Helper ? helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001 : helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                return helper is eTax.Data.Report.Helper.T161001.T161001001Helper ? helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase : helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -140,12 +141,12 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
             }
         }
 
-        private eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO XGMRoot
+        private eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest XGMRoot
         {
             get
             {
                 // Same lookup for the small-scale return, child ZZ038.
-                return helper is eTax.Data.Report.Helper.T161001.T161001001Helper ? helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO : helper.ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                return helper is eTax.Data.Report.Helper.T161001.T161001001Helper ? helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest : helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
             }
         }
 
@@ -576,7 +577,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
         {
             if (ZZSHelper != null)
             {
-                var bus = sender as eTax.Data.Report.DOM.T061001.T061001;
+                var bus = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 // When Save gets the combined return rather than this report's own object, the
                 // ZZ005 child is created on first save and reused afterwards. Either way it is
                 // stamped with the file version of the assembly in the RAC folder under the
@@ -588,7 +589,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
                         string path = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                         if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                         {
-                            bus = new eTax.Data.Report.DOM.T061001.T061001();
+                            bus = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                             Assembly assembly = Assembly.LoadFile(path);
                             bus.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(assembly.Location).FileVersion;
                             (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = bus;
@@ -796,7 +797,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
             }
             else if (XGMHelper != null)
             {
-                eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO bus = sender as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest bus = sender as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
 
                 // Same handling for the small-scale return, using child ZZ038.
                 if (bus == null)
@@ -806,7 +807,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
                         string path = Path.Combine(Application.StartupPath, "RAC\\" + XGMHelper.GetAssemblyName(string.Empty));
                         if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ038 == null)
                         {
-                            bus = new eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO();
+                            bus = new eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest();
                             Assembly assembly = Assembly.LoadFile(path);
                             bus.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(assembly.Location).FileVersion;
                             (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ038 = bus;

@@ -134,8 +134,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
 							{
 								errors.Add("B44第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的登记失业半年以上人员，零就业家庭、享受城市低保登记失业人员，毕业年度内高校毕业生从事个体经营人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
 							}
-							else if (parentReport.Helper is T161001001Helper && (((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024 == null || !"0".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.flbz) || (parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx == null)
-								|| (!"02".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm) && !"03".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm) && !"04".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm))))
+							else if (parentReport.Helper is T161001001Helper && (((parentReport.Helper as T161001001Helper).OriginalRegistration2024 == null || !"0".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.flbz) || (parentReport.Helper as T161001001Helper).OriginalRegistration2024.yxsxx == null)
+								|| (!"02".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm) && !"03".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm) && !"04".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm))))
 							{
 								errors.Add("B44第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的登记失业半年以上人员，零就业家庭、享受城市低保登记失业人员，毕业年度内高校毕业生从事个体经营人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
 							}
@@ -157,8 +157,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
 							{
 								errors.Add("B44第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的脱贫人口人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
 							}
-							else if (parentReport.Helper is T161001001Helper && (((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024 == null || !"0".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.flbz) || (parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx == null)
-								|| !"01".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm)))
+							else if (parentReport.Helper is T161001001Helper && (((parentReport.Helper as T161001001Helper).OriginalRegistration2024 == null || !"0".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.flbz) || (parentReport.Helper as T161001001Helper).OriginalRegistration2024.yxsxx == null)
+								|| !"01".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm)))
 							{
 								errors.Add("B44第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的脱贫人口人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
 							}
@@ -178,7 +178,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
 							{
 								errors.Add("B44第" + (i + 1) + "行，您没有采集创业自主就业退役士兵信息表信息，不能享受这个减免性质，请您至电子税务局先做采集！");
 							}
-							else if (parentReport.Helper is T161001001Helper && ((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024 == null || !"1".Equals((parentReport.Helper as T161001001Helper).Original_gtzdqtdjb2024.flbz)))
+							else if (parentReport.Helper is T161001001Helper && ((parentReport.Helper as T161001001Helper).OriginalRegistration2024 == null || !"1".Equals((parentReport.Helper as T161001001Helper).OriginalRegistration2024.flbz)))
 							{
 								errors.Add("B44第" + (i + 1) + "行，您没有采集创业自主就业退役士兵信息表信息，不能享受这个减免性质，请您至电子税务局先做采集！");
 							}

@@ -9,6 +9,8 @@ using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.DOM.T161001;
+using zzssyyybnsr_tljsjjnssbb = eTax.Data.Report.DOM.VatReturnForms.ExpiredDeductionReport;
+using tljsjjnssbbGridlbVO = eTax.Data.Report.DOM.VatReturnForms.ExpiredDeductionRow;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001046
 {
@@ -38,7 +40,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001046
         }
 
         //获取申报表VO对象
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
@@ -47,13 +49,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001046
                 if (base.helper is T161001001Helper)
                 {
                     //调用附属申报表程序
-                    return base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return base.helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
 
 
                 }
                 else
                 {
-                    return base.helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return base.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 }
             }
 
@@ -129,7 +131,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001046
         {
             //如果sender是T061001.T061001,则直接赋值，如果sender是T161001.T161001则需要判断ZZ005的值是否为空
 
-            eTax.Data.Report.DOM.T061001.T061001 report = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase report = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             //保存附属申报表逻辑            
             if (report == null && sender is eTax.Data.Report.DOM.T161001.T161001)
             {
@@ -143,7 +145,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001046
                 // RAC folder.
                 if ((sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 == null)
                 {
-                    report = new eTax.Data.Report.DOM.T061001.T061001();
+                    report = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     report.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(filepath).Location).FileVersion;
                     (sender as eTax.Data.Report.DOM.T161001.T161001).ZZ005 = report;
                 }

@@ -3,9 +3,10 @@ using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061001;
-using eTax.Data.Report.DOM.T061001.QO;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.DOM.T161001;
+using zzssyyybnsr05_bdcfqdkjsb = eTax.Data.Report.DOM.VatReturnForms.RealEstateDeductionReport;
+using bdcfqdkjsbGridlbVO = eTax.Data.Report.DOM.VatReturnForms.RealEstateDeductionRow;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001047
 {
@@ -14,13 +15,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001047
     /// </summary>
     public partial class UserControl061001047 : UserControlReturnBase
     {
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (helper is T161001001Helper)
-                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
-                return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -88,7 +89,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001047
                 {
                     // ColumnName[i] maps to grid column i + 1, so the array order must match the
                     // six columns on screen.
-                    this.FindCell(1, i + 1).Value = Root.zzsSbb.zzssyyybnsr05_bdcfqdkjsb.bdcfqdkjsbGrid[0].GetStringByName(ColumnName[i]).ToDecimal();
+                    this.FindCell(1, i + 1).Value = Report.GetStringByName(Root.zzsSbb.zzssyyybnsr05_bdcfqdkjsb.bdcfqdkjsbGrid[0], ColumnName[i]).ToDecimal();
                 }
             }
         }
@@ -131,7 +132,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001047
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 Root = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             // A combined return (T161001) keeps this schedule under ZZ005. An existing ZZ005 is
             // reused, not replaced, so the other data it holds survives. Either way its
             // eTaxAsmVersion is re-stamped from the file version of the assembly under RAC.
@@ -143,7 +144,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001047
                 // 如果zz005为空，那么new出来，否则不要再new了
                 if (((T161001)sender).ZZ005 == null)
                 {
-                    Root = new eTax.Data.Report.DOM.T061001.T061001();
+                    Root = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     Root.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(exefile).Location).FileVersion;
                     ((T161001)sender).ZZ005 = Root;
                 }
@@ -170,7 +171,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001047
             {
                 // Cells are written back in the same ColumnName order that LoadReportData2UI
                 // reads.
-                data.bdcfqdkjsbGrid[0].SetStringByName(ColumnName[columnIndex], this.FindCell(1, columnIndex + 1).Value.ToString());
+                Report.SetStringByName(data.bdcfqdkjsbGrid[0], ColumnName[columnIndex], this.FindCell(1, columnIndex + 1).Value.ToString());
             }
             // This replaces the whole schedule node, header and row together, on every save.
             Root.zzsSbb.zzssyyybnsr05_bdcfqdkjsb = data;

@@ -1,11 +1,8 @@
-using eTax.TaxForm.Interface;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.Helper.T061001;
-using eTax.Class.Element;
-using eTax.Library.Database.Helper;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001047
 {

@@ -1,5 +1,3 @@
-using eTax.Data.TaxForm.T06.T061001.T061001005;
-using eTax.Data.TaxForm.T06;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001051
 {

@@ -160,13 +160,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
         /// <summary>
         /// Inside a combined return, the data comes from the child report with EtaxID "ZZ005".
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             get
             {
                 if (helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.T061001.T061001;
-                return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005").ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
 
@@ -290,7 +290,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
                 bool isOver100000 = GetIsOver100000();
                 for (int j = 0; j < Root.zzsSbb.zzsfjssb.fjsxxGrid.Length; j++)
                 {
-                    eTax.Data.Report.DOM.T061001.fjsxxGridlb grid = Root.zzsSbb.zzsfjssb.fjsxxGrid[j];
+                    eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow grid = Root.zzsSbb.zzsfjssb.fjsxxGrid[j];
                     DateTime rdyxqz = eTax.Library.DateTimeConvert.ParseString(grid.rdyxqz, DateTime.MaxValue);
                     if (eTax.Library.DateTimeConvert.ParseString(grid.rdyxqq).CompareTo(ZZSHelper.EndDate) > 0 || rdyxqz.CompareTo(ZZSHelper.BeginDate) < 0)
                         continue;
@@ -485,14 +485,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
         /// </summary>
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.T061001 report = sender as eTax.Data.Report.DOM.T061001.T061001;
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase report = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             if (report == null && sender is eTax.Data.Report.DOM.T161001.T161001)
             {
                 eTax.Data.Report.DOM.T161001.T161001 combined = (eTax.Data.Report.DOM.T161001.T161001)sender;
                 string assemblyPath = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                 if (combined.ZZ005 == null)
                 {
-                    report = new eTax.Data.Report.DOM.T061001.T061001();
+                    report = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
                     report.eTaxAsmVersion = FileVersionInfo.GetVersionInfo(Assembly.LoadFile(assemblyPath).Location).FileVersion;
                     combined.ZZ005 = report;
                 }
@@ -503,10 +503,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
                 }
             }
 
-            eTax.Data.Report.DOM.T061001.zzsfjssb fjssb = new eTax.Data.Report.DOM.T061001.zzsfjssb();
+            eTax.Data.Report.DOM.VatReturnForms.SmallScaleDeclaration fjssb = new eTax.Data.Report.DOM.VatReturnForms.SmallScaleDeclaration();
             // One saved line per table row, in table order.
-            fjssb.fjsxxGrid = new eTax.Data.Report.DOM.T061001.fjsxxGridlb[DataTableCJFJS.Rows.Count];
-            fjssb.fjsxxForm = new eTax.Data.Report.DOM.T061001.fjsxxForm();
+            fjssb.fjsxxGrid = new eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow[DataTableCJFJS.Rows.Count];
+            fjssb.fjsxxForm = new eTax.Data.Report.DOM.VatReturnForms.SmallScaleForm();
             fjssb.fjsxxForm.bqsfsycjyhxqyjzzc = radioButton2.Checked ? "Y" : "N";
             fjssb.fjsxxForm.dqxztze = FindCell(1, 1).Value.ToString();
             fjssb.fjsxxForm.sqldkdmje = FindCell(2, 1).Value.ToString();
@@ -544,7 +544,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
             for (int i = 0; i < DataTableCJFJS.Rows.Count; i++)
             {
                 DataRow row = DataTableCJFJS.Rows[i];
-                eTax.Data.Report.DOM.T061001.fjsxxGridlb grid = new eTax.Data.Report.DOM.T061001.fjsxxGridlb();
+                eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow grid = new eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow();
                 fjssb.fjsxxGrid[i] = grid;
                 foreach (string name in ColumnName1)
                 {
@@ -648,7 +648,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
             if (ZZSHelper != null && Root != null && Root.zzsSbb != null && Root.zzsSbb.zzsfjssb != null)
             {
                 hasLoadReportData2UI = true;
-                eTax.Data.Report.DOM.T061001.fjsxxForm form = Root.zzsSbb.zzsfjssb.fjsxxForm;
+                eTax.Data.Report.DOM.VatReturnForms.SmallScaleForm form = Root.zzsSbb.zzsfjssb.fjsxxForm;
                 if (form != null)
                 {
                     radioButton2.Checked = form.bqsfsycjyhxqyjzzc == "Y";

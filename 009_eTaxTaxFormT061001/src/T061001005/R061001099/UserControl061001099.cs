@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library.UIControls;
 using eTax.Library;
-using eTax.Library.UIControls.Renders;
-using eTax.Library.Message;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;

@@ -1,6 +1,4 @@
 using eTax.Library.UIControls;
-using eTax.TaxForm.T061001.T061001005.R061001005;
-using eTax.TaxForm.T061001.Utility;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001099
 {

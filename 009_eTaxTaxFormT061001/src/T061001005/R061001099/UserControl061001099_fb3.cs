@@ -2,8 +2,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using eTax.Library.Source.Library;
-using eTax.Library.Source.Version.LattestVersion;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001099

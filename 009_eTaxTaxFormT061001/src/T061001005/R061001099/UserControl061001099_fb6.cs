@@ -1,6 +1,4 @@
 using eTax.TaxForm;
-using eTax.TaxForm.Common;
-using eTax.TaxForm.DataSource;
 using eTax.Library.UIControls;
 using System.Windows.Forms;
 

@@ -1617,8 +1617,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001099 {
 
         }
 
-        public eTax.Data.Report.DOM.T061001.xxfpdata xxfpSj;
-        public eTax.Data.Report.DOM.T061001.jxfpdata jxfpSj;
+        public eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData xxfpSj;
+        public eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData jxfpSj;
         #endregion
 
         public System.Data.DataTable datatable_Fplb;  //发票类别表

@@ -9,6 +9,8 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.TaxForm.T061001.T061001005;
 using eTax.TaxForm.T061001.T061001005.R061001099;
+using sgGjMx = eTax.Data.Report.DOM.VatReturnForms.CustomsDetail;
+using sgGjMx_xx = eTax.Data.Report.DOM.VatReturnForms.CustomsReceivedDetail;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001099 {
     public partial class UserControl061001099_fpsj : UserControlReturnBase {
@@ -443,7 +445,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001099 {
                     nsqxDm_xx.Text = "月报";
                 if (xxfpSj.xxfpTjxx.fplbTjxxs != null &&
                     xxfpSj.xxfpTjxx.fplbTjxxs.Count > 0) {
-                    foreach (eTax.Data.Report.DOM.T061001.fplbTjxx item in xxfpSj.xxfpTjxx.fplbTjxxs) {
+                    foreach (eTax.Data.Report.DOM.VatReturnForms.InvoiceCategorySummary item in xxfpSj.xxfpTjxx.fplbTjxxs) {
                         DataRow dr = datatable_Fplb.NewRow();
                         dr["fplb"] = item.fplb;
                         dr["fs"] = eTax.Library.Report.ToDecimal(item.fs);
@@ -459,7 +461,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001099 {
             if (helper is T061001005Helper) ygznsrZglx = ((T061001005Helper)helper).ygznsrZglx;
             else if (helper is T061001038Helper) ygznsrZglx = ((T061001038Helper)helper).ygznsrZglx;
             if (xxfpSj != null && xxfpSj.xxFps != null && xxfpSj.xxFps.Count > 0) {
-                foreach (eTax.Data.Report.DOM.T061001.xxFp item in xxfpSj.xxFps) {
+                foreach (eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice item in xxfpSj.xxFps) {
                     DataRow dr = datatable_xxFp.NewRow();
                     dr["djxh"] = item.djxh;
                     dr["fplb"] = item.fplb;
@@ -560,7 +562,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001099 {
             }
 
             if (jxfpSj != null && jxfpSj.jxFps != null && jxfpSj.jxFps.Count > 0) {
-                foreach (eTax.Data.Report.DOM.T061001.jxFp item in jxfpSj.jxFps) {
+                foreach (eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice item in jxfpSj.jxFps) {
                     DataRow dr = datatable_jxFp.NewRow();
                     dr["djxh"] = item.djxh;
                     dr["jxfllxId"] = item.jxfllxId;

@@ -10,8 +10,15 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.DOM.T061001;
-using eTax.Data.Report.Validation;
 using eTax.Data.Register.RD;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using fjsxxGridlb = eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow;
+using HXZGSB01799Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB01799Request;
+using HXZGSB00026Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB00026Request;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
+using xgmfjsxxGrid = eTax.Data.Report.DOM.VatReturnForms.xgmfjsxxGrid;
+using sbxxVoList = eTax.Data.Report.DOM.VatReturnForms.sbxxVoList;
+using zzsfjssb = eTax.Data.Report.DOM.VatReturnForms.SmallScaleDeclaration;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001FJ
 {
@@ -201,13 +208,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
         {
             Report.SetStringByName(ob, name, datarow);
         }
-        private eTax.Data.Report.DOM.T061001.T061001 Root
+        private eTax.Data.Report.DOM.VatReturnForms.VatReturnBase Root
         {
             // Each root accessor returns null when ReportData holds a different request type.
             // Callers use the null check to find out which return is loaded.
             get
             {
-                return helper.ReportData as eTax.Data.Report.DOM.T061001.T061001;
+                return helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
             }
         }
         private zzssyyxgmnsrySbSbbdxxVO Rootxgm
@@ -712,7 +719,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
             // sender must be of the type that matches helper.ID, or the cast yields null.
             if (helper.ID == "061001005")
             {
-                eTax.Data.Report.DOM.T061001.T061001 t = sender as eTax.Data.Report.DOM.T061001.T061001;
+                eTax.Data.Report.DOM.VatReturnForms.VatReturnBase t = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
                 zzsfjssb value = new zzsfjssb();
                 value.fjsxxGrid = new fjsxxGridlb[this.DataTableCJFJS.Rows.Count];
                 for (int i = 0; i < this.DataTableCJFJS.Rows.Count; i++)

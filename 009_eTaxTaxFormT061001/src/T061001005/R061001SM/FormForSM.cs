@@ -1,22 +1,21 @@
+using UserControlSM = eTax.TaxForm.T061001.T061001005.R061001SM.UserControl061001SM;
 namespace eTax.TaxForm.T061001.T061001005.R061001SM
 {
     using eTax.Controller;
     using eTax.Controller.Action;
     using eTax.Data;
-    using eTax.Data.Model;
     using eTax.Data.Register.SB.T061001005;
     using eTax.Data.Report.DOM.T061001;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T061001;
     using eTax.Library.Print;
     using eTax.Library.UIControls;
-    using eTax.TaxForm.T061001.Properties;
-    using eTax.TaxForm.T061001.T061001005.RSM;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Form = System.Windows.Forms.Form;
 
     public class FormForSM : Form
     {
@@ -128,7 +127,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
             {
                 // Only the first matching higher-rate policy is warned about. Answering anything
                 // but Yes returns before login, so nothing is sent.
-                if (this.helper.CurrentAccount.IsSyJcdlJjdjzcNsr(this.helper.BeginDate, this.helper.EndDate))
+                if (this.helper.CurrentAccount.IsSyBasicEconomicRegistered(this.helper.BeginDate, this.helper.EndDate))
                 {
                     string message = "根据《财政部 税务总局关于集成电路企业增值税加计抵减政策的通知》，自2023年1月1日至2027年12月31日，对集成电路设计、生产、封测、装备、材料企业，允许按照当期可抵扣进项税额加计15%，抵减应纳税额。" + Environment.NewLine + "您符合上述政策，已可享受15%加计抵减率，但系统监测到您正在尝试提交生产、生活性服务业加计抵减声明，该项政策适用的加计抵减率低于您正在享受的集成电路政策，请您再次确认是否仍需继续提交此项声明。";
                     dialogResult = MessageBox.Show(message, "提示 - eTax@SH 3", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
@@ -137,7 +136,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
                         return;
                     }
                 }
-                else if (this.helper.CurrentAccount.IsSyGymjJjdjzcNsr(this.helper.BeginDate, this.helper.EndDate))
+                else if (this.helper.CurrentAccount.IsSyGymjEconomicRegistered(this.helper.BeginDate, this.helper.EndDate))
                 {
                     string message = "根据《财政部 税务总局关于工业母机企业增值税加计抵减政策的通知》，自2023年1月1日至2027年12月31日，对生产销售先进工业母机主机、关键功能部件、数控系统的增值税一般纳税人，允许按当期可抵扣进项税额加计15%抵减企业应纳增值税税额。" + Environment.NewLine + "您符合上述政策，已可享受15%加计抵减率，但系统监测到您正在尝试提交生产、生活性服务业加计抵减声明，该项政策适用的加计抵减率低于您正在享受的工业母机政策，请您再次确认是否仍需继续提交此项声明。";
                     dialogResult = MessageBox.Show(message, "提示 - eTax@SH 3", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
@@ -146,7 +145,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
                         return;
                     }
                 }
-                else if (this.helper.CurrentAccount.IsSyXjzzyJjdjzcNsr(this.helper.BeginDate, this.helper.EndDate))
+                else if (this.helper.CurrentAccount.IsSyXjzzyEconomicRegistered(this.helper.BeginDate, this.helper.EndDate))
                 {
                     string message = "根据《财政部 税务总局关于先进制造业企业增值税加计抵减政策的公告》（2023年第43号），自2023年1月1日至2027年12月31日，允许先进制造业企业按照当期可抵扣进项税额加计5%抵减应纳增值税税额。" + Environment.NewLine + "您符合上述政策，已可享受5 % 加计抵减率，但系统监测到您正在尝试提交生产、生活性服务业加计抵减声明，请您再次确认是否仍需继续提交此项声明。";
                     dialogResult = MessageBox.Show(message, "提示 - eTax@SH 3", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
@@ -241,16 +240,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
 
             // For the integrated-circuit case the label keeps its existing text. The other two
             // cases replace it with their own opt-out wording.
-            if (this.helper.CurrentAccount.IsSyJcdlJjdjzcNsr(this.helper.BeginDate, this.helper.EndDate))
+            if (this.helper.CurrentAccount.IsSyBasicEconomicRegistered(this.helper.BeginDate, this.helper.EndDate))
             {
                 this.userControl061001SM.label20.Visible = true;
             }
-            else if (this.helper.CurrentAccount.IsSyGymjJjdjzcNsr(this.helper.BeginDate, this.helper.EndDate))
+            else if (this.helper.CurrentAccount.IsSyGymjEconomicRegistered(this.helper.BeginDate, this.helper.EndDate))
             {
                 this.userControl061001SM.label20.Visible = true;
                 this.userControl061001SM.label20.Text = "    我已清楚知晓上述政策，选择停止享受工业母机企业加计抵减政策，转为享受生产、生活性服务业政策。";
             }
-            else if (this.helper.CurrentAccount.IsSyXjzzyJjdjzcNsr(this.helper.BeginDate, this.helper.EndDate))
+            else if (this.helper.CurrentAccount.IsSyXjzzyEconomicRegistered(this.helper.BeginDate, this.helper.EndDate))
             {
                 this.userControl061001SM.label20.Visible = true;
                 this.userControl061001SM.label20.Text = "    我已清楚知晓上述政策，选择停止享受先进制造业企业加计抵减政策，转为享受生产、生活性服务业政策。";

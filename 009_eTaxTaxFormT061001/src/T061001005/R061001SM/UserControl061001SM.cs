@@ -6,14 +6,11 @@ using System.Data;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.Helper.T011001;
 using eTax.Controller;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;
 
-using eTax.Controller.FormController;
 using eTax.Data.Report;
-using eTax.Data.Report.DOM.T011001;
 using eTax.Data.Report.DOM.T161001;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
@@ -23,6 +20,14 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
     public class UserControl061001SM : UserControlReturnBase
     {
         public eTax.Data.Report.DOM.T061001.HXZGSB10574Request sb10574Request;
+        /// <summary>
+        /// 加计抵减声明查询结果
+        /// </summary>
+        public eTax.Data.Register.SB.T061001005.HXZGSB10575Response SB10575Response;
+        /// <summary>
+        /// 停止享受专项加计抵减政策的确认文字，由声明窗体显示
+        /// </summary>
+        public eTax.Library.UIControls.EtaxLabel label20 = new eTax.Library.UIControls.EtaxLabel();
         DataTable datatableHY;
         private EtaxLabel label1;
         private EtaxLabel labelNsrmc;
@@ -56,6 +61,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
             // Required for Windows Form Designer support
             //
             InitializeComponent();
+            label20.AutoSize = false;
+            label20.Visible = false;
+            label20.Dock = DockStyle.Bottom;
+            label20.Height = 40;
+            panelBody.Controls.Add(label20);
 
             //创建列
             this.CreateControls(etaxLabel20.Top, etaxLabel20.Right, 1, 2, 1, 1, 236);
@@ -327,9 +337,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
                 // start recomputed. It is the period begin date if nothing was reported under
                 // BDA0610606. Otherwise it becomes the month after the last skssqq, but only when
                 // that is later, e.g. skssqq 2023-03-01 moves a 2023-01-01 start to 2023-04-01.
-                if (ZZSHelper.CurrentAccount.IsSyJcdlJjdjzcNsr(ZZSHelper.BeginDate, ZZSHelper.EndDate)
-                    || ZZSHelper.CurrentAccount.IsSyGymjJjdjzcNsr(ZZSHelper.BeginDate, ZZSHelper.EndDate)
-                    || ZZSHelper.CurrentAccount.IsSyXjzzyJjdjzcNsr(ZZSHelper.BeginDate, ZZSHelper.EndDate))
+                if (ZZSHelper.CurrentAccount.IsSyBasicEconomicRegistered(ZZSHelper.BeginDate, ZZSHelper.EndDate)
+                    || ZZSHelper.CurrentAccount.IsSyGymjEconomicRegistered(ZZSHelper.BeginDate, ZZSHelper.EndDate)
+                    || ZZSHelper.CurrentAccount.IsSyXjzzyEconomicRegistered(ZZSHelper.BeginDate, ZZSHelper.EndDate))
                 {
                     eTax.Data.Register.SB.cwgzReturnVO cwgzReturnVO = ZZSHelper.CurrentAccount.GetLastReportedInfoFromG3("BDA0610606");
                     if (cwgzReturnVO == null)
@@ -351,7 +361,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
         {
            sb10574Request = new eTax.Data.Report.DOM.T061001.HXZGSB10574Request();
 
-            sb10574Request.ywbw = new eTax.Data.Report.DOM.T061001.syjjdjxggnywbw();
+            sb10574Request.ywbw = new eTax.Data.Report.DOM.VatReturnForms.syjjdjxggnywbw();
             eTax.Data.Report.DOM.T061001.zcsmFormVO zcsmFormVO = new eTax.Data.Report.DOM.T061001.zcsmFormVO();
             zcsmFormVO.nsrmc = ZZSHelper.CurrentAccount.TaxPayerInfo.nsrmc;
             zcsmFormVO.nsrsbh = ZZSHelper.CurrentAccount.TaxPayerInfo.nsrsbh;

@@ -5,15 +5,15 @@ using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Library.Print;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T061001.Properties;
-using eTax.TaxForm.T061001.T061001005.RSM15;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using eTax.Controller;
+using UserControlSM15 = eTax.TaxForm.T061001.T061001005.R061001SM15.UserControl061001SM15;
 
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001.T061001005.R061001SM15
 {
     /// <summary>
@@ -103,7 +103,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
                 // Only the first matching higher-rate boost is warned about, checked in this
                 // order: integrated circuit, then industrial machine, then advanced manufacturing.
                 // Declining returns before any login or submission.
-                if (helper.CurrentAccount.IsSyJcdlJjdjzcNsr(helper.BeginDate, helper.EndDate))//公告65号集成电路企业加计抵减用户
+                if (helper.CurrentAccount.IsSyBasicEconomicRegistered(helper.BeginDate, helper.EndDate))//公告65号集成电路企业加计抵减用户
                 {
                     string Str = "根据《财政部 税务总局关于集成电路企业增值税加计抵减政策的通知》，自2023年1月1日至2027年12月31日，对集成电路设计、生产、封测、装备、材料企业，允许按照当期可抵扣进项税额加计15%，抵减应纳税额。" + Environment.NewLine
                         + "您符合上述政策，已可享受15%加计抵减率，但系统监测到您正在尝试提交生产、生活性服务业加计抵减声明，该项政策适用的加计抵减率低于您正在享受的集成电路政策，请您再次确认是否仍需继续提交此项声明。";
@@ -113,7 +113,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
                         return;
                     }
                 }
-                else if (helper.CurrentAccount.IsSyGymjJjdjzcNsr(helper.BeginDate, helper.EndDate))//工业母机
+                else if (helper.CurrentAccount.IsSyGymjEconomicRegistered(helper.BeginDate, helper.EndDate))//工业母机
                 {
                     string Str = "根据《财政部 税务总局关于工业母机企业增值税加计抵减政策的通知》，自2023年1月1日至2027年12月31日，对生产销售先进工业母机主机、关键功能部件、数控系统的增值税一般纳税人，允许按当期可抵扣进项税额加计15%抵减企业应纳增值税税额。" + Environment.NewLine
                         + "您符合上述政策，已可享受15%加计抵减率，但系统监测到您正在尝试提交生产、生活性服务业加计抵减声明，该项政策适用的加计抵减率低于您正在享受的工业母机政策，请您再次确认是否仍需继续提交此项声明。";
@@ -123,7 +123,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
                         return;
                     }
                 }
-                else if (helper.CurrentAccount.IsSyXjzzyJjdjzcNsr(helper.BeginDate, helper.EndDate))//先进制造业
+                else if (helper.CurrentAccount.IsSyXjzzyEconomicRegistered(helper.BeginDate, helper.EndDate))//先进制造业
                 {
                     string Str = "根据《财政部 税务总局关于先进制造业企业增值税加计抵减政策的公告》（2023年第43号），自2023年1月1日至2027年12月31日，允许先进制造业企业按照当期可抵扣进项税额加计5%抵减应纳增值税税额。" + Environment.NewLine
                         + "您符合上述政策，已可享受5%加计抵减率，但系统监测到您正在尝试提交生产、生活性服务业加计抵减声明，请您再次确认是否仍需继续提交此项声明。";
@@ -206,16 +206,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
             this.userControl061001SM.sb10574Request = sb10574Request;
             // For the integrated circuit case the label keeps its own text; the other two boosts
             // replace it with their own wording.
-            if (helper.CurrentAccount.IsSyJcdlJjdjzcNsr(helper.BeginDate, helper.EndDate))//集成电路企业加计抵减纳税人
+            if (helper.CurrentAccount.IsSyBasicEconomicRegistered(helper.BeginDate, helper.EndDate))//集成电路企业加计抵减纳税人
             {
                 userControl061001SM.label20.Visible = true;
             }
-            else if (helper.CurrentAccount.IsSyGymjJjdjzcNsr(helper.BeginDate, helper.EndDate))//集工业母机加计抵减纳税人
+            else if (helper.CurrentAccount.IsSyGymjEconomicRegistered(helper.BeginDate, helper.EndDate))//集工业母机加计抵减纳税人
             {
                 userControl061001SM.label20.Visible = true;
                 userControl061001SM.label20.Text = "    我已清楚知晓上述政策，选择停止享受工业母机企业加计抵减政策，转为享受生产、生活性服务业政策。";
             }
-            else if (helper.CurrentAccount.IsSyXjzzyJjdjzcNsr(helper.BeginDate, helper.EndDate))//先进制造业企业加计抵减纳税人
+            else if (helper.CurrentAccount.IsSyXjzzyEconomicRegistered(helper.BeginDate, helper.EndDate))//先进制造业企业加计抵减纳税人
             {
                 userControl061001SM.label20.Visible = true;
                 userControl061001SM.label20.Text = "    我已清楚知晓上述政策，选择停止享受先进制造业企业加计抵减政策，转为享受生产、生活性服务业政策。";

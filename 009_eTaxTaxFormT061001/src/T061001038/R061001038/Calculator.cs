@@ -2,7 +2,6 @@ using System;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
 using eTax.Library;
-using eTax.Data.Register.SB.T061001038;
 using eTax.TaxForm.T061001.T061001038;
 using eTax.Data.Report.Helper.T061001;
 using DevExpress.XtraPrinting.Drawing;

@@ -3,13 +3,14 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
 using eTaxControls = eTax.Library.UIControls;
-using eTax.Data.Register.SB.T061001038;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.DOM.T161001;
 using DevExpress.Utils;
 using System.Drawing;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using zzssyyxgmnsr = eTax.Data.Report.DOM.VatReturnForms.zzssyyxgmnsr;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001038
 {

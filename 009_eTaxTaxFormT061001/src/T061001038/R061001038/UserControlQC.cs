@@ -7,18 +7,14 @@ using eTax.Library.UIControls;
 using eTax.Controller;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.Helper.T161001;
-using eTax.Library.XmlParse;
-using eTax.TaxForm.Common;
-using eTax.TaxForm.MainModule;
-using eTax.TaxForm.Common.Utility;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using eTax.TaxForm.GridDataBind;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.Report.Helper;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
+using zzssyyxgmnsrywbw = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerWrapper;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001038
 {

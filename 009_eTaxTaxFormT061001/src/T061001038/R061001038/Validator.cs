@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using eTax.ControlLibrary;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.Helper.T061001;
-using eTax.Library.BusinessObject;
+using eTax.Library;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001038
 {

@@ -3,6 +3,7 @@ using eTax.Library;
 using eTax.TaxForm;
 using System;
 using System.Windows.Forms;
+using zzsxgmflzl = eTax.Data.Report.DOM.VatReturnForms.zzsxgmflzl;
 #endregion using
 
 namespace eTax.TaxForm.T061001.T061001038.R061001039
@@ -55,14 +56,14 @@ namespace eTax.TaxForm.T061001.T061001038.R061001039
         /// <summary>
         /// 获得模板Data类
         /// </summary>
-        private eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO Root
+        private eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest Root
         {
             get
             {
                 if (this.helper is eTax.Data.Report.Helper.T161001.T161001001Helper)
-                    return base.helper.ListChildReportHelper.Find(_r => _r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                    return base.helper.ListChildReportHelper.Find(_r => _r.EtaxID == "ZZ038").ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
                 else
-                    return base.helper.ReportData as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+                    return base.helper.ReportData as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
             }
         }
 
@@ -169,7 +170,7 @@ namespace eTax.TaxForm.T061001.T061001038.R061001039
         /// </summary>
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO xml = sender as eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO;
+            eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest xml = sender as eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
             // When saving inside the combined return, the schedule lives in sender.ZZ038. It is
             // created there if absent and stamped with the file version of the assembly under RAC.
             if (xml == null && sender is eTax.Data.Report.DOM.T161001.T161001)
@@ -177,7 +178,7 @@ namespace eTax.TaxForm.T061001.T061001038.R061001039
                 string vDir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                 if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ038 == null)
                 {
-                    xml = new eTax.Data.Report.DOM.T061001.zzssyyxgmnsrySbSbbdxxVO();
+                    xml = new eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest();
                     xml.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(vDir).Location).FileVersion;
                     ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ038 = xml;
                 }
@@ -189,7 +190,7 @@ namespace eTax.TaxForm.T061001.T061001038.R061001039
 
             }
 
-            eTax.Data.Report.DOM.T061001.zzsxgmflzl zzsxgmflzl = new eTax.Data.Report.DOM.T061001.zzsxgmflzl();
+            eTax.Data.Report.DOM.VatReturnForms.zzsxgmflzl zzsxgmflzl = new eTax.Data.Report.DOM.VatReturnForms.zzsxgmflzl();
             for (int vRow = 0; vRow < 4; vRow++)
             {
                 SetStringByName(zzsxgmflzl.flzlForm, ColumnName[vRow], FindCell(1, vRow + 1).Value.ToString());

@@ -1,4 +1,3 @@
-using eTax.Controller.Return;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001040
 {

@@ -15,13 +15,17 @@ using eTax.Library;
 using System.Diagnostics;
 using System.Reflection;
 using System.IO;
+using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
+using fjsxxGridlb = eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
+using xgmfjsxxGrid = eTax.Data.Report.DOM.VatReturnForms.xgmfjsxxGrid;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001040
 {
     /// <summary>
     /// 小微企业增值税及附加税费申报表申报表用户控件
     /// </summary>
-    public class UserControl061001040 : Data.Report.UserControlReturnBase
+    public class UserControl061001040 : UserControlReturnBase
     {
         UserControlDeductionList List1;
         UserControlDeductionList List2;
@@ -577,7 +581,7 @@ Where b.SSJMXZ_DM = c.SSJMXZ_DM and b.SWSX_DM = d.SWSX_DM  and c.XYBZ='Y' and c.
                 xgmfjsxx.xgmfjsxxGridlb = new fjsxxGridlb[DataTableCJFJS.Rows.Count];
                 for (int i = 0; i < DataTableCJFJS.Rows.Count; i++)
                 {
-                    xgmfjsxx.xgmfjsxxGridlb[i] = new Data.Report.DOM.T061001.fjsxxGridlb();
+                    xgmfjsxx.xgmfjsxxGridlb[i] = new eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow();
                     foreach (string str in ColumnName1)
                     {
                         // sybh is always saved empty.

@@ -171,10 +171,10 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                                 list.Add("B40第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的登记失业半年以上人员，零就业家庭、享受城市低保登记失业人员，毕业年度内高校毕业生从事个体经营人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
                         }
                         else if (reportBase.Helper is T161001001Helper &&
-                            ((((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024 == null) ||
-                            (!"0".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.flbz) ||
-                            (reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx == null) ||
-                            (!"02".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm) && !"03".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm) && !"04".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm))))
+                            ((((reportBase.Helper as T161001001Helper).OriginalRegistration2024 == null) ||
+                            (!"0".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.flbz) ||
+                            (reportBase.Helper as T161001001Helper).OriginalRegistration2024.yxsxx == null) ||
+                            (!"02".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm) && !"03".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm) && !"04".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm))))
                             )
                         {
                             list.Add("B40第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的登记失业半年以上人员，零就业家庭、享受城市低保登记失业人员，毕业年度内高校毕业生从事个体经营人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
@@ -198,10 +198,10 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                             list.Add("B40第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的脱贫人口人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
                         }
                         else if (reportBase.Helper is T161001001Helper &&
-                            ((((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024 == null) ||
-                            (!"0".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.flbz) ||
-                            (reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx == null) ||
-                            (!"01".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.yxsxx.lxDm))))
+                            ((((reportBase.Helper as T161001001Helper).OriginalRegistration2024 == null) ||
+                            (!"0".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.flbz) ||
+                            (reportBase.Helper as T161001001Helper).OriginalRegistration2024.yxsxx == null) ||
+                            (!"01".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.yxsxx.lxDm))))
                             )
                         {
                             list.Add("B40第" + (i + 1) + "行，您没有采集创业重点群体人员信息表的脱贫人口人员信息，不能享受这个减免性质，请您至电子税务局先做采集！");
@@ -222,8 +222,8 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                             list.Add("B40第" + (i + 1) + "行，您没有采集创业自主就业退役士兵信息表信息，不能享受这个减免性质，请您至电子税务局先做采集！");
                         }
                         else if (reportBase.Helper is T161001001Helper &&
-            (((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024 == null) ||
-            (!"1".Equals((reportBase.Helper as T161001001Helper).Original_gtzdqtdjb2024.flbz))))
+            (((reportBase.Helper as T161001001Helper).OriginalRegistration2024 == null) ||
+            (!"1".Equals((reportBase.Helper as T161001001Helper).OriginalRegistration2024.flbz))))
                         {
                             list.Add("B40第" + (i + 1) + "行，您没有创业自主就业退役士兵信息表信息，不能享受这个减免性质，请您至电子税务局先做采集！");
                         }

@@ -7,27 +7,24 @@ using System.Windows.Forms;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using eTax.Controller.Clients;
-using eTax.Controller.Converters;
-using eTax.Controller.DataControl;
 using eTax.Library;
-using eTax.Library.Utils;
 using eTax.Data.Report.Helper;
 using eTax.Data;
-using eTax.Controller.Cells;
 using eTax.Data.Register.SB;
-using eTax.Library.DesignControl;
 using eTax.Data.Register.DJ;
 using eTax.Data;
 using System.Linq;
 using eTax.Data.Project;
 using eTax.Data.Report;
-using eTax.Data.Crypto;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Register.RD;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Controller;
 using DevExpress.XtraGrid.Views.BandedGrid;
+using HXZGSB01799Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB01799Request;
+using yzxmItemVO = eTax.Data.Report.DOM.VatReturnForms.yzxmItemVO;
+using nsrxxVO = eTax.Data.Report.DOM.VatReturnForms.TaxpayerInfoVO;
+using zzsyjnssbSaveVO = eTax.Data.Report.DOM.VatReturnForms.VatSaveRequestVO;
 
 namespace eTax.TaxForm.T061001.T061001048.R061001048
 {
@@ -508,7 +505,7 @@ namespace eTax.TaxForm.T061001.T061001048.R061001048
             if (YJHelper.Root != null && YJHelper.Root.yzxmListVO != null && YJHelper.Root.yzxmListVO.Count > 0)
             {
                 bool flag = false;
-                foreach (eTax.Data.Register.SB.T061001048.yzxmVO yzxm in YJHelper.Root.yzxmListVO)
+                foreach (eTax.Data.Register.SB.FormSet1048.YzxmRow yzxm in YJHelper.Root.yzxmListVO)
                 {
                     // Rows are rebuilt for a new return, or once saved data has been loaded. A
                     // saved return refreshed before LoadReportData2UI keeps its rows, because that
@@ -555,8 +552,8 @@ namespace eTax.TaxForm.T061001.T061001048.R061001048
                             repositoryItemComboBox1.Items.Add(0.01m);
                             continue;
                         }
-                        for (int i = 0; i < yzxm.yzl.Length; i++)
-                            repositoryItemComboBox1.Items.Add(Report.ToDecimal(yzxm.yzl[i]));
+                        for (int i = 0; i < yzxm.YzlList.Length; i++)
+                            repositoryItemComboBox1.Items.Add(Report.ToDecimal(yzxm.YzlList[i]));
 
                         if (extraYzl > 0)
                         {
@@ -565,8 +562,8 @@ namespace eTax.TaxForm.T061001.T061001048.R061001048
                     }
                     else if (yzxm.yzxmDm == "101016600")
                     {
-                        for (int i = 0; i < yzxm.yzl.Length; i++)
-                            repositoryItemComboBox2.Items.Add(Report.ToDecimal(yzxm.yzl[i]));
+                        for (int i = 0; i < yzxm.YzlList.Length; i++)
+                            repositoryItemComboBox2.Items.Add(Report.ToDecimal(yzxm.YzlList[i]));
 
                         if (extraYzl > 0)
                         {
@@ -582,8 +579,8 @@ namespace eTax.TaxForm.T061001.T061001048.R061001048
                     }
                     else
                     {
-                        for (int i = 0; i < yzxm.yzl.Length; i++)
-                            repositoryItemComboBox3.Items.Add(Report.ToDecimal(yzxm.yzl[i]));
+                        for (int i = 0; i < yzxm.YzlList.Length; i++)
+                            repositoryItemComboBox3.Items.Add(Report.ToDecimal(yzxm.YzlList[i]));
 
 
                         if (extraYzl > 0)
@@ -601,7 +598,7 @@ namespace eTax.TaxForm.T061001.T061001048.R061001048
             int focusedRowHandle = bandedGridView.FocusedRowHandle;
             // In this environment, sales are fixed for 101017100 and 101016600, and deductions for
             // 101017700 and 101016600.
-            if (UserConfigManager.Instance.Environment == EnvironmentType.Projct)
+            if (UserConfigManager.Instance.Environment == EnvironmentType.Production)
             {
                 if ((Report.ToString(bandedGridView.GetRowCellValue(focusedRowHandle, "yzxmDm")) == "101017100"
                     || Report.ToString(bandedGridView.GetRowCellValue(focusedRowHandle, "yzxmDm")) == "101016600")

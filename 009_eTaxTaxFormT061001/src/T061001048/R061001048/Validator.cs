@@ -8,7 +8,6 @@ using eTax.Library;
 using eTax.Controller;
 using eTax.TaxForm.T061001.T061001048;
 using eTax.Data;
-using eTax.TaxForm.T061001.Properties;
 
 namespace eTax.TaxForm.T061001.T061001048.R061001048
 {
@@ -42,7 +41,7 @@ namespace eTax.TaxForm.T061001.T061001048.R061001048
                 #region 3%预征率校验
                 // A null IsZzsYbNsr is treated like false, i.e. as a small-scale taxpayer. Rates
                 // are rounded to two places, so only a 3% rate triggers this.
-                if ((!base.helper.CurrentAccount.IsZzsYbNsr().HasValue || !base.helper.CurrentAccount.IsZzsYbNsr().Value) && eTax.Library.Report.ToString(gridView.GetRowCellValue(i, "yzl")).ToDecimal(2) == 0.03m)
+                if ((!base.helper.CurrentAccount.IsZzsYbNsr().HasValue || !base.helper.CurrentAccount.IsZzsYbNsr().Value) && eTax.Library.Report.ToDecimal(eTax.Library.Report.ToString(gridView.GetRowCellValue(i, "yzl")), 2) == 0.03m)
                 {
                     // The whole period must lie inside the window; a period crossing either
                     // boundary gets no message.

@@ -1,6 +1,4 @@
 using eTax.Library;
-using eTax.Library.Control;
-using eTax.TaxForm.Common;
 
 namespace eTax.TaxForm.T061001.T061001048.R061001049
 {

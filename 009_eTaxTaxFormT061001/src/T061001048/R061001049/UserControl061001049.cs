@@ -1,3 +1,7 @@
+using HXZGSB01799Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB01799Request;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
+using sbxxVoList = eTax.Data.Report.DOM.VatReturnForms.sbxxVoList;
+using fjsxxForm = eTax.Data.Report.DOM.VatReturnForms.SmallScaleForm;
 namespace eTax.TaxForm.T061001.T061001048.R061001049
 {
     using DevExpress.Data;

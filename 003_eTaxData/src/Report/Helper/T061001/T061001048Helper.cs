@@ -1,3 +1,6 @@
+using System;
+using eTax.Data.Register.SB.FormSet1048;
+
 namespace eTax.Data.Report.Helper.T061001
 {
     /// <summary>
@@ -14,5 +17,31 @@ namespace eTax.Data.Report.Helper.T061001
         /// 是否适用一般计税方法（Y/N）；为空时按 Y 查询
         /// </summary>
         public string syybjsff;
+
+        public override Type ReportDataType
+        {
+            get { return typeof(eTax.Data.Report.DOM.VatReturnForms.HXZGSB01799Request); }
+        }
+
+        public override Type LastPeriodType
+        {
+            get { return typeof(HXZGSB01785Response); }
+        }
+
+        /// <summary>
+        /// 期初数据（HXZG_SB_01785）：预征项目
+        /// </summary>
+        public HXZGSB01785Response Root
+        {
+            get { return LastPeriodData as HXZGSB01785Response; }
+        }
+
+        /// <summary>
+        /// 减免性质 0001011608、0001045308 在代码表中的有效期起止，代码表中没有时为 DateTime.MinValue
+        /// </summary>
+        public DateTime Jmxz0001011608Yxqq { get { return T061001038Helper.JmxzYxq("0001011608", "YXQQ"); } }
+        public DateTime Jmxz0001011608Yxqz { get { return T061001038Helper.JmxzYxq("0001011608", "YXQZ"); } }
+        public DateTime Jmxz0001045308Yxqq { get { return T061001038Helper.JmxzYxq("0001045308", "YXQQ"); } }
+        public DateTime Jmxz0001045308Yxqz { get { return T061001038Helper.JmxzYxq("0001045308", "YXQZ"); } }
     }
 }

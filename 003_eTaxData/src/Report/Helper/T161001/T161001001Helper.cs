@@ -29,6 +29,10 @@ namespace eTax.Data.Report.Helper.T161001
         public List<YHXejmQyRyxxTysbVO> Original_Tysbxx2024 = new List<YHXejmQyRyxxTysbVO>();
         public List<YHXejmQyRyxxZdqtVO> Original_Zdqtry2024 = new List<YHXejmQyRyxxZdqtVO>();
         public GtzdqtdjbVO OriginalRegistration2024 = null;
+        /// <summary>
+        /// 创业税收优惠新旧政策分工界限日期
+        /// </summary>
+        public DateTime A0000001062024001QySj = DateTime.MaxValue;
 
         public bool IsUpdateCX011 = false;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using eTax.TaxForm.Base;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001018
 {

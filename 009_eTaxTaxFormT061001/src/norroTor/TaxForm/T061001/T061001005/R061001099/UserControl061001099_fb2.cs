@@ -1,7 +1,4 @@
 using eTax.Library;
-using eTax.Library.Constant;
-using eTax.Library.DataManager;
-using eTax.Library.Model;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -9,6 +9,7 @@ using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Register.SB;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper;
+using syjjdjxggnywbw = eTax.Data.Report.DOM.VatReturnForms.syjjdjxggnywbw;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001SM15
 {
@@ -24,11 +25,24 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
         private string[] columnNameHYDM2023 = { "0401", "0402", "0403", "0404", "0405", "0499" };
 
         public HXZGSB10574Request sb10574Request;
+        /// <summary>
+        /// 加计抵减声明查询结果
+        /// </summary>
+        public eTax.Data.Register.SB.T061001005.HXZGSB10575Response SB10575Response;
+        /// <summary>
+        /// 停止享受专项加计抵减政策的确认文字，由声明窗体显示
+        /// </summary>
+        public eTax.Library.UIControls.EtaxLabel label20 = new eTax.Library.UIControls.EtaxLabel();
         private DataTable datatableHY;
 
         public UserControl061001SM15()
         {
             InitializeComponent();
+            label20.AutoSize = false;
+            label20.Visible = false;
+            label20.Dock = DockStyle.Bottom;
+            label20.Height = 40;
+            panelBody.Controls.Add(label20);
 
             // Creates the input cells beside these labels; every FindCell call below needs them to
             // exist already.
@@ -286,8 +300,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
                 // For taxpayers passing any of these three checks, the validity start is moved.
                 // With no earlier BDA0610606 report it becomes the period start. Otherwise it
                 // becomes the month after that report's skssqq, but only if that date is later.
-                if (ZZSHelper.CurrentAccount.IsSyJcdlJjdjzcNsr(ZZSHelper.BeginDate, ZZSHelper.EndDate) ||
-                    ZZSHelper.CurrentAccount.IsSyGymjJjdjzcNsr(ZZSHelper.BeginDate, ZZSHelper.EndDate) || ZZSHelper.CurrentAccount.IsSyXjzzyJjdjzcNsr(ZZSHelper.BeginDate, ZZSHelper.EndDate))
+                if (ZZSHelper.CurrentAccount.IsSyBasicEconomicRegistered(ZZSHelper.BeginDate, ZZSHelper.EndDate) ||
+                    ZZSHelper.CurrentAccount.IsSyGymjEconomicRegistered(ZZSHelper.BeginDate, ZZSHelper.EndDate) || ZZSHelper.CurrentAccount.IsSyXjzzyEconomicRegistered(ZZSHelper.BeginDate, ZZSHelper.EndDate))
                 {
                     cwgzReturnVO cwgzreturnvo = ZZSHelper.CurrentAccount.GetLastReportedInfoFromG3("BDA0610606");
                     if (cwgzreturnvo == null)

@@ -1,0 +1,10 @@
+namespace eTax.Data.Report.DOM.T061001
+{
+    public class XGMskzsFormVO
+    {
+        public string bqyjzzs1;
+        public string bqqjzzs;
+        public string bnljjnzzs;
+        public string bqyjzzshcbsk;
+    }
+}

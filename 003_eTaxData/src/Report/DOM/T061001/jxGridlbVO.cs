@@ -1,0 +1,7 @@
+namespace eTax.Data.Report.DOM.T061001
+{
+    public class jxGridlbVO
+    {
+        public string ewbhxh;
+    }
+}

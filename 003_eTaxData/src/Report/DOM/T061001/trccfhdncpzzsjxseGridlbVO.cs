@@ -1,0 +1,6 @@
+namespace eTax.Data.Report.DOM.T061001
+{
+    public class trccfhdncpzzsjxseGridlbVO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace eTax.Data.Report.DOM.T061001
+{
+    public class zzsybnsrsb_ncphdkczzsjxsejsb
+    {
+        [System.Xml.Serialization.XmlArray("ncphdkczzsjxsejsbGrid"), System.Xml.Serialization.XmlArrayItem("ncphdkczzsjxsejsbGridlbVO")]
+        public ncphdkczzsjxsejsbGridlbVO[] ncphdkczzsjxsejsbGridlbVO;
+        public sbbheadVO sbbheadVO;
+    }
+}
