@@ -24,6 +24,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using System.Xml;
+using Form = System.Windows.Forms.Form;
 
 #endregion
 

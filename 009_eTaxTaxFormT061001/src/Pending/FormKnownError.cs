@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.UIControl
 {

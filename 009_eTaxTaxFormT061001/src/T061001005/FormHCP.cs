@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using eTax.Library.IO;
 using eTax.Controller.Action;
 using eTax.Data.Account;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001005
 {

@@ -6,6 +6,8 @@ using eTax.Library;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using eTax.Library.UIControls;
+using eTax.TaxForm.T061001.Properties;
+using Form = System.Windows.Forms.Form;
 
 
 namespace eTax.TaxForm.T061001.T061001005

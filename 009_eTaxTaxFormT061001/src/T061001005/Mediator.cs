@@ -28,6 +28,7 @@ using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
 using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
 using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
 using SBZzsJcdlqyWgxpTzVO = eTax.Data.Report.DOM.VatReturnForms.VatAdditionalDeductionVO;
+using HXZGSB10001Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB10001Request;
 namespace eTax.TaxForm.T061001.T061001005
 {
     public class Mediator : MediatorBase
@@ -683,13 +684,13 @@ namespace eTax.TaxForm.T061001.T061001005
             }
           
 
-            SBYjxxJhVO[] yjInfos = null;
+            YjxxPlanItem[] yjInfos = null;
             if (ZZSHelper.YJ != null)
                 yjInfos = ZZSHelper.YJ;
             decimal yjse = 0;
             if (yjInfos != null && yjInfos.Length > 0)
             {
-                foreach (SBYjxxJhVO yjInfo in yjInfos)
+                foreach (YjxxPlanItem yjInfo in yjInfos)
                 {
                     yjse = yjse + Report.ToDecimal(yjInfo.yjye);
                 }
@@ -1601,7 +1602,7 @@ namespace eTax.TaxForm.T061001.T061001005
             if (Helper is T061001005GzHelper && dataObject is HXZGSB10001Request)
             {
                 T061001005GzHelper helper = (Helper as T061001005GzHelper);
-                (dataObject as HXZGSB10001Request).nsrxxVO = helper.nsrxxVO;
+                (dataObject as HXZGSB10001Request).TaxpayerInfo = helper.nsrxxVO;
             }
         }
 

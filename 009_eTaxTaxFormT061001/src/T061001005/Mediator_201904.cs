@@ -24,9 +24,11 @@ using eTax.TaxForm.T061001.T061001005.R061001012;
 using eTax.TaxForm.T061001.T061001005.R061001044; 
 using eTax.TaxForm.T061001.T061001005.R061001050; 
 using eTax.TaxForm.T061001.T061001005.R061001FJ; 
+using eTax.TaxForm.T061001.T061001005.R061001005;
 using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
 using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
 using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
+using HXZGSB10001Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB10001Request;
 
 namespace eTax.TaxForm.T061001.T061001005 {
   public class Mediator_201904 : MediatorBase {
@@ -474,7 +476,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       // null or empty YJ adds nothing.
       decimal prepaidBalance = new decimal();
       if (this.ZZSHelper.YJ != null && this.ZZSHelper.YJ.Length > 0) {
-        foreach (SBYjxxJhVO sbYjxxJhVo in this.ZZSHelper.YJ)
+        foreach (YjxxPlanItem sbYjxxJhVo in this.ZZSHelper.YJ)
           prepaidBalance += eTax.Library.Report.ToDecimal(sbYjxxJhVo.yjye);
       }
       if (this.ReturnText("061001005", 28, 1) + this.ReturnText("061001005", 28, 3) < this.ReturnText("061001009", 2, 4) + this.ReturnText("061001009", 3, 4) + this.ReturnText("061001009", 4, 4) + this.ReturnText("061001009", 5, 4) + prepaidBalance)
@@ -891,7 +893,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       if (!(Helper is T061001005GzHelper) || !(dataObject is HXZGSB10001Request))
         return;
       T061001005GzHelper helper = (T061001005GzHelper) Helper;
-      ((HXZGSB10001Request) dataObject).nsrxxVO = helper.nsrxxVO;
+      ((HXZGSB10001Request) dataObject).TaxpayerInfo = helper.nsrxxVO;
     }
   }
 }

@@ -37,6 +37,10 @@ using System.Diagnostics;
 using System.IO;
 using eTax.Data.Report.DOM.T061001;
 using eTax.TaxForm.T061001.T061001005.R061001006;
+using eTax.TaxForm.T061001.T061001005.R061001005;
+using eTax.TaxForm.T061001.T061001005.RQT;
+using eTax.TaxForm.T061001.T061001005.RSYN;
+using eTax.TaxForm.T061001.T061001005.RCPY;
 using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
 using xxfpdata = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData;
 using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
@@ -47,6 +51,7 @@ using YhZzjyrysbbndqygzsjVO = eTax.Data.Register.SB.T061001005.YhZzjyrysbbndqygz
 using YhCjycyzrybndqygzsjVO = eTax.Data.Register.SB.T061001005.YhCjycyzrybndqygzsjVO;
 using syjjdjxggnywbw = eTax.Data.Report.DOM.VatReturnForms.syjjdjxggnywbw;
 using fpData = eTax.Data.Report.DOM.VatReturnForms.fpData;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001005
 {

@@ -15,7 +15,9 @@ using eTax.Library;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using eTax.TaxForm.T061001.T061001005.R061001FJ;
 using eTax.TaxForm.T061001.T061001038.R061001040;
+using eTax.TaxForm.T061001.T061001048;
 using nsrxxVO = eTax.Data.Report.DOM.VatReturnForms.TaxpayerInfoVO;
+using HXZGSB00044Response = eTax.Data.Register.SB.FormSet1038.HXZGSB00044Response;
 
 namespace eTax.TaxForm.T061001.T061001038
 {
@@ -909,7 +911,7 @@ namespace eTax.TaxForm.T061001.T061001038
                 return;
             }
 
-            QueryXgmLJDBHYDBQc action = new QueryXgmLJDBHYDBQc(eTax.Controller.Controller.Instance.CurrentAccount);
+            QuerySmallTaxpayerAccumulatedReturn action = new QuerySmallTaxpayerAccumulatedReturn(eTax.Controller.Controller.Instance.CurrentAccount);
             action.DoAction(ZZSHelper.BeginDate, ZZSHelper.EndDate);
             if (action.IsSuccess)
             {

@@ -35,6 +35,7 @@ using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
 using YhZzjyrysbbndqygzsjVO = eTax.Data.Register.SB.T061001005.YhZzjyrysbbndqygzsjVO;
 using YhCjycyzrybndqygzsjVO = eTax.Data.Register.SB.T061001005.YhCjycyzrybndqygzsjVO;
 using fpData = eTax.Data.Report.DOM.VatReturnForms.fpData;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001038
 {
@@ -756,8 +757,8 @@ namespace eTax.TaxForm.T061001.T061001038
                 if (iform2.DialogResult == DialogResult.Yes)
                 {
                     fpData data = new fpData();
-                    data.xxfp = (Helper as T061001005Helper).xxfpData;
-                    data.jxfp = (Helper as T061001005Helper).jxfpData;
+                    data.xxfp = (Helper as T061001038Helper).xxfpData;
+                    data.jxfp = (Helper as T061001038Helper).jxfpData;
                     data.lrrq = DateTime.Now;
                     Helper.ReportData2 = data;
                 }
@@ -813,7 +814,7 @@ namespace eTax.TaxForm.T061001.T061001038
             //本期发票数据为最新发票数据
             else if (Helper.ReportData2 != null && (Helper.ReportData2 as fpData).lrrq.ToString("yyyyMMdd") == DateTime.Now.ToString("yyyyMMdd"))
             {
-                FormFPSJ iform = new FormFPSJ(Helper.ReportData2 as fpData, Helper as T061001005Helper);
+                FormFPSJ iform = new FormFPSJ(Helper.ReportData2 as fpData, Helper);
                 iform.ShowDialog();
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001048
 {

@@ -6,6 +6,7 @@ using eTax.Controller;
 using eTax.Data;
 using eTax.Library;
 using eTax.Library.UIControls;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001006
 {

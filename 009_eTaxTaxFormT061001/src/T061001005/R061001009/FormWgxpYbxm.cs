@@ -6,6 +6,8 @@ using eTax.Library.UIControls;
 using eTax.Library.Log;
 using eTax.Controller;
 using eTax.Data;
+using eTax.TaxForm.T061001.Properties;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001009
 {

@@ -12,6 +12,7 @@ using eTax.Data.Report.DOM.T061001;
 using eTax.Library;
 using eTax.Library.UIControls;
 using SBZzsJcdlqyWgxpTzVO = eTax.Data.Report.DOM.VatReturnForms.VatAdditionalDeductionVO;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001009
 {

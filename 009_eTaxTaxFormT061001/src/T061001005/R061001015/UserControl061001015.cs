@@ -16,6 +16,7 @@ using DevExpress.Utils;
 using System.IO;
 using eTax.Data.Report.Helper;
 using jdclscqyxsmxb = eTax.Data.Report.DOM.VatReturnForms.jdclscqyxsmxb;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061001.T061001005.R061001015
 {

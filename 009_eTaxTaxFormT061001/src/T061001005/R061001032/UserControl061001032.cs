@@ -225,7 +225,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001032
             {
                 if (ZZSHelper != null && ZZSHelper.SB != null && ZZSHelper.SB.Length > 0)
                 {
-                    foreach (eTax.Data.Register.SB.SBSbxxJhVO sbVO in ZZSHelper.SB)
+                    foreach (eTax.Data.Register.SB.SbxxPlanItem sbVO in ZZSHelper.SB)
                     {
                         for (int row = 1; row < 3; row++)
                         {

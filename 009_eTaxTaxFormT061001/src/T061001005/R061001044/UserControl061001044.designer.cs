@@ -1,3 +1,4 @@
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001.T061001005.R061001044
 {
     partial class UserControl061001044

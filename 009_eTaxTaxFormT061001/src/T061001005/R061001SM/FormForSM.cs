@@ -1,4 +1,5 @@
 using UserControlSM = eTax.TaxForm.T061001.T061001005.R061001SM.UserControl061001SM;
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001.T061001005.R061001SM
 {
     using eTax.Controller;
@@ -191,7 +192,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM
                         this.buttonCancel.Text = "关闭";
 
                         // The FormHCP dialog appears only outside the Formal environment.
-                        if (UserConfigManager.Instance.Environment != eTax.Data.UserConfig.Envirment.Formal)
+                        if (UserConfigManager.Instance.Environment != EnvironmentType.Production)
                         {
                             FormHCP cs = new FormHCP(this.helper.CurrentAccount);
                             cs.ShowDialog();

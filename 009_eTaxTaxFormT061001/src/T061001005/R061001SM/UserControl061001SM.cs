@@ -15,6 +15,7 @@ using eTax.Data.Report.DOM.T161001;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001.T061001005.R061001SM
 {
     public class UserControl061001SM : UserControlReturnBase

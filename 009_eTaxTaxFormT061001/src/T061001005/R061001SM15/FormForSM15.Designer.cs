@@ -1,3 +1,4 @@
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061001.T061001005.R061001SM15
 {
     partial class FormForSM15

@@ -157,7 +157,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
                         this.buttonCancel.Text = "关闭";
                         // The extra FormHCP dialog appears only outside the production
                         // environment.
-                        if (UserConfigManager.Instance.Environment != Data.UserConfig.T1200APP.EnvironmentEnum.Product)
+                        if (UserConfigManager.Instance.Environment != EnvironmentType.Production)
                         {
                             FormHCP fhcp = new FormHCP(helper.CurrentAccount);
                             fhcp.ShowDialog();

@@ -6,6 +6,7 @@ using eTax.TaxForm.T061001.T061001038;
 using eTax.Data.Report.Helper.T061001;
 using DevExpress.XtraPrinting.Drawing;
 using eTax.Data.Report.Helper.T161001;
+using SBZzsxgmnsrqcsxxVO = eTax.Data.Register.SB.FormSet1038.SbZzsxgmnsrqcsxxVO;
 
 
 namespace eTax.TaxForm.T061001.T061001038.R061001038

@@ -11,6 +11,7 @@ using DevExpress.Utils;
 using System.Drawing;
 using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest;
 using zzssyyxgmnsr = eTax.Data.Report.DOM.VatReturnForms.zzssyyxgmnsr;
+using SBZzsxgmnsrqcsxxVO = eTax.Data.Register.SB.FormSet1038.SbZzsxgmnsrqcsxxVO;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001038
 {

@@ -19,6 +19,7 @@ using zzssyyxgmnsrySbSbbdxxVO = eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerD
 using fjsxxGridlb = eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow;
 using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
 using xgmfjsxxGrid = eTax.Data.Report.DOM.VatReturnForms.xgmfjsxxGrid;
+using FjsxxForm = eTax.Data.Report.DOM.VatReturnForms.SmallScaleForm;
 
 namespace eTax.TaxForm.T061001.T061001038.R061001040
 {

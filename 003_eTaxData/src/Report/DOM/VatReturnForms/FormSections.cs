@@ -93,6 +93,10 @@ namespace eTax.Data.Report.DOM.VatReturnForms
     {
         public string skssqq;
         public string skssqz;
+        public string nsrsbh;
+        public string nsrmc;
+        public string sbsxDm1;
+        public string sbrq1;
     }
 
     public class Zzssyyybnsr_zbVO

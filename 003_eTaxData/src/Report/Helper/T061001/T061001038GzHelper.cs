@@ -12,6 +12,11 @@ namespace eTax.Data.Report.Helper.T061001
         /// </summary>
         public TaxpayerInfoData nsrxxVO;
 
+        public override System.Type ReportDataType
+        {
+            get { return typeof(eTax.Data.Report.DOM.T061001.HXZGSB00790Request); }
+        }
+
         public override string GetSBUUID
         {
             get { return nsrxxVO == null ? string.Empty : nsrxxVO.sbuuid; }

@@ -1,0 +1,115 @@
+using System.Drawing;
+using eTax.Data.Report.DOM.T061001;
+using eTax.Data.Report.DOM.VatReturnForms;
+using eTax.Data.Report.Helper.T061001;
+using eTax.Data.Report.Helper.T161001;
+using eTax.Library;
+using eTax.Library.UIControls;
+
+namespace eTax.TaxForm.T061001.T061001005.R061001005
+{
+    /// <summary>
+    /// 增值税及附加税费申报表（一般纳税人适用）主表：41个栏次，4列依次为一般项目本月数、本年累计，即征即退项目本月数、本年累计
+    /// </summary>
+    public class UserControl061001005 : UserControlReturnBase
+    {
+        /// <summary>
+        /// 第 i 栏在报文 zbGridlbVO 中的字段名（第 i+1 行）
+        /// </summary>
+        private static readonly string[] RowName = new string[]
+        {
+            "asysljsxse", "yshwxse", "yslwxse", "syslNsjctzxse", "ajybfjsxse", "jybfNsjctzxse", "mdtbfckxse", "msxse", "mshwxse", "mslwxse",
+            "xxse", "jxse", "sqldse", "jxsezc", "mdtytse", "syslNsjcybjse", "ydksehj", "sjdkse", "ynse", "qmldse",
+            "jybfYnse", "jybfNsjcybjse", "ynsejze", "ynsehj", "qcwjse", "ssckkjzyjkstse", "bqyjse", "fcyjse", "ckkjzyjksyjse", "bqjnsqynse",
+            "bqjnqjse", "qmwjse", "qjse", "bqybtse", "jzjtsjtse", "qcwjcbse", "bqrkcbse", "qmwjcbse", "bqybtsecjs", "bqybtsejyfj",
+            "bqybtsedfjyfj"
+        };
+
+        private static readonly string[] RowCaption = new string[]
+        {
+            "按适用税率计税销售额", "其中：应税货物销售额", "应税劳务销售额", "纳税检查调整的销售额", "按简易办法计税销售额",
+            "其中：纳税检查调整的销售额", "免、抵、退办法出口销售额", "免税销售额", "其中：免税货物销售额", "免税劳务销售额",
+            "销项税额", "进项税额", "上期留抵税额", "进项税额转出", "免、抵、退应退税额",
+            "按适用税率计算的纳税检查应补缴税额", "应抵扣税额合计", "实际抵扣税额", "应纳税额", "期末留抵税额",
+            "简易计税办法计算的应纳税额", "按简易计税办法计算的纳税检查应补缴税额", "应纳税额减征额", "应纳税额合计", "期初未缴税额（多缴为负数）",
+            "实收出口开具专用缴款书退税额", "本期已缴税额", "①分次预缴税额", "②出口开具专用缴款书预缴税额", "③本期缴纳上期应纳税额",
+            "④本期缴纳欠缴税额", "期末未缴税额（多缴为负数）", "其中：欠缴税额（≥0）", "本期应补(退)税额", "即征即退实际退税额",
+            "期初未缴查补税额", "本期入库查补税额", "期末未缴查补税额", "城市维护建设税本期应补（退）税额", "教育费附加本期应补（退）费额",
+            "地方教育附加本期应补（退）费额"
+        };
+
+        private const int TableTop = 80, TableLeft = 320, CellW = 140, CellH = 24;
+
+        public UserControl061001005()
+        {
+            string[] columnCaption = { "一般项目本月数", "一般项目本年累计", "即征即退项目本月数", "即征即退项目本年累计" };
+            for (int j = 0; j < columnCaption.Length; j++)
+                AddLabel(columnCaption[j], TableLeft + j * CellW, TableTop - CellH, CellW);
+            for (int i = 0; i < RowCaption.Length; i++)
+                AddLabel((i + 1) + "  " + RowCaption[i], 8, TableTop + i * CellH, TableLeft - 8);
+            CreateControls(TableTop, TableLeft, 4, RowName.Length, 1, 1, CellW, CellH);
+        }
+
+        private void AddLabel(string text, int left, int top, int width)
+        {
+            EtaxLabel label = new EtaxLabel();
+            label.AutoSize = false;
+            label.Text = text;
+            label.Location = new Point(left, top);
+            label.Size = new Size(width, CellH);
+            CellContainer.Controls.Add(label);
+        }
+
+        private T061001005Helper ZZSHelper
+        {
+            get
+            {
+                if (helper is T161001001Helper)
+                    return helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005") as T061001005Helper;
+                return helper as T061001005Helper;
+            }
+        }
+
+        public override string Title
+        {
+            get { return "增值税及附加税费申报表（一般纳税人适用）"; }
+        }
+
+        public override void LoadReportData2UI()
+        {
+            VatReturnBase root = helper.ReportData as VatReturnBase;
+            if (root == null || root.zzsSbb == null || root.zzsSbb.zzssyyybnsr_zb == null || root.zzsSbb.zzssyyybnsr_zb.zbGridlbVO == null)
+                return;
+            foreach (zbGridlbVO column in root.zzsSbb.zzssyyybnsr_zb.zbGridlbVO)
+            {
+                int j = Report.ToInt(column.ewblxh);
+                if (j < 1 || j > 4)
+                    continue;
+                for (int i = 0; i < RowName.Length; i++)
+                    FindCell(i + 1, j).Value = Report.ToDecimal(Report.GetStringByName(column, RowName[i]));
+            }
+        }
+
+        public override void Save(object sender)
+        {
+            VatReturnBase root = sender as VatReturnBase;
+            if (root == null)
+                return;
+            Zzssyyybnsr_zbVO zb = new Zzssyyybnsr_zbVO();
+            zb.sbbhead = new SbbheadVO();
+            zb.sbbhead.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            zb.sbbhead.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            zb.sbbhead.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
+            zb.sbbhead.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
+            zb.zbGridlbVO = new zbGridlbVO[4];
+            for (int j = 0; j < 4; j++)
+            {
+                zb.zbGridlbVO[j] = new zbGridlbVO();
+                zb.zbGridlbVO[j].ewblxh = (j + 1).ToString();
+                for (int i = 0; i < RowName.Length; i++)
+                    Report.SetStringByName(zb.zbGridlbVO[j], RowName[i], FindCell(i + 1, j + 1).Value.ToString());
+            }
+            root.zzsSbb.zzssyyybnsr_zb = zb;
+        }
+    }
+}
