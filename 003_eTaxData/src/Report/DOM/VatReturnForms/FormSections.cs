@@ -72,11 +72,21 @@ namespace eTax.Data.Report.DOM.VatReturnForms
         [System.Xml.Serialization.XmlArray("zzsxgmGrid"), System.Xml.Serialization.XmlArrayItem("zzsxgmGridlb")]
         public T061001.zzsxgmGridlb[] zzsxgmGridlb;
         public T061001.slxxForm slxxForm;
+
+        /// <summary>
+        /// 表头、四列（货物及劳务、服务的本期数和本年累计）和受理信息都先建好，由表单逐项填写
+        /// </summary>
+        public zzssyyxgmnsr()
+        {
+            sbbhead = new SbbheadVO();
+            zzsxgmGridlb = new T061001.zzsxgmGridlb[4];
+            slxxForm = new T061001.slxxForm();
+        }
     }
 
     public class zzsxgmflzl
     {
-        public string flzlForm;
+        public T061001.flzlForm flzlForm = new T061001.flzlForm();
     }
 
     public class zzsxgmflzlsedjqkb

@@ -60,6 +60,14 @@ namespace eTax.Data.Report.Helper.T061001
         public IssuedInvoiceData jxfpData;
         public SummaryInvoiceData hzfpdata;
 
+        /// <summary>
+        /// 减免性质的查询：另以别名 e 引用减免性质表，表单按其减免征类型（e.JMZLX_DM：01 减征，02 免征）分列
+        /// </summary>
+        public override string DeductionFilter
+        {
+            get { return base.DeductionFilter.Replace(" where ", ", DM_GY_SSJMXZ e where e.SSJMXZ_DM = b.SSJMXZ_DM and "); }
+        }
+
         public override Type ReportDataType
         {
             get { return typeof(VatReturnBase); }

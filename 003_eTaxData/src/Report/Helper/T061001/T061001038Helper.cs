@@ -35,6 +35,14 @@ namespace eTax.Data.Report.Helper.T061001
         public IssuedInvoiceData jxfpData;
         public SummaryInvoiceData hzfpdata;
 
+        /// <summary>
+        /// 减免性质的查询：另以别名 e 引用减免性质表，表单按其减免征类型（e.JMZLX_DM：01 减征，02 免征）分列
+        /// </summary>
+        public override string DeductionFilter
+        {
+            get { return base.DeductionFilter.Replace(" where ", ", DM_GY_SSJMXZ e where e.SSJMXZ_DM = b.SSJMXZ_DM and "); }
+        }
+
         public override Type ReportDataType
         {
             get { return typeof(NewTaxpayerDeclarationRequest); }
@@ -62,6 +70,16 @@ namespace eTax.Data.Report.Helper.T061001
             Returns.Add("061001039", "增值税及附加税费申报表（小规模纳税人适用）附列资料（一）");
             Returns.Add("061001040", "增值税及附加税费申报表（小规模纳税人适用）附列资料（二）（附加税费情况表）");
             Returns.Add("061001044", "增值税减免税申报明细表");
+        }
+
+        /// <summary>
+        /// 本表的主表和附列资料一、二在 T061001038 下，其余表（减免税明细表等）与一般纳税人申报共用，在 T061001005 下
+        /// </summary>
+        public override string GetParentID(string returnID)
+        {
+            if (returnID == "061001038" || returnID == "061001039" || returnID == "061001040")
+                return "061001038";
+            return "061001005";
         }
 
         /// <summary>

@@ -23,6 +23,16 @@ namespace eTax.Data.Report.Helper.T061001
             get { return typeof(eTax.Data.Report.DOM.VatReturnForms.HXZGSB01799Request); }
         }
 
+        /// <summary>
+        /// 预缴表在 T061001048 下，与增值税申报共用的表在 T061001005 下
+        /// </summary>
+        public override string GetParentID(string returnID)
+        {
+            if (returnID == "061001048" || returnID == "061001049")
+                return "061001048";
+            return "061001005";
+        }
+
         public override Type LastPeriodType
         {
             get { return typeof(HXZGSB01785Response); }
