@@ -48,6 +48,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
             for (int i = 0; i < RowCaption.Length; i++)
                 AddLabel((i + 1) + "  " + RowCaption[i], 8, TableTop + i * CellH, TableLeft - 8);
             CreateControls(TableTop, TableLeft, 4, RowName.Length, 1, 1, CellW, CellH);
+            AddLabel(Title, TableLeft, 16, 4 * CellW);
+            Size size = new Size(TableLeft + 4 * CellW + 40, TableTop + RowName.Length * CellH + 40);
+            panelContent.Size = size;
+            base.Size = new Size(size.Width + 2, size.Height + 2);
         }
 
         private void AddLabel(string text, int left, int top, int width)

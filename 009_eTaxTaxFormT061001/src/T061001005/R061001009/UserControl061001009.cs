@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using eTax.Data.Register.SB.T061001005;
 using eTax.Data.Report.Helper.T061001;
@@ -8,7 +9,8 @@ using SBZzsJcdlqyWgxpTzVO = eTax.Data.Report.DOM.VatReturnForms.VatAdditionalDed
 namespace eTax.TaxForm.T061001.T061001005.R061001009
 {
     /// <summary>
-    /// 附列资料（四）（税额抵减情况表）：表样同 2019年4月版，另有集成电路、工业母机、先进制造业企业加计抵减政策的数据
+    /// 附列资料（四）（税额抵减情况表）：一、税额抵减情况同 2019年4月版（第1至5行），另有二、加计抵减情况（第6至8行），
+    /// 以及集成电路、工业母机、先进制造业企业加计抵减政策的数据
     /// </summary>
     public class UserControl061001009 : UserControl061001009_201904
     {
@@ -37,6 +39,29 @@ namespace eTax.TaxForm.T061001.T061001005.R061001009
             labelts.AutoSize = true;
             labelts.Visible = false;
             panelBody.Controls.Add(labelts);
+
+            // 二、加计抵减情况：第6至8行，6列
+            const int top = 272, left = 204, width = 100, height = 28;
+            string[] columns = { "期初余额", "本期发生额", "本期调减额", "本期可抵减额", "本期实际抵减额", "期末余额" };
+            string[] rows = { "一般项目加计抵减额计算", "即征即退项目加计抵减额计算", "合计" };
+            AddLabel("二、加计抵减情况", 4, top - 2 * height, 400);
+            for (int j = 0; j < columns.Length; j++)
+                AddLabel((j + 1) + " " + columns[j], left + j * width, top - height, width);
+            for (int i = 0; i < rows.Length; i++)
+                AddLabel((i + 6) + " " + rows[i], 4, top + i * height, left - 4);
+            CreateControls(top, left, columns.Length, rows.Length, 6, 1, width, height);
+            panelContent.Height = Math.Max(panelContent.Height, panelBody.Top + top + rows.Length * height + 20);
+            Height = Math.Max(Height, panelContent.Height + 2);
+        }
+
+        private void AddLabel(string text, int left, int top, int width)
+        {
+            EtaxLabel label = new EtaxLabel();
+            label.AutoSize = false;
+            label.Text = text;
+            label.Location = new System.Drawing.Point(left, top);
+            label.Size = new System.Drawing.Size(width, 28);
+            CellContainer.Controls.Add(label);
         }
 
         public override void LoadRegistrationData2UI()

@@ -115,6 +115,14 @@ namespace eTax.Data.Report.Helper.T061001
         }
 
         /// <summary>
+        /// 默认填报的表：主表和附列资料（一）至（五）
+        /// </summary>
+        public override System.Collections.Generic.List<string> DefaultBddmList
+        {
+            get { return new System.Collections.Generic.List<string> { "B05", "B06", "B07", "B08", "B09", "B51" }; }
+        }
+
+        /// <summary>
         /// 本户是否为加计抵减政策适用行业（期初数据的加计抵减标志）
         /// </summary>
         public bool IsFhJjdjTjHy

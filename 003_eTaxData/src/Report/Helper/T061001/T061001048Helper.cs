@@ -38,6 +38,14 @@ namespace eTax.Data.Report.Helper.T061001
             get { return typeof(HXZGSB01785Response); }
         }
 
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+            Returns = new System.Collections.Specialized.NameValueCollection();
+            Returns.Add("061001048", "增值税及附加税费预缴表");
+            Returns.Add("061001049", "增值税及附加税费预缴表附列资料（附加税费情况表）");
+        }
+
         /// <summary>
         /// 期初数据（HXZG_SB_01785）：预征项目
         /// </summary>
