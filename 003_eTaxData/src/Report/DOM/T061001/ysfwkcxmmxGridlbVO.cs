@@ -4,5 +4,11 @@ namespace eTax.Data.Report.DOM.T061001
     {
         public string ewbhxh;
         public string hmc;
+        public string bqfse;
+        public string bqsjkcje;
+        public string bqykcje;
+        public string msxse;
+        public string qcye;
+        public string qmye;
     }
 }

@@ -39,6 +39,17 @@ namespace eTax.Data.Report.DOM.VatReturnForms
         public zzsjmssbmxb zzsjmssbmxb;
         public ExpiredDeductionReport zzssyyybnsr_tljsjjnssbb;
         public RealEstateDeductionReport zzssyyybnsr05_bdcfqdkjsb;
+
+        /// <summary>
+        /// 附列资料（一）至（四）在保存前就要有：它们的表单保存时在其中重写表头和各行
+        /// </summary>
+        public ZzsybsbSbbdxxVO()
+        {
+            zzssyyybnsr01_bqxsqkmxb = new T061001.zzssyyybnsr01_bqxsqkmxb();
+            zzssyyybnsr02_bqjxsemxb = new T061001.zzssyyybnsr02_bqjxsemxb();
+            zzssyyybnsr03_ysfwkcxmmx = new T061001.zzssyyybnsr03_ysfwkcxmmx();
+            zzssyyybnsr04_bqjxsemxb = new T061001.zzssyyybnsr04_bqjxsemxb();
+        }
     }
 
     public class jdclscqyxsmxb
