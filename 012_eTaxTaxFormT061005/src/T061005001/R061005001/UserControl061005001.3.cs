@@ -4,15 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Library.Report;
 using eTax.Data.Report.Helper;
-using eTax.Templete;
 using eTax.Data;
 using eTax.Data.Report;
-using eTax.Data.Report.Protocols;
-using eTax.Data.Report.Protocols.Register;
-using eTax.Data.Report.Protocols.Register.Property;
-using eTax.Data.Utility;
 using eTax.Data.Protocol;
 using eTax.Controller;
 using eTax.Controller.Action;
@@ -274,7 +268,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
 
         private void SetPromptFormConfig()
         {
-            Form form = base.FindForm();
+            System.Windows.Forms.Form form = base.FindForm();
             Size size = new Size(220, 60);
             // Centers the prompt on the form, e.g. width 800 at Left 100 gives (800 − 220) / 2 +
             // 100 = 390.
