@@ -25,7 +25,5 @@ namespace eTax.Data.Report.DOM.VatReturnForms
         public string bqsjdjse1;
         public string bqfse;
         public string qmye;
-        public string SetStringByName;
-        public string GetStringByName;
     }
 }
