@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base; 
 using DevExpress.XtraGrid.Views.Grid; 
 using DevExpress.XtraPrinting; 
-using eTax.Controller.Common; 
 using eTax.Data; 
 using eTax.Data.Account; 
 using eTax.Data.Register.SB; 
@@ -20,12 +19,16 @@ using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper.T061001; 
 using eTax.Library; 
 using eTax.TaxForm; 
-using eTax.TaxForm.T061001.T061001005.R061001005; 
 using eTax.TaxForm.T061001.T061001005.R061001006; 
 using eTax.TaxForm.T061001.T061001005.R061001012; 
 using eTax.TaxForm.T061001.T061001005.R061001044; 
 using eTax.TaxForm.T061001.T061001005.R061001050; 
 using eTax.TaxForm.T061001.T061001005.R061001FJ; 
+using eTax.TaxForm.T061001.T061001005.R061001005;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
+using HXZGSB10001Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB10001Request;
 
 namespace eTax.TaxForm.T061001.T061001005 {
   public class Mediator_201904 : MediatorBase {
@@ -73,7 +76,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       // loop never touches are still written, as zero.
       decimal[] jeTotals = new decimal[26];
       decimal[] seTotals = new decimal[26];
-      foreach (eTax.Data.Report.DOM.T061001.jxFp jxFp in jxfpdata.jxFps) {
+      foreach (eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice jxFp in jxfpdata.jxFps) {
         // The two old and new rate strings share one slot, so a period that spans a rate change
         // still gives a single total. The match is on exact text, so "0.160" or "0.16 " matches
         // nothing.
@@ -200,7 +203,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       decimal otherServiceTax = new decimal();
       decimal otherGoodsSales = new decimal();
       decimal otherServiceSales = new decimal();
-      foreach (eTax.Data.Report.DOM.T061001.xxFp xxFp in xxfps) {
+      foreach (eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice xxFp in xxfps) {
         if (xxFp.fplb == "1") {
           if (xxFp.jsfsId == "1") {
             if (xxFp.sl == "0.13") {
@@ -473,7 +476,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       // null or empty YJ adds nothing.
       decimal prepaidBalance = new decimal();
       if (this.ZZSHelper.YJ != null && this.ZZSHelper.YJ.Length > 0) {
-        foreach (SBYjxxJhVO sbYjxxJhVo in this.ZZSHelper.YJ)
+        foreach (YjxxPlanItem sbYjxxJhVo in this.ZZSHelper.YJ)
           prepaidBalance += eTax.Library.Report.ToDecimal(sbYjxxJhVo.yjye);
       }
       if (this.ReturnText("061001005", 28, 1) + this.ReturnText("061001005", 28, 3) < this.ReturnText("061001009", 2, 4) + this.ReturnText("061001009", 3, 4) + this.ReturnText("061001009", 4, 4) + this.ReturnText("061001009", 5, 4) + prepaidBalance)
@@ -890,7 +893,7 @@ namespace eTax.TaxForm.T061001.T061001005 {
       if (!(Helper is T061001005GzHelper) || !(dataObject is HXZGSB10001Request))
         return;
       T061001005GzHelper helper = (T061001005GzHelper) Helper;
-      ((HXZGSB10001Request) dataObject).nsrxxVO = helper.nsrxxVO;
+      ((HXZGSB10001Request) dataObject).TaxpayerInfo = helper.nsrxxVO;
     }
   }
 }

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data.Protocol;
-using eTax.Data.Register.SB.T061001038;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061001;
@@ -16,6 +15,9 @@ using eTax.Library;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using eTax.TaxForm.T061001.T061001005.R061001FJ;
 using eTax.TaxForm.T061001.T061001038.R061001040;
+using eTax.TaxForm.T061001.T061001048;
+using nsrxxVO = eTax.Data.Report.DOM.VatReturnForms.TaxpayerInfoVO;
+using HXZGSB00044Response = eTax.Data.Register.SB.FormSet1038.HXZGSB00044Response;
 
 namespace eTax.TaxForm.T061001.T061001038
 {
@@ -909,7 +911,7 @@ namespace eTax.TaxForm.T061001.T061001038
                 return;
             }
 
-            QueryXgmLJDBHYDBQc action = new QueryXgmLJDBHYDBQc(eTax.Controller.Controller.Instance.CurrentAccount);
+            QuerySmallTaxpayerAccumulatedReturn action = new QuerySmallTaxpayerAccumulatedReturn(eTax.Controller.Controller.Instance.CurrentAccount);
             action.DoAction(ZZSHelper.BeginDate, ZZSHelper.EndDate);
             if (action.IsSuccess)
             {

@@ -2,11 +2,11 @@ using System;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
 using eTax.Library;
-using eTax.Data.Register.SB.T061001038;
 using eTax.TaxForm.T061001.T061001038;
 using eTax.Data.Report.Helper.T061001;
 using DevExpress.XtraPrinting.Drawing;
 using eTax.Data.Report.Helper.T161001;
+using SBZzsxgmnsrqcsxxVO = eTax.Data.Register.SB.FormSet1038.SbZzsxgmnsrqcsxxVO;
 
 
 namespace eTax.TaxForm.T061001.T061001038.R061001038

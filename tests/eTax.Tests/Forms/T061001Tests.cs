@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using eTax.Data.DbDataModel;
+using eTax.TaxForm;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    public class T061001Tests
+    {
+        [Fact]
+        public void SmallScaleReturnCalculatesFindsTheThresholdAndSavesADraft()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" });
+            UserControlReportBase report;
+            // a new return opens with a tip, closed as the user closes it
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            }
+            Assert.Equal(new[] { "061001038", "061001039", "061001040", "061001044" }, report.Helper.Returns.AllKeys);
+
+            // 3% sales 50000 (row 1) and used fixed assets 20000 (row 4): tax due (row 13) is 3% of both
+            UserControlReturnBase main = report.CurrentReturn;
+            PluginForms.Type(main, 1, 1, 50000m);
+            PluginForms.Type(main, 4, 1, 20000m);
+            Assert.Equal(2100m, main.FindCell(13, 1).Value);
+
+            // 70000 a month is under the 100000 threshold: the sales belong in the small-enterprise exemption row
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B38中，本期销售额未达起征点"));
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal("ZZ038", draft.Sbxmdm);
+            Assert.Equal(2100m, draft.Se);
+        }
+    }
+}
