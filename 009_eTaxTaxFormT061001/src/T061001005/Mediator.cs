@@ -15,19 +15,20 @@ using System.Xml;
 using System.Windows.Forms;
 using eTax.TaxForm.T061001.T061001005.R061001044;
 using DevExpress.XtraGrid.Columns;
-using eTax.Data.Report.DOM.T010511;
-using eTax.Data.Report.DOM.T010323;
-using eTax.Data.Report.DOM.T160611;
 using eTax.Data.Register.SB;
 using eTax.TaxForm.T061001.T061001005.R061001FJ;
 using eTax.TaxForm.T061001.T061001005.R061001012;
 using System.Data.Common;
-using eTax.TaxForm.T061001.T061001005.R061001005;
 using eTax.TaxForm.T061001.T061001005.R061001009;
 using System.Linq;
 using eTax.TaxForm.T061001.T061001005.R061001051;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using xxFp = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoice;
+using jxFp = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoice;
+using SBZzsJcdlqyWgxpTzVO = eTax.Data.Report.DOM.VatReturnForms.VatAdditionalDeductionVO;
+using HXZGSB10001Request = eTax.Data.Report.DOM.VatReturnForms.HXZGSB10001Request;
 namespace eTax.TaxForm.T061001.T061001005
 {
     public class Mediator : MediatorBase
@@ -683,13 +684,13 @@ namespace eTax.TaxForm.T061001.T061001005
             }
           
 
-            SBYjxxJhVO[] yjInfos = null;
+            YjxxPlanItem[] yjInfos = null;
             if (ZZSHelper.YJ != null)
                 yjInfos = ZZSHelper.YJ;
             decimal yjse = 0;
             if (yjInfos != null && yjInfos.Length > 0)
             {
-                foreach (SBYjxxJhVO yjInfo in yjInfos)
+                foreach (YjxxPlanItem yjInfo in yjInfos)
                 {
                     yjse = yjse + Report.ToDecimal(yjInfo.yjye);
                 }
@@ -1601,7 +1602,7 @@ namespace eTax.TaxForm.T061001.T061001005
             if (Helper is T061001005GzHelper && dataObject is HXZGSB10001Request)
             {
                 T061001005GzHelper helper = (Helper as T061001005GzHelper);
-                (dataObject as HXZGSB10001Request).nsrxxVO = helper.nsrxxVO;
+                (dataObject as HXZGSB10001Request).TaxpayerInfo = helper.nsrxxVO;
             }
         }
 
