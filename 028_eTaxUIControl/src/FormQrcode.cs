@@ -69,7 +69,7 @@ namespace eTax.UIControl
          
             // Only the production environment switches the three endpoints; every other
             // environment keeps the field defaults.
-            if(UserConfigManager.Instance.Environment == EnvironmentType.Product)
+            if(UserConfigManager.Instance.Environment == EnvironmentType.Production)
             {
                 mainUrlGetQrcode = "https://etax.shanghai.chinatax.gov.cn/etaxsign-web/api/v1/dzyyzz/get/qr/login";
                 mainUrlQueryAuthResult = "https://etax.shanghai.chinatax.gov.cn/etaxsign-web/api/v1/dzyyzz/get/auth/login";

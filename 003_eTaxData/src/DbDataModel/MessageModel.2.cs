@@ -21,6 +21,14 @@ namespace eTax.Data.DbDataModel
         /// 申报凭证接收端设为100
         /// </summary>
         Voucher = 100,
+
+        // 收件箱各页的叫法
+        SB_SXHZ = Other,
+        DZPZDZ = Voucher,
+        /// <summary>
+        /// 稽核结果通知（回执凭证种类 JHJGTZSXZ）
+        /// </summary>
+        NOTE_PAYMENT_RESULT = Custom,
     }
 
     public enum PayMethods
@@ -30,7 +38,7 @@ namespace eTax.Data.DbDataModel
     }
 
     /// <summary>
-    /// The values start at 1, so a zero value matches no status.
+    /// The values start at 1; 0 is the "not filed" record the to-do pages write.
     /// </summary>
     public enum Status
     {
@@ -79,10 +87,64 @@ namespace eTax.Data.DbDataModel
         /// </summary>
         删除 = 11,
         ModifyReport = 12,
-        Draft = 13,
-        Passed = 14,
-        Declared = 15,
-        ToBeDone = 16
+
+        /// <summary>
+        /// 未申报：待办页写入的状态记录（StatusId "0"）
+        /// </summary>
+        未申报 = 0,
+        WSB = 未申报,
+        New = 未申报,
+
+        // 各页按同一规则判断报表状态：正在处理的为"已发送"，失败、作废的可重新填报，
+        // 成功、部分成功、已缴款的为"申报成功"；各页对这三组状态的叫法如下
+        Draft = Processing,
+        Send = Processing,
+        Sent = Processing,
+        Confirmed = Processing,
+        审核通过 = Processing,
+        AlreadySbSb = Processing,
+        ArtificialToExamine = Processing,
+        Passed = Failed,
+        Created = Failed,
+        WaitResend = Failed,
+        Commit = Failed,
+        已接收 = Failed,
+        Declared = Canceled,
+        Cancelled = Canceled,
+        ReSend = Canceled,
+        Collected = Canceled,
+        Expired = Canceled,
+        接收中 = Canceled,
+        SUCCESS = Sucess,
+        SuccessFulsend = Sucess,
+        AuditPass = Sucess,
+        Accepted = Sucess,
+        UnCut = Sucess,
+        正在申报 = Sucess,
+        SBSB = Sucess,
+        AcceptSuccess = Sucess,
+        PartialSuccess = PartSucess,
+        PARTSENDSUCCESS = PartSucess,
+        SendingButNotCommit = PartSucess,
+        Accepted_Failed = PartSucess,
+        Wait = PartSucess,
+        Exemption = PartSucess,
+        审核未通过 = PartSucess,
+        扣款失败 = PartSucess,
+        SBZT = PartSucess,
+        ProcessSuccess = PartSucess,
+        ToBeDone = Finished,
+        Saved = Finished,
+        HASSAVED = Finished,
+        SendingAndAcceptSuccessed = Finished,
+        ReceiveSuccess = Finished,
+        Submitted = Finished,
+        AlReadyCut = Finished,
+        扣款成功 = Finished,
+        重新编辑 = Finished,
+        SBYC = Finished,
+        Receipt = Finished,
+        Paid = PayByPrint
     }
 
     /// <summary>

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository; 
 using DevExpress.XtraEditors.Controls; 
 using DevExpress.XtraGrid.Views.Base;
+using eTax.Data.SQLiteWrapper;
 
 namespace eTax.UIControl.FpHome
 {

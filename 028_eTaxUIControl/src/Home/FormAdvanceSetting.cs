@@ -65,7 +65,7 @@ namespace eTax.UIControl.Home
             // In a non-normal environment or on the intranet, each list holds only the default
             // entry and is disabled. The OK handler checks Enabled, so these values are never
             // written back.
-            if (userConfigManager.Environment != EnvironmentType.normal || userConfigManager.IsIntranet)
+            if (userConfigManager.Environment != EnvironmentType.Production || userConfigManager.IsIntranet)
             {
                 comboBoxUpdateUrls.Items.Add(new ClassUrl() { DisplayText = "默认", ID = string.Empty });
                 comboBoxServiceProviderUrls.Items.Add(new ClassUrl() { DisplayText = "默认", ID = string.Empty });

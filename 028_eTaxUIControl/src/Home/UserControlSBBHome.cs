@@ -709,7 +709,7 @@ namespace eTax.UIControl.Home
             }
 
             // The update menu item is visible only in the verify environment.
-            userControlToolBarMain.MenuItemUpdateVisible = UserConfigManager.Instance.Environment == EnvironmentType.VerifyEnvironment;
+            userControlToolBarMain.MenuItemUpdateVisible = UserConfigManager.Instance.Environment == EnvironmentType.Test;
             userControlToolBarMain.MenuItemZXKFIsVisible = account.IsCanOnlineAsk;
 
             //登陆处理，仅在账户变更的时候处理
@@ -722,7 +722,7 @@ namespace eTax.UIControl.Home
                 // logged in.
                 firstAccountSelectChanged = false;
                 //登陆服务器
-                if (!LoginRequest.AccountHasLogined(account.Dzbszhh))
+                if (!ProviderLoginRequest.AccountHasLogined(account.Dzbszhh))
                     AppServerBusinessLogic.Instance.LoginAync(account.AccountModel.Nsrsbh, account.AccountModel.Nsrmc, account.AccountModel.Djxh, account.AccountModel.Dzbszhh);
 
                 ControlToolBarGuideLampStatus();

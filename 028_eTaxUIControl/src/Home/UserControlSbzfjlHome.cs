@@ -51,7 +51,7 @@ namespace eTax.UIControl.Home
                     DataRow dr = dataTableSbzfjl.NewRow();
                     dr["ZFSJ"] = DateTimeConvert.ConvertDateTime2Str(itemsinfo[i].CancelTime, ProjectInstance.Instance.Now);
                     dr["PZH"] = itemsinfo[i].Pzxh;
-                    dr["SBXM"] = itemsinfo[i].Sbxm_mc;
+                    dr["SBXM"] = itemsinfo[i].SbxmName;
                     dr["SBSJ"] = DateTimeConvert.ConvertDateTime2Str(itemsinfo[i].Sbrq, ProjectInstance.Instance.Now);
                     dr["SBSE"] = itemsinfo[i].Se;
                     dr["SBXH"] = itemsinfo[i].Sbxh;

@@ -57,7 +57,7 @@ namespace eTax.UIControl.NewAccount
             backgroundWorkerLoadIdentityType.DoWork += new DoWorkEventHandler(BackgroundWorkerLoadIdentityType_DoWork);
             backgroundWorkerLoadIdentityType.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorkerLoadIdentityType_RunWorkerCompleted);
 
-            if (eTax.Data.UserConfigManager.Instance.Environment == Data.EnvironmentType.YDCA_TRAIN)
+            if (eTax.Data.UserConfigManager.Instance.Environment == Data.EnvironmentType.Develop)
             {
                 this.panelYDCA.Visible = true;
             }
@@ -444,7 +444,7 @@ namespace eTax.UIControl.NewAccount
             }
             // Runs for every mode and replaces the visibility the constructor set. The panel stays
             // shown only for plain account creation in the YDCA_TEST environment.
-            this.panelYDCA.Visible = this.CreateEtaxAccount && !LoginBySWWT && !LoginByYYZZ && !LoginByIA && eTax.Data.UserConfigManager.Instance.Environment == Data.EnvironmentType.YDCA_TEST;
+            this.panelYDCA.Visible = this.CreateEtaxAccount && !LoginBySWWT && !LoginByYYZZ && !LoginByIA && eTax.Data.UserConfigManager.Instance.Environment == Data.EnvironmentType.Develop;
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ using eTax.Data.Project;
 using eTax.Data.Register.SB.T061001005;
 using eTax.Library;
 using eTax.Library.UIControls;
+using QueryLdtsyycjqrd = eTax.Controller.Action.QueryLeaderReminderList;
 
 namespace eTax.UIControl.Receive
 {

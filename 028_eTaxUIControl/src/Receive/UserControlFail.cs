@@ -16,6 +16,7 @@ using eTax.Library.IO;
 using eTax.UIControl.Home;
 using eTax.UIControl.InboxDetails;
 using eTax.UIControl.SbbHome;
+using QueryHSQJKtsxx = eTax.Controller.Action.QueryTaxpayerTips;
 
 namespace eTax.UIControl.Receive
 {

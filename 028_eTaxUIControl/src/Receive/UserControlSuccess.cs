@@ -21,6 +21,7 @@ using eTax.Data.Register;
 using eTax.Data.Register.ZS;
 using eTax.TaxForm;
 using System.Threading;
+using QueryHSQJKtsxx = eTax.Controller.Action.QueryTaxpayerTips;
 
 namespace eTax.UIControl.Receive
 {

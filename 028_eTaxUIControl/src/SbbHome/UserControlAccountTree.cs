@@ -87,7 +87,7 @@ namespace eTax.UIControl.SbbHome
             this._accounts = accounts;
 
             panelOption.Visible = false;
-            if (UserConfigManager.Instance.Environment == EnvironmentType.EV) panelOption.Visible = false;
+            if (UserConfigManager.Instance.Environment == EnvironmentType.Develop) panelOption.Visible = false;
 
             if (!panelOption.Visible)
             {

@@ -168,8 +168,8 @@ namespace eTax.UIControl.SbbHome
                 this.nsrsbh=account.Dzbszhh;
                 if (_account.GetWzdm != null) 
                 {
-                    this.fwgs =string.Format("服务公司：{0}", _account.GetWzdm.WZMC);
-                    this.zxdh = string.Format("咨询热线电话：{0}", _account.GetWzdm.RXDH);
+                    this.fwgs =string.Format("服务公司：{0}", _account.GetWzdm.WebsiteName);
+                    this.zxdh = string.Format("咨询热线电话：{0}", _account.GetWzdm.HotlinePhone);
                 }
                 
                 this.month = _account.CurrentMonth.ToString("yyyy年MM月");

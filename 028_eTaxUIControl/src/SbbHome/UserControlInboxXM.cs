@@ -10,6 +10,7 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Account;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Project;
+using InboxType = eTax.Data.DbDataModel.EmailType;
 
 namespace eTax.UIControl.SbbHome
 {

@@ -20,6 +20,7 @@ using eTax.UIControl.ReportForms;
 using eTax.UIControl.SbzfHome;
 using Timer = System.Windows.Forms.Timer;
 using eTax.Data.Report.Helper.T861015;
+using StatusTypes = eTax.Data.DbDataModel.Status;
 
 namespace eTax.UIControl.SbbHome
 {
@@ -108,7 +109,7 @@ namespace eTax.UIControl.SbbHome
             {
                 // Only the YunYing environment follows this setting at runtime, and it keeps the
                 // caption's enabled state in step with the button.
-                if (UserConfigManager.Instance.Environment == EnvironmentType.YunYing)
+                if (UserConfigManager.Instance.Environment == EnvironmentType.Production)
                 {
                     statePanelTX.Enabled = !value;
                     labelTX.Enabled = statePanelTX.Enabled;

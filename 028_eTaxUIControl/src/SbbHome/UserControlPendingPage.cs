@@ -15,6 +15,7 @@ using eTax.Data.DbAccessDao;
 using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
 using eTax.Controller;
+using ReportStatusType = eTax.Data.DbDataModel.Status;
 
 namespace eTax.UIControl.SbbHome
 {

@@ -22,6 +22,7 @@ using eTax.Data.Protocol;
 using eTax.Library;
 using eTax.UIControl.Home;
 using Form = System.Windows.Forms.Form;
+using QueryHSQJGZSBMD = eTax.Controller.Action.QueryNoticeDeclarationList;
 
 namespace eTax.UIControl.SbzfHome
 {
@@ -394,7 +395,7 @@ namespace eTax.UIControl.SbzfHome
                 var helper = ReportHelper.GetHelperByInteralID(this.currentAccount.Id, 3000, action.BeginDate, action.EndDate) as eTax.Data.Report.Helper.T961015.T961015008GzHelper;
                 helper.BeginDate = action.BeginDate;
                 helper.EndDate = action.EndDate;
-                helper.sbNsrxxJhVO = action.SBNsrxxJhVO;
+                helper.SbTaxpayerInfo = action.SBNsrxxJhVO;
                 bool isSuc = Controller.Controller.Instance.NewReport(helper);
                 this.Close();
             }

@@ -356,7 +356,7 @@ namespace eTax.UIControl.SbzfHome
                                 // years.
                                 if (reportHelper.ID == "961015008")
                                 {
-                                    if (UserConfigManager.Instance.Environment == EnvironmentType.生产 &&
+                                    if (UserConfigManager.Instance.Environment == EnvironmentType.Production &&
                                         !PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb())
                                     {
                                         continue;
@@ -376,7 +376,7 @@ namespace eTax.UIControl.SbzfHome
                                     // T061015087Helper returns. In addition, the period must start
                                     // in last calendar year. Example: with Now in 2025, only 2024
                                     // returns are listed.
-                                    if (UserConfigManager.Instance.Environment == EnvironmentType.生产 &&
+                                    if (UserConfigManager.Instance.Environment == EnvironmentType.Production &&
                                         !PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb())
                                     {
                                         continue;
@@ -392,7 +392,7 @@ namespace eTax.UIControl.SbzfHome
                                 }
                                 else if (reportHelper is T061015142Helper)
                                 {
-                                    if (UserConfigManager.Instance.Environment == EnvironmentType.生产 &&
+                                    if (UserConfigManager.Instance.Environment == EnvironmentType.Production &&
                                         !PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb())
                                     {
                                         continue;
@@ -621,8 +621,8 @@ namespace eTax.UIControl.SbzfHome
                 if (draftCount == 0 &&
                     modificationHelperId == 3006)
                 {//如果原申报表是已存在于表中的,抽取出相应记录
-                    if ((UserConfigManager.Instance.Environment == EnvironmentType.测试 && sendTime.CompareTo(new DateTime(2021, 4, 1)) > 0)
-                     || (UserConfigManager.Instance.Environment == EnvironmentType.生产 && sendTime.CompareTo(new DateTime(2021, 6, 1)) > 0))
+                    if ((UserConfigManager.Instance.Environment == EnvironmentType.Test && sendTime.CompareTo(new DateTime(2021, 4, 1)) > 0)
+                     || (UserConfigManager.Instance.Environment == EnvironmentType.Production && sendTime.CompareTo(new DateTime(2021, 6, 1)) > 0))
                     {
                         draftCount = DraftDao.Instance.DraftIsExistOneMonth(this.currentAccount.Id, 3009,
                             ProjectInstance.Instance.Now);
@@ -691,7 +691,7 @@ namespace eTax.UIControl.SbzfHome
                         action.BeginDate, action.EndDate) as T961015008GzHelper;
                     oldHelper.BeginDate = action.BeginDate;
                     oldHelper.EndDate = action.EndDate;
-                    oldHelper.sbNsrxxJhVO = action.SBNsrxxJhVO;
+                    oldHelper.SbTaxpayerInfo = action.SBNsrxxJhVO;
                     
                     if (Controller.Controller.Instance.NewReport(oldHelper))
                     {
@@ -955,8 +955,8 @@ namespace eTax.UIControl.SbzfHome
             // The cutoff dates must match the ones in repositoryItemHyperLinkEdit1_Click. Later
             // 3006 sends are corrected through action 3009 using only the voucher number.
             if (modificationHelperId == 3006 &&
-                ((UserConfigManager.Instance.Environment == EnvironmentType.测试 && sendTime.CompareTo(new DateTime(2021, 4, 1)) > 0)
-                || (UserConfigManager.Instance.Environment == EnvironmentType.生产 && sendTime.CompareTo(new DateTime(2021, 6, 1)) > 0)))
+                ((UserConfigManager.Instance.Environment == EnvironmentType.Test && sendTime.CompareTo(new DateTime(2021, 4, 1)) > 0)
+                || (UserConfigManager.Instance.Environment == EnvironmentType.Production && sendTime.CompareTo(new DateTime(2021, 6, 1)) > 0)))
             {
                 ModificationAction action = ModificationAction.CreateAction(3009, currentAccount, dr["YZPZXH"] as string);
                 action.Initialize();

@@ -395,7 +395,7 @@ namespace eTax.UIControl.SbzfHome
                     nsrxxVO.sbuuid = DataTableSBZF.Rows[rowIndex]["UUID"] as string;
 
                     T961015008GzHelper helper001 = ReportHelper.GetHelperByInteralID(currentAccount.Id, 3000, beginDate, endDate) as T961015008GzHelper;
-                    helper001.sbNsrxxJhVO = nsrxxVO;
+                    helper001.SbTaxpayerInfo = nsrxxVO;
                     
                     //填报界面的信息
                     Controller.Controller.Instance.NewReport(helper001);
@@ -433,7 +433,7 @@ namespace eTax.UIControl.SbzfHome
                     T961015008GzHelper helper001 = ReportHelper.GetHelperByInteralID(currentAccount.Id, 3000,
                         querySB00860.BeginDate,
                         querySB00860.EndDate) as T961015008GzHelper;
-                    helper001.sbNsrxxJhVO = querySB00860.SBNsrxxJhVO;
+                    helper001.SbTaxpayerInfo = querySB00860.SBNsrxxJhVO;
 
                     //填报界面的信息
                     Controller.Controller.Instance.NewReport(helper001);

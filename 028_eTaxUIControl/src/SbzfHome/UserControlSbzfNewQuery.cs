@@ -217,7 +217,7 @@ namespace eTax.UIControl.SbzfHome
                         }
 
                         // Out-of-period reports are hidden only in the production environment.
-                        if (UserConfigManager.Instance.Environment == EnvironmentType.PRODUCT
+                        if (UserConfigManager.Instance.Environment == EnvironmentType.Production
                             && reportHelper.NotInReportPeriod == true)
                         {
                             continue;
@@ -409,7 +409,7 @@ namespace eTax.UIControl.SbzfHome
                 {
                     curCancelModel.Se = decimal.Parse(currentDataRow["YBTSE"].ToString().Substring(1));
                 }
-                curCancelModel.Sbxm_mc = currentDataRow["SBXM"].ToString();
+                curCancelModel.SbxmName = currentDataRow["SBXM"].ToString();
 
                 // The event is raised only when a handler is subscribed.
                 if (this.OnPendingCancelClick != null)

@@ -265,7 +265,7 @@ namespace eTax.UIControl.SbzfHome {
                     // parsing must change with it.
                     cancelModel.Se = decimal.Parse(DataTableSBZF.Rows[index]["YBTSE"].ToString().Substring(1));//只能取相应的数值不能掺杂其中
                 }
-                cancelModel.Sbxm_mc = DataTableSBZF.Rows[index]["SBXM"].ToString();
+                cancelModel.SbxmName = DataTableSBZF.Rows[index]["SBXM"].ToString();
                 // If no handler is attached, clicking the link has no effect.
                 if (OnPendingCancelClick != null) {
                     OnPendingCancelClick(cancelModel);

@@ -37,7 +37,7 @@ namespace eTax.UIControl.SbzfHome
             this.cancelModel = cancelModel;
             
             this.labelPzhValue.Text = cancelModel.Pzxh;
-            this.labelSbxmValue.Text = cancelModel.Sbxm_mc;
+            this.labelSbxmValue.Text = cancelModel.SbxmName;
             this.labelSbsjValue.Text = DateTimeConvert.ConvertDateTime2Str(cancelModel.Sbrq,
                                                                           ProjectInstance.Instance.Now);
             this.labelSsqValue.Text = cancelModel.Ssqq.ToString("yyyy年M月d日") + " - " + cancelModel.Ssqz.ToString("yyyy年M月d日");

@@ -336,7 +336,7 @@ namespace eTax.UIControl.SbzfHome
             #region 小微企业普惠性税费优惠政策
 
             // Shown in the test environment, or once Now is after 1 June 2021.
-            if (UserConfigManager.Instance.Environment == EnvironmentType.TestAccount || ProjectInstance.Instance.Now.CompareTo(new DateTime(2021, 6, 1)) > 0)
+            if (UserConfigManager.Instance.Environment == EnvironmentType.Test || ProjectInstance.Instance.Now.CompareTo(new DateTime(2021, 6, 1)) > 0)
             {
                 Label line = CreateBottomLine();
                 panelTax.Controls.Add(line);

@@ -72,7 +72,7 @@ namespace eTax.UIControl.TaxAgency
                 else
                     textBoxGroupName.Text = group.GroupName;
 
-                textBoxCA.Text = group.CAXlh;
+                textBoxCA.Text = group.CASerialNumber;
                 groupId = group.GroupId;       
             }         
         }    

@@ -52,7 +52,7 @@ namespace eTax.UIControl.ZhxxHome
             base.OnLoad(e);
 
             // 变更CA按钮可见性，仅公测环境可用
-            pictureBoxRefresh.Visible = UserConfigManager.Instance.Environment == EnvironmentType.GongCe;
+            pictureBoxRefresh.Visible = UserConfigManager.Instance.Environment == EnvironmentType.Test;
         }
         #endregion
 

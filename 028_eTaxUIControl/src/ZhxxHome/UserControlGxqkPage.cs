@@ -154,12 +154,12 @@ namespace eTax.UIControl.ZhxxHome
         }
 
         /// <summary>
-        /// Export works only in EnvironmentType.外网环境. The displayed number of the focused row is
+        /// Export works only in EnvironmentType.Production. The displayed number of the focused row is
         /// the lookup key and the default file name. An empty XML result does nothing.
         /// </summary>
         private void gridViewGxqk_DoubleClick(object sender, EventArgs e)
         {
-            if (Data.UserConfigManager.Instance.Environment == Data.EnvironmentType.外网环境)
+            if (Data.UserConfigManager.Instance.Environment == Data.EnvironmentType.Production)
             {
                 int rowIndex = this.gridViewGxqk.FocusedRowHandle;
                 if (rowIndex >= 0)

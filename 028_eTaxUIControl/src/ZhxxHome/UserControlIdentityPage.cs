@@ -179,7 +179,7 @@ namespace eTax.UIControl.ZhxxHome
             }
 
             // The CA button yields "USB" when no certificate path is stored. With a path it yields
-            // "File" only in EnvironmentType.外网环境, otherwise "USB".
+            // "File" only in EnvironmentType.Production, otherwise "USB".
             string newCAType = this.radioButtonWT.Checked
                 ? "SWWT"
                 : this.radioButtonExYYZZ.Checked
@@ -188,7 +188,7 @@ namespace eTax.UIControl.ZhxxHome
                         ? "IA"
                         : string.IsNullOrEmpty(account.MycaPath)
                             ? "USB"
-                            : (UserConfigManager.Instance.Environment == EnvironmentType.外网环境 ? "File" : "USB");
+                            : (UserConfigManager.Instance.Environment == EnvironmentType.Production ? "File" : "USB");
 
             if (string.Compare(account.MycaType, newCAType, true) != 0)
             {

@@ -25,9 +25,9 @@ namespace eTax.UIControl.ZhxxHome
             // InitializeComponent.
             if (account.GetWzdm != null)
             {
-                this.stateTextBoxWZMC.TextBoxText = account.GetWzdm.WZMC;
+                this.stateTextBoxWZMC.TextBoxText = account.GetWzdm.WebsiteName;
                 this.stateTextBoxFWURL.TextBoxText = account.GetWzdm.FW_URL;
-                this.stateTextBoxZxrx.TextBoxText = account.GetWzdm.RXDH;
+                this.stateTextBoxZxrx.TextBoxText = account.GetWzdm.HotlinePhone;
             }
 
         }

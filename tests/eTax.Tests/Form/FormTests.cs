@@ -1,6 +1,3 @@
-// Waits, like eTax.UIControl and eTax.Form (built only with -p:UiAll=true), for names that eTax.Data and
-// eTax.Controller do not hold yet; the #if goes when those two projects drop their UiAll condition.
-#if UIALL
 using System;
 using System.Reflection;
 using System.Windows.Forms;
@@ -147,4 +144,3 @@ namespace eTax.Tests.Form
         }
     }
 }
-#endif

@@ -22,7 +22,7 @@ namespace eTax.Tests.Forms
             // a new return opens with a tip, closed as the user closes it
             using (Timer close = new Timer() { Interval = 200 })
             {
-                close.Tick += (s, e) => { foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
                 report = PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
             }

@@ -61,7 +61,7 @@ namespace eTax.Tests.Forms
             Timer addFile = new Timer() { Interval = 200 };
             addFile.Tick += delegate
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                foreach (System.Windows.Forms.Form dialog in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                     if (dialog.GetType().Name == "FormAddSJWJ")
                     {
                         addFile.Stop();

@@ -39,6 +39,14 @@ namespace eTax.Data.Register.ZS
         /// 操作类型代码（HJ 缓缴）
         /// </summary>
         public string czlxDm;
+        /// <summary>
+        /// 已缴税额
+        /// </summary>
+        public string yjse;
+        /// <summary>
+        /// 滞纳金
+        /// </summary>
+        public string znjLrExt;
     }
 
     /// <summary>

@@ -41,7 +41,28 @@ namespace eTax.Data.Report.Helper
         /// <summary>
         /// 附表：表单代码取后三位
         /// </summary>
-        ReturnAttached
+        ReturnAttached,
+
+        // 申报页、待办页、作废和更正页的叫法
+        General = Tax,
+        Card = Tax,
+        TypePro = Tax,
+        T022006 = Tax,
+        信息表 = Information,
+        ZZS_YBNSR = Information,
+        增值税小规模纳税人问题反馈表 = Information,
+        Other = Others,
+        ProgressFundTax = Others,
+        TypeQ = Others,
+        Special = SWWT,
+        SocialInsuranceTax = SWWT,
+        NORMAL = Add,
+        FULL = Modification,
+        /// <summary>
+        /// 不列入待办的报表（更正申报）
+        /// </summary>
+        UnShowedReport = Modification,
+        ParentReport = Modification
     }
 
     /// <summary>
