@@ -120,7 +120,14 @@ namespace eTax.Controller
             {
                 AccountDao.Instance.DeleteAccount(account.Id);
                 string dir = Path.Combine(GetDefaultGroupDirectory(), account.Dzbszhh);
-                if (Directory.Exists(dir))
+                // 培训账户的核定数据（HD）随程序提供，再建培训账户时还要读，留下
+                if (account.Dzbszhh == DemoAccountDzbszhh)
+                {
+                    foreach (string sub in Directory.GetDirectories(dir))
+                        if (Path.GetFileName(sub) != "HD")
+                            Directory.Delete(sub, true);
+                }
+                else if (Directory.Exists(dir))
                     Directory.Delete(dir, true);
                 AccountSession.Instance.RemoveLogined(account.Dzbszhh);
                 return true;

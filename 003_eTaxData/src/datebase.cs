@@ -95,6 +95,9 @@ namespace eTax.Data
 				if (singleton == null)
 				{
 					singleton = new datebase();
+					// 基础数据库（代码表）不存在时按 CodeSchema.sql 新建
+					if (!File.Exists(singleton.DatabaseFilePath.Replace('\\', Path.DirectorySeparatorChar)))
+						ProjectInstance.CreateDataBase(singleton.DatabaseFilePath, "CodeSchema.sql");
 				}
 				return datebase.singleton;
 			}

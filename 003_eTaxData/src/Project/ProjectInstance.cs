@@ -144,10 +144,19 @@ namespace eTax.Data.Project
         /// </summary>
         public static void CreateAccountDataBase(string path)
         {
+            CreateDataBase(path, "AccountSchema.sql");
+        }
+
+        /// <summary>
+        /// 按本程序集中的建表脚本（eTax.Data.Project.<paramref name="schemaName"/>）新建数据库
+        /// </summary>
+        public static void CreateDataBase(string path, string schemaName)
+        {
+            path = path.Replace('\\', Path.DirectorySeparatorChar);
             string dir = Path.GetDirectoryName(path);
             if (!Directory.Exists(dir)) Directory.CreateDirectory(dir);
             string schema;
-            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("eTax.Data.Project.AccountSchema.sql"))
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("eTax.Data.Project." + schemaName))
             using (StreamReader reader = new StreamReader(stream))
                 schema = reader.ReadToEnd();
             SQLiteConnectionStringBuilder builder = new SQLiteConnectionStringBuilder();
