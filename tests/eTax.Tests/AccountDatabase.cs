@@ -1,10 +1,15 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using eTax.Data;
 using eTax.Data.Project;
 using Xunit;
+using Xunit.Abstractions;
 
 // The tests share the account database of the start folder, and some begin with a fresh one: they run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+// The main window's singletons and event subscriptions stay for the rest of the run: its collection runs last.
+[assembly: TestCollectionOrderer("eTax.Tests.FormCollectionLast", "eTax.Tests")]
 
 namespace eTax.Tests
 {
@@ -19,6 +24,14 @@ namespace eTax.Tests
             File.Delete(file);
             Assert.Equal(file, ProjectInstance.DataBasePath);
             Assert.True(File.Exists(file));
+        }
+    }
+
+    public class FormCollectionLast : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName == "Form");
         }
     }
 }

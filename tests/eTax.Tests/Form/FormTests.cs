@@ -15,7 +15,7 @@ namespace eTax.Tests.Form
 {
     /// <summary>
     /// eTax.Form: the demo account made by the new-account wizard, the main window with its home page, switching
-    /// accounts. Its collection sorts after the others (they run in descending order of name), as the main window's
+    /// accounts. Its collection runs after the others (FormCollectionLast), as the main window's
     /// singletons stay for the rest of the run.
     /// </summary>
     [Collection("Form")]
