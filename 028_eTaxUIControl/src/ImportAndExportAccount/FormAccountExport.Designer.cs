@@ -253,7 +253,7 @@ namespace eTax.UIControl.ImportAndExportAccount
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.Images.AddRange(new System.Drawing.Image[] { eTax.UIControl.Properties.Resources.CheckBox_Checked, eTax.UIControl.Properties.Resources.CheckBox_Default, eTax.UIControl.Properties.Resources.CheckBox_Disable });
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "CheckBox_Checked.png");
             this.imageList1.Images.SetKeyName(1, "CheckBox_Default.png");

@@ -71,9 +71,10 @@ namespace DevExpress.XtraGrid
         public GridLevelNode LevelTree { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
 
+        /// <summary>A grid made in code, with no view set, shows its rows through a GridView of its own.</summary>
         public BaseView MainView
         {
-            get { return mainView; }
+            get { if (mainView == null) MainView = new GridView(); return mainView; }
             set
             {
                 if (mainView == value) return;
