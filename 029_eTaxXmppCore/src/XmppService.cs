@@ -1,6 +1,7 @@
 using eTax.XmppCore.Data;
 using SelteNor.CsWrap;
 using System;
+using System.Collections.Generic;
 using JID = eTax.XmppCore.Data.JID;
 
 namespace eTax.XmppCore
@@ -55,6 +56,22 @@ namespace eTax.XmppCore
             // The result arrives later through the callback as LoginSuccess or LoginFailed, not as
             // a return value.
             xmppStack.login();
+        }
+
+        /// <summary>
+        /// 登出
+        /// </summary>
+        public void Logout()
+        {
+            xmppStack.logout();
+        }
+
+        /// <summary>
+        /// 发送一条聊天消息
+        /// </summary>
+        public void SendChatMessage(string id, JID to, string body)
+        {
+            xmppStack.sendChatMessage(id, new SelteNor.CsWrap.JID(to.ToString()), body);
         }
 
         /// <summary>
@@ -124,7 +141,12 @@ namespace eTax.XmppCore
             // 当对手输出时，这里表示第三方app收到一条聊天消息
             public override void onRecvChatMessage(Message msg_)
             {
-
+                // 收到的消息以（发送方, 正文）交给事件
+                if (_xmppService.OnRecvXmppDataPackage != null)
+                {
+                    _xmppService.OnRecvXmppDataPackage.Invoke(DataPackageType.RecvNotifyMessage,
+                        new KeyValuePair<JID, string>(new JID(msg_.from().full()), msg_.body()));
+                }
             }
         }
     }
