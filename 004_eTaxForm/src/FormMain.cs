@@ -16,6 +16,7 @@ using eTax.Form.OnlineCustomer;
 using eTax.Form.SoftwareUpdate;
 using eTax.Form.SwitchAccount;
 using eTax.Library.Log;
+using eTax.OnlineCall;
 using eTax.TaxForm;
 using eTax.UIControl;
 using eTax.UIControl.FpHome;
@@ -197,7 +198,12 @@ namespace eTax.Form
             _controller.OnUpdateEtaxSh3Lib += delegate { RunUpdate(FormUpdateExcute.UpdateType.Lib); };
             _controller.OnUpdateEtaxSh3ImportTemplate += delegate { RunUpdate(FormUpdateExcute.UpdateType.ImportTemplate); };
             _controller.OnLookOverEtaxAbout += delegate { MessageBox.Show(this, "eTax@SH 3\r\n\r\n版本 " + Application.ProductVersion, "关于", MessageBoxButtons.OK, MessageBoxIcon.Information); };
-            _controller.OnAskOnlineCustomer += delegate { new FormOnlineCustomer(_controller.CurrentAccount).Show(this); };
+            _controller.OnAskOnlineCustomer += delegate
+            {
+                FormOnlineCustomer form = new FormOnlineCustomer(_controller.CurrentAccount);
+                form.OnAskChatHistory += delegate { new FormChatHistory(_controller.CurrentAccount.Dzbszhh).ShowDialog(form); };
+                form.Show(this);
+            };
             _controller.OnSwitchToTheAccount += new EventHandler(Controller_OnSwitchToTheAccount);
             _controller.OnReceive += new ReceiveDelegate(Controller_OnReceive);
             _controller.OnExit += new EventHandler(Controller_OnExit);

@@ -26,7 +26,7 @@ namespace eTax.OnlineCall.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("eTax.OnlineCall.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new PlainResourceManager();
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,4 +1,4 @@
-namespace eTax.Form.OnlineCustomer
+namespace eTax.OnlineCall
 {
     partial class FormOnlineCustomer
     {
@@ -28,19 +28,21 @@ namespace eTax.Form.OnlineCustomer
         /// </summary>
         private void InitializeComponent()
         {
-            this.richTextBoxChat = new System.Windows.Forms.RichTextBox();
+            this.panelChat = new System.Windows.Forms.FlowLayoutPanel();
             this.textBoxInput = new System.Windows.Forms.TextBox();
             this.buttonHistory = new System.Windows.Forms.Button();
             this.buttonSend = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // richTextBoxChat
+            // panelChat
             // 
-            this.richTextBoxChat.Location = new System.Drawing.Point(12, 12);
-            this.richTextBoxChat.Name = "richTextBoxChat";
-            this.richTextBoxChat.Size = new System.Drawing.Size(496, 320);
-            this.richTextBoxChat.TabIndex = 0;
-            this.richTextBoxChat.ReadOnly = true;
+            this.panelChat.AutoScroll = true;
+            this.panelChat.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.panelChat.WrapContents = false;
+            this.panelChat.Location = new System.Drawing.Point(12, 12);
+            this.panelChat.Name = "panelChat";
+            this.panelChat.Size = new System.Drawing.Size(496, 320);
+            this.panelChat.TabIndex = 0;
             // 
             // textBoxInput
             // 
@@ -77,7 +79,7 @@ namespace eTax.Form.OnlineCustomer
             this.Controls.Add(this.buttonSend);
             this.Controls.Add(this.buttonHistory);
             this.Controls.Add(this.textBoxInput);
-            this.Controls.Add(this.richTextBoxChat);
+            this.Controls.Add(this.panelChat);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -91,7 +93,7 @@ namespace eTax.Form.OnlineCustomer
 
         #endregion
 
-        private System.Windows.Forms.RichTextBox richTextBoxChat;
+        private System.Windows.Forms.FlowLayoutPanel panelChat;
         private System.Windows.Forms.TextBox textBoxInput;
         private System.Windows.Forms.Button buttonHistory;
         private System.Windows.Forms.Button buttonSend;

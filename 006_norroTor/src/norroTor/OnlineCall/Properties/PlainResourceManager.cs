@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Resources;
+
+namespace eTax.OnlineCall.Properties
+{
+    /// <summary>
+    /// 本库的图片资源。第一次提交没有图片文件，每个名称给一张用代码画出的小图：浅色底、细边框，
+    /// 同一名称总是同一张。
+    /// </summary>
+    internal class PlainResourceManager : ResourceManager
+    {
+        private readonly Dictionary<string, Bitmap> _images = new Dictionary<string, Bitmap>();
+
+        public override object GetObject(string name, CultureInfo culture)
+        {
+            Bitmap bmp;
+            lock (_images)
+            {
+                if (!_images.TryGetValue(name, out bmp))
+                {
+                    bmp = new Bitmap(16, 16);
+                    using (Graphics g = Graphics.FromImage(bmp))
+                    {
+                        g.Clear(Color.FromArgb(234, 247, 255));
+                        using (Pen pen = new Pen(Color.FromArgb(194, 214, 235)))
+                            g.DrawRectangle(pen, 0, 0, 15, 15);
+                    }
+                    _images[name] = bmp;
+                }
+            }
+            return bmp;
+        }
+
+        public override object GetObject(string name)
+        {
+            return GetObject(name, null);
+        }
+    }
+}
