@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using eTax.Controller.TE.Messenger;
+using eTax.Data;
+using eTax.Data.Account;
+using eTax.Data.Project;
+using eTax.OnlineCall;
+using eTax.XmppCore;
+using eTax.XmppCore.Data;
+using Xunit;
+
+namespace eTax.Tests.Chat
+{
+    /// <summary>
+    /// The online customer chat: the chat window signs in to the XMPP server (the stand-in on this machine),
+    /// sends the user's line to the service, shows the service's answer and keeps both in the message record.
+    /// </summary>
+    public class ChatTests
+    {
+        private static bool PumpUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        [Fact]
+        public void ChatWindow_ExchangesMessagesWithTheServiceAndRecordsThem()
+        {
+            XmppServerStub.XmppServer server = new XmppServerStub.XmppServer(5239);
+            server.Start();
+            Account account = new Account();
+            account.Dzbszhh = "CHAT" + DateTime.Now.Ticks;
+            account.AccountName = "测试企业";
+            string record = Path.Combine(ProjectInstance.ChatRecordPath, account.Dzbszhh + "消息记录.txt");
+
+            // the service answers each line it receives
+            string domain = new Uri(UserConfigManager.Instance.SeriviceProviderURL).Host;
+            XmppService service = new XmppService(new JID(TEConnection.CustomerServiceUser, domain, "desk"), "kefu");
+            List<string> received = new List<string>();
+            service.OnRecvXmppDataPackage += delegate(DataPackageType type, object data)
+            {
+                if (type != DataPackageType.RecvNotifyMessage) return;
+                KeyValuePair<JID, string> message = (KeyValuePair<JID, string>)data;
+                lock (received) received.Add(message.Key.Bare() + " " + message.Value);
+                service.SendChatMessage("r1", message.Key, "您好，请问有什么可以帮您？");
+            };
+            service.Login();
+
+            FormOnlineCustomer form = new FormOnlineCustomer(account);
+            try
+            {
+                form.Show();
+                Control panel = form.Controls.Find("panelChat", true)[0];
+                Assert.True(PumpUntil(() => panel.Controls.Count == 1 && panel.Controls[0] is UserControlNotice));
+
+                form.Controls.Find("textBoxInput", true)[0].Text = "增值税申报表怎么填？";
+                ((Button)form.Controls.Find("buttonSend", true)[0]).PerformClick();
+
+                Assert.True(PumpUntil(() => panel.Controls.Count == 3));
+                lock (received)
+                    Assert.Equal(new[] { account.Dzbszhh + "@" + domain + " 增值税申报表怎么填？" }, received.ToArray());
+                UserControlChatItem answer = panel.Controls[1] as UserControlChatItem;
+                if (answer == null || !answer.getChatContent().StartsWith("客服"))
+                    answer = panel.Controls[2] as UserControlChatItem;
+                Assert.Contains("您好，请问有什么可以帮您？", answer.getChatContent());
+                string[] lines = File.ReadAllLines(record, Encoding.GetEncoding("gb2312"));
+                Assert.EndsWith("测试企业：增值税申报表怎么填？", lines[1]);
+                Assert.EndsWith("客服：您好，请问有什么可以帮您？", lines[2]);
+            }
+            finally
+            {
+                form.Close();
+                service.Logout();
+                server.Stop();
+                File.Delete(record);
+            }
+        }
+    }
+}
