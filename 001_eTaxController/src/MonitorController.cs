@@ -14,6 +14,9 @@ using System.Security.Cryptography;
 using System.Xml;
 using eTax.Data.Account;
 using eTax.Library;
+using eTax.XmppCore;
+using eTax.XmppCore.Data;
+using System.Xml.Serialization;
 
 namespace eTax.Controller
 {
@@ -44,6 +47,9 @@ namespace eTax.Controller
             // A background thread does not keep the process alive after the forms close.
             t.IsBackground = true;
             t.Start();
+            Thread sender = new Thread(SendWorker);
+            sender.IsBackground = true;
+            sender.Start();
         }
 
         #region 发送数据
@@ -78,6 +84,77 @@ namespace eTax.Controller
             }
             return ret;
         }
+        #endregion
+
+        #region 登录XMPP服务器
+
+        private readonly Dictionary<string, XmppService> xmppServices = new Dictionary<string, XmppService>();
+
+        /// <summary>
+        /// 取出发送队列中的数据：登录请求（LoginXmpp）为其中每个账户登录XMPP服务器（与服务网关同一主机，
+        /// 见 UserConfig.xml 的 SeriviceProviderURL）
+        /// </summary>
+        private void SendWorker()
+        {
+            while (true)
+            {
+                ManualResetEventSendData.WaitOne();
+                string xml = GetSendData() as string;
+                if (xml == null)
+                    continue;
+                try
+                {
+                    Iq iq = (Iq)XmlUtility.DeSerializeXml(Encoding.UTF8.GetBytes(xml), typeof(Iq));
+                    if (iq == null || iq.LoginBody == null || iq.LoginBody.ListLoginInfo == null)
+                        continue;
+                    string domain = new Uri(UserConfigManager.Instance.SeriviceProviderURL).Host;
+                    foreach (LoginInfo loginInfo in iq.LoginBody.ListLoginInfo)
+                    {
+                        if (xmppServices.ContainsKey(loginInfo.jid))
+                            continue;
+                        XmppService xmppService = new XmppService(new JID(loginInfo.jid, domain, "eTaxNotify"), loginInfo.password);
+                        xmppService.OnRecvXmppDataPackage += new XmppService.RecvXmppDataPackageHandler(XmppService_OnRecvXmppDataPackage);
+                        xmppServices[loginInfo.jid] = xmppService;
+                        xmppService.Login();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    LogUtility.WriteLog(ex.ToString());
+                }
+            }
+        }
+
+        /// <summary>
+        /// 服务器推送的消息（eTax.Data.Listener.Message 的 XML）：软件升级通知放入接收队列。
+        /// 气泡提示不在推送中，由接收方生成。
+        /// </summary>
+        private void XmppService_OnRecvXmppDataPackage(DataPackageType dataType, object data)
+        {
+            if (dataType != DataPackageType.RecvNotifyMessage)
+                return;
+            string text = ((KeyValuePair<eTax.XmppCore.Data.JID, string>)data).Value;
+            if (!text.StartsWith("<"))
+                return;
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(text);
+                XmlNode body = doc.SelectSingleNode(string.Format("/message[@type='{0}']/soft-update", eTax.Data.Listener.MessageType.SoftUpdate));
+                if (body != null)
+                {
+                    XmlAttributeOverrides overrides = new XmlAttributeOverrides();
+                    overrides.Add(typeof(SoftUpdate), "bubbleNotification", new XmlAttributes() { XmlIgnore = true });
+                    XmlSerializer serializer = new XmlSerializer(typeof(SoftUpdate), overrides, null, new XmlRootAttribute("soft-update"), null);
+                    PushReceiveData(serializer.Deserialize(new XmlNodeReader(body)));
+                }
+            }
+            catch (Exception ex)
+            {
+                LogUtility.WriteLog(ex.ToString());
+            }
+        }
+
         #endregion
 
         #region 接受XMPP服务器推送数据
@@ -362,6 +439,7 @@ namespace eTax.Controller
             Iq iq = new Iq();
             iq.Type = IQType.Set;
             Login login = new Login();
+            iq.LoginBody = login;
             foreach (Account account in listAccount)
             {
                 if (login.ListLoginInfo == null)

@@ -350,6 +350,7 @@ namespace eTax.Form
             base.OnShown(e);
             _controller.NotifyMainFormShown();
             MonitorController.Instance.Start();
+            MonitorController.Instance.LoginXmpp(new List<Account>(AccountReader.Instance.DefaultGroup.Accounts.Values));
             Pipe.Instance.Start(this);
         }
 

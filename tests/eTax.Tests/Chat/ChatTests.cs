@@ -4,9 +4,11 @@ using System.IO;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using eTax.Controller;
 using eTax.Controller.TE.Messenger;
 using eTax.Data;
 using eTax.Data.Account;
+using SoftUpdate = eTax.Data.Listener.SoftUpdate;
 using eTax.Data.Project;
 using eTax.OnlineCall;
 using eTax.XmppCore;
@@ -17,7 +19,8 @@ namespace eTax.Tests.Chat
 {
     /// <summary>
     /// The online customer chat: the chat window signs in to the XMPP server (the stand-in on this machine),
-    /// sends the user's line to the service, shows the service's answer and keeps both in the message record.
+    /// sends the user's line to the service, shows the service's answer and keeps both in the message record;
+    /// the monitor signs the accounts in and hands a pushed software update to its subscribers.
     /// </summary>
     public class ChatTests
     {
@@ -82,6 +85,40 @@ namespace eTax.Tests.Chat
                 service.Logout();
                 server.Stop();
                 File.Delete(record);
+            }
+        }
+
+        [Fact]
+        public void PushedSoftUpdate_ReachesTheMonitorsSubscribers()
+        {
+            XmppServerStub.XmppServer server = new XmppServerStub.XmppServer(5239);
+            server.Start();
+            Account account = new Account();
+            account.Dzbszhh = "PUSH" + DateTime.Now.Ticks;
+            string domain = new Uri(UserConfigManager.Instance.SeriviceProviderURL).Host;
+            SoftUpdate pushed = null;
+            ManualResetEvent arrived = new ManualResetEvent(false);
+            MonitorController.ReceiveSoftUpdateNotifyHandler handler = delegate(SoftUpdate softUpdate) { pushed = softUpdate; arrived.Set(); };
+            MonitorController.Instance.OnRecvSoftUpdateNotify += handler;
+            ManualResetEvent signedIn = new ManualResetEvent(false);
+            XmppService bureau = new XmppService(new JID("bureau", domain, "push"), "bureau");
+            bureau.OnRecvXmppDataPackage += delegate(DataPackageType type, object data) { if (type == DataPackageType.LoginSuccess) signedIn.Set(); };
+            try
+            {
+                MonitorController.Instance.Start();
+                MonitorController.Instance.LoginXmpp(new List<Account> { account });
+                bureau.Login();
+                Assert.True(signedIn.WaitOne(20000));
+                bureau.SendChatMessage("p1", new JID(account.Dzbszhh, domain, null),
+                    "<message type=\"soft_update\"><soft-update><version>3.2.0</version></soft-update></message>");
+                Assert.True(arrived.WaitOne(20000));
+                Assert.Equal("3.2.0", pushed.version);
+            }
+            finally
+            {
+                MonitorController.Instance.OnRecvSoftUpdateNotify -= handler;
+                bureau.Logout();
+                server.Stop();
             }
         }
     }
