@@ -41,14 +41,14 @@ namespace eTax.OnlineCall
             this.panelChat.WrapContents = false;
             this.panelChat.Location = new System.Drawing.Point(12, 12);
             this.panelChat.Name = "panelChat";
-            this.panelChat.Size = new System.Drawing.Size(496, 320);
+            this.panelChat.Size = new System.Drawing.Size(676, 320);
             this.panelChat.TabIndex = 0;
             // 
             // textBoxInput
             // 
             this.textBoxInput.Location = new System.Drawing.Point(12, 342);
             this.textBoxInput.Name = "textBoxInput";
-            this.textBoxInput.Size = new System.Drawing.Size(496, 60);
+            this.textBoxInput.Size = new System.Drawing.Size(676, 60);
             this.textBoxInput.TabIndex = 1;
             this.textBoxInput.Multiline = true;
             // 
@@ -63,7 +63,7 @@ namespace eTax.OnlineCall
             // 
             // buttonSend
             // 
-            this.buttonSend.Location = new System.Drawing.Point(418, 416);
+            this.buttonSend.Location = new System.Drawing.Point(598, 416);
             this.buttonSend.Name = "buttonSend";
             this.buttonSend.Size = new System.Drawing.Size(90, 28);
             this.buttonSend.TabIndex = 3;
@@ -75,7 +75,7 @@ namespace eTax.OnlineCall
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(520, 460);
+            this.ClientSize = new System.Drawing.Size(700, 460);
             this.Controls.Add(this.buttonSend);
             this.Controls.Add(this.buttonHistory);
             this.Controls.Add(this.textBoxInput);

@@ -127,9 +127,9 @@ namespace eTax.OnlineCall
         private void TeConnection_OnRecvChatMessage(string body)
         {
             DateTime now = ProjectInstance.Instance.Now;
-            Record(string.Format("{0:yyyy-MM-dd HH:mm:ss} 客服：{1}", now, body));
             BeginInvoke(new MethodInvoker(delegate
             {
+                Record(string.Format("{0:yyyy-MM-dd HH:mm:ss} 客服：{1}", now, body));
                 AddItem(new UserControlChatItem(false, "客服", now.ToString("yyyy-MM-dd HH:mm:ss"), body));
             }));
         }
