@@ -34,7 +34,7 @@ namespace eTax.TaxForm.T861015.T861015119
     /// This class routes edits between the schedules of this filing. It propagates related-party
     /// lists, rolls up totals into 120 and holds cross-schedule validation.
     /// </summary>
-    public class Mediator : eTax.TaxForm.T861015.T861015100.MediatorBase
+    public class Mediator : eTax.TaxForm.MediatorBase
     {
         /// <summary>
         /// 关联方名称

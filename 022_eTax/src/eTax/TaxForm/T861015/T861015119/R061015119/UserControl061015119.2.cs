@@ -3,29 +3,22 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 
-using eTax.TaxForm.T860000;
 using eTax.TaxForm;
-using eTax.TaxForm.T810000;
 
 using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Data.Uti;
-using eTax.Basic;
-using eTax.Controller.Report;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Library;
-using eTax.Library.Report;
 
 using FarPoint.Win.Spread.CellType;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using eTax.Controller.Excel;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using eTax.Data.ExcelModel;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015119 {
 	public partial class UserControl061015119 : UserControlReturnBase {

@@ -3,15 +3,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.Report;
-using eTax.Library.Report.Helper;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T861015;
 using eTax.Library.UIControls;
 using System.Xml.Serialization;
-using eTax.Data.Register.SB.T061015119;
-using eTax.Library.UIControls.ImageResizebox;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -445,7 +442,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
             }
             else
             {
-                HXZGSB01891Request temp = new eTax.Data.Report.DOM.T061015.HXZGSB01891Request();
+                HXZGSB01891Request temp = new eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request();
                 this.Save(temp);
             }
         }

@@ -83,19 +83,19 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
 
         }
         #endregion
-        private eTax.Data.Report.DOM.T061015.HXZGSB01891Request Root
+        private eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request Root
         {
             // This is null when ReportData is not an HXZGSB01891Request, so callers check it
             // first.
-            get { return base.helper.ReportData as eTax.Data.Report.DOM.T061015.HXZGSB01891Request; }
+            get { return base.helper.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request; }
         }
 
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is saved.
-            if (sender is eTax.Data.Report.DOM.T061015.HXZGSB01891Request)
+            if (sender is eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request)
             {
-                eTax.Data.Report.DOM.T061015.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+                eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
                 if (root.qyndglywwlbgywbw == null)
                 {
                     // The container is created on demand so the assignment at the end always has a
@@ -248,7 +248,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
         public override bool Save2Excel(Microsoft.Office.Interop.Excel.Workbook workbook, object reportData)
         {
             Microsoft.Office.Interop.Excel.Worksheet sheet = eTax.Data.Report.Helper.Export_Excel.GetSheet("G100000中华人民共和国企业年度关联业务往来汇总表", workbook);
-            eTax.Data.Report.DOM.T061015.HXZGSB01891Request rd = reportData as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request rd = reportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
             // Nothing is written unless the sheet exists and at least one of the form or the grid
             // is present. Otherwise the method returns false.
             if (sheet != null && rd != null && rd.qyndglywwlbgywbw != null && rd.qyndglywwlbgywbw.qyndglywwlbg2016_G100000 != null &&

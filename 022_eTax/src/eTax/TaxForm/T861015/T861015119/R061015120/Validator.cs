@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTaxControl;
 using eTax.Library;
-using eTax.Library.WorkFlow;
-using eTax.Library.User;
 using eTax.Data.Report.Helper.T861015;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015120

@@ -4,17 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using eTax.Library;
-using eTax.Library.Common;
 using eTax.Library.UIControls;
 
-using eTax.Data.System;
 using eTax.Data.Report;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T861015;
-using eTax.Data.Report.Persistence;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Data.Report.Helper.T861015.T861015119;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 using eTax.Controller;
 

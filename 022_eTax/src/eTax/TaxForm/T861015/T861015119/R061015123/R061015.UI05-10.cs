@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using eTax.Controller.T861015119;
-using eTax.Controller.T861015;
 using Excel = Microsoft.Office.Interop.Excel;
-using eTax.Library.Export;
-using eTax.Controller.T000000;
 using eTax.TaxForm.T861015.T861015119.R061015123;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015123

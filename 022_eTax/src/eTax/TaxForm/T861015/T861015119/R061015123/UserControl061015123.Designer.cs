@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
-using eTax.Data.Abstract.Local;
-using eTax.Core;
-using eTax.Interface.Global;
-using eTax.MonitorLogWrap;
 using eTax.Library;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015123

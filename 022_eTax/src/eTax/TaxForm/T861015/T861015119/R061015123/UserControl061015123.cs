@@ -12,6 +12,7 @@ using FarPoint.Win.Spread.CellType;
 using eTax.Library;
 using Microsoft.Office.Interop.Excel;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 #endregion
 
 namespace eTax.TaxForm.T861015.T861015119.R061015123
@@ -168,7 +169,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015123
             get { return this.helper.ReportData as HXZGSB01891Request; }
         }
 
-        private eTax.TaxForm.T861015.T861015119.R061015123.Mediator Mediator
+        private eTax.TaxForm.T861015.T861015119.Mediator Mediator
         {
             get
             {

@@ -4,7 +4,7 @@ using eTax.Controller;
 using System.Windows.Forms;
 namespace eTax.TaxForm.T861015.T861015119.R061015123
 {
-	public class Validator : eTax.Controller.ValidatorBase
+	public class Validator : eTax.TaxForm.ValidatorBase
 	{
         /// <summary>
         /// Spreadsheet rows whose column 2 and column 4 are checked; the position in this list plus

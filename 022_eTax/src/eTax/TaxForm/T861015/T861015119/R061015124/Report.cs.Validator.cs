@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using eTax.TaxForm.T111010;
 using System.Windows.Forms;
-using eTax.TaxForm.T061015.T061015116;
 using eTax.Library;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015124

@@ -7,11 +7,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
 using eTax.Library.UIControls;
-using eTax.Controller.Common;
-using eTax.Data.Common;
-using eTax.Data.GuangDong;
-using eTax.Data.GuangDong.Report.T861016;
-using eTax.Library.Common;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015124
 {

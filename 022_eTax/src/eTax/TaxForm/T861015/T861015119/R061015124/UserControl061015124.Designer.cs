@@ -6,10 +6,6 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
     using DevExpress.XtraGrid;
     using FarPoint.Win.Spread;
     using eTax;
-    using eTax.Log;
-    using eTax.Biz;
-    using eTax.Utils;
-    using eTax.Loader;
     using System.Data.SqlClient;
     using eTax.Data;
     using FarPoint.Win.Spread.CellType;

@@ -6,6 +6,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
     using System.Drawing;
     using System.Windows.Forms;
     using eTax.Data.Report.DOM.T061015;
+    using eTax.Data.Report.DOM.IncomeTaxForms;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T861015;
     using eTax.Library;
@@ -159,12 +160,12 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
             }
         }
 
-        private eTax.Data.Report.DOM.T061015.HXZGSB01891Request Root
+        private eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request Root
         {
             get
             {
                 // Null when no report data of this request type is loaded.
-                return this.helper.ReportData as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+                return this.helper.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
             }
         }
 
@@ -254,9 +255,9 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061015.HXZGSB01891Request) //申报表文件
+            if (sender is eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request) //申报表文件
             {
-                eTax.Data.Report.DOM.T061015.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+                eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
                 if (root.qyndglywwlbgywbw == null)
                     root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.T061015.qyndglywwlbgywbw();
                 if (root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000 == null)
@@ -621,7 +622,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
         public override bool Save2Excel(Microsoft.Office.Interop.Excel.Workbook workbook, object reportData)
         {
             Microsoft.Office.Interop.Excel.Worksheet sheet = Export_Excel.GetSheet("G104000有形资产使用权交易表", workbook);
-            eTax.Data.Report.DOM.T061015.HXZGSB01891Request Root = reportData as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request Root = reportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
             // Returns false without touching the sheet when the sheet or any level of the data is
             // missing.
             if (sheet == null || Root == null || Root.qyndglywwlbgywbw == null || Root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000 == null || Root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000.yxzcshyqjybGrid == null)

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T861015;
 using eTax.Data.Report.DOM.T061015;
-using eTax.TaxForm.Views;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Library;
 using eTax.Library.UIControls;
 using FarPoint.Win.Spread;

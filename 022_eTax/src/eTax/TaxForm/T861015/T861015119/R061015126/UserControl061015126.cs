@@ -7,7 +7,6 @@ namespace eTax.TaxForm.T861015.T861015119.R061015126
     using FarPoint.Win.Spread.CellType;
     using System.Drawing;
     using System.Windows.Forms;
-    using xtraGridExt;
 
     public partial class UserControl061015126 : UserControlReturnBase
     {

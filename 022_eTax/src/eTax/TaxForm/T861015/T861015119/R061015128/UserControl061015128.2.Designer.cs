@@ -10,8 +10,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using eTax.TaxForm.T861015.T861015119.R061015128;
 using eTax.TaxForm.T861015.T861015119.R061015127;
-using eTax.Library.Business;
-using eTax.Library.Datasource;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015128
 {

@@ -2,15 +2,8 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using eTaxMessageBox = eTax.Library.eTaxMessageBox;
-using eTax.InterfaceForTaxForm;
-using eTax.TSSLCalc;
 using FarPoint.Win.Spread;
 using eTax.Controller;
-using eTax.Data.ProfessionalTax;
-using DealData = eTax.CodePool.Logic.DealData;
-using eTax.LogService;
-using eTax.Controller.Model;
 using DataTable = System.Data.DataTable;
 using FarPoint.Win.Spread.CellType;
 

@@ -1,18 +1,10 @@
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.IReturn;
-using eTax.Library.ITaxMain;
-using eTax.Library.ReportBase;
-using eTax.Library.DAL;
-using eTax.Library.TaxMain;
 using eTax.Data;
 using eTax.Controller;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using eTax.Library.CustomControl;
-using eTax.Library.CommonClass;
-using eTax.Library.SkinCommon;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015128
 {

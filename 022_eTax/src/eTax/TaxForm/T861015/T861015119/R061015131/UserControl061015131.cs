@@ -7,8 +7,8 @@ using eTax.Controller;
 using FarPoint.Win.Spread;
 using eTax.Data;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
-using eTax.Library.Exception;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015131
 {

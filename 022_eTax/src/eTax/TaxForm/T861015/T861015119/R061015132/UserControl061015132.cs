@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Library.UIControls;
 using eTax.Library;
 

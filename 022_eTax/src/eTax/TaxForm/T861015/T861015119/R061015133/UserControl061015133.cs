@@ -6,11 +6,12 @@ using eTax.Library;
 using eTax.Controller;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015133
 {
-    public partial class UserControl061015133 : eTax.Library.UserControlReturnBase
+    public partial class UserControl061015133 : eTax.TaxForm.UserControlReturnBase
     {
         private FarPoint.Win.Spread.FpSpread fpSpread1;
         private FarPoint.Win.Spread.SheetView fpSpread1_Sheet10;

@@ -1,10 +1,7 @@
-using eTax.TaxForm.T861015.T861015119.R061015134.Dao;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Data;
-using eTax.Entity;
-using eTax.Utility;
 using eTax.Library;
 using System.Drawing;
 using Excel = Microsoft.Office.Interop.Excel;

@@ -6,7 +6,7 @@ using FarPoint.Win.Spread.CellType;
 using eTax.Library;
 using eTax.Data.Report.Helper;
 using Microsoft.Office.Interop.Excel;
-using m=eTax.Data.Report.DOM.T061015;
+using m=eTax.Data.Report.DOM.IncomeTaxForms;
 
 
 namespace eTax.TaxForm.T861015.T861015119.R061015134

@@ -1,6 +1,5 @@
 using FarPoint.Win.Spread;
 using eTax.Controller;
-using eTax.Controller.Model;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015135
 {

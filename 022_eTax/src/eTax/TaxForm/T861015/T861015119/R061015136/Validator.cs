@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
 using eTax.Controller;
-using eTax.Controller.WinFormUI;
 using FarPoint.Win.Spread;
-using eTax.TaxForm.Common;
 using DevExpress.XtraEditors;
-using eTax.Manager;
-using eTax.Tool;
-using eTax.Controller.MessageBox;
-using eTax.Controller.Helper;
-using eTax.Controller.GridHelper;
-using eTax.Controller.ComboBoxHelper;
-using eTax.Controller.Model;
 using System.Collections.Generic;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015136

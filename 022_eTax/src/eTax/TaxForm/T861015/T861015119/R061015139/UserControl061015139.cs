@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using eTax.Library.UI.BasicUI;
-using eTax.Library.Tools;
 
-using eTax.Library.UI.CommonControl;
-using eTax.Controller.Common;
 using eTax.Data.Report.DOM.T061015;
+
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
-using eTax.Library.UI.BasicUI.Models;
-using eTax.Library.UIControls.UIControlBase;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015139

@@ -1,11 +1,7 @@
 using System.Collections.Generic;
-using eTax.Controller.Report.R061015140;
-using eTax.Controller.Basic;
-using eTax.Library.DBHelper;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Controller.Common.ControlHelper;
-using eTax.Library.UIControls.UIControlBase;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015140
 {

@@ -7,25 +7,12 @@ using DevExpress.XtraEditors;
 using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Data.InformationSource.ZD;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraGrid.Views.Layout;
-using eTax.Data.Report.Helper.T861015.T861015119;
-using eTax.Data.Report.DOM.T865603;
-using eTax.Data.Report.DOM.T865710;
-using eTax.Data.Report.Helper.T865710;
-using eTax.Data.Report.Helper.T865603;
-using eTax.Data.Report.Save;
-using eTax.Data.Base;
 using eTax.Data.Report.Helper;
 using DevExpress.XtraGrid.Views.Base;
-using eTax.Data.Report.Get;
-using eTax.Data.Register.SB.T061015119;
-using eTax.Data.Report.DOM.TJCSR01891;
-using eTax.Data.Report.Helper.TJCSR01891;
-using eTax.Data.Report.Save.TJCSR01891;
-using eTax.Data.Report.Get.TJCSR01891;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015119
 {

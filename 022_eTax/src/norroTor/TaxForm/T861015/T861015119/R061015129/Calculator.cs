@@ -16,7 +16,6 @@ namespace eTax.TaxForm.T861015.T861015119.R061015129
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
     using eTax.TaxForm;
-    using eTax.TaxForm.T861015.Common;
 
     /// <summary>
     /// 附报表计算器

@@ -19,7 +19,6 @@ namespace eTax.TaxForm.T861015.T861015119.R061015130
     using FarPoint.Win.Spread;
     using FarPoint.Win.Spread.CellType;
     using eTax.TaxForm;
-    using eTax.TaxForm.T861015.Common;
 
 
 

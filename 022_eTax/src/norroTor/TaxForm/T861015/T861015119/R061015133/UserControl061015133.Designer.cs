@@ -1,6 +1,3 @@
-using eTax.Library.Base;
-using eTax.Library.Common;
-using eTax.TaxForm.Common.Spreadsheet;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
