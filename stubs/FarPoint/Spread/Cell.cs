@@ -139,10 +139,10 @@ namespace FarPoint.Win.Spread
             set { Each(d => d.TextIndent = value); }
         }
 
-        public NumberFormatInfo ParseFormatInfo
+        public IFormatProvider ParseFormatInfo
         {
             get { return (NumberFormatInfo)Style(s => s.ParseFormatInfo); }
-            set { Each(d => d.ParseFormatInfo = value); }
+            set { Each(d => d.ParseFormatInfo = value == null ? null : NumberFormatInfo.GetInstance(value)); }
         }
 
         public string ParseFormatString

@@ -315,11 +315,11 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class qyndglywwlbg2016_G000000
+    public partial class qyndglywwlbg2016_G000000
     {
     }
 
-    public class qyndglywwlbg2016_G102000
+    public partial class qyndglywwlbg2016_G102000
     {
     }
 

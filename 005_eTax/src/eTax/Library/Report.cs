@@ -14,7 +14,7 @@ namespace eTax.Library
 		/// The name is looked up as a public instance field only; properties are not found. Returns
 		/// null if the field is not a string.
 		/// </summary>
-		public static string GetStringByName(object ob, string name)
+		public static string GetStringByName(this object ob, string name)
 		{
 			return ob.GetType().InvokeMember(name, 
                 System.Reflection.BindingFlags.GetField | 
@@ -45,7 +45,7 @@ namespace eTax.Library
                  System.Reflection.BindingFlags.Public, null, ob,
                  new object[] { });
         }
-		public static void SetStringByName(object ob, string name, string value)
+		public static void SetStringByName(this object ob, string name, string value)
 		{
             ob.GetType().InvokeMember(name,
                 System.Reflection.BindingFlags.SetField |
@@ -64,7 +64,7 @@ namespace eTax.Library
 		#endregion  属性访问
 		#region 格式转换
 
-        public static decimal Round(decimal value)
+        public static decimal Round(this decimal value)
         {
             return Math.Round(value, 2, MidpointRounding.AwayFromZero);
         }

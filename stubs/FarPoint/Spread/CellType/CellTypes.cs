@@ -15,7 +15,7 @@ namespace FarPoint.Win.Spread.CellType
         /// <summary>单元格显示的文本。</summary>
         internal virtual string Format(object value, Cell cell)
         {
-            return GeneralText(value, cell == null ? null : cell.ParseFormatString, cell == null ? null : cell.ParseFormatInfo);
+            return GeneralText(value, cell == null ? null : cell.ParseFormatString, cell == null ? null : cell.ParseFormatInfo as NumberFormatInfo);
         }
 
         /// <summary>编辑控件里的初始文本。</summary>
@@ -27,7 +27,7 @@ namespace FarPoint.Win.Spread.CellType
         /// <summary>把输入的文本变成值；不合格时返回 false。</summary>
         internal virtual bool TryParse(string text, Cell cell, out object value)
         {
-            value = ParseGeneral(text, cell == null ? null : cell.ParseFormatInfo);
+            value = ParseGeneral(text, cell == null ? null : cell.ParseFormatInfo as NumberFormatInfo);
             return true;
         }
 
@@ -114,7 +114,7 @@ namespace FarPoint.Win.Spread.CellType
 
         internal override bool TryParse(string text, Cell cell, out object value)
         {
-            value = ParseGeneral(text, (cell == null ? null : cell.ParseFormatInfo) ?? numberFormat);
+            value = ParseGeneral(text, (cell == null ? null : cell.ParseFormatInfo as NumberFormatInfo) ?? numberFormat);
             return true;
         }
     }

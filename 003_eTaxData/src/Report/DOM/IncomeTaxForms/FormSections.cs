@@ -23,83 +23,83 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
     {
     }
 
-    public class qyndglywwlbg2016_G100000
+    public partial class qyndglywwlbg2016_G100000
     {
     }
 
-    public class qyndglywwlbg2016_G101000
+    public partial class qyndglywwlbg2016_G101000
     {
     }
 
-    public class qyndglywwlbg2016_G103000
+    public partial class qyndglywwlbg2016_G103000
     {
     }
 
-    public class qyndglywwlbg2016_G104000
+    public partial class qyndglywwlbg2016_G104000
     {
     }
 
-    public class qyndglywwlbg2016_G105000
+    public partial class qyndglywwlbg2016_G105000
     {
     }
 
-    public class qyndglywwlbg2016_G106000
+    public partial class qyndglywwlbg2016_G106000
     {
     }
 
-    public class qyndglywwlbg2016_G107000
+    public partial class qyndglywwlbg2016_G107000
     {
     }
 
-    public class qyndglywwlbg2016_G108000
+    public partial class qyndglywwlbg2016_G108000
     {
     }
 
-    public class qyndglywwlbg2016_G109000
+    public partial class qyndglywwlbg2016_G109000
     {
     }
 
-    public class qyndglywwlbg2016_G110000
+    public partial class qyndglywwlbg2016_G110000
     {
     }
 
-    public class qyndglywwlbg2016_G111000
+    public partial class qyndglywwlbg2016_G111000
     {
     }
 
-    public class qyndglywwlbg2016_G112000hj
+    public partial class qyndglywwlbg2016_G112000hj
     {
     }
 
-    public class qyndglywwlbg2016_G113010
+    public partial class qyndglywwlbg2016_G113010
     {
     }
 
-    public class qyndglywwlbg2016_G113020
+    public partial class qyndglywwlbg2016_G113020
     {
     }
 
-    public class qyndglywwlbg2016_G114010
+    public partial class qyndglywwlbg2016_G114010
     {
     }
 
-    public class qyndglywwlbg2016_G114011
+    public partial class qyndglywwlbg2016_G114011
     {
     }
 
-    public class qyndglywwlbg2016_G114020
+    public partial class qyndglywwlbg2016_G114020
     {
     }
 
-    public class qyndglywwlbg2016_G114021
+    public partial class qyndglywwlbg2016_G114021
     {
     }
 
-    public class qyndglywwlbg2016_G114030
+    public partial class qyndglywwlbg2016_G114030
     {
     }
 
-    public class qyndglywwlbg2016_G114031
+    public partial class qyndglywwlbg2016_G114031
     {
     }
 

@@ -31,7 +31,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119 {
 			if (sender is HXZGSB01891Request) {
 				HXZGSB01891Request request = sender as HXZGSB01891Request;
 				if (request.qyndglywwlbgywbw == null) {
-					request.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+					request.qyndglywwlbgywbw = new RelatedPartyBusinessData();
 				}
 				request.SBSBbcTjqtxxVO = new SBSBbcTjqtxxVO();
 				// CreateSaveInfor is called once per field here, so each field comes from a

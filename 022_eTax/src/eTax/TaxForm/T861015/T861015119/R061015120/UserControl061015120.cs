@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using eTax.Library;
 using eTax.Data.Report.Helper;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
@@ -100,12 +101,12 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                 {
                     // The container is created on demand so the assignment at the end always has a
                     // parent.
-                    root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.T061015.qyndglywwlbgywbw();
+                    root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.IncomeTaxForms.RelatedPartyBusinessData();
                 }
 
-                eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G100000 g223 = new eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G100000();
+                eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G100000 g223 = new eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G100000();
 
-                g223.qtglxxForm = new eTax.Data.Report.DOM.T061015.qtglxxForm();
+                g223.qtglxxForm = new eTax.Data.Report.DOM.IncomeTaxForms.qtglxxForm();
                 g223.qtglxxForm.glzqtzje = eTax.Library.Report.ToDecimal(
                     eTax.Library.Report.ToString(this.GetSpreadValue(18, -1))).ToString("f2");
                 g223.qtglxxForm.qytzje = eTax.Library.Report.ToDecimal(
@@ -160,7 +161,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                         g223.qtglxxForm.gljyndtqzllxDm += "3";
                     else g223.qtglxxForm.gljyndtqzllxDm += ",3";
 
-                g223.gljyxxGrid = new List<eTax.Data.Report.DOM.T061015.gljyxxGridlbVO>();
+                g223.gljyxxGrid = new List<eTax.Data.Report.DOM.IncomeTaxForms.gljyxxGridlbVO>();
                 // The grid reads rows 1 to 15 at columns 1, 3, 4 and 6. Each column maps, in the
                 // same order, to the property names in columnName, so reordering either list swaps
                 // amounts between fields.
@@ -168,7 +169,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                 for (int i = 1; i < 16; i++)
                 {
                     int columnIndex = 0;
-                    eTax.Data.Report.DOM.T061015.gljyxxGridlbVO g261 = new eTax.Data.Report.DOM.T061015.gljyxxGridlbVO();
+                    eTax.Data.Report.DOM.IncomeTaxForms.gljyxxGridlbVO g261 = new eTax.Data.Report.DOM.IncomeTaxForms.gljyxxGridlbVO();
                     // The row number is stored 1-based, matching the spreadsheet row.
                     g261.ewbhxh = (i).ToString();
                     g261.ewbhmc = eTax.Library.Report.ToString(this.GetSpreadValue(i, 0));

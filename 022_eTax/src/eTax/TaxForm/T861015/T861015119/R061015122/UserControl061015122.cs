@@ -185,7 +185,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015122
             {
                 HXZGSB01891Request root = sender as HXZGSB01891Request;
                 // 建立数据对象
-                if (root.qyndglywwlbgywbw == null) root.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                if (root.qyndglywwlbgywbw == null) root.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 if (root.qyndglywwlbgywbw.qyndglywwlbg2016_G102000 == null)
                 {
                     root.qyndglywwlbgywbw.qyndglywwlbg2016_G102000 = new qyndglywwlbg2016_G102000();

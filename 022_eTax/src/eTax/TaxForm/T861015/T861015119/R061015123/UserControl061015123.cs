@@ -248,7 +248,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015123
                 // containers are created before the grid is replaced.
                 HXZGSB01891Request Root = sender as HXZGSB01891Request;
                 if (Root.qyndglywwlbgywbw == null)
-                    Root.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                    Root.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 if (Root.qyndglywwlbgywbw.qyndglywwlbg2016_G103000 == null)
                 {
                     Root.qyndglywwlbgywbw.qyndglywwlbg2016_G103000 = new qyndglywwlbg2016_G103000();

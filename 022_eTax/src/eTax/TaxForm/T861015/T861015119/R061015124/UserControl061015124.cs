@@ -259,10 +259,10 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
             {
                 eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
                 if (root.qyndglywwlbgywbw == null)
-                    root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.T061015.qyndglywwlbgywbw();
+                    root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.IncomeTaxForms.RelatedPartyBusinessData();
                 if (root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000 == null)
                 {
-                    root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000 = new eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G104000();
+                    root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000 = new eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G104000();
                 }
 
                 //共30行

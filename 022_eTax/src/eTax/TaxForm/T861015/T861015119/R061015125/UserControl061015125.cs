@@ -259,7 +259,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015125
             {
                 HXZGSB01891Request target = sender as HXZGSB01891Request;
                 if (target.qyndglywwlbgywbw == null)
-                    target.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                    target.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 if (target.qyndglywwlbgywbw.qyndglywwlbg2016_G105000 == null)
                 {
                     target.qyndglywwlbgywbw.qyndglywwlbg2016_G105000 = new qyndglywwlbg2016_G105000();

@@ -62,7 +62,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015131
             {
                 HXZGSB01891Request DS = sender as HXZGSB01891Request;
                 if (DS.qyndglywwlbgywbw == null)
-                    DS.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                    DS.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 // A new node replaces any earlier one, so each save rewrites all nine rows.
                 qyndglywwlbg2016_G111000 node = new qyndglywwlbg2016_G111000();
 

@@ -221,7 +221,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015132
                 // target.
                 if (r.qyndglywwlbgywbw == null)
                 {
-                    r.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                    r.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 }
 
                 // A fresh list replaces the stored one on every save, so deleted entries drop out

@@ -108,7 +108,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015133
                     #region 备注：1行1列
                     SetSpreadValue(21,0,Root.qyndglywwlbgywbw.qyndglywwlbg2016_G113010.bz);
                     #endregion
-                    List<eTax.Data.Report.DOM.T061015.ndgljycwzkGridlbVO> ndgljycwzkGrid
+                    List<eTax.Data.Report.DOM.IncomeTaxForms.ndgljycwzkGridlbVO> ndgljycwzkGrid
                         = Root.qyndglywwlbgywbw.qyndglywwlbg2016_G113010.ndgljycwzkGrid;
                     // Grid entry i goes to spread row i+1 and its fields fill columns 1 to 5, so
                     // the 20 entries written by Save land back on rows 1 to 20.
@@ -148,23 +148,23 @@ namespace eTax.TaxForm.T861015.T861015119.R061015133
                 // target.
                 if (reportData.qyndglywwlbgywbw == null)
                 {
-                    reportData.qyndglywwlbgywbw = new eTax.Data.Report.DOM.T061015.qyndglywwlbgywbw();
+                    reportData.qyndglywwlbgywbw = new eTax.Data.Report.DOM.IncomeTaxForms.RelatedPartyBusinessData();
                 }//企业年度关联业务往来表 对应的业务对象
 
                 if (reportData.qyndglywwlbgywbw.qyndglywwlbg2016_G113010 != null)
                 { 
-                    reportData.qyndglywwlbgywbw.qyndglywwlbg2016_G113010=new eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G113010();
+                    reportData.qyndglywwlbgywbw.qyndglywwlbg2016_G113010=new eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G113010();
                 }
-                eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G113010 qyndglywwlbg2016_G113010 = new eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G113010();
+                eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G113010 qyndglywwlbg2016_G113010 = new eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G113010();
                 #region 保存
                 #region loop保存数据START
-                qyndglywwlbg2016_G113010.ndgljycwzkGrid = new List<eTax.Data.Report.DOM.T061015.ndgljycwzkGridlbVO>();
+                qyndglywwlbg2016_G113010.ndgljycwzkGrid = new List<eTax.Data.Report.DOM.IncomeTaxForms.ndgljycwzkGridlbVO>();
                 // Array index equals the spread row, so only entries 1 to 20 are filled and added,
                 // in row order; the grid therefore always holds 20 entries.
-                eTax.Data.Report.DOM.T061015.ndgljycwzkGridlbVO[] ndgljycwzkGridlbVOs = new eTax.Data.Report.DOM.T061015.ndgljycwzkGridlbVO[30];
+                eTax.Data.Report.DOM.IncomeTaxForms.ndgljycwzkGridlbVO[] ndgljycwzkGridlbVOs = new eTax.Data.Report.DOM.IncomeTaxForms.ndgljycwzkGridlbVO[30];
                 for (int i = 0; i < 30; i++)
                 {
-                    ndgljycwzkGridlbVOs[i] = new eTax.Data.Report.DOM.T061015.ndgljycwzkGridlbVO();
+                    ndgljycwzkGridlbVOs[i] = new eTax.Data.Report.DOM.IncomeTaxForms.ndgljycwzkGridlbVO();
                 }
                 for (int i = 1; i <= 20; i++)
                 {

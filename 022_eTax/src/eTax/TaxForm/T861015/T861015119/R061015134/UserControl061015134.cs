@@ -125,7 +125,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015134
                 m::HXZGSB01891Request data = sender as m::HXZGSB01891Request;
                 if (data.qyndglywwlbgywbw == null)
                 {
-                    data.qyndglywwlbgywbw = new m::qyndglywwlbgywbw();
+                    data.qyndglywwlbgywbw = new m::RelatedPartyBusinessData();
                 }
                 if (data.qyndglywwlbgywbw.qyndglywwlbg2016_G113020 != null)
                 {

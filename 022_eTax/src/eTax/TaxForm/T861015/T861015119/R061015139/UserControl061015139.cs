@@ -64,7 +64,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015139
                 HXZGSB01891Request parent = sender as HXZGSB01891Request;
                 if (parent.qyndglywwlbgywbw == null)
                 {
-                    parent.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                    parent.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 }
                 if (parent.qyndglywwlbgywbw.qyndglywwlbg2016_G114030 != null)
                 {
