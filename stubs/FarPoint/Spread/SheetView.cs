@@ -366,8 +366,21 @@ namespace FarPoint.Win.Spread
             }
             catch (FormatException)
             {
-                e = new ConstExpr(CalcError.Name);
+                e = null;
             }
+            // 表单在 A1 样式下设置了 R1C1 写法的公式（如 RC[-4]+RC[-3]）时按 R1C1 解析
+            if (e == null && ReferenceStyle == ReferenceStyle.A1)
+            {
+                try
+                {
+                    e = FormulaParser.Parse(formula, true);
+                }
+                catch (FormatException)
+                {
+                }
+            }
+            if (e == null)
+                e = new ConstExpr(CalcError.Name);
             calc.Set(row, col, e);
             foreach (FormulaCell f in calc.Recalc(row, col, true)) RaiseChanged(f.Row, f.Col);
             Repaint();
