@@ -5,7 +5,7 @@ namespace eTax.Data.Report.Helper
     /// <summary>
     /// 报表导出 Excel 时写入模板工作表的帮助方法
     /// </summary>
-    public static class Export_Excel
+    public static partial class Export_Excel
     {
         /// <summary>
         /// 按名称取模板中的工作表；没有该表时为 null
