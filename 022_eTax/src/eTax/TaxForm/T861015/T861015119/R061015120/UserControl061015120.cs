@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using eTax.Library;
 using eTax.Data.Report.Helper;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
@@ -83,29 +84,29 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
 
         }
         #endregion
-        private eTax.Data.Report.DOM.T061015.HXZGSB01891Request Root
+        private eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request Root
         {
             // This is null when ReportData is not an HXZGSB01891Request, so callers check it
             // first.
-            get { return base.helper.ReportData as eTax.Data.Report.DOM.T061015.HXZGSB01891Request; }
+            get { return base.helper.ReportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request; }
         }
 
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is saved.
-            if (sender is eTax.Data.Report.DOM.T061015.HXZGSB01891Request)
+            if (sender is eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request)
             {
-                eTax.Data.Report.DOM.T061015.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+                eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request root = sender as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
                 if (root.qyndglywwlbgywbw == null)
                 {
                     // The container is created on demand so the assignment at the end always has a
                     // parent.
-                    root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.T061015.qyndglywwlbgywbw();
+                    root.qyndglywwlbgywbw = new eTax.Data.Report.DOM.IncomeTaxForms.RelatedPartyBusinessData();
                 }
 
-                eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G100000 g223 = new eTax.Data.Report.DOM.T061015.qyndglywwlbg2016_G100000();
+                eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G100000 g223 = new eTax.Data.Report.DOM.IncomeTaxForms.qyndglywwlbg2016_G100000();
 
-                g223.qtglxxForm = new eTax.Data.Report.DOM.T061015.qtglxxForm();
+                g223.qtglxxForm = new eTax.Data.Report.DOM.IncomeTaxForms.qtglxxForm();
                 g223.qtglxxForm.glzqtzje = eTax.Library.Report.ToDecimal(
                     eTax.Library.Report.ToString(this.GetSpreadValue(18, -1))).ToString("f2");
                 g223.qtglxxForm.qytzje = eTax.Library.Report.ToDecimal(
@@ -160,7 +161,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                         g223.qtglxxForm.gljyndtqzllxDm += "3";
                     else g223.qtglxxForm.gljyndtqzllxDm += ",3";
 
-                g223.gljyxxGrid = new List<eTax.Data.Report.DOM.T061015.gljyxxGridlbVO>();
+                g223.gljyxxGrid = new List<eTax.Data.Report.DOM.IncomeTaxForms.gljyxxGridlbVO>();
                 // The grid reads rows 1 to 15 at columns 1, 3, 4 and 6. Each column maps, in the
                 // same order, to the property names in columnName, so reordering either list swaps
                 // amounts between fields.
@@ -168,7 +169,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                 for (int i = 1; i < 16; i++)
                 {
                     int columnIndex = 0;
-                    eTax.Data.Report.DOM.T061015.gljyxxGridlbVO g261 = new eTax.Data.Report.DOM.T061015.gljyxxGridlbVO();
+                    eTax.Data.Report.DOM.IncomeTaxForms.gljyxxGridlbVO g261 = new eTax.Data.Report.DOM.IncomeTaxForms.gljyxxGridlbVO();
                     // The row number is stored 1-based, matching the spreadsheet row.
                     g261.ewbhxh = (i).ToString();
                     g261.ewbhmc = eTax.Library.Report.ToString(this.GetSpreadValue(i, 0));
@@ -248,7 +249,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
         public override bool Save2Excel(Microsoft.Office.Interop.Excel.Workbook workbook, object reportData)
         {
             Microsoft.Office.Interop.Excel.Worksheet sheet = eTax.Data.Report.Helper.Export_Excel.GetSheet("G100000中华人民共和国企业年度关联业务往来汇总表", workbook);
-            eTax.Data.Report.DOM.T061015.HXZGSB01891Request rd = reportData as eTax.Data.Report.DOM.T061015.HXZGSB01891Request;
+            eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request rd = reportData as eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB01891Request;
             // Nothing is written unless the sheet exists and at least one of the form or the grid
             // is present. Otherwise the method returns false.
             if (sheet != null && rd != null && rd.qyndglywwlbgywbw != null && rd.qyndglywwlbgywbw.qyndglywwlbg2016_G100000 != null &&

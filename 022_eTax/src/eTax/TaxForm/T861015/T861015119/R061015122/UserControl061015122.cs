@@ -4,17 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using eTax.Library;
-using eTax.Library.Common;
 using eTax.Library.UIControls;
 
-using eTax.Data.System;
 using eTax.Data.Report;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T861015;
-using eTax.Data.Report.Persistence;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Data.Report.Helper.T861015.T861015119;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 using eTax.Controller;
 
@@ -188,7 +185,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015122
             {
                 HXZGSB01891Request root = sender as HXZGSB01891Request;
                 // 建立数据对象
-                if (root.qyndglywwlbgywbw == null) root.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                if (root.qyndglywwlbgywbw == null) root.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 if (root.qyndglywwlbgywbw.qyndglywwlbg2016_G102000 == null)
                 {
                     root.qyndglywwlbgywbw.qyndglywwlbg2016_G102000 = new qyndglywwlbg2016_G102000();

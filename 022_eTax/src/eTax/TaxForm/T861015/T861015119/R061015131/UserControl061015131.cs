@@ -7,8 +7,8 @@ using eTax.Controller;
 using FarPoint.Win.Spread;
 using eTax.Data;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
-using eTax.Library.Exception;
 
 namespace eTax.TaxForm.T861015.T861015119.R061015131
 {
@@ -62,7 +62,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015131
             {
                 HXZGSB01891Request DS = sender as HXZGSB01891Request;
                 if (DS.qyndglywwlbgywbw == null)
-                    DS.qyndglywwlbgywbw = new qyndglywwlbgywbw();
+                    DS.qyndglywwlbgywbw = new RelatedPartyBusinessData();
                 // A new node replaces any earlier one, so each save rewrites all nine rows.
                 qyndglywwlbg2016_G111000 node = new qyndglywwlbg2016_G111000();
 
