@@ -35,5 +35,8 @@ namespace eTax.Data.Protocol
         一般企业退役士兵信息,
         QYTYSBCJ,
         Client,
+        GtzxqtcjRyxx,
+        ZdqtryCjxx,
+        TysbCjxx,
     }
 }

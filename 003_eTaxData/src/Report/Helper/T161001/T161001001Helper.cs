@@ -20,6 +20,11 @@ namespace eTax.Data.Report.Helper.T161001
     public class T161001001Helper : ReportHelper
     {
         /// <summary>
+        /// 创业重点群体人员采集信息（消费税附加税费表的减免核对用）
+        /// </summary>
+        public eTax.Data.Register.SB.T061001005.GtzdqtdjbVO Original_gtzdqtdjb2024;
+
+        /// <summary>
         /// MaxValue is the start value, so the first real date compared against it always replaces
         /// it.
         /// </summary>

@@ -17,6 +17,8 @@ using eTax.Controller.BusinessLogic;
 using eTax.Data.Register.SB.T061001005;
 using System.Xml;
 using System.Diagnostics;
+using Form = System.Windows.Forms.Form;
+using QueryXFSCPYCX = eTax.Controller.Action.QueryConsumptionTaxCompanies;
 
 namespace eTax.TaxForm.T061013.T061013047
 {

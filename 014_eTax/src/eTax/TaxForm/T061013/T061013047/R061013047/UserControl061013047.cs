@@ -27,6 +27,7 @@ using eTax.Data.Report.Helper.T161001;
 using eTax.Library.UIControls;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB;
+using SBSbxxJhVO = eTax.Data.Register.SB.SbxxPlanItem;
 
 namespace eTax.TaxForm.T061013.T061013047.R061013047 {
     public class UserControl061013047 : UserControlReturnBase {

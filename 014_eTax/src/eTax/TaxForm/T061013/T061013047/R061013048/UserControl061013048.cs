@@ -33,6 +33,8 @@ using eTax.Data.Report.DOM.T161001;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid;
 using DevExpress.Data.Utils;
+using xfsfjssb = eTax.Data.Report.DOM.VatReturnForms.SmallScaleDeclaration;
+using fjsxxGridlb = eTax.Data.Report.DOM.VatReturnForms.SmallScaleGridRow;
 
 namespace eTax.TaxForm.T061013.T061013047.R061013048
 {
