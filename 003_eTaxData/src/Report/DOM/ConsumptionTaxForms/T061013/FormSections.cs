@@ -55,10 +55,11 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
     /// </summary>
     public class xfssbxxGridlbVO
     {
-        public string ewbhxh;
         public string zspmDm;
+        /// <summary>定额税率、比例税率</summary>
+        public string desl;
+        public string blsl;
         public string jldwmc;
-        public string sl1;
         public string xssl;
         public string xse;
         public string ynse;
