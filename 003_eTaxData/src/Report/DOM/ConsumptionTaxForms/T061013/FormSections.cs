@@ -47,7 +47,8 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
         [XmlArray("xfssbxxGrid"), XmlArrayItem("xfssbxxGridlb")]
         public xfssbxxGridlbVO[] xfssbxxGrid;
         public sbsjxxForm sbsjxxForm;
-        public slxxForm slxxForm;
+        /// <summary>受理信息</summary>
+        public eTax.Data.Report.DOM.T061001.slxxForm slxxForm;
     }
 
     /// <summary>
@@ -99,13 +100,6 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
         public string bnljybtsejyfj;
         public string bqybtsedfjyfj;
         public string bnljybtsedfjyfj;
-    }
-
-    /// <summary>
-    /// 受理信息
-    /// </summary>
-    public class slxxForm
-    {
     }
 
     /// <summary>

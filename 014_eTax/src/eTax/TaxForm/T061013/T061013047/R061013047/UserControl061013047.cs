@@ -28,6 +28,7 @@ using eTax.Library.UIControls;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB;
 using SBSbxxJhVO = eTax.Data.Register.SB.SbxxPlanItem;
+using slxxForm = eTax.Data.Report.DOM.T061001.slxxForm;
 
 namespace eTax.TaxForm.T061013.T061013047.R061013047 {
     public class UserControl061013047 : UserControlReturnBase {
