@@ -17,12 +17,6 @@ namespace eTax.Data.Protocol
 
         [XmlElement("CJLX")]
         public string QueryType;
-
-        [XmlIgnore]
-        public string DJXH { get { return RegistrationId; } set { RegistrationId = value; } }
-
-        [XmlIgnore]
-        public string CJLX { get { return QueryType; } set { QueryType = value; } }
         public override string ServiceName { get { return "WSBS.TY.GT3COMMONQUERY"; } }
         protected override bool StandardNameSpace { get { return false; } }
 

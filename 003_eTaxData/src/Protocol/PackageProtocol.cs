@@ -35,8 +35,5 @@ namespace eTax.Data.Protocol
         一般企业退役士兵信息,
         QYTYSBCJ,
         Client,
-        GtzxqtcjRyxx,
-        ZdqtryCjxx,
-        TysbCjxx,
     }
 }

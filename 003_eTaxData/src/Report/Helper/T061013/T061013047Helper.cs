@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.RD;
 using eTax.Data.Register.SB.T061013047;
@@ -22,7 +21,6 @@ namespace eTax.Data.Report.Helper.T061013
 
         public T061013047Helper()
         {
-            Returns = new NameValueCollection();
             Returns.Add("061013047", "消费税及附加税（费）申报表");
             Returns.Add("061013048", "消费税附加税（费）计算表");
         }

@@ -139,8 +139,8 @@ namespace eTax.TaxForm.T061013.T061013047
 						queryGtzdqtdjb.OnGetXml += new eTax.Data.GetXmlReponseDelegate(queryGtzdqtdjb_OnGetXml);
 						List<eTax.Data.taxDoc> docQueryGtzdqtdjb = new List<eTax.Data.taxDoc>();
 						eTax.Data.Protocol.GT3CommonQueryRequest docGtzdqtRy = new eTax.Data.Protocol.GT3CommonQueryRequest();
-						docGtzdqtRy.DJXH = base.Helper.CurrentAccount.RegistedID;
-						docGtzdqtRy.CJLX = eTax.Data.Protocol.CJLXEnum.GtzxqtcjRyxx.ToString("G");
+						docGtzdqtRy.RegistrationId = base.Helper.CurrentAccount.RegistedID;
+						docGtzdqtRy.QueryType = eTax.Data.Protocol.CJLXEnum.IndividualOtherRegistration.ToString("G");
 						docQueryGtzdqtdjb.Add(docGtzdqtRy);
 						queryGtzdqtdjb.DoAction(docQueryGtzdqtdjb);
 					}
@@ -152,8 +152,8 @@ namespace eTax.TaxForm.T061013.T061013047
 						queryZdqtry2024.OnGetXml += new eTax.Data.GetXmlReponseDelegate(queryZdqtry2024_OnGetXml);
 						List<eTax.Data.taxDoc> docQueryZdqtry2024 = new List<eTax.Data.taxDoc>();
 						eTax.Data.Protocol.GT3CommonQueryRequest docZdqtry = new eTax.Data.Protocol.GT3CommonQueryRequest();
-						docZdqtry.DJXH = base.Helper.CurrentAccount.RegistedID;
-						docZdqtry.CJLX = eTax.Data.Protocol.CJLXEnum.ZdqtryCjxx.ToString("G");
+						docZdqtry.RegistrationId = base.Helper.CurrentAccount.RegistedID;
+						docZdqtry.QueryType = eTax.Data.Protocol.CJLXEnum.OtherTaxExemptionCollection2024.ToString("G");
 						docQueryZdqtry2024.Add(docZdqtry);
 						queryZdqtry2024.DoAction(docQueryZdqtry2024);
 						// The request list is reused, but a new QueryBase is built so the veteran
@@ -164,8 +164,8 @@ namespace eTax.TaxForm.T061013.T061013047
 						queryZdqtry2024.SaveResponseXml = false;
 						queryZdqtry2024.OnGetXml += new eTax.Data.GetXmlReponseDelegate(queryTysb2024_OnGetXml);
 						docZdqtry = new eTax.Data.Protocol.GT3CommonQueryRequest();
-						docZdqtry.DJXH = base.Helper.CurrentAccount.RegistedID;
-						docZdqtry.CJLX = eTax.Data.Protocol.CJLXEnum.TysbCjxx.ToString("G");
+						docZdqtry.RegistrationId = base.Helper.CurrentAccount.RegistedID;
+						docZdqtry.QueryType = eTax.Data.Protocol.CJLXEnum.TaxExemptionReport2024.ToString("G");
 						docQueryZdqtry2024.Add(docZdqtry);
 						queryZdqtry2024.DoAction(docQueryZdqtry2024);
 					}
