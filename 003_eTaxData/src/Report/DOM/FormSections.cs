@@ -194,8 +194,16 @@ namespace eTax.Data.Report.DOM
     {
     }
 
+    /// <summary>
+    /// 居民企业参股外国企业信息报告表（每个外国企业一项）
+    /// </summary>
     public class jmqyjwtzxxbgbVo
     {
+        public string qymc, qynsrsbh, wgqymc, wgqyzwmc, wgqysbh, zcdgj, ssjmsfszgj, scqdgqsj, zyywhd, qtywhd;
+        public string hylbDm, sfssgs, zjcgbl, jjcgbl, bgrsjtze, gyrs, wgqyszcj, srze, gxsr, lxsr;
+        public string txqsyfsr, lrze, sjyjnsdse, zcze, cqgqtz, wxzc, syzqyhj, wfplr, skwgqygctj;
+        public string gdmc1, gdnsrsbh1, cgbl1, gdmc2, gdnsrsbh2, cgbl2, gdmc3, gdnsrsbh3, cgbl3, gdmc4, gdnsrsbh4, cgbl4;
+        public string bgr, bgrq1, slr, slswjgmc, lxdh, slrq;
     }
 
     public class jmqyzcgqhztsxswclsbbFormVO

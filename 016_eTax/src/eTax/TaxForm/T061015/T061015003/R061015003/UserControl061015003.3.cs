@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using eTax.Data.Report.DOM.T061015;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
-using eTax.Data.Register.SB.T061015.T061015003;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Controller.WSForm.Model;
-using eTax.TaxForm.T061008;
 using eTax.Data.Report;
 
 namespace eTax.TaxForm.T061015.T061015003.R061015003

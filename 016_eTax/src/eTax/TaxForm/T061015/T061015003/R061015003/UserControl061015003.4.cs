@@ -8,7 +8,6 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
     using DevExpress.XtraRichEdit;
     using eTax.Data;
     using eTax.Data.Protocol.Register;
-    using eTax.Data.Register.SB.T061015.T061015003;
     using eTax.Data.Report;
     using eTax.Data.Report.DOM;
     using eTax.Data.Report.DOM.T061015;
@@ -18,7 +17,6 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
     using eTax.Data.Report.Helper.T161001;
     using eTax.Library;
     using eTax.Library.UIControls;
-    using eTax.TaxForm.T061015.T061015003.R061015086;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using eTax.Library;
-using eTax.Library.Components;
 using eTax.Library.UIControls;
-using eTax.TaxForm.Controller;
 
 namespace eTax.TaxForm.T061015.T061015003.R061015003
 {

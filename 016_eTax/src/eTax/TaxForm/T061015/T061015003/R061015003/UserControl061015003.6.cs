@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using eTax.Library.Report;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.T061015;
 using DevExpress.XtraPrinting.Preview;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using eTax.Library;
-using eTax.Library.Function;
-using eTax.Library.Function.Configs;
-using eTax.Library.ReportXML;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -16,16 +13,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using eTax.Controller;
-using eTax.Data.Function;
-using eTax.Data.Function.Configs;
-using eTax.Data.Report.ReportHelper;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Register.SB.T061015;
-using eTax.Data.Base.Db;
-using eTax.Data.Base.DbHelper;
-using eTax.Data.Base.Model;
-using eTax.Data.Base.VO;
-using eTax.Data.Base.IDAO.ExecutorDAO;
 
 namespace eTax.TaxForm.T061015.T061015003.R061015003
 {

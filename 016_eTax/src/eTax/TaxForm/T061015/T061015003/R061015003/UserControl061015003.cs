@@ -7,14 +7,13 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Library;
-using eTax.Library.Resources;
 using eTax.Data.Report.Helper.T161001;
 using System.Reflection;
 using System.Xml;
-using eTax.Data.Register.SB.T061015.T061015003;
 using eTax.TaxForm.T061015.T061015003.R061015084;
 
 namespace eTax.TaxForm.T061015.T061015003.R061015003

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using eTax.Data.Register.SB.T061015.T061015003;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using System.Linq;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper.T161001;
-using eTax.Data.Report.Helper.T161002;
 using System.Xml.Serialization;
 using eTax.Library;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using eTax.Library;
-using eTax.Library.DataModel;
 using eTax.Library.UIControls;
 using eTax.TaxForm.T061015.T061015003.R061015083;
 using eTax.Data.DbDataModel;

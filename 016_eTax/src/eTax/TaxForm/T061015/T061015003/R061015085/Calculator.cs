@@ -1,4 +1,3 @@
-using eTax.Data.Model;
 using Excel = Microsoft.Office.Interop.Excel;
 using eTax.Data.Report;
 using eTax.Library;

@@ -6,7 +6,6 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T001010._4._4.R001010007;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 #endregion

@@ -1,12 +1,5 @@
 using System.Collections.Generic;
-using eTax.Library.FileHelper;
-using eTax.Library.Report;
-using eTax.Library.XmlLib;
-using eTax.Library.Dictionary;
-using eTax.Library.FormDefine;
-using eTax.Library.Database.Helper;
 using eTax.Library;
-using eTax.Library.ValidationHelper;
 
 
 namespace eTax.TaxForm.T061015.T061015003.R061015101

@@ -1,10 +1,8 @@
 using System;
-using eTax.TaxForm.T061015.R061015087;
 using eTax.Library;
 using DevExpress.XtraGrid.Views.Base;
 using System.Linq;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.Helper.T042001;
 using System.Xml.Serialization;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.Helper.T061015;

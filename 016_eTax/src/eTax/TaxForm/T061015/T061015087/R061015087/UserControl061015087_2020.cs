@@ -4,13 +4,11 @@ using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.MessageDispatch;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.ZS;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061015;
 using eTax.Data.Report.DOM.T161001;
-using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
@@ -21,6 +19,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using eTax.Data.Report.DOM.IncomeTaxForms;
+using eTax.TaxForm.T061015.T061015003;
 
 namespace eTax.TaxForm.T061015.T061015087.R061015087
 {

@@ -4,10 +4,9 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data;
 using eTax.Library.UIControls;
-using eTax.TaxForm.FormRules;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Library.Common;
-using eTax.Data.Report.DOM.T961015;
+using eTax.Data.Report.DOM;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 
 namespace eTax.TaxForm.T061015.T061015087.R061015168 {

@@ -2,12 +2,12 @@ using eTax.Data;
 using eTax.Data.Project;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Data.Report.DOM.T961015;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 
 namespace eTax.TaxForm.T061015.T061015087.R061015168
 {
@@ -140,11 +140,11 @@ namespace eTax.TaxForm.T061015.T061015087.R061015168
         }
 
 
-        private HXZGSB10071Request Root
+        private HXZGSB10109Request Root
         {
             get
             {
-                return this.helper.ReportData as HXZGSB10071Request;
+                return this.helper.ReportData as HXZGSB10109Request;
             }
         }
 

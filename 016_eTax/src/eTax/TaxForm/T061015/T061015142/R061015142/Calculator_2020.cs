@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper.T061015;
-using eTax.Data.Global;
-using eTax.Data.Report.Model.T061015;
 
 namespace eTax.TaxForm.T061015.T061015142.R061015142
 {

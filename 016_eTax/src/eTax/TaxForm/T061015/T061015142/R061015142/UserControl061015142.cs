@@ -9,11 +9,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using eTax.Controller;
 using eTax.Data;
-using eTax.TaxForm.DeclareForm;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors;
 using eTax.Library;
-using eTax.Library.Business.Query;
 
 #endregion
 

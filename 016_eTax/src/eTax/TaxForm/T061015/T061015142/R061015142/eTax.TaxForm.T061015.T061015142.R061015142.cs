@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Library;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061015.T061015142;
 using eTax.Data.Report.Helper.T061015;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
