@@ -42,6 +42,12 @@ namespace eTax.Data.Register.SB.Form961015Year2020 {
         /// </summary>
         public TaxBasedIncomeOtherVO sbQysdsczzsyjdsbqtxxVO;
 
+        /// <summary>
+        /// 跨省市收入分配比例
+        /// </summary>
+        [XmlArray("sbKssssrfpblGrid"), XmlArrayItem("sbKssssrfpblGridlb")]
+        public List<eTax.Data.Register.SB.Form961015Year2021.RegionalAllocationStatusVO> sbKssssrfpblGridlb;
+
         #endregion
     }
 }

@@ -5,4 +5,11 @@ namespace eTax.Data.Report.DOM.T061015
     public class qysdsczzsyjdsbywbw
     {
     }
+
+    /// <summary>
+    /// 申报表信息（A200000 业务报文的 bdxxFormVO）
+    /// </summary>
+    public class bdxxFormVO : eTax.Data.Report.DOM.IncomeTaxForms.ReportDetailForm
+    {
+    }
 }

@@ -14,6 +14,16 @@ namespace eTax.Data.Report.Helper.T061015
         /// </summary>
         public string whichJg()
         {
+            return WhichJg(this);
+        }
+
+        /// <summary>
+        /// 按汇总纳税企业备案信息判断纳税人类型（本族各预缴表共用）
+        /// </summary>
+        internal static string WhichJg(ReportHelper helper)
+        {
+            Account.Account CurrentAccount = helper.CurrentAccount;
+            DateTime EndDate = helper.EndDate;
             HXZGDJ00398Response cx398 = CurrentAccount.GetRegistrationDataTableData(typeof(HXZGDJ00398Response)) as HXZGDJ00398Response;
             if (cx398 != null && cx398.cxhznsqyxxbabGridlb != null)
             {

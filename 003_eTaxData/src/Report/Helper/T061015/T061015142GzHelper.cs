@@ -1,3 +1,4 @@
+using System;
 using eTax.Data.Protocol.Register;
 
 namespace eTax.Data.Report.Helper.T061015
@@ -11,6 +12,11 @@ namespace eTax.Data.Report.Helper.T061015
         /// 更正查询返回的申报信息，其中的 sbuuid 即被更正的申报
         /// </summary>
         public TaxpayerInfoData sbNsrxxJhVO;
+
+        public override Type ReportDataType
+        {
+            get { return typeof(eTax.Data.Report.DOM.T061015.T061015142_2020.HXZGSB10116Request); }
+        }
 
         public override string GetSBUUID
         {

@@ -265,7 +265,7 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
             decimal hjyjje = 0.0m;
             if (QYSDSHelper.Root10119 != null && QYSDSHelper.Root10119.yjxxGridlb != null)
             {
-                foreach (eTax.Data.Register.SB.SBYjxxJhVO item in QYSDSHelper.Root10119.yjxxGridlb)
+                foreach (eTax.Data.Register.SB.YjxxPlanItem item in QYSDSHelper.Root10119.yjxxGridlb)
                 {
                     if (item.sksxDm == "0209")
                     {
