@@ -19,8 +19,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.DOM.IncomeTaxForms;
-using eTax.TaxForm.T061015.T061015003;
 
 namespace eTax.TaxForm.T061015.T061015087.R061015087
 {

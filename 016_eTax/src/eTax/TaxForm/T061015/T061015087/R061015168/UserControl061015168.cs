@@ -6,6 +6,7 @@ using eTax.Data;
 using eTax.Library.UIControls;
 using eTax.Data.Report.DOM.T061015;
 using eTax.Data.Report.DOM;
+using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.DOM.IncomeTaxForms;
 
 

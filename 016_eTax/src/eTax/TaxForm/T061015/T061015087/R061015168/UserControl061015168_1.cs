@@ -7,6 +7,7 @@ using System;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.DOM.IncomeTaxForms;
 
 namespace eTax.TaxForm.T061015.T061015087.R061015168
