@@ -44,7 +44,7 @@ namespace eTax.TaxForm
                 return;
             string path = Path.Combine(Path.Combine(Application.StartupPath, "RAC"), Helper.GetAssemblyName(string.Empty));
             Assembly assembly = Assembly.LoadFile(path);
-            report = assembly.CreateInstance("eTax.TaxForm.T" + Helper.ProjectID + ".T" + Helper.ID + ".UserControlReportT" + Helper.ID) as UserControlReportBase;
+            report = assembly.CreateInstance(ReportList.ClassName("eTax.TaxForm.T" + Helper.ProjectID + ".T" + Helper.ID + ".UserControlReportT" + Helper.ID)) as UserControlReportBase;
             if (report == null)
                 return;
             ReportFactory.InitializeReport(report, Helper, assembly);

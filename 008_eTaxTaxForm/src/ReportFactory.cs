@@ -74,7 +74,7 @@ namespace eTax.TaxForm
             string path = Path.Combine(assemblyPath, helper.GetAssemblyName(string.Empty));
 
             Assembly assembly = Assembly.LoadFile(path);
-            UserControlReportBase report = assembly.CreateInstance("eTax.TaxForm.T" + projectID + ".T" + helper.ID + ".UserControlReport" + "T" + helper.ID)
+            UserControlReportBase report = assembly.CreateInstance(ReportList.ClassName("eTax.TaxForm.T" + projectID + ".T" + helper.ID + ".UserControlReport" + "T" + helper.ID))
                 as UserControlReportBase;
             if (report == null)
                 report = new UserControlReportBase();
@@ -216,7 +216,7 @@ namespace eTax.TaxForm
             helper.AssemblyVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(assembly.Location).FileVersion;
             report.Helper = helper;
 
-            string mediatorClassName = "eTax.TaxForm.T" + helper.ProjectID + ".T" + helper.ID + "." + helper.MediatorName;
+            string mediatorClassName = ReportList.ClassName("eTax.TaxForm.T" + helper.ProjectID + ".T" + helper.ID + "." + helper.MediatorName);
 
             if (helper.ID == "061001005" && ProjectInstance.Instance.Now.CompareTo(new DateTime(2019, 5, 1)) < 0)
                 mediatorClassName += "_201904";
@@ -404,7 +404,7 @@ namespace eTax.TaxForm
 
             Assembly assembly = Assembly.LoadFile(path);
 
-            string calculatorClassName = "eTax.TaxForm.T" + projectID + ".T" + reportID + ".R" + returnID + ".Calculator";
+            string calculatorClassName = ReportList.ClassName("eTax.TaxForm.T" + projectID + ".T" + reportID + ".R" + returnID + ".Calculator");
 
             if ((returnID == "061001006" || returnID == "061001009") && ProjectInstance.Instance.Now.CompareTo(new DateTime(2019, 5, 1)) < 0)
                 calculatorClassName += "_201904";
@@ -455,7 +455,7 @@ namespace eTax.TaxForm
             else
                 returnControl.Calculator = new ReturnCalculatorBase();
 
-            string validatorClassName = "eTax.TaxForm.T" + projectID + ".T" + reportID + ".R" + returnID + ".Validator";
+            string validatorClassName = ReportList.ClassName("eTax.TaxForm.T" + projectID + ".T" + reportID + ".R" + returnID + ".Validator");
 
             if (returnID == "061001007" && ProjectInstance.Instance.Now.CompareTo(new DateTime(2019, 5, 1)) < 0)
                 validatorClassName += "_201904";

@@ -646,7 +646,7 @@ namespace eTax.TaxForm
                     {
                         if (((IList)childHelper.Returns.AllKeys).Contains(ID))
                         {
-                            string typeName = "eTax.TaxForm.T" + childHelper.ProjectID + ".T" + childHelper.ID + "." + childHelper.MediatorName;
+                            string typeName = ReportList.ClassName("eTax.TaxForm.T" + childHelper.ProjectID + ".T" + childHelper.ID + "." + childHelper.MediatorName);
                             string assemblyPath = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "RAC"), childHelper.GetAssemblyName(string.Empty));
                             System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFile(assemblyPath);
                             if (assembly.GetType(typeName) != null)

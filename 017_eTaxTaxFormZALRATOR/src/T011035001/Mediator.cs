@@ -16,8 +16,6 @@ using eTax.Library.UIControls;
 using eTax.Data.Account;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Report.Helper;
-using eTax.Library.Declare;
-using eTax.Data.Declare;
 
 namespace eTax.TaxForm.ZALRATOR.T011035001
 {

@@ -6,7 +6,6 @@ using eTax.Controller.Action;
 using eTax.Library.UIControls;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
-using eTax.Library.Declare;
 
 namespace eTax.TaxForm.ZALRATOR.T011035001
 {

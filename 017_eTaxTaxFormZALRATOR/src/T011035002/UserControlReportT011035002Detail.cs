@@ -1,7 +1,6 @@
 namespace eTax.TaxForm.ZALRATOR.T011035002
 {
     using eTax.Data.Report.Helper.ZALRATOR;
-    using eTax.TaxForm.UI;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -1,8 +1,6 @@
 using eTax.Library;
 using System.Windows.Forms;
-using eTax.Forms;
 using eTax.Data;
-using eTax.Tool;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR008
 {

@@ -1,4 +1,3 @@
-using eTax.Forms;
 using eTax.Library;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;

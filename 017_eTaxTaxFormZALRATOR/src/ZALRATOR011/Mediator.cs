@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using eTax.Data;
 using eTax.Data.Report;
-using eTax.Model;
 using eTax.Data.Report.Helper.T061001;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -4,7 +4,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012
     using System.Windows.Forms;
     using eTax.Data.Report.DOM;
     using eTax.Data.Register.SB.ZALRATOR;
-    using eTax.Library.Component;
     using DevExpress.XtraEditors;
     using eTax.Data.Report;
     using System.Collections.Generic;
@@ -12,9 +11,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Base;
     using eTax.Library;
-    using eTax.Library.HotCommand;
     using eTax.Data.Report.DOM.ZALRATOR;
-    using eTax.Library.States;
 
     /// <summary>
     /// Keeps return 061017012's two tables in step with the detail grids of return 061017028.

@@ -5,8 +5,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012
     using System.ComponentModel;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
-    using eTax.Library.Def;
-    using eTax.Library.States;
 
     /// <summary>
     /// Report container for return 061017012. It relies on the base class for layout and behaviour.

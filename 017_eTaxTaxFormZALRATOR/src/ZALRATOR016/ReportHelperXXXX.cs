@@ -1,4 +1,3 @@
-using eTax.Data.DataProviders.SQLite;
 using System.Data.SQLite;
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR016
 {

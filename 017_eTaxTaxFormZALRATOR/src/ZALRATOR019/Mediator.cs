@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data;
 using eTax.Library;
-using eTax.LibraryControl;
 using eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017023;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using eTax.Data.Report;
-using eTax.TaxForm.template;
 using eTax.Data.Report.Helper;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019

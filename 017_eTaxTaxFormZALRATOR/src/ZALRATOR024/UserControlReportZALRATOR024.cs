@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.Utility;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR024
 {

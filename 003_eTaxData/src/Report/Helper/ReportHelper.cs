@@ -1780,7 +1780,7 @@ namespace eTax.Data.Report.Helper
         #region 税费申报的共同方法
         public virtual string GetReturnClass(string returnID)
         {
-            return "eTax.TaxForm.T" + GetProjectID(returnID) + ".T" + GetParentID(returnID) + ".R" + returnID + ".UserControl" + returnID;
+            return ReportList.ClassName("eTax.TaxForm.T" + GetProjectID(returnID) + ".T" + GetParentID(returnID) + ".R" + returnID + ".UserControl" + returnID);
         }
 
         #region IsLargeGroup

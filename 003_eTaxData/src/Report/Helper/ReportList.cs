@@ -148,7 +148,7 @@ namespace eTax.Data.Report.Helper
                 HelperName = descNode["helpername"].InnerText;
             // For dcyw_dm "961015" with no overrides this gives
             // eTax.Data.Report.Helper.T961015.T961015Helper.
-            string helpetClassName = "eTax.Data.Report.Helper.T" + ProjectID + ".T" + HelperName + "Helper";
+            string helpetClassName = ClassName("eTax.Data.Report.Helper.T" + ProjectID + ".T" + HelperName + "Helper");
 
             // CreateInstance returns null when no such type exists, and the as-cast gives null for
             // a type that is not a ReportHelper, so either case returns null rather than throwing.
@@ -159,10 +159,10 @@ namespace eTax.Data.Report.Helper
             helper.ShowForm = descNode["form"] != null && descNode["form"].InnerText == "1";
 
             if (helper.ShowForm)
-                helper.ReportClassName = descNode["reportclass"] == null ? "eTax.TaxForm.T" + ProjectID + ".T" + id + ".ReportFormT" + id : descNode["reportclass"].InnerText;
+                helper.ReportClassName = descNode["reportclass"] == null ? ClassName("eTax.TaxForm.T" + ProjectID + ".T" + id + ".ReportFormT" + id) : descNode["reportclass"].InnerText;
             else
             {
-                helper.ReportClassName = descNode["reportclass"] == null ? "eTax.TaxForm.T" + ProjectID + ".T" + id + ".UserControlReportT" + id : descNode["reportclass"].InnerText;
+                helper.ReportClassName = descNode["reportclass"] == null ? ClassName("eTax.TaxForm.T" + ProjectID + ".T" + id + ".UserControlReportT" + id) : descNode["reportclass"].InnerText;
             }
             helper.ID = id;
             helper.ProjectID = ProjectID;
@@ -400,6 +400,14 @@ namespace eTax.Data.Report.Helper
         /// 根据报表Id获取对应的具体报表帮助类的一个实例。
         /// </summary>
         /// <param name="internalID">报表实例Id</param>
+        /// <summary>
+        /// 061017 的帮助类与表单类以 ZALRATOR 代替 T061017 命名，按此取类名。
+        /// </summary>
+        public static string ClassName(string name)
+        {
+            return name.Replace("T061017", "ZALRATOR");
+        }
+
         public static ReportHelper CreateReportHelper(int internalID)
         {
             string filter = "id=" + internalID.ToString();

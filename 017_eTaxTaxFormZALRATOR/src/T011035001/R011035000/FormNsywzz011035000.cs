@@ -1,7 +1,6 @@
 using eTax.Data.Protocol.Register;
 using System;
 using System.Windows.Forms;
-using eTax.Data.Report.Factory;
 using eTax.Data.Report.Helper;
 using eTax.Data.Protocol;
 using eTax.TaxForm.ZALRATOR.T011035001.R011035000;

@@ -2,7 +2,6 @@ using System;
 using eTax.Library;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.TaxForm.Controllers;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data;
 using eTax.Data.Register.YH;

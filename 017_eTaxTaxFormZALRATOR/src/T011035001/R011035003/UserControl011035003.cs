@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Data.Report.WebService;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.ZALRATOR;

@@ -10,7 +10,6 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Protocol;
-using eTax.Data.Protocol.Void;
 using eTax.Data.Protocol.Register;
 using eTax.Controller;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

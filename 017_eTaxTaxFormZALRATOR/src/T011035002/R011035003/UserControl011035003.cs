@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.ZALRATOR;
-using eTax.Data.Protocol.Report;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -8,7 +8,6 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Register.YH;
-using eTax.Data.Report.Validator;
 using eTax.Data.Register.DJ;
 using DevExpress.XtraGrid.Views.Base;
 using eTax.Library;

@@ -13,7 +13,6 @@ using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.ZALRATOR;
-using eTax.Data.Util;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller.BusinessLogic;

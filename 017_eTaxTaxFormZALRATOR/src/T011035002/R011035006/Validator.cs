@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using eTax.Library;
-using eTax.Data.Common;
-using eTax.Data.Common.Basic;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Register.SB.ZALRATOR;
 

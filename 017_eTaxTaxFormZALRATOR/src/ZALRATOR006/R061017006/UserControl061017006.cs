@@ -8,7 +8,6 @@ using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Library;
 using eTax.Data.Report.Helper.ZALRATOR;
 using DevExpress.LookAndFeel;
-using eTax.Library.Common;
 using DevExpress.XtraEditors;
 using Excel = Microsoft.Office.Interop.Excel;
 

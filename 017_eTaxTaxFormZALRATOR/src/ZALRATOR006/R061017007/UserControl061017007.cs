@@ -7,7 +7,6 @@ using eTax.Controller;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Library.UIControls;
-using eTax.Library.Config;
 using eTax.Library;
 using eTax.Data;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using eTax.Library;
-using eTax.Library.Framework;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using eTax.Data.Report.Helper.ZALRATOR;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using eTax.Forms;
 using eTax.Data;
 using eTax.Library;
-using eTax.Tool;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,4 +1,3 @@
-using eTax.Library.Interface;
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR009.R061017010
 {
 	partial class UserControl061017010

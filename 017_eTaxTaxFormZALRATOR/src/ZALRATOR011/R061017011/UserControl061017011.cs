@@ -15,6 +15,7 @@ using eTax.Data.Report.DOM.ZALRATOR;
 using DevExpress.XtraEditors;
 using eTax.Data.Report.Helper;
 using DevExpress.XtraEditors.Repository;
+using SBSbxxTjVO = eTax.Data.Report.DOM.T061002.SBSbxxTjVO;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
 {
@@ -150,7 +151,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
         {
             InitializeComponent();
             CreateControls();
-            CreateDeductionCell(new Point(182 + 27, 764), new Size(200 + 50, 28), 1);
             setSYBH();
             // The table must exist before combo 3 is built below. That combo keeps this instance,
             // and the rows are added to it later in LoadRegistrationData2UI.
@@ -244,6 +244,9 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
         /// </summary>
         public override void LoadReportData2UI()
         {
+            // 减免性质按 helper 的征收项目和所属期筛选，helper 在构造之后才有
+            CreateDeductionCell(new Point(182 + 27, 764), new Size(200 + 50, 28), 1);
+
             if (Root != null && Root.tdzzsnssbbcsffdckfnsrsyywbw != null)
             {
                 if (Root.tdzzsnssbbcsffdckfnsrsyywbw.tdzzssbbcsffdckfnsrsy != null && Root.tdzzsnssbbcsffdckfnsrsyywbw.tdzzssbbcsffdckfnsrsy.nsrxxForm != null)
@@ -355,7 +358,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
                     sbbxxForm.kcxmlx = "";
                 }
 
-                sbbxxForm.jmxzDm = ((DevExpress.XtraEditors.BaseEdit)FindContainerEditByRow(1)).EditValue.ToString();
+                sbbxxForm.jmxzDm = Convert.ToString(((DevExpress.XtraEditors.BaseEdit)FindContainerEditByRow(1)).EditValue);
 
                 tdzzssbbcsffdckfnsrsy.sbbxxForm = sbbxxForm;
                 request.tdzzsnssbbcsffdckfnsrsyywbw.tdzzssbbcsffdckfnsrsy = tdzzssbbcsffdckfnsrsy;

@@ -5,7 +5,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR015.R061017015
     using eTax.Library;
     using System.CodeDom;
     using DevExpress.XtraGrid.Views.Grid;
-    using eTax.Library.HotCommand;
     using eTax.Data.Report.DOM;
     using eTax.Data.Report.DOM.ZALRATOR;
     using eTax.TaxForm;

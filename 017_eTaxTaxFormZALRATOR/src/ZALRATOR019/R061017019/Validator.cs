@@ -4,7 +4,6 @@ using System.Linq;
 using eTax.Library;
 using System.Windows.Forms;
 using System.Data;
-using eTax.Data.DataProviders.SQLite;
 using System.Data.SQLite;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017019

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using eTax.Data.Report.VO;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Data.Report.Helper.ZALRATOR;

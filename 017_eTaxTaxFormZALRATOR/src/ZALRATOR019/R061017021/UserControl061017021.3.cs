@@ -11,7 +11,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
     using eTax.Data;
     using eTax.Data.Report.DOM.ZALRATOR;
     using eTax.Library;
-    using eTax.TaxProceed;
 
     using DataRow = System.Data.DataRow;
 

@@ -4,10 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using eTax.Library;
-using eTax.Controller.BLL;
 using eTax.Controller;
-using eTax.Library.Common;
-using eTax.Library.InterfaceHelper;
 using eTax.Data;
 using DevExpress.XtraGrid.Editors;
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021

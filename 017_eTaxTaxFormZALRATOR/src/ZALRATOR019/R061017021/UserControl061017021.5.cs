@@ -3,19 +3,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using eTax.TaxForm.Main;
-using eTax.TaxForm.Main.WindowsConvert;
-using eTax.TaxForm.Printer;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
-using eTax.Data.OLD;
 using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Data.Account;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller;
 using eTax.Controller.Action;
-using eTax.Controller.Exception;
 using eTax.Data.Report.Helper.ZALRATOR;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021

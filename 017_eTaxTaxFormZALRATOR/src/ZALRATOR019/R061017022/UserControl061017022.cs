@@ -17,7 +17,6 @@ using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Library;
-using eTax.Library.Excel;
 using eTax.Library.IO;
 using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Views.BandedGrid;

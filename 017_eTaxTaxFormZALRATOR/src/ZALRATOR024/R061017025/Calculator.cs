@@ -1,6 +1,5 @@
 using eTax.Library;
 using System.Windows.Forms;
-using eTax.Library.Utility;
 using eTax.TaxForm.ZALRATOR.ZALRATOR024;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025

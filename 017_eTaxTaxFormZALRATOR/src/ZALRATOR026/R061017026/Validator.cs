@@ -1,5 +1,4 @@
 using eTax.Library;
-using eTax.Library.Utility;
 using eTax.Controller;
 using System.Windows.Forms;
 using eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025;

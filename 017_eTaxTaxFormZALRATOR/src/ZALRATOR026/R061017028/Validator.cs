@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Data.Utility;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017028
 {

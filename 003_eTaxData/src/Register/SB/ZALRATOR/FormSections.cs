@@ -94,6 +94,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string xzqhszDm;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 土地税源编号、土地坐落地址
+        /// </summary>
+        public string tdsybh;
+        public string tdzldz;
     }
 
     public class LandTaxInfoVO
@@ -150,5 +155,20 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class HXZGSB10048Response : taxDoc { }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB00036Response : taxDoc { }
+    public class HXZGSB00036Response : taxDoc
+    {
+        /// <summary>
+        /// 纳税人的土地（税源编号、坐落地址）
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("tdxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("tdxxGridlb")]
+        public LandItem[] tdxxGrid;
+
+        /// <summary>
+        /// 申报信息（税源编号）
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("sbxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public SbxxPlanItem[] sbxxGrid;
+    }
 }

@@ -10,7 +10,6 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Library.UIControls;
-using eTax.TaxForm.ZALRATOR.Properties;
 using eTax.TaxForm.ZALRATOR.T011035003.R011035001;
 
 namespace eTax.TaxForm.ZALRATOR.T011035003

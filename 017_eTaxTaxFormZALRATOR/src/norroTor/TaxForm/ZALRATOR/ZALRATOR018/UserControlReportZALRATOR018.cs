@@ -5,7 +5,6 @@ using eTax.Controller;
 using eTax.Data;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Library;
-using eTax.Library.Entry;
 using eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Repository;

@@ -1,17 +1,10 @@
 using System;
 using System.Windows.Forms;
-using eTax.TaxForm.T002009000.R002009000;
 using eTax.Controller;
 using System.Drawing.Printing;
 using eTax.Data.Report.Helper;
-using eTax.Library.Utility;
 using eTax.Library.UIControls;
-using eTax.Data.Extract.Report;
-using eTax.Data.Protocol.Declare;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Protocol.Enum;
-using eTax.TaxForm.T027031;
-using eTax.TaxForm.T040001.PersonSoftFileTax;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
 {

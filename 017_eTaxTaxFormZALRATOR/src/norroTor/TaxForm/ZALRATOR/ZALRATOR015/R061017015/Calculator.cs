@@ -1,6 +1,4 @@
 using System.Security.Cryptography;
-using eTaxXmlX;
-using eTaxXmlX.Retn;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR015.R061017015
 {

@@ -1,5 +1,3 @@
-using eTaxXmlX;
-using eTaxXmlX.Retn;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR015.R061017016
 {

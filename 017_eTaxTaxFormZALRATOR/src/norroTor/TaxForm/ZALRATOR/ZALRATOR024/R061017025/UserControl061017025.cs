@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using eTax.Controller.Report.ZALRATOR.ZALRATOR024.R061017024;
-using eTax.Controller.Report.ZALRATOR.ZALRATOR024.R061017025;
 using eTax.Data;
 using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Data.Report.Helper.ZALRATOR;
