@@ -16,6 +16,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR008.R061017008
     using eTax.Data.Report;
     using eTax.Data.Report.DOM.ZALRATOR;
     using eTax.Data.Report.Helper.ZALRATOR;
+    using SBCxsSbnsrxxVO = eTax.Data.Protocol.Register.SBCxsSbnsrxxVO;
     using eTax.Library;
     using eTax.Library.UIControls;
     using System;

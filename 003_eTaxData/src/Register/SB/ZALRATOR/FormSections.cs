@@ -101,6 +101,26 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string tdzldz;
     }
 
+    /// <summary>
+    /// 土地税源采集信息
+    /// </summary>
+    public class SBCxsTdsyxxcjbVO : LandItem
+    {
+        /// <summary>
+        /// 地号、占用土地面积
+        /// </summary>
+        public string dh1;
+        public string zytdmj1;
+    }
+
+    /// <summary>
+    /// 土地的应缴税款：税源、应税、土地等级、单位税额（sl1）、减免税额、所属月数、各项减免金额
+    /// </summary>
+    public class SBCxsYjskxxVO
+    {
+        public string syuuid, ysuuid, tddjDm, sl1, jmse, ssny, yjmsje1, yjmsje2, yjmsje3;
+    }
+
     public class LandTaxInfoVO
     {
         public string ysuuid;
@@ -124,7 +144,14 @@ namespace eTax.Data.Register.SB.ZALRATOR
     {
         [System.Xml.Serialization.XmlArray("zdxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("zdxxGridlb")]
-        public LandItem[] zdxxGrid;
+        public SBCxsTdsyxxcjbVO[] zdxxGrid;
+
+        /// <summary>
+        /// 当期应缴税款信息
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("dqyjskxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("dqyjskxxGridlb")]
+        public SBCxsYjskxxVO[] dqyjskxxGrid;
     }
 
     [System.Xml.Serialization.XmlRoot("taxML")]

@@ -84,14 +84,14 @@ namespace eTax.Data.Report.DOM.ZALRATOR
         /// <summary>
         /// Created in the constructor, so its element is always present.
         /// </summary>
-        public LandUseDeclarationVO cztdsyssbVO;
+        public CztdsyssbVO cztdsyssbVO;
 
         public HXZGSB01751Request()
         {
             schemaLocation = "TaxMLBw_HXZG_SB_01751_Request_V1.0.xsd";
             type = "HXZGSB01751Request";
 
-            cztdsyssbVO = new LandUseDeclarationVO();
+            cztdsyssbVO = new CztdsyssbVO();
         }
     }
 
