@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.TaxForm;
 using Xunit;
@@ -8,15 +10,42 @@ namespace eTax.Tests.Forms
 {
     public class ZALRATORTests
     {
-        /// <summary>The form's cells are numbered by line; types a value into one and leaves it.</summary>
-        static void Type(UserControlReturnBase returnControl, int index, decimal value)
+        /// <summary>The grid of a return, with one row added as the user adds one.</summary>
+        static BandedGridView Grid(UserControlReturnBase returnControl, string view, Action<DataRow> fill)
         {
-            returnControl.FindCell(index).Value = value;
-            returnControl.EditBox_Validated(returnControl.FindCell(index), EventArgs.Empty);
+            BandedGridView grid = (BandedGridView)returnControl.GetType().GetProperty(view).GetValue(returnControl);
+            DataTable table = (DataTable)grid.GridControl.DataSource;
+            DataRow row = table.NewRow();
+            fill(row);
+            table.Rows.Add(row);
+            return grid;
         }
 
         [Fact]
-        public void LandValueAddedTaxOfAnOldHouse()
+        public void LandVatOfADeveloperIsPrepaidOnItsIncomeAndWantsAProject()
+        {
+            CodeTables.Create("DM_GY_HY", new[] { "HY_DM", "HYMC" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC" }, new[] { "101130201", "普通住宅" }, new[] { "101130202", "非普通住宅" },
+                new[] { "101130301", "其他类型房地产" }, new[] { "101130401", "旧房" });
+            CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC" });
+            UserControlReportBase report = PluginForms.Open(61709, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase prepay = report.GetReturn("061017010");
+            BandedGridView grid = Grid(prepay, "AdvBandedGridView", r => { r["zspmDm"] = "101130201"; r["zszmDm"] = ""; });
+            grid.SetRowCellValue(0, "hbsr", 1000m);
+            grid.SetRowCellValue(0, "swsrjqtsr", 200m);
+            grid.SetRowCellValue(0, "yzl", 0.02m);
+            grid.SetRowCellValue(0, "yjse", 10m);
+            Assert.Equal(1200m, grid.GetRowCellValue(0, "yssr"));
+            Assert.Equal(14m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
+
+            Assert.Contains("项目名称未填写！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("14.00", ((HXZGSB00252Request)report.Helper.ReportData).tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid[0].ybtse);
+        }
+
+        [Fact]
+        public void LandVatOfAnOldHouseAddsTheInvoiceMarkUpAndSavesWithoutARelief()
         {
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
@@ -25,40 +54,30 @@ namespace eTax.Tests.Forms
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC" });
             UserControlReportBase report = PluginForms.Open(43, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
             UserControlReturnBase tax = report.GetReturn("061017011");
-            Type(tax, 11, 100000m);
-            Type(tax, 13, 3m);
+            foreach (var line in new[] { Tuple.Create(11, 100000m), Tuple.Create(13, 3m) })
+            {
+                tax.FindCell(line.Item1).Value = line.Item2;
+                tax.EditBox_Validated(tax.FindCell(line.Item1), EventArgs.Empty);
+            }
             Assert.Equal(15000m, tax.FindCell(12).Value);
-            var errors = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToList();
-            Console.WriteLine(string.Join("|", errors));
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("15000.00", ((HXZGSB00251Request)report.Helper.ReportData).tdzzsnssbbcsffdckfnsrsyywbw.tdzzssbbcsffdckfnsrsy.sbbxxForm.fpjjkcje);
         }
-    }
-}
-namespace eTax.Tests.Forms
-{
-    public class ZALRATORProbe
-    {
-        [Xunit.Fact]
-        public void Probe008()
+
+        [Fact]
+        public void LandUseTaxIsTheYearlyRateOnTheAreaForTheMonthsHeld()
         {
-            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC" }, new[] { "01", "一级" });
-            eTax.TaxForm.UserControlReportBase report = PluginForms.Open(61708, new System.DateTime(2024, 1, 1), new System.DateTime(2024, 6, 30));
-            eTax.TaxForm.UserControlReturnBase r = report.GetReturn("061017008");
-            var view = (DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)r.GetType().GetProperty("BandedGridView").GetValue(r);
-            var table = (System.Data.DataTable)view.GridControl.DataSource;
-            var row = table.NewRow(); row["skssqq"] = new System.DateTime(2024, 1, 1); row["skssqz"] = new System.DateTime(2024, 6, 30); row["tdsybh"] = "T1";
-            table.Rows.Add(row);
-            view.SetRowCellValue(0, "dwse", 6m);
-            view.SetRowCellValue(0, "jstdmj", 100m);
-            view.SetRowCellValue(0, "jmse", 50m);
-            System.Console.WriteLine("ynse=" + view.GetRowCellValue(0, "ynse") + " ybtse=" + view.GetRowCellValue(0, "ybtse"));
-            var errors = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.Linq.Enumerable.SelectMany(PluginForms.Check(report).Items, f => f.InfoItem), i => i.Prompt));
-            System.Console.WriteLine("errors: " + string.Join("|", errors));
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC" });
+            UserControlReportBase report = PluginForms.Open(61708, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
+            BandedGridView grid = Grid(report.GetReturn("061017008"), "BandedGridView", r => { r["tdsybh"] = "T1"; r["skssqq"] = new DateTime(2024, 1, 1); r["skssqz"] = new DateTime(2024, 6, 30); });
+            grid.SetRowCellValue(0, "dwse", 6m);
+            grid.SetRowCellValue(0, "jstdmj", 100m);
+            grid.SetRowCellValue(0, "jmse", 50m);
+            Assert.Equal(250m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
             PluginForms.Save(report);
             report.Helper.LoadReportData();
-            System.Console.WriteLine(eTax.Library.IO.XmlUtility.Serial(report.Helper.ReportData, ""));
+            Assert.Equal("300.00", ((HXZGSB01751Request)report.Helper.ReportData).cztdsyssbVO.dqsbxxGrid[0].ynse);
         }
     }
 }

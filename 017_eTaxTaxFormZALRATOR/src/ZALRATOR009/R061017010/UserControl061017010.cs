@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using eTax.Library;
+using Register = eTax.Data.Register;
 
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR009.R061017010

@@ -197,5 +197,20 @@ namespace eTax.Data.Register.SB.ZALRATOR
         [System.Xml.Serialization.XmlArray("sbxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
         public SbxxPlanItem[] sbxxGrid;
+
+        /// <summary>
+        /// 纳税人的房地产开发项目
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("bdcxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("bdcxxGridlb")]
+        public bdcxxGridlbVO[] bdcxxGrid;
+    }
+
+    /// <summary>
+    /// 房地产开发项目：编号、名称、地址、街道乡镇、主管税务所
+    /// </summary>
+    public class bdcxxGridlbVO
+    {
+        public string bdcxmbh, bdcxmmc, xmdz, jdxzDm, zgswskfjDm;
     }
 }

@@ -120,19 +120,19 @@ namespace eTax.Data.Report.DOM.ZALRATOR
     [XmlRootAttribute("taxML")]
     public class HXZGSB00252Request : taxDoc
     {
-        public VatBusinessWrapper tdzzsnssbywbw;
+        public tdzzsnssbywbw tdzzsnssbywbw;
 
         /// <summary>
         /// Unlike the other requests, this supplement is not initialized, so it stays out of the
         /// XML unless it is set.
         /// </summary>
-        public DeclarationSupplementVO sbSBbcTjqtxxVO;
+        public SBSBbcTjqtxxVO sbSBbcTjqtxxVO;
 
         public HXZGSB00252Request()
         {
             schemaLocation = "TaxMLBw_HXZG_SB_00252_Request_V1.0.xsd";
             type = "HXZGSB00252Request";
-            tdzzsnssbywbw = new VatBusinessWrapper();
+            tdzzsnssbywbw = new tdzzsnssbywbw();
         }
     }
 }
