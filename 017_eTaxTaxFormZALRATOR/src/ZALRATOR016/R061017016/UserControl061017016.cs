@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using eTax.Data.Register.DJ;
 using eTax.Data.Report.DOM.ZALRATOR;
+using DJClqkxxVO = eTax.Data.Register.SB.ZALRATOR.DJClqkxxVO;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Library;
 using eTax.Library.UIControls;

@@ -8,6 +8,7 @@ using eTax.Library.UIControls;
 using eTax.Data;
 using eTax.Data.Register.DJ;
 using eTax.Data.Report.DOM.ZALRATOR;
+using DJCbqkxxVO = eTax.Data.Register.SB.ZALRATOR.DJCbqkxxVO;
 using eTax.Controller;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

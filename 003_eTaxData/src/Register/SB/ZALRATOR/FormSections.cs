@@ -161,7 +161,47 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class HXZGSB01615ResponseVO : taxDoc { }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB01616Response : taxDoc { }
+    public class HXZGSB01616Response : taxDoc
+    {
+        /// <summary>
+        /// 车船税申报业务报文：登记的车辆与船舶
+        /// </summary>
+        public Ccssbywbw ccssbywbw;
+    }
+
+    public class Ccssbywbw
+    {
+        public Ccqkdjb ccqkdjb;
+    }
+
+    /// <summary>
+    /// 车船情况登记表
+    /// </summary>
+    public class Ccqkdjb
+    {
+        [System.Xml.Serialization.XmlElement("clqkxxGridlb")]
+        public List<DJClqkxxVO> clqkxxGridlb;
+        [System.Xml.Serialization.XmlElement("cbqkxxGridlb")]
+        public List<DJCbqkxxVO> cbqkxxGridlb;
+    }
+
+    /// <summary>
+    /// 一辆车：车牌号码、车辆识别代码、品牌型号、发动机号、发票或登记日期、使用性质、燃料种类、排量、核定载客、整备质量，及登记信息
+    /// </summary>
+    public class DJClqkxxVO
+    {
+        public string clqkuuid, djxh, clpzh, clsbdh, zspmDm, zszmDm, ppxh, fdjhm, clfprqhzcdjrq, syxz, jdcrlnyzlDm, pql, hdzkrs, zbzl,
+            ssswjgDm, xzqhszDm, jdxzDm, sbqxDm, jkqxDm, nsqxDm, lrrDm, lrrq, xgrDm, xgrq, sjgsdq, zxrq;
+    }
+
+    /// <summary>
+    /// 一艘船：船舶登记号、识别号、种类、名称、登记号码、长度、发证及取得所有权日期、计费单位、功率、马力、净吨位，及登记信息
+    /// </summary>
+    public class DJCbqkxxVO
+    {
+        public string cbqkuuid, djxh, cbpzhm, cbsbh, zspmDm, zszmDm, cbmc, ccdjhm, cjg, fzrq, qdsyqrq, jcenrq, cbjdw, fdjgl, tscd, zjzl,
+            ssswjgDm, xzqhszDm, jdxzDm, sbqxDm, jkqxDm, nsqxDm, lrrDm, lrrq, xgrDm, xgrq, sjgsdq, zxrq;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB00015Response : taxDoc { }
