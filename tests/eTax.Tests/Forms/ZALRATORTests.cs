@@ -11,9 +11,9 @@ namespace eTax.Tests.Forms
     public class ZALRATORTests
     {
         /// <summary>The grid of a return, with one row added as the user adds one.</summary>
-        static BandedGridView Grid(UserControlReturnBase returnControl, string view, Action<DataRow> fill)
+        static BandedGridView Grid(UserControlReturnBase returnControl, Action<DataRow> fill)
         {
-            BandedGridView grid = (BandedGridView)returnControl.GetType().GetProperty(view).GetValue(returnControl);
+            BandedGridView grid = (BandedGridView)(returnControl.GetGridView() ?? returnControl.GetType().GetProperty("BandedGridView").GetValue(returnControl));
             DataTable table = (DataTable)grid.GridControl.DataSource;
             DataRow row = table.NewRow();
             fill(row);
@@ -30,7 +30,7 @@ namespace eTax.Tests.Forms
             CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC" });
             UserControlReportBase report = PluginForms.Open(61709, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             UserControlReturnBase prepay = report.GetReturn("061017010");
-            BandedGridView grid = Grid(prepay, "AdvBandedGridView", r => { r["zspmDm"] = "101130201"; r["zszmDm"] = ""; });
+            BandedGridView grid = Grid(prepay, r => { r["zspmDm"] = "101130201"; r["zszmDm"] = ""; });
             grid.SetRowCellValue(0, "hbsr", 1000m);
             grid.SetRowCellValue(0, "swsrjqtsr", 200m);
             grid.SetRowCellValue(0, "yzl", 0.02m);
@@ -70,7 +70,7 @@ namespace eTax.Tests.Forms
         {
             CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC" });
             UserControlReportBase report = PluginForms.Open(61708, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
-            BandedGridView grid = Grid(report.GetReturn("061017008"), "BandedGridView", r => { r["tdsybh"] = "T1"; r["skssqq"] = new DateTime(2024, 1, 1); r["skssqz"] = new DateTime(2024, 6, 30); });
+            BandedGridView grid = Grid(report.GetReturn("061017008"), r => { r["tdsybh"] = "T1"; r["skssqq"] = new DateTime(2024, 1, 1); r["skssqz"] = new DateTime(2024, 6, 30); });
             grid.SetRowCellValue(0, "dwse", 6m);
             grid.SetRowCellValue(0, "jstdmj", 100m);
             grid.SetRowCellValue(0, "jmse", 50m);
@@ -78,6 +78,27 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("300.00", ((HXZGSB01751Request)report.Helper.ReportData).cztdsyssbVO.dqsbxxGrid[0].ynse);
+        }
+
+        [Fact]
+        public void EnvironmentalTaxReliefOfHalfLeavesHalfToPayAndWantsThePollutant()
+        {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "SJZSPM_DM" });
+            CodeTables.Create("DM_GY_JLDW", new[] { "JLDW_DM", "JLDWMC" });
+            CodeTables.Create("CS_SB_HBSWRDLZTZZPZ", new[] { "ZSPM_DM", "ZSZM_DM", "JSJSDWMC", "TZCWXS", "WRDLZ", "TZZJSF" });
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
+            UserControlReportBase report = PluginForms.Open(247, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase tax = report.GetReturn("061017032");
+            BandedGridView grid = Grid(tax, r => { });
+            grid.SetRowCellValue(0, "ssjmxzDm", "0016064007");
+            grid.SetRowCellValue(0, "ynse", 480m);
+            Assert.Equal(240m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
+            Assert.Contains("B32，第1行污染物列表不允许为空！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("240.00", ((HXZGSB10052Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
         }
     }
 }

@@ -13,6 +13,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
     using eTax.Data;
     using eTax.Data.Project;
     using eTax.Data.Report.DOM.ZALRATOR;
+    using hjbhsnssbbbbywbw = eTax.Data.Report.DOM.ZALRATOR.ReturnBusinessDataB;
+    using SBHbssbFormVO = eTax.Data.Report.DOM.ZALRATOR.ReturnHeaderFormVO;
+    using SBHbssbnssbbbVO = eTax.Data.Report.DOM.ZALRATOR.ReturnItemBVO;
+    using SBHbsslxxFormVO = eTax.Data.Report.DOM.ZALRATOR.AcceptanceInfoFormVO;
     using eTax.Data.Report.Helper.ZALRATOR;
     using eTax.Library;
     using eTax.Library.UIControls;
