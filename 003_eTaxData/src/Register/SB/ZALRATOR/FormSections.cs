@@ -94,6 +94,31 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string xzqhszDm;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 土地税源编号、土地坐落地址
+        /// </summary>
+        public string tdsybh;
+        public string tdzldz;
+    }
+
+    /// <summary>
+    /// 土地税源采集信息
+    /// </summary>
+    public class SBCxsTdsyxxcjbVO : LandItem
+    {
+        /// <summary>
+        /// 地号、占用土地面积
+        /// </summary>
+        public string dh1;
+        public string zytdmj1;
+    }
+
+    /// <summary>
+    /// 土地的应缴税款：税源、应税、土地等级、单位税额（sl1）、减免税额、所属月数、各项减免金额
+    /// </summary>
+    public class SBCxsYjskxxVO
+    {
+        public string syuuid, ysuuid, tddjDm, sl1, jmse, ssny, yjmsje1, yjmsje2, yjmsje3;
     }
 
     public class LandTaxInfoVO
@@ -119,7 +144,14 @@ namespace eTax.Data.Register.SB.ZALRATOR
     {
         [System.Xml.Serialization.XmlArray("zdxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("zdxxGridlb")]
-        public LandItem[] zdxxGrid;
+        public SBCxsTdsyxxcjbVO[] zdxxGrid;
+
+        /// <summary>
+        /// 当期应缴税款信息
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("dqyjskxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("dqyjskxxGridlb")]
+        public SBCxsYjskxxVO[] dqyjskxxGrid;
     }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
@@ -129,7 +161,47 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class HXZGSB01615ResponseVO : taxDoc { }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB01616Response : taxDoc { }
+    public class HXZGSB01616Response : taxDoc
+    {
+        /// <summary>
+        /// 车船税申报业务报文：登记的车辆与船舶
+        /// </summary>
+        public Ccssbywbw ccssbywbw;
+    }
+
+    public class Ccssbywbw
+    {
+        public Ccqkdjb ccqkdjb;
+    }
+
+    /// <summary>
+    /// 车船情况登记表
+    /// </summary>
+    public class Ccqkdjb
+    {
+        [System.Xml.Serialization.XmlElement("clqkxxGridlb")]
+        public List<DJClqkxxVO> clqkxxGridlb;
+        [System.Xml.Serialization.XmlElement("cbqkxxGridlb")]
+        public List<DJCbqkxxVO> cbqkxxGridlb;
+    }
+
+    /// <summary>
+    /// 一辆车：车牌号码、车辆识别代码、品牌型号、发动机号、发票或登记日期、使用性质、燃料种类、排量、核定载客、整备质量，及登记信息
+    /// </summary>
+    public class DJClqkxxVO
+    {
+        public string clqkuuid, djxh, clpzh, clsbdh, zspmDm, zszmDm, ppxh, fdjhm, clfprqhzcdjrq, syxz, jdcrlnyzlDm, pql, hdzkrs, zbzl,
+            ssswjgDm, xzqhszDm, jdxzDm, sbqxDm, jkqxDm, nsqxDm, lrrDm, lrrq, xgrDm, xgrq, sjgsdq, zxrq;
+    }
+
+    /// <summary>
+    /// 一艘船：船舶登记号、识别号、种类、名称、登记号码、长度、发证及取得所有权日期、计费单位、功率、马力、净吨位，及登记信息
+    /// </summary>
+    public class DJCbqkxxVO
+    {
+        public string cbqkuuid, djxh, cbpzhm, cbsbh, zspmDm, zszmDm, cbmc, ccdjhm, cjg, fzrq, qdsyqrq, jcenrq, cbjdw, fdjgl, tscd, zjzl,
+            ssswjgDm, xzqhszDm, jdxzDm, sbqxDm, jkqxDm, nsqxDm, lrrDm, lrrq, xgrDm, xgrq, sjgsdq, zxrq;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB00015Response : taxDoc { }
@@ -150,5 +222,35 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class HXZGSB10048Response : taxDoc { }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB00036Response : taxDoc { }
+    public class HXZGSB00036Response : taxDoc
+    {
+        /// <summary>
+        /// 纳税人的土地（税源编号、坐落地址）
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("tdxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("tdxxGridlb")]
+        public LandItem[] tdxxGrid;
+
+        /// <summary>
+        /// 申报信息（税源编号）
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("sbxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public SbxxPlanItem[] sbxxGrid;
+
+        /// <summary>
+        /// 纳税人的房地产开发项目
+        /// </summary>
+        [System.Xml.Serialization.XmlArray("bdcxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("bdcxxGridlb")]
+        public bdcxxGridlbVO[] bdcxxGrid;
+    }
+
+    /// <summary>
+    /// 房地产开发项目：编号、名称、地址、街道乡镇、主管税务所
+    /// </summary>
+    public class bdcxxGridlbVO
+    {
+        public string bdcxmbh, bdcxmmc, xmdz, jdxzDm, zgswskfjDm;
+    }
 }

@@ -1,0 +1,104 @@
+using System;
+using System.Data;
+using System.Linq;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using eTax.Data.Report.DOM.ZALRATOR;
+using eTax.TaxForm;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    public class ZALRATORTests
+    {
+        /// <summary>The grid of a return, with one row added as the user adds one.</summary>
+        static BandedGridView Grid(UserControlReturnBase returnControl, Action<DataRow> fill)
+        {
+            BandedGridView grid = (BandedGridView)(returnControl.GetGridView() ?? returnControl.GetType().GetProperty("BandedGridView").GetValue(returnControl));
+            DataTable table = (DataTable)grid.GridControl.DataSource;
+            DataRow row = table.NewRow();
+            fill(row);
+            table.Rows.Add(row);
+            return grid;
+        }
+
+        [Fact]
+        public void LandVatOfADeveloperIsPrepaidOnItsIncomeAndWantsAProject()
+        {
+            CodeTables.Create("DM_GY_HY", new[] { "HY_DM", "HYMC" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC" }, new[] { "101130201", "普通住宅" }, new[] { "101130202", "非普通住宅" },
+                new[] { "101130301", "其他类型房地产" }, new[] { "101130401", "旧房" });
+            CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC" });
+            UserControlReportBase report = PluginForms.Open(61709, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase prepay = report.GetReturn("061017010");
+            BandedGridView grid = Grid(prepay, r => { r["zspmDm"] = "101130201"; r["zszmDm"] = ""; });
+            grid.SetRowCellValue(0, "hbsr", 1000m);
+            grid.SetRowCellValue(0, "swsrjqtsr", 200m);
+            grid.SetRowCellValue(0, "yzl", 0.02m);
+            grid.SetRowCellValue(0, "yjse", 10m);
+            Assert.Equal(1200m, grid.GetRowCellValue(0, "yssr"));
+            Assert.Equal(14m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
+
+            Assert.Contains("项目名称未填写！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("14.00", ((HXZGSB00252Request)report.Helper.ReportData).tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid[0].ybtse);
+        }
+
+        [Fact]
+        public void LandVatOfAnOldHouseAddsTheInvoiceMarkUpAndSavesWithoutARelief()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
+            CodeTables.Create("DM_SB_SYBZ", new[] { "SYBZ_DM_1", "SYBZMC_1" }, new[] { "1", "一般" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC" });
+            UserControlReportBase report = PluginForms.Open(43, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
+            UserControlReturnBase tax = report.GetReturn("061017011");
+            foreach (var line in new[] { Tuple.Create(11, 100000m), Tuple.Create(13, 3m) })
+            {
+                tax.FindCell(line.Item1).Value = line.Item2;
+                tax.EditBox_Validated(tax.FindCell(line.Item1), EventArgs.Empty);
+            }
+            Assert.Equal(15000m, tax.FindCell(12).Value);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("15000.00", ((HXZGSB00251Request)report.Helper.ReportData).tdzzsnssbbcsffdckfnsrsyywbw.tdzzssbbcsffdckfnsrsy.sbbxxForm.fpjjkcje);
+        }
+
+        [Fact]
+        public void LandUseTaxIsTheYearlyRateOnTheAreaForTheMonthsHeld()
+        {
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC" });
+            UserControlReportBase report = PluginForms.Open(61708, new DateTime(2024, 1, 1), new DateTime(2024, 6, 30));
+            BandedGridView grid = Grid(report.GetReturn("061017008"), r => { r["tdsybh"] = "T1"; r["skssqq"] = new DateTime(2024, 1, 1); r["skssqz"] = new DateTime(2024, 6, 30); });
+            grid.SetRowCellValue(0, "dwse", 6m);
+            grid.SetRowCellValue(0, "jstdmj", 100m);
+            grid.SetRowCellValue(0, "jmse", 50m);
+            Assert.Equal(250m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("300.00", ((HXZGSB01751Request)report.Helper.ReportData).cztdsyssbVO.dqsbxxGrid[0].ynse);
+        }
+
+        [Fact]
+        public void EnvironmentalTaxReliefOfHalfLeavesHalfToPayAndWantsThePollutant()
+        {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "SJZSPM_DM" });
+            CodeTables.Create("DM_GY_JLDW", new[] { "JLDW_DM", "JLDWMC" });
+            CodeTables.Create("CS_SB_HBSWRDLZTZZPZ", new[] { "ZSPM_DM", "ZSZM_DM", "JSJSDWMC", "TZCWXS", "WRDLZ", "TZZJSF" });
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
+            UserControlReportBase report = PluginForms.Open(247, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase tax = report.GetReturn("061017032");
+            BandedGridView grid = Grid(tax, r => { });
+            grid.SetRowCellValue(0, "ssjmxzDm", "0016064007");
+            grid.SetRowCellValue(0, "ynse", 480m);
+            Assert.Equal(240m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
+            Assert.Contains("B32，第1行污染物列表不允许为空！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("240.00", ((HXZGSB10052Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
+        }
+    }
+}
