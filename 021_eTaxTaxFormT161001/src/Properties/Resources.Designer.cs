@@ -98,7 +98,7 @@ namespace eTax.TaxForm.T161001.Properties
             {
                 if (object.Equals(null, resourceMan))
                 {
-                    ResourceManager manager = new ResourceManager("eTax.TaxForm.T161001.Properties.Resources", typeof(Resources).Assembly);
+                    ResourceManager manager = new PlainResourceManager();
                     resourceMan = manager;
                 }
                 return resourceMan;

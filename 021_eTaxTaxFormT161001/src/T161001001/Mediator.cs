@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using eTax.TaxForm.T161001.T161001001.R161001099;
 using eTax.TaxForm.T161001.T161001001.R161001001;
 using System.Data;
 using System.Windows.Forms;

@@ -12,20 +12,13 @@ using eTax.Data;
 using eTax.Data.Protocol;
 using eTax.Data.Register;
 using eTax.Library;
-using eTax.Workspace;
-using eTax.TaxForm.T161001.T161001001.Properties;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.Helper.T061001;
 using eTax.TaxForm.T161001.T161001001;
 using eTax.Data.Account;
-using eTax.Data.Enum;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Report;
-using eTax.Controller.Finance;
-using eTax.Controller.Action.Answer;
-using eTax.Data.Application;
 using eTax.Library.Log;
-using eTax.Data.wszs;
 
 namespace eTax.TaxForm.T161001.T161001001
 {

@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
-using eTax.Controller.Report.Interface.T161001;
-using eTax.Data.Common;
 using eTax.Library.IO;
-using eTax.TaxForm.printforms.T161001;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Register.SB.T061001005;
 using System.Collections.Generic;
 using System.Xml;
-using eTax.Library.Config;
-using eTax.Controller.Resource;
 
 namespace eTax.TaxForm.T161001.T161001001
 {

@@ -17,18 +17,13 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using eTax.Controller;
 using eTax.Controller.Action;
-using eTax.Controller.T161001;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Library.UIControls;
 using eTax.Data;
-using eTax.Data.Report.Static;
-using eTax.Algorithm;
 using eTax.Data.Report.Helper;
-using eTax.Data.report;
 using eTax.Data.Report;
 using eTax.TaxForm.T161001.T161001001.R161001001;
-using eTax.TaxForm.T161001.T161001001.R161001099;
 using System.Linq;
 namespace eTax.TaxForm.T161001.T161001001
 {

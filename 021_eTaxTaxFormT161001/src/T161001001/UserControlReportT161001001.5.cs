@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using eTax;
-using eTax.TaxBase;
 using eTax.Library;
 using eTax.Data.Protocol;
-using eTax.Layout;
 using eTax.Controller;
 using System.Windows.Forms;
-using eTax.TaxCheck;
 using eTax.Data.Register.RD;
 using eTax.Data;
 using eTax.Data.Register.SB.T061001005;

@@ -5,19 +5,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.Action;
-using eTax.Controller.Constant;
 using eTax.Data.Protocol;
 using eTax.Data.Project;
 using eTax.Data.Protocol.T161001;
-using eTax.Data.Protocol.T200000;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
-using eTax.Library.Encrypt;
-using eTax.Library.Helper;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
-using eTax.TaxForm.Report;
-using eTax.TaxForm.Resource.eTax.TaxForm.T161001.T161001001;
+using QueryHSQYtwtXX = eTax.Controller.Action.QueryTaxpayerTips;
 
 namespace eTax.TaxForm.T161001.T161001001
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using System.Xml;
 using eTax.Controller;
 using eTax.Controller.Action;

@@ -6,16 +6,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.T161001;
-using eTax.Utility;
-using eTax.Message;
 using eTax.Controller;
-using eTax.Util;
-using eTax.Xsd.xsd_1_0_2;
-using eTax.Controller.Adapter;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
-using eTax.Library.ComplexControls;
-using eTax.Data.Protocol.DA;
 
 
 namespace eTax.TaxForm.T161001.T161001002

@@ -4,13 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Data;
-using eTax.Data.Clean;
 using eTax.Data.Protocol.T161001;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
 using eTax.TaxForm.T161001.T161001002.R161001004;
 using eTax.TaxForm.T161001.T161001002.R161001099;
-using DataAccess;
 using eTax.TaxForm.T161001.T161001002.R161001003;
 
 namespace eTax.TaxForm.T161001.T161001002

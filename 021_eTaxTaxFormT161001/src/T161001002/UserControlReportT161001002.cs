@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using eTax.TaxForm.Utility;
 using eTax.Data;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T161001;
@@ -15,16 +14,11 @@ using System.Data;
 using System.Drawing;
 using eTax.Controller.Action;
 using eTax.Data.Account;
-using eTax.Workspaces;
-using eTax.Library.ParentProxy;
-using eTax.Library.Validation;
 using eTax.Data.Protocol.T161001;
 using eTax.Data.Protocol.Register;
 using System.IO;
 using eTax.Data.Project;
-using eTax.Data.Report.Validator;
 using eTax.Data.Protocol;
-using eTax.Controller.Parameter;
 using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
 
 namespace eTax.TaxForm.T161001.T161001002

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.TaxForm;
-using eTax.Library.Form;
 using eTax.Controller.Action;
 using eTax.Controller;
 using eTax.Data;

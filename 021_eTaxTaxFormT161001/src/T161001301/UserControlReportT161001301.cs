@@ -2,19 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using eTax.Data.API.Model.RegistrationData;
 using eTax.Data.Report.Helper;
 using eTax.Data.Account;
-using eTax.Data.Init;
 using eTax.Library.UIControls;
-using eTax.Library.Extensions;
-using eTax.Library.Documents;
 using eTax.Library.Log;
 using eTax.Controller;
-using eTax.Controller.CDS;
 using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
-using eTax.TaxForm.T161001.T100000;
 using eTax.UIControl;
 
 namespace eTax.TaxForm.T161001.T161001301

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using eTax.Data.Attributes;
 using eTax.Data.Protocol.T161001;
 using eTax.Library.UIControls;
 

@@ -3,13 +3,7 @@ using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data;
-using eTax.Data.v3138;
-using eTax.Data.v3138.taxMainRecord;
 using eTax.Library;
-using eTax.Library.Util;
-using eTax.Library.Util.Reflection;
-using eTax.TaxForm.v3138;
-using eTax.TaxForm.v3138.Validate;
 
 namespace eTax.TaxForm.T161001.T161001601
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using eTax.Data.Report.Helper;
-using eTax.Data.XMLHelper;
 using eTax.Data.Account;
 using eTax.Library.UIControls;
 

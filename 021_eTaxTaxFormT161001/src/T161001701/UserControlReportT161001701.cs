@@ -10,7 +10,6 @@ using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Project;
 using System.Collections.Generic;
 using eTax.Data.Protocol.Register;
-using eTax.Data.ReportReturn.T161001;
 
 namespace eTax.TaxForm.T161001.T161001701
 {

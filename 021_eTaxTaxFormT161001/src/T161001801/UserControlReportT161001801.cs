@@ -6,9 +6,7 @@ using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
-using eTax.Library.Reflect;
 using eTax.Library.IO;
-using eTax.TaxForm.Reportbase;
 
 namespace eTax.TaxForm.T161001.T161001801
 {

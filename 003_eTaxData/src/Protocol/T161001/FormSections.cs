@@ -4,10 +4,27 @@ namespace eTax.Data.Protocol.T161001
 
     public class CxstysbNsrxx
     {
+        public string xgmjzzczzsj;
+        public string xgmjzzcqssj;
+        public string skssqz;
+        public string skssqq;
+        public string scenceCs;
+        public string sbuuid;
+        public string sbsxDm1;
+        public string sbrq1;
+        public string pzxh;
+        public string nsrsbh;
+        public string nsrmc;
+        public string jzzcsyztDm;
+        public string djxh;
+        public string cxstysbuuid;
+        public string bqsfsyzzsxgmnsrjzzc;
     }
 
     public class HXZGSB10735Response
     {
+        [System.Xml.Serialization.XmlArray("jmxxGrid"), System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
+        public System.Collections.Generic.List<jmxxGridVO> jmxxGrid = new System.Collections.Generic.List<jmxxGridVO>();
         [System.Xml.Serialization.XmlArray("sbxxGrid"), System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
         public System.Collections.Generic.List<sbxxGridlbVO> sbxxGrid = new System.Collections.Generic.List<sbxxGridlbVO>();
     }
@@ -22,6 +39,9 @@ namespace eTax.Data.Protocol.T161001
 
     public class jmxxGridVO
     {
+        public string zsxmDm;
+        [System.Xml.Serialization.XmlArray("bqjmsemxb"), System.Xml.Serialization.XmlArrayItem("bqjmsemxbGridlb")]
+        public System.Collections.Generic.List<bqjmsemxbGridVO> bqjmsemxb;
     }
 
     public class nsrxxFormVO
@@ -31,11 +51,30 @@ namespace eTax.Data.Protocol.T161001
 
     public class sbxxGridlbVO
     {
+        public string zszmDm;
+        public string zspmDm;
+        public string ynse;
+        public string yjse;
+        public string ybtse;
+        public string uuid;
+        public string syuuid;
+        [System.Xml.Serialization.XmlArray("symxGrid"), System.Xml.Serialization.XmlArrayItem("symxGridlb")]
+        public System.Collections.Generic.List<symxGridlbVO> symxGrid;
+        public string sl1;
+        public string skssqz;
+        public string skssqq;
+        public string sbuuid;
+        public string pzxh;
+        public string jsyj;
+        public string jmse;
         public string zsxmDm;
     }
 
     public class HXZGSB10736Request
     {
+        [System.Xml.Serialization.XmlArray("jmxxGrid"), System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
+        public System.Collections.Generic.List<jmxxGridVO> jmxxGrid;
+        public SbCxstysbSlxx cxstysbslxx;
         public CxstysbnsrxxVO cxstysbnsrxx;
         [System.Xml.Serialization.XmlArray("sbxxGrid"), System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
         public System.Collections.Generic.List<sbxxGridlbVO> sbxxGrid;
@@ -43,6 +82,15 @@ namespace eTax.Data.Protocol.T161001
 
     public class CxstysbnsrxxVO
     {
+        public string xgmjzzczzsj;
+        public string xgmjzzcqssj;
+        public string sbsxDm1;
+        public string sbrq1;
+        public string nsrsbh;
+        public string nsrmc;
+        public string jzzcsyztDm;
+        public string djxh;
+        public string bqsfsyzzsxgmnsrjzzc;
         public string skssqq;
         public string skssqz;
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using eTax.TaxForm.TaxBase;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data;
 namespace eTax.TaxForm.T161001.T161001001.R161001001

@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Xsl;
-using eTaxUtility;
-using eTax.T161001;
-using eTax.DataBase;
 using eTax.Library;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -2,37 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using eTaxBaseClass.BasicClass;
 
-using eTax.Data.Fixed;
-using eTax.Data.Transfer;
-using eTax.Data.Variable;
-using eTax.Data.UI;
-using eTax.Data.Config;
 
-using eTax.Controller.Business.Element231;
-using eTax.Controller.Business.Result031;
-using eTax.Controller.BaseModule;
-using eTax.Controller.FileIdentity;
-using eTax.Controller.Base.Control;
-using eTax.Controller.ExcelImport;
 
-using eTax.Library.Control;
 using eTax.Library.Security;
-using eTax.Library.Report;
-using eTax.Library.Calculation;
-using eTax.Library.Utility.Clone;
-using eTax.Library.Utility.TaxPeriod;
 
 using System.CodeDom;
-using eTax.TaxForm.Resource;
-using eTax.Library.Utility;
-using eTax.Library.Control.Export;
-using eTax.Library.Security.SecurityAgreement;
-using eTax.Library.Xml.Export;
-using eTax.Library.Xml.Net.Client;
-using eTax.Library.Utility.TimeStampSignService;
-using eTax.Data.BusinessMaster;
 
 
 namespace eTax.TaxForm.T161001.T161001001.R161001001

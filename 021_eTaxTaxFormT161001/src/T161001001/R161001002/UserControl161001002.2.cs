@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using eTax.Data.Declare.Factory;
 using eTax.Data.Report.Helper.T161001;
 using DevExpress.XtraEditors;
 namespace eTax.TaxForm.T161001.T161001001.R161001002

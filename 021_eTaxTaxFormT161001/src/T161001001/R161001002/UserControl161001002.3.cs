@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
-using eTax.EInvoice;
-using eTax.Base;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Library;
-using eTax.Library.Helper;
 using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using eTax.Controller.TaxForm001;
 using DevExpress.Utils;
 
 namespace eTax.TaxForm.T161001.T161001001.R161001002

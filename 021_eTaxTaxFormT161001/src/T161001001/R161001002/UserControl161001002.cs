@@ -1,14 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
-using eTaxUtility = eTax.Library.Utility;
-using eTax.Library.Utility;
 using eTax.Library.UIControls;
 using eTax.Library;
-using eTaxSession = eTax.Library.Session;
-using eTax.TaxForm.T161001.T161001001.R161001002.Model;
-using eTax.TaxForm.T161001.T161001001.R161001002.Controller;
 using DevExpress.XtraGrid.Columns;
-using eTax.Controller.T161001.T161001001;
 
 namespace eTax.TaxForm.T161001.T161001001.R161001002
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using eTax.Data;
-using eTax.Data.Templet;
-using eTax.Factory;
 using System.Data;
 using eTax.Library;
 

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Controller;
 using System.Data;
-using eTax.Library.Sys;
-using eTax.Library.Facede;
-using eTax.Data.LocalDataSet;
  
 namespace eTax.TaxForm.T161001.T161001001.R161001018
 {

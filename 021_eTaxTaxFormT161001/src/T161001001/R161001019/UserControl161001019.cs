@@ -2,15 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Controller.Model.DataManager;
-using eTax.Controller.T161001.T161001001.R161001019;
 
 namespace eTax.TaxForm.T161001.T161001001.R161001019
 {
     /// <summary>
     /// 契　税－网报版
     /// </summary>
-    public partial class UserControl161001019 : eTax.Controller.Model.DataManager.UserControlReturn
+    public partial class UserControl161001019 : UserControlReturnBase
     {
         #region 构造 UserControl161001019() 初始化控制器
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using eTax.Controller.Model.DataManager;
 using eTax.Library;
 
 namespace eTax.TaxForm.T161001.T161001001.R161001019

@@ -8,14 +8,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 using eTax.Data.Project;
-using eTax.TaxForm.Control;
-using eTax.Controller.Request;
 using eTax.Library.Log;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Filtering;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library.UIControls;
-using eTax.Library.General;
 using eTax.Data.Protocol.T161001;
 using eTax.Data.Report.Helper;
 using eTax.Data.Register.RD;

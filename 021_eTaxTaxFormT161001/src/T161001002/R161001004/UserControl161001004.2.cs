@@ -2,13 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using eTax.TaxForm;
-using eTax.Common;
-using eTax.EventHandlers;
-using eTax.FormDataAccessLayer;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Library.UIControls;
-using eTax.Business.Controller;
-using eTax.TaxForm.T039999;
 using eTax.TaxForm.T161001.T161001002.R161001003;
 
 namespace eTax.TaxForm.T161001.T161001002.R161001004

@@ -8,10 +8,6 @@ using eTax.Library.UIControls;
 using eTax.Data;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Protocol.Common;
-using eTax.Library.Account;
-using eTax.Data.Protocol.Message;
-using eTax.Data.Protocol.ExportSB;
 using eTax.Data.Register.SB.ZALRATOR;
 
 namespace eTax.TaxForm.T161001.T161001002.R161001099

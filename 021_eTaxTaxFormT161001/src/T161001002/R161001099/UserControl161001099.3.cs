@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.Library.Forms;
 using eTax.TaxForm.T161001.T161001002.R161001003;
 
 namespace eTax.TaxForm.T161001.T161001002.R161001099

@@ -1,9 +1,7 @@
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library.UIControls;
-using eTax.Library.Utility;
 using System.Data;
 using System.Windows.Forms;
-using comTAX = eTax.Library.Utility.CommonHelper.CommonForTax;
 
 namespace eTax.TaxForm.T161001.T161001002.R161001099 {
     public partial class UserControl161001099 : UserControlReturnBase {

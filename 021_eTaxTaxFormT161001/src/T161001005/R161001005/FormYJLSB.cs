@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using System.Xml;
 using eTax.Controller;
 using eTax.Controller.Action;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using eTax.Controller.Action;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using eTax.TaxForm;
-using eTax.Library.Form;
 using eTax.Library.UIControls;
 using System.Windows.Forms;
 using eTax.Data;

@@ -3,11 +3,9 @@ namespace eTax.TaxForm.T161001.T161001401.R161001403
     using System;
     using System.Collections.Generic;
     using System.Data;
-	using eTax.Base;
-	using eTax.Controls;
 	using eTax.Library;
 
-    public class Validator : eTax.Base.ValidatorBase
+    public class Validator : ValidatorBase
     {
 	      
         /// <summary>

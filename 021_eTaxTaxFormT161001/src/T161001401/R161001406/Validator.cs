@@ -10,7 +10,7 @@ using System.Reflection;
 
 namespace eTax.TaxForm.T161001.T161001401.R161001406
 {
-    public class Validator : eTax.Controller.ValidatorBase
+    public class Validator : ValidatorBase
     {
         /// <summary>
         /// 业务表单提交前的数据检查

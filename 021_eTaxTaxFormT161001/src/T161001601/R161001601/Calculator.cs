@@ -1,9 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Data.v3138.taxMainRecord;
-using eTax.TaxForm.v3138;
-using eTax.TaxForm.v3138.FormImpl;
-using eTax.UI.v3138.UI;
 using System.Windows.Forms;
 
 namespace eTax.TaxForm.T161001.T161001601.R161001601

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using eTax.Data.Attributes;
 using eTax.Data.Protocol.T161001;
 using eTax.Controller;
 using eTax.Data.Report.Helper.T161001;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using eTax;
 using eTax.TaxForm.T161001.T161001701;
-using eTax.TaxForm.T161001.Model;
 
 namespace eTax.TaxForm.T161001.T161001701.R161001701
 {

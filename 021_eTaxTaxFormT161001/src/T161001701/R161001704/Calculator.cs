@@ -11,7 +11,7 @@ using DevExpress.XtraEditors;
 
 namespace eTax.TaxForm.T161001.T161001701.R161001704
 {
-    public class Calculator : eTax.Data.ReturnCalculatorBase
+    public class Calculator : ReturnCalculatorBase
     {
         private decimal ReturnText(int row, int column)
         {

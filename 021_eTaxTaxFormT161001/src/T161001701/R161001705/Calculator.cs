@@ -1,6 +1,5 @@
 using System;
 using eTax.Controller;
-using eTax.Data.Common;
 
 namespace eTax.TaxForm.T161001.T161001701.R161001705
 {

@@ -10,7 +10,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001705
     /// Checks form B05 before submission: the project name, number and address must be filled in,
     /// and for each property column the relief must not exceed the tax due.
     /// </summary>
-    public class Validator : eTax.Data.ValidatorBase
+    public class Validator : ValidatorBase
     {
         private string ReturnText(string cellName)
         {

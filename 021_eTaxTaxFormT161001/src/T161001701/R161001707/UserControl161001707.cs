@@ -20,7 +20,6 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller;
 using eTax.TaxForm.T161001.T161001701.R161001707;
-using eTax.Data.Protocol.Return;
 using System.Windows.Forms;
 using eTax.TaxForm.T161001.T161001701.R161001701;
 using eTax.TaxForm.T161001.T161001701.R161001703;

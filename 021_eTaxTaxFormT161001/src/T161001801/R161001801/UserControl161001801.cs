@@ -7,8 +7,6 @@
   using eTax.Data.Report.Helper.T161001;
   using eTax.Library;
   using eTax.Library.UIControls;
-  using eTax.TaxForm.LandEstateBase.SB;
-  using eTax.TaxForm.T161001.T161001801.History;
   using eTax.Data;
   using eTax.Data.Account;
   using System.Reflection;
@@ -16,9 +14,7 @@
   using eTax.Controller.Action;
   using eTax.Controller.BusinessLogic;
   using System.Xml;
-  using eTax.TaxForm.T161001.T161001801.R161001801.History;
   using eTax.Data.DbAccessDao;
-  using eTax.TaxForm.T161001.History;
   using eTax.Data.Register.SB.ZALRATOR;
   using DevExpress.XtraEditors;
   using DevExpress.XtraGrid.Views.Grid;

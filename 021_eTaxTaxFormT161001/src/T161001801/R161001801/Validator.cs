@@ -6,8 +6,6 @@ namespace eTax.TaxForm.T161001.T161001801.R161001801
 	using System.Linq;
 	using DevExpress.XtraGrid.Columns;
 	using DevExpress.XtraGrid.Views.Card;
-    using eTax.Base.TaxForm.ChildForm;
-    using eTax.Data.Entities;
 
 	/// <summary>
 	/// Validates this return before filing: required selections first, then the attachments the

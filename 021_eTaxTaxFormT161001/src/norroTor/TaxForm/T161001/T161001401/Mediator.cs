@@ -5,9 +5,7 @@ using System.Data;
 using eTax.Data;
 using eTax.Controller;
 using eTax.Controller.Action;
-using eTax.Qdac3.Uif;
 using eTax.Library;
-using eTax.Qdac3.Base;
 using eTax.Data.Protocol.T161001;
 
 namespace eTax.TaxForm.T161001.T161001401

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 
-using eTax.Controller.Validate;
 using eTax.Data.Project;
 using eTax.Library;
 

@@ -9,9 +9,7 @@ using System.Data.OleDb;
 using eTax.Data;
 using eTax.Controller;
 using eTax.Library;
-using eTax.Library.WSClass;
 using DevExpress.XtraEditors;
-using eTax.TaxForm.XSLTTemplateClass;
 using eTax.TaxForm.T161001;
 namespace eTax.TaxForm.T161001.T161001001.R161001011
 {
