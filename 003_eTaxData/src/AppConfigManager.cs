@@ -39,6 +39,15 @@ namespace eTax.Data
         }
 
         /// <summary>
+        /// 税源申报信息（HXZG_SB_10735）本地缓存的刷新策略（month、week、day、daysN）：取 Config/UserConfig.xml
+        /// 的 Policy10735；没有时为空，每次都重新查询
+        /// </summary>
+        public static string GetPolicy10735(string zsxmDm)
+        {
+            return ReadUserConfig("Policy10735");
+        }
+
+        /// <summary>
         /// 可选的内网申报服务地址 {ID, 名称}；没有配置任何内网地址
         /// </summary>
         public static List<string[]> GetIntranetServiceProviderUrls(EnvironmentType environment)

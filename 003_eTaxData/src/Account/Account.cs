@@ -67,6 +67,13 @@ namespace eTax.Data.Account
         public int IsLslfXxwlQy;
 
         /// <summary>
+        /// 按所选所属期区间查询的小型微利企业减免资格：0 未知，1 是，2 否，3 未确定；以及减免的所属期起止
+        /// </summary>
+        public int IsLslfXxwlQy2;
+        public DateTime Phjmssqmin = DateTime.MinValue;
+        public DateTime Phjmssqmax = DateTime.MinValue;
+
+        /// <summary>
         /// Each instance starts with the current time. CreateInstance then replaces it.
         /// </summary>
         public DateTime CurrentMonth = ProjectInstance.Instance.Now;

@@ -45,13 +45,13 @@ namespace eTax.TaxForm.T161001.T161001002
             // in the target list.
             uc.comboBoxJzzcSyzt.Items.Clear();
             uc99.comboBoxJzzcSyzt.Items.Clear();
-            foreach (object o in uc3.comboBoxJzzcSyzt.Items)
+            foreach (object o in uc3.taxpayerTypeComboBox.Items)
             {
                 uc.comboBoxJzzcSyzt.Items.Add(o);
                 uc99.comboBoxJzzcSyzt.Items.Add(o);
             }
-            uc.comboBoxJzzcSyzt.Text = uc3.comboBoxJzzcSyzt.Text;
-            uc99.comboBoxJzzcSyzt.Text = uc3.comboBoxJzzcSyzt.Text;
+            uc.comboBoxJzzcSyzt.Text = uc3.taxpayerTypeComboBox.Text;
+            uc99.comboBoxJzzcSyzt.Text = uc3.taxpayerTypeComboBox.Text;
 
             uc.radioButtonYes.Checked = uc99.radioButtonYes.Checked = uc3.radioButtonYes.Checked;
             uc.radioButtonNo.Checked = uc99.radioButtonNo.Checked = uc3.radioButtonNo.Checked;
@@ -164,7 +164,7 @@ namespace eTax.TaxForm.T161001.T161001002
                             // dates. For example, with ynse 1000, yjmse 200, PHJZBL 0.5 and ratio
                             // 0.5, jmje is 800 × 0.5 × 0.5 = 200.
                             decimal jzzcbl = Report.CaculteDateTimeArrayMatchBl(sssq_q, sssq_z, jzzcKsrq, jzzcJsrq);
-                            decimal jmje = Report.ToDecimal((ynse - yjmse) * uc3.PHJZBL * jzzcbl);
+                            decimal jmje = Report.ToDecimal((ynse - yjmse) * uc3.reliefRate * jzzcbl);
                             if (zsxmDm == "10110" || zsxmDm == "10112")//房产税、土地使用税
                             {
                                 decimal jsyj = Report.ToDecimal(dataRow["jsyj"]);
@@ -172,7 +172,7 @@ namespace eTax.TaxForm.T161001.T161001002
                                 // For property tax and land-use tax, the base is jsyj × sl1
                                 // instead of ynse. For example, jsyj 10000 × sl1 0.012 = 120
                                 // before yjmse is subtracted.
-                                jmje = Report.ToDecimal((jsyj * sl - yjmse) * uc3.PHJZBL * jzzcbl);
+                                jmje = Report.ToDecimal((jsyj * sl - yjmse) * uc3.reliefRate * jzzcbl);
                             }
 
                             if (zsxmDm == "10111")
@@ -243,8 +243,8 @@ namespace eTax.TaxForm.T161001.T161001002
                                     row["sm"] = datebase.Instance.GetDmmcByDm("DM_GY_ZSPM", dataRow["zspmDm"].ToString());
                                     row["skssqq"] = dataRow["skssqq"];
                                     row["skssqz"] = dataRow["skssqz"];
-                                    row["jmxzdm"] = uc3.SSJMXZ_DM;
-                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.SSJMXZ_DM);
+                                    row["jmxzdm"] = uc3.reliefTypeCode;
+                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.reliefTypeCode);
                                     row["jmse"] = Report.Round(jmje, 2);
                                     row["sybh"] = dataRow["syuuid"];
                                     row["uuid"] = dataRow["uuid"];
@@ -278,8 +278,8 @@ namespace eTax.TaxForm.T161001.T161001002
                                     row["tdbh"] = (_rows != null && _rows.Length != 0) ? _rows[0]["tdbh"].ToString() : "";
                                     row["skssqq"] = dataRow["skssqq"];
                                     row["skssqz"] = dataRow["skssqz"];
-                                    row["jmxzdm"] = uc3.SSJMXZ_DM;
-                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.SSJMXZ_DM);
+                                    row["jmxzdm"] = uc3.reliefTypeCode;
+                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.reliefTypeCode);
                                     row["jmse"] = base.SepcialRound(jmje,2);
                                     row["sybh"] = dataRow["syuuid"];
 
@@ -307,8 +307,8 @@ namespace eTax.TaxForm.T161001.T161001002
                                     row["fcbh"] = (_rows != null && _rows.Length != 0) ? _rows[0]["fcbh"].ToString() : "";
                                     row["skssqq"] = dataRow["skssqq"];
                                     row["skssqz"] = dataRow["skssqz"];
-                                    row["jmxzdm"] = uc3.SSJMXZ_DM;
-                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.SSJMXZ_DM);
+                                    row["jmxzdm"] = uc3.reliefTypeCode;
+                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.reliefTypeCode);
                                     row["jmse"] = base.SepcialRound(jmje,2); 
                                     row["sybh"] = dataRow["syuuid"];
 
@@ -338,8 +338,8 @@ namespace eTax.TaxForm.T161001.T161001002
                                     row["zm"] = datebase.Instance.GetDmmcByDm("DM_GY_ZSZM", dataRow["zszmDm"] as string);
                                     row["skssqq"] = dataRow["skssqq"];
                                     row["skssqz"] = dataRow["skssqz"];
-                                    row["jmxzdm"] = uc3.SSJMXZ_DM;
-                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.SSJMXZ_DM);
+                                    row["jmxzdm"] = uc3.reliefTypeCode;
+                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.reliefTypeCode);
                                     row["jmse"] = Report.Round(jmje, 2); 
                                     row["sybh"] = dataRow["syuuid"];
 
@@ -373,8 +373,8 @@ namespace eTax.TaxForm.T161001.T161001002
                                         ;
                                     row["skssqq"] = dataRow["skssqq"];
                                     row["skssqz"] = dataRow["skssqz"];
-                                    row["jmxzdm"] = uc3.SSJMXZ_DM;
-                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.SSJMXZ_DM);
+                                    row["jmxzdm"] = uc3.reliefTypeCode;
+                                    row["jmxzdmhxmmc"] = datebase.Instance.GetDmmcByDm("DM_GY_SSJMXZ", uc3.reliefTypeCode);
                                     row["jmse"] = Report.Round(jmje, 2); 
 
                                     if (currentRowIndex >= 0)

@@ -572,7 +572,7 @@ namespace eTax.TaxForm.T161001.T161001002
         {
             get
             {
-                return UserConfigManager.Instance.Environment != UserConfigEnvrionment.Normal;
+                return UserConfigManager.Instance.Environment != EnvironmentType.Production;
             }
         }
 

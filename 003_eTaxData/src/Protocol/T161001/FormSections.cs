@@ -70,28 +70,19 @@ namespace eTax.Data.Protocol.T161001
         public string zsxmDm;
     }
 
-    public class HXZGSB10736Request
+    public class HXZGSB10736Request : eTax.Data.taxDoc
     {
+        public HXZGSB10736Request()
+        {
+            type = "HXZGSB10736Request";
+        }
+
         [System.Xml.Serialization.XmlArray("jmxxGrid"), System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
         public System.Collections.Generic.List<jmxxGridVO> jmxxGrid;
         public SbCxstysbSlxx cxstysbslxx;
-        public CxstysbnsrxxVO cxstysbnsrxx;
+        public CxstysbNsrxx cxstysbnsrxx;
         [System.Xml.Serialization.XmlArray("sbxxGrid"), System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
         public System.Collections.Generic.List<sbxxGridlbVO> sbxxGrid;
     }
 
-    public class CxstysbnsrxxVO
-    {
-        public string xgmjzzczzsj;
-        public string xgmjzzcqssj;
-        public string sbsxDm1;
-        public string sbrq1;
-        public string nsrsbh;
-        public string nsrmc;
-        public string jzzcsyztDm;
-        public string djxh;
-        public string bqsfsyzzsxgmnsrjzzc;
-        public string skssqq;
-        public string skssqz;
-    }
 }

@@ -64,6 +64,9 @@ namespace eTax.Data.Protocol.T161001
 
     public class ZsSbjscjVO
     {
+        public string zywrwlbDm;
+        public string uuid;
+        public string hgbhssybh;
     }
 
     public class CycsSbjscjVO

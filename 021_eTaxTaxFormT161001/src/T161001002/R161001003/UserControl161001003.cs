@@ -213,8 +213,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                                 // 1st of its month, and the end moves to the 1st of the next month
                                 // minus one day. Example: skssqz 2023-02-10 becomes 2023-03-01
                                 // minus a day, so 2023-02-28.
-                                var selfBeginDate = new DateTime(toDateTime(sb.skssqq).Year, toDateTime(sb.skssqq).Month, 1);
-                                var selfEndDate = new DateTime(toDateTime(sb.skssqz).AddMonths(1).Year, toDateTime(sb.skssqz).AddMonths(1).Month, 1);
+                                var selfBeginDate = new DateTime(eTax.Library.Report.toDateTime(sb.skssqq).Year, eTax.Library.Report.toDateTime(sb.skssqq).Month, 1);
+                                var selfEndDate = new DateTime(eTax.Library.Report.toDateTime(sb.skssqz).AddMonths(1).Year, eTax.Library.Report.toDateTime(sb.skssqz).AddMonths(1).Month, 1);
                                 DateTime selfEndDate1 = selfEndDate.AddDays(-1);
                                 if (returnBeginEndDate[0].CompareTo(selfBeginDate) > 0) returnBeginEndDate[0] = selfBeginDate;
                                 if (returnBeginEndDate[1].CompareTo(selfEndDate1) < 0) returnBeginEndDate[1] = selfEndDate1;
@@ -246,8 +246,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                     var data = CcsHelper.ReportData as HXZGSB10745Request;
                     skssqq = data.cxstysbnsrxx.skssqq;
                     skssqz = data.cxstysbnsrxx.skssqz;
-                    CcsHelper.BeginDate = toDateTime(skssqq);
-                    CcsHelper.EndDate = toDateTime(skssqz);
+                    CcsHelper.BeginDate = eTax.Library.Report.toDateTime(skssqq);
+                    CcsHelper.EndDate = eTax.Library.Report.toDateTime(skssqz);
                     Skssqj.Text = "税款所属期间：" + skssqq + " 至 " + skssqz;
                 }
                 else
@@ -255,8 +255,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                     var data = CcsHelper.ReportData as HXZGSB10736Request;
                     skssqq = data.cxstysbnsrxx.skssqq;
                     skssqz = data.cxstysbnsrxx.skssqz;
-                    CcsHelper.BeginDate = toDateTime(skssqq);
-                    CcsHelper.EndDate = toDateTime(skssqz);
+                    CcsHelper.BeginDate = eTax.Library.Report.toDateTime(skssqq);
+                    CcsHelper.EndDate = eTax.Library.Report.toDateTime(skssqz);
                     Skssqj.Text = "税款所属期间：" + skssqq + " 至 " + skssqz;
                 }
             }
@@ -330,13 +330,13 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                         // These are assigned straight to Value, not through
                         // SetDateTimePickerValue. A saved date the picker rejects throws here
                         // instead of being logged.
-                        dateTimePickerQssj.Value = toDateTime(qysds10200.xgmjzzcqssj);
-                        dateTimePickerZzsj.Value = toDateTime(qysds10200.xgmjzzczzsj);
+                        dateTimePickerQssj.Value = eTax.Library.Report.toDateTime(qysds10200.xgmjzzcqssj);
+                        dateTimePickerZzsj.Value = eTax.Library.Report.toDateTime(qysds10200.xgmjzzczzsj);
                     }
                     else if (smallProfitTaxpayerInfo != null && !string.IsNullOrEmpty(smallProfitTaxpayerInfo.yxqq))
                     {
-                        dateTimePickerQssj.Value = toDateTime(smallProfitTaxpayerInfo.yxqq);
-                        dateTimePickerZzsj.Value = toDateTime(smallProfitTaxpayerInfo.yxqz);
+                        dateTimePickerQssj.Value = eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqq);
+                        dateTimePickerZzsj.Value = eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqz);
                     }
                 }
                 else
@@ -400,15 +400,15 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
 
                 if (CcsHelper.ReportData != null)
                 {
-                        if (!string.IsNullOrEmpty(qysds10200.xgmjzzcqssj)) SetDateTimePickerValue(dateTimePickerQssj, toDateTime(qysds10200.xgmjzzcqssj), null);
-                        if (!string.IsNullOrEmpty(qysds10200.xgmjzzczzsj)) SetDateTimePickerValue(dateTimePickerZzsj, toDateTime(qysds10200.xgmjzzczzsj), null);
+                        if (!string.IsNullOrEmpty(qysds10200.xgmjzzcqssj)) SetDateTimePickerValue(dateTimePickerQssj, eTax.Library.Report.toDateTime(qysds10200.xgmjzzcqssj), null);
+                        if (!string.IsNullOrEmpty(qysds10200.xgmjzzczzsj)) SetDateTimePickerValue(dateTimePickerZzsj, eTax.Library.Report.toDateTime(qysds10200.xgmjzzczzsj), null);
                     }
                     else
                     {
                         // A small-scale filer (1) whose validity yxqq..yxqz does not cover the
                         // filing range is handled here. It is switched to small-profit enterprise
                         // when the account allows it, and otherwise keeps the validity dates.
-                        if (base.helper.Jzzcsyzt == 1 && (toDateTime(smallProfitTaxpayerInfo.yxqq).CompareTo(minBeginDate) > 0 || toDateTime(smallProfitTaxpayerInfo.yxqz).CompareTo(maxEndDate) < 0))
+                        if (base.helper.Jzzcsyzt == 1 && (eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqq).CompareTo(minBeginDate) > 0 || eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqz).CompareTo(maxEndDate) < 0))
                         {
                             if (base.helper.CurrentAccount.IsLslfXxwlQy == 1)
                             {
@@ -421,8 +421,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                             }
                             else
                             {
-                                SetDateTimePickerValue(dateTimePickerQssj, toDateTime(smallProfitTaxpayerInfo.yxqq), null);
-                                SetDateTimePickerValue(dateTimePickerZzsj, toDateTime(smallProfitTaxpayerInfo.yxqz), null);
+                                SetDateTimePickerValue(dateTimePickerQssj, eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqq), null);
+                                SetDateTimePickerValue(dateTimePickerZzsj, eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqz), null);
                             }
                         }
                         else
@@ -465,8 +465,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                         dateTimePickerQssj.CustomFormat = "yyyy年MM月";
                         dateTimePickerZzsj.CustomFormat = "yyyy年MM月";
 
-                        SetDateTimePickerValue(dateTimePickerQssj, toDateTime(qysds10200.xgmjzzcqssj), null);
-                        SetDateTimePickerValue(dateTimePickerZzsj, toDateTime(qysds10200.xgmjzzczzsj), null);
+                        SetDateTimePickerValue(dateTimePickerQssj, eTax.Library.Report.toDateTime(qysds10200.xgmjzzcqssj), null);
+                        SetDateTimePickerValue(dateTimePickerZzsj, eTax.Library.Report.toDateTime(qysds10200.xgmjzzczzsj), null);
 
                     }
                     else
@@ -597,10 +597,10 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                                 {
                                     temp.zsxmDm = sb.zsxmDm;
                                     if (string.IsNullOrEmpty(temp.skssqq) ||
-                                        toDateTime(temp.skssqq).CompareTo(toDateTime(sb.skssqq)) > 0)
+                                        eTax.Library.Report.toDateTime(temp.skssqq).CompareTo(eTax.Library.Report.toDateTime(sb.skssqq)) > 0)
                                         temp.skssqq = sb.skssqq;
                                     if (string.IsNullOrEmpty(temp.skssqz) ||
-                                        toDateTime(temp.skssqz).CompareTo(toDateTime(sb.skssqz)) < 0)
+                                        eTax.Library.Report.toDateTime(temp.skssqz).CompareTo(eTax.Library.Report.toDateTime(sb.skssqz)) < 0)
                                         temp.skssqz = sb.skssqz;
                                     if (sb.symxGrid == null || sb.symxGrid.Count == 0)
                                     {
@@ -778,8 +778,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                         dateTimePickerZzsj.CustomFormat = "yyyy年MM月";
                         if (base.helper.Jzzcsyzt == 1 && smallProfitTaxpayerInfo != null && !string.IsNullOrEmpty(smallProfitTaxpayerInfo.yxqq))
                         {
-                            dateTimePickerQssj.Value = toDateTime(smallProfitTaxpayerInfo.yxqq);
-                            dateTimePickerZzsj.Value = toDateTime(smallProfitTaxpayerInfo.yxqz);
+                            dateTimePickerQssj.Value = eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqq);
+                            dateTimePickerZzsj.Value = eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqz);
                         }
                         else
                         {
@@ -797,8 +797,8 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                         dateTimePickerZzsj.CustomFormat = "yyyy年MM月";
                         if (base.helper.Jzzcsyzt == 1 && smallProfitTaxpayerInfo != null && !string.IsNullOrEmpty(smallProfitTaxpayerInfo.yxqq))
                         {
-                            dateTimePickerQssj.Value = toDateTime(smallProfitTaxpayerInfo.yxqq);
-                            dateTimePickerZzsj.Value = toDateTime(smallProfitTaxpayerInfo.yxqz);
+                            dateTimePickerQssj.Value = eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqq);
+                            dateTimePickerZzsj.Value = eTax.Library.Report.toDateTime(smallProfitTaxpayerInfo.yxqz);
                         }
                         else
                         {

@@ -32,7 +32,7 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
             {
                 if (UCReturn.radioButtonYes.Checked)
                 {
-                    if (UCReturn.comboBoxJzzcSyzt.SelectedIndex == -1)
+                    if (UCReturn.taxpayerTypeComboBox.SelectedIndex == -1)
                         list.Add("【B03 财产和行为税纳税申报表】中“减征政策适用主体”不能为空！");
                     if (UCReturn.dateTimePickerQssj.Value == null || UCReturn.dateTimePickerZzsj.Value == null)
                     {
@@ -56,7 +56,7 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                         }
                     }
                     //判断减征政策起止时间是否在可享受优惠的月份范围内
-                    if (UCReturn.comboBoxJzzcSyzt.SelectedIndex > -1 && CcsHelper.CurrentAccount.Phjmssqmin != DateTime.MinValue && CcsHelper.CurrentAccount.Phjmssqmax != DateTime.MaxValue)
+                    if (UCReturn.taxpayerTypeComboBox.SelectedIndex > -1 && CcsHelper.CurrentAccount.Phjmssqmin != DateTime.MinValue && CcsHelper.CurrentAccount.Phjmssqmax != DateTime.MaxValue)
                     {
                         // The window check compares full date-time values, not just dates. It runs
                         // only when a subject is chosen and both window bounds are set, since

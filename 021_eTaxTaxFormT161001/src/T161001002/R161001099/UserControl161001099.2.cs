@@ -9,6 +9,9 @@ using eTax.Data;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB.ZALRATOR;
+using SBCxsFyxxcjbVO = eTax.Data.Protocol.Register.HouseTransactionInfoVO;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
+using tdzzssbsyGridVO = eTax.Data.Protocol.Register.LandValueAddedListItemVO;
 
 namespace eTax.TaxForm.T161001.T161001002.R161001099
 {
@@ -146,7 +149,7 @@ namespace eTax.TaxForm.T161001.T161001002.R161001099
                             {
                                 // The project detail is matched by syuuid. The declaration-type
                                 // code is turned into a name by FormTdzzsSyxz.GetTdzzssbblxMc.
-                                tdzzssbsyGridVO body = TDZZSResponse.tdzzssbsyGrid.Find((t) => { return t.syuuid == sbxx.syuuid; });
+                                tdzzssbsyGridVO body = TDZZSResponse.tdzzssbsyGrid.Find((t) => { return t.RecordUuid == sbxx.syuuid; });
 
 
                                 DataRow row = this.DataTableTDZZS.NewRow();

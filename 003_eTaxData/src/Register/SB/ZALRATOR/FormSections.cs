@@ -88,6 +88,14 @@ namespace eTax.Data.Register.SB.ZALRATOR
 
     public class LandItem
     {
+        public string tdsybh;
+        public string dh1;
+        public string tdmc1;
+        public string bdcdyh;
+        public string tdzldz;
+        public string zytdmj1;
+        public string zgswskfjDm;
+        public string tddj;
         public string csqdsj;
         public string nsywzzsj;
         public string syuuid;
@@ -129,7 +137,10 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class HXZGSB01615ResponseVO : taxDoc { }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB01616Response : taxDoc { }
+    public class HXZGSB01616Response : taxDoc
+    {
+        public CcssbywbwVO ccssbywbw;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB00015Response : taxDoc { }

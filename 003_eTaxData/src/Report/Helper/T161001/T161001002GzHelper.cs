@@ -1,3 +1,6 @@
+using System;
+using eTax.Data.Protocol.T161001;
+
 namespace eTax.Data.Report.Helper.T161001
 {
     /// <summary>
@@ -5,5 +8,17 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001002GzHelper : T161001002Helper
     {
+        /// <summary>
+        /// 更正申报查询（SB10744）取得的原申报数据
+        /// </summary>
+        public HXZGSB10744Response Sb10744 { get; set; }
+
+        /// <summary>
+        /// 保存的更正申报数据（HXZGSB10745Request）
+        /// </summary>
+        public override Type ReportDataType
+        {
+            get { return typeof(HXZGSB10745Request); }
+        }
     }
 }

@@ -1,0 +1,406 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using eTax.Data.Report.Helper.T161001;
+using eTax.Library.UIControls;
+using DataTable = System.Data.DataTable;
+
+namespace eTax.TaxForm.T161001.T161001002.R161001004
+{
+    /// <summary>
+    /// 财产和行为税减免税明细申报附表：设计器一半（表头、“六税两费”减征栏和各税种的减免明细表格）
+    /// </summary>
+    public partial class UserControl161001004
+    {
+        public DataTable DataTableCZTDSYS, DataTableFCS, DataTableCCS, DataTableYHS, DataTableTDZZS, DataTableHJBHS, DataTableZYS, DataTableGDZYS, DataTableQS;
+        public bool hadLoaded = false;
+
+        private EtaxLabel labelTitle;
+        public EtaxLabel nsrsbh;
+        public EtaxLabel nsrmc;
+        private EtaxLabel etaxLabel4;
+        private EtaxLabel etaxLabel28;
+        private EtaxLabel etaxLabel1;
+        private EtaxLabel etaxLabel3;
+        private Panel panel1;
+        public RadioButton radioButtonYes;
+        public RadioButton radioButtonNo;
+        public DateTimePicker dateTimePicker1;
+        public DateTimePicker dateTimePicker2;
+        public ACComboBox comboBoxJzzcSyzt;
+        private ToolTip toolTip1;
+        private EtaxLabel etaxLabelCZTDSYS;
+        private GridControl gridControl2;
+        public GridView gridView2;
+        private EtaxLabel etaxLabelFCS;
+        private GridControl gridControl1;
+        public GridView gridView1;
+        private EtaxLabel etaxLabelCCS;
+        private GridControl gridControl3;
+        public GridView gridView3;
+        private EtaxLabel etaxLabelYHS;
+        private GridControl gridControl4;
+        public GridView gridView4;
+        private EtaxLabel etaxLabelTDZZS;
+        private GridControl gridControl6;
+        public GridView gridView6;
+        private EtaxLabel etaxLabelHJBHS;
+        private GridControl gridControl7;
+        public GridView gridView7;
+        private EtaxLabel etaxLabelZYS;
+        private GridControl gridControlZys;
+        public GridView gridViewZys;
+        private EtaxLabel etaxLabelGDZYS;
+        private GridControl gridControlGdzys;
+        public GridView gridViewGdzys;
+        private EtaxLabel etaxLabelQS;
+        private GridControl gridControlQS;
+        public GridView gridViewQS;
+
+        public UserControl161001004()
+        {
+            InitializeComponent();
+            setDATATABLE();
+        }
+
+        /// <summary>
+        /// 公用
+        /// </summary>
+        public T161001002Helper CcsHelper
+        {
+            get { return helper as T161001002Helper; }
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.toolTip1 = new ToolTip(this.components);
+            this.labelTitle = new EtaxLabel();
+            this.nsrsbh = new EtaxLabel();
+            this.nsrmc = new EtaxLabel();
+            this.etaxLabel4 = new EtaxLabel();
+            this.etaxLabel28 = new EtaxLabel();
+            this.etaxLabel1 = new EtaxLabel();
+            this.etaxLabel3 = new EtaxLabel();
+            this.panel1 = new Panel();
+            this.radioButtonYes = new RadioButton();
+            this.radioButtonNo = new RadioButton();
+            this.dateTimePicker1 = new DateTimePicker();
+            this.dateTimePicker2 = new DateTimePicker();
+            this.comboBoxJzzcSyzt = new ACComboBox();
+            this.panelContent.SuspendLayout();
+            this.panelBody.SuspendLayout();
+            this.panelHead.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelHead
+            // 
+            this.labelTitle.Anchor = AnchorStyles.Top;
+            this.labelTitle.Font = new Font("宋体", 10.125F, FontStyle.Bold);
+            this.labelTitle.Location = new Point(318, 13);
+            this.labelTitle.MyBorderStyle = BorderStyle.None;
+            this.labelTitle.Name = "labelTitle";
+            this.labelTitle.Size = new Size(333, 25);
+            this.labelTitle.Text = "财产和行为税减免税明细申报附表";
+            this.labelTitle.TextAlign = ContentAlignment.MiddleCenter;
+            this.nsrsbh.Location = new Point(3, 84);
+            this.nsrsbh.MyBorderStyle = BorderStyle.None;
+            this.nsrsbh.Name = "nsrsbh";
+            this.nsrsbh.Size = new Size(460, 23);
+            this.nsrsbh.TextAlign = ContentAlignment.MiddleLeft;
+            this.nsrmc.Location = new Point(470, 84);
+            this.nsrmc.MyBorderStyle = BorderStyle.None;
+            this.nsrmc.Name = "nsrmc";
+            this.nsrmc.Size = new Size(495, 23);
+            this.nsrmc.TextAlign = ContentAlignment.MiddleLeft;
+            this.panelHead.Controls.Add(this.labelTitle);
+            this.panelHead.Controls.Add(this.nsrsbh);
+            this.panelHead.Controls.Add(this.nsrmc);
+            this.panelHead.Size = new Size(968, 112);
+            // 
+            // 减征政策栏：与 B03 表头相同，由 B03 带入，此处不可改
+            // 
+            this.etaxLabel4.Location = new Point(0, 3);
+            this.etaxLabel4.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabel4.Name = "etaxLabel4";
+            this.etaxLabel4.Padding = new Padding(5, 0, 0, 0);
+            this.etaxLabel4.Size = new Size(353, 28);
+            this.etaxLabel4.Text = "本期是否适用小微企业“六税两费”减征政策";
+            this.etaxLabel4.TextAlign = ContentAlignment.MiddleRight;
+            this.etaxLabel28.Location = new Point(631, 3);
+            this.etaxLabel28.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabel28.Name = "etaxLabel28";
+            this.etaxLabel28.Padding = new Padding(5, 0, 0, 0);
+            this.etaxLabel28.Size = new Size(334, 28);
+            this.etaxLabel28.Text = "减征政策起始时间";
+            this.etaxLabel28.TextAlign = ContentAlignment.MiddleLeft;
+            this.etaxLabel1.Location = new Point(631, 31);
+            this.etaxLabel1.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabel1.Name = "etaxLabel1";
+            this.etaxLabel1.Padding = new Padding(5, 0, 0, 0);
+            this.etaxLabel1.Size = new Size(334, 28);
+            this.etaxLabel1.Text = "减征政策终止时间";
+            this.etaxLabel1.TextAlign = ContentAlignment.MiddleLeft;
+            this.etaxLabel3.Location = new Point(0, 31);
+            this.etaxLabel3.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabel3.Name = "etaxLabel3";
+            this.etaxLabel3.Padding = new Padding(5, 0, 0, 0);
+            this.etaxLabel3.Size = new Size(353, 28);
+            this.etaxLabel3.Text = "减征政策适用主体";
+            this.etaxLabel3.TextAlign = ContentAlignment.MiddleRight;
+            this.radioButtonYes.Location = new Point(13, 4);
+            this.radioButtonYes.Name = "radioButtonYes";
+            this.radioButtonYes.Size = new Size(40, 16);
+            this.radioButtonYes.Text = "是";
+            this.radioButtonYes.Enabled = false;
+            this.radioButtonNo.Location = new Point(87, 5);
+            this.radioButtonNo.Name = "radioButtonNo";
+            this.radioButtonNo.Size = new Size(39, 16);
+            this.radioButtonNo.Text = "否";
+            this.radioButtonNo.Enabled = false;
+            this.panel1.Controls.Add(this.radioButtonYes);
+            this.panel1.Controls.Add(this.radioButtonNo);
+            this.panel1.Location = new Point(371, 6);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(168, 26);
+            this.dateTimePicker1.Format = DateTimePickerFormat.Custom;
+            this.dateTimePicker1.Location = new Point(770, 6);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new Size(187, 25);
+            this.dateTimePicker1.Enabled = false;
+            this.dateTimePicker2.Format = DateTimePickerFormat.Custom;
+            this.dateTimePicker2.Location = new Point(770, 34);
+            this.dateTimePicker2.Name = "dateTimePicker2";
+            this.dateTimePicker2.Size = new Size(187, 25);
+            this.dateTimePicker2.Enabled = false;
+            this.comboBoxJzzcSyzt.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxJzzcSyzt.Location = new Point(366, 36);
+            this.comboBoxJzzcSyzt.Name = "comboBoxJzzcSyzt";
+            this.comboBoxJzzcSyzt.Size = new Size(235, 23);
+            this.comboBoxJzzcSyzt.Enabled = false;
+            this.comboBoxJzzcSyzt.SelectedIndexChanged += new System.EventHandler(this.comboBoxJzzcSyzt_SelectedIndexChanged);
+            this.panelBody.Controls.Add(this.comboBoxJzzcSyzt);
+            this.panelBody.Controls.Add(this.dateTimePicker2);
+            this.panelBody.Controls.Add(this.dateTimePicker1);
+            this.panelBody.Controls.Add(this.panel1);
+            this.panelBody.Controls.Add(this.etaxLabel3);
+            this.panelBody.Controls.Add(this.etaxLabel1);
+            this.panelBody.Controls.Add(this.etaxLabel28);
+            this.panelBody.Controls.Add(this.etaxLabel4);
+            // 
+            // 各税种的减免明细：标题加表格，RefreshGridLocation 只排列有数据的区块
+            // 
+            this.etaxLabelCZTDSYS = new EtaxLabel();
+            this.gridControl2 = new GridControl();
+            this.gridView2 = new GridView();
+            this.etaxLabelCZTDSYS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelCZTDSYS.Location = new Point(0, 59);
+            this.etaxLabelCZTDSYS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelCZTDSYS.Name = "etaxLabelCZTDSYS";
+            this.etaxLabelCZTDSYS.Size = new Size(968, 28);
+            this.etaxLabelCZTDSYS.Text = "城镇土地使用税减免税明细";
+            this.etaxLabelCZTDSYS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControl2.Location = new Point(0, 87);
+            this.gridControl2.MainView = this.gridView2;
+            this.gridControl2.Name = "gridControl2";
+            this.gridControl2.Size = new Size(968, 315);
+            this.gridControl2.ViewCollection.Add(this.gridView2);
+            this.gridView2.GridControl = this.gridControl2;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsBehavior.Editable = false;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
+            this.gridView2.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView2_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelCZTDSYS);
+            this.panelBody.Controls.Add(this.gridControl2);
+            this.etaxLabelFCS = new EtaxLabel();
+            this.gridControl1 = new GridControl();
+            this.gridView1 = new GridView();
+            this.etaxLabelFCS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelFCS.Location = new Point(0, 402);
+            this.etaxLabelFCS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelFCS.Name = "etaxLabelFCS";
+            this.etaxLabelFCS.Size = new Size(968, 28);
+            this.etaxLabelFCS.Text = "房产税减免税明细";
+            this.etaxLabelFCS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControl1.Location = new Point(0, 430);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new Size(968, 315);
+            this.gridControl1.ViewCollection.Add(this.gridView1);
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView1_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelFCS);
+            this.panelBody.Controls.Add(this.gridControl1);
+            this.etaxLabelCCS = new EtaxLabel();
+            this.gridControl3 = new GridControl();
+            this.gridView3 = new GridView();
+            this.etaxLabelCCS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelCCS.Location = new Point(0, 745);
+            this.etaxLabelCCS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelCCS.Name = "etaxLabelCCS";
+            this.etaxLabelCCS.Size = new Size(968, 28);
+            this.etaxLabelCCS.Text = "车船税减免税明细";
+            this.etaxLabelCCS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControl3.Location = new Point(0, 773);
+            this.gridControl3.MainView = this.gridView3;
+            this.gridControl3.Name = "gridControl3";
+            this.gridControl3.Size = new Size(968, 315);
+            this.gridControl3.ViewCollection.Add(this.gridView3);
+            this.gridView3.GridControl = this.gridControl3;
+            this.gridView3.Name = "gridView3";
+            this.gridView3.OptionsBehavior.Editable = false;
+            this.gridView3.OptionsView.ShowGroupPanel = false;
+            this.gridView3.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView3_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelCCS);
+            this.panelBody.Controls.Add(this.gridControl3);
+            this.etaxLabelYHS = new EtaxLabel();
+            this.gridControl4 = new GridControl();
+            this.gridView4 = new GridView();
+            this.etaxLabelYHS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelYHS.Location = new Point(0, 1088);
+            this.etaxLabelYHS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelYHS.Name = "etaxLabelYHS";
+            this.etaxLabelYHS.Size = new Size(968, 28);
+            this.etaxLabelYHS.Text = "印花税减免税明细";
+            this.etaxLabelYHS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControl4.Location = new Point(0, 1116);
+            this.gridControl4.MainView = this.gridView4;
+            this.gridControl4.Name = "gridControl4";
+            this.gridControl4.Size = new Size(968, 315);
+            this.gridControl4.ViewCollection.Add(this.gridView4);
+            this.gridView4.GridControl = this.gridControl4;
+            this.gridView4.Name = "gridView4";
+            this.gridView4.OptionsBehavior.Editable = false;
+            this.gridView4.OptionsView.ShowGroupPanel = false;
+            this.gridView4.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView4_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelYHS);
+            this.panelBody.Controls.Add(this.gridControl4);
+            this.etaxLabelTDZZS = new EtaxLabel();
+            this.gridControl6 = new GridControl();
+            this.gridView6 = new GridView();
+            this.etaxLabelTDZZS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelTDZZS.Location = new Point(0, 1431);
+            this.etaxLabelTDZZS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelTDZZS.Name = "etaxLabelTDZZS";
+            this.etaxLabelTDZZS.Size = new Size(968, 28);
+            this.etaxLabelTDZZS.Text = "土地增值税减免税明细";
+            this.etaxLabelTDZZS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControl6.Location = new Point(0, 1459);
+            this.gridControl6.MainView = this.gridView6;
+            this.gridControl6.Name = "gridControl6";
+            this.gridControl6.Size = new Size(968, 315);
+            this.gridControl6.ViewCollection.Add(this.gridView6);
+            this.gridView6.GridControl = this.gridControl6;
+            this.gridView6.Name = "gridView6";
+            this.gridView6.OptionsBehavior.Editable = false;
+            this.gridView6.OptionsView.ShowGroupPanel = false;
+            this.gridView6.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView6_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelTDZZS);
+            this.panelBody.Controls.Add(this.gridControl6);
+            this.etaxLabelHJBHS = new EtaxLabel();
+            this.gridControl7 = new GridControl();
+            this.gridView7 = new GridView();
+            this.etaxLabelHJBHS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelHJBHS.Location = new Point(0, 1774);
+            this.etaxLabelHJBHS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelHJBHS.Name = "etaxLabelHJBHS";
+            this.etaxLabelHJBHS.Size = new Size(968, 28);
+            this.etaxLabelHJBHS.Text = "环境保护税减免税明细";
+            this.etaxLabelHJBHS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControl7.Location = new Point(0, 1802);
+            this.gridControl7.MainView = this.gridView7;
+            this.gridControl7.Name = "gridControl7";
+            this.gridControl7.Size = new Size(968, 315);
+            this.gridControl7.ViewCollection.Add(this.gridView7);
+            this.gridView7.GridControl = this.gridControl7;
+            this.gridView7.Name = "gridView7";
+            this.gridView7.OptionsBehavior.Editable = false;
+            this.gridView7.OptionsView.ShowGroupPanel = false;
+            this.gridView7.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridView7_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelHJBHS);
+            this.panelBody.Controls.Add(this.gridControl7);
+            this.etaxLabelZYS = new EtaxLabel();
+            this.gridControlZys = new GridControl();
+            this.gridViewZys = new GridView();
+            this.etaxLabelZYS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelZYS.Location = new Point(0, 2117);
+            this.etaxLabelZYS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelZYS.Name = "etaxLabelZYS";
+            this.etaxLabelZYS.Size = new Size(968, 28);
+            this.etaxLabelZYS.Text = "资源税减免税明细";
+            this.etaxLabelZYS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControlZys.Location = new Point(0, 2145);
+            this.gridControlZys.MainView = this.gridViewZys;
+            this.gridControlZys.Name = "gridControlZys";
+            this.gridControlZys.Size = new Size(968, 315);
+            this.gridControlZys.ViewCollection.Add(this.gridViewZys);
+            this.gridViewZys.GridControl = this.gridControlZys;
+            this.gridViewZys.Name = "gridViewZys";
+            this.gridViewZys.OptionsBehavior.Editable = false;
+            this.gridViewZys.OptionsView.ShowGroupPanel = false;
+            this.gridViewZys.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridViewZys_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelZYS);
+            this.panelBody.Controls.Add(this.gridControlZys);
+            this.etaxLabelGDZYS = new EtaxLabel();
+            this.gridControlGdzys = new GridControl();
+            this.gridViewGdzys = new GridView();
+            this.etaxLabelGDZYS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelGDZYS.Location = new Point(0, 2460);
+            this.etaxLabelGDZYS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelGDZYS.Name = "etaxLabelGDZYS";
+            this.etaxLabelGDZYS.Size = new Size(968, 28);
+            this.etaxLabelGDZYS.Text = "耕地占用税减免税明细";
+            this.etaxLabelGDZYS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControlGdzys.Location = new Point(0, 2488);
+            this.gridControlGdzys.MainView = this.gridViewGdzys;
+            this.gridControlGdzys.Name = "gridControlGdzys";
+            this.gridControlGdzys.Size = new Size(968, 315);
+            this.gridControlGdzys.ViewCollection.Add(this.gridViewGdzys);
+            this.gridViewGdzys.GridControl = this.gridControlGdzys;
+            this.gridViewGdzys.Name = "gridViewGdzys";
+            this.gridViewGdzys.OptionsBehavior.Editable = false;
+            this.gridViewGdzys.OptionsView.ShowGroupPanel = false;
+            this.gridViewGdzys.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridViewGdzys_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelGDZYS);
+            this.panelBody.Controls.Add(this.gridControlGdzys);
+            this.etaxLabelQS = new EtaxLabel();
+            this.gridControlQS = new GridControl();
+            this.gridViewQS = new GridView();
+            this.etaxLabelQS.Font = new Font("宋体", 9F, FontStyle.Bold);
+            this.etaxLabelQS.Location = new Point(0, 2803);
+            this.etaxLabelQS.MyBorderStyle = BorderStyle.FixedSingle;
+            this.etaxLabelQS.Name = "etaxLabelQS";
+            this.etaxLabelQS.Size = new Size(968, 28);
+            this.etaxLabelQS.Text = "契税减免税明细";
+            this.etaxLabelQS.TextAlign = ContentAlignment.MiddleLeft;
+            this.gridControlQS.Location = new Point(0, 2831);
+            this.gridControlQS.MainView = this.gridViewQS;
+            this.gridControlQS.Name = "gridControlQS";
+            this.gridControlQS.Size = new Size(968, 315);
+            this.gridControlQS.ViewCollection.Add(this.gridViewQS);
+            this.gridViewQS.GridControl = this.gridControlQS;
+            this.gridViewQS.Name = "gridViewQS";
+            this.gridViewQS.OptionsBehavior.Editable = false;
+            this.gridViewQS.OptionsView.ShowGroupPanel = false;
+            this.gridViewQS.CustomDrawRowIndicator += new RowIndicatorCustomDrawEventHandler(this.gridViewQS_CustomDrawRowIndicator);
+            this.panelBody.Controls.Add(this.etaxLabelQS);
+            this.panelBody.Controls.Add(this.gridControlQS);
+            this.panelBody.Location = new Point(0, 112);
+            this.panelBody.Size = new Size(968, 3146);
+            // 
+            // UserControl161001004
+            // 
+            this.Name = "UserControl161001004";
+            this.Size = new Size(970, 3274);
+            this.Load += new System.EventHandler(this.UserControl161001004_Load);
+            this.panelHead.ResumeLayout(false);
+            this.panelBody.ResumeLayout(false);
+            this.panelContent.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}
