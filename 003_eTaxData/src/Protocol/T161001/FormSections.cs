@@ -21,6 +21,7 @@ namespace eTax.Data.Protocol.T161001
         public string bqsfsyzzsxgmnsrjzzc;
     }
 
+    [System.Xml.Serialization.XmlRoot(ElementName = "taxML", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
     public class HXZGSB10735Response
     {
         [System.Xml.Serialization.XmlArray("jmxxGrid"), System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
