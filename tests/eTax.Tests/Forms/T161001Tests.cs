@@ -23,7 +23,7 @@ namespace eTax.Tests.Forms
             DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
             // the stamp-tax source the bureau holds for last month: base 100000 at 1‰
             HXZGSB10735Response sources = new HXZGSB10735Response();
-            sources.sbxxGrid.Add(new sbxxGridlbVO() { zsxmDm = "10111", zspmDm = "101110105", syuuid = "SY0001", skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd"), jsyj = "100000", sl1 = "0.001", ynse = "100", jmse = "0", yjse = "0", ybtse = "100" });
+            sources.sbxxGrid.Add(new sbxxGridlbVO() { zsxmDm = "10111", zspmDm = "101110105", syuuid = "SY0001", uuid = "SB0001", skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd"), jsyj = "100000", sl1 = "0.001", ynse = "100", jmse = "0", yjse = "0", ybtse = "100" });
             UserControlReportBase report;
             using (Timer user = new Timer() { Interval = 200 })
             {

@@ -9,9 +9,12 @@ namespace eTax.Data.Report.Helper.T161001
     public class T161001002GzHelper : T161001002Helper
     {
         /// <summary>
-        /// 更正申报查询（SB10744）取得的原申报数据
+        /// 更正申报查询（QuerySB10744）取得的原申报数据：该查询把结果存入账户的登记信息（HXZG_SB_10744）
         /// </summary>
-        public HXZGSB10744Response Sb10744 { get; set; }
+        public HXZGSB10744Response Sb10744
+        {
+            get { return CurrentAccount.GetRegistrationDataTableData(typeof(HXZGSB10744Response)) as HXZGSB10744Response; }
+        }
 
         /// <summary>
         /// 保存的更正申报数据（HXZGSB10745Request）
