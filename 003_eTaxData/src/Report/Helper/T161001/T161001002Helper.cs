@@ -15,7 +15,7 @@ namespace eTax.Data.Report.Helper.T161001
             this.Returns.Clear();
             this.Returns.Add("161001003", "财产和行为税纳税申报表");
             this.Returns.Add("161001004", "财产和行为税减免税明细申报附表");
-            this.Returns.Add("161001099", "财产和行为税税源明细");
+            this.Returns.Add("161001099", "财产和行为税纳税申报表附列资料");
         }
 
         /// <summary>
