@@ -43,7 +43,7 @@ namespace eTax.Tests.Forms
                     }
                 };
                 user.Start();
-                report = PluginForms.Open(37, month, month.AddMonths(1).AddDays(-1));
+                report = PluginForms.Open(39, month, month.AddMonths(1).AddDays(-1));
             }
             Assert.NotNull(report);
             Assert.Equal(new[] { "161001003", "161001004", "161001099" }, report.Helper.Returns.AllKeys);
@@ -60,7 +60,7 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.Contains("“减征政策起止时间”不能在税款所属期间以外"));
             start.Value = month;
             DraftModel draft = PluginForms.Save(report);
-            Assert.Equal("CX002", draft.Sbxmdm);
+            Assert.Equal("CX003", draft.Sbxmdm);
             Assert.Equal(50m, draft.Se);
         }
     }
