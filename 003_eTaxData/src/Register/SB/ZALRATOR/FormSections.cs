@@ -88,17 +88,20 @@ namespace eTax.Data.Register.SB.ZALRATOR
 
     public class LandItem
     {
+        public string tdsybh;
+        public string dh1;
+        public string tdmc1;
+        public string bdcdyh;
+        public string tdzldz;
+        public string zytdmj1;
+        public string zgswskfjDm;
+        public string tddj;
         public string csqdsj;
         public string nsywzzsj;
         public string syuuid;
         public string xzqhszDm;
         public string yxqq;
         public string yxqz;
-        /// <summary>
-        /// 土地税源编号、土地坐落地址
-        /// </summary>
-        public string tdsybh;
-        public string tdzldz;
     }
 
     /// <summary>
@@ -106,11 +109,6 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// </summary>
     public class SBCxsTdsyxxcjbVO : LandItem
     {
-        /// <summary>
-        /// 地号、占用土地面积
-        /// </summary>
-        public string dh1;
-        public string zytdmj1;
     }
 
     /// <summary>
@@ -180,9 +178,9 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class Ccqkdjb
     {
         [System.Xml.Serialization.XmlElement("clqkxxGridlb")]
-        public List<DJClqkxxVO> clqkxxGridlb;
+        public List<DJClqkxxVO> clqkxxGridlb = new List<DJClqkxxVO>();
         [System.Xml.Serialization.XmlElement("cbqkxxGridlb")]
-        public List<DJCbqkxxVO> cbqkxxGridlb;
+        public List<DJCbqkxxVO> cbqkxxGridlb = new List<DJCbqkxxVO>();
     }
 
     /// <summary>
