@@ -1,4 +1,4 @@
-using eTax.Data.Report.DOM.T961015_2022;
+using eTax.Data.Report.DOM.T961015_2021;
 using System;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015020
@@ -220,17 +220,17 @@ namespace eTax.TaxForm.T961015.T961015008.R061015020
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request || sender is eTax.Data.Report.DOM.T961015_2022.HXZGSB10086Request)
+            if (sender is eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request || sender is eTax.Data.Report.DOM.T961015_2021.HXZGSB10086Request)
             {
-                eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request Root = sender as eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request;
+                eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request Root = sender as eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request;
                 // Creates the section only when it is missing, so other tables already saved on
                 // ywbw are kept.
                 if (Root.ywbw == null)
                 {
-                    Root.ywbw = new eTax.Data.Report.DOM.T961015_2022.SBQysdsczzsNbbywbw();
+                    Root.ywbw = new eTax.Data.Register.SB.Form961015Year2021.SBQysdsczzsNbbywbw();
                 }
-                eTax.Data.Report.DOM.T961015_2022.zxytczxzjnstzmxbForm f = new eTax.Data.Report.DOM.T961015_2022.zxytczxzjnstzmxbForm();
-                f.zxytczxzjnstzMxbVO = new eTax.Data.Report.DOM.T961015_2022.zxytczxzjnstzmxbVO();
+                eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm f = new eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm();
+                f.zxytczxzjnstzMxbVO = new eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbVO();
                 int num = 0;
 
                 // Rows 1 to 6 are the six years, oldest first, and row 7 is the total row. Grid

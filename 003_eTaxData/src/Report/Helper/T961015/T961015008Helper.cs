@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Xml;
+using FarPoint.Win.Spread.CellType;
 
 namespace eTax.Data.Report.Helper.T961015
 {
@@ -8,6 +10,46 @@ namespace eTax.Data.Report.Helper.T961015
     /// </summary>
     public class T961015008Helper : ReportHelper
     {
+        public T961015008Helper()
+        {
+            Returns.Add("061015020", "A105040专项用途财政性资金纳税调整明细表");
+        }
+
+        /// <summary>
+        /// 报表数据：居民企业所得税年度申报保存(10071)的请求
+        /// </summary>
+        public override Type ReportDataType
+        {
+            get { return typeof(DOM.T961015_2021.HXZGSB10071Request); }
+        }
+
+        /// <summary>
+        /// 金额单元格：两位小数，千分位
+        /// </summary>
+        public NumberCellType StandardCellType
+        {
+            get
+            {
+                NumberCellType cellType = new NumberCellType();
+                cellType.DecimalPlaces = 2;
+                cellType.ShowSeparator = true;
+                return cellType;
+            }
+        }
+
+        /// <summary>
+        /// 不小于零的金额单元格
+        /// </summary>
+        public NumberCellType AboveZeroCellType
+        {
+            get
+            {
+                NumberCellType cellType = StandardCellType;
+                cellType.MinimumValue = 0;
+                return cellType;
+            }
+        }
+
         /// <summary>
         /// 去掉申报报文中放弃享受优惠的原因（名为 *_fqyy 的节点）；原因另行报送。
         /// 空串或不能解析的报文原样返回。
