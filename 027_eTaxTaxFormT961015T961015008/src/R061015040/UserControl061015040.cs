@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Report.DOM.T961015_2022;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T961015;
 
