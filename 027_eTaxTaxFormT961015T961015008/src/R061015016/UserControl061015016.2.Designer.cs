@@ -1,13 +1,9 @@
 using eTax;
-using eTax.Manager;
 using System.Drawing;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using eTax.TaxForm.T961015.FormTableInfo;
 using eTax.Library;
-using eTax.Library.Common;
 using FarPoint.Win.Spread;
-using eTax.TaxForm.T961015.T961015008.R061015012;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015016
 {

@@ -1,9 +1,6 @@
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using System.Drawing;
-using eTax.TaxForm.T961015.T961015008.R061015016.Builder;
-using eTax.TaxForm.T961015.T961015008.R061015016.Data;
-using eTax.Library.Builder;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015016 {
 	public partial class UserControl061015016:UserControlReturnBase {

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
-using eTaxReturn.Event;
 using eTax.Data;
 using System.Data.SQLite;
 using eTax.Library;
-using eTax.ETaxForm;
-using eTaxReturn.Event.Variables;
 using eTax.Controller;
 namespace eTax.TaxForm.T961015.T961015008.R061015016
 {

@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Controller;
-using eTax.Data.SystemTableAdapters;
 using eTax.Library;
-using eTax.Library.Common;
-using eTax.Library.Common.Class;
-using eTax.Library.Common.Enum;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 

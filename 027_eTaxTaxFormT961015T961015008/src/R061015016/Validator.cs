@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Excel = Microsoft.Office.Interop.Excel;
-using eEleMent = eTax.Controller.Core.Element;
-using eTaxBase = eTax.Library.Core.Base;
-using eSecuryti = eTax.Library.Core.Security;
-using eEnum = eTax.Library.Enumerator.EnumType;
 using eTax.Library;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015016

@@ -9,21 +9,33 @@ namespace eTax.Tests.Forms
     public class T961015008Tests
     {
         [Fact]
-        public void TheFiscalFundScheduleTotalsItsYearsFindsAnOverspendAndSavesTheDraft()
+        public void TheAnnualReturnsAdjustmentsAddUpAreCheckedAndSavedWithTheFiscalFundSchedule()
         {
             UserControlReportBase report = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
-            UserControlReturnBase form = report.GetReturn("061015020");
-            // the earliest year (row 1): funds 1000, of them 800 untaxed, 900 spent
-            form.SetSpreadValue(1, 2, 1000m);
-            form.SetSpreadValue(1, 3, 800m);
-            form.SetSpreadValue(1, 10, 900m);
-            form.SetSpreadValue(2, 2, 500m);
-            Assert.Equal(1500m, Convert.ToDecimal(form.GetSpreadValue(7, 2)));
+            Assert.Equal(new[] { "061015016", "061015020" }, report.Helper.Returns.AllKeys);
 
-            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("A105040,第1行第10列“本年支出情况支出金额”应小于等于"));
+            // A105000: fines of 500 (row 19) are added back in full, up to the deductions (row 12) and the total (row 53)
+            UserControlReturnBase adjustments = report.GetReturn("061015016");
+            adjustments.SetSpreadValue(19, 1, 500m);
+            adjustments.SetSpreadValue(15, 1, -100m);
+            Assert.Equal(500m, Convert.ToDecimal(adjustments.GetSpreadValue(53, 3)));
+
+            // A105040: the earliest year's funds of 1000, of them 800 untaxed, 900 spent
+            UserControlReturnBase funds = report.GetReturn("061015020");
+            funds.SetSpreadValue(1, 2, 1000m);
+            funds.SetSpreadValue(1, 3, 800m);
+            funds.SetSpreadValue(1, 10, 900m);
+            Assert.Equal(1000m, Convert.ToDecimal(funds.GetSpreadValue(7, 2)));
+
+            string[] prompts = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.Contains(prompts, p => p.StartsWith("A105000纳税调整项目明细表，第15行第1列“业务招待费支出-账载金额”"));
+            Assert.Contains(prompts, p => p.StartsWith("A105040,第1行第10列“本年支出情况支出金额”应小于等于"));
+
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             HXZGSB10071Request saved = (HXZGSB10071Request)report.Helper.ReportData;
+            Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.fjfkhbmscwdsstzje);
+            Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.hjtzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
             Assert.Equal("1000.00", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndczxzj);
         }

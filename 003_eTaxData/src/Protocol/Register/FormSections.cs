@@ -74,6 +74,8 @@ namespace eTax.Data.Protocol.Register
 
     public class nstzxmmxbForm
     {
+        [System.Xml.Serialization.XmlElement("nstzxmmxbForm")]
+        public eTax.Data.Report.DOM.T961015_2021.nstzxmmxbVO nstzxmmxbVO;
     }
 
     public class qjfymxbForm
