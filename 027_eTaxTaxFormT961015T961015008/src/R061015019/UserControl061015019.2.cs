@@ -1,9 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using eTaxAPI;
-using eTax.TaxForm.T961015.T961015001.R061015015;
-using eTax.TaxForm.UserTask;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015019
 {

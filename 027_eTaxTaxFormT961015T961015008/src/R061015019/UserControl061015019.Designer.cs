@@ -12,7 +12,7 @@ using FarPoint.Win.Spread.Model;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015019
 {
-    public partial class UserControl061015019 : eTax.Library.UserControlReturnBase
+    public partial class UserControl061015019 : eTax.TaxForm.UserControlReturnBase
     {
         private void InitializeComponentPart2()
         {

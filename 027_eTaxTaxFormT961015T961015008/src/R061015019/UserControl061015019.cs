@@ -8,7 +8,6 @@ using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread;
 
 using eTax;
-using eTax.BaseInfo;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015019
 {

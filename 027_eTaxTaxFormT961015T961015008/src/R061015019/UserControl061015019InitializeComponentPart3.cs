@@ -3,23 +3,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015019 {
     using System.Drawing;
     using eTax;
     using Excel = Microsoft.Office.Interop.Excel;
-    using eTax.SystemManager;
-    using eTax.TaxCommon;
     using eTax.TaxForm;
-    using eTax.TaxFormWinControl;
-    using eTax.UploadFile;
-    using eTax.DataLocalize;
-    using eTax.ServiceAddress;
-    using eTax.DataAccessObject;
     using eTax.Controller;
-    using eTax.TransformClass;
-    using eTax.ReturnsDataSet;
-    using eTax.Log.SaveLog;
-    using eTax.Log.ProcessLog;
-    using eTax.Log.OperateLog;
-    using eTax.Log.ExceptionLog;
-    using eTax.Log.WorkFlowLog;
-    using eTax.Library.OutputFile;
 
     public partial class UserControl061015019 : eTax.TaxForm.UserControlReturnBase {
 

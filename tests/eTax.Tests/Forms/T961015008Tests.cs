@@ -12,13 +12,19 @@ namespace eTax.Tests.Forms
         public void TheAnnualReturnsAdjustmentsAddUpAreCheckedAndSavedWithTheFiscalFundSchedule()
         {
             UserControlReportBase report = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
-            Assert.Equal(new[] { "061015016", "061015020" }, report.Helper.Returns.AllKeys);
+            Assert.Equal(new[] { "061015016", "061015019", "061015020" }, report.Helper.Returns.AllKeys);
 
             // A105000: fines of 500 (row 19) are added back in full, up to the deductions (row 12) and the total (row 53)
             UserControlReturnBase adjustments = report.GetReturn("061015016");
             adjustments.SetSpreadValue(19, 1, 500m);
             adjustments.SetSpreadValue(15, 1, -100m);
             Assert.Equal(500m, Convert.ToDecimal(adjustments.GetSpreadValue(53, 3)));
+
+            // A105030: trading assets held, booked 100 and taxed 150, adjust the income up by 50 (column 11 of the total)
+            UserControlReturnBase income = report.GetReturn("061015019");
+            income.SetSpreadValue(1, 1, 100m);
+            income.SetSpreadValue(1, 2, 150m);
+            Assert.Equal(50m, Convert.ToDecimal(income.GetSpreadValue(10, 11)));
 
             // A105040: the earliest year's funds of 1000, of them 800 untaxed, 900 spent
             UserControlReturnBase funds = report.GetReturn("061015020");
@@ -36,6 +42,7 @@ namespace eTax.Tests.Forms
             HXZGSB10071Request saved = (HXZGSB10071Request)report.Helper.ReportData;
             Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.fjfkhbmscwdsstzje);
             Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.hjtzje);
+            Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
             Assert.Equal("1000.00", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndczxzj);
         }

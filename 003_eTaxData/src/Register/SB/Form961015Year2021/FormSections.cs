@@ -6,6 +6,7 @@ namespace eTax.Data.Register.SB.Form961015Year2021
     {
         public eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd A000000;
         public eTax.Data.Protocol.Register.nstzxmmxbForm nstzxmmxb;
+        public eTax.Data.Report.DOM.T961015_2021.tzsynstzmxbForm tzsynstzmxb;
         public eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm zxytczxzjnstzmxb;
     }
 

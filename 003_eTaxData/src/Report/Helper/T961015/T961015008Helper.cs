@@ -13,6 +13,7 @@ namespace eTax.Data.Report.Helper.T961015
         public T961015008Helper()
         {
             Returns.Add("061015016", "A105000纳税调整项目明细表");
+            Returns.Add("061015019", "A105030投资收益纳税调整明细表");
             Returns.Add("061015020", "A105040专项用途财政性资金纳税调整明细表");
         }
 
