@@ -12,7 +12,15 @@ namespace eTax.Tests.Forms
         public void TheAnnualReturnsAdjustmentsAddUpAreCheckedAndSavedWithTheFiscalFundSchedule()
         {
             UserControlReportBase report = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
-            Assert.Equal(new[] { "061015016", "061015019", "061015020" }, report.Helper.Returns.AllKeys);
+            Assert.Equal(new[] { "061015009", "061015016", "061015019", "061015020" }, report.Helper.Returns.AllKeys);
+
+            // A100000: income 1000000 less costs 600000 is taxed at 25%; a relief above the tax is found
+            UserControlReturnBase main = report.GetReturn("061015009");
+            main.SetSpreadValue(1, 1, 1000000m);
+            main.SetSpreadValue(2, 1, 600000m);
+            main.SetSpreadValue(26, 1, 200000m);
+            Assert.Equal(100000m, Convert.ToDecimal(main.GetSpreadValue(25, 1)));
+            Assert.Equal(-100000m, Convert.ToDecimal(main.GetSpreadValue(33, 1)));
 
             // A105000: fines of 500 (row 19) are added back in full, up to the deductions (row 12) and the total (row 53)
             UserControlReturnBase adjustments = report.GetReturn("061015016");
@@ -34,13 +42,16 @@ namespace eTax.Tests.Forms
             Assert.Equal(1000m, Convert.ToDecimal(funds.GetSpreadValue(7, 2)));
 
             string[] prompts = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.Contains("表A100000第26行“减免所得税额”应小于等于第25行“应纳所得税额”，请确认填报是否完整准确。", prompts);
             Assert.Contains(prompts, p => p.StartsWith("A105000纳税调整项目明细表，第15行第1列“业务招待费支出-账载金额”"));
             Assert.Contains(prompts, p => p.StartsWith("A105040,第1行第10列“本年支出情况支出金额”应小于等于"));
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             HXZGSB10071Request saved = (HXZGSB10071Request)report.Helper.ReportData;
+            Assert.Equal("100000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.ynsdse);
             Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.fjfkhbmscwdsstzje);
+            Assert.Equal("100000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.ynsdse);
             Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.hjtzje);
             Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);

@@ -5,8 +5,13 @@ namespace eTax.Data.Register.SB.Form961015Year2021
     public class SBQysdsczzsNbbywbw
     {
         public eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd A000000;
+        [System.Xml.Serialization.XmlElement("A100000")]
+        public eTax.Data.Report.DOM.CorporateTax2020.CorporateIncomeTaxFormVo zhrmghgqysdsndnssbbVO;
+        [System.Xml.Serialization.XmlElement("A105000")]
         public eTax.Data.Protocol.Register.nstzxmmxbForm nstzxmmxb;
+        [System.Xml.Serialization.XmlElement("A105030")]
         public eTax.Data.Report.DOM.T961015_2021.tzsynstzmxbForm tzsynstzmxb;
+        [System.Xml.Serialization.XmlElement("A105040")]
         public eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm zxytczxzjnstzmxb;
     }
 

@@ -12,6 +12,7 @@ namespace eTax.Data.Report.Helper.T961015
     {
         public T961015008Helper()
         {
+            Returns.Add("061015009", "A100000中华人民共和国企业所得税年度纳税申报表（A类）");
             Returns.Add("061015016", "A105000纳税调整项目明细表");
             Returns.Add("061015019", "A105030投资收益纳税调整明细表");
             Returns.Add("061015020", "A105040专项用途财政性资金纳税调整明细表");
