@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
+using eTax.Data.DbAccessDao;
+using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Library.IO;
 using eTax.TaxForm;
 using Xunit;
 
@@ -56,6 +59,22 @@ namespace eTax.Tests.Forms
             Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
             Assert.Equal("1000.00", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndczxzj);
+        }
+
+        /// <summary>
+        /// The correction of a filed return opens over the filed return that the correction query stored (HXZG_SB_10085).
+        /// </summary>
+        [Fact]
+        public void TheCorrectionOpensOverTheFiledReturnAndSavesItsDraft()
+        {
+            int accountId = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31)).Helper.CurrentAccount.Id;
+            HXZGSB10085Response filed = new HXZGSB10085Response() { ywbw = new SBQysdsczzsNbbywbw() };
+            GotDataDao.Instance.InsertOrUpdateGotData(accountId, "HXZG_SB_10085", XmlUtility.Serial(filed, "http://www.chinatax.gov.cn/dataspec/"));
+            UserControlReportBase report = ReportFactory.GetReport(3000, 0, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            report.GetReturn("061015009").SetSpreadValue(1, 1, 1000m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("1000.00", ((HXZGSB10071Request)report.Helper.ReportData).ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.yysr);
         }
     }
 }
