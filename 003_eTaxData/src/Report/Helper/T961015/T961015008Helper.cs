@@ -41,19 +41,6 @@ namespace eTax.Data.Report.Helper.T961015
         }
 
         /// <summary>
-        /// 不小于零的金额单元格
-        /// </summary>
-        public NumberCellType AboveZeroCellType
-        {
-            get
-            {
-                NumberCellType cellType = StandardCellType;
-                cellType.MinimumValue = 0;
-                return cellType;
-            }
-        }
-
-        /// <summary>
         /// 去掉申报报文中放弃享受优惠的原因（名为 *_fqyy 的节点）；原因另行报送。
         /// 空串或不能解析的报文原样返回。
         /// </summary>
