@@ -59,6 +59,13 @@ namespace eTax.Tests.Forms
             Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
             Assert.Equal("1000.00", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndczxzj);
+
+            // the draft opens again with what was entered
+            UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            Assert.Equal(100000m, Convert.ToDecimal(draft.GetReturn("061015009").GetSpreadValue(25, 1)));
+            Assert.Equal(500m, Convert.ToDecimal(draft.GetReturn("061015016").GetSpreadValue(53, 3)));
+            Assert.Equal(50m, Convert.ToDecimal(draft.GetReturn("061015019").GetSpreadValue(10, 11)));
+            Assert.Equal(1000m, Convert.ToDecimal(draft.GetReturn("061015020").GetSpreadValue(7, 2)));
         }
 
         /// <summary>
