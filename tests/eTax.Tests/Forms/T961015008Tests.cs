@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using eTax.Data.DbAccessDao;
+using eTax.Data.Register.SB.Form961015Year2021;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Library.IO;
+using eTax.TaxForm;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    public class T961015008Tests
+    {
+        [Fact]
+        public void TheAnnualReturnsAdjustmentsAddUpAreCheckedAndSavedWithTheFiscalFundSchedule()
+        {
+            UserControlReportBase report = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            Assert.Equal(new[] { "061015009", "061015016", "061015019", "061015020" }, report.Helper.Returns.AllKeys);
+
+            // A100000: income 1000000 less costs 600000 is taxed at 25%; a relief above the tax is found
+            UserControlReturnBase main = report.GetReturn("061015009");
+            main.SetSpreadValue(1, 1, 1000000m);
+            main.SetSpreadValue(2, 1, 600000m);
+            main.SetSpreadValue(26, 1, 200000m);
+            Assert.Equal(100000m, Convert.ToDecimal(main.GetSpreadValue(25, 1)));
+            Assert.Equal(-100000m, Convert.ToDecimal(main.GetSpreadValue(33, 1)));
+
+            // A105000: fines of 500 (row 19) are added back in full, up to the deductions (row 12) and the total (row 53)
+            UserControlReturnBase adjustments = report.GetReturn("061015016");
+            adjustments.SetSpreadValue(19, 1, 500m);
+            adjustments.SetSpreadValue(15, 1, -100m);
+            Assert.Equal(500m, Convert.ToDecimal(adjustments.GetSpreadValue(53, 3)));
+
+            // A105030: trading assets held, booked 100 and taxed 150, adjust the income up by 50 (column 11 of the total)
+            UserControlReturnBase income = report.GetReturn("061015019");
+            income.SetSpreadValue(1, 1, 100m);
+            income.SetSpreadValue(1, 2, 150m);
+            Assert.Equal(50m, Convert.ToDecimal(income.GetSpreadValue(10, 11)));
+
+            // A105040: the earliest year's funds of 1000, of them 800 untaxed, 900 spent
+            UserControlReturnBase funds = report.GetReturn("061015020");
+            funds.SetSpreadValue(1, 2, 1000m);
+            funds.SetSpreadValue(1, 3, 800m);
+            funds.SetSpreadValue(1, 10, 900m);
+            Assert.Equal(1000m, Convert.ToDecimal(funds.GetSpreadValue(7, 2)));
+
+            string[] prompts = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.Contains("表A100000第26行“减免所得税额”应小于等于第25行“应纳所得税额”，请确认填报是否完整准确。", prompts);
+            Assert.Contains(prompts, p => p.StartsWith("A105000纳税调整项目明细表，第15行第1列“业务招待费支出-账载金额”"));
+            Assert.Contains(prompts, p => p.StartsWith("A105040,第1行第10列“本年支出情况支出金额”应小于等于"));
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            HXZGSB10071Request saved = (HXZGSB10071Request)report.Helper.ReportData;
+            Assert.Equal("100000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.ynsdse);
+            Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.fjfkhbmscwdsstzje);
+            Assert.Equal("100000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.ynsdse);
+            Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.hjtzje);
+            Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
+            Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
+            Assert.Equal("1000.00", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndczxzj);
+
+            // the draft opens again with what was entered
+            UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            Assert.Equal(100000m, Convert.ToDecimal(draft.GetReturn("061015009").GetSpreadValue(25, 1)));
+            Assert.Equal(500m, Convert.ToDecimal(draft.GetReturn("061015016").GetSpreadValue(53, 3)));
+            Assert.Equal(50m, Convert.ToDecimal(draft.GetReturn("061015019").GetSpreadValue(10, 11)));
+            Assert.Equal(1000m, Convert.ToDecimal(draft.GetReturn("061015020").GetSpreadValue(7, 2)));
+        }
+
+        /// <summary>
+        /// The correction of a filed return opens over the filed return that the correction query stored (HXZG_SB_10085).
+        /// </summary>
+        [Fact]
+        public void TheCorrectionOpensOverTheFiledReturnAndSavesItsDraft()
+        {
+            int accountId = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31)).Helper.CurrentAccount.Id;
+            HXZGSB10085Response filed = new HXZGSB10085Response() { ywbw = new SBQysdsczzsNbbywbw() };
+            GotDataDao.Instance.InsertOrUpdateGotData(accountId, "HXZG_SB_10085", XmlUtility.Serial(filed, "http://www.chinatax.gov.cn/dataspec/"));
+            UserControlReportBase report = ReportFactory.GetReport(3000, 0, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            report.GetReturn("061015009").SetSpreadValue(1, 1, 1000m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("1000.00", ((HXZGSB10071Request)report.Helper.ReportData).ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.yysr);
+        }
+    }
+}
