@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using eTax.Data.Report.DOM.Common;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
-using SPOT.Library.Data.DataBase;
 using DevExpress.XtraEditors;
 using eTax.Library;
 
@@ -14,7 +12,6 @@ namespace eTax.TaxForm.T061008.T061008001
     using eTax.TaxForm.T061008.T061008001.R061008001;
     using eTax.TaxForm.T061008.T061008001.R061008003;
     using eTax.TaxForm.T061008.T061008001.R061008005;
-    using eTax.TaxForm.T061008.T061008001.R061008006;
     using eTax.TaxForm.T061008.T061008001.R061008007;
     using eTax.TaxForm.T061008.T061008001.R061008008;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.BaseType;
 
 namespace eTax.TaxForm.T061008.T061008001
 {

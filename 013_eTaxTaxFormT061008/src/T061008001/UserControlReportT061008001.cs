@@ -13,8 +13,6 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.TaxformConstant;
-using eTax.Library.CommonType;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using eTax.Library.UIControls;

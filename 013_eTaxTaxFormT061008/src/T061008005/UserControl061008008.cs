@@ -2,16 +2,12 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System;
 using System.Drawing;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using DevExpress.XtraEditors.DXErrorProvider;
 using eTax.Library;
-using eTax.Library.Dictionary;
-using eTax.Library.DTO;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors;
-using eTax.Library.UIControls.Spread;
-using eTax.Library.Utils;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
@@ -221,11 +217,11 @@ namespace eTax.TaxForm.T061008.T061008005
             #region 获取YBSD中的数据，初始化程序
 
 
-            private eTax.Data.Report.DOM.T061008.qykjsyyhywbw Root
+            private eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Root
             {
                 get
                 {
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
                 }
             }
 

@@ -1,7 +1,4 @@
 using eTax.Controller;
-using eTax.CodeClass;
-using eTax.Common;
-using eTax.Utility;
 using eTax.Library;
 
 namespace eTax.TaxForm.T061008.T061008009

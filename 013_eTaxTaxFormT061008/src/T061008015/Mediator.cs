@@ -4,7 +4,7 @@ namespace eTax.TaxForm.T061008.T061008015
     using System.Collections.Generic;
     using System.Windows.Forms;
     using eTax.TaxForm.T061008.T061008015.R061008017;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Data;

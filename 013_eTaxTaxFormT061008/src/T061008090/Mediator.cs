@@ -1,5 +1,4 @@
 using eTax.Data.Account;
-using eTax.Data.Management;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.Log;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using eTax.Data.Account;
-using eTax.Data.Management;
 using eTax.Data.Project;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper.T061008;

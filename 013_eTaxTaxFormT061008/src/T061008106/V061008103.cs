@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using eTax.Library.Data;
 using eTax.Library;
 
 using System.Xml.XPath;

@@ -1,6 +1,4 @@
 using eTax.Data.Account;
-using eTax.Data.Report.Base;
-using eTax.Library.Base;
 namespace eTax.TaxForm.T061008.T061008109
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.Report;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 

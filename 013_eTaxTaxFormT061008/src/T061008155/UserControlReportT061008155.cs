@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using eTax.Report;
 using System.Collections.Generic;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;

@@ -7,14 +7,14 @@ using System.Windows.Forms;
 
 using eTax.Controller;
 using eTax.Controller.Action;
-using eTax.Data.FindReport;
 using eTax.Data.Project;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
-using eTax.Data.Report.Helper.T061008.T061008158;
 using eTax.Data.Account;
+
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008158
 {

@@ -1,11 +1,6 @@
-using eTax.Library.UILib.Controls.ExcelReport;
-using eTax.Library.UILib.Controls;
 using eTax.Data.Account;
-using eTax.Library.Common;
-using eTax.Data.App;
 using eTax.Library.UIControls;
 using System.Windows.Forms;
-using eTax.Library.Data;
 using eTax.Data.Report.Helper;
 using eTax.Library.Log;
 

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library.UIControls;
 using eTax.Controller;
-using eTax.Library.CommonForms;
-using eTax.Library.Data;
-using eTax.Library.Common;
 using System.Threading;
 using eTax.Data.Account;
 using eTax.Data.Project;
@@ -16,6 +13,8 @@ using eTax.Controller.Action;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper;
 
+
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008166
 {

@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.Data.Mapping;
 using eTax.Data.Report;
-using eTax.Data.Type;
 using eTax.Controller.Action;
-using eTax.Controller.Action.SBImpl;
 using eTax.Data.Account;
-using eTax.Data.Report4Excel;
 using eTax.Data.Report.Helper;
 using eTax.Controller;
 using eTax.Library;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data.Report.DOM;
-using eTax.Library.SOA;
 
 namespace eTax.TaxForm.T061008.T061008184
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data.Report.DOM;
-using eTax.Library.SOA;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T061008.T061008184

@@ -3,41 +3,19 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Data.IFS.T061008188.VO;
 using eTax.Data.Project;
-using eTax.Library.Environment;
 using eTax.Library.UIControls;
-using eTax.Library.Validator;
-using eTax.Library.Report.ReportControl;
-using eTax.Library.Report.Resolver;
-using eTax.Data.Project.BJAP00260;
-using eTax.Data.IFS.T061008188.BLL;
 
-using eTax.Library.Tool;
-using eTax.Library.UIControls.PartText;
 using eTax.Library.IO;
-using eTax.Library.Report;
-using eTax.Data.CachedData;
 using eTax.Library.Log;
-using eTax.Library.Report.BLL.FormWindow;
-using eTax.Library.Help;
-using eTax.Data.IFS.T061008.BLL;
-using eTax.Data.UI;
 using eTax.Data.Report.Helper;
 using eTax.Controller.Action;
 using eTax.Controller;
-using eTax.Data.Attachment;
 using eTax.Data.Account;
 
-using eTax.Library.BLL.Rule.Element.MainElement;
-using eTax.Library.BLL.Rule.Element.TemporaryElement;
-using eTax.Library.Report.ReportControl.Parser;
-using eTax.Library.Report.BLL.CellBLLParser;
-using eTax.Data.IFS.T061008188.DAO;
 using System.Threading;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper;
-using eTax.Library.UIControls.PartText.OtherPartNumberCell;
 
 namespace eTax.TaxForm.T061008.T061008188
 {

@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using eTax.Controller;
-using eTax.Data.BackupData.Helper;
-using eTax.Data.BackupData.Helper.T061008;
 using eTax.Data.Report.Helper;
 using eTax.Library.UIControls;
 using FarPoint.Win.Spread;
-using eTax.Data.Dictionary;
-using eTax.Data.Return;
 using eTax.Data.Account;
-using eTax.Controller.Verify.VerifyRule;
 
 namespace eTax.TaxForm.T061008.T061008217
 {

@@ -1,11 +1,8 @@
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using FarPoint.Win.Spread;
-using eTax.Data.Return;
 using eTax.Data.Report;
-using eTax.Data.Dictionary;
 using eTax.Data;
-using eTax.Library.Controls;
 using eTax.Controller;
 using eTax.Data.Account;
 using eTax.Library.UIControls;

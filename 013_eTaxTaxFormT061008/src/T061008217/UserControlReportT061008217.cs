@@ -7,17 +7,13 @@ using eTax.Controller;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using FarPoint.Win.Spread;
-using eTax.Data.Return;
 using eTax.Data.Report;
-using eTax.Data.Dictionary;
 using eTax.Data;
-using eTax.Library.Controls;
 using eTax.Library.UIControls;
 using System.Threading;
 using eTax.Controller.Action;
 using eTax.Data.Account;
 using eTax.Library.Log;
-using eTax.Controller.Security;
 using eTax.Data.Project;
 
 namespace eTax.TaxForm.T061008.T061008217

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.Library.UI;
 using eTax.Data;
 
 namespace eTax.TaxForm.T061008.T061008226

@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.Helper.Validator;
 using eTax.Data.Project;
 using eTax.Library.UIControls;
 using System;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.Helper.Report;
 namespace eTax.TaxForm.T061008.T061008228
 {
     public partial class UserControlReportT061008228 : UserControlReportBase

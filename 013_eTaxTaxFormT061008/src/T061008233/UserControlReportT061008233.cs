@@ -6,15 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views;
 
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.UIHelpers;
 using eTax.Library.UIControls;
-using eTax.Data.CodeTable;
-using eTax.Controller.SubmitData;
 using eTax.Controller.Action;
 using eTax.Library.Log;
 using eTax.Controller;
-using eTax.Data.Const;
-using eTax.Library.Utility;
 
 
 

@@ -4,23 +4,18 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread.CellType;
-using eTax.Library.UIControls.Spread;
-using eTax.Library.UIControls.Controls;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Report.Helper;
 using eTax.Data.Project;
-using eTax.Data.Tax.InsObj;
 using eTax.Library;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
 
-using eTax.Library.UIControls.Spread.VO;
 using eTax.Data.Report.Helper.T061008;
 using DevExpress.XtraEditors.DXErrorProvider;
-using eTax.Library.UIControls.Spread.Validation;
 
 
 namespace eTax.TaxForm.T061008.T061008234

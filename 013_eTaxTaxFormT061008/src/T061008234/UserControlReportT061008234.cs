@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread.CellType;
-using eTax.Library.UIControls.Spread;
-using eTax.Library.UIControls.Controls;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Report.Helper;
@@ -17,17 +15,12 @@ using eTax.Library;
 using eTax.Controller;
 using eTax.Library.Log;
 using eTax.Library.UIControls;
-using eTax.Data.Tax.InsObj;
 using eTax.Controller.Action;
-using eTax.Library.UIControls.Spread.VO;
-using eTax.Library.MessageBox;
-using eTax.Library.Resource;
 
-using eTax.Library.UIControls.Spread.ComboxVAlidation;
-using eTax.Library.UIControls.Spread.Icons;
 using DevExpress.XtraEditors.DXErrorProvider;
-using eTax.Library.UIControls.Spread.Validation;
 using eTax.Data.Report.Helper.T061008;
+
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008234
 {

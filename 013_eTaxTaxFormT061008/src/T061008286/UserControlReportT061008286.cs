@@ -8,8 +8,6 @@ using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.UIControl;
-using eTax.Data.Report.UIModel;
 using eTax.Data.Account;
 using eTax.Data;
 using eTax.Library;

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using eTax.Data.DbDataModel;
-using eTax.Library.Crypt;
-using eTax.Library.Data;
-using eTax.Library.Encoding;
-using eTax.Library.Sign;
 using eTax.Library.Log;
 
 namespace eTax.TaxForm.T061008.T061008304

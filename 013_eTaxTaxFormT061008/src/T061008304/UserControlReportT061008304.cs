@@ -4,21 +4,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using Commons.Utils.SchemaValidator;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data.Report;
 using eTax.Data.Account;
-using eTax.Data.Transaction;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
-using eTax.Library.Crypt;
-using eTax.Library.Data;
-using eTax.Library.Sign;
-using eTax.Library.Soap.Rpa;
 using eTax.Library.UIControls;
-using eTax.Library.Encoding;
 using eTax.Library.Log;
 
 namespace eTax.TaxForm.T061008.T061008304

@@ -4,8 +4,6 @@ namespace eTax.TaxForm.T061008.T061008312
     using eTax.Data;
     using eTax.Data.DbAccessDao;
     using eTax.Library.IO;
-    using eTax.TaxForm.T061008.T061008316;
-    using eTax.TaxForm.T061008.T061008319;
     using FarPoint.Win.Spread;
     using System;
     using System.Collections.Generic;

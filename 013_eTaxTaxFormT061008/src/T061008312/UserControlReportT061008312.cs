@@ -2,14 +2,11 @@ namespace eTax.TaxForm.T061008.T061008312
 {
     using eTax.Library.IO;
     using eTax.TaxForm;
-    using eTax.TaxForm.T061008.T061008316;
-    using eTax.TaxForm.T061008.T061008319;
     using DevExpress.XtraTab;
     using eTax.Data;
     using eTax.Data.DbAccessDao;
     using eTax.Data.DbDataModel;
     using eTax.Library;
-    using eTax.Library.WinFormsControl;
     using FarPoint.Win.Spread;
     using System;
     using System.Collections.Generic;

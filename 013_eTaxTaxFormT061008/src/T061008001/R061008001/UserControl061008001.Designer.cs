@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.FormBase;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008001

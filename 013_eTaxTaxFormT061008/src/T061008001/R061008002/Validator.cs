@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.BaseType;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008002
 {

@@ -1,4 +1,3 @@
-using eTax.BaseType;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008003
 {

@@ -6,8 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data;
-using eTax.Data.Interface;
-using eTax.Data.Model;
 using eTax.Controller;
 using eTax.TaxForm;
 

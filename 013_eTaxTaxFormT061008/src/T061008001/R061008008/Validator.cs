@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Shotgun.Library;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008008
 {

@@ -1,9 +1,3 @@
-using eTax.WindowsApp.Data;
-using eTax.WindowsApp.Business;
-using eTax.WindowsApp.Validation;
-using eTax.xtc.e_tax2014_input_help;
-using eTax.Library.ConsumptionTax;
-using eTax.Library.Core;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008009 {
     public class Validator : ValidatorBase {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.BaseType;
 using eTax.Data;
 
 namespace eTax.TaxForm.T061008.T061008005.R061008005

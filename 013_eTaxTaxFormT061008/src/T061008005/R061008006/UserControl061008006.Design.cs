@@ -83,14 +83,14 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// <summary>
         /// 报表根节点，即DOM结构中的根节点全类名，若DOM结构中包含集合，需要new一个根节点实例，且节点对象继承BaseVO，如果没有集合，略过此步即可，父类方法已处理。
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.qykjsyyhywbw Root {
+        private eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Root {
             get {
                 // Saved report data wins. Only without it does the form fall back to last-period
                 // data.
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
                 else
-                    return SQ_Root as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
             }
         }
 
@@ -120,7 +120,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// 页面初次载入时，回显页面数据。若报表含有集合，调用这个方法。
         /// </summary>
         public override void LoadReportData2UI() {
-            eTax.Data.Report.DOM.T061008.qykjsyyhywbw r = Root;
+            eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw r = Root;
 
             // A null root, lrb or grid, or an empty grid, leaves every editor unchanged.
             if (r != null)
@@ -139,7 +139,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
 
         }
 
-        private void setReportData(System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO> listData)
+        private void setReportData(System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO> listData)
         {    //利润表（商业银行）
             // List position i - 1 fills grid row i. Rows past listData.Count keep their current
             // values.
@@ -178,7 +178,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// Unlike setReportData, this writes the list values whatever the report state; the import
         /// uses it.
         /// </summary>
-        private void setReportData2(System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO> listData)
+        private void setReportData2(System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO> listData)
         {
             for (int i = 1; i <= listData.Count; i++)
             {
@@ -214,18 +214,18 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// <param name="sender"></param>
         public override void Save(object sender) {
             // Any other sender is ignored and nothing is saved.
-            if (sender is eTax.Data.Report.DOM.T061008.qykjsyyhywbw) {
-                eTax.Data.Report.DOM.T061008.qykjsyyhywbw qykjsyyhywbw = sender as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+            if (sender is eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw) {
+                eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw qykjsyyhywbw = sender as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
                 // A new lrb replaces whatever the report held, so every row is rebuilt from the
                 // editors on each save.
-                eTax.Data.Report.DOM.T061008.lrbsyyhVO lrb = new eTax.Data.Report.DOM.T061008.lrbsyyhVO();
+                eTax.Data.Report.DOM.ReportSetA.lrbsyyhVO lrb = new eTax.Data.Report.DOM.ReportSetA.lrbsyyhVO();
 
-                lrb.lrbsyyhGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO>();
+                lrb.lrbsyyhGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO>();
 
                 // Rows 1 to 25 are written. ewbhxh carries the row number as text, e.g. "7" for
                 // row 7, and xmmc carries the text of the label with the same number.
                 for (int i = 1; i < 26 ; i++) {
-                    eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO lrbsyyhGridlbVO = new eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO lrbsyyhGridlbVO = new eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO();
                     lrbsyyhGridlbVO.ewbhxh = i.ToString();
                     lrbsyyhGridlbVO.xmmc = this.FindControlByName("xmmc" + i.ToString()).Text;
                     lrbsyyhGridlbVO.bqje = FindCell(i, 1).Value.ToString();
@@ -276,13 +276,13 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
                                 SDT.dataColumnNumber = 1;
                                 SDT.dataColumnSkippedRow = new System.Collections.Generic.List<string> { "0230" };
                                 SDT.datacode = new string[] { "xmmc", "bqje", "sqje" };
-                                SDT.datatype = typeof(eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO);
+                                SDT.datatype = typeof(eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO);
                                 // There are 25 slots, one per row that Save writes.
-                                System.Array o = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO), 25);
+                                System.Array o = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO), 25);
                                 error_log = dhelper.ImportAccountingData(SDT, ref o);
 
-                                System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO> lrbsyyhGridlbVOs = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO>();
-                                foreach (eTax.Data.Report.DOM.T061008.lrbsyyhGridlbVO lrbsyyhGridlbVO in o)
+                                System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO> lrbsyyhGridlbVOs = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO>();
+                                foreach (eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO lrbsyyhGridlbVO in o)
                                     lrbsyyhGridlbVOs.Add(lrbsyyhGridlbVO);
                                 // Any import error leaves the form as it was. Rows are only
                                 // overwritten when the log is empty.

@@ -1,6 +1,5 @@
 using eTax.Controller;
 using eTax.Library;
-using eTax.Controller.UserCtrl;
 
 
 

@@ -1,6 +1,4 @@
-using eTax.Library.DataTable;
 using eTax.Controller;
-using eTax.TaxForm.T061008.T061008022;
 
 namespace eTax.TaxForm.T061008.T061008009.R061008009
 {

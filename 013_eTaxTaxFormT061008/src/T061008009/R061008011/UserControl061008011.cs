@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
 using FarPoint.Win.Spread;
-using eTax.Data.Control;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using qykjzzbxgsywbw = eTax.Data.Report.DOM.ReportSetA.SubsidiaryAccountingReport;
 
 
 namespace eTax.TaxForm.T061008.T061008009.R061008011

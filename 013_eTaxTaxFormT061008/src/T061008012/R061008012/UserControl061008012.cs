@@ -4,11 +4,11 @@ using System.Xml;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using System.Data;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Controller.Xml;
+using qykjzqgsywbw = eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport;
 
 namespace eTax.TaxForm.T061008.T061008012.R061008012
 {

@@ -1,11 +1,11 @@
 using eTax.Library.UIControls;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.Helper.DataAdvance;
 using eTax.Data.Report.Helper.T061008;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using qykjzqgsywbw = eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport;
 namespace eTax.TaxForm.T061008.T061008012.R061008013
 {
     public class UserControl061008013 : UserControlReturnBase
@@ -81,14 +81,14 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
             return false;
         }
         //取当前数据
-        private eTax.Data.Report.DOM.T061008.qykjzqgsywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport Root
         {
             get
             {
                 if (helper.ReportData != null)
-                    return (helper.ReportData as eTax.Data.Report.DOM.T061008.qykjzqgsywbw);
+                    return (helper.ReportData as eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport);
                 else
-                    return (SQ_Root as eTax.Data.Report.DOM.T061008.qykjzqgsywbw);
+                    return (SQ_Root as eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport);
             }
         }
         private void SetStringByName(object ob, string name, string value)
@@ -107,11 +107,11 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
         }
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061008.qykjzqgsywbw Root = sender as eTax.Data.Report.DOM.T061008.qykjzqgsywbw;
-            eTax.Data.Report.DOM.T061008.lrb zqlr = new eTax.Data.Report.DOM.T061008.lrb();
-            zqlr.lrbzqgsGrid = new List<eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO>();
+            eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport Root = sender as eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport;
+            eTax.Data.Report.DOM.ReportSetA.lrb zqlr = new eTax.Data.Report.DOM.ReportSetA.lrb();
+            zqlr.lrbzqgsGrid = new List<eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO>();
             for (int i = 0; i < 24; i++) {
-                eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO zqgridData = new eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO();
+                eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO zqgridData = new eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO();
                 zqgridData.xmmc = FindControlByName("labelR" + (i + 2) + "C1").Text;
                 zqgridData.bqje = FindCell(i + 1, 2).Value.ToString();
                 zqgridData.sqje = FindCell(i + 1, 3).Value.ToString();
@@ -124,7 +124,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
                 System.Xml.XmlNodeList nodes = ((T061008Helper)HD_Helper).StandardXml.SelectNodes("taxML/lrb/lrbzqgsGrid/lrbzqgsGridlb");
                 foreach (System.Xml.XmlNode node in nodes)
                 {
-                    foreach (eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO zqgsGridlb in Root.lrb.lrbzqgsGrid)
+                    foreach (eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO zqgsGridlb in Root.lrb.lrbzqgsGrid)
                         if (node["ewbhxh"].InnerText == zqgsGridlb.ewbhxh)
                         {
                             if (node["xmmc"] != null) zqgsGridlb.xmmc = node["xmmc"].InnerText;
@@ -142,7 +142,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
         }
         public override void LoadReportData2UI()
         {
-            eTax.Data.Report.DOM.T061008.qykjzqgsywbw root = Root;
+            eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport root = Root;
             if (root != null)
             {
                 if (root.lrb != null)
@@ -208,12 +208,12 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
                             import_Single_DataTable.dataColumnNumber = 1;
                             import_Single_DataTable.dataColumnSkippedRow = new List<string>();
                             import_Single_DataTable.datacode = new string[] { "xmmc", "bqje", "sqje" };
-                            import_Single_DataTable.datatype = typeof(eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO);
-                            Array tempListData = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO), 24);
+                            import_Single_DataTable.datatype = typeof(eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO);
+                            Array tempListData = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO), 24);
                             wrongMsgList = import_Excel.ImportAccountingData(import_Single_DataTable, ref tempListData);
                             if (wrongMsgList.Count == 0)
                             {
-                                setReportData((eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO[])tempListData, true);
+                                setReportData((eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO[])tempListData, true);
                                 ((T061008Helper)HD_Helper).isImported = true;
                             }
                         }
@@ -224,7 +224,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
             return null;
 
         }
-        private void setReportData(eTax.Data.Report.DOM.T061008.lrbzqgsGridlbVO[] listData, bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.ReportSetA.lrbzqgsGridlbVO[] listData, bool IsImport)
         {
             for (int i = 0; i < 24; i++)
             {

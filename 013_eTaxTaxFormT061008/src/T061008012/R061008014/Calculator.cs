@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Library;
-using eTax.Utility;
 using FPWin = FarPoint.Win.Spread;
 
 namespace eTax.TaxForm.T061008.T061008012.R061008014

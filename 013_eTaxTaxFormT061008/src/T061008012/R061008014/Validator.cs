@@ -1,7 +1,5 @@
 using eTax.Controller;
 using eTax.Library;
-using eTax.Library.Collections;
-using eTax.Library.Data;
 
 namespace eTax.TaxForm.T061008.T061008012.R061008014
 {

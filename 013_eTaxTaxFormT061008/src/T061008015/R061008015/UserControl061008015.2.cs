@@ -5,9 +5,8 @@ using System.Windows.Forms;
 
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
-using eTax.TaxForm.BusinessComponents;
 using System.Data;
 
 

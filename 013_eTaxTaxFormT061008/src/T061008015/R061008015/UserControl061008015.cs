@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
+using qykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport;
 
 namespace eTax.TaxForm.T061008.T061008015.R061008015
 {

@@ -6,7 +6,6 @@ namespace eTax.TaxForm.T061008.T061008015.R061008016
 
     using eTax;
     using eTax.Data.Report;
-    using eTax.Data.Report.Enums;
 
     using FarPoint.Win;
     using FarPoint.Win.Spread;

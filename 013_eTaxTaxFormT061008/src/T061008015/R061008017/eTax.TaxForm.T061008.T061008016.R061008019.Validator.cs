@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTax.Library.Common;
-using eTax.TaxForm.FormBase;
 using eTax.TaxForm.T061008.T061008015.R061008015;
-using eTax.TaxForm.T061008.T061008016.R061008018;
 
 namespace eTax.TaxForm.T061008.T061008015.R061008017
 {

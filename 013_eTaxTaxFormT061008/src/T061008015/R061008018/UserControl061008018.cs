@@ -1,9 +1,10 @@
+using qykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport;
 namespace eTax.TaxForm.T061008.T061008015.R061008018
 {
     using DevExpress.XtraEditors;
     using DevExpress.XtraPrinting;
     using eTax.Controller;
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.Library;
     using eTax.Library.UIControls;
     using FarPoint.Win.Spread;

@@ -1,5 +1,4 @@
-using eTax.Data.Report.DOM.T061008;
-using Library.Report;
+using eTax.Data.Report.DOM.ReportSetA;
 using System;
 using System.Xml;
 using System.Collections.Generic;
@@ -8,11 +7,8 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using eTax.Controller.Report;
-using eTax.Data.Report.DAO;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DAO.T061008;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
@@ -165,14 +161,14 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
         /// With no saved report data, this falls back to the prior-period data, so loading prefills
         /// from the previous period.
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
         {
             get
             {
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
                 else
-                    return SQ_Root as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
             }
         }
 
@@ -286,9 +282,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
         }
 
         public override void Save(object sender) {
-            if (sender is eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
             {
-                var data = sender as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                var data = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
 
                 var s = new syxqylrbVO();
                 s.nsrxxForm2.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;

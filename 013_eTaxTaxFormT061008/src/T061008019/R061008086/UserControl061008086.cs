@@ -6,17 +6,15 @@ using eTax.Library.UIControls;
 using System.Drawing;
 using eTax.Controller;
 using eTax.Library;
-using eTax.Library.Model;
 using eTax.Data;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using fnxDataCtrl = FarPoint.Win.Spread.FpSpread;
 using FarPoint.Win;
 using DevExpress.XtraGrid;
 using FarPoint.Win.Spread;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.DXErrorProvider;
-using eTax.Library.Print.PrintModel;
 
 namespace eTax.TaxForm.T061008.T061008019.R061008086
 {
@@ -149,13 +147,13 @@ namespace eTax.TaxForm.T061008.T061008019.R061008086
         /// <summary>
         /// Null when there is no report data or when it is of another type.
         /// </summary>
-        eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw Root
+        eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
         {
             get
             {
                 if (this.helper.ReportData != null)
                 {
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
                 }
                 else
                 {
@@ -231,9 +229,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008086
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is written.
-            if (sender is eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
             {
-                eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw Root = sender as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
                 xqylrbnbVO xqylrbnb = new xqylrbnbVO(); 
                 xqylrbnb.nsrxxForm4.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 xqylrbnb.nsrxxForm4.nsrsbh = this.helper.CurrentAccount.TaxPayerInfo.nsrsbh;

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
-using eTax.Data.Report.DAO;
 using eTax.Library.UIControls;
 using eTax.Controller;
-using eTax.Library.Common;
 using eTax.Data.Report.Helper.T061008;
 
 namespace eTax.TaxForm.T061008.T061008019.R061008087

@@ -5,7 +5,7 @@ using eTax.Library;
 using eTax.Controller;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008019.R061008189
 {
@@ -103,13 +103,13 @@ namespace eTax.TaxForm.T061008.T061008019.R061008189
         {
             // Only a sender of this report type is written to; any other sender is ignored and
             // nothing is saved.
-            if (sender is eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
             {
                 xqycwkjzzcwbszywbw RptDataSource = sender as xqycwkjzzcwbszywbw;
 
                 if (RptDataSource.xqykjzzChdpl == null)
                 {
-                    RptDataSource.xqykjzzChdpl = new eTax.Data.Report.DOM.T061008.xqykjzzChdplVO();
+                    RptDataSource.xqykjzzChdpl = new eTax.Data.Report.DOM.ReportSetA.xqykjzzChdplVO();
                 }
                 // A fresh list replaces the stored one, so the saved grid always has exactly six
                 // rows in table order, whatever it held before.

@@ -10,7 +10,7 @@ using eTax.TaxForm;
 using eTax.Library.UIControls;
 
 using eTax.Data.Report;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 
 using eTax.Data.Report.Helper.T061008;
@@ -28,11 +28,11 @@ namespace eTax.TaxForm.T061008.T061008019.R061008191
             CreateControls(this.label2.Bottom, this.label2.Left, 1, 8, 1, 3, 200);
         }
 
-        private eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
         {
             get
             {
-                return this.helper.ReportData as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
             }
         }
 
@@ -81,20 +81,20 @@ namespace eTax.TaxForm.T061008.T061008019.R061008191
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
             {
-                eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw data = sender as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw data = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
                 if (data.xqykjzzGdzcdpl == null)
                 {
-                    data.xqykjzzGdzcdpl = new eTax.Data.Report.DOM.T061008.xqykjzzGdzcdplVO();
+                    data.xqykjzzGdzcdpl = new eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplVO();
                 }
                 // A new object replaces the whole section on every save, so nothing from earlier
                 // grid rows is kept.
-                eTax.Data.Report.DOM.T061008.xqykjzzGdzcdplVO xqyKbData = new eTax.Data.Report.DOM.T061008.xqykjzzGdzcdplVO();
-                xqyKbData.xqykjzzGdzcdplGrid = new List<eTax.Data.Report.DOM.T061008.xqykjzzGdzcdplGridlbVO>();
+                eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplVO xqyKbData = new eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplVO();
+                xqyKbData.xqykjzzGdzcdplGrid = new List<eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplGridlbVO>();
                 for (int i = 0; i < 8; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.xqykjzzGdzcdplGridlbVO t = new eTax.Data.Report.DOM.T061008.xqykjzzGdzcdplGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplGridlbVO t = new eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplGridlbVO();
                     // Row numbers are written 1-based as text, "1" to "8", matching the screen
                     // rows.
                     t.ewbhxh = (i + 1).ToString();

@@ -8,9 +8,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008192
             CreateControls(labelR3C2.Top, labelR3C2.Right, 2, 13, 1, 1, 120);
         }
 
-        private eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw; }
         }
 
         private eTax.Data.Report.Helper.T061008.T061008019Helper HD_Helper
@@ -45,16 +45,16 @@ namespace eTax.TaxForm.T061008.T061008019.R061008192
         #region 保存申报数据(保存界面数据对象到申报数据对象)
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
             {
-                eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw saveReport = sender as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw saveReport = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
                 if (saveReport.xqykjzzLrfpb == null)
-                    saveReport.xqykjzzLrfpb = new eTax.Data.Report.DOM.T061008.xqykjzzLrfpbVO();
-                eTax.Data.Report.DOM.T061008.xqykjzzLrfpbVO userControlRoot = new eTax.Data.Report.DOM.T061008.xqykjzzLrfpbVO();
-                userControlRoot.xqykjzzLrfpbGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.xqykjzzLrfpbGridlbVO>();
+                    saveReport.xqykjzzLrfpb = new eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbVO();
+                eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbVO userControlRoot = new eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbVO();
+                userControlRoot.xqykjzzLrfpbGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbGridlbVO>();
                 for (int i = 0; i < 13; i += 1)
                 {
-                    eTax.Data.Report.DOM.T061008.xqykjzzLrfpbGridlbVO userGrid = new eTax.Data.Report.DOM.T061008.xqykjzzLrfpbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbGridlbVO userGrid = new eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbGridlbVO();
                     // ewbhxh carries the line number 1 to 13 as text, and hmc is left empty.
                     userGrid.ewbhxh = (i + 1).ToString();
                     userGrid.hmc = "";

@@ -59,21 +59,21 @@ namespace eTax.TaxForm.T061008.T061008019.R061008193
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is saved.
-            if (sender is eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
             {
-                eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw root = sender as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw root = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
                 if (root.xqykjzzYfzgxcmxb == null)
                 {
-                    root.xqykjzzYfzgxcmxb = new eTax.Data.Report.DOM.T061008.xqykjzzYfzgxcmxbVO();
+                    root.xqykjzzYfzgxcmxb = new eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbVO();
                 }
 
-                eTax.Data.Report.DOM.T061008.xqykjzzYfzgxcmxbVO vo = new eTax.Data.Report.DOM.T061008.xqykjzzYfzgxcmxbVO();
+                eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbVO vo = new eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbVO();
 
-                vo.xqykjzzYfzgxcmxbGrid = new List<eTax.Data.Report.DOM.T061008.xqykjzzYfzgxcmxbGridlbVO>();
+                vo.xqykjzzYfzgxcmxbGrid = new List<eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbGridlbVO>();
 
                 for (int i = 0; i < 11; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.xqykjzzYfzgxcmxbGridlbVO aLineVo=new eTax.Data.Report.DOM.T061008.xqykjzzYfzgxcmxbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbGridlbVO aLineVo=new eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbGridlbVO();
 
                     // Line numbers 1 to 11 follow the on-screen rows, so a later load puts each
                     // entry back in the same row.
@@ -122,9 +122,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008193
         /// <summary>
         /// 获取报表模型数据。
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.T061008.xqycwkjzzcwbszywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw; }
         } 
     }
 }

@@ -1,9 +1,8 @@
 using System.Windows.Forms;
 using eTax.Data;
 using eTax.Library;
-using eTax.Library.ExceptionHandler;
 using eTax.Controller;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 
 namespace eTax.TaxForm.T061008.T061008019.R061008194

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.Library.Delegates;
-using eTax.Library.Methods;
 
 namespace eTax.TaxForm.T061008.T061008035.R061008038
 {

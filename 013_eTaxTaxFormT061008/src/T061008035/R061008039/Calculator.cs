@@ -1,4 +1,3 @@
-using eTax.Lib;
 
 namespace eTax.TaxForm.T061008.T061008035.R061008039
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using eTax.Data;
-using eTax.Util;
 
 namespace eTax.TaxForm.T061008.T061008090.R061008091
 {

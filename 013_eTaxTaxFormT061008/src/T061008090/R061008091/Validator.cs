@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using eTax.Controller;
 using eTax.Data;
-using eTax.TaxForm.R0210;
 
 namespace eTax.TaxForm.T061008.T061008090.R061008091
 {

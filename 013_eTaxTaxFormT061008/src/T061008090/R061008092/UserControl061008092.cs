@@ -7,9 +7,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Data;
 using eTax.Library.UIControls;
-using eTax.Library.Common;
-using eTax.Data.Helper;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008090.R061008092
 {

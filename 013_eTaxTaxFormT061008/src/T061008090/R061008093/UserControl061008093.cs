@@ -15,7 +15,7 @@ using System.Xml.XPath;
 using eTax.Library;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using DevExpress.Utils;
 namespace eTax.TaxForm.T061008.T061008090.R061008093 {

@@ -4,18 +4,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using eTax.Data.Report.Base;
-using eTax.Data.Report.Data;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;
-using eTax.Library.Xml;
-using eTax.Library.DBHelper;
 using System.Data;
 using System.Reflection;
-using eTax.Library.Common;
-using eTax.EntLib;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008097
 {

@@ -2,9 +2,6 @@ using eTax.Data.Report.Helper;
 using System.Collections.Generic;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.Attachment;
-using eTax.Data.Common.Helper;
-using eTax.Data.Management;
 using eTax.Data.Project;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008097 {

@@ -1,4 +1,3 @@
-using eTax.TaxForm.TaxForm;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008098
 {

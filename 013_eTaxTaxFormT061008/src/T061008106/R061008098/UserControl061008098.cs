@@ -5,13 +5,7 @@ using System.Xml.XPath;
 
 
 using System.Windows.Forms;
-using TaxControls;
-using eTax.Data.Report.DataAgent.ReportData;
-using eTax.Data.Report.DataAgent.ReportConfig;
-using eTax.Data.Report.DOM.ReportData;
-using eTax.Data.Report.DOM.ReportConfig;
 using eTax.Data.Report.Helper;
-using Untizs;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008098
 {
@@ -93,9 +87,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008098
         /// <summary>
         /// 报表数据
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw Root
         {
-            get { return base.helper.ReportData as eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw; }
+            get { return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw; }
         }
 
         private eTax.Data.Report.Helper.T061008.T061008106Helper HD_Helper
@@ -110,14 +104,14 @@ namespace eTax.TaxForm.T061008.T061008106.R061008098
         {
             if (Root != null)
             {
-                System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.syyhljbqkbGridlbVO> IDG= Root.syyhljbqkbVO.syyhljbqkbxxGrid;
+                System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.syyhljbqkbGridlbVO> IDG= Root.syyhljbqkbVO.syyhljbqkbxxGrid;
                 // IDG is the report's own list, so this removes the first entry from Root. Index i
                 // then lines up with cell 4 + i, as Save writes it.
                 IDG.RemoveAt(0);
                 int j = 4;
                 for (int i = 0; i < IDG.Count; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.syyhljbqkbGridlbVO idv = Root.syyhljbqkbVO.syyhljbqkbxxGrid[i];
+                    eTax.Data.Report.DOM.ReportSetA.syyhljbqkbGridlbVO idv = Root.syyhljbqkbVO.syyhljbqkbxxGrid[i];
 
                     this.FindCell(j).Value = eTax.Library.Report.ToDecimal(idv.sl);
 
@@ -150,13 +144,13 @@ namespace eTax.TaxForm.T061008.T061008106.R061008098
         /// <param name="sender">报表类对象</param>
         public override void Save(object sender)
         {
-            if (!(sender is eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw))
+            if (!(sender is eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw))
             {
                 return;
             }
-            eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw rpt = sender as eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw;
+            eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw rpt = sender as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw;
 
-            rpt.syyhljbqkbVO = new eTax.Data.Report.DOM.T061008.syyhljbqkbVO();
+            rpt.syyhljbqkbVO = new eTax.Data.Report.DOM.ReportSetA.syyhljbqkbVO();
             rpt.syyhljbqkbVO.NsrxxFormVO.nsrmc = base.helper.CurrentAccount.TaxPayerInfo.nsrmc;
             rpt.syyhljbqkbVO.NsrxxFormVO.nsrsbh = base.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
             string TimeTxt = this.comboBoxYear.SelectedItem.ToString();
@@ -184,7 +178,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008098
                 {
                     LabelName = "LabelR" + (i - 18) + "C3";
                 }                
-                eTax.Data.Report.DOM.T061008.syyhljbqkbGridlbVO IDVO = new eTax.Data.Report.DOM.T061008.syyhljbqkbGridlbVO();
+                eTax.Data.Report.DOM.ReportSetA.syyhljbqkbGridlbVO IDVO = new eTax.Data.Report.DOM.ReportSetA.syyhljbqkbGridlbVO();
 
                 // IgnoreCase lets "LabelR…" match the private fields named "labelR…".
                 System.Reflection.BindingFlags flag = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase;

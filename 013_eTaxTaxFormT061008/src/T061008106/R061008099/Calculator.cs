@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using eTax.Base.Forms;
-using eTax.BLL.T061008;
-using eTax.Constants;
-using eTax.Domain.Model.T061008;
 using FarPoint.Win.Spread;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008099

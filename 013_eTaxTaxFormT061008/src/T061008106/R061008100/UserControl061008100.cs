@@ -9,7 +9,7 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report;
 using System.Reflection;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008100

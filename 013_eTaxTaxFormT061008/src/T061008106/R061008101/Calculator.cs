@@ -2,11 +2,9 @@ using System.Data.Common;
 using System.Windows.Forms;
 
 using eTax.Controller;
-using eTax.Data.Adapters;
 
 using eTax.TaxForm;
 using eTax.Library;
-using eTax.Library.Uitil;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008101
 {

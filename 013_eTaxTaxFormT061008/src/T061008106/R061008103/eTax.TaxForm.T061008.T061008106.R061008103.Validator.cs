@@ -2,11 +2,6 @@ using eTax.TaxForm.Properties;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Controller.Util;
-using eTax.Controller.Util.Webservice;
-using eTax.Controller.Util.Dereliction;
-using eTax.Controller.Util.Assist;
-using eTax.Controller.Interface.Behavior.V4;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008103
 {

@@ -121,9 +121,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
         /// <summary>
         /// 报表数据根节点
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw; }
         }
 
         private eTax.Data.Report.Helper.T061008.T061008106Helper HD_Helper
@@ -139,7 +139,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
         {
             if (this.Root != null)
             {
-                List<eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO> syyhlxtywzcfzbdxxGridlbVOs = this.Root.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid;
+                List<eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO> syyhlxtywzcfzbdxxGridlbVOs = this.Root.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid;
                 // This removes the first row from the report's own list, not a copy, so the loop
                 // below starts at the first detail row. Each call removes one more row.
                 syyhlxtywzcfzbdxxGridlbVOs.RemoveAt(0);
@@ -148,7 +148,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
                 {
                     // This reads the same list instance as the local variable, so index i already
                     // accounts for the removed row.
-                    eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO syyhlxtywzcfzbdxxGridlbVO = this.Root.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid[i];
+                    eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO syyhlxtywzcfzbdxxGridlbVO = this.Root.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid[i];
                     #region 明细行赋值
                     // Rows 0-17 fill the left columns: year-start in cells 4-21 and year-end in
                     // cells 22-39. Row 17 then moves the index to 40, so row 18 goes to cell 40
@@ -196,14 +196,14 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
         public override void Save(object sender)
         {
             // Any other sender leaves the report unchanged.
-            if (sender is eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw)
             {
-                eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw newReportInstance = sender as eTax.Data.Report.DOM.T061008.yhljrqycwbbzywbw;
+                eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw newReportInstance = sender as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw;
 
                 #region 新股和1 明细
-                eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO[] ctrl20 = new eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO[20];
-                eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO[] ctrl202 = new eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO[20];
-                eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbVO ysModel = new eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbVO();
+                eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO[] ctrl20 = new eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO[20];
+                eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO[] ctrl202 = new eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO[20];
+                eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbVO ysModel = new eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbVO();
                 // At least one row must be present here, or RemoveAt(0) throws. The grid is
                 // written as 18 left rows followed by 16 right rows.
                 ysModel.syyhlxtywzcfzdxxGrid.RemoveAt(0);
@@ -211,8 +211,8 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
 
                 for (int i = 0; i < 20; i++)
                 {
-                    ctrl20[i] = new eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO();
-                    ctrl202[i] = new eTax.Data.Report.DOM.T061008.syyhlxtywzcfzbdxxGridlbVO();
+                    ctrl20[i] = new eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO();
+                    ctrl202[i] = new eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO();
                 }
 
                 for (int i = 0; i <= 17; i++)

@@ -1,8 +1,5 @@
 using DevExpress.XtraEditors;
 using eTax;
-using eTax.BLL;
-using eTax.Model;
-using eTax.Controller.ReportManager;
 using eTax.Controller;
 namespace eTax.TaxForm.T061008.T061008106.R061008105
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Reflection;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008105
 {

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using eTax;
-using eTax.BLL;
-using eTax.Model;
-using eTax.Model.Fields;
-using eTax.Controller.ReportManager;
 using eTax.Controller;
 namespace eTax.TaxForm.T061008.T061008106.R061008106
 {

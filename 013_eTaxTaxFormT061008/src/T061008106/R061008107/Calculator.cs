@@ -1,4 +1,3 @@
-using eTax.Library.FormWork;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008107 {
     /// <summary>

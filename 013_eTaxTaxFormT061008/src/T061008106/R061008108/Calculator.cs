@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 
 
 using eTax.Library;
-using eTax.Library.Data;
 using System.Xml.XPath;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008108

@@ -1,4 +1,3 @@
-using eTax.Library.FormWork;
 using System.Collections.Generic;
 
 namespace eTax.TaxForm.T061008.T061008106.R061008108

@@ -1,4 +1,3 @@
-using eTax.TaxForm.TaxFormBase;
 
 
 namespace eTax.TaxForm.T061008.T061008109.R061008110

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTax.Library.TaxUtil;
 using eTax.Library;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Data.DAO;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Project;
 using eTax.Data;
 namespace eTax.TaxForm.T061008.T061008109.R061008110

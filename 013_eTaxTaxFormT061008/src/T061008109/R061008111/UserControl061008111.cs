@@ -99,11 +99,11 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
             return result;
         }
 
-        private eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw Root
         {
             get
             {
-                return (helper.ReportData as eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw);
+                return (helper.ReportData as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw);
             }
         }
 
@@ -121,7 +121,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
         {
             if (Root != null)
             {
-                List<eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO> gridlbs = Root.syzqllrbVO.syzqllrbxxGrid;
+                List<eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO> gridlbs = Root.syzqllrbVO.syzqllrbxxGrid;
                 // This removes the first entry from the loaded report list itself, so the data
                 // held by helper changes too.
                 gridlbs.RemoveAt(0);
@@ -131,7 +131,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
                 int cellIndex = 4;
                 for (int index = 0; index < gridlbs.Count; index++)
                 {
-                    eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO item = Root.syzqllrbVO.syzqllrbxxGrid[index];//获取该项
+                    eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO item = Root.syzqllrbVO.syzqllrbxxGrid[index];//获取该项
 
                     FindCell(cellIndex).Value = Library.Report.ToDecimal(item.sns);
                     FindCell(cellIndex + 33).Value = Library.Report.ToDecimal(item.bns);
@@ -168,11 +168,11 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
         public override void Save(object sender)
         {
             // A sender of any other type leaves the report unchanged.
-            if (sender is eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw)
             {//保存数据，存至这个DOM对象
                 string labelName;
-                eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw DOM = sender as eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw;
-                eTax.Data.Report.DOM.T061008.syzqllrbVO mainVO = new eTax.Data.Report.DOM.T061008.syzqllrbVO();//主Vo
+                eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw DOM = sender as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
+                eTax.Data.Report.DOM.ReportSetA.syzqllrbVO mainVO = new eTax.Data.Report.DOM.ReportSetA.syzqllrbVO();//主Vo
 
                 // The new grid must start with at least one entry, or RemoveAt throws. Removing it
                 // means only the rows added below are saved.
@@ -183,10 +183,10 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
 
                 //保存表的 表体 列表 start
                 //第一部分 start
-                eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO[] Grid1 = new eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO[25];
+                eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO[] Grid1 = new eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO[25];
                 // Only indices 2..18 are used, so the array index equals the form row R.
                 for (int i = 0; i < 25; i++)
-                    Grid1[i] = new eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO();
+                    Grid1[i] = new eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO();
                 for (int R = 2; R <= 18; R++)
                 {
 
@@ -212,9 +212,9 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
                 //第一部分 end
 
                 //第二部分 start
-                eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO[] Grid2 = new eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO[25];
+                eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO[] Grid2 = new eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO[25];
                 for (int i = 0; i < 25; i++)
-                    Grid2[i] = new eTax.Data.Report.DOM.T061008.syzqllrbxxGridlbVO();
+                    Grid2[i] = new eTax.Data.Report.DOM.ReportSetA.syzqllrbxxGridlbVO();
                 for (int R = 2; R <= 18; R++)
                 {
                     // Row 12 (六、每股收益) is not saved, so the cells after it shift back by one.

@@ -1,5 +1,4 @@
 using eTax.Library;
-using eTax.TaxForm.TaxFormBase;
 
 namespace eTax.TaxForm.T061008.T061008109.R061008111
 {

@@ -1,4 +1,3 @@
-using eTax.TaxForm.Base;
 using eTax.TaxForm.T061008;
 
 namespace eTax.TaxForm.T061008.T061008109.R061008114

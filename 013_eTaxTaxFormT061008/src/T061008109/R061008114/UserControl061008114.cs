@@ -6,7 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using eTax.Controller;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061008;

@@ -8,12 +8,9 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
 using eTax.Library;
-using eTax.Library.Common;
 using System.Data.OleDb;
-using eTax.Library.Instance;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Library.Report;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008109.R061008115
 {

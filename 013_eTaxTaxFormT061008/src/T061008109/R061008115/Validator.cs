@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using eTax.TaxForm.Base;
 
 namespace eTax.TaxForm.T061008.T061008109.R061008115
 {

@@ -124,17 +124,17 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
             return result;
         }
 
-        private eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw Root
         {
             get
             {
                 // Saved figures take precedence. Prior-period data is used only when there are
                 // none.
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
                 else
                 {
-                    return this.SQ_Root as eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw;
+                    return this.SQ_Root as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
                 }
             }
         }
@@ -221,19 +221,19 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
         {
             // Other sender types are ignored. The root's VO is replaced as a whole by the rebuilt
             // grid.
-            if (sender is eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw)
             {
 
                 string ZIndex;
-                var root = sender as eTax.Data.Report.DOM.T061008.zqljrqycwbbzywbw;
-                eTax.Data.Report.DOM.T061008.syzqlzcfzbVO syzqlzcfzbVO = new eTax.Data.Report.DOM.T061008.syzqlzcfzbVO();
+                var root = sender as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
+                eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbVO syzqlzcfzbVO = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbVO();
                 syzqlzcfzbVO.syzqlzcfzdxxGrid.RemoveAt(0);
 
 
-                var Data = new eTax.Data.Report.DOM.T061008.syzqlzcfzbdxxGridlbVO[110];
+                var Data = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbdxxGridlbVO[110];
                 for (int i = 0; i < 110; i++)
                 {
-                    Data[i] = new eTax.Data.Report.DOM.T061008.syzqlzcfzbdxxGridlbVO();
+                    Data[i] = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbdxxGridlbVO();
                 }
 
 
@@ -287,7 +287,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
                     // no cells of its own.
                     if (i == 22)
                     {
-                        var Data_obj = new eTax.Data.Report.DOM.T061008.syzqlzcfzbdxxGridlbVO();
+                        var Data_obj = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbdxxGridlbVO();
                         Data_obj.xmmc = "   所有者权益（或股东权益）：";
                         Data_obj.ewbhxh = (ewbhxh++).ToString();
                         syzqlzcfzbVO.syzqlzcfzdxxGrid.Add(Data_obj);
@@ -295,7 +295,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
                     else
                     {
                         ZIndex = "LabelR" + i + "C5";
-                        var Data_obj = new eTax.Data.Report.DOM.T061008.syzqlzcfzbdxxGridlbVO();
+                        var Data_obj = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbdxxGridlbVO();
                         object U_object = this.GetType().GetField(ZIndex, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
                         Data_obj.xmmc = (U_object as Label).Text;
                         Data_obj.ncs = FindCell(nc_no++).Value.ToString();
@@ -311,7 +311,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
                 {
 
                     ZIndex = "etaxLabel" + num[i - 68];
-                    var Data_obj = new eTax.Data.Report.DOM.T061008.syzqlzcfzbdxxGridlbVO();
+                    var Data_obj = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbdxxGridlbVO();
                     object U_object = this.GetType().GetField(ZIndex, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
                     Data_obj.xmmc = (U_object as Label).Text;
                     Data_obj.ncs = FindCell(i - 67, 1).Value.ToString();

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using eTax.Data.Common;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using eTax.Library.Report;
 using eTax.Library.UIControls;
 using System.Windows.Forms;
+using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 
 namespace eTax.TaxForm.T061008.T061008119.R061008119

@@ -1,4 +1,3 @@
-using eTax.Controller.TaxForm;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008120
 {

@@ -4,9 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
+using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008120
 {

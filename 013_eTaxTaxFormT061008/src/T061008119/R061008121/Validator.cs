@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.Controller.TaxForm;
 using eTax.Data;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008121

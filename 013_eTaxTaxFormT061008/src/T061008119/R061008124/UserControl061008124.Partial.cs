@@ -8,7 +8,8 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 #endregion
 
 namespace eTax.TaxForm.T061008.T061008119.R061008124

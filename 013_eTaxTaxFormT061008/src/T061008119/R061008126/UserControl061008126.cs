@@ -3,11 +3,12 @@ using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using System.Reflection;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;
+using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 
 namespace eTax.TaxForm.T061008.T061008119.R061008126

@@ -5,9 +5,8 @@ namespace eTax.TaxForm.T061008.T061008119.R061008127
   using System.ComponentModel;
   using System.Windows.Forms;
   using eTax.Data.Report;
-  using eTax.Data.Report.DOM.T061008;
+  using eTax.Data.Report.DOM.ReportSetA;
   using eTax.Data.Report.Helper.T061008;
-  using eTax.Data.Report.ReportData;
   using eTax.Library.UIControls;
 
   /// <summary>
@@ -134,9 +133,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008127
     public override void Save(object sender)
     {
       // Any other sender is ignored and nothing is saved.
-      if (sender is eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw)
+      if (sender is eTax.Data.Report.DOM.ReportSetA.bxljrqycwbbywbw)
       {
-        eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw reportSBB = sender as eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw;
+        eTax.Data.Report.DOM.ReportSetA.bxljrqycwbbywbw reportSBB = sender as eTax.Data.Report.DOM.ReportSetA.bxljrqycwbbywbw;
         sybxlzcjzzbmxbVO BGGrid1VO = new sybxlzcjzzbmxbVO();
         // The new VO's grid is expected to start with one entry. It is dropped so only the
         // fourteen rows added below are submitted.

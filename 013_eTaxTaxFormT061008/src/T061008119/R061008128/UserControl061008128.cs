@@ -7,7 +7,7 @@ using eTax.Controller;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 
 namespace eTax.TaxForm.T061008.T061008119.R061008128

@@ -1,5 +1,4 @@
 using eTax.Controller;
-using eTax.Controller.Interface;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008129
 {

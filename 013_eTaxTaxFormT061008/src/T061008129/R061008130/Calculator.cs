@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using eTax.Data;
 using eTax.Library;
-using eTax.TaxForm.T061001;
-using eTax.Controller.Business.AutoTax;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008130
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using eTax.Controller;
-using eTax.Controller.Interface;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008130
 {

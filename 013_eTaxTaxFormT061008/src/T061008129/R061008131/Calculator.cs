@@ -1,4 +1,3 @@
-using eTaxLibrary;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008131
 {

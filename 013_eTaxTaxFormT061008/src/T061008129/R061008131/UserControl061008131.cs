@@ -5,9 +5,10 @@ using System.Windows.Forms;
 using eTax.Data.Report.DOM;
 
 using eTax.Data;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using FarPoint.Win.Spread;
 using eTax.Data.Report.Helper.T061008;
+using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008131
 {

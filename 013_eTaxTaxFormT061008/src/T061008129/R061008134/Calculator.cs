@@ -1,6 +1,3 @@
-using eTaxData;
-using eTaxLib;
-using eTaxLib.Interface;
 
 
 namespace eTax.TaxForm.T061008.T061008129.R061008134

@@ -5,12 +5,13 @@ using FarPoint.Win.Spread;
 using DevExpress.Utils;
 using eTax.Data.Report.DOM;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm.T061008.T061008129.R061008134;
+using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008134
 {
@@ -93,13 +94,13 @@ namespace eTax.TaxForm.T061008.T061008129.R061008134
         }
         #endregion
 
-        private eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport Root
         {
             get
             {
 
 
-                return base.helper.ReportData as eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw;
+                return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
             }
         }
 
@@ -134,15 +135,15 @@ namespace eTax.TaxForm.T061008.T061008129.R061008134
         #region 保存数据
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw d = sender as eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw;
+            eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport d = sender as eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 
-			eTax.Data.Report.DOM.T061008.sydblyyfyjyywszmxbVO item13 = new eTax.Data.Report.DOM.T061008.sydblyyfyjyywszmxbVO();
-			item13.sydblyyfyjyywszmxbxxGrid = new List<eTax.Data.Report.DOM.T061008.sydblyyfyjyywszmxbGridlbVO>();
+			eTax.Data.Report.DOM.ReportSetA.sydblyyfyjyywszmxbVO item13 = new eTax.Data.Report.DOM.ReportSetA.sydblyyfyjyywszmxbVO();
+			item13.sydblyyfyjyywszmxbxxGrid = new List<eTax.Data.Report.DOM.ReportSetA.sydblyyfyjyywszmxbGridlbVO>();
 			// Writes all 68 lines in order, with ewbhxh set to "1" through "68".
 			for(int i=0;i<68;i++)
 			{
-				eTax.Data.Report.DOM.T061008.sydblyyfyjyywszmxbGridlbVO item = new eTax.Data.Report.DOM.T061008.sydblyyfyjyywszmxbGridlbVO();
+				eTax.Data.Report.DOM.ReportSetA.sydblyyfyjyywszmxbGridlbVO item = new eTax.Data.Report.DOM.ReportSetA.sydblyyfyjyywszmxbGridlbVO();
 				item.je = this.FindCell(i + 1 , 1).Value.ToString();
 			    item.ewbhxh = (i + 1).ToString();
 				item13.sydblyyfyjyywszmxbxxGrid.Add(item);

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTaxWebForm;
 using eTax.Library;
-using eTax.Library.FormulaEdit;
 using eTax.Library.UIControls;
+using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008135
 {
@@ -328,9 +327,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008135
         /// The as cast gives null when ReportData is null or of another type, so callers see null
         /// here rather than an InvalidCastException.
         /// </summary>
-        eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw Root
+        eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport; }
         }
 
 
@@ -345,9 +344,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008135
         {
             // sender is cast with as, so Doc is null for any object that is not this report
             // document type, including a null sender.
-            eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw Doc = sender as
-                eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw;
-            eTax.Data.Report.DOM.T061008.sydblzcfzbVO _VO = new eTax.Data.Report.DOM.T061008.sydblzcfzbVO();
+            eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport Doc = sender as
+                eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+            eTax.Data.Report.DOM.ReportSetA.sydblzcfzbVO _VO = new eTax.Data.Report.DOM.ReportSetA.sydblzcfzbVO();
         }
         #endregion
 

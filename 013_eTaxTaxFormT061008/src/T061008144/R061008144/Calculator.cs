@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 
 using eTax.Library;
-using eTax.Controller.Form_Control;
 using eTax.Controller;
-using eTax.DataObject;
-using eTax.Data.Helper;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008144
 {
@@ -24,9 +25,9 @@ namespace eTax.TaxForm.T061008.T061008144.R061008144
             else return "";
         }
 
-        private eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport Root
         {
-            get { return this.helper.ReportData as eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw; }
+            get { return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport; }
         }
         private eTax.Data.Report.Helper.T061008.T061008144Helper HD_Helper
         {
@@ -56,16 +57,16 @@ namespace eTax.TaxForm.T061008.T061008144.R061008144
 
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport)
             {
-                eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw jrzcglgslcwbbywbw = sender as eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw;
+                eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport jrzcglgslcwbbywbw = sender as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
                 #region gridlb
-                eTax.Data.Report.DOM.T061008.jrzcglgdzcqkbVO jrzcglgdzcqkbVO = new eTax.Data.Report.DOM.T061008.jrzcglgdzcqkbVO();
-                jrzcglgdzcqkbVO.jrzcglgdzcqkbxxGrid = new List<eTax.Data.Report.DOM.T061008.jrzcglgdzcqkbGridlbVO>();
+                eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbVO jrzcglgdzcqkbVO = new eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbVO();
+                jrzcglgdzcqkbVO.jrzcglgdzcqkbxxGrid = new List<eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbGridlbVO>();
                 for (int j = 0; j < 37; j++)
                 {
-                    eTax.Data.Report.DOM.T061008.jrzcglgdzcqkbGridlbVO jrzcglgdzcqkbxxGrid = new eTax.Data.Report.DOM.T061008.jrzcglgdzcqkbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbGridlbVO jrzcglgdzcqkbxxGrid = new eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbGridlbVO();
                     if (j < 19)
                     {
                         jrzcglgdzcqkbxxGrid.xmmc = this.FindControlByName("labelR" + (j + 2) + "C1").Text; 

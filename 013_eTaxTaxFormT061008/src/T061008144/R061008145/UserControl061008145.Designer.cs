@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Controller;
 using eTax.Data;
-using eTax.Library.Report;
 
 using eTax.Library.UIControls;
 
-using eTax.Entity;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008145 {
     partial class UserControl061008145 {

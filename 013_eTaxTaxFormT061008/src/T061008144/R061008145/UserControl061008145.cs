@@ -4,14 +4,13 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper.T061008;
 
 using eTax.Library;
-using eTax.Library.Report;
 using eTax.Library.UIControls;
-using eTax.Entity;
 using System.Data.SqlClient;
 
 using eTax.TaxForm.T061008.T061008144.R061008145;
 
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 
 namespace eTax.TaxForm.T061008.T061008144.R061008145

@@ -6,7 +6,8 @@ using eTax.Controller;
 using System.Collections.Generic;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.Log;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 namespace eTax.TaxForm.T061008.T061008144.R061008146
 {
     public class UserControl061008146 : UserControlReturnBase

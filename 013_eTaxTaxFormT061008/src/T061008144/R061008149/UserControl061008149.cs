@@ -2,8 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
+using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008149
 {
@@ -36,11 +37,11 @@ namespace eTax.TaxForm.T061008.T061008144.R061008149
 			return ret == null ? "" : ret;
 		}
 
-		private eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw Root
+		private eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport Root
 		{
 			get
 			{
-				return this.helper.ReportData as eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw;
+				return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 			}
 		}
 
@@ -137,12 +138,12 @@ namespace eTax.TaxForm.T061008.T061008144.R061008149
 		public override void Save(object sender)
 		{
 			//声明报表对象，并将UI数据暂存在index对象中
-			eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw o = sender as eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw;
-			eTax.Data.Report.DOM.T061008.jrzcglxjllbVO index = new eTax.Data.Report.DOM.T061008.jrzcglxjllbVO();
-			index.jrzcglxjllbxxGrid = new List<eTax.Data.Report.DOM.T061008.jrzcglxjllbGridlbVO>();
+			eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport o = sender as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+			eTax.Data.Report.DOM.ReportSetA.jrzcglxjllbVO index = new eTax.Data.Report.DOM.ReportSetA.jrzcglxjllbVO();
+			index.jrzcglxjllbxxGrid = new List<eTax.Data.Report.DOM.ReportSetA.jrzcglxjllbGridlbVO>();
 			for (int i = 0; i < 42; i++)
 			{
-				eTax.Data.Report.DOM.T061008.jrzcglxjllbGridlbVO row = new eTax.Data.Report.DOM.T061008.jrzcglxjllbGridlbVO();
+				eTax.Data.Report.DOM.ReportSetA.jrzcglxjllbGridlbVO row = new eTax.Data.Report.DOM.ReportSetA.jrzcglxjllbGridlbVO();
 				if (i < 21)//取左列填写的值
 				{
 					// Line i+1 of the left half takes its name from labelR(i+2)C1, because row 1

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using eTax.Library;
 using System.Collections.Generic;
+using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008152
 {
@@ -30,11 +31,11 @@ namespace eTax.TaxForm.T061008.T061008144.R061008152
         readonly List<string> ReadonlyCells = new List<string>() { "0107", "0207", "0307", "0407", "0507", "0607", "0707", "0807", "0907", "1007", "1107", "1207", "1307", "1407", "1507", "1607", "1707", "1701", "1702", "1703", "1704", "1705", "1706" };
 
         #region 报表数据实例
-        eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw Root
+        eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport Root
         {
             get
             {
-                return helper.ReportData as eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw;
+                return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
             }
         }
         private eTax.Data.Report.Helper.T061008.T061008144Helper HD_Helper
@@ -49,13 +50,13 @@ namespace eTax.TaxForm.T061008.T061008144.R061008152
         {
             if (Root != null)
             {
-                List<eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbGridlbVO> a = Root.jrzcglzcjzzbmxbVO.jrzcglzcjzzbmxbxxGrid;
+                List<eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbGridlbVO> a = Root.jrzcglzcjzzbmxbVO.jrzcglzcjzzbmxbxxGrid;
                 // The first element is removed from the report's own list, since `a` is the same
                 // list as the grid. Item i then fills grid row i+1.
                 a.RemoveAt(0);
                 for (int i = 0; i < a.Count; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbGridlbVO item = Root.jrzcglzcjzzbmxbVO.jrzcglzcjzzbmxbxxGrid[i];
+                    eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbGridlbVO item = Root.jrzcglzcjzzbmxbVO.jrzcglzcjzzbmxbxxGrid[i];
 
                     FindCell(i + 1, 1).Value = Library.Report.ToDecimal(item.ncye);
                     FindCell(i + 1, 2).Value = Library.Report.ToDecimal(item.bnjt);
@@ -78,18 +79,18 @@ namespace eTax.TaxForm.T061008.T061008144.R061008152
 
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport)
             {
-                eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw rootOnSaving = sender as eTax.Data.Report.DOM.T061008.jrzcglgslcwbbywbw;
+                eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport rootOnSaving = sender as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
                 
-                eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbVO jrzcglzcjzzbmxbVO = new eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbVO();
+                eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbVO jrzcglzcjzzbmxbVO = new eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbVO();
                 // Drops the element at index 0 of the new VO's grid, so only the 17 rows below are
                 // saved. On an empty list this throws ArgumentOutOfRangeException.
                 jrzcglzcjzzbmxbVO.jrzcglzcjzzbmxbxxGrid.RemoveAt(0);
-                eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbGridlbVO[] jrzcglzcjzzbmxbGridlbVO = new eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbGridlbVO[30];
+                eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbGridlbVO[] jrzcglzcjzzbmxbGridlbVO = new eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbGridlbVO[30];
                 for (int i = 0; i < 30; i++ )
                 {
-                    jrzcglzcjzzbmxbGridlbVO[i] = new eTax.Data.Report.DOM.T061008.jrzcglzcjzzbmxbGridlbVO();
+                    jrzcglzcjzzbmxbGridlbVO[i] = new eTax.Data.Report.DOM.ReportSetA.jrzcglzcjzzbmxbGridlbVO();
                 }
 
                 int count = 0;

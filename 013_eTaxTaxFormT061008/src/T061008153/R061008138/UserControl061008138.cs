@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Library.UIControls;
+using jrkgjtgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008153.R061008138
 {
@@ -145,7 +146,7 @@ namespace eTax.TaxForm.T061008.T061008153.R061008138
         /// <summary>
         /// Null when ReportData is of another type; LoadReportData2UI checks for that before use.
         /// </summary>
-        eTax.Data.Report.DOM.T061008.jrkgjtgslcwbbywbw Root
+        eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport Root
         { get { return helper.ReportData as Data.Report.DOM.T061008.jrkgjtgslcwbbywbw; } }
 
         void SetStringByName(object ob, string name, string value)
@@ -202,12 +203,12 @@ namespace eTax.TaxForm.T061008.T061008153.R061008138
         public override void Save(object sender)
         {
             // Any other sender type leaves the return untouched.
-            if (sender is eTax.Data.Report.DOM.T061008.jrkgjtgslcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport)
             {
-                eTax.Data.Report.DOM.T061008.jrkgjtgslcwbbywbw myroot = (sender as eTax.Data.Report.DOM.T061008.jrkgjtgslcwbbywbw);
+                eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport myroot = (sender as eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport);
                 // A new object replaces whatever jrkgjtlrbVO held, so every save writes all 30
                 // lines.
-                eTax.Data.Report.DOM.T061008.jrkgjtlrbVO vo = new eTax.Data.Report.DOM.T061008.jrkgjtlrbVO();
+                eTax.Data.Report.DOM.ReportSetA.jrkgjtlrbVO vo = new eTax.Data.Report.DOM.ReportSetA.jrkgjtlrbVO();
                 vo.jrkgjtlrbxxGridlb = new List<Data.Report.DOM.T061008.jrkgjtlrbxxGrid>();
                 for (int i = 0; i < 30; i++)
                 {

@@ -1,4 +1,3 @@
-using eTaxCalculator;
 
 namespace eTax.TaxForm.T061008.T061008153.R061008140
 {

@@ -7,12 +7,12 @@ using System.Windows.Forms;
 using eTax.Library;
 using FarPoint.Win.Spread;
 using eTax.Library.UIControls;
-using eTax.Library.DataForm;
 using eTax.Data.Report;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
+using jrkgjtgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008153.R061008141
 {

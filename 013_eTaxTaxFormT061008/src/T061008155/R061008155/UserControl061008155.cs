@@ -4,10 +4,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper;
 using eTax.Library;
+using ncxyhzszcfzbzywbw = eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport;
 
 namespace eTax.TaxForm.T061008.T061008155.R061008155
 {

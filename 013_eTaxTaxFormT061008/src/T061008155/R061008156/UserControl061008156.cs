@@ -10,16 +10,11 @@ using System.Xml;
 
 using eTax;
 using eTax.Library;
-using eTax.DataBase;
 using eTax.Data.Report;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DAL;
-using eTax.Controller.ServiceInvocation;
-using eTax.Controller.Soap;
-using eTax.Controller.ServiceObject;
-using eTax.Controller.Business.System;
+using ncxyhzszcfzbzywbw = eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport;
 
 namespace eTax.TaxForm.T061008.T061008155.R061008156
 {
@@ -94,13 +89,13 @@ namespace eTax.TaxForm.T061008.T061008155.R061008156
         #endregion
 
         #region Helpers
-        private eTax.Data.Report.DOM.T061008.ncxyhzszcfzbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport Root
         {
             get
             {
                 // Null when the data is of another type. LoadReportData2UI then leaves the cells
                 // untouched.
-                return (helper.ReportData as eTax.Data.Report.DOM.T061008.ncxyhzszcfzbzywbw);
+                return (helper.ReportData as eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport);
             }
         }
 
@@ -117,7 +112,7 @@ namespace eTax.TaxForm.T061008.T061008155.R061008156
 
         public override void LoadReportData2UI()
         {
-            eTax.Data.Report.DOM.T061008.ncxyhzszcfzbzywbw report = Root;
+            eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport report = Root;
 
             if (report != null && report.nyhzsyyfpbVO != null)
             {
@@ -135,7 +130,7 @@ namespace eTax.TaxForm.T061008.T061008155.R061008156
         }
 
 
-        private void setReportData(List<eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO> listData, bool IsImport)
+        private void setReportData(List<eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO> listData, bool IsImport)
         {
             if (listData != null && listData.Count > 0)
             {
@@ -173,12 +168,12 @@ namespace eTax.TaxForm.T061008.T061008155.R061008156
 
         {
             // Any other sender type saves nothing.
-            if (sender is eTax.Data.Report.DOM.T061008.ncxyhzszcfzbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport)
             {
-                eTax.Data.Report.DOM.T061008.ncxyhzszcfzbzywbw report = sender as eTax.Data.Report.DOM.T061008.ncxyhzszcfzbzywbw;
+                eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport report = sender as eTax.Data.Report.DOM.ReportSetA.AgriculturalCreditReport;
                 // A new object is built on every save and replaces the previous one whole, so
                 // nothing from earlier data survives.
-                eTax.Data.Report.DOM.T061008.nyhzsyyfpbVO vo = new eTax.Data.Report.DOM.T061008.nyhzsyyfpbVO();
+                eTax.Data.Report.DOM.ReportSetA.nyhzsyyfpbVO vo = new eTax.Data.Report.DOM.ReportSetA.nyhzsyyfpbVO();
                 vo.nsrxxForm2.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 vo.nsrxxForm2.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 // The filing date is the time of saving, not the period dates.
@@ -187,7 +182,7 @@ namespace eTax.TaxForm.T061008.T061008155.R061008156
                 vo.nsrxxForm2.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
                 for (int i = 1; i <= 16; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO gridVO = new eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO gridVO = new eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO();
                     gridVO.ewbhxh = i.ToString();
                     // Stored as the cell value's string form.
                     gridVO.je = FindCell(i).Value.ToString();
@@ -253,14 +248,14 @@ namespace eTax.TaxForm.T061008.T061008155.R061008156
                                 dataColumnNumber = 2,
                                 dataColumnSkippedRow = new List<string>() { "0000", "0001" },
                                 datacode = new string[] { "hmc", "je" },
-                                datatype = typeof(eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO)
+                                datatype = typeof(eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO)
                             };
                             // One slot per line, 16 in all. setReportData reads exactly these 16.
-                            Array tt = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO), 16);
+                            Array tt = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO), 16);
                             tooltip = Import.ImportAccountingData(import, ref tt);
 
-                            List<eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO> nl = new List<eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO>();
-                            foreach (eTax.Data.Report.DOM.T061008.nyhzsfpbGridlbVO v in tt)
+                            List<eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO> nl = new List<eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO>();
+                            foreach (eTax.Data.Report.DOM.ReportSetA.nyhzsfpbGridlbVO v in tt)
                                 nl.Add(v);
                             //写入报表数据
 

@@ -1,13 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTaxWin.BaseInterface;
 using DevExpress.XtraEditors;
-using eTaxWin.PubClass;
-using eTaxWin.ControlClass;
-using eTaxWin.BaseInterface.BaseClass;
-using eTaxCore.DBA;
-using eTaxCore.AppContext;
-using eTaxWin.BaseInterface.Validator;
 
 namespace eTax.TaxForm.T061008.T061008158.R061008158
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using eTaxService;
-using eTaxService.Rule;
 
 namespace eTax.TaxForm.T061008.T061008158.R061008159
 {

@@ -1,6 +1,5 @@
 namespace eTax.TaxForm.T061008.T061008172.R061008172
 {
-    using eTaxWebSite.Controller.Tax;
 
     /// <summary>
     /// Adds no members, so the return is computed entirely by the inherited standard calculation.

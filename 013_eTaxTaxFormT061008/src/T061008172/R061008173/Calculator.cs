@@ -1,4 +1,3 @@
-using eTax.Library.Control;
 
 
 namespace eTax.TaxForm.T061008.T061008172.R061008173

@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using System.Xml;
+using zxxxkjzdcwbsywbw = eTax.Data.Report.DOM.ReportSetA.InformationAccountingReport;
 
 namespace eTax.TaxForm.T061008.T061008172.R061008174
 {

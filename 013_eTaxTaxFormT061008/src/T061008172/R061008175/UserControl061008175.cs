@@ -8,11 +8,12 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 
 using eTax.Library;
 using System.Xml;
+using zxxxkjzdcwbsywbw = eTax.Data.Report.DOM.ReportSetA.InformationAccountingReport;
 namespace eTax.TaxForm.T061008.T061008172.R061008175
 {
     public partial class UserControl061008175 : UserControlReturnBase

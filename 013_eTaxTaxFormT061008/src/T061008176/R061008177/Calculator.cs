@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using eTax.Data.EntryModels;
 using eTax.Data;
-using BPMAgent.Controller;
-using eTax.POCO;
 using eTax.Controller;
 using FarPoint.Win.Spread;
-using eTax.Library.Helper;
 namespace eTax.TaxForm.T061008.T061008176.R061008177
 {
     public class Calculator : ReturnCalculatorBase

@@ -1,11 +1,7 @@
-using BPMAgent.Controller;
 using eTax.Controller;
-using eTax.Data.EntryModels;
-using eTax.POCO;
 using FarPoint.Win.Spread;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTax.Library.Helper;
 
 namespace eTax.TaxForm.T061008.T061008176.R061008178
 {

@@ -7,7 +7,8 @@ using eTax.Data;
 using eTax.Controller;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using eTax.TaxForm.T061008.cs;
+using sygtgshcwbszywbw = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
+using sygtgshzcfzbVO = eTax.Data.Report.DOM.sygtgshzcfzbVO;
 
 namespace eTax.TaxForm.T061008.T061008184.R061008184
 {
@@ -50,11 +51,11 @@ namespace eTax.TaxForm.T061008.T061008184.R061008184
             eTax.Library.Report.SetStringByName(ob, name, value);
         }
 
-        private eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport Root
         {
             get
             {
-                return this.helper.ReportData as eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
             }
         }
 
@@ -143,14 +144,14 @@ namespace eTax.TaxForm.T061008.T061008184.R061008184
 
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport)
             {
-                eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw ZcVO = sender as eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport ZcVO = sender as eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
                 if (ZcVO.sygtgshzcfzb == null)
                 {
-                    ZcVO.sygtgshzcfzb = new eTax.Data.Report.DOM.T061008.sygtgshzcfzbVO();
+                    ZcVO.sygtgshzcfzb = new eTax.Data.Report.DOM.sygtgshzcfzbVO();
                 }
-                eTax.Data.Report.DOM.T061008.sygtgshzcfzbVO zcfzbVO = new eTax.Data.Report.DOM.T061008.sygtgshzcfzbVO();
+                eTax.Data.Report.DOM.sygtgshzcfzbVO zcfzbVO = new eTax.Data.Report.DOM.sygtgshzcfzbVO();
                 zcfzbVO.sygtgshnsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 zcfzbVO.sygtgshnsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
 
@@ -167,10 +168,10 @@ namespace eTax.TaxForm.T061008.T061008184.R061008184
                 zcfzbVO.sygtgshnsrxxForm.skssqz = HD_Helper.SSQ[0][1].ToString("yyyy-MM-dd");
 
 
-                zcfzbVO.sygtgshzcfzbGridlb = new List<eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO>();
+                zcfzbVO.sygtgshzcfzbGridlb = new List<eTax.Data.Report.DOM.sygtgshzcfzbGridlbVO>();
                 for (int i = 0; i < 14; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO oneGrid = new eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO();
+                    eTax.Data.Report.DOM.sygtgshzcfzbGridlbVO oneGrid = new eTax.Data.Report.DOM.sygtgshzcfzbGridlbVO();
                     // Row numbers are 1-based, matching the label names.
                     oneGrid.ewbhxh =(i + 1).ToString();
                     if (this.FindControlByName(zcxmmc[i]).Text != null)

@@ -5,8 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data.Report.DOM;
-using eTax.Library.SOA;
 using eTax.Library.UIControls;
+using sygtgshcwbszywbw = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
+using sygtgshlclrbxxFormVO = eTax.Data.Report.DOM.sygtgshlclrbxxFormVO;
 #endregion
 
 namespace eTax.TaxForm.T061008.T061008184.R061008186
@@ -88,13 +89,13 @@ namespace eTax.TaxForm.T061008.T061008184.R061008186
         /// <summary>
         /// 获取强制类型转换后的报表数据的引用
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport Root
         {
             get
             {
                 // The as-cast yields null when ReportData is any other type. LoadReportData2UI
                 // checks for that before reading.
-                return this.helper.ReportData as eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
             }
         }
         /// <summary>
@@ -194,16 +195,16 @@ namespace eTax.TaxForm.T061008.T061008184.R061008186
         public override void Save(object sender)
         {
             // A sender of any other type is ignored, and nothing is written.
-            if (sender is eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport)
             {
-                eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw Root = sender as eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport Root = sender as eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
                 if (Root.sygtgshlclrb == null)
                 {
-                    Root.sygtgshlclrb = new eTax.Data.Report.DOM.T061008.sygtgshlclrbxxFormVO();
+                    Root.sygtgshlclrb = new eTax.Data.Report.DOM.sygtgshlclrbxxFormVO();
                 }
                 // A fresh object replaces the existing sub-form as a whole. Any member not set
                 // below keeps the new object's default rather than its previous value.
-                eTax.Data.Report.DOM.T061008.sygtgshlclrbxxFormVO temp = new eTax.Data.Report.DOM.T061008.sygtgshlclrbxxFormVO();
+                eTax.Data.Report.DOM.sygtgshlclrbxxFormVO temp = new eTax.Data.Report.DOM.sygtgshlclrbxxFormVO();
                 // Each cell value is stored as its string form. Index n writes the field shown in
                 // row n.
                 temp.bnyssd = FindCell(1).Value.ToString();

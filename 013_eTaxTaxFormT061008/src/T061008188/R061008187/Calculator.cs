@@ -1,4 +1,3 @@
-using eTax.TaxReturn;
 using eTax.Controller;
 
 namespace eTax.TaxForm.T061008.T061008188.R061008187

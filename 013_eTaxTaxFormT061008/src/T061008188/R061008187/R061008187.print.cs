@@ -58,7 +58,7 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
         {
             get
             {
-                return this.helper.ReportData as eTax.Data.Report.DOM.T061008.sycjtjjzzcwbszywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.sycjtjjzzcwbszywbw;
             }
         }
 
@@ -125,7 +125,7 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
             if (sender is Data.Report.DOM.T061008.sycjtjjzzcwbszywbw)
             {
                 var reportData = sender as Data.Report.DOM.T061008.sycjtjjzzcwbszywbw;
-                Data.Report.DOM.T061008.sycjtsyjsyfpb zzcfzbgrid = new eTax.Data.Report.DOM.T061008.sycjtsyjsyfpb();
+                Data.Report.DOM.T061008.sycjtsyjsyfpb zzcfzbgrid = new eTax.Data.Report.DOM.ReportSetA.sycjtsyjsyfpb();
                 zzcfzbgrid.sycjtsyjsyfpbGridlb = new List<Data.Report.DOM.T061008.sycjtsyjsyfpbGrid>();
                 // Zero-based sheet rows to save, in form order. Row = item + 1 gives 1-3, 6-7,
                 // 10-13, 16, 20-23, 26-31 and 35, the same 21 rows LoadReportData2UI fills, and

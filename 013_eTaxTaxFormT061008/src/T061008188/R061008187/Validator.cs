@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.DOM;
-using eTax.Library.SOA;
 
 namespace eTax.TaxForm.T061008.T061008188.R061008187
 {

@@ -1,7 +1,5 @@
 using eTax.Data.Project;
 using eTax.Library.UIControls;
-using eTax.Data.IFS.T061001055;
-using eTax.Library.Report.ReportControl;
 
 
 namespace eTax.TaxForm.T061008.T061008188.R061008188

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using eTax.Controller;
-using eTax.TaxReturn;
 namespace eTax.TaxForm.T061008.T061008188.R061008188
 {
 	public class Validator:ValidatorBase

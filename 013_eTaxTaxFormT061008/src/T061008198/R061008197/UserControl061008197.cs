@@ -7,9 +7,8 @@ using System.Windows.Forms;
 
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Library.Report;
-using eTax.Data.Report.DOM.T061008;
-using eTax.TaxForm.UIStyle;
+using eTax.Data.Report.DOM.ReportSetA;
+using Dbqykjhsbfcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseBusinessReport;
 
 
 namespace eTax.TaxForm.T061008.T061008198.R061008197

@@ -1,9 +1,3 @@
-using eTax.Library.Validator;
-using eTax.Library.Report.ReportControl;
-using eTax.Library.Report.Resolver;
-using eTax.Data.Project.BJAP00260;
-using eTax.Library.BLL.Rule.Element.MainElement;
-using eTax.Library.Report.ReportControl.Parser;
 
 namespace eTax.TaxForm.T061008.T061008198.R061008197
 {

@@ -1,12 +1,12 @@
+using Dbqykjhsbfcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseBusinessReport;
 namespace eTax.TaxForm.T061008.T061008198.R061008198
 {
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T061008;
     using eTax.Library;
     using eTax.Library.UIControls;
     using eTax.Controller;
-    using eTax.Library.Enum;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using eTax.TaxForm.HYControls;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Library.Controller;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library.UIControls;
+using Dbqykjhsbfcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseBusinessReport;
 
 namespace eTax.TaxForm.T061008.T061008198.R061008199
 {

@@ -8,7 +8,8 @@ using System.Xml;
 using eTax.Library;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using Hykjzdysjtcwbbywbw = eTax.Data.Report.DOM.ReportSetA.SmallEnterpriseFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008217.R061008217
 {

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using eTaxLib = eTax.Library;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using eTax.BaseForm.BaseController;
-using eTax.Client.Component.Element;
-using eTax.Client.Util;
 
 namespace eTax.TaxForm.T061008.T061008217.R061008218
 {

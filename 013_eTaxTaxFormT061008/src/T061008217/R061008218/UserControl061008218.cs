@@ -4,13 +4,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using eTax.Controller; 
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Common;
 using eTax.Library.UIControls;
 using System.Xml;
+using Hykjzdysjtcwbbywbw = eTax.Data.Report.DOM.ReportSetA.SmallEnterpriseFinancialReport;
 namespace eTax.TaxForm.T061008.T061008217.R061008218
 {
     public partial class UserControl061008218 : UserControlReturnBase

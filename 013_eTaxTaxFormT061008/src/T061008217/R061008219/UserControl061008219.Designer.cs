@@ -1,29 +1,12 @@
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Report;
-using eTax.Utility;
 using eTax.Controller;
-using eTax.Bnf;
-using eTax.Base;
-using eTax.Data.Relational;
-using eTax.BusinessConstant;
 using eTax.Library;
-using eTax.Control;
-using eTax.Msg;
 using eTax.Data;
-using eTax.Base.Utility;
-using eTax.Framework;
-using eTax.Framework.EventArgs;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
 using FarPoint.Win;
 using eTax.TaxForm.T061008;
-using eTax.Base.Framework;
-using eTax.Base.BNF;
-using eTax.TaxForm.T061008.UC061008217.UC061008219;
-using eTax.Msg.MsgTools;
-using eTax.Library.MsgTools;
-using eTax.TaxForm.T061008.UC061008217.UC061008218;
 
 namespace eTax.TaxForm.T061008.T061008217.R061008219
 {

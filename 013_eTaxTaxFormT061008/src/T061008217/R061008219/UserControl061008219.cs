@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
-using eTax.Library.Base;
-using eTax.TaxForm.Logic;
-using eTax.Controller.Util;
 namespace eTax.TaxForm.T061008.T061008217.R061008219
 {
     public partial class UserControl061008219 : UserControlReturnBase

@@ -4,8 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Data.Report.DOM.PublicVO;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using eTax.Library.UIControls;
 using System.Xml;
@@ -248,15 +247,15 @@ namespace eTax.TaxForm.T061008.T061008222.R061008222
         ///<summary>
         /// 报表数据对象
         ///</summary>
-        private eTax.Data.Report.DOM.T061008.Kcsjqykjzdcwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.Kcsjqykjzdcwbbywbw Root
         {
             get
             {
                 // Saved report data wins. Prior-period data is used only when nothing has been
                 // saved for this period.
-                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.T061008.Kcsjqykjzdcwbbywbw;
+                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Kcsjqykjzdcwbbywbw;
 
-                return SQ_Root as eTax.Data.Report.DOM.T061008.Kcsjqykjzdcwbbywbw;
+                return SQ_Root as eTax.Data.Report.DOM.ReportSetA.Kcsjqykjzdcwbbywbw;
             }
         }
         ///<summary>

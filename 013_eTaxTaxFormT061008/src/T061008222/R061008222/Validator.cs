@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTax.Controller.Verify.VerifyRule;
 
 namespace eTax.TaxForm.T061008.T061008222.R061008222
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using FarPoint.Win.Spread;

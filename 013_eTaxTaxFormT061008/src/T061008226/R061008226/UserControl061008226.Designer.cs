@@ -1,3 +1,4 @@
+using Bxzjgskjhsbfcwbbywbw = eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
 namespace eTax.TaxForm.T061008.T061008226.R061008226
 {
     using System;
@@ -7,7 +8,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008226
 
     using DevExpress.XtraGrid.Views.Grid;
 
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.Data.Report.Helper.T061008;
     using eTax.Library;
     using eTax.Library.UIControls;

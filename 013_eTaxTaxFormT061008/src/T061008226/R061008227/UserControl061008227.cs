@@ -4,8 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml;
 using eTax.Library;
-using eTax.Library.Base;
 using eTax.Library.UIControls;
+using Bxzjgskjhsbfcwbbywbw = eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
+using BxzjgskjhsbfLrbGridlbVO = eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO;
 
 namespace eTax.TaxForm.T061008.T061008226.R061008227
 {
@@ -669,16 +670,16 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
         /// <summary>
         /// 得到当前期数据
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport Root
         {
             get
             {
                 // When no current report data exists, the form shows the previous period's
                 // figures.
                 if (null != helper.ReportData)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
                 else
-                    return SQ_Root as eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw;
+                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
 
             }
         }
@@ -702,7 +703,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
         /// </summary>
         public override void LoadReportData2UI()
         {
-            eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw data = Root;
+            eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport data = Root;
             if (null != data)
             {
                 if (null != data.lrbVO)
@@ -746,20 +747,20 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
         public override void Save(object sender)
         {
 
-            if (sender is eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport)
             {
-                eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw data = sender as eTax.Data.Report.DOM.T061008.Bxzjgskjhsbfcwbbywbw;
-                data.lrbVO = new eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbVO();
-                data.lrbVO.bxzjgskjhsbfLrbGridlb = new List<eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO>();
+                eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport data = sender as eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
+                data.lrbVO = new eTax.Data.Report.DOM.ReportSetA.BxzjgskjhsbfLrbVO();
+                data.lrbVO.bxzjgskjhsbfLrbGridlb = new List<eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO>();
 
                 #region 前20行数据
-                eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbVO lrbVO = new eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbVO();
-                lrbVO.bxzjgskjhsbfLrbGridlb = new List<eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO>();
+                eTax.Data.Report.DOM.ReportSetA.BxzjgskjhsbfLrbVO lrbVO = new eTax.Data.Report.DOM.ReportSetA.BxzjgskjhsbfLrbVO();
+                lrbVO.bxzjgskjhsbfLrbGridlb = new List<eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO>();
 
                 for (int i = 0; i < 20; i++)
                 {
 
-                    eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO bxzjgskjhsbfLrbGridlbVO = new eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO();
+                    eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO bxzjgskjhsbfLrbGridlbVO = new eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO();
                     // ewbhxh is the 1-based row number as text. It is the key used below to match
                     // rows against the standard XML.
                     bxzjgskjhsbfLrbGridlbVO.ewbhxh = (i + 1).ToString();
@@ -781,7 +782,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
                 #region 后6行数据
                 for (int i = 20; i < 26; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO bxzjgskjhsbfLrbGridlbVO = new eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO();
+                    eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO bxzjgskjhsbfLrbGridlbVO = new eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO();
                     bxzjgskjhsbfLrbGridlbVO.ewbhxh = (i + 1).ToString();
                     bxzjgskjhsbfLrbGridlbVO.xmmc = "";//设计说没有数据
                     // This mirrors the swapped load mapping for rows 21–26: column 2 goes back to
@@ -802,7 +803,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
                     XmlNodeList lrbVOS = (HD_Helper).StandardXml.SelectNodes("taxML/lrbVO/bxzjgskjhsbfLrbGrid/bxzjgskjhsbfLrbGridlb");
                     foreach (XmlNode lrbFile in lrbVOS)
                     {
-                        foreach (eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO lrb in data.lrbVO.bxzjgskjhsbfLrbGridlb)
+                        foreach (eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO lrb in data.lrbVO.bxzjgskjhsbfLrbGridlb)
                             if (lrbFile["ewbhxh"].InnerText == lrb.ewbhxh)
                             {
                                 // Nodes without an xmmc child leave the name blank.
@@ -879,9 +880,9 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
                             importTableInfo.dataColumnNumber = 1;
                             importTableInfo.dataColumnSkippedRow = new List<string>() { "0200", "0210" };
                             importTableInfo.datacode = new string[] { "xmmc", "bys", "bnljs" };
-                            importTableInfo.datatype = typeof(eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO);
+                            importTableInfo.datatype = typeof(eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO);
                             // There is one slot per form row, 26 in all, in row order.
-                            Array dates = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO), 26);
+                            Array dates = Array.CreateInstance(typeof(eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO), 26);
                             errorList = import.ImportAccountingData(importTableInfo, ref dates);
 
                             #region 为模板赋值
@@ -889,7 +890,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
                             // import produced no errors.
                             if (errorList.Count == 0)
                             {
-                                setReportData((eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO[])dates, true);
+                                setReportData((eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO[])dates, true);
                                 HD_Helper.isImported = true;
                             }
                             #endregion
@@ -905,7 +906,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
             return null;
         }
         #region 为模板赋值
-        private void setReportData(eTax.Data.Report.DOM.T061008.BxzjgskjhsbfLrbGridlbVO[] listData, bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO[] listData, bool IsImport)
         {
             for (int i = 0; i < 26; i++)
             {

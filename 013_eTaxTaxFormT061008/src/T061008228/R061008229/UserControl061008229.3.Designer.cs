@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using eTaxXmlControl;
-using eTaxUseControls;
 using DevExpress.XtraEditors;
-using eTaxCore;
-using eTaxException;
-using eTaxcommon;
 
 namespace eTax.TaxForm.T061008.T061008228.R061008229
 {

@@ -1,16 +1,14 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using eTax.Library.ValidationEngine;
 using eTax.Library;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using FPInputMaps = FarPoint.Win.Spread.InputMaps;
 using eTax.Data.Report.Helper.T061008;
 using System.Xml;
 using eTax.Library.UIControls;
-using eTax.TaxForm.GS650080.GS65008010;
-using eTax.Library.Data;
 using eTax.Data.Report;
+using Chsydwkjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.PublicInstitutionReport;
 namespace eTax.TaxForm.T061008.T061008228.R061008229
 {
     public partial class UserControl061008229 : UserControlReturnBase

@@ -7,11 +7,7 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-using eTax.Library.Info;
-using eTax.Library.Info.Sum;
 using eTax.Controller;
-using eTax.Library.Info.Declare;
-using eTax.Data.Declare;
 using DevExpress.XtraEditors;
 using eTax.Library;
 

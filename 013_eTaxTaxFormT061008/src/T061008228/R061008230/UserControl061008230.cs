@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using eTax.TaxForm.T061008;
 using FarPoint.Win.Spread;
 using eTax.Controller;
-using eTax.Control.EditForm;
 using eTax.Library;
 using eTax.Data;
-using eTax.Data.Return;
 
 namespace eTax.TaxForm.T061008.T061008228.R061008230
 {

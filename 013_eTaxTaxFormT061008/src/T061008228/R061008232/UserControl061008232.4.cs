@@ -2,9 +2,6 @@
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using eTax.Global;
-using eTax.Properties;
-using ValroTix;
 
 #endregion
 

@@ -1,4 +1,3 @@
-using eTax.Library.Base;
 using eTax.Library.UIControls;
 namespace eTax.TaxForm.T061008.T061008228.R061008232
 {

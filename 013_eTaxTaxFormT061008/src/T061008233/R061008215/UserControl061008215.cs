@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using System.Xml;
 
 using eTax.Controller;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 
 using eTax.Library;
-using eTax.Library.Dialog;
+using yykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.BudgetFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008233.R061008215
 {
@@ -168,7 +168,7 @@ namespace eTax.TaxForm.T061008.T061008233.R061008215
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.yykjzdcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.BudgetFinancialReport)
             {
                 yykjzdcwbbywbw data = sender as yykjzdcwbbywbw;
                 if (data.xjllb == null)

@@ -2,18 +2,12 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Controller;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Data.Common;
-using eTax.Data.Report.DOM.Extension;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using System.Xml;
-using eTax.TaxForm.T061008.T061008233.R061008225;
-using eTax.TaxForm.T061008.T061008233.R061008271;
 using eTax.TaxForm.T061008.T061008233.R061008233;
-using eTax.TaxForm.T061008.T061008233.R061008217;
-using eTax.TaxForm.T061008.T061008233.R061008101;
-using eTax.TaxForm.T061008.T061008033.R061008214;
+using yykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.BudgetFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008233.R061008216
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using eTax.Data.Report.Helper.T061008;
-using eTax.Controller.ReportData;
 using eTax.Data.Account;
 using eTax.Data.Report.Helper;
 

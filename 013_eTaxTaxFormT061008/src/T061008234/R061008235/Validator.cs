@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using eTaxService;
 
 namespace eTax.TaxForm.T061008.T061008234.R061008235
 {

@@ -1,19 +1,12 @@
 #region 命名空间引用
 
 using System.Windows.Forms;
-using eTax.Controller.TaxForm.Reports;
 using eTax.Data;
-using eTax.Data.Accounting;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using eTax.Library.Controller.ComponentModel.Tax.CategoryOfTheForm;
-using eTax.Library.Report;
-using eTax.Library.Report.CategoryOfTheForm;
-using eTax.Library.ReportXml;
-using eTax.Library.ReportXml.CategoryOfTheForm;
 using FarPoint.Win.Spread;
 using eTax.Library.UIControls;
 using System.Xml;

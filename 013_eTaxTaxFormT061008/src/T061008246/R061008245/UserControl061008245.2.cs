@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Controller.Service;
-using eTax.TaxForm.Controller.Service;
 using eTax.Library.UIControls;
-using eTax.FormRelativePath;
 
 namespace eTax.TaxForm.T061008.T061008246.R061008245
 {

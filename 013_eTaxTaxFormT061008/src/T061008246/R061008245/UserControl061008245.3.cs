@@ -7,18 +7,8 @@ using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread.CellType;
 using DevExpress.XtraPrinting;
 using eTax.Controller;
-using eTax.Controller.U8RefPopupForm;
-using eTax.Controller.RefPopupForm;
-using eTax.Controller.Exceptions;
-using eTax.Print;
 using eTax.Library;
-using eTax.Base;
-using eTax.Base.Common;
-using eTax.Base.Controls;
 using eTax.Data;
-using eTax.Bussiness;
-using eTax.Services.Abstractions;
-using eTax.Bussiness.Abstractions;
 
 namespace eTax.TaxForm.T061008.T061008246.R061008245
 {

@@ -3,15 +3,10 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.XmlSerializer;
 using System.Xml.XPath;
-using eTaxAttachment;
 using System.Drawing;
-using eTax.Controller.EHlper;
-using eTax.Controller.EndSheetInput;
 using FarPoint.Win;
 using FarPoint.Win.Spread.Model;
 using eTax.Controller;
-using eTax.Controller.EndSheetOutput;
-using eTax.Library.Common;
 
 namespace eTax.TaxForm.T061008.T061008246.R061008245
 {

@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Property;
-using eTax.PackageTool;
 using FarPoint.Win.Spread;
 using eTax.TaxForm;
 

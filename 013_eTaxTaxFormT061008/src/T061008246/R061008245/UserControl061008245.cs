@@ -6,7 +6,7 @@ using System.Drawing;
 
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
@@ -39,11 +39,11 @@ namespace eTax.TaxForm.T061008.T061008246.R061008245
             fpSpread1.ActiveSheet.SetActiveCell(2, 2);
         }
 
-        public eTax.Data.Report.DOM.T061008.Mhqykjhsbfcwbbywbw Root
+        public eTax.Data.Report.DOM.ReportSetA.Mhqykjhsbfcwbbywbw Root
         {
             get
             {
-                return this.helper.ReportData as eTax.Data.Report.DOM.T061008.Mhqykjhsbfcwbbywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Mhqykjhsbfcwbbywbw;
             }
         }
 

@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Data.Entity;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using System.Xml;
 using System.Xml.Serialization;
 

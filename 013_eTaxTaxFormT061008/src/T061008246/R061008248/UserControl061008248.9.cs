@@ -1,16 +1,11 @@
-using eTax.Library.Common;
-using eTax.Library.FormExecutor;
-using eTax.Library.Control;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using DevExpress.XtraPrinting;
 using eTax.Library;
-using eTax.Library.Common.Calculation;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using FarPoint.Win.Spread.Model;
-using eTax.TaxForm.Common;
 using System.Data.OleDb;
 namespace eTax.TaxForm.T061008.T061008246.R061008248
 {

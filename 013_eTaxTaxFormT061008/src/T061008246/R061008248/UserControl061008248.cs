@@ -12,7 +12,7 @@ namespace eTax.TaxForm.T061008.T061008246.R061008248
     using eTax.Library;
     using eTax.Library.UIControls;
     using eTax.Data.Report;
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.TaxForm.T061008.T061008246;
     using eTax.Data.Report.Helper.T061008;
     using eTax.Data.Report.Helper;

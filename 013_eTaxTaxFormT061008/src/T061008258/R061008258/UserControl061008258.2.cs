@@ -5,7 +5,6 @@ using eTax.Controller;
 using FarPoint.Win.Spread;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using eTax.TaxForm.LocalTaxForm;
 
 namespace eTax.TaxForm.T061008.T061008258.R061008258
 {

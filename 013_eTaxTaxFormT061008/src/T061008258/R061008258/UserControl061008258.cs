@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Controller;
-using eTax.Data.Entity;
-using eTax.Data.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,8 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Xml.Serialization;
 using System.Linq;
-using eTax.Data.CA;
-using eTax.Data.Send;
 using eTax.Data;
 
 namespace eTax.TaxForm.T061008.T061008258.R061008258

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.Model;
 using DevExpress.XtraGrid.Columns;
-using eTax.Library.Utility.StringUtility;
-using eTax.Library.StringUtility;
 using eTax.Library.UIControls;
-using eTax.Data.FormUI;
 using eTax.Data.Project;
 using eTax.Data.Report.Helper;
 

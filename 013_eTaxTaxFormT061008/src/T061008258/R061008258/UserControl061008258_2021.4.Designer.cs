@@ -1,10 +1,6 @@
-using eTax.Constant;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Library;
-using eTax.Library.Cell;
-using eTax.TaxForm.T000008;
-using eTax.TaxForm.T000009;
 using eTax.TaxForm.T061008;
 using FarPoint.Win.Spread.CellType;
 using System.Drawing;

@@ -4,11 +4,8 @@ using System.Drawing;
 
 using eTaxDataLogic = eTax.Data;
 using eTaxLib = eTax.Library;
-using eTax.Controller.T061008;
 
 using eTax.Library;
-using eTax.Library.DataProcess.Validation;
-using eTax.Library.ExcelProcess;
 
 using FarPoint.Win.Spread;
 

@@ -1,8 +1,6 @@
 using eTax;
-using eTax.Common;
 using System.Drawing;
 using FarPoint.Win.Spread;
-using eTax.TaxForm.T061008.Class;
 using System.Windows.Forms;
 
 

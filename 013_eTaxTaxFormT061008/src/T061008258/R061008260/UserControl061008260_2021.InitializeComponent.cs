@@ -1,15 +1,7 @@
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using eTaxWinControl;
-using eTaxWinValidator;
 using eTax;
-using eTaxUtility;
-using eTax.Controller.Return.T06.T0610;
-using eTax.Controller.Return.EntityBuilder;
-using eTax.Controller.Return.UI;
-using eTax.Data.Return.SAT.Tx06Taxpayer;
-using eTax.Data.Return.SAT.Tx06Taxpayer.Classes;
 
 namespace eTax.TaxForm.T061008.T061008258.R061008260
 {

@@ -3,20 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using eTax.Component.Service;
 using eTax.Data;
 using eTax.Library;
-using eTax.Library.eTaxCommon;
-using eTax.Library.TaxextraCS;
-using eTax.TaxForm.T000000.T009999.T009010;
 using FarPoint.Win.Spread.CellType;
-using eTax.Controler.CommonI;
-using eTax.Library.Utils;
 using DevExpress.XtraGrid;
 using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread;
 using eTax.Library.UIControls;
-using eTax.TaxForm.T000000.T009999.T009009;
 
 namespace eTax.TaxForm.T061008.T061008258.R061008260
 {

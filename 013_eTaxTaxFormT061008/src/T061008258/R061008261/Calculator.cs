@@ -1,11 +1,7 @@
 using eTax.Data;
 using System.Windows.Forms;
-using eTax.Library.ControlLibrary;
 using System.Xml.Serialization;
 using eTax.Library;
-using eTax.Enums;
-using eTax.Library.BaseClass;
-using eTax.Library.GUI;
 using DevExpress.XtraEditors.Repository;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;

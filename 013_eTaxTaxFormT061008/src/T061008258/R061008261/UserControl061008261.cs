@@ -6,7 +6,7 @@ using eTax.Library;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008258.R061008261
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 namespace eTax.TaxForm.T061008.T061008258.R061008261
 {
     public partial class UserControl061008261_2021 : UserControlReturnBase

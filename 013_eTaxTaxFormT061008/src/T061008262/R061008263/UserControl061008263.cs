@@ -1,7 +1,8 @@
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using System;
 using System.Data;
 using System.Windows.Forms;
+using NdcwkjbgshbgVO = eTax.Data.Report.DOM.ReportSetA.AnnualAuditReportVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008263
 {

@@ -1,6 +1,7 @@
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using System;
 using System.Windows.Forms;
+using QykjzzfzVO = eTax.Data.Report.DOM.QykjzzfzVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008264
 {

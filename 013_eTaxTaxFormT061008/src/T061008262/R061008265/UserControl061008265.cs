@@ -1,6 +1,7 @@
+using QykjzdfzForm = eTax.Data.Report.DOM.ReportSetA.EnterpriseLiabilityForm;
 namespace eTax.TaxForm.T061008.T061008262.R061008265
 {
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.Library;
     using eTax.Library.UIControls;
     using System;

@@ -5,8 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Data.Report.BLL.BillRule;
+using eTax.Data.Report.DOM.ReportSetA;
+using KxsydwkjzdfzVO = eTax.Data.Report.DOM.KxsydwkjzdfzVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008268
 {

@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Data.DataAccessLayer;
 using eTax.Data.Report.DOM;
 using eTax.Library;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008269
 {

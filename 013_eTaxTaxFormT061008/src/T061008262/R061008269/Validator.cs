@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using eTax.Data.Report.DOM.T060212;
 using eTax.Library;
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008269
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using YykjzdfzVO = eTax.Data.Report.DOM.YykjzdfzVO;
 namespace eTax.TaxForm.T061008.T061008262.R061008270
 {
     /// <summary>
@@ -56,9 +57,9 @@ namespace eTax.TaxForm.T061008.T061008262.R061008270
             {
                 try
                 {
-                    eTax.Data.Report.DOM.T061008.YykjzdfzVO yyvo = 
+                    eTax.Data.Report.DOM.YykjzdfzVO yyvo = 
                         eTax.Library.Report.GetObjectByName(helper.ReportData, "yykjzdfzVO") as 
-                        eTax.Data.Report.DOM.T061008.YykjzdfzVO;
+                        eTax.Data.Report.DOM.YykjzdfzVO;
                     #region 加载数据
                     for (int i = 1; i <= 7; i++)
                     {
@@ -86,7 +87,7 @@ namespace eTax.TaxForm.T061008.T061008262.R061008270
             {
                 // Every save fills a new object from the boxes and stores it under "yykjzdfzVO",
                 // the name the load reads.
-                eTax.Data.Report.DOM.T061008.YykjzdfzVO yyvo = new eTax.Data.Report.DOM.T061008.YykjzdfzVO();
+                eTax.Data.Report.DOM.YykjzdfzVO yyvo = new eTax.Data.Report.DOM.YykjzdfzVO();
                 for (int i = 1; i <= 7; i++)
                 {
                     eTax.Library.Report.SetStringByName(yyvo, "bz1" + i.ToString(), FindCell(i, 1).Text);

@@ -1,7 +1,6 @@
 using eTax.Data.Report.DOM;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
-using eTax.Types;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

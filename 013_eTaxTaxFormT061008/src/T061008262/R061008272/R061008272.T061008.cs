@@ -7,10 +7,10 @@ using System.Text;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.UIControls.DataGridViewExter;
 using FarPoint.Win.Spread;
 using eTax.Controller;
 using eTax;
+using GdxxkjzdfzVO = eTax.Data.Report.DOM.GdxxkjzdfzVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008272
 {
@@ -72,7 +72,7 @@ namespace eTax.TaxForm.T061008.T061008262.R061008272
                 {
                     // The lookup name must match the one Save writes back, or saved notes will not
                     // be found on reload.
-                    eTax.Data.Report.DOM.T061008.GdxxkjzdfzVO vo = Library.Report.GetObjectByName(helper.ReportData, "gdxxkjzdfzVO") as eTax.Data.Report.DOM.T061008.GdxxkjzdfzVO;
+                    eTax.Data.Report.DOM.GdxxkjzdfzVO vo = Library.Report.GetObjectByName(helper.ReportData, "gdxxkjzdfzVO") as eTax.Data.Report.DOM.GdxxkjzdfzVO;
 
                     for (int i = 1; i < 9; i++)
                     {
@@ -97,7 +97,7 @@ namespace eTax.TaxForm.T061008.T061008262.R061008272
             // A DBNull sender means there is no report to write into, so nothing is saved.
             if (sender != System.DBNull.Value)
             {
-                eTax.Data.Report.DOM.T061008.GdxxkjzdfzVO vo = new eTax.Data.Report.DOM.T061008.GdxxkjzdfzVO();
+                eTax.Data.Report.DOM.GdxxkjzdfzVO vo = new eTax.Data.Report.DOM.GdxxkjzdfzVO();
 
                 for (int i = 1; i < 9; i++)
                 {

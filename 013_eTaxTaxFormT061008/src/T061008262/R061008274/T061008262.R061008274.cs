@@ -7,9 +7,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data;
 using eTax.Library;
+using FyazxzfldbcclVO = eTax.Data.Report.DOM.FyazxzfldbcclVO;
 namespace eTax.TaxForm.T061008.T061008262.R061008274
 {
     /// <summary>

@@ -1,18 +1,16 @@
-using eTax.Data.Module;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Data.Report;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using System.ComponentModel;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T060000;
-using eTax.Library.TaxForm;
 using System.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using System.Reflection;
+using QtsygxmjsdshzrsyqkVO = eTax.Data.Report.DOM.QtsygxmjsdshzrsyqkVO;
 namespace eTax.TaxForm.T061008.T061008262.R061008275
 {
     public partial class UserControl061008275 : UserControlReturnBase

@@ -1,3 +1,4 @@
+using QtzhsygxmdtjqkVO = eTax.Data.Report.DOM.QtzhsygxmdtjqkVO;
 namespace eTax.TaxForm.T061008.T061008262.R061008276
 {
     using eTax.Controller;
@@ -56,7 +57,7 @@ namespace eTax.TaxForm.T061008.T061008262.R061008276
                 {
                     // If the object is missing or has fewer than five rows, the exception is
                     // swallowed and cells not yet filled keep their values.
-                    eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkVO grid = eTax.Library.Report.GetObjectByName(helper.ReportData, "qtzhsygxmdtjqkVO") as eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkVO;
+                    eTax.Data.Report.DOM.QtzhsygxmdtjqkVO grid = eTax.Library.Report.GetObjectByName(helper.ReportData, "qtzhsygxmdtjqkVO") as eTax.Data.Report.DOM.QtzhsygxmdtjqkVO;
                     for (int row = 1; row < 6; row++)
                     {
                         for (int col = 1; col < 14; col++)
@@ -82,12 +83,12 @@ namespace eTax.TaxForm.T061008.T061008262.R061008276
             // A DBNull sender means there is nowhere to write, so nothing is saved.
             if (sender!=System.DBNull.Value)
             {
-                eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkVO grid = new eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkVO();
-                grid.qtzhsygxmdtjqkGridlb = new eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkGridlbVO[5];
+                eTax.Data.Report.DOM.QtzhsygxmdtjqkVO grid = new eTax.Data.Report.DOM.QtzhsygxmdtjqkVO();
+                grid.qtzhsygxmdtjqkGridlb = new eTax.Data.Report.DOM.ReportSetA.QtzhsygxmdtjqkGridlbVO[5];
 
                 for (int row = 1; row < 6; row++)
                 {
-                    eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkGridlbVO gridlb = new eTax.Data.Report.DOM.T061008.QtzhsygxmdtjqkGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.QtzhsygxmdtjqkGridlbVO gridlb = new eTax.Data.Report.DOM.ReportSetA.QtzhsygxmdtjqkGridlbVO();
                     // Sequence numbers are 1-based strings, "1" to "5".
                     gridlb.ewbhxh = row.ToString();
                     // Data row r takes its name from labelR(r+2)C1 because labelR2C1 is the

@@ -1,6 +1,5 @@
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
-using eTax.Data.Common.DOM;
 
 
 namespace eTax.TaxForm.T061008.T061008262.R061008277

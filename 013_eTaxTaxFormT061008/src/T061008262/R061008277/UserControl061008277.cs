@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Data.Report.DOM.T061008;
-using eTax.Controls;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library.UIControls;
-using AddOne.Global;
-using eTax.Data.Common.DOM;
+using YszkdplVO = eTax.Data.Report.DOM.ReportSetA.ReceivablesStatementVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008277
 {

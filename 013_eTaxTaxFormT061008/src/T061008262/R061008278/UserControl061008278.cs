@@ -6,9 +6,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 using eTax.Library;
-using eTax.TaxController;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using ChdplVO = eTax.Data.Report.DOM.ReportSetA.InventoryStatementVO;
 
 
 namespace eTax.TaxForm.T061008.T061008262.R061008278

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using eTax.Library;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008278
 {

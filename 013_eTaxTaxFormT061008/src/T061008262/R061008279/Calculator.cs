@@ -1,7 +1,5 @@
 using System;
-using eTax.Library.ReturnBase;
 using eTax.Library;
-using eTax.Library.Expression;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008279
 {

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using eTax.Library;
-using eTax.TaxController;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using DqtzdplVO = eTax.Data.Report.DOM.ReportSetA.ShortTermInvestmentVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008279
 {

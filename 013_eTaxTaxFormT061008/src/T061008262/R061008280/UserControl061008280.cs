@@ -2,10 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Library.ReturnBase;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using CqtzdplVO = eTax.Data.Report.DOM.ReportSetA.LongTermInvestmentVO;
 
 namespace eTax.TaxForm.T061008.T061008262.R061008280
 {

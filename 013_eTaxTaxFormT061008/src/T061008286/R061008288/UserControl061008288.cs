@@ -5,10 +5,11 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using System.Xml;
 using eTax.Library;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008288
 {
@@ -86,13 +87,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008288
             ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
-        eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             get
             {
                 // Null also when ReportData is of another type.
                 if (this.helper.ReportData != null)
-                    return this.helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 else
                     return null;
             }

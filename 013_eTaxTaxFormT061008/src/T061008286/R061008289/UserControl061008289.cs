@@ -5,11 +5,12 @@ using System.Drawing;
 using System.Data;
 using System.Reflection;
 
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Library;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008289
 {
@@ -124,14 +125,14 @@ namespace eTax.TaxForm.T061008.T061008286.R061008289
             ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
-        eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             get
             {
                 // The "as" cast also gives null when ReportData is of another type, and every
                 // caller checks for that.
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 else
                     return null;
             }
@@ -188,19 +189,19 @@ namespace eTax.TaxForm.T061008.T061008286.R061008289
 
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport)
             {
 
-                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw root = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport root = sender as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
                 // A new section object replaces the old one on every save, so only the 25 rows
                 // built below survive.
-                eTax.Data.Report.DOM.T061008.Syyzxxzzjrqysyzqybdb syyzxxzzjrqysyzqybdb = new eTax.Data.Report.DOM.T061008.Syyzxxzzjrqysyzqybdb();
+                eTax.Data.Report.DOM.ReportSetA.Syyzxxzzjrqysyzqybdb syyzxxzzjrqysyzqybdb = new eTax.Data.Report.DOM.ReportSetA.Syyzxxzzjrqysyzqybdb();
                 // The taxpayer block is created on demand. Its name, ID and period are always
                 // refreshed from the current account and helper dates, and the filing date from
                 // helper.Now.
                 if (root.nsrxxForm == null)
-                    root.nsrxxForm = new eTax.Data.Report.DOM.T061008.NsrxxForm();
+                    root.nsrxxForm = new eTax.Data.Report.DOM.ReportSetA.NsrxxForm();
                 root.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 root.nsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 root.nsrxxForm.bsrq = helper.Now.ToString("yyyy-MM-dd");

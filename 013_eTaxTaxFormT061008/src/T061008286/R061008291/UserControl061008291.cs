@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Controller.Forms;
-using eTax.Controller.Forms.Report;
-using eTax.Library.Forms;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using System.Data;
 using System.Xml;
 using eTax.Library.UIControls;
-using eTax.Controller.Helper;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 
 namespace eTax.TaxForm.T061008.T061008286.R061008291

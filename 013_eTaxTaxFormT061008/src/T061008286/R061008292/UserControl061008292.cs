@@ -5,11 +5,11 @@ using System.Data;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using eTax.Library.Common;
 using FarPoint.Win.Spread;
 using eTax.Data.Report.Helper;
 using System.Xml;
 using eTax.Library;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008292
 {
@@ -77,14 +77,14 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
         }
 
 
-        private eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             get
             {
                 // Null when no report data is loaded or it is another DOM type.
                 if (helper.ReportData != null)
                 {
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 }
                 else
                 {
@@ -136,11 +136,11 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is written.
-            if (sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport)
             {
-                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw vo = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
-                eTax.Data.Report.DOM.T061008.Sywzxxzzsyyhxjllb vo2 = new eTax.Data.Report.DOM.T061008.Sywzxxzzsyyhxjllb();
-                if (vo.nsrxxForm == null) vo.nsrxxForm = new eTax.Data.Report.DOM.T061008.NsrxxForm();
+                eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport vo = sender as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+                eTax.Data.Report.DOM.ReportSetA.Sywzxxzzsyyhxjllb vo2 = new eTax.Data.Report.DOM.ReportSetA.Sywzxxzzsyyhxjllb();
+                if (vo.nsrxxForm == null) vo.nsrxxForm = new eTax.Data.Report.DOM.ReportSetA.NsrxxForm();
                 vo.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 vo.nsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 // The filing date is the helper's current time. The period bounds reuse the dates
@@ -148,15 +148,15 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
                 vo.nsrxxForm.bsrq = helper.Now.ToString("yyyy-MM-dd");
                 vo.nsrxxForm.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
                 vo.nsrxxForm.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
-                List<eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO> list = new List<eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO>();
+                List<eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO> list = new List<eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO>();
                 // The list is built in line order, so list[k] always holds line k+1. The heading
                 // rows are added by hand at indices 0, 15 and 25 and carry no amounts.
-                list.Add(new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO());
+                list.Add(new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO());
                 list[0].ewbhxh = "1";
                 list[0].hmc = "一、经营活动产生的现金流量：";
                 for (int i = 1 + 1; i <= 15; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO vo3 = new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO vo3 = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO();
                     string str = "LabelR" + (i + 1) + "C1";
                     // The fields are named labelR…, so IgnoreCase is what lets "LabelR" match.
                     // Without it GetField returns null and GetValue throws.
@@ -167,14 +167,14 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
                     vo3.sqje1 = FindCell(i + 36).Value.ToString();
                     list.Add(vo3);
                 }
-                list.Add(new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO());
+                list.Add(new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO());
                 list[15].ewbhxh = "16";
                 list[15].hmc = "二、投资活动产生的现金流量：";
                 // The loop bodies differ only in cell offset. Keep them in step with
                 // LoadReportData2UI and setReportData, or amounts land on the wrong line.
                 for (int i = 16 + 1; i <= 25; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO vo3 = new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO vo3 = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO();
                     string str = "LabelR" + (i + 1) + "C1";
                     object value = GetType().GetField(str, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.IgnoreCase).GetValue(this);
                     vo3.hmc = ((System.Windows.Forms.Label)value).Text;
@@ -183,12 +183,12 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
                     vo3.sqje1 = FindCell(i + 35).Value.ToString();
                     list.Add(vo3);
                 }
-                list.Add(new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO());
+                list.Add(new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO());
                 list[25].ewbhxh = "26";
                 list[25].hmc = "三、筹资活动产生的现金流量：";
                 for (int i = 26 + 1; i <= 39; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO vo3 = new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO vo3 = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO();
                     string str = "LabelR" + (i + 1) + "C1";
                     object value = GetType().GetField(str, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.IgnoreCase).GetValue(this);
                     vo3.hmc = ((System.Windows.Forms.Label)value).Text;
@@ -244,17 +244,17 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
                         imp.dataColumnNumber = 1;
                         imp.dataColumnSkippedRow = new List<string>();
                         imp.datacode = new string[] { "hmc", "bqje", "sqje1" };
-                        imp.datatype = typeof(eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO);
+                        imp.datatype = typeof(eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO);
                         // There is one slot per form line: Ar[i-1] receives line i, as
                         // setReportData reads it.
-                        Array Ar = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO), 39);
+                        Array Ar = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO), 39);
                         listError = ImExe.ImportAccountingData(imp, ref Ar);
 
                         // Amounts are applied only if the whole sheet imported without errors.
                         // Otherwise the form is left untouched and isImported keeps its value.
                         if (listError.Count == 0)
                         {
-                            setReportData((eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO[])Ar, true);
+                            setReportData((eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO[])Ar, true);
                             HD_Helper.isImported = true;
                         }
                     }
@@ -263,7 +263,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
             }
             return null;
         }
-        private void setReportData(eTax.Data.Report.DOM.T061008.SywzxxzzsyyhxjllbGridlbVO[] listData, bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhxjllbGridlbVO[] listData, bool IsImport)
         {
             // i = 1, 16 and 26 are headings and match no branch.
             for (int i = 1; i <= 39; i++)

@@ -1,4 +1,3 @@
-using eTaxCustom;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008293
 {

@@ -1,3 +1,4 @@
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 namespace eTax.TaxForm.T061008.T061008286.R061008293
 {
     public class UserControl061008293 : UserControlReturnBase
@@ -116,12 +117,12 @@ namespace eTax.TaxForm.T061008.T061008286.R061008293
         /// <summary>
         /// 报表数据
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             get
             {
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 return null;
             }
         }
@@ -186,16 +187,16 @@ namespace eTax.TaxForm.T061008.T061008286.R061008293
         {
             #region 报表数据
 
-            if (sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport)
             {
-                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Report = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Report = sender as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
                 #region（一）:sywzxxzzsyyhsyzqybdb
 
-                var sywzxxzzsyyhsyzqybdb = new eTax.Data.Report.DOM.T061008.Sywzxxzzsyyhsyzqybdb();
+                var sywzxxzzsyyhsyzqybdb = new eTax.Data.Report.DOM.ReportSetA.Sywzxxzzsyyhsyzqybdb();
 
                 if (Report.nsrxxForm == null)
-                    Report.nsrxxForm = new eTax.Data.Report.DOM.T061008.NsrxxForm();
+                    Report.nsrxxForm = new eTax.Data.Report.DOM.ReportSetA.NsrxxForm();
 
                 Report.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 Report.nsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
@@ -203,11 +204,11 @@ namespace eTax.TaxForm.T061008.T061008286.R061008293
                 Report.nsrxxForm.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
                 Report.nsrxxForm.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
 
-                var sywzxxzzsyyhsyzqybdbGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO>();
+                var sywzxxzzsyyhsyzqybdbGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO>();
 
                 for (int row = 1; row <= 34; row++)
                 {
-                    eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO vo = new eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO vo = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO();
                     object labelR_CObj = GetType().GetField("LabelR" + (row + 3) + "C1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
                     vo.hmc = (labelR_CObj as System.Windows.Forms.Label).Text;
                     vo.ewbhxh = row.ToString();
@@ -291,14 +292,14 @@ namespace eTax.TaxForm.T061008.T061008286.R061008293
                 import_Single.dataColumnNumber = 1;
                 import_Single.dataColumnSkippedRow = new System.Collections.Generic.List<string>();
                 import_Single.datacode = new string[] { "hmc", "bnsszbhgb", "bnzbgj", "bnjkcg", "bnyygj", "bnybfxzb", "bnwfply", "bnsyzqyhj", "snsszbhgb", "snzbgj", "snjkcg", "snyygj", "snybfxzb", "snwfply", "snsyzqyhj" };
-                import_Single.datatype = typeof(eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO);
-                System.Array importListData = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO), 34);
+                import_Single.datatype = typeof(eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO);
+                System.Array importListData = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO), 34);
                 ErrorMsg = import.ImportAccountingData(import_Single, ref importListData);
 
                 if (ErrorMsg.Count == 0)
                 {
                     //将listData赋值到电子表格
-                    setReportData(importListData as eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO[], true);
+                    setReportData(importListData as eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO[], true);
                     HD_Helper.isImported = true;
                 }
 
@@ -314,7 +315,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008293
         /// 将导入的电子表格数据设置到电子表格
         /// </summary>
         /// <param name="listData"></param>
-        private void setReportData(eTax.Data.Report.DOM.T061008.SywzxxzzsyyhsyzqybdbGridlbVO[] listData,
+        private void setReportData(eTax.Data.Report.DOM.ReportSetA.SywzxxzzsyyhsyzqybdbGridlbVO[] listData,
             bool IsImport)
         {
             for (int row = 1; row <= 34; row++)

@@ -21,13 +21,13 @@ using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;
 
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using eTax.Controller;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Detail;
 using eTax.Data.Report;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008296
 {

@@ -4,16 +4,14 @@ using System.Text;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.TaxForm.T061008.Template;
 using eTax.Data.Report;
-using eTax.TaxForm.T061008.T061008240.T061008241;
 using eTax.Library;
-using eTax.Library.Controller;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;
 using System.Xml;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008298
 {

@@ -7,8 +7,9 @@ using System.Data;
 using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using DevExpress.XtraEditors;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008299
 {
@@ -64,12 +65,12 @@ namespace eTax.TaxForm.T061008.T061008286.R061008299
         }
 		
 
-        private eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             get
             {
                // This is null when ReportData holds some other report type.
-               return this.helper.ReportData == null ? null : this.helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+               return this.helper.ReportData == null ? null : this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
             }
         }
 
@@ -127,13 +128,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008299
         public override void Save(object sender)
         {
             // If sender is any other type, nothing is written.
-            if (sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport)
             {
-                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw root = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport root = sender as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 // A fresh statement replaces whatever root.sywzxxzzbxgslrb held before. The grid
                 // is always rebuilt with 34 lines in row order.
-                eTax.Data.Report.DOM.T061008.Sywzxxzzbxgslrb left = new eTax.Data.Report.DOM.T061008.Sywzxxzzbxgslrb();
-                if (root.nsrxxForm == null) root.nsrxxForm = new eTax.Data.Report.DOM.T061008.NsrxxForm();
+                eTax.Data.Report.DOM.ReportSetA.Sywzxxzzbxgslrb left = new eTax.Data.Report.DOM.ReportSetA.Sywzxxzzbxgslrb();
+                if (root.nsrxxForm == null) root.nsrxxForm = new eTax.Data.Report.DOM.ReportSetA.NsrxxForm();
                 // This requires CurrentAccount and TaxPayerInfo to be set. Unlike the header
                 // display, nothing is checked here.
                 root.nsrxxForm.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
@@ -144,15 +145,15 @@ namespace eTax.TaxForm.T061008.T061008286.R061008299
                 root.nsrxxForm.skssqz = this.helper.EndDate.ToString("yyyy-MM-dd");
                 #region 生成GRID中的每个元素
 
-                List<eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO> SywzxxzzbxgslrbGrid;
-                List<eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO> sywzxxzzbxgslrbBXGgrid = new List<eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO>();
+                List<eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO> SywzxxzzbxgslrbGrid;
+                List<eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO> sywzxxzzbxgslrbBXGgrid = new List<eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO>();
                 SywzxxzzbxgslrbGrid = sywzxxzzbxgslrbBXGgrid;
 
                 for (int i = 1; i <= 34; i++)
                 {
                     if (i < 32)
                     {
-                        eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO sywzxxzzbxgslrbGridlbvo = new eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO();
+                        eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO sywzxxzzbxgslrbGridlbvo = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO();
 
                         // Label fields are named one row ahead of the form row, because labelR1 is
                         // the header. Form row i therefore reads labelR(i+1)C1. IgnoreCase is
@@ -170,7 +171,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008299
                     }
                     else if (i == 32)
                     {
-                        eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO bxgslrbGridlbvo = new eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO();
+                        eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO bxgslrbGridlbvo = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO();
 
                         object nameobj = this.GetType().GetField("LabelR" + (i + 1).ToString() + "C1", System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this);
                         bxgslrbGridlbvo.xmmc = (((Label)nameobj)).Text;
@@ -180,7 +181,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008299
                     }
                     else
                     {
-                        eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO bxgslrbGridlbvo = new eTax.Data.Report.DOM.T061008.SywzxxzzbxgslrbGridlbVO();
+                        eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO bxgslrbGridlbvo = new eTax.Data.Report.DOM.ReportSetA.SywzxxzzbxgslrbGridlbVO();
 
                         object nameobj = this.GetType().GetField("LabelR" + (i + 1).ToString() + "C1", System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this);
                         bxgslrbGridlbvo.xmmc = (((Label)nameobj)).Text;

@@ -1,3 +1,4 @@
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 namespace eTax.TaxForm.T061008.T061008286.R061008301 {
     #region ...
     using System;
@@ -8,12 +9,11 @@ namespace eTax.TaxForm.T061008.T061008286.R061008301 {
     using System.Reflection;
     using System.Windows.Forms;
     using System.Xml;
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T061008;
     using eTax.Library;
     using eTax.Library.UIControls;
-    using eTax.Library.Utils;
     #endregion ...
 
 
@@ -95,10 +95,10 @@ namespace eTax.TaxForm.T061008.T061008286.R061008301 {
         /// <summary>
         /// Null both when there is no report data and when the data is not of this report's type.
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root {
+        private eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root {
             get {
                 if (helper.ReportData != null) {
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 }
                 return null;
             }
@@ -153,11 +153,11 @@ namespace eTax.TaxForm.T061008.T061008286.R061008301 {
         public override void Save(object sender) {
             // Does nothing unless sender is the report root type. Always replaces the whole grid,
             // rows 1-39 including the three headings, which carry no amounts.
-            if(sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw) {
-                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw obj = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
-                eTax.Data.Report.DOM.T061008.Sywzxxzzbxgsxjllb sywzxxzzbxgsxjllb = new eTax.Data.Report.DOM.T061008.Sywzxxzzbxgsxjllb();
+            if(sender is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport) {
+                eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport obj = sender as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+                eTax.Data.Report.DOM.ReportSetA.Sywzxxzzbxgsxjllb sywzxxzzbxgsxjllb = new eTax.Data.Report.DOM.ReportSetA.Sywzxxzzbxgsxjllb();
                 if(obj.nsrxxForm == null) {
-                    obj.nsrxxForm=new eTax.Data.Report.DOM.T061008.NsrxxForm();
+                    obj.nsrxxForm=new eTax.Data.Report.DOM.ReportSetA.NsrxxForm();
                 }
                 obj.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 obj.nsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;

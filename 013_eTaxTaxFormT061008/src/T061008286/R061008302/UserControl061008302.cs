@@ -1,6 +1,7 @@
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 namespace eTax.TaxForm.T061008.T061008286.R061008302
 {
-    using eTax.Data.Report.DOM.T061008;
+    using eTax.Data.Report.DOM.ReportSetA;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T061008;
     using eTax.Library;

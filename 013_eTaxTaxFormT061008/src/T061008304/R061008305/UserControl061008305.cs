@@ -6,13 +6,13 @@ using System.Data;
 using System.Drawing;
 using System.Reflection;
 using eTax.Controller;
-using eTax.Data.Dao;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using System.Xml;
+using zfkjzzzdywbw = eTax.Data.Report.DOM.ReportSetA.GovernmentAccountingReport;
 namespace eTax.TaxForm.T061008.T061008304.R061008305
 {
     public partial class UserControl061008305 : UserControlReturnBase

@@ -4,14 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using eTax.TaxForm.Report.ReportBase;
 using eTax.Data.Report;
-using eTax.Library.Component;
 using eTax.Data.Report.DOM;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
+using zfkjzzzdywbw = eTax.Data.Report.DOM.ReportSetA.GovernmentAccountingReport;
 
 namespace eTax.TaxForm.T061008.T061008304.R061008306
 {

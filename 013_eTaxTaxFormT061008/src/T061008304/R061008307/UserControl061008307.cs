@@ -5,9 +5,10 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
+using zfkjzzzdywbw = eTax.Data.Report.DOM.ReportSetA.GovernmentAccountingReport;
 
 namespace eTax.TaxForm.T061008.T061008304.R061008307
 {

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Controller;
-using eTax.Data.DbFactory;
 using eTax.Library.UIControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -7,7 +7,7 @@ namespace eTax.TaxForm.T061008.T061008304.R061008309
         /// <summary>
         /// 設定欲顯示的儲存格內容
         /// </summary>
-        private void setReportData(eTax.Data.Report.DOM.T061008.zcfzbsyzxzfkjzddcpjgVO[] listData, bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.ReportSetA.zcfzbsyzxzfkjzddcpjgVO[] listData, bool IsImport)
         {
             // Report rows 2-15 (indexes 1-14) fill four columns: l2 to cells 2-15, l3 to 73-86, l5
             // to 42-55 and l6 to 112-125. Index 0 is never read, and listData must hold at least

@@ -1,5 +1,4 @@
 using eTax.Library;
-using eTax.TaxForm.TaxFormValidate;
 
 namespace eTax.TaxForm.T061008.T061008304.R061008309
 {

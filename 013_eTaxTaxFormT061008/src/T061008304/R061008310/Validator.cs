@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FarPoint.Win.Spread;
-using eTax.VouncherNo;
-using eTax.ValueObject;
 using eTax.Controller;
 using eTax.Library;
 using ReportCell = FarPoint.Win.Spread.Cell;

@@ -4,10 +4,6 @@ using eTax.Library;
 using eTax;
 using eTax.Data;
 using eTax.Controller;
-using eTax.Controller.ClassLibrary;
-using eTax.Controller.Facade;
-using eTax.Controller.ServiceReference;
-using eTax.Controller.UI.ClassLibrary;
 
 namespace eTax.TaxForm.T061008.T061008304.R061008311
 {

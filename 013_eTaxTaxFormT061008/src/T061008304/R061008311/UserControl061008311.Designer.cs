@@ -5,7 +5,7 @@ namespace eTax.TaxForm.T061008.T061008304.R061008311
     public partial class UserControl061008311
     {
         #region 給值
-        private void setReportData(eTax.Data.Report.DOM.T061008.zcfzbsyzxzfkjzddjcylwsjgVO[] listData,bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.ReportSetA.zcfzbsyzxzfkjzddjcylwsjgVO[] listData,bool IsImport)
         {
             for (var i = 2; i <= 15; i++)
             {

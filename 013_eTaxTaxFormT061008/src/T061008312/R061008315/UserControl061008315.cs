@@ -3,7 +3,6 @@ using eTax.Data;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using eTax.TaxForm.T061008.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -57,13 +56,13 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
         /// <summary>
         /// 获取数据对象
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw Root
         {
             get
             {
                 // Yields null when ReportData is not this form's type, which LoadReportData2UI
                 // checks for.
-                return helper.ReportData as eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw;
+                return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw;
             }
         }
 
@@ -122,7 +121,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
                     this.Root.jfsjqkbVo.ghkjjfsjqkbGrid.RemoveAt(0);
                 // Batches the row additions so the view is not refreshed once per row.
                 this.bandedGridView1.BeginDataUpdate();
-                foreach (eTax.Data.Report.DOM.T061008.ghkjjfsjqkbGridlbVO grid in this.Root.jfsjqkbVo.ghkjjfsjqkbGrid)
+                foreach (eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO grid in this.Root.jfsjqkbVo.ghkjjfsjqkbGrid)
                 {
                     DataRow row = dataTableJfsjqkb.NewRow();
                     row["ewbhxh"] = grid.ewbhxh;
@@ -171,12 +170,12 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
 
                 if (myTl.jfsjqkbVo == null)
                 {
-                    myTl.jfsjqkbVo = new eTax.Data.Report.DOM.T061008.ghkjjfsjqkbVO();
+                    myTl.jfsjqkbVo = new eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbVO();
                 }
 
                 // A fresh object is built and assigned at the end, so nothing from the previous
                 // jfsjqkbVo survives a save.
-                eTax.Data.Report.DOM.T061008.ghkjjfsjqkbVO root = new eTax.Data.Report.DOM.T061008.ghkjjfsjqkbVO();
+                eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbVO root = new eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbVO();
                 // Unlike the header load, this dereferences CurrentAccount and TaxPayerInfo
                 // without checking them, so both must be set before saving.
                 root.nsrxxForm4.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
@@ -184,10 +183,10 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
                 root.nsrxxForm4.bsrq = helper.Now.ToString("yyyy-MM-dd");
                 root.nsrxxForm4.skssqq = HD_Helper.BeginDate.ToString("yyyy-MM-dd");
                 root.nsrxxForm4.skssqz = HD_Helper.EndDate.ToString("yyyy-MM-dd");
-                root.ghkjjfsjqkbGrid = new List<eTax.Data.Report.DOM.T061008.ghkjjfsjqkbGridlbVO>();
+                root.ghkjjfsjqkbGrid = new List<eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO>();
                 foreach (DataRow row in this.dataTableJfsjqkb.Rows)
                 {
-                    eTax.Data.Report.DOM.T061008.ghkjjfsjqkbGridlbVO grid = new eTax.Data.Report.DOM.T061008.ghkjjfsjqkbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO grid = new eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO();
                     grid.ewbhxh = row["ewbhxh"].ToString();
                     grid.dw = row["xmdw"].ToString();
                     // DBNull cells are skipped, so the field keeps whatever the new row object

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using eTax.TaxForm.T061008.T061008312.R061008316;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using DevExpress.XtraEditors;
 
@@ -246,13 +246,13 @@ namespace eTax.TaxForm.T061008.T061008312.R061008316
                             dataColumnNumber = 1,//下面列集合起始列值
                             dataColumnSkippedRow = new List<string>(),//要略过的行值
                             datacode = new string[] { "zcxmmc", "zcje1", "qyxmmc", "fzqyje" },//列集合,列名与DataTable列名一致
-                            datatype = typeof(eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO),//对象类型
+                            datatype = typeof(eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO),//对象类型
                         };
                         // Sized to the 13 data rows that setReportData reads.
-                        Array array = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO), 13);
+                        Array array = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO), 13);
                         msg = importExcelHelper.ImportAccountingData(importSingle, ref array);
-                        List<eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO> list1 = new List<eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO>();
-                        foreach (eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO vo in array as eTax.Data.Report.DOM.T061008.sygtgshzcfzbGridlbVO[])
+                        List<eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO> list1 = new List<eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO>();
+                        foreach (eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO vo in array as eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO[])
                             list1.Add(vo);
 
 

@@ -77,11 +77,11 @@ namespace eTax.TaxForm.T061008.T061008312.R061008318
         }
 
         //数据根节点
-        eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw Root
+        eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw Root
         {
             get
             {
-                return base.helper.ReportData as eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw;
+                return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw;
             }
         }
 
@@ -140,19 +140,19 @@ namespace eTax.TaxForm.T061008.T061008312.R061008318
         public override void Save(object sender)
         {
             //数据根节点
-            if (sender is eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw)
             {
-                eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw ObjectSend = sender as eTax.Data.Report.DOM.T061008.Qtkjzdcwbbywbw;
+                eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw ObjectSend = sender as eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw;
 
                 if (ObjectSend.sygtgshlclrb == null)
                 {
-                    ObjectSend.sygtgshlclrb = new eTax.Data.Report.DOM.T061008.sygtgshlclrbxxFormVO();
+                    ObjectSend.sygtgshlclrb = new eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO();
                 }
 
 
                 // A fresh object replaces the existing sygtgshlclrb, so any field not copied below
                 // is dropped from the document on every save.
-                eTax.Data.Report.DOM.T061008.sygtgshlclrbxxFormVO SaveData = new eTax.Data.Report.DOM.T061008.sygtgshlclrbxxFormVO();
+                eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO SaveData = new eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO();
 
                 // Cell indexes 1 to 6 follow the row numbers in the labels and must match the
                 // order used in LoadReportData2UI.

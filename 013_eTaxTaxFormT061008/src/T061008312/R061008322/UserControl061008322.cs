@@ -10,7 +10,7 @@ using System.Xml;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms.VisualStyles;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 namespace eTax.TaxForm.T061008.T061008312.R061008322
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using eTax.Library.Utility;
 
 namespace eTax.TaxForm.T061005.T061008001.R061008003
 {

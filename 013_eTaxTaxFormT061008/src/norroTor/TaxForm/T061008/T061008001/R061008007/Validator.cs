@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using eTax.Data;
-using eTax.Data.Entity.SB;
 using eTax.Library;
 using eTax.Library.Log;
-using eTax.TaxForm.Parameters;
-using eTax.Library.Tool;
-using eTax.Library.Extension;
-using eTax.Controller.SB.UserInteraction;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008007

@@ -1308,12 +1308,12 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
 
         #region 数据
 
-        eTax.Data.Report.DOM.T061008.qykjsyyhywbw Root
+        eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Root
         {
             get
             {
-                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
-                else return SQ_Root as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+                else return SQ_Root as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
             }
         }
 
@@ -1336,12 +1336,12 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
         /// </summary>
         public override void LoadReportData2UI()
         {
-            eTax.Data.Report.DOM.T061008.qykjsyyhywbw root = Root;
+            eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw root = Root;
             if (root != null && root.zcfzb != null && root.zcfzb.zcfzbsyyhGrid != null && root.zcfzb.zcfzbsyyhGrid.Count > 0)
                 SetReportData(root.zcfzb.zcfzbsyyhGrid);
         }
 
-        private void SetReportData(System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO> listData)
+        private void SetReportData(System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO> listData)
         {
             string[] tableColumnCode = new string[] { 
                 "qmyeZc",
@@ -1390,12 +1390,12 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.T061008.qykjsyyhywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw)
             {
-                eTax.Data.Report.DOM.T061008.qykjsyyhywbw Report_sender = sender as eTax.Data.Report.DOM.T061008.qykjsyyhywbw;
+                eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Report_sender = sender as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
 
 
-                eTax.Data.Report.DOM.T061008.zcfzbsyyhVO zcfzb_Root = new eTax.Data.Report.DOM.T061008.zcfzbsyyhVO();
+                eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhVO zcfzb_Root = new eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhVO();
 
 
                 zcfzb_Root.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;  //--- 纳税人名称
@@ -1403,11 +1403,11 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
                 zcfzb_Root.nsrxxForm.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");     //--- 申报期起
                 zcfzb_Root.nsrxxForm.skssqz = helper.EndDate.ToString("yyyy-MM-dd");       //--- 申报期止
 
-                zcfzb_Root.zcfzbsyyhGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO>();
+                zcfzb_Root.zcfzbsyyhGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO>();
 
                 for (int i = 1; i <= 24; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO zcfzb_vo = new eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO zcfzb_vo = new eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO();
                     zcfzb_vo.ewbhxh = i.ToString();
                     if (i <= 17 || i > 23)
                     {
@@ -1463,13 +1463,13 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
                                 "qmyeQy",
                                 "ncyeQy"
                             };
-                            singleInfo.datatype = typeof(eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO); //DOM中插入数据的数据类型
+                            singleInfo.datatype = typeof(eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO); //DOM中插入数据的数据类型
 
 
-                            System.Array destinationArray = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO), 24);//数据将插入的目标数据结构
+                            System.Array destinationArray = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO), 24);//数据将插入的目标数据结构
                             strImportResult = import_Excel.ImportAccountingData(singleInfo, out destinationArray);
-                            System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO> listData = new System.Collections.Generic.List<eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO>();
-                            foreach (eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO vo in (eTax.Data.Report.DOM.T061008.zcfzbsyyhGridlbVO[])destinationArray)
+                            System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO> listData = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO>();
+                            foreach (eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO vo in (eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO[])destinationArray)
                                 listData.Add(vo);
 
                             if (strImportResult.Count == 0)

@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using eTax.Data.Report.DOM.T061005;
-using eTax.Data.Report.DOM.T061006;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.Helper.T061006;
 using eTax.Data.Report.Helper.T061005;
-using eTax.TaxForm.Controller;
 
 namespace eTax.TaxForm.T061008.T061008005.R061008007
 {

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
+using qykjzqgsywbw = eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport;
 
 namespace eTax.TaxForm.T061008.T061008012.R061008014
 {
@@ -88,9 +89,9 @@ namespace eTax.TaxForm.T061008.T061008012.R061008014
         /// </summary>
         public override void Save(object sender)
         {
-            eTax.Data.Report.DOM.T061008.qykjzqgsywbw root = sender as eTax.Data.Report.DOM.T061008.qykjzqgsywbw;
+            eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport root = sender as eTax.Data.Report.DOM.ReportSetA.EquityInvestmentReport;
             {
-                eTax.Data.Report.DOM.T061008.xjllb xjllb = new eTax.Data.Report.DOM.T061008.xjllb();
+                eTax.Data.Report.DOM.ReportSetA.xjllb xjllb = new eTax.Data.Report.DOM.ReportSetA.xjllb();
                 {
                     {
 
@@ -98,7 +99,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008014
                         
                         for (int i = 0; i < 39; i++)
                         {
-                            eTax.Data.Report.DOM.T061008.xjllbzqgsGridlbVO xjllbzqgsGridlb = new eTax.Data.Report.DOM.T061008.xjllbzqgsGridlbVO();
+                            eTax.Data.Report.DOM.ReportSetA.xjllbzqgsGridlbVO xjllbzqgsGridlb = new eTax.Data.Report.DOM.ReportSetA.xjllbzqgsGridlbVO();
 
                             xjllbzqgsGridlb.xmmc = hmc[i];
                             xjllbzqgsGridlb.bqje = base.FindCell(i + 1, 1).Value.ToString();
@@ -118,7 +119,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008014
                 System.Xml.XmlNodeList _xmlNodeList = this.HD_Helper.StandardXml.SelectNodes("taxML/xjllb/xjllbzqgsGrid/xjllbzqgsGridlb");
                 foreach (System.Xml.XmlNode _xmlLine in _xmlNodeList)
                 {
-                    foreach (eTax.Data.Report.DOM.T061008.xjllbzqgsGridlbVO item in root.xjllb.xjllbzqgsGridlb)
+                    foreach (eTax.Data.Report.DOM.ReportSetA.xjllbzqgsGridlbVO item in root.xjllb.xjllbzqgsGridlb)
                         if (_xmlLine["ewbhxh"].InnerText == item.ewbhxh)
                         {
 

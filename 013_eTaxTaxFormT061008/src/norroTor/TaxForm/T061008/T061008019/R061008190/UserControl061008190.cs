@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 //添加的命名空间
 using FarPoint.Win.Spread;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Controller;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using eTax.Library;
 using eTax.Controller;
-using eTax.TaxForm.Library;
 namespace eTax.TaxForm.T061008.T061008035.R061008035
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using eTax.Library;
 using eTax.Controller;
-using eTax.TaxForm.Library;
 namespace eTax.TaxForm.T061008.T061008035.R061008036
 {
     public class Validator : ValidatorBase

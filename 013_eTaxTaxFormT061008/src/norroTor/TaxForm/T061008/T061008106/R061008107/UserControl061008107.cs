@@ -6,14 +6,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using eTax.TaxForm;
 using eTax.Data;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Library.Utility;
-using eTax.Controller.Report;
-using eTax.Controller.Report.T061008;
 using eTax.Controller;
 
 

@@ -6,6 +6,7 @@ using System.Drawing;
 using eTax.Library.UIControls;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
+using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008125
 {
@@ -67,11 +68,11 @@ namespace eTax.TaxForm.T061008.T061008119.R061008125
         /// <summary>
         /// 报表数据
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport Root
         {
             // Null when the helper's ReportData is of another type. LoadReportData2UI then does
             // nothing.
-            get { return (this.helper).ReportData as eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw; }
+            get { return (this.helper).ReportData as eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport; }
         }
         private new eTax.Data.Report.Helper.T061008.T061008119Helper HD_Helper
         {
@@ -84,7 +85,7 @@ namespace eTax.TaxForm.T061008.T061008119.R061008125
         {
             if (Root != null)
             {
-                List<eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO>
+                List<eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbGridlbVO>
                 list = Root.sybxlywjglfyyywszmxbVO.sybxlywjglfyyywszmxbbxxGrid;
                 // This removes the leading entry from the stored list itself, not from a copy.
                 // Entry i then goes to cell i + 4, which is line i + 1. It throws if the list is
@@ -95,7 +96,7 @@ namespace eTax.TaxForm.T061008.T061008119.R061008125
                 for (int i = 0; i < list.Count; i++)
                 {
                     // This indexes the same list that was just shortened, so it matches list[i].
-                    eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO data = Root.sybxlywjglfyyywszmxbVO.sybxlywjglfyyywszmxbbxxGrid[i];
+                    eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbGridlbVO data = Root.sybxlywjglfyyywszmxbVO.sybxlywjglfyyywszmxbbxxGrid[i];
                     FindCell(startRow).Value = eTax.Library.Report.ToDecimal(data.je);
                     startRow++;
                 }
@@ -127,18 +128,18 @@ namespace eTax.TaxForm.T061008.T061008119.R061008125
         public override void Save(object sender)
         {
             // A sender of any other type leaves the model untouched.
-            if (sender is eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport)
             {
-                eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw rModle = sender as eTax.Data.Report.DOM.T061008.bxljrqycwbbywbw;
-                eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbVO rda = new eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbVO();
+                eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport rModle = sender as eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+                eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbVO rda = new eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbVO();
 
                 rda.sybxlywjglfyyywszmxbbxxGrid.RemoveAt(0);
 
-                eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO[] vo
-                    = new eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO[90];
+                eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbGridlbVO[] vo
+                    = new eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbGridlbVO[90];
                 for (int num = 0; num < 90; num++)
                 {
-                    vo[num] = new eTax.Data.Report.DOM.T061008.sybxlywjglfyyywszmxbGridlbVO();
+                    vo[num] = new eTax.Data.Report.DOM.ReportSetA.sybxlywjglfyyywszmxbGridlbVO();
                 }
 
                 int rowIndex1 = 4;

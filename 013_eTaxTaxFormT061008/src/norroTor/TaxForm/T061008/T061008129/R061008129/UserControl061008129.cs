@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM;
 using eTax.Library;
-using eTax.TaxForm.BaseModule.UserControlAndHelper;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
+using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008129
 {
@@ -82,11 +82,11 @@ namespace eTax.TaxForm.T061008.T061008129.R061008129
         }
         #region 数据加载
 
-        eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw Root
+        eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport Root
         {
             get
             {
-                return base.helper.ReportData as eTax.Data.Report.DOM.T061008.dbljrqycwbbywbw;
+                return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
             }
         }
 

@@ -1,10 +1,10 @@
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.TaxForm.Base;
 using eTax.Data.Report.Helper.T061008;
 using System;
 using System.Collections.Generic;
+using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008150
 {

@@ -1,7 +1,6 @@
 namespace eTax.TaxForm.T061008.T061008166.R061008170
 {
     using System.Windows.Forms;
-    using eTaxService;
     using FarPoint.Win.Spread;
 
     /// <summary>

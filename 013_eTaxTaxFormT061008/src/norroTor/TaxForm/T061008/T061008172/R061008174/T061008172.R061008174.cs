@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using eTax.Utility;
-using eTax.Utility.Data;
 using eTax.TaxForm.T061008;
 
 namespace eTax.TaxForm.T061008.T061008172.R061008174

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using eTaxUtility;
-using eTaxUtility.Extend;
 
 namespace eTax.TaxForm.T061008.T061008180.R061008181
 {

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using eTaxUtility;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
-using eTaxUtility.Extend;
 
 namespace eTax.TaxForm.T061008.T061008180.R061008182
 {

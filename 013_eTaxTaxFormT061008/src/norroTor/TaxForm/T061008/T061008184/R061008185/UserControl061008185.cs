@@ -4,11 +4,13 @@ using System.Windows.Forms;
 using eTax.Data;
 using eTax.Library;
 using eTax.TaxForm.T061008;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 
 
-using R = eTax.Data.Report.DOM.T061008.sygtgshcwbszywbw;
+using R = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
+using sygtgshcwbszywbw = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
+using sygtgshyssdbxxFormVO = eTax.Data.Report.DOM.sygtgshyssdbxxFormVO;
 
 namespace eTax.TaxForm.T061008.T061008184.R061008185
 {

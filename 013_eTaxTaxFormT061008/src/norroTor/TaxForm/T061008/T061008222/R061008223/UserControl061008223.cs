@@ -4,12 +4,10 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using eTax.Library.FormUI;
 using eTax.Library;
-using eTax.Data.Config;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 
 
 using static eTax.Data.Report.Helper.Import_Excel;

@@ -9,12 +9,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 
 
-using eTaxAPP;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Library;
-using eTax.Library.Effects;
-using eTax.View;
 using eTax.TaxForm;
 
 using FarPoint.Win.Spread.CellType;

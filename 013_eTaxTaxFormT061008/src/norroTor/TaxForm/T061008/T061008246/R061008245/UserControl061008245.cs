@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread.CellType;
 using System.Drawing.Printing;
 
-using eTax.IO;
 using eTax.Library;
 using CheckBox = System.Windows.Forms.CheckBox;
 using Control = System.Windows.Forms.Control;
 using DataTable = System.Data.DataTable;
-using eTax.TaxForm.T061008.T061008245;
 
 namespace eTax.TaxForm.T061008.T061008246.R061008245 {
     public partial class UserControl061008245 : UserControlReturnBase {

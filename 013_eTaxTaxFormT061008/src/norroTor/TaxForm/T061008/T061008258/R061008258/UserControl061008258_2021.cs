@@ -47,11 +47,11 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
         /// <summary>
         /// 报表根节点
         /// </summary>
-        public eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw root
+        public eTax.Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw root
         {
             // The as-cast yields null when the report data is of another type, and
             // LoadReportData2UI checks for that.
-            get { return base.helper.ReportData as eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw; }
+            get { return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw; }
         }
 
         protected override void OnLoad(EventArgs e)
@@ -137,10 +137,10 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
         public override void Save(object sender)
         {
             // Any other sender is ignored and the report is left unchanged.
-            if (sender is eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw)
             {
-                eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw root = sender as eTax.Data.Report.DOM.T061008.Qyjthbcwbbywbw;
-                eTax.Data.Report.DOM.T061008.QyjtHbzcfzbVO vo = new eTax.Data.Report.DOM.T061008.QyjtHbzcfzbVO();
+                eTax.Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw root = sender as eTax.Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw;
+                eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbVO vo = new eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbVO();
                 vo.nsrxxForm.nsrmc = base.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 vo.nsrxxForm.nsrsbh = base.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 // bsrq is the date of saving, while skssqq and skssqz come from the filing period.
@@ -151,7 +151,7 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
                 // LoadReportData2UI reads them back: 37 + 41 = 78 rows.
                 for (int i = 1; i < 44; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO grid = new eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO grid = new eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO();
                     if (!skipCell1.Contains(i))
                     {
                         // Column 2 holds the row code and column 1 the item name. The right pair
@@ -167,7 +167,7 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
                 }
                 for (int i = 1; i < 44; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO grid = new eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO grid = new eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO();
                     if (!skipCell2.Contains(i))
                     {
                         grid.ewbhxh = eTax.Library.Report.ToString(base.GetSpreadValue(i, 6));
@@ -214,14 +214,14 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
                                   dataColumnNumber = 2,
                                   dataColumnSkippedRow = new List<string>() { },
                                   datacode = new string[] { "xmmc", "qmye", "ncye" },
-                                  datatype = typeof(eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO)
+                                  datatype = typeof(eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO)
                               };
                             // The 86 slots hold two blocks of 43, and setReportData reads the
                             // right-hand block from index 43.
-                            Array Items = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO), 86);
+                            Array Items = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO), 86);
                             result = Import_excel.ImportAccountingData(_IDataTable, ref Items);
-                            List<eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO> lists = new List<eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO>();
-                            foreach (var item in (eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO[])Items)
+                            List<eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO> lists = new List<eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO>();
+                            foreach (var item in (eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO[])Items)
                             {
                                 lists.Add(item);
                             }
@@ -242,7 +242,7 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
         /// <summary>
         /// 填入引入数据
         /// </summary>
-        private void setReportData(List<eTax.Data.Report.DOM.T061008.QyjtHbzcfzbGridlbVO> listData, bool IsImport)
+        private void setReportData(List<eTax.Data.Report.DOM.ReportSetA.QyjtHbzcfzbGridlbVO> listData, bool IsImport)
         {
             int j = 0;
             // Only rows 1 to 42 are covered here, so an import never fills row 43.

@@ -3,9 +3,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using eTaxUtility;
-using eTax.Interface;
-using eTax.Control;
 using eTax.Data;
 using eTax.Library;
 using System.Data.Odbc;
@@ -13,8 +10,6 @@ using FarPoint.Win.Spread;
 using System.Data.OleDb;
 using FarPoint.Win.Spread.CellType;
 
-using ControlLibrary;
-using TaxLibrary;
 
 namespace eTax.TaxForm.T061008.T061008258.R061008259
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using System.Collections.Generic;
 using eTax.Library;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data;
 using eTax.Data.Report.Helper;
 using FarPoint.Win;

@@ -1,6 +1,6 @@
 namespace eTax.TaxForm.T061008.T061008262.R061008262
 {
-	public class Calculator : eTax.Controller.ReturnCalculatorBase
+	public class Calculator : ReturnCalculatorBase
 	{
 		private decimal MethodAdd(int StartColumn, int EndColumn, int row)
 		{

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using eTax.Library;
 using DevExpress.XtraEditors;
 using eTax.Library.UIControls;
-using eTax.Data.Report.DOM.T061008;
+using eTax.Data.Report.DOM.ReportSetA;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 

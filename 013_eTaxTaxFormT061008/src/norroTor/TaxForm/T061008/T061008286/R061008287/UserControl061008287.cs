@@ -8,10 +8,10 @@ using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
 using System.Reflection;
-using eTax.Library.CommonOperations.Excel;
 using eTax.Data.Report.Helper;
 using System.Xml;
 using eTax.Data.Report.Helper.T061008;
+using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 
 
@@ -206,13 +206,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
         /// <summary>
         /// 报表数据类型的根
         /// </summary>
-        private eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             // Returns null when there is no report data or when it is of a different type.
             get
             {
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 return null;
             }
         }
@@ -300,7 +300,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                 && Root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count > 0)
             {
 
-                foreach (eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO vo in Root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
+                foreach (eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO vo in Root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
                 {
                     Int32 ewbhxh = eTax.Library.Report.ToInt(vo.ewbhxh);
                     if (ewbhxh <= 20)
@@ -334,18 +334,18 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
         public override void Save(Object sender)
         {
             // Nothing is written unless sender is the report root.
-            if (sender is eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport)
             {
-                eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw root = sender as eTax.Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport root = sender as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
                 // A new table replaces the existing grid, so the saved grid holds exactly the 66
                 // rows built below.
-                eTax.Data.Report.DOM.T061008.Syyzxxzzjrqylrb CW01Table = new eTax.Data.Report.DOM.T061008.Syyzxxzzjrqylrb();
+                eTax.Data.Report.DOM.ReportSetA.Syyzxxzzjrqylrb CW01Table = new eTax.Data.Report.DOM.ReportSetA.Syyzxxzzjrqylrb();
 
                 #region 基础信息表
                 // Taxpayer name, ID and period are copied from the current account on every save,
                 // and the filing date is helper.Now.
-                if (root.nsrxxForm == null) root.nsrxxForm = new eTax.Data.Report.DOM.T061008.NsrxxForm();
+                if (root.nsrxxForm == null) root.nsrxxForm = new eTax.Data.Report.DOM.ReportSetA.NsrxxForm();
                 root.nsrxxForm.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 root.nsrxxForm.nsrsbh = this.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 root.nsrxxForm.bsrq = this.helper.Now.ToString("yyyy-MM-dd");
@@ -353,13 +353,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                 root.nsrxxForm.skssqz = this.helper.EndDate.ToString("yyyy-MM-dd");
                 #endregion
 
-                List<eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO> Data = new List<eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO>();
-                List<eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO> DataList = Data;
+                List<eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO> Data = new List<eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO>();
+                List<eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO> DataList = Data;
 
                 //Table
                 for (int i = 1; i <= 20; i++)
                 {
-	                eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO EtaxDataVO1 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+	                eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO EtaxDataVO1 = new eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO();
                     string strLabel = "LabelR" + (i + 1) + "C1";
                     object val = GetType().GetField(strLabel, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(this);
                     EtaxDataVO1.hmc = ((Label)val).Text;
@@ -369,13 +369,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                     DataList.Add(EtaxDataVO1);
                 }
 
-                eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO VO = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO VO = new eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO();
                 DataList.Add(VO);
                 DataList[20].hmc = "项目";
                 DataList[20].ewbhxh = "21";
                 for (int i = 22; i <= 61; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO EtaxDataVO21 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO EtaxDataVO21 = new eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO();
                     string strLabel = "LabelR" + (i + 1) + "C1";
                     object val = GetType().GetField(strLabel, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(this);
                     EtaxDataVO21.hmc = ((Label)val).Text;
@@ -385,13 +385,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                     DataList.Add(EtaxDataVO21);
                 }
 
-                eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO VO2 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO VO2 = new eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO();
                 DataList.Add(VO2);
                 DataList[61].hmc = "项目";
                 DataList[61].ewbhxh = "62";
                 for (int i = 63; i <= 66; i++)
                 {
-                    eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO EtaxDataVO26 = new eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO EtaxDataVO26 = new eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO();
                     string strLabel = "LabelR" + (i + 1) + "C1";
                     object val = GetType().GetField(strLabel, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase).GetValue(this);
                     EtaxDataVO26.hmc = ((Label)val).Text;
@@ -415,7 +415,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                     XmlNodeList xmlTemplateList = HD_Helper.StandardXml.SelectNodes("taxML/syyzxxzzjrqylrb/syyzxxzzjrqylrbGrid/jrqylrbGridlbVO");
                     foreach (XmlNode io in xmlTemplateList)
                     {
-                        foreach (eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO vo in root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
+                        foreach (eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO vo in root.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid)
                         {
                             if (io["ewbhxh"].InnerText == vo.ewbhxh)
                             {
@@ -472,13 +472,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                                 dataColumnNumber = 1,//行业目录代码开始列
                                 dataColumnSkippedRow = new List<string>(),
                                 datacode = new string[] { "hmc", "bqje", "sqje1" },
-                                datatype = typeof(eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO)
+                                datatype = typeof(eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO)
                             };
 
 
                             // Holds 66 entries, one per line number, at index ewbhxh - 1, which is
                             // the same layout Save produces.
-                            Array reList = Array.CreateInstance(typeof(eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO), 66);
+                            Array reList = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO), 66);
 
                             errmsg = import.ImportAccountingData(dataTable, ref reList);
 
@@ -486,7 +486,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
                             if (errmsg.Count == 0)
                             {
                                 //进行数据更新
-                                setReportData((eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO[])reList, true);
+                                setReportData((eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO[])reList, true);
                                 HD_Helper.isImported = true;
                             }
                         }
@@ -501,7 +501,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008287
         /// 设置报表数据
         /// </summary>
         /// <param name="listData"></param>
-        private void setReportData(eTax.Data.Report.DOM.T061008.SyyzxxzzjrqylrbGridlbVO[] listData, bool IsImport)
+        private void setReportData(eTax.Data.Report.DOM.ReportSetA.SyyzxxzzjrqylrbGridlbVO[] listData, bool IsImport)
         {
             for (int i = 1; i <= 66; i++)
             {
