@@ -617,7 +617,7 @@ namespace eTax.TaxForm
                 object reportData = CreateReportData();
                 helper.ReportData = reportData;
                 string ns = helper.RemoveNameSpace ? string.Empty : "http://www.chinatax.gov.cn/dataspec/";
-                helper.DataFileXml = reportData == null ? null : XmlUtility.Serial(reportData, ns);
+                helper.DataFileXml = reportData == null ? null : XmlUtility.Serial(helper.GetFileObject(reportData), ns);
                 helper.DataFileXml2 = helper.ReportData2 == null ? null : XmlUtility.Serial(helper.ReportData2, string.Empty);
                 string errorXml = XmlUtility.Serial(reportErrorList, ns);
                 helper.DraftId = ReportBusinessLogic.Instance.SaveReport(account, helper, 0, balanceDue, errorXml);

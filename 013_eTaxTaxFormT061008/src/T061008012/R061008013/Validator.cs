@@ -11,7 +11,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008013
     /// <summary>
     /// Validator for this return form, built on the shared form-checking base.
     /// </summary>
-    public class Validator : eTax.Controller.ValidatorBase
+    public class Validator : ValidatorBase
     {
         /// <summary>
         /// Reads the amount held in the numbered cell of the return form, as a decimal.

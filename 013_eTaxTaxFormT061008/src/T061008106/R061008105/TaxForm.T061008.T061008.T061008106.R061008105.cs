@@ -10,7 +10,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008105
     /// Form check: flags the basic pension insurance amount in cell 10 when it exceeds the total
     /// premium in cell 9.
     /// </summary>
-    public class Validator : eTax.Controller.ValidatorBase
+    public class Validator : ValidatorBase
     {
         /// <summary>
         /// 返回当前文本值

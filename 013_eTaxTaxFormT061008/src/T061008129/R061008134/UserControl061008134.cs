@@ -15,7 +15,7 @@ using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialRepor
 
 namespace eTax.TaxForm.T061008.T061008129.R061008134
 {
-    public partial class UserControl061008134 : eTax.Library.UIControls.UserControlReturnBase
+    public partial class UserControl061008134 : UserControlReturnBase
     {
         #region 成员声明和构造函数
         public UserControl061008134()

@@ -5,7 +5,7 @@ namespace eTax.TaxForm.T061008.T061008198.R061008198
 {   /// <summary> 
     /// UserControl061008198
     /// </summary>
-    public partial class UserControl061008198 : eTax.Library.UIControls.UserControlReturnBase
+    public partial class UserControl061008198 : UserControlReturnBase
     {
         /// <summary>
         /// Builds a fixed grid of 28px rows under a 40px header: y = 40 + 28×row.

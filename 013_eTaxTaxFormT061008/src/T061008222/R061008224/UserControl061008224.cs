@@ -8,7 +8,7 @@ using eTax.Data.Report.Helper;
 
 namespace eTax.TaxForm.T061008.T061008222.R061008224
 {
-    public partial class UserControl061008224 : eTax.Library.UserControlReturnBase
+    public partial class UserControl061008224 : UserControlReturnBase
     {
         public UserControl061008224()
         {

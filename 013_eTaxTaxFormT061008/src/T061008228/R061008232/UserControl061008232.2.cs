@@ -5,7 +5,7 @@ using System.Drawing.Printing;
 
 namespace eTax.TaxForm.T061008.T061008228.R061008232
 {
-    public partial class UserControl061008232 : eTax.Controller.UserControlReturnBase
+    public partial class UserControl061008232 : UserControlReturnBase
     {
         /// <summary>
         /// Column 2 sums columns 3, 4, 7, 13 and 14, where 4 and 7 are subtotals.

@@ -1133,9 +1133,11 @@ namespace eTax.Data.Report.Helper.T061008
         {
             get
             {
+                // A form without base returns (its helper lists the returns itself) has no default
+                // selection, as in the base class.
+                if (baseReturns == null)
+                    return null;
                 List<string> bddmList = new List<string>();
-                // baseReturns must be non-null here, because the base class returns null and this
-                // would throw.
                 foreach (string returnId in baseReturns)
                     if (IsMandatory(returnId))	//如果是强制报送表
                         bddmList.Add(GetReturnCaption(returnId));
