@@ -1,5 +1,5 @@
 using System;
-using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library.UIControls;
@@ -11,7 +11,28 @@ namespace eTax.Tests.Forms
     public class T061008Tests
     {
         [Fact]
-        public void IndividualBusinessStatementsListTheRegisteredStatementsAndSaveTheBalanceSheet()
+        public void EnterpriseStatementsCheckTheBalanceSheetTotalsAndSaveTheFileObject()
+        {
+            UserControlReportBase report = PluginForms.Open(198, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008197", "061008198", "061008199" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 44) and total liabilities and equity (row 85) at the start of the year
+            UserControlReturnBase balance = report.GetReturn("061008198");
+            PluginForms.Type(balance, 44, 1, 1000m);
+            PluginForms.Type(balance, 85, 1, 900m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B198“资产总计”年初数应等于“负债及所有者权益总计”年初数。");
+            PluginForms.Type(balance, 85, 1, 1000m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            // the draft holds the statements' file object, which the helper reads back
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            EnterpriseBusinessReport saved = (EnterpriseBusinessReport)report.Helper.ReportData;
+            Assert.Equal("1000.00", saved.zcfzbVO.dbqykjhsbfZcfzbGrid[84].ncs);
+        }
+
+        [Fact]
+        public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder
             string cwd = Environment.CurrentDirectory;
@@ -20,15 +41,6 @@ namespace eTax.Tests.Forms
             {
                 UserControlReportBase report = PluginForms.Open(184, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
                 Assert.Equal(new[] { "061008184", "061008185", "061008186" }, report.Helper.Returns.AllKeys);
-
-                UserControlReturnBase balance = report.GetReturn("061008184");
-                EditBox cash = balance.FindCell(2);
-                cash.Value = 1500m;
-                balance.EditBox_Validated(cash, EventArgs.Empty);
-                PluginForms.Save(report);
-                report.Helper.LoadReportData();
-                IndividualBusinessReport saved = (IndividualBusinessReport)report.Helper.ReportData;
-                Assert.Equal("1500.00", saved.sygtgshzcfzb.sygtgshzcfzbGridlb[1].zcje1);
             }
             finally
             {

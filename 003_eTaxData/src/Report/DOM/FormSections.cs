@@ -29,18 +29,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class DbqykjhsbfLrjlrfpbVO
-    {
-    }
-
-    public class DbqykjhsbfSyzqybdbVO
-    {
-    }
-
-    public class DbqykjhsbfZcfzbVO
-    {
-    }
-
     public class DeclarationInfoVO
     {
     }
@@ -615,10 +603,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class zcfzbbwxmVO
-    {
-    }
-
     public class zcfzbmjfylVO
     {
     }
@@ -685,4 +669,5 @@ namespace eTax.Data.Report.DOM
     {
         public string bqje;
     }
+
 }

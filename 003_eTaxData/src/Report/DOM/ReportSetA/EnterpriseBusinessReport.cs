@@ -14,22 +14,22 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlElement("zcfzbVO")]
-        public DbqykjhsbfZcfzbVO BalanceSheetVO;
+        public DbqykjhsbfZcfzbVO zcfzbVO;
         /// <summary>
         /// 资产负债表补充信息
         /// </summary>
         [XmlElement("zcfzbbwxmVO")]
-        public zcfzbbwxmVO BalanceSheetDetailVO;
+        public zcfzbbwxmVO zcfzbbwxmVO;
         /// <summary>
         /// 利润及利润分配表
         /// </summary>
         [XmlElement("lrjlrfpbVO")]
-        public DbqykjhsbfLrjlrfpbVO ProfitStatementVO;
+        public DbqykjhsbfLrjlrfpbVO lrjlrfpbVO;
         /// <summary>
         /// 所有者权益（股东权益）变动表
         /// </summary>
         [XmlElement("syzqybdbVO")]
-        public DbqykjhsbfSyzqybdbVO OwnerEquityChangeVO;
+        public DbqykjhsbfSyzqybdbVO syzqybdbVO;
         /// <summary>
         /// 年度财务会计报告说明书
         /// </summary>
