@@ -47,6 +47,8 @@ namespace eTax.Data.Report.DOM
 
     public class FyazxzfldbcclVO
     {
+        [System.Xml.Serialization.XmlArray("fyazxzfldbcclGrid"), System.Xml.Serialization.XmlArrayItem("fyazxzfldbcclGridlb")]
+        public ReportSetA.FyazxzfldbcclGridlbVO[] fyazxzfldbcclGridlb;
     }
 
     public class GdxxkjzdfzVO
@@ -96,10 +98,14 @@ namespace eTax.Data.Report.DOM
 
     public class QtsygxmjsdshzrsyqkVO
     {
+        [System.Xml.Serialization.XmlArray("qtsygxmjsdshzrsyqGrid"), System.Xml.Serialization.XmlArrayItem("qtsygxmjsdshzrsyqGridlb")]
+        public ReportSetA.QtsygxmjsdshzrsyqGridlbVO[] qtsygxmjsdshzrsyqGridlb;
     }
 
     public class QtzhsygxmdtjqkVO
     {
+        [System.Xml.Serialization.XmlArray("qtzhsygxmdtjqkGrid"), System.Xml.Serialization.XmlArrayItem("qtzhsygxmdtjqkGridlb")]
+        public ReportSetA.QtzhsygxmdtjqkGridlbVO[] qtzhsygxmdtjqkGridlb;
     }
 
     public class QykjzzfzVO

@@ -4,6 +4,8 @@ using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library.UIControls;
 using YszkdplVO = eTax.Data.Report.DOM.ReportSetA.ReceivablesStatementVO;
 
+using YszkdplGridlbVO = eTax.Data.Report.DOM.ReportSetA.ReceivablesItemVO;
+
 namespace eTax.TaxForm.T061008.T061008262.R061008277
 {
     public class UserControl061008277 : UserControlReturnBase

@@ -6,6 +6,8 @@ using eTax.Library.UIControls;
 using eTax.Data.Report.DOM.ReportSetA;
 using DqtzdplVO = eTax.Data.Report.DOM.ReportSetA.ShortTermInvestmentVO;
 
+using DqtzdplGridlbVO = eTax.Data.Report.DOM.ReportSetA.ShortTermInvestmentItemVO;
+
 namespace eTax.TaxForm.T061008.T061008262.R061008279
 {
     public partial class UserControl061008279 : UserControlReturnBase

@@ -7,6 +7,8 @@ using eTax.Library.UIControls;
 using eTax.Data.Report.DOM.ReportSetA;
 using CqtzdplVO = eTax.Data.Report.DOM.ReportSetA.LongTermInvestmentVO;
 
+using CqtzdplGridlbVO = eTax.Data.Report.DOM.ReportSetA.LongTermInvestmentItemVO;
+
 namespace eTax.TaxForm.T061008.T061008262.R061008280
 {
     public class UserControl061008280 : UserControlReturnBase

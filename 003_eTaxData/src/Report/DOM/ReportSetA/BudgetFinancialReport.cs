@@ -21,41 +21,41 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 收入费用表
         /// </summary>
         [XmlElement("srfyzb")]
-        public yykjzdSrfyzbVO RevenueExpenseStatement;
+        public yykjzdSrfyzbVO srfyzb;
         /// <summary>
         /// 科技型中小企业
         /// 营利性民办学校会计制度执行
         /// 营利性民办学校收入费用明细表
         /// </summary>
         [XmlElement("ylsrfymxb")]
-        public yykjzdYlsrfymxbVO RevenueDetailStatement;
+        public yykjzdYlsrfymxbVO ylsrfymxb;
         /// <summary>
         /// 科技型中小企业
         /// 现金流量表
         /// </summary>
         [XmlElement("xjllb")]
-        public yykjzdXjllbVO CashFlowStatement;
+        public yykjzdXjllbVO xjllb;
         /// <summary>
         /// 科技型中小企业
         /// 财政补助收支情况表
         /// </summary>
         [XmlElement("czbzszqkb")]
-        public yykjzdCzbzszqkbVO CapitalSourceStatement;
+        public yykjzdCzbzszqkbVO czbzszqkb;
         /// <summary>
         /// 年度财务会计报告说明书
         /// </summary>
         [XmlElement("ndcwkjbgshbgVO")]
-        public AnnualAuditReportVO AnnualAuditReportVO;
+        public AnnualAuditReportVO ndcwkjbgshbgVO;
         /// <summary>
         /// 研发支出辅助资料表
         /// </summary>
         [XmlElement("yfzcfzzhzbVO")]
-        public PrepaidAssetLiabilityVO PrepaidAssetLiabilityVO;
+        public PrepaidAssetLiabilityVO yfzcfzzhzbVO;
         /// <summary>
         /// 优惠科技型中小企业某年度财务情况
         /// </summary>
         [XmlElement("yykjzdfzVO")]
-        public YykjzdfzVO BudgetLiabilityVO;
+        public YykjzdfzVO yykjzdfzVO;
         #endregion
         /// <summary>
         /// The constructor fixes the schema file and type code that this report carries from

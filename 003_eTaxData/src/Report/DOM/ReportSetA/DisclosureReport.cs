@@ -14,7 +14,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 
         /// </summary>
         [XmlElement("zlfxsxxcj")]
-        public zlfxsxxcj Disclosure;
+        public zlfxsxxcj zlfxsxxcj;
 
         /// <summary>
         /// The constructor creates the only section so the zlfxsxxcj element is always serialized,
@@ -22,7 +22,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// </summary>
         public DisclosureReport()
         {
-            Disclosure = new zlfxsxxcj();
+            zlfxsxxcj = new zlfxsxxcj();
         }
     }
 

@@ -34,31 +34,31 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 年度财务会计报告说明书
         /// </summary>
         [XmlElement("ndcwkjbgshbgVO")]
-        public AnnualAuditReportVO AnnualAuditReportVO;
+        public AnnualAuditReportVO ndcwkjbgshbgVO;
         /// <summary>
         /// 非营利性民办学校的非货币性捐赠财产明细表
         /// </summary>
         [XmlElement("fyazxzfldbcclVO")]
-        public FyazxzfldbcclVO ExpenseDetailVO;
+        public FyazxzfldbcclVO fyazxzfldbcclVO;
         /// <summary>
         /// 全额保险营销员社会责任摊销情况明细表
         /// </summary>
         [XmlElement("qykjzzfzVO")]
-        public QykjzzfzVO EnterpriseLiabilityVO;
+        public QykjzzfzVO qykjzzfzVO;
         /// <summary>
         /// 其他视同广义金融公司商誉摊销情况明细表
         /// </summary>
         [XmlElement("qtsygxmjsdshzrsyqkVO")]
-        public QtsygxmjsdshzrsyqkVO OtherEquityInvestmentVO;
+        public QtsygxmjsdshzrsyqkVO qtsygxmjsdshzrsyqkVO;
         /// <summary>
         /// 其他执行视同广义金融公司的股权投资情况明细表
         /// </summary>
         [XmlElement("qtzhsygxmdtjqkVO")]
-        public QtzhsygxmdtjqkVO OtherComprehensiveIncomeVO;
+        public QtzhsygxmdtjqkVO qtzhsygxmdtjqkVO;
         /// <summary>
         /// 研发支出辅助资料表
         /// </summary>
         [XmlElement("yfzcfzzhzbVO")]
-        public PrepaidAssetLiabilityVO PrepaidAssetLiabilityVO;
+        public PrepaidAssetLiabilityVO yfzcfzzhzbVO;
     }
 }

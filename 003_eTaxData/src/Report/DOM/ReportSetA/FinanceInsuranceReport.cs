@@ -32,13 +32,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断（被投资企业填报）（现金流量表）
         /// </summary>
         [XmlElement("syyzxxzzjrqyxjllb")]
-        public Syyzxxzzjrqyxjllb CashFlowA;
+        public Syyzxxzzjrqyxjllb syyzxxzzjrqyxjllb;
         /// <summary>
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断（被投资企业填报）（所有者权益变动表）
         /// </summary>
         [XmlElement("syyzxxzzjrqysyzqybdb")]
-        public Syyzxxzzjrqysyzqybdb OwnerEquityA;
+        public Syyzxxzzjrqysyzqybdb syyzxxzzjrqysyzqybdb;
 
         /// <summary>
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）
@@ -57,13 +57,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）（现金流量表）
         /// </summary>
         [XmlElement("sywzxxzzsyyhxjllb")]
-        public Sywzxxzzsyyhxjllb CashFlowB;
+        public Sywzxxzzsyyhxjllb sywzxxzzsyyhxjllb;
         /// <summary>
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）（所有者权益变动表）
         /// </summary>
         [XmlElement("sywzxxzzsyyhsyzqybdb")]
-        public Sywzxxzzsyyhsyzqybdb OwnerEquityB;
+        public Sywzxxzzsyyhsyzqybdb sywzxxzzsyyhsyzqybdb;
 
         /// <summary>
         /// 保险机构执行的保险公司会计制度填报
@@ -82,13 +82,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 保险机构执行的保险公司会计制度填报（现金流量表）
         /// </summary>
         [XmlElement("sywzxxzzbxgsxjllb")]
-        public Sywzxxzzbxgsxjllb CashFlowC;
+        public Sywzxxzzbxgsxjllb sywzxxzzbxgsxjllb;
         /// <summary>
         /// 保险机构执行的保险公司会计制度填报
         /// 保险机构执行的保险公司会计制度填报（所有者权益变动表）
         /// </summary>
         [XmlElement("sywzxxzzbxgssyzqybdb")]
-        public Sywzxxzzbxgssyzqybdb OwnerEquityC;
+        public Sywzxxzzbxgssyzqybdb sywzxxzzbxgssyzqybdb;
 
         /// <summary>
         /// 证券机构执行的证券会计制度填报
@@ -107,20 +107,20 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 证券机构执行的证券会计制度填报（现金流量表）
         /// </summary>
         [XmlElement("sywzxxzzzqgsxjllb")]
-        public Sywzxxzzzqgsxjllb CashFlowD;
+        public Sywzxxzzzqgsxjllb sywzxxzzzqgsxjllb;
         /// <summary>
         /// 证券机构执行的证券会计制度填报
         /// 证券机构执行的证券会计制度填报（所有者权益变动表）
         /// </summary>
         [XmlElement("sywzxxzzzqgssyzqybdb")]
-        public Sywzxxzzzqgssyzqybdb OwnerEquityD;
+        public Sywzxxzzzqgssyzqybdb sywzxxzzzqgssyzqybdb;
 
         /// <summary>
         /// 企业会计制度执行
         /// 期间费用等明细表
         /// </summary>
         [XmlElement("qykjzzfzVO")]
-        public QykjzzfzVO EnterpriseLiabilityVO;
+        public QykjzzfzVO qykjzzfzVO;
         #endregion
 
         /// <summary>

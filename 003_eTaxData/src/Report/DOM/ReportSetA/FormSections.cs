@@ -121,6 +121,16 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class XqykjzzfzForm
     {
+        public string bz11;
+        public string bz12;
+        public string bz13;
+        public string bz14;
+        public string bz15;
+        public string bz16;
+        public string bz17;
+        public string bz18;
+        public string lrrDm;
+        public string sjgsdq;
     }
 
     public class Zcfzbsyzxzfkjzddcpjg

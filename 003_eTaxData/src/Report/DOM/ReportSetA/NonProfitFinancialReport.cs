@@ -27,63 +27,63 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 年度财务会计报告说明书
         /// </summary>
         [XmlElement("ndcwkjbgshbgVO")]
-        public AnnualAuditReportVO AnnualAuditReportVO;
+        public AnnualAuditReportVO ndcwkjbgshbgVO;
 
         /// <summary>
         /// 企业会计制度执行
         /// 期间费用等明细表
         /// </summary>
         [XmlElement("qykjzdfzForm")]
-        public EnterpriseLiabilityForm EnterpriseLiabilityForm;
+        public EnterpriseLiabilityForm qykjzdfzForm;
         /// <summary>
         /// 应收账款等明细表
         /// </summary>
         [XmlElement("yszkdplVO")]
-        public ReceivablesStatementVO ReceivablesStatementVO;
+        public ReceivablesStatementVO yszkdplVO;
         /// <summary>
         /// 存货等明细表
         /// </summary>
         [XmlElement("chdplVO")]
-        public InventoryStatementVO InventoryStatementVO;
+        public InventoryStatementVO chdplVO;
         /// <summary>
         /// 短期投资等明细表
         /// </summary>
         [XmlElement("dqtzdplVO")]
-        public ShortTermInvestmentVO ShortTermInvestmentVO;
+        public ShortTermInvestmentVO dqtzdplVO;
         /// <summary>
         /// 长期投资等明细表
         /// </summary>
         [XmlElement("cqtzdplVO")]
-        public LongTermInvestmentVO LongTermInvestmentVO;
+        public LongTermInvestmentVO cqtzdplVO;
         /// <summary>
         /// 长期待摊费用等明细表
         /// </summary>
         [XmlElement("cqdtfydplVO")]
-        public LongTermPrepaidExpenseVO LongTermPrepaidExpenseVO;
+        public LongTermPrepaidExpenseVO cqdtfydplVO;
         /// <summary>
         /// 长期股票投资等明细表
         /// </summary>
         [XmlElement("cqgptzdplVO")]
-        public LongTermEquityInvestmentVO LongTermEquityInvestmentVO;
+        public LongTermEquityInvestmentVO cqgptzdplVO;
         /// <summary>
         /// 长期债券投资等明细表
         /// </summary>
         [XmlElement("cqzqtzdplVO")]
-        public LongTermBondInvestmentVO LongTermBondInvestmentVO;
+        public LongTermBondInvestmentVO cqzqtzdplVO;
         /// <summary>
         /// 固定资产折旧等明细表
         /// </summary>
         [XmlElement("gdzcdplVO")]
-        public FixedAssetStatementVO FixedAssetStatementVO;
+        public FixedAssetStatementVO gdzcdplVO;
         /// <summary>
         /// 无形资产等明细表
         /// </summary>
         [XmlElement("wxzcdplVO")]
-        public IntangibleAssetStatementVO IntangibleAssetStatementVO;
+        public IntangibleAssetStatementVO wxzcdplVO;
         /// <summary>
         /// 研发支出辅助资料表
         /// </summary>
         [XmlElement("yfzcfzzhzbVO")]
-        public PrepaidAssetLiabilityVO PrepaidAssetLiabilityVO;
+        public PrepaidAssetLiabilityVO yfzcfzzhzbVO;
     }
 }

@@ -22,21 +22,21 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 收入支出表（A101020）
         /// </summary>
         [XmlElement("srzcbVo")]
-        public ghkjsrzcbVO IncomeExpenseVO;
+        public ghkjsrzcbVO srzcbVo;
 
         /// <summary>
         /// 港航企业
         /// 往来项目明细表1-物流业务
         /// </summary>
         [XmlElement("wlkxmxbVo")]
-        public ghkjwlkxmxbVO NetworkItemDetailVO;
+        public ghkjwlkxmxbVO wlkxmxbVo;
 
         /// <summary>
         /// 港航企业
         /// 机动设备情况表1-物流业务
         /// </summary>
         [XmlElement("jfsjqkbVo")]
-        public ghkjjfsjqkbVO TaxPaymentStatusVO;
+        public ghkjjfsjqkbVO jfsjqkbVo;
 
         /// <summary>
         /// 三峡集团会计制度（港航企业）
@@ -50,7 +50,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 收入支出明细表（B101020）
         /// </summary>
         [XmlElement("sycjtsyjsyfpb")]
-        public sycjtsyjsyfpbVO OwnerFundProfitDistribution;
+        public sycjtsyjsyfpbVO sycjtsyjsyfpb;
 
         /// <summary>
         /// 三公团公司会计制度（港航企业）
@@ -64,14 +64,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 经服务收入及经营收费情况（C101020）
         /// </summary>
         [XmlElement("sygtgshyssdb")]
-        public sygtgshyssdbxxFormVO IndividualBusinessTaxStatement;
+        public sygtgshyssdbxxFormVO sygtgshyssdb;
 
         /// <summary>
         /// 三公团公司会计制度（港航企业）
         /// 留存利润及利润分配情况（C101030）
         /// </summary>
         [XmlElement("sygtgshlclrb")]
-        public sygtgshlclrbxxFormVO IndividualBusinessOperatingProfit;
+        public sygtgshlclrbxxFormVO sygtgshlclrb;
 
         /// <summary>
         /// 核电企业
@@ -85,14 +85,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 损益表
         /// </summary>
         [XmlElement("nyhzsyyfpbVO")]
-        public nyhzsyyfpbVO AgriculturalProfitDistributionVO;
+        public nyhzsyyfpbVO nyhzsyyfpbVO;
 
         /// <summary>
         /// 核电企业
         /// 所有者权益变动表
         /// </summary>
         [XmlElement("nyhzscyqybdbVO")]
-        public nyhzscyqybdbVO AgriculturalEquityChangeVO;
+        public nyhzscyqybdbVO nyhzscyqybdbVO;
 
         /// <summary>
         /// 煤炭生产企业
@@ -106,14 +106,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 所有者权益变动表
         /// </summary>
         [XmlElement("ywhdb")]
-        public ywhdbmjfylVO BusinessActivityStatement;
+        public ywhdbmjfylVO ywhdb;
 
         /// <summary>
         /// 煤炭生产企业
         /// 现金流量表
         /// </summary>
         [XmlElement("xjllb")]
-        public xjllbmjfylVO CashFlowSummary;
+        public xjllbmjfylVO xjllb;
         #endregion
 
         /// <summary>

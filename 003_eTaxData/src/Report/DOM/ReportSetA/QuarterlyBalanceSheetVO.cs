@@ -42,32 +42,32 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 纳税人识别号
         /// </summary>
         [XmlElement("nsrsbh")]
-        public string TaxpayerId = "";
+        public string nsrsbh = "";
         /// <summary>
         /// 纳税人名称
         /// </summary>
         [XmlElement("nsrmc")]
-        public string TaxpayerName = "";
+        public string nsrmc = "";
         /// <summary>
         /// 资产负债表日
         /// </summary>
         [XmlElement("zcfzbr")]
-        public string BalanceSheetPreparer = "";
+        public string zcfzbr = "";
         /// <summary>
         /// 申报所属起期
         /// </summary>
         [XmlElement("skssqq")]
-        public string TaxPeriodStart = "";
+        public string skssqq = "";
         /// <summary>
         /// 申报所属止期
         /// </summary>
         [XmlElement("skssqz")]
-        public string TaxPeriodEnd = "";
+        public string skssqz = "";
         /// <summary>
         /// 报表所属期
         /// </summary>
         [XmlElement("bbssq")]
-        public string ReportPeriod = "";
+        public string bbssq = "";
     }
 
     /// <summary>
@@ -79,32 +79,32 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 行次
         /// </summary>
         [XmlElement("ewbhxh")]
-        public string RowNo;
+        public string ewbhxh;
         /// <summary>
         /// 资产项目
         /// </summary>
         [XmlElement("zcxmmc")]
-        public string AssetItemName;
+        public string zcxmmc;
         /// <summary>
         /// 期末余额
         /// </summary>
         [XmlElement("qmyeZc")]
-        public string AssetEndBalance;
+        public string qmyeZc;
         /// <summary>
         /// 年初余额
         /// </summary>
         [XmlElement("ncyeZc")]
-        public string AssetOpeningBalance;
+        public string ncyeZc;
         /// <summary>
         /// 负债（股东）权益项目
         /// </summary>
         [XmlElement("qyxmmc")]
-        public string EquityItemName;
+        public string qyxmmc;
         /// <summary>
         /// 期末余额
         /// </summary>
         [XmlElement("qmyeQy")]
-        public string EquityEndBalance;
+        public string qmyeQy;
         /// <summary>
         /// 年初余额
         /// </summary>
@@ -121,38 +121,38 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 年度财务会计报告情况
         /// </summary>
         [XmlElement("shqkjyj")]
-        public string AuditOpinion;
+        public string shqkjyj;
         /// <summary>
         /// 数据采集UUID
         /// </summary>
         [XmlElement("zlbscjuuid")]
-        public string MaterialUuid;
+        public string zlbscjuuid;
         /// <summary>
         /// No summary is present. The field serializes under shkjssws.
         /// </summary>
         [XmlElement("shkjssws")]
-        public string AuditFirmDocument;
+        public string shkjssws;
         /// <summary>
         /// Serializes as bgbh.
         /// </summary>
         [XmlElement("bgbh")]
-        public string ReportNo;
+        public string bgbh;
         /// <summary>
         /// Serializes as qzzckjs.
         /// </summary>
         [XmlElement("qzzckjs")]
-        public string AuditorCertificate;
+        public string qzzckjs;
         /// <summary>
         /// Serializes as uuid. This is separate from MaterialUuid above, which is written as
         /// zlbscjuuid.
         /// </summary>
         [XmlElement("uuid")]
-        public string RecordUuid;
+        public string uuid;
         /// <summary>
         /// Serializes as shbgzw. A null value leaves the element out.
         /// </summary>
         [XmlElement("shbgzw")]
-        public string AuditReportText;
+        public string shbgzw;
     }
 
     /// <summary>
@@ -165,100 +165,100 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 董事会费
         /// </summary>
         [XmlElement("bz13")]
-        public string Remark13;
+        public string bz13;
         /// <summary>
         /// 公允价值变动收益
         /// </summary>
         [XmlElement("bz16")]
-        public string Remark16;
+        public string bz16;
         /// <summary>
         /// 修改人
         /// </summary>
         [XmlElement("xgrDm")]
-        public string ModifierCode;
+        public string xgrDm;
         /// <summary>
         /// 咨询费
         /// </summary>
         [XmlElement("bz14")]
-        public string Remark14;
+        public string bz14;
         /// <summary>
         /// 业务招待费
         /// </summary>
         [XmlElement("bz12")]
-        public string Remark12;
+        public string bz12;
         /// <summary>
         /// 数据采集UUID
         /// </summary>
         [XmlElement("zlbscjuuid")]
-        public string MaterialUuid;
+        public string zlbscjuuid;
 
         /// <summary>
         /// Serializes as sjtbSj and is held as a plain string, so its format is whatever the caller
         /// puts in.
         /// </summary>
         [XmlElement("sjtbSj")]
-        public string SubmitTime;
+        public string sjtbSj;
 
         /// <summary>
         /// 诉讼费
         /// </summary>
         [XmlElement("bz17")]
-        public string Remark17;
+        public string bz17;
         /// <summary>
         /// 聘请中介机构费
         /// </summary>
         [XmlElement("bz15")]
-        public string Remark15;
+        public string bz15;
         /// <summary>
         /// 录入人
         /// </summary>
         [XmlElement("lrrDm")]
-        public string EntererCode;
+        public string lrrDm;
         /// <summary>
         /// 信息项18
         /// </summary>
         [XmlElement("bz18")]
-        public string Remark18;
+        public string bz18;
         /// <summary>
         /// 唯一标识
         /// </summary>
         [XmlElement("uuid")]
-        public string RecordUuid;
+        public string uuid;
         /// <summary>
         /// 数据归属地区
         /// </summary>
         [XmlElement("sjgsdq")]
-        public string DataRegion;
+        public string sjgsdq;
         /// <summary>
         /// 信息项11
         /// </summary>
         [XmlElement("bz11")]
-        public string Remark11;
+        public string bz11;
         /// <summary>
         /// 信息项 19
         /// </summary>
         [XmlElement("bz19")]
-        public string Remark19;
+        public string bz19;
         /// <summary>
         /// 信息项20
         /// </summary>
         [XmlElement("bz20")]
-        public string Remark20;
+        public string bz20;
         /// <summary>
         /// 信息项 21
         /// </summary>
         [XmlElement("bz21")]
-        public string Remark21;
+        public string bz21;
         /// <summary>
         /// 信息项 22
         /// </summary>
         [XmlElement("bz22")]
-        public string Remark22;
+        public string bz22;
         /// <summary>
         /// 信息项 23
         /// </summary>
         [XmlElement("bz23")]
-        public string Remark23;
+        public string bz23;
     }
 
     /// <summary>
@@ -270,7 +270,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 应收账款等明细表
         /// </summary>
         [XmlArray("yszkdplGrid"), XmlArrayItem("yszkdplGridlb")]
-        public ReceivablesItemVO[] ReceivablesItems;
+        public ReceivablesItemVO[] yszkdplGridlb;
     }
     /// <summary>
     /// 存货等明细表
@@ -293,7 +293,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 短期投资等明细表
         /// </summary>
         [XmlArray("dqtzdplGrid"), XmlArrayItem("dqtzdplGridlb")]
-        public ShortTermInvestmentItemVO[] ShortTermInvestmentItems;
+        public ShortTermInvestmentItemVO[] dqtzdplGridlb;
     }
 
     /// <summary>
@@ -305,7 +305,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 长期投资等明细表
         /// </summary>
         [XmlArray("cqtzdplGrid"), XmlArrayItem("cqtzdplGridlb")]
-        public LongTermInvestmentItemVO[] LongTermInvestmentItems;
+        public LongTermInvestmentItemVO[] cqtzdplGridlb;
     }
     /// <summary>
     /// 长期待摊费用等明细表
@@ -316,7 +316,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 长期待摊费用等明细表
         /// </summary>
         [XmlArray("cqdtfydplGrid"), XmlArrayItem("cqdtfydplGridlb")]
-        public LongTermPrepaidExpenseItemVO[] LongTermPrepaidExpenseItems;
+        public LongTermPrepaidExpenseItemVO[] cqdtfydplGridlb;
     }
     /// <summary>
     /// 长期股票投资等明细表
@@ -327,7 +327,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 长期股票投资等明细表
         /// </summary>
         [XmlArray("cqgptzdplGrid"), XmlArrayItem("cqgptzdplGridlb")]
-        public LongTermEquityItemVO[] LongTermEquityInvestmentItems;
+        public LongTermEquityItemVO[] cqgptzdplGridlb;
     }
     /// <summary>
     /// 长期债券投资等明细表
@@ -338,7 +338,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 长期债券投资等明细表
         /// </summary>
         [XmlArray("cqzqtzdplGrid"), XmlArrayItem("cqzqtzdplGridlb")]
-        public LongTermBondItemVO[] LongTermBondInvestmentItems;
+        public LongTermBondItemVO[] cqzqtzdplGridlb;
     }
     /// <summary>
     /// 固定资产折旧等明细表
@@ -349,7 +349,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 固定资产折旧等明细表
         /// </summary>
         [XmlArray("gdzcdplGrid"), XmlArrayItem("gdzcdplGridlb")]
-        public FixedAssetItemVO[] FixedAssetItems;
+        public FixedAssetItemVO[] gdzcdplGridlb;
     }
     /// <summary>
     /// 无形资产等明细表
@@ -360,7 +360,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 无形资产无形资产当期折旧（摊销）
         /// </summary>
         [XmlArray("wxzcdplGrid"), XmlArrayItem("wxzcdplGridlb")]
-        public IntangibleAssetItemVO[] IntangibleAssetItems;
+        public IntangibleAssetItemVO[] wxzcdplGridlb;
     }
 
     /// <summary>
@@ -372,7 +372,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 研发支出辅助资料表
         /// </summary>
         [XmlArray("yfzcfzzhzbGrid"), XmlArrayItem("yfzcfzzhzbGridlb")]
-        public PrepaidAssetLiabilityItemVO[] PrepaidAssetLiabilityItems;
+        public PrepaidAssetLiabilityItemVO[] yfzcfzzhzbGridlb;
     }
 
     /// <summary>
@@ -391,25 +391,25 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// each row.
         /// </summary>
         [XmlElement("ewbhxh")]
-        public string RowNo;
+        public string ewbhxh;
         [XmlElement("ewbhmc")]
-        public string RowName;
+        public string ewbhmc;
         /// <summary>
         /// The columns f001 to f006 are kept as strings and written verbatim, so any number
         /// formatting is the caller's responsibility.
         /// </summary>
         [XmlElement("f001")]
-        public string Column001;
+        public string f001;
         [XmlElement("f002")]
-        public string Column002;
+        public string f002;
         [XmlElement("f003")]
-        public string Column003;
+        public string f003;
         [XmlElement("f004")]
-        public string Column004;
+        public string f004;
         [XmlElement("f005")]
-        public string Column005;
+        public string f005;
         [XmlElement("f006")]
-        public string Column006;
+        public string f006;
         #endregion
     }
     /// <summary>
@@ -423,17 +423,17 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// number.
         /// </summary>
         [XmlElement("xmmc")]
-        public string ItemName;
+        public string xmmc;
         [XmlElement("qcye")]
-        public string OpeningBalance;
+        public string qcye;
         [XmlElement("qmye")]
-        public string EndingBalance;
+        public string qmye;
         /// <summary>
         /// MaterialUuid comes last here, so it is written after the balances, unlike in
         /// ReceivablesItemVO.
         /// </summary>
         [XmlElement("zlbscjuuid")]
-        public string MaterialUuid;
+        public string zlbscjuuid;
         #endregion
     }
     /// <summary>
@@ -446,17 +446,17 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// This row has four value columns, f001 to f004, two fewer than the receivables rows.
         /// </summary>
         [XmlElement("ewbhxh")]
-        public string RowNo;
+        public string ewbhxh;
         [XmlElement("ewbhmc")]
-        public string RowName;
+        public string ewbhmc;
         [XmlElement("f001")]
-        public string Column001;
+        public string f001;
         [XmlElement("f002")]
-        public string Column002;
+        public string f002;
         [XmlElement("f003")]
-        public string Column003;
+        public string f003;
         [XmlElement("f004")]
-        public string Column004;
+        public string f004;
         #endregion
     }
     /// <summary>
@@ -470,17 +470,17 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// one does not change the other.
         /// </summary>
         [XmlElement("ewbhxh")]
-        public string RowNo;
+        public string ewbhxh;
         [XmlElement("ewbhmc")]
-        public string RowName;
+        public string ewbhmc;
         [XmlElement("f001")]
-        public string Column001;
+        public string f001;
         [XmlElement("f002")]
-        public string Column002;
+        public string f002;
         [XmlElement("f003")]
-        public string Column003;
+        public string f003;
         [XmlElement("f004")]
-        public string Column004;
+        public string f004;
         #endregion
     }
     /// <summary>
@@ -493,18 +493,18 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// The elements follow declaration order, so bqtx is written before the opening balance.
         /// </summary>
         [XmlElement("bqtx")]
-        public string CurrentDeduction;
+        public string bqtx;
         [XmlElement("qcye")]
-        public string OpeningBalance;
+        public string qcye;
         [XmlElement("qmye")]
-        public string EndingBalance;
+        public string qmye;
         [XmlElement("bqzj")]
-        public string CurrentAddition;
+        public string bqzj;
         /// <summary>
         /// Element name zl1.
         /// </summary>
         [XmlElement("zl1")]
-        public string Category1;
+        public string zl1;
         #endregion
     }
     /// <summary>
@@ -518,18 +518,18 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// during serialization.
         /// </summary>
         [XmlElement("gflb")]
-        public string ShareType;
+        public string gflb;
         [XmlElement("gpsl")]
-        public string ShareCount;
+        public string gpsl;
         [XmlElement("cstzcb")]
-        public string InvestmentCost;
+        public string cstzcb;
         [XmlElement("btzdwmc")]
-        public string InvesteeName;
+        public string btzdwmc;
         /// <summary>
         /// Element name bl. The value is written exactly as given.
         /// </summary>
         [XmlElement("bl")]
-        public string Ratio;
+        public string bl;
         #endregion
     }
     /// <summary>
@@ -542,22 +542,22 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// Element name mz1.
         /// </summary>
         [XmlElement("mz1")]
-        public string FaceValue;
+        public string mz1;
         [XmlElement("ljyshyslx")]
-        public string AccruedInterest;
+        public string ljyshyslx;
         [XmlElement("cstzcb")]
-        public string InvestmentCost;
+        public string cstzcb;
         [XmlElement("bqlx")]
-        public string PeriodInterest;
+        public string bqlx;
         [XmlElement("nll")]
-        public string InterestRate;
+        public string nll;
         [XmlElement("zqzl")]
-        public string BondType;
+        public string zqzl;
         /// <summary>
         /// The date is a string written verbatim, so its format is set by the caller.
         /// </summary>
         [XmlElement("dqr")]
-        public string MaturityDate;
+        public string dqr;
         #endregion
     }
     /// <summary>
@@ -570,20 +570,20 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// The elements follow declaration order, so qcye comes first and xmmc last in each row.
         /// </summary>
         [XmlElement("qcye")]
-        public string OpeningBalance;
+        public string qcye;
         [XmlElement("bqjs")]
-        public string CurrentDepreciation;
+        public string bqjs;
         /// <summary>
         /// Element name bz1.
         /// </summary>
         [XmlElement("bz1")]
-        public string Remark1;
+        public string bz1;
         [XmlElement("qmye")]
-        public string EndingBalance;
+        public string qmye;
         [XmlElement("bqzj")]
-        public string CurrentAddition;
+        public string bqzj;
         [XmlElement("xmmc")]
-        public string ItemName;
+        public string xmmc;
         #endregion
     }
     /// <summary>
@@ -596,25 +596,25 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// Element name bqtx, the same tag as the matching field in LongTermPrepaidExpenseItemVO.
         /// </summary>
         [XmlElement("bqtx")]
-        public string CurrentDeduction;
+        public string bqtx;
         [XmlElement("qcye")]
-        public string OpeningBalance;
+        public string qcye;
         /// <summary>
         /// Element name bqzc1.
         /// </summary>
         [XmlElement("bqzc1")]
-        public string CurrentAssetChange;
+        public string bqzc1;
         [XmlElement("qmye")]
-        public string EndingBalance;
+        public string qmye;
         [XmlElement("bqzj")]
-        public string CurrentAddition;
+        public string bqzj;
         [XmlElement("zl1")]
-        public string Category1;
+        public string zl1;
         /// <summary>
         /// Element name sjcb.
         /// </summary>
         [XmlElement("sjcb")]
-        public string ActualCost;
+        public string sjcb;
         #endregion
     }
 
@@ -629,19 +629,19 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// name them f001 to f006 explicitly.
         /// </summary>
         [XmlElement("ewbhxh")]
-        public string RowNo;
+        public string ewbhxh;
         [XmlElement("f001")]
-        public string Column001;
+        public string f001;
         [XmlElement("f002")]
-        public string Column002;
+        public string f002;
         [XmlElement("f003")]
-        public string Column003;
+        public string f003;
         [XmlElement("f004")]
-        public string Column004;
+        public string f004;
         [XmlElement("f005")]
-        public string Column005;
+        public string f005;
         [XmlElement("f006")]
-        public string Column006;
+        public string f006;
         /// <summary>
         /// Fields f007 to f047 have no attribute, so their element names come from the field names
         /// themselves. Renaming any of them renames its element.
@@ -693,26 +693,26 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// row.
         /// </summary>
         [XmlElement("xmbh")]
-        public string ProjectNo;
+        public string xmbh;
         [XmlElement("yfxs")]
-        public string PrepaidType;
+        public string yfxs;
         [XmlElement("xmmc")]
-        public string ProjectName;
+        public string xmmc;
         [XmlElement("zbhfyhzcxx")]
-        public string ReserveInfo;
+        public string zbhfyhzcxx;
         [XmlElement("xmssztxx")]
-        public string ProjectStatusInfo;
+        public string xmssztxx;
         [XmlElement("wtfystfsfczglgxxx")]
-        public string EntrustedInfo;
+        public string wtfystfsfczglgxxx;
         [XmlElement("sfwtjwxx")]
-        public string IsEntrustedInfo;
+        public string sfwtjwxx;
         [XmlElement("yfcg")]
-        public string PrepaidPurchase;
+        public string yfcg;
         /// <summary>
         /// Element name yfcgzsh. This is the last element in the row.
         /// </summary>
         [XmlElement("yfcgzsh")]
-        public string PrepaidPurchaseCertificate;
+        public string yfcgzsh;
 
         #endregion
     }

@@ -84,4 +84,39 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string xmmc;
         public string je;
     }
+
+    /// <summary>
+    /// 费用按照性质分类的补充资料的一行
+    /// </summary>
+    public class FyazxzfldbcclGridlbVO
+    {
+        public string xmmc;
+        public string bqje;
+        public string sqje;
+    }
+
+    /// <summary>
+    /// 其他综合收益各项目及其所得税影响和转入损益情况的一行：文字列 xmmc 在前，其后六个金额列（本期、上期发生额的税前金额、所得税、税后净额），再后为行次
+    /// </summary>
+    public class QtsygxmjsdshzrsyqGridlbVO
+    {
+        public string xmmc;
+        public string bqfseSqje;
+        public string bqfseSds;
+        public string bqfseShje;
+        public string sqfseSqje;
+        public string sqfseSds;
+        public string sqfseShje;
+        public string ewbhxh;
+    }
+
+    /// <summary>
+    /// 其他综合收益各项目的调节情况的一行（13 个金额列）
+    /// </summary>
+    public class QtzhsygxmdtjqkGridlbVO
+    {
+        public string ewbhxh;
+        public string ewbhmc;
+        public string col001, col002, col003, col004, col005, col006, col007, col008, col009, col010, col011, col012, col013;
+    }
 }
