@@ -15,6 +15,8 @@ namespace eTax.Data.Report.DOM
 
     public class BxzjgskjhsbfZcfzbVO
     {
+        public ReportSetA.nsrxxFormVO nsrxxForm = new ReportSetA.nsrxxFormVO();
+        public List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO> bxzjgskjhsbfZcfzbGridlb = new List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO>();
     }
 
     public class ChsydwkjzdJzcbdqkbVO
@@ -663,6 +665,9 @@ namespace eTax.Data.Report.DOM
 
     public class bxzjgskjhsbfLrbGridlblbVO
     {
+        public string ewbhxh;
+        public string xmmc;
+        public string bys;
         public string bnljs;
     }
 

@@ -1,4 +1,3 @@
-using DT = eTax.DataFormat;
 
 namespace eTax.TaxForm.T061008.T061008226.R061008226
 {

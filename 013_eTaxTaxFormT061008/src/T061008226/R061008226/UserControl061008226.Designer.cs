@@ -1,4 +1,6 @@
 using Bxzjgskjhsbfcwbbywbw = eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
+using BxzjgskjhsbfZcfzbVO = eTax.Data.Report.DOM.BxzjgskjhsbfZcfzbVO;
+
 namespace eTax.TaxForm.T061008.T061008226.R061008226
 {
     using System;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -750,11 +751,11 @@ namespace eTax.TaxForm.T061008.T061008226.R061008227
             if (sender is eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport)
             {
                 eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport data = sender as eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport;
-                data.lrbVO = new eTax.Data.Report.DOM.ReportSetA.BxzjgskjhsbfLrbVO();
+                data.lrbVO = new eTax.Data.Report.DOM.BxzjgskjhsbfLrbVO();
                 data.lrbVO.bxzjgskjhsbfLrbGridlb = new List<eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO>();
 
                 #region 前20行数据
-                eTax.Data.Report.DOM.ReportSetA.BxzjgskjhsbfLrbVO lrbVO = new eTax.Data.Report.DOM.ReportSetA.BxzjgskjhsbfLrbVO();
+                eTax.Data.Report.DOM.BxzjgskjhsbfLrbVO lrbVO = new eTax.Data.Report.DOM.BxzjgskjhsbfLrbVO();
                 lrbVO.bxzjgskjhsbfLrbGridlb = new List<eTax.Data.Report.DOM.bxzjgskjhsbfLrbGridlblbVO>();
 
                 for (int i = 0; i < 20; i++)

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DT = eTax.DataFormat;
 using eTax.TaxForm.T061008.T061008226.R061008227;
 
 namespace eTax.TaxForm.T061008.T061008226.R061008227

@@ -15,14 +15,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlElement("zcfzbVO")]
-        public BxzjgskjhsbfZcfzbVO BalanceSheetVO;
+        public BxzjgskjhsbfZcfzbVO zcfzbVO;
         /// <summary>
         /// 保险专业保险公司
         /// 保险专业再保险公司
         /// 利润表
         /// </summary>
         [XmlElement("lrbVO")]
-        public BxzjgskjhsbfLrbVO IncomeStatementVO;
+        public BxzjgskjhsbfLrbVO lrbVO;
         /// <summary>
         /// 年度财务会计报告说明书
         /// </summary>

@@ -119,4 +119,15 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ewbhmc;
         public string col001, col002, col003, col004, col005, col006, col007, col008, col009, col010, col011, col012, col013;
     }
+
+    /// <summary>
+    /// 资产负债表（适用执行民间非营利组织会计制度的单位）的一行
+    /// </summary>
+    public class BxzjgskjhsbfZcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string ncs;
+        public string qms;
+    }
 }

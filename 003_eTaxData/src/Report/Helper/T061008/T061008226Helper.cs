@@ -65,8 +65,8 @@ namespace eTax.Data.Report.Helper.T061008
             if (reportData is eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport)
             {
                 var o = (reportData as eTax.Data.Report.DOM.ReportSetA.NonProfitFinancialReport);
-                if (o != null && o.IncomeStatementVO != null && o.IncomeStatementVO.bxzjgskjhsbfLrbGridlb != null && o.IncomeStatementVO.bxzjgskjhsbfLrbGridlb.Count > 0)
-                    return Convert.ToDecimal(eTax.Library.Report.ToDecimal(o.IncomeStatementVO.bxzjgskjhsbfLrbGridlb[17].bnljs));
+                if (o != null && o.lrbVO != null && o.lrbVO.bxzjgskjhsbfLrbGridlb != null && o.lrbVO.bxzjgskjhsbfLrbGridlb.Count > 0)
+                    return Convert.ToDecimal(eTax.Library.Report.ToDecimal(o.lrbVO.bxzjgskjhsbfLrbGridlb[17].bnljs));
             }
 
             return base.GetProfit(reportData);
