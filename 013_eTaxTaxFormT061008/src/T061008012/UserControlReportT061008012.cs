@@ -9,6 +9,8 @@ using eTax.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
+using Form = System.Windows.Forms.Form;
+
 namespace eTax.TaxForm.T061008.T061008012
 {
     public partial class UserControlReportT061008012 : UserControlReportBase

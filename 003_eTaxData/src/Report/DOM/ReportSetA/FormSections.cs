@@ -28,6 +28,11 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class NsrxxFormVO
     {
+        public string nsrsbh;
+        public string nsrmc;
+        public string bsrq;
+        public string skssqq;
+        public string skssqz;
     }
 
     public class Qyjthbcwbbywbw
@@ -185,6 +190,15 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class xjllb
     {
+        public List<xjllbzqgsGridlbVO> xjllbzqgsGridlb;
+    }
+
+    public class xjllbzqgsGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string bqje;
+        public string sqje;
     }
 
     public class xqykjzzChdplVO
@@ -202,6 +216,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class zcfzb
     {
         public List<zcfzbzqgsGridlbVO> zcfzbzqgsGrid;
+        public NsrxxFormVO nsrxxForm;
     }
 
     public class zlfxsxxcj
@@ -260,6 +275,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class lrbzqgsGridlbVO
     {
         public string bqje;
+        public string xmmc;
+        public string sqje;
+        public string ewbhxh;
     }
 
     public class sywzxxzzsyyhzcfzbGridlbVO
@@ -281,6 +299,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncyeZc;
         public string qmyeZc;
         public string zcxmmc;
+        public string qyxmmc;
+        public string qmyeQy;
+        public string ncyeQy;
+        public string ewbhxh;
     }
 
     public class KcsjqykjzdSybGridlblbVO

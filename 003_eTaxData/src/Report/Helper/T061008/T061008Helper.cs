@@ -1091,9 +1091,12 @@ namespace eTax.Data.Report.Helper.T061008
         public static XmlDocument StandardXmlDocument(string filename)
         {
             // A new document is loaded from resources on every call and is also stored in the
-            // shared static field.
+            // shared static field. A form without a standard document gets null, which its callers check.
+            System.IO.Stream stream = typeof(eTax.Library.Report).Assembly.GetManifestResourceStream("eTax.Library.Resources.standardDocument." + filename + ".xml");
+            if (stream == null)
+                return standardXmlDocument = null;
             standardXmlDocument = new XmlDocument();
-            standardXmlDocument.Load(typeof(eTax.Library.Report).Assembly.GetManifestResourceStream("eTax.Library.Resources.standardDocument." + filename + ".xml"));
+            standardXmlDocument.Load(stream);
 
             return standardXmlDocument;
         }
