@@ -68,10 +68,13 @@ namespace eTax.Data.Report.DOM
 
     public class HykjzdysjtSybVO
     {
+        public List<ReportSetA.HykjzdysjtSybGridlbVO> hykjzdysjtSybGrid;
     }
 
     public class HykjzdysjtZcfzbVO
     {
+        public ReportSetA.nsrxxFormVO nsrxxForm;
+        public List<ReportSetA.HykjzdysjtZcfzbGridlbVO> hykjzdysjtZcfzbGrid;
     }
 
     public class HykjzdysjtZyywszmxbVO
@@ -283,14 +286,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class nyhzscyqybdbVO
-    {
-    }
-
-    public class nyhzsyyfpbVO
-    {
-    }
-
-    public class nyhzszcfzbVO
     {
     }
 

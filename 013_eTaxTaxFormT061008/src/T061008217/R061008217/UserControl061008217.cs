@@ -10,6 +10,7 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM.ReportSetA;
 using Hykjzdysjtcwbbywbw = eTax.Data.Report.DOM.ReportSetA.SmallEnterpriseFinancialReport;
+using HykjzdysjtZcfzbVO = eTax.Data.Report.DOM.HykjzdysjtZcfzbVO;
 
 namespace eTax.TaxForm.T061008.T061008217.R061008217
 {

@@ -11,6 +11,7 @@ using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;
 using System.Xml;
 using Hykjzdysjtcwbbywbw = eTax.Data.Report.DOM.ReportSetA.SmallEnterpriseFinancialReport;
+using HykjzdysjtSybVO = eTax.Data.Report.DOM.HykjzdysjtSybVO;
 namespace eTax.TaxForm.T061008.T061008217.R061008218
 {
     public partial class UserControl061008218 : UserControlReturnBase

@@ -505,7 +505,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("ncxyhzszcfzbzywbw")]
     public class AgriculturalCreditReport : taxDoc
     {
         public nyhzszcfzbVO nyhzszcfzbVO;

@@ -14,19 +14,19 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlElement("zcfzbVO")]
-        public HykjzdysjtZcfzbVO BalanceSheetVO;
+        public HykjzdysjtZcfzbVO zcfzbVO;
         /// <summary>
         /// 科技中小型企业
         /// 收益表
         /// </summary>
         [XmlElement("sybVO")]
-        public HykjzdysjtSybVO IncomeStatementVO;
+        public HykjzdysjtSybVO sybVO;
         /// <summary>
         /// 科技中小型企业
         /// 利润分配表
         /// </summary>
         [XmlElement("lrfpbVO")]
-        public HykjzdysjtLrfpbVO ProfitDistributionVO;
+        public HykjzdysjtLrfpbVO lrfpbVO;
         /// <summary>
         /// 科技中小型企业
         /// 财务状况变动表

@@ -130,4 +130,86 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncs;
         public string qms;
     }
+
+    /// <summary>
+    /// 资产负债表（适用执行小企业会计制度的单位）的一行
+    /// </summary>
+    public class HykjzdysjtZcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string ncs;
+        public string qms;
+    }
+
+    /// <summary>
+    /// 利润表（适用执行小企业会计制度的单位）的一行
+    /// </summary>
+    public class HykjzdysjtSybGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string bys;
+        public string bnljs;
+    }
+
+    /// <summary>
+    /// 资产负债表（适用执行农民专业合作社财务会计制度的单位）
+    /// </summary>
+    public class nyhzszcfzbVO
+    {
+        public nsrxxFormVO nsrxxForm1 = new nsrxxFormVO();
+        public slxxForm slxxForm;
+        public List<ncxyhzszcfzbGridlbVO> ncxyhzszcfzbGridlbVO = new List<ncxyhzszcfzbGridlbVO>();
+        public List<ncxyhzszcfzbzbGridlbVO> ncxyhzszcfzbzbGridlbVO = new List<ncxyhzszcfzbzbGridlbVO>();
+    }
+
+    /// <summary>
+    /// 受理信息
+    /// </summary>
+    public class slxxForm
+    {
+        public string swjgmc;
+        public string swrymc;
+    }
+
+    /// <summary>
+    /// 资产负债表的一行：资产与负债和所有者权益两侧的年初数、年末数
+    /// </summary>
+    public class ncxyhzszcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string zcxmmc;
+        public string qyxmmc;
+        public string ncsZc;
+        public string nmsZc;
+        public string ncsQy;
+        public string nmsQy;
+    }
+
+    /// <summary>
+    /// 资产负债表补充资料的一行
+    /// </summary>
+    public class ncxyhzszcfzbzbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string je;
+    }
+
+    /// <summary>
+    /// 盈余及盈余分配表
+    /// </summary>
+    public class nyhzsyyfpbVO
+    {
+        public nsrxxFormVO nsrxxForm2 = new nsrxxFormVO();
+        public List<nyhzsfpbGridlbVO> nyhzsfpbGrid = new List<nyhzsfpbGridlbVO>();
+    }
+
+    public class nyhzsfpbGridlbVO
+    {
+        public string ewbhxh;
+        public string hmc;
+        public string je;
+    }
 }

@@ -75,9 +75,9 @@ namespace eTax.Data.Report.Helper.T061008
             {
                 var o = (reportData as eTax.Data.Report.DOM.ReportSetA.SmallEnterpriseFinancialReport);
                 if (o != null && 
-                    o.ProfitDistributionVO != null && 
-                    o.ProfitDistributionVO.hykjzdysjtLrfpbGrid != null && o.ProfitDistributionVO.hykjzdysjtLrfpbGrid.Count > 0)
-                    return Convert.ToDecimal(eTax.Library.Report.ToDecimal(o.ProfitDistributionVO.hykjzdysjtLrfpbGrid[11].bnljs));
+                    o.lrfpbVO != null && 
+                    o.lrfpbVO.hykjzdysjtLrfpbGrid != null && o.lrfpbVO.hykjzdysjtLrfpbGrid.Count > 0)
+                    return Convert.ToDecimal(eTax.Library.Report.ToDecimal(o.lrfpbVO.hykjzdysjtLrfpbGrid[11].bnljs));
             }
 
             // Any other report type, or missing data, falls back to the base rule.
