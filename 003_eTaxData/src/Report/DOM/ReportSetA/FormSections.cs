@@ -20,6 +20,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class Mhqykjhsbfcwbbywbw
     {
         public LrfpbVOVO lrfpbVO;
+        public MhqykjhsbfZcfzbVO zcfzbVO;
+        public MhqykjhsbfXjllbVO xjllbVO;
     }
 
     public class NsrxxForm

@@ -212,4 +212,37 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string hmc;
         public string je;
     }
+
+    /// <summary>
+    /// 资产负债表（适用执行民航企业会计核算办法的企业）
+    /// </summary>
+    public class MhqykjhsbfZcfzbVO
+    {
+        public nsrxxFormVO nsrxxForm = new nsrxxFormVO();
+        public List<MhqykjhsbfZcfzbGridlbVO> mhqykjhsbfZcfzbGridlb = new List<MhqykjhsbfZcfzbGridlbVO>();
+    }
+
+    public class MhqykjhsbfZcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string ncs;
+        public string qms;
+    }
+
+    /// <summary>
+    /// 现金流量表（适用执行民航企业会计核算办法的企业）
+    /// </summary>
+    public class MhqykjhsbfXjllbVO
+    {
+        public List<MhqykjhsbfXjllbGridlbVO> mhqykjhsbfXjllbGridlb = new List<MhqykjhsbfXjllbGridlbVO>();
+    }
+
+    public class MhqykjhsbfXjllbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string bnljje;
+        public string snje;
+    }
 }

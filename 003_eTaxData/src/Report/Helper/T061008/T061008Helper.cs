@@ -817,7 +817,7 @@ namespace eTax.Data.Report.Helper.T061008
         /// </summary>
         /// <param name="path"></param>
         /// <returns></returns>
-        public virtual object proceedLastPeriodData(string[] path)
+        public virtual object proceedLastPeriodData(params string[] path)
         {
             // Reports starting in January have no prior period in the same year to carry over, so
             // nothing is prefilled for them.

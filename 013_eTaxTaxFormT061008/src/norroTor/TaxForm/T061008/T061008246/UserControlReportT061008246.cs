@@ -16,6 +16,8 @@ using eTax.Controller.Action;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 
+using Form = System.Windows.Forms.Form;
+
 namespace eTax.TaxForm.T061008.T061008246
 {
     /// <summary>
