@@ -17,7 +17,8 @@ namespace eTax.Data.Report.Helper
     {
         /// <summary>
         /// 每个 ExcelReturn 写入名为 SheetNameInExcel 的工作表：DictionaryValueFileAndRowColIndex 中
-        /// “行-列”键写入其文字，“项目名称-字段”键把该行的字段值写入“行-列”；DictionaryValueFileAndColIndex
+        /// “行-列”键写入其文字，“项目名称-字段”键把该行的字段值写入“行-列”，字段名键把 ReturnInnerNodeName
+        /// 节点的该字段写入“行-列”；DictionaryValueFileAndColIndex
         /// 把 ReturnOuterNodeName 下 ReturnInnerNodeName 表格的各行自 RowStartPosition 起逐行写入（行列从1起）。
         /// </summary>
         public static bool ExportData2Excel(string reportXml, string excelFilePath, List<ExcelReturn> excelReturns)
@@ -39,12 +40,21 @@ namespace eTax.Data.Report.Helper
                             int row, col;
                             if (RowCol(pair.Key, out row, out col))
                             {
-                                SetCell(sheet, row, col, pair.Value);
+                                // 表头文字（如纳税人识别号）按文字写入
+                                SetCell(sheet, row, col, pair.Value, false);
                                 continue;
                             }
                             int split = pair.Key.LastIndexOf('-');
-                            if (split < 0 || !RowCol(pair.Value, out row, out col))
+                            if (!RowCol(pair.Value, out row, out col))
                                 continue;
+                            if (split < 0)
+                            {
+                                // 字段名：取 ReturnInnerNodeName 节点的该字段
+                                XmlNodeList nodes = doc.GetElementsByTagName(excelReturn.ReturnInnerNodeName ?? string.Empty);
+                                if (nodes.Count > 0 && nodes[0][pair.Key] != null)
+                                    SetCell(sheet, row, col, nodes[0][pair.Key].InnerText);
+                                continue;
+                            }
                             string caption = pair.Key.Substring(0, split), field = pair.Key.Substring(split + 1);
                             foreach (XmlElement gridRow in rows)
                                 if (gridRow["xmmc"] != null && gridRow["xmmc"].InnerText.Trim() == caption.Trim() && gridRow[field] != null)
@@ -97,12 +107,12 @@ namespace eTax.Data.Report.Helper
             return parts.Length == 2 && int.TryParse(parts[0], out row) && int.TryParse(parts[1], out col) && row > 0 && col > 0;
         }
 
-        private static void SetCell(ISheet sheet, int row, int col, string text)
+        private static void SetCell(ISheet sheet, int row, int col, string text, bool numeric = true)
         {
             IRow r = sheet.GetRow(row - 1) ?? sheet.CreateRow(row - 1);
             ICell cell = r.GetCell(col - 1) ?? r.CreateCell(col - 1);
             decimal number;
-            if (!string.IsNullOrEmpty(text) && decimal.TryParse(text, out number))
+            if (numeric && !string.IsNullOrEmpty(text) && decimal.TryParse(text, out number))
                 cell.SetCellValue((double)number);
             else
                 cell.SetCellValue(text ?? string.Empty);
