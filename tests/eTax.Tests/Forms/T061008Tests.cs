@@ -1,9 +1,13 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
+using eTax.Library.IO;
 using eTax.Library.UIControls;
 using eTax.TaxForm;
+using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace eTax.Tests.Forms
@@ -29,6 +33,12 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             EnterpriseBusinessReport saved = (EnterpriseBusinessReport)report.Helper.ReportData;
             Assert.Equal("1000.00", saved.zcfzbVO.dbqykjhsbfZcfzbGrid[84].ncs);
+
+            // the Excel export puts the balance sheet rows from row 8, the opening figures in column 4
+            string file = Path.Combine(Path.GetTempPath(), "T061008198.xlsx");
+            typeof(UserControlReportBase).GetMethod("Save2Excel", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(report, new object[] { XmlUtility.Serial(saved, "http://www.chinatax.gov.cn/dataspec/"), file });
+            Assert.Equal(1000, new XSSFWorkbook(file).GetSheet("资产负债表").GetRow(8 + 84 - 1).GetCell(3).NumericCellValue);
         }
 
         [Fact]
