@@ -15,6 +15,8 @@ namespace eTax.Data.Report.DOM
 
     public class BxzjgskjhsbfZcfzbVO
     {
+        public ReportSetA.nsrxxFormVO nsrxxForm = new ReportSetA.nsrxxFormVO();
+        public List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO> bxzjgskjhsbfZcfzbGridlb = new List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO>();
     }
 
     public class ChsydwkjzdJzcbdqkbVO
@@ -26,18 +28,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class CpjgkjzdfzVO
-    {
-    }
-
-    public class DbqykjhsbfLrjlrfpbVO
-    {
-    }
-
-    public class DbqykjhsbfSyzqybdbVO
-    {
-    }
-
-    public class DbqykjhsbfZcfzbVO
     {
     }
 
@@ -59,6 +49,8 @@ namespace eTax.Data.Report.DOM
 
     public class FyazxzfldbcclVO
     {
+        [System.Xml.Serialization.XmlArray("fyazxzfldbcclGrid"), System.Xml.Serialization.XmlArrayItem("fyazxzfldbcclGridlb")]
+        public ReportSetA.FyazxzfldbcclGridlbVO[] fyazxzfldbcclGridlb;
     }
 
     public class GdxxkjzdfzVO
@@ -76,10 +68,13 @@ namespace eTax.Data.Report.DOM
 
     public class HykjzdysjtSybVO
     {
+        public List<ReportSetA.HykjzdysjtSybGridlbVO> hykjzdysjtSybGrid;
     }
 
     public class HykjzdysjtZcfzbVO
     {
+        public ReportSetA.nsrxxFormVO nsrxxForm;
+        public List<ReportSetA.HykjzdysjtZcfzbGridlbVO> hykjzdysjtZcfzbGrid;
     }
 
     public class HykjzdysjtZyywszmxbVO
@@ -108,10 +103,14 @@ namespace eTax.Data.Report.DOM
 
     public class QtsygxmjsdshzrsyqkVO
     {
+        [System.Xml.Serialization.XmlArray("qtsygxmjsdshzrsyqGrid"), System.Xml.Serialization.XmlArrayItem("qtsygxmjsdshzrsyqGridlb")]
+        public ReportSetA.QtsygxmjsdshzrsyqGridlbVO[] qtsygxmjsdshzrsyqGridlb;
     }
 
     public class QtzhsygxmdtjqkVO
     {
+        [System.Xml.Serialization.XmlArray("qtzhsygxmdtjqkGrid"), System.Xml.Serialization.XmlArrayItem("qtzhsygxmdtjqkGridlb")]
+        public ReportSetA.QtzhsygxmdtjqkGridlbVO[] qtzhsygxmdtjqkGridlb;
     }
 
     public class QykjzzfzVO
@@ -298,14 +297,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class nyhzsyyfpbVO
-    {
-    }
-
-    public class nyhzszcfzbVO
-    {
-    }
-
     public class qybsyyhVO
     {
     }
@@ -421,14 +412,50 @@ namespace eTax.Data.Report.DOM
 
     public class sygtgshlclrbxxFormVO
     {
+        public string bnyssd;
+        public string grsdsse;
+        public string shlzfy;
+        public string zryqks;
+        public string nclclr;
+        public string nmlclr;
     }
 
     public class sygtgshyssdbxxFormVO
     {
+        public string yysr;
+        public string yyzj;
+        public string yycb;
+        public string yyfy;
+        public string yywsz;
+        public string bnjysd;
+        public string ymbdyqndks;
+        public string bnyssd;
     }
 
     public class sygtgshzcfzbVO
     {
+        public sygtgshnsrxxFormVO sygtgshnsrxxForm = new sygtgshnsrxxFormVO();
+        public List<sygtgshzcfzbGridlbVO> sygtgshzcfzbGridlb;
+    }
+
+    /// <summary>个体工商户报表的纳税人信息</summary>
+    public class sygtgshnsrxxFormVO
+    {
+        public string nsrsbh;
+        public string nsrmc;
+        public string bsrq;
+        public string skssqq;
+        public string skssqz;
+    }
+
+    /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
+    public class sygtgshzcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string zcxmmc;
+        public string qyxmmc;
+        public string zcje1;
+        public string fzqyje;
     }
 
     public class sysydwczbzsrzcVO
@@ -587,10 +614,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class zcfzbbwxmVO
-    {
-    }
-
     public class zcfzbmjfylVO
     {
     }
@@ -645,6 +668,9 @@ namespace eTax.Data.Report.DOM
 
     public class bxzjgskjhsbfLrbGridlblbVO
     {
+        public string ewbhxh;
+        public string xmmc;
+        public string bys;
         public string bnljs;
     }
 
@@ -657,4 +683,5 @@ namespace eTax.Data.Report.DOM
     {
         public string bqje;
     }
+
 }

@@ -20,6 +20,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class Mhqykjhsbfcwbbywbw
     {
         public LrfpbVOVO lrfpbVO;
+        public MhqykjhsbfZcfzbVO zcfzbVO;
+        public MhqykjhsbfXjllbVO xjllbVO;
     }
 
     public class NsrxxForm
@@ -28,6 +30,11 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class NsrxxFormVO
     {
+        public string nsrsbh;
+        public string nsrmc;
+        public string bsrq;
+        public string skssqq;
+        public string skssqz;
     }
 
     public class Qyjthbcwbbywbw
@@ -121,6 +128,16 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class XqykjzzfzForm
     {
+        public string bz11;
+        public string bz12;
+        public string bz13;
+        public string bz14;
+        public string bz15;
+        public string bz16;
+        public string bz17;
+        public string bz18;
+        public string lrrDm;
+        public string sjgsdq;
     }
 
     public class Zcfzbsyzxzfkjzddcpjg
@@ -175,6 +192,15 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class xjllb
     {
+        public List<xjllbzqgsGridlbVO> xjllbzqgsGridlb;
+    }
+
+    public class xjllbzqgsGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string bqje;
+        public string sqje;
     }
 
     public class xqykjzzChdplVO
@@ -192,6 +218,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class zcfzb
     {
         public List<zcfzbzqgsGridlbVO> zcfzbzqgsGrid;
+        public NsrxxFormVO nsrxxForm;
     }
 
     public class zlfxsxxcj
@@ -250,6 +277,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class lrbzqgsGridlbVO
     {
         public string bqje;
+        public string xmmc;
+        public string sqje;
+        public string ewbhxh;
     }
 
     public class sywzxxzzsyyhzcfzbGridlbVO
@@ -271,6 +301,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncyeZc;
         public string qmyeZc;
         public string zcxmmc;
+        public string qyxmmc;
+        public string qmyeQy;
+        public string ncyeQy;
+        public string ewbhxh;
     }
 
     public class KcsjqykjzdSybGridlblbVO

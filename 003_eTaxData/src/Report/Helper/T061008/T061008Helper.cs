@@ -817,7 +817,7 @@ namespace eTax.Data.Report.Helper.T061008
         /// </summary>
         /// <param name="path"></param>
         /// <returns></returns>
-        public virtual object proceedLastPeriodData(string[] path)
+        public virtual object proceedLastPeriodData(params string[] path)
         {
             // Reports starting in January have no prior period in the same year to carry over, so
             // nothing is prefilled for them.
@@ -1091,9 +1091,12 @@ namespace eTax.Data.Report.Helper.T061008
         public static XmlDocument StandardXmlDocument(string filename)
         {
             // A new document is loaded from resources on every call and is also stored in the
-            // shared static field.
+            // shared static field. A form without a standard document gets null, which its callers check.
+            System.IO.Stream stream = typeof(eTax.Library.Report).Assembly.GetManifestResourceStream("eTax.Library.Resources.standardDocument." + filename + ".xml");
+            if (stream == null)
+                return standardXmlDocument = null;
             standardXmlDocument = new XmlDocument();
-            standardXmlDocument.Load(typeof(eTax.Library.Report).Assembly.GetManifestResourceStream("eTax.Library.Resources.standardDocument." + filename + ".xml"));
+            standardXmlDocument.Load(stream);
 
             return standardXmlDocument;
         }
@@ -1133,9 +1136,11 @@ namespace eTax.Data.Report.Helper.T061008
         {
             get
             {
+                // A form without base returns (its helper lists the returns itself) has no default
+                // selection, as in the base class.
+                if (baseReturns == null)
+                    return null;
                 List<string> bddmList = new List<string>();
-                // baseReturns must be non-null here, because the base class returns null and this
-                // would throw.
                 foreach (string returnId in baseReturns)
                     if (IsMandatory(returnId))	//如果是强制报送表
                         bddmList.Add(GetReturnCaption(returnId));
