@@ -275,7 +275,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public override int DataRowCount { get { EnsureData(); return order.Count; } }
-        public override int RowCount { get { return DataRowCount; } }
+        /// <summary>The data rows plus the new-item row when it is shown; its index (DataRowCount) reads as no row.</summary>
+        public override int RowCount { get { return DataRowCount + (HasNewItemRow ? 1 : 0); } }
 
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount || rowHandle == GridControl.NewItemRowHandle && HasNewItemRow; }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
