@@ -49,6 +49,14 @@ namespace eTax.Controller.Action
         /// </summary>
         public void DoAction()
         {
+            // 培训账户的期初数据由 DemoAccountController 在本地读出
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.LoadRegistrationData(account);
+                Success = true;
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
             Package package = new Package(account);
             HXZGSBCommon lastpdRequest = HXZGSBCommon.CreateLastPeriodObject(report, account);
             //申报表100551指定纳税人进口货物报关单查询报错，不需要查询上期

@@ -208,6 +208,20 @@ namespace eTax.Data.Protocol
             return paralist;
         }
 
+        /// <summary>
+        /// 培训账户在本地应答：受理成功，回执序号为本次的流水号（回执由 DemoAccountController 生成）
+        /// </summary>
+        public override void SendRequest()
+        {
+            if (!Account.IsPeiXunAccount)
+            {
+                base.SendRequest();
+                return;
+            }
+            ReturnCode = "0000";
+            Sequence = Guid.NewGuid().ToString("N");
+        }
+
         protected override bool SuccessCode(string code)
         {
             return base.SuccessCode(code) || code == "1007";

@@ -134,6 +134,9 @@ namespace eTax.Data.Report.Helper
 
         public void Sign()
         {
+            // 培训账户没有证书，在本地应答，不签名
+            if (CurrentAccount.IsPeiXunAccount)
+                return;
             // Packed bytes, such as the ZH001 zip or draft content, take priority over Xml. An
             // empty Xml with no bytes leaves SignedString unchanged.
             if (xmlBytes != null)
