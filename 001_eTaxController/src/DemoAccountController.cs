@@ -232,6 +232,20 @@ namespace eTax.Controller
                             inbox.SbMonth = sent.Month;
                             inbox.SbSbxmCount = sent.SbxmCount;
                             inbox.SbFailCount = cwjls;
+                            // 回执内容：各表的结果，如税务端的回执（收取结果页、收件箱读取）
+                            ClassHZ hz = new ClassHZ();
+                            hz.HZHM = inbox.Hzhm;
+                            hz.ListResult = new List<ResultObject>();
+                            foreach (XmlNode xn in hzRootNode.SelectNodes("HZJL/HZH"))
+                            {
+                                ResultObject ro = new ResultObject();
+                                ro.Success = xn.SelectSingleNode("JGDM").InnerText == "0000";
+                                ro.SBBDDM = ReportHelper.GetHelperByInteralID(demoAccount.Id, XmlUtility.ParseIntString(xn.SelectSingleNode("BDDM").InnerText, 0)).EtaxID;
+                                ro.BalanceDue = xn.SelectSingleNode("ZSJE").InnerText.Replace(",", string.Empty);
+                                ro.Message = xn.SelectSingleNode("MSG").InnerText;
+                                hz.ListResult.Add(ro);
+                            }
+                            inbox.Content = XmlUtility.Serial(hz, string.Empty);
                             InboxDao.Instance.SaveNewInbox(inbox);
                             list.Add(inbox);
 
