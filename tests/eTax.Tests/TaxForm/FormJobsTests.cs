@@ -1,0 +1,112 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using eTax.Controller;
+using eTax.Controller.Action;
+using eTax.Data.Account;
+using eTax.Data.DbDataModel;
+using eTax.Data.Protocol;
+using eTax.Library.IO;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
+using eTax.UIControl.TaxAgency;
+using Xunit;
+
+namespace eTax.Tests.TaxForm
+{
+    /// <summary>
+    /// The training account's return from start to receipt: opening data, sending the saved draft, receiving the result.
+    /// </summary>
+    public class FormJobsTests
+    {
+        static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        static UserControlReportBase OpenZZ038()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" });
+            // a new return opens with a tip, closed as the user closes it
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                return PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            }
+        }
+
+        [Fact]
+        public void TrainingAccountFetchesItsOpeningDataWithoutAServer()
+        {
+            UserControlReportBase report = OpenZZ038();
+            QueryLastPeriodData query = new QueryLastPeriodData(report.Helper.CurrentAccount, report.Helper);
+            RegistrationDataReader.BeginQuerying();
+            try
+            {
+                query.DoAction();
+                Assert.True(query.Success);
+                Assert.NotNull(RegistrationDataReader.LoadXmlDocFromBuffer("HXZG_SB_00044"));
+            }
+            finally
+            {
+                RegistrationDataReader.EndQuerying();
+            }
+        }
+
+        [Fact]
+        public void TrainingAccountSendsItsDraftAndReceivesTheReceiptWithItsResults()
+        {
+            UserControlReportBase report = OpenZZ038();
+            Account account = report.Helper.CurrentAccount;
+            Assert.Equal(0, PluginForms.Save(report).ErrorType);
+
+            FormSendSbbData send = new FormSendSbbData();
+            send.Show();
+            try
+            {
+                ((Button)send.Controls.Find("stateButtonSend", true)[0]).PerformClick();
+                Pump(() => SentDetailCount(account) > 0 && account.GetToSendDraft().Count == 0);
+            }
+            finally
+            {
+                send.Close();
+            }
+            Assert.Equal(1, SentDetailCount(account));
+
+            // receiving adds the payable item to the training account's shipped data
+            string unpaid = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD", "HXZG_ZS_00377.xml");
+            byte[] shipped = File.ReadAllBytes(unpaid);
+            QueryResult receive = new QueryResult(account);
+            try
+            {
+                receive.DoAction();
+            }
+            finally
+            {
+                File.WriteAllBytes(unpaid, shipped);
+            }
+            InboxModel receipt = Assert.Single(receive.ResultList);
+            ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(Encoding.UTF8.GetBytes(receipt.Content), typeof(ClassHZ), string.Empty);
+            Assert.Equal("ZZ038", hz.ListResult.Single().SBBDDM);
+            Assert.True(hz.ListResult[0].Success);
+        }
+
+        static int SentDetailCount(Account account)
+        {
+            return eTax.Data.DbAccessDao.SentDao.Instance.GetSentByAccountId(account.Id, null).Count;
+        }
+    }
+}
