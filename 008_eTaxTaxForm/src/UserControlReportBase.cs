@@ -651,6 +651,10 @@ namespace eTax.TaxForm
                 pdf.Bddm = id;
                 pdf.Bdmc = helper.GetReturnTitle(id);
                 pdf.XH = ++xh;
+                // 隐藏的（非当前）表单打印不出控件：生成脚本时显示
+                bool hidden = returnControl != currentReturn;
+                if (hidden)
+                    returnControl.Visible = true;
                 try
                 {
                     pdf.PrePdf = returnControl.ExportToScriptForPDF();
@@ -659,6 +663,11 @@ namespace eTax.TaxForm
                 {
                     eTax.Library.Log.LogUtility.WriteLog(ex.ToString());
                     continue;
+                }
+                finally
+                {
+                    if (hidden)
+                        returnControl.Visible = false;
                 }
                 DraftPdfDao.Insatnce.SaveNewDraftPdf(pdf);
             }

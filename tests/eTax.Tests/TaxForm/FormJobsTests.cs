@@ -71,7 +71,10 @@ namespace eTax.Tests.TaxForm
         {
             UserControlReportBase report = OpenZZ038();
             Account account = report.Helper.CurrentAccount;
-            Assert.Equal(0, PluginForms.Save(report).ErrorType);
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal(0, draft.ErrorType);
+            // the print script of every return goes with the draft, not only that of the return shown
+            Assert.Equal(4, eTax.Data.DbAccessDao.DraftPdfDao.Insatnce.GetDraftPdfs(draft.Id).Count(p => p.PrePdf.Contains("<Body>")));
 
             FormSendSbbData send = new FormSendSbbData();
             send.Show();
