@@ -811,9 +811,9 @@ namespace eTax.TaxForm
             basicFun.isPdf = isPdf;
 
             // Head, detail and foot must be drawn in this order between Begin and End, each under
-            // its own brick modifier, so the header and footer areas receive the right items.
+            // the modifier under which BasicFun records it in the print script's header, body and footer.
             printingSystem.Begin();
-            printingSystem.Graph.Modifier = BrickModifier.Header;
+            printingSystem.Graph.Modifier = BrickModifier.DetailHeader;
             DrawHead();
             printingSystem.Graph.Modifier = BrickModifier.Detail;
             PrintPre();
@@ -824,7 +824,7 @@ namespace eTax.TaxForm
             else
                 PrintContainer();
 
-            printingSystem.Graph.Modifier = BrickModifier.Footer;
+            printingSystem.Graph.Modifier = BrickModifier.DetailFooter;
             DrawFoot();
             printingSystem.End();
 

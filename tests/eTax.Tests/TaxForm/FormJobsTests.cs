@@ -73,8 +73,8 @@ namespace eTax.Tests.TaxForm
             Account account = report.Helper.CurrentAccount;
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal(0, draft.ErrorType);
-            // the print script of every return goes with the draft, not only that of the return shown
-            Assert.Equal(4, eTax.Data.DbAccessDao.DraftPdfDao.Insatnce.GetDraftPdfs(draft.Id).Count(p => p.PrePdf.Contains("<Body>")));
+            // the print script of every return goes with the draft, not only that of the return shown, each with its head
+            Assert.Equal(4, eTax.Data.DbAccessDao.DraftPdfDao.Insatnce.GetDraftPdfs(draft.Id).Count(p => p.PrePdf.Contains("<Header>") && p.PrePdf.Contains("<Body>")));
 
             FormSendSbbData send = new FormSendSbbData();
             send.Show();
