@@ -1,4 +1,4 @@
-namespace eTax.TaxForm.T161001
+namespace eTax.TaxForm
 {
     using System.ComponentModel;
     using System.Windows.Forms;
