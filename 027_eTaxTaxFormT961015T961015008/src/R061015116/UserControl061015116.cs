@@ -80,11 +80,11 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
         /// <summary>
         /// 获取页面填写好的数据
         /// </summary>
-        eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request Root
+        eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request Root
         {
             // Null when ReportData is not an HXZGSB10071Request. Both load and export check this
             // before reading.
-            get { return helper.ReportData as eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request; }
         }
         /// <summary>
         /// 获取其他申报表的辅助
@@ -308,7 +308,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
 
             // The data is taken from the reportData argument, not from Root, so the export writes
             // whatever object the caller passes in.
-            eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request root = reportData as eTax.Data.Report.DOM.T961015_2022.HXZGSB10071Request;
+            eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request root = reportData as eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request;
             // Returns false without writing anything when the sheet named 税额抵免优惠明细表 is not in the
             // workbook or the data chain is incomplete.
             if (sheet == null || root == null || root.ywbw == null || root.ywbw.sedmyhmxbywbw == null || root.ywbw.sedmyhmxbywbw.sedmyhmxbForm == null)

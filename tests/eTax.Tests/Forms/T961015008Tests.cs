@@ -15,7 +15,7 @@ namespace eTax.Tests.Forms
         public void TheAnnualReturnsAdjustmentsAddUpAreCheckedAndSavedWithTheFiscalFundSchedule()
         {
             UserControlReportBase report = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
-            Assert.Equal(new[] { "061015009", "061015016", "061015019", "061015020" }, report.Helper.Returns.AllKeys);
+            Assert.Equal(new[] { "061015009", "061015016", "061015019", "061015020", "061015116" }, report.Helper.Returns.AllKeys);
 
             // A100000: income 1000000 less costs 600000 is taxed at 25%; a relief above the tax is found
             UserControlReturnBase main = report.GetReturn("061015009");
@@ -44,9 +44,16 @@ namespace eTax.Tests.Forms
             funds.SetSpreadValue(1, 10, 900m);
             Assert.Equal(1000m, Convert.ToDecimal(funds.GetSpreadValue(7, 2)));
 
+            // A107050: 10% of the earliest year's equipment investment of 1000 is creditable; a negative other investment is found
+            UserControlReturnBase credits = report.GetReturn("061015116");
+            credits.SetSpreadValue(1, 3, 1000m);
+            credits.SetSpreadValue(12, 9, -1m);
+            Assert.Equal(100m, Convert.ToDecimal(credits.GetSpreadValue(1, 4)));
+
             string[] prompts = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
             Assert.Contains("表A100000第26行“减免所得税额”应小于等于第25行“应纳所得税额”，请确认填报是否完整准确。", prompts);
             Assert.Contains(prompts, p => p.StartsWith("A105000纳税调整项目明细表，第15行第1列“业务招待费支出-账载金额”"));
+            Assert.Contains("A107050表，12行“本年允许抵免的其他专用设备投资额”应大于等于0", prompts);
             Assert.Contains(prompts, p => p.StartsWith("A105040,第1行第10列“本年支出情况支出金额”应小于等于"));
 
             PluginForms.Save(report);
@@ -59,6 +66,7 @@ namespace eTax.Tests.Forms
             Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
             Assert.Equal("1000.00", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndczxzj);
+            Assert.Equal("100.00", saved.ywbw.sedmyhmxbywbw.sedmyhmxbForm.bnkdmse5);
 
             // the draft opens again with what was entered
             UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
@@ -66,6 +74,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(500m, Convert.ToDecimal(draft.GetReturn("061015016").GetSpreadValue(53, 3)));
             Assert.Equal(50m, Convert.ToDecimal(draft.GetReturn("061015019").GetSpreadValue(10, 11)));
             Assert.Equal(1000m, Convert.ToDecimal(draft.GetReturn("061015020").GetSpreadValue(7, 2)));
+            Assert.Equal(100m, Convert.ToDecimal(draft.GetReturn("061015116").GetSpreadValue(1, 4)));
         }
 
         /// <summary>

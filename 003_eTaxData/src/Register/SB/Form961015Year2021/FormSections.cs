@@ -13,6 +13,8 @@ namespace eTax.Data.Register.SB.Form961015Year2021
         public eTax.Data.Report.DOM.T961015_2021.tzsynstzmxbForm tzsynstzmxb;
         [System.Xml.Serialization.XmlElement("A105040")]
         public eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm zxytczxzjnstzmxb;
+        [System.Xml.Serialization.XmlElement("A107050")]
+        public eTax.Data.Report.DOM.CorporateTax2020.sedmyhmxbywbw sedmyhmxbywbw;
     }
 
     public class qysdsCzzsNdnssbVO

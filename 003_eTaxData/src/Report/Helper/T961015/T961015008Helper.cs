@@ -16,6 +16,7 @@ namespace eTax.Data.Report.Helper.T961015
             Returns.Add("061015016", "A105000纳税调整项目明细表");
             Returns.Add("061015019", "A105030投资收益纳税调整明细表");
             Returns.Add("061015020", "A105040专项用途财政性资金纳税调整明细表");
+            Returns.Add("061015116", "A107050税额抵免优惠明细表");
         }
 
         /// <summary>
@@ -24,6 +25,14 @@ namespace eTax.Data.Report.Helper.T961015
         public override Type ReportDataType
         {
             get { return typeof(DOM.T961015_2021.HXZGSB10071Request); }
+        }
+
+        /// <summary>
+        /// 上年度的申报信息（HXZGSB00857Response），没有时为空
+        /// </summary>
+        public object Root857_2022
+        {
+            get { return CurrentAccount.GetRegistrationDataTableData(typeof(eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)); }
         }
 
         /// <summary>
