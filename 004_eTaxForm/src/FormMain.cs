@@ -132,6 +132,8 @@ namespace eTax.Form
         private void UserControl_OnBackClicked(object sender, EventArgs e)
         {
             Page_OnBackClicked(sender, e);
+            // 报表把标题换成了表名，回来后恢复
+            ShowAccountTitle(_controller.CurrentAccount);
         }
 
         private void ShowPage(Control page)
@@ -339,9 +341,14 @@ namespace eTax.Form
         private void SBBHome_OnSelectedAccountChanged(object sender, EventArgs e)
         {
             Account account = sender as Account;
-            labelTitle.Text = account == null ? Text : string.Format("{0} - {1}", Text, account.AccountName);
+            ShowAccountTitle(account);
             if (account != null && account.NeedForeceUpdateRegistrationData)
                 new FormQueryRegistrationData(account).ShowDialog(this);
+        }
+
+        private void ShowAccountTitle(Account account)
+        {
+            labelTitle.Text = account == null ? Text : string.Format("{0} - {1}", Text, account.AccountName);
         }
         #endregion
 
