@@ -232,8 +232,9 @@ namespace eTax.Controller
                             inbox.SbMonth = sent.Month;
                             inbox.SbSbxmCount = sent.SbxmCount;
                             inbox.SbFailCount = cwjls;
-                            InboxDao.Instance.SaveNewInbox(inbox);
-                            list.Add(inbox);
+                            // 回执内容：收取结果和收件箱按 ClassHZ 读出各申报表的结果
+                            ClassHZ hz = new ClassHZ();
+                            hz.ListResult = new List<ResultObject>();
 
                             XmlNodeList hzhlList = hzRootNode.SelectNodes("HZJL/HZH");
 
@@ -286,6 +287,8 @@ namespace eTax.Controller
                                     if (jgdm == "0000")
                                         sentDetail.Pzxh = yzpzxh;
                                     SentDetailDao.Instance.UpdateSentDetailStatusAndPzxh(sentDetail);
+                                    hz.ListResult.Add(new ResultObject() { Success = jgdm == "0000", ID = nsrsbh, SBBDDM = helper.EtaxID, Index = xh,
+                                        VoucherID = sentDetail.Pzxh, BalanceDue = sentDetail.Se.ToString(), Message = xn.SelectSingleNode("MSG").InnerText });
 
                                     // Only successful tax-type reports become payable items, and
                                     // only when the HD file existed; with no file, forms is null
@@ -297,6 +300,9 @@ namespace eTax.Controller
                                     }
                                 }
                             }
+                            inbox.Content = XmlUtility.Serial(hz, string.Empty);
+                            InboxDao.Instance.SaveNewInbox(inbox);
+                            list.Add(inbox);
                         }
                     }
                 }
