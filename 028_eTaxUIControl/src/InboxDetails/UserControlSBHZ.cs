@@ -66,7 +66,13 @@ namespace eTax.UIControl.InboxDetails
                         detail.Ssqs.ToString("yyyy-MM-dd") + " 至 " + detail.Ssqz.ToString("yyyy-MM-dd"), detail.Se.ToString("N2") }));
                 }
             }
-            labelContent.Text = _inbox.Content;
+            // 回执内容是各申报表的结果（ClassHZ）：逐项列出其结果说明
+            labelContent.Text = string.Empty;
+            eTax.Data.Protocol.ClassHZ hz = string.IsNullOrEmpty(_inbox.Content) ? null : eTax.Library.IO.XmlUtility.DeSerializeXml(
+                System.Text.Encoding.UTF8.GetBytes(_inbox.Content), typeof(eTax.Data.Protocol.ClassHZ), string.Empty) as eTax.Data.Protocol.ClassHZ;
+            if (hz != null && hz.ListResult != null)
+                foreach (eTax.Data.Protocol.ResultObject result in hz.ListResult)
+                    labelContent.Text += result.SBBDDM + "：" + result.Message + "\r\n";
         }
 
         private void linkLabelSent_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
