@@ -27,6 +27,11 @@ namespace eTax.UIControl.Home
             IsCanBack = true;
             _account = Controller.Controller.Instance.CurrentAccount;
             userControlHomeTitleJk.Nsrmc = _account.AccountName;
+            // 先查询未缴税款：结果在数据缓冲中，选择页从 UnpaidTax 读出
+            RegistrationDataReader.BeginQuerying();
+            if (Controller.AccountSession.Instance.Login(null, _account, false).IsSuccess)
+                new QueryUnPay(_account, false).DoAction();
+            RegistrationDataReader.EndQuerying();
             _ucSelectJkxm = new UserControlSelectJKXM(_account);
             ShowStep(JkSubPageType.SelectJKXM, _ucSelectJkxm);
         }
