@@ -48,6 +48,33 @@ namespace eTax.Controller.Action
 
         public virtual void DoAction()
         {
+            // 培训账户的扣款由 DemoAccountController 在本地应答
+            if (account.IsPeiXunAccount)
+            {
+                PayModel payModel = new PayModel();
+                payModel.AccountId = account.Id;
+                payModel.PayTime = DateTime.Now;
+                payModel.Sfxyh = BankAgreementID;
+                payModel.ListPayDetail = new List<PayDetailModel>();
+                foreach (NsrvqjxxVO vo in PayList)
+                {
+                    PayDetailModel pdm = new PayDetailModel();
+                    pdm.Pzxh = vo.yzpzxh;
+                    pdm.Mxxh = vo.yzpzmxxh;
+                    pdm.Je = Report.ToDecimal(vo.ybtse);
+                    pdm.ZsxmDm = vo.zsxmDm;
+                    pdm.ZspmDm = vo.zspmDm;
+                    pdm.Ssqs = DateTimeConvert.ParseString(vo.skssqq);
+                    pdm.Ssqz = DateTimeConvert.ParseString(vo.skssqz);
+                    payModel.Je += pdm.Je;
+                    payModel.ListPayDetail.Add(pdm);
+                }
+                payModel.Dzsph = DemoAccountController.Pay(payModel);
+                payModel.ListPayDetail.ForEach(d => d.Dzsph = payModel.Dzsph);
+                PayModelList = new List<PayModel>() { payModel };
+                ReturnCode = payModel.Kkfhdm;
+                return;
+            }
             eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
             package.BusinessObjects = new List<eTax.Data.taxDoc>();
             HXZGZS10025 yztqs = new HXZGZS10025();

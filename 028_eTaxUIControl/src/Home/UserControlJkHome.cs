@@ -141,7 +141,11 @@ namespace eTax.UIControl.Home
                 action.PayList = _ucSelectJkxm.SelectedItems;
                 action.DoAction();
                 if (action.IsSuccess && action.PayModelList != null && action.PayModelList.Count > 0)
+                {
+                    // 缴款记录
+                    Controller.BusinessLogic.ReportBusinessLogic.Instance.SavePayRecord(action.PayModelList[0]);
                     ShowResult(true, string.Format("缴款成功。\r\n\r\n电子税票号：{0}    金额：{1:N2} 元", action.PayModelList[0].Dzsph, action.PayModelList[0].Je));
+                }
                 else
                     ShowResult(false, "缴款失败：" + action.ReturnMessage);
             }
