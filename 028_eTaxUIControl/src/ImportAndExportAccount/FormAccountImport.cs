@@ -61,6 +61,12 @@ namespace eTax.UIControl.ImportAndExportAccount
                 AccountModel model = AccountDao.Instance.GetAccountByDzsbzhh(dzsbzhh);
                 if (model == null)
                     continue;
+                // 账户的核定数据随账户导入（没有核定数据的账户打不开）
+                DataSet gotData = new DataSet();
+                _importDataBase.GetDataTable(gotData, "gotdata", "select account_id, xsd_no, file_xml from gotdata");
+                if (gotData.Tables["gotdata"] != null)
+                    foreach (DataRow data in gotData.Tables["gotdata"].Select("account_id = " + row["id"]))
+                        GotDataDao.Instance.InsertOrUpdateGotData(model.Id, data["xsd_no"].ToString(), data["file_xml"].ToString());
                 string source = Path.Combine(_directory, dzsbzhh);
                 if (Directory.Exists(source))
                     CopyDirectory(source, Path.Combine(AccountReader.Instance.GetDefaultGroupDirectory(), dzsbzhh));
