@@ -78,6 +78,7 @@ namespace System.Data.SQLite
             return changes;
         }
 
+        /// <summary>The first column of the first row, typed by its declared type as the columns of a reader are.</summary>
         public object ExecuteScalar()
         {
             object result = null;
@@ -86,7 +87,7 @@ namespace System.Data.SQLite
             {
                 if (!found && raw.sqlite3_column_count(stmt) > 0)
                 {
-                    result = ReadValue(stmt, 0, null);
+                    result = ReadValue(stmt, 0, ColumnType(stmt, 0));
                     found = true;
                 }
                 return false;
