@@ -183,7 +183,7 @@ namespace eTax.Form
             _controller.OnJiaoKuan += new EventHandler(Controller_OnJiaoKuan);
             _controller.OnLookOverJkjl += delegate { UserControlJkjlHome p = new UserControlJkjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnLookOverJksbjl += delegate { UserControlJksbjlHome p = new UserControlJksbjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
-            _controller.OnZuoFeiSbData += delegate { ShowTitledPage(new UserControlSbzfNewQuery(), "申报作废"); };
+            _controller.OnZuoFeiSbData += delegate { ShowTitledPage(new UserControlSbzf(), "申报作废"); };
             _controller.OnLookOverSbzfjl += delegate { UserControlSbzfjlHome p = new UserControlSbzfjlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnGengZhengSb += delegate { UserControlGzsb p = new UserControlGzsb(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnYuQiBuSb += new EventHandler(Controller_OnYuQiBuSb);

@@ -28,6 +28,14 @@ namespace eTax.Controller.Action
 
         public void DoAction()
         {
+            // 培训账户的作废由 DemoAccountController 在本地应答
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.Cancel(Parameters["pzxh"], Parameters["yzpzzlDm"], Data.Report.Helper.ReportList.GetReportZSXMDM(Parameters["yzpzzlDm"]));
+                Request_OnGetSubContent("1", string.Empty);
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
             request = new CancelRequest(account, Parameters);
             request.OnGetSubContent += new GetResponseDelegate(Request_OnGetSubContent);
             request.SendRequest();
