@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
@@ -17,17 +18,20 @@ namespace eTax.Tests.Form
 {
     /// <summary>
     /// The training account's jobs after a send, answered locally by DemoAccountController: the results
-    /// received into the inbox, the unpaid tax and its deduction, the registration data's update time.
+    /// received into the inbox, the unpaid tax and its deduction, voiding the return.
     /// </summary>
     public class JobsTests
     {
-        [Fact]
-        public void TrainingAccountReceivesTheResultOfASendAndPaysItsTax()
+        /// <summary>
+        /// The training account with its registration data, after ZZ038 (id 3) was sent with 100 of tax and its
+        /// result received; returns the result.
+        /// </summary>
+        private static ResultObject SendAndReceive(out Account demo)
         {
             AccountDatabase.Fresh();
             AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx });
             AccountReader.Instance.LoadGroups();
-            Account demo = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
+            demo = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
             RegistrationDataReader.BeginQuerying();
             DemoAccountController.LoadRegistrationData(demo);
             AccountBusinessLogic.Instance.UpdateAccountRegistrationData(demo);
@@ -35,7 +39,6 @@ namespace eTax.Tests.Form
             eTax.Controller.Controller.Instance.CurrentAccount = demo;
             Assert.NotEqual(DateTime.MinValue, AccountBusinessLogic.Instance.GetRegistrationDataUpdateTime(demo.Id, "HXZG_RD_00073"));
 
-            // ZZ038 (id 3) sent with 100 of tax
             demo.SetToSendDraft = new List<DraftModel>() { new DraftModel() { AccountId = demo.Id, SbxmId = 3, Se = 100m, Content = "<taxML />",
                 Tbrq = DateTime.Today, Ssqs = new DateTime(2026, 11, 1), Ssqz = new DateTime(2026, 11, 30) } };
             ReportBusinessLogic.Instance.UpdateDBAfterSend("20261201000001", "subject", 100m);
@@ -47,21 +50,45 @@ namespace eTax.Tests.Form
             ResultObject result = Assert.Single(hz.ListResult);
             Assert.True(result.Success);
             Assert.Equal("ZZ038", result.SBBDDM);
+            return result;
+        }
 
+        private static List<NsrvqjxxVO> Unpaid(Account demo)
+        {
             RegistrationDataReader.BeginQuerying();
             new QueryUnPay(demo, false).DoAction();
-            NsrvqjxxVO unpaid = demo.UnpaidTax.Find(u => u.yzpzxh == result.VoucherID);
+            List<NsrvqjxxVO> unpaid = demo.UnpaidTax ?? new List<NsrvqjxxVO>();
             RegistrationDataReader.EndQuerying();
+            return unpaid;
+        }
+
+        [Fact]
+        public void TrainingAccountReceivesTheResultOfASendAndPaysItsTax()
+        {
+            Account demo;
+            ResultObject result = SendAndReceive(out demo);
+            NsrvqjxxVO unpaid = Unpaid(demo).Find(u => u.yzpzxh == result.VoucherID);
             PayAction pay = new PayAction(demo);
             pay.PayList = new List<NsrvqjxxVO>() { unpaid };
             pay.DoAction();
             Assert.True(pay.IsSuccess);
             Assert.Equal(100m, pay.PayModelList[0].Je);
 
-            RegistrationDataReader.BeginQuerying();
-            new QueryUnPay(demo, false).DoAction();
-            Assert.DoesNotContain(demo.UnpaidTax ?? new List<NsrvqjxxVO>(), u => u.yzpzxh == result.VoucherID);
-            RegistrationDataReader.EndQuerying();
+            Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
+        }
+
+        [Fact]
+        public void TrainingAccountVoidsAFiledReturn()
+        {
+            Account demo;
+            ResultObject result = SendAndReceive(out demo);
+            CancelHistory cancel = new CancelHistory(demo);
+            cancel.Parameters = new NameValueCollection() { { "pzxh", result.VoucherID }, { "yzpzzlDm", "BDA0610611" } };
+            cancel.DoAction();
+
+            Assert.True(cancel.Canceled);
+            Assert.Equal(Status.Void, Assert.Single(StatusDao.Instance.GetStatus(result.VoucherID)).Status);
+            Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
         }
     }
 }
