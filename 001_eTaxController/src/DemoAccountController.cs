@@ -232,22 +232,9 @@ namespace eTax.Controller
                             inbox.SbMonth = sent.Month;
                             inbox.SbSbxmCount = sent.SbxmCount;
                             inbox.SbFailCount = cwjls;
-                            // 回执内容：各表的结果，如税务端的回执（收取结果页、收件箱读取）
+                            // 回执内容：收取结果和收件箱按 ClassHZ 读出各申报表的结果
                             ClassHZ hz = new ClassHZ();
-                            hz.HZHM = inbox.Hzhm;
                             hz.ListResult = new List<ResultObject>();
-                            foreach (XmlNode xn in hzRootNode.SelectNodes("HZJL/HZH"))
-                            {
-                                ResultObject ro = new ResultObject();
-                                ro.Success = xn.SelectSingleNode("JGDM").InnerText == "0000";
-                                ro.SBBDDM = ReportHelper.GetHelperByInteralID(demoAccount.Id, XmlUtility.ParseIntString(xn.SelectSingleNode("BDDM").InnerText, 0)).EtaxID;
-                                ro.BalanceDue = xn.SelectSingleNode("ZSJE").InnerText.Replace(",", string.Empty);
-                                ro.Message = xn.SelectSingleNode("MSG").InnerText;
-                                hz.ListResult.Add(ro);
-                            }
-                            inbox.Content = XmlUtility.Serial(hz, string.Empty);
-                            InboxDao.Instance.SaveNewInbox(inbox);
-                            list.Add(inbox);
 
                             XmlNodeList hzhlList = hzRootNode.SelectNodes("HZJL/HZH");
 
@@ -300,6 +287,8 @@ namespace eTax.Controller
                                     if (jgdm == "0000")
                                         sentDetail.Pzxh = yzpzxh;
                                     SentDetailDao.Instance.UpdateSentDetailStatusAndPzxh(sentDetail);
+                                    hz.ListResult.Add(new ResultObject() { Success = jgdm == "0000", ID = nsrsbh, SBBDDM = helper.EtaxID, Index = xh,
+                                        VoucherID = sentDetail.Pzxh, BalanceDue = sentDetail.Se.ToString(), Message = xn.SelectSingleNode("MSG").InnerText });
 
                                     // Only successful tax-type reports become payable items, and
                                     // only when the HD file existed; with no file, forms is null
@@ -311,6 +300,9 @@ namespace eTax.Controller
                                     }
                                 }
                             }
+                            inbox.Content = XmlUtility.Serial(hz, string.Empty);
+                            InboxDao.Instance.SaveNewInbox(inbox);
+                            list.Add(inbox);
                         }
                     }
                 }
