@@ -237,21 +237,18 @@ namespace eTax.Form
         }
 
         /// <summary>
-        /// 浏览已发送的申报表：显示发送时的报表数据
+        /// 浏览已发送的申报表：以PDF方式显示发送时保存的各表打印脚本
         /// </summary>
         private void Controller_OnBrowseReport(int sentId, int detailId)
         {
             SentDetailModel detail = SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sentId).Find(d => d.Id == detailId);
             if (detail == null)
                 return;
-            TextBox text = new TextBox();
-            text.Name = "textBoxSentReport";
-            text.Multiline = true;
-            text.ReadOnly = true;
-            text.ScrollBars = ScrollBars.Both;
-            text.WordWrap = false;
-            text.Text = SentDetailDao.Instance.GetReportXml(detailId);
-            ShowTitledPage(text, string.Format("{0}（{1:yyyy-MM-dd} 至 {2:yyyy-MM-dd}）", detail.SbxmMc, detail.Ssqs, detail.Ssqz));
+            UserControlReportBase report = ReportFactory.CreateReport(detail.SbxmId);
+            report.ShowPDF = true;
+            report.Helper.LoadPDFReturns(detailId);
+            report.LoadUIControls();
+            OpenReport(report);
         }
 
         /// <summary>

@@ -105,6 +105,16 @@ namespace eTax.Tests.TaxForm
             ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(Encoding.UTF8.GetBytes(receipt.Content), typeof(ClassHZ), string.Empty);
             Assert.Equal("ZZ038", hz.ListResult.Single().SBBDDM);
             Assert.True(hz.ListResult[0].Success);
+
+            // The sent return is browsed as the PDFs of its returns' print scripts, as the main window opens it
+            SentModel sent = eTax.Data.DbAccessDao.SentDao.Instance.GetSentByAccountId(account.Id, null).Single();
+            SentDetailModel detail = eTax.Data.DbAccessDao.SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sent.Id).Single();
+            UserControlReportBase browsed = ReportFactory.CreateReport(detail.SbxmId);
+            browsed.ShowPDF = true;
+            browsed.Helper.LoadPDFReturns(detail.Id);
+            browsed.LoadUIControls();
+            Assert.Equal(4, browsed.Helper.Returns.Count);
+            Assert.Contains("<Body>", browsed.Helper.LoadPrintScript(browsed.Helper.Returns.GetKey(0)));
         }
 
         static int SentDetailCount(Account account)
