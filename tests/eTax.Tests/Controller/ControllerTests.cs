@@ -140,8 +140,11 @@ namespace eTax.Tests.Controller
 
             HXZGDJ00004Response taxpayer = Read<HXZGDJ00004Response>(hd, "HXZG_DJ_00004");
             Assert.Equal(AccountReader.DemoAccountDzbszhh, Assert.Single(taxpayer.nsrxxGridlb).nsrsbh);
-            RDSfzrdxxbVO vat = Assert.Single(Read<HXZGRD00073Response>(hd, "HXZG_RD_00073").sfzrdxxGrid);
+            RDSfzrdxxbVO[] taxTypes = Read<HXZGRD00073Response>(hd, "HXZG_RD_00073").sfzrdxxGrid;
+            RDSfzrdxxbVO vat = Assert.Single(taxTypes, t => t.zfsbz == "0");
             Assert.Equal("10101", vat.zsxmDm);
+            // the surcharges (city maintenance tax, education surcharge, local education surcharge) hang on the VAT
+            Assert.Equal(new[] { "10109", "30203", "30216" }, taxTypes.Where(t => t.rdzsuuid == vat.rdpzuuid).Select(t => t.zsxmDm));
             Assert.True(eTax.Library.Report.IsYxqValid(vat.rdyxqq, vat.rdyxqz, DateTime.Today, DateTime.Today));
             Assert.Single(Read<HXZGZS00996Response>(hd, "HXZG_ZS_00996").sfxyxxGrid);
             Assert.Empty(Read<HXZGZS00377Response>(hd, "HXZG_ZS_00377").nsrwqjxxGrid);

@@ -71,6 +71,10 @@ namespace eTax.Tests.TaxForm
         {
             UserControlReportBase report = OpenZZ038();
             Account account = report.Helper.CurrentAccount;
+            // 150000 at 3%: the surcharges registered beside the VAT (7%, 3%, 2%) are due on its 4500 (B40, main rows 25-27)
+            UserControlReturnBase main = report.CurrentReturn;
+            PluginForms.Type(main, 1, 1, 150000m);
+            Assert.Equal(new[] { 315m, 135m, 90m }, new[] { 25, 26, 27 }.Select(r => main.FindCell(r, 1).Value));
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal(0, draft.ErrorType);
             // the print script of every return goes with the draft, not only that of the return shown, each with its head
