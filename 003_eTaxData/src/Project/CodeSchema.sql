@@ -1,7 +1,7 @@
 -- Schema of the code-table database (Data/DB_DM_JS.dat, the base database), which datebase creates when the file is
 -- missing. Tables are those that the code names; columns are the ones its SQL and rows read (a code table XX_YYY has
 -- at least YYY_DM and YYYMC, as datebase.GetDmmcByDm reads them); YXBZ and XYBZ are Y on every row in use.
--- The tables ship empty: their rows come with a code-table update.
+-- The tables ship empty (but for the rows below): their rows come with a code-table update.
 create table CS_GY_GLB_ZSPM(JLDWMC, SJZSPM_DM, SL_1, YXQQ, YXQZ, ZSPMMC, ZSPM_DM, ZSXM_DM, YXBZ, XYBZ);
 create table CS_GY_GLB_ZSXM(YXBZ, XYBZ);
 create table CS_GY_GLB_ZSZM(FDSL, YXQQ, YXQZ, ZSZM_DM, YXBZ, XYBZ);
@@ -73,3 +73,6 @@ create table DM_SB_SYBZ(SYBZMC, SYBZMC_1, SYBZ_DM, SYBZ_DM_1, YXBZ, XYBZ);
 create table Jxfpb(ID, FPDM, FPHM, FPLB, GFSBH, XFSBH, XFNSRMC, KPRQ, JE, SE, SLV, FPZTBZ, FXFPBZ, BZ);
 create table Xxfpb(ID, FPDM, FPHM, FPLB, XFSBH, GFSBH, GFNSRMC, KPRQ, JE, SE, SLV, ZFBZ, FPZTBZ, FXFPBZ, BZ);
 create table Ycfpb(NSRSBH, FPDM, FPHM, FPLB, XFSBH, XFNSRMC, GFSBH, GFNSRMC, KPRQ, JE, SE, GXSJ, GXZTDM, SKSSQ, FPFXYXBZ, FXLXDM, FXCJRQ, YDCLJG);
+-- The reduction ratios (JMFD) that the surcharges schedule B40 reads for its three surcharges, one row per code it
+-- names; the ratio itself comes with a code-table update (none: no reduction).
+insert into CS_GY_SSJMXZJMFDEDSLGX(SSJMXZ_DM, YXBZ, XYBZ) values ('0061049901', 'Y', 'Y'), ('0007049901', 'Y', 'Y'), ('0099049901', 'Y', 'Y');

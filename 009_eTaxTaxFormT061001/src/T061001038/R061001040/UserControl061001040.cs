@@ -362,8 +362,8 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                         
                         object val = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '0061049901'");
                         // JMFD is stored as a fraction and shown as a percent. For example, 0.5
-                        // becomes phjzbl 50. No row (null) or a DBNull result leaves the ratio at 0.
-                        if (val != null && val != DBNull.Value)
+                        // becomes phjzbl 50. A DBNull result leaves the ratio at 0.
+                        if (val != DBNull.Value)
                             bl = decimal.Parse(val.ToString());
                        dr["phjzbl"] = bl* 100;
                     }
@@ -373,7 +373,7 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                         decimal bl = 0.0m;
 
                         object val = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '0007049901'");
-                        if (val != null && val != DBNull.Value)
+                        if (val != DBNull.Value)
                             bl = decimal.Parse(val.ToString());
                         dr["phjzbl"] = bl * 100;
                     }
@@ -382,7 +382,7 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                         decimal bl = 0.0m;
 
                         object val = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '0099049901'");
-                        if (val != null && val != DBNull.Value)
+                        if (val != DBNull.Value)
                             bl = decimal.Parse(val.ToString());
 
                         // A 30216 row whose rate is exactly 0.01 gets no reduction ratio, whatever
@@ -819,7 +819,7 @@ Where b.SSJMXZ_DM = c.SSJMXZ_DM and b.SWSX_DM = d.SWSX_DM  and c.XYBZ='Y' and c.
                 {
                     decimal bl = 0.0m;
                     object val = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '0061049901'");
-                    if (val != null && val != DBNull.Value)
+                    if (val != DBNull.Value)
                         bl = decimal.Parse(val.ToString());
                     DataTableCJFJS.Rows[i]["phjzbl"] = bl * 100;
                 }
@@ -828,7 +828,7 @@ Where b.SSJMXZ_DM = c.SSJMXZ_DM and b.SWSX_DM = d.SWSX_DM  and c.XYBZ='Y' and c.
                 {
                     decimal bl = 0.0m;
                     object val = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '0007049901'");
-                    if (val != null && val != DBNull.Value)
+                    if (val != DBNull.Value)
                         bl = decimal.Parse(val.ToString());
                     DataTableCJFJS.Rows[i]["phjzbl"] = bl * 100;
                 }
@@ -836,7 +836,7 @@ Where b.SSJMXZ_DM = c.SSJMXZ_DM and b.SWSX_DM = d.SWSX_DM  and c.XYBZ='Y' and c.
                 {
                     decimal bl = 0.0m;
                     object val = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '0099049901'");
-                    if (val != null && val != DBNull.Value)
+                    if (val != DBNull.Value)
                         bl = decimal.Parse(val.ToString());
                     if(Report.ToDecimal(DataTableCJFJS.Rows[i]["sl1"])==0.01m)
                     {
