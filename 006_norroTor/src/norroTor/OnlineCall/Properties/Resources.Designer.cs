@@ -26,7 +26,7 @@ namespace eTax.OnlineCall.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new PlainResourceManager();
+                    global::System.Resources.ResourceManager temp = new eTax.Library.Properties.PlainResourceManager();
                     resourceMan = temp;
                 }
                 return resourceMan;

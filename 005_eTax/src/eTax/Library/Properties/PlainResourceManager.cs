@@ -3,13 +3,13 @@ using System.Drawing;
 using System.Globalization;
 using System.Resources;
 
-namespace eTax.UIControl.Properties
+namespace eTax.Library.Properties
 {
     /// <summary>
-    /// 本库的图片资源。第一次提交没有图片文件，每个名称给一张用代码画出的小图：浅色底、细边框，
-    /// 同一名称总是同一张。
+    /// 没有图片文件的程序集（eTax.UIControl、eTax.OnlineCall）的图片资源。第一次提交没有图片文件，
+    /// 每个名称给一张用代码画出的小图：浅色底、细边框，同一名称总是同一张。
     /// </summary>
-    internal class PlainResourceManager : ResourceManager
+    public class PlainResourceManager : ResourceManager
     {
         private readonly Dictionary<string, Bitmap> _images = new Dictionary<string, Bitmap>();
 
