@@ -75,6 +75,7 @@ namespace System.Data.SQLite
         {
             int changes = 0;
             Run((stmt, first) => false, () => changes += raw.sqlite3_changes(Connection.Handle));
+            Connection.RememberAttachment(CommandText);
             return changes;
         }
 

@@ -4,6 +4,7 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Text;
+using System.Text.RegularExpressions;
 using SQLitePCL;
 
 namespace System.Data.SQLite
@@ -64,6 +65,12 @@ namespace System.Data.SQLite
         internal sqlite3 Handle;
         internal SQLiteTransaction ActiveTransaction;
 
+        /// <summary>
+        /// The databases attached on a pooled connection (ATTACH statements by alias, per connection string): a
+        /// connection taken from the pool keeps them, so they are attached again on the next pooled open.
+        /// </summary>
+        private static readonly Dictionary<string, Dictionary<string, string>> pooledAttachments = new Dictionary<string, Dictionary<string, string>>();
+
         public SQLiteConnection(string connectionString)
         {
             builder.ConnectionString = connectionString;
@@ -94,6 +101,29 @@ namespace System.Data.SQLite
             }
             raw.sqlite3_busy_timeout(db, builder.DefaultTimeout * 1000);
             Handle = db;
+            Dictionary<string, string> attached;
+            lock (pooledAttachments)
+                if (builder.Pooling && pooledAttachments.TryGetValue(builder.ConnectionString, out attached))
+                    foreach (string sql in attached.Values)
+                        Exec(sql);
+        }
+
+        /// <summary>Keeps what an ATTACH or DETACH statement run on a pooled connection did for its next opens.</summary>
+        internal void RememberAttachment(string sql)
+        {
+            if (!builder.Pooling || sql == null) return;
+            Match attach = Regex.Match(sql, @"^\s*attach\s+(?:database\s+)?.+\s+as\s+(\w+)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match detach = Regex.Match(sql, @"^\s*detach\s+(?:database\s+)?(\w+)\s*;?\s*$", RegexOptions.IgnoreCase);
+            lock (pooledAttachments)
+            {
+                Dictionary<string, string> attached;
+                if (!pooledAttachments.TryGetValue(builder.ConnectionString, out attached))
+                    pooledAttachments[builder.ConnectionString] = attached = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                if (attach.Success)
+                    attached[attach.Groups[1].Value] = sql;
+                else if (detach.Success)
+                    attached.Remove(detach.Groups[1].Value);
+            }
         }
 
         /// <summary>
@@ -137,10 +167,12 @@ namespace System.Data.SQLite
         }
 
         /// <summary>
-        /// Connections are not pooled here, so there is nothing to clear.
+        /// Connections are not held open here: what a pool would keep is only the databases attached on them.
         /// </summary>
         public static void ClearAllPools()
         {
+            lock (pooledAttachments)
+                pooledAttachments.Clear();
         }
 
         public void Dispose()

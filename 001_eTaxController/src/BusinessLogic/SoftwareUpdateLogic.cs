@@ -114,7 +114,7 @@ namespace eTax.Controller.BusinessLogic
         {
             get
             {
-                return System.IO.Path.Combine(tempDirectory, "updatelist");
+                return System.IO.Path.Combine(tempDirectory, "UpdateList");
             }
         }
 

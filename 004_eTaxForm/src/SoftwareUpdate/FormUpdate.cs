@@ -96,7 +96,7 @@ namespace eTax.Form.SoftwareUpdate
         {
             get
             {
-                return Path.Combine(this.tempDirectory, "updatelist");
+                return Path.Combine(this.tempDirectory, "UpdateList");
             }
         }
 

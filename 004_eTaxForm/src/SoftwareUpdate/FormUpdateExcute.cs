@@ -23,6 +23,8 @@ namespace eTax.Form.SoftwareUpdate
 
         private readonly UpdateType _type;
         private float _progress;
+        /// <summary>What the update said last is that it could not finish (it ends so when the server cannot be reached)</summary>
+        private bool _failed;
 
         public FormUpdateExcute(UpdateType type)
         {
@@ -43,6 +45,7 @@ namespace eTax.Form.SoftwareUpdate
             _progress = Math.Min(_progress + progressNum, 1f);
             progressBarUpdate.Value = (int)(_progress * progressBarUpdate.Maximum);
             labelMessage.Text = message;
+            _failed = message.EndsWith("请稍后再试！");
             Application.DoEvents();
         }
 
@@ -72,7 +75,17 @@ namespace eTax.Form.SoftwareUpdate
             {
                 // 更新服务不可用时记下原因，软件照常启动
                 LogUtility.WriteLog(ex.ToString());
-                labelMessage.Text = "更新未完成，请稍后再试！";
+                SetProgressMessage(0f, "更新未完成，请稍后再试！");
+            }
+            if (_failed)
+                labelMessage.Text = "无法连接更新服务器：" + labelMessage.Text;
+            else if (!RestartQyd)
+                labelMessage.Text = "已是最新版本。";
+            // 从主窗口更新时告诉用户结果（有更新时主窗口问是否重新启动）；启动时失败的消息停留片刻
+            if (Owner != null && !RestartQyd)
+                MessageBox.Show(this, labelMessage.Text, this.Text, MessageBoxButtons.OK, _failed ? MessageBoxIcon.Warning : MessageBoxIcon.Information);
+            else if (_failed)
+            {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(800);
             }
