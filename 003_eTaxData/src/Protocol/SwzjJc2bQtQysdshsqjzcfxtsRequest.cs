@@ -57,7 +57,7 @@ namespace eTax.Data.Protocol
         public sbJmxxVO[] jmxxGridlb;
         [XmlArray("yjxxGrid"), XmlArrayItem("yjxxGridlb")]
         public sbYjxxVO[] yjxxGridlb;
-        public TaxReliefFilingBusiness2021 qysdsczzsyjdSbbdxxVO;
+        public jmczyjdsb2021Ywbw qysdsczzsyjdSbbdxxVO;
         public SBSBbcTjqtxxVO sbSBbcTjqtxxVO;
 
         public override string ServiceName => "WSBS.TY.QTXXCXQQ";

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.DOM.T061015.T061015142_2020;
 using eTax.TaxForm;
 using Xunit;
@@ -8,6 +10,51 @@ namespace eTax.Tests.Forms
 {
     public class T061015Tests
     {
+        /// <summary>Opens a return whose load asks a question (high-frequency fields); the dialog is closed as the user closes it.</summary>
+        static UserControlReportBase OpenClosingDialogs(int internalID, DateTime begin, DateTime end)
+        {
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                return PluginForms.Open(internalID, begin, end);
+            }
+        }
+
+        [Fact]
+        public void QuarterlyPrepaymentReturnTakesTheSmallEnterpriseReliefChecksItsPeriodAndSavesADraft()
+        {
+            UserControlReportBase report = OpenClosingDialogs(25, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            Assert.Equal(new[] { "061015003", "061015084" }, report.Helper.Returns.AllKeys);
+            UserControlReturnBase main = report.GetReturn("061015003");
+
+            // profit 200000: tax 25% (row 12) 50000, a small enterprise takes the relief row 13.1 (20% of the profit), 10000 to pay, 60% of it central
+            PluginForms.Type(main, 1, 1, 1000000m);
+            PluginForms.Type(main, 3, 1, 200000m);
+            Assert.Equal(200000m, main.FindCell(10, 1).Value);
+            Assert.Equal(50000m, main.FindCell(12, 1).Value);
+            Assert.Equal(40000m, main.FindCell(13, 1).Value);
+            Assert.Equal(10000m, main.FindCell(18, 1).Value);
+            Assert.Equal(6000m, main.FindCell(25, 1).Value);
+
+            // the quarter's headcount and assets are required; with them (averages 11 people, 110 ten-thousands) it stays a small enterprise
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "A200000，1“季度季初从业人数”必须大于0。");
+            PluginForms.Type(main, 27, 1, 10m);
+            PluginForms.Type(main, 27, 2, 12m);
+            PluginForms.Type(main, 28, 1, 100m);
+            PluginForms.Type(main, 28, 2, 120m);
+            Assert.Equal(11m, main.FindCell(27, 9).Value);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("A200000"));
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            jmCzzsYjd2021SbxxFormVO saved = ((HXZGSB10868Request)report.Helper.ReportData).ywbw.A200000Ywbd.sbxx;
+            Assert.Equal(new[] { "10000.00", "Y" }, new[] { saved.ybtsdseLj, saved.sfsyxxwlqy });
+
+            // the draft reopens with its relief row and totals
+            UserControlReportBase reopened = ReportFactory.GetReport(25, report.Helper.DraftId, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            Assert.Equal(new[] { 40000m, 10000m }, new[] { reopened.GetReturn("061015003").FindCell(901, 1).Value, reopened.GetReturn("061015003").FindCell(18, 1).Value });
+        }
         [Fact]
         public void BranchAnnualReturnCalculatesTheProfitChecksTheFilerTypeAndSavesADraft()
         {

@@ -190,6 +190,11 @@ namespace eTax.Data.Report.Helper
         #region 报表头界面相关属性
         public int SentDetailID = -1;
         public string SBSXDM = "11";
+
+        /// <summary>
+        /// 固定资产加速折旧优惠条件选择窗体的选择结果
+        /// </summary>
+        public ConvertDataFromForm IsPerferentialData;
         public bool OffLine = false;
         public bool Disabled = false;
         public string XmlAsmVersion = string.Empty;

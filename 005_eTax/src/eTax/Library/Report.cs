@@ -115,7 +115,7 @@ namespace eTax.Library
             // turns 1.005 into 1.01 under the formatter's rounding.
             return ToDecimal(ToDecimal(decimalString).ToString(Format));
 		}
-		public static decimal ToDecimal(string decimalString, int decimalplace)
+		public static decimal ToDecimal(this string decimalString, int decimalplace)
 		{
             return Round(ToDecimal(decimalString), decimalplace);
 		}

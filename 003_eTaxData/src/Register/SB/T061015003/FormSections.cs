@@ -4,6 +4,8 @@ namespace eTax.Data.Register.SB.T061015003
 
     public class gdzcjszjbVO
     {
+        /// 二表行序号
+        public string ewbhxh;
     }
 
     [System.Xml.Serialization.XmlRoot("taxML")]

@@ -9,17 +9,17 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
         /// <summary>
         /// Form members are not created here; unset forms are omitted.
         /// </summary>
-        public TaxpayerInfoForm nsrxxForm;
+        public btxxFormVO nsrxxForm;
 
 
         public ReportDetailForm sbbxxForm;
 
-        public TaxpayerOtherInfoForm nsrqtxxForm;
+        public nsrqtxxFormVO nsrqtxxForm;
     }
 
     /// <remarks/>
     [System.Xml.Serialization.XmlType("btxxFormVO")]
-    public class TaxpayerInfoForm
+    public class btxxFormVO
     {
         /// <summary>
         /// String fields default to null and are omitted when unset.
@@ -40,7 +40,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
     public class ReportDetailForm
     {
         /// <summary>
-        /// ReliefDetailForm2021 inherits these, so adding or removing a field here also changes the
+        /// jmCzzsYjd2021SbxxFormVO inherits these, so adding or removing a field here also changes the
         /// 2021 form.
         /// </summary>
         public string yysrLj;
@@ -107,7 +107,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
 
     /// <remarks/>
     [System.Xml.Serialization.XmlType("nsrqtxxFormVO")]
-    public class TaxpayerOtherInfoForm
+    public class nsrqtxxFormVO
     {
         /// <summary>
         /// Only this field lacks an empty default, so it alone is omitted when unset; the rest are

@@ -13,7 +13,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
         [XmlArray("yjxxGrid")]
         [XmlArrayItem("yjxxGridlb")]
         public sbYjxxVO[] yjxxGridlb;
-        public TaxReliefFilingBusiness2021 ywbw;
+        public jmczyjdsb2021Ywbw ywbw;
         [XmlElement("bcTjqtxx")]
         public SBSBbcTjqtxxVO sbSBbcTjqtxxVO;
     }

@@ -5,7 +5,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms {
     [XmlRoot("taxML")]
     public class HXZGSB10870Request : HXZGSB10868Request {
         [XmlElement("nsrxx")]
-        public nsrxxJhVO TaxpayerInfo;
+        public eTax.Data.Report.DOM.T961015.nsrxxJhVO nsrxx;
         [XmlElement("qtxx")]
         public SBSBbcTjqtxxVO OtherInfo;
         /// <summary>
@@ -14,7 +14,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms {
         [XmlIgnore]
         public SBSBbcTjqtxxVO qtxx { get { return OtherInfo; } set { OtherInfo = value; } }
         [XmlElement("ysjybtsdseBq")]
-        public String CurrentTaxableAmount;
+        public String ysjybtsdseBq;
         public HXZGSB10870Request() {
             this.type = "HXZGSB10870Request";
         }

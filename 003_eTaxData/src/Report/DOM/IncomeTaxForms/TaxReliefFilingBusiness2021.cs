@@ -6,14 +6,14 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
 {
     /// <remarks/>
     [System.Xml.Serialization.XmlType("jmczyjdsb2021Ywbw")]
-    public class TaxReliefFilingBusiness2021
+    public class jmczyjdsb2021Ywbw
     {
 
         /// <summary>
         /// Field names double as element names here, unlike the older class, which renames via
         /// XmlElement; the XML element names line up with the older version.
         /// </summary>
-        public BasicSectionBusiness2021 A200000Ywbd;
+        public A20000Ywbd2021 A200000Ywbd;
 
         public A201020Ywbd2021 A201020Ywbd;
 

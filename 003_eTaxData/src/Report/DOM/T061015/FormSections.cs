@@ -7,8 +7,9 @@ namespace eTax.Data.Report.DOM.T061015
     }
 
     /// <summary>
-    /// 申报表信息（A200000 业务报文的 bdxxFormVO）
+    /// 申报表信息（A200000 业务报文的 bdxxFormVO）；基类的 XML 类型名已是 bdxxFormVO，此处另取类型名（报文只用元素名）
     /// </summary>
+    [System.Xml.Serialization.XmlType("bdxxForm2021VO")]
     public class bdxxFormVO : eTax.Data.Report.DOM.IncomeTaxForms.ReportDetailForm
     {
     }

@@ -90,8 +90,19 @@ namespace eTax.Library.UIControls
             return null;
         }
 
+        /// <summary>
+        /// 树控件放进单元格之前由代码选定节点时，与 Windows 上一样不发出选择事件（那时它还没有窗口；Mono 会发出）
+        /// </summary>
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
+        {
+            if (Parent != null)
+                base.OnBeforeSelect(e);
+        }
+
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
+            if (Parent == null)
+                return;
             base.OnAfterSelect(e);
             // 单选时用户用鼠标选中节点即关闭下拉，编辑框取节点文字
             if (!MultiSelect && e.Action == TreeViewAction.ByMouse)

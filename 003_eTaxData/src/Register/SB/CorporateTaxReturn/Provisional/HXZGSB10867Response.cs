@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using eTax.Data.Register.SB.EnterpriseTaxRegister;
+using eTax.Data.Register.SB.T061015.T061015003;
 namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
 {
     /// <summary>
@@ -33,7 +34,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
         public List<SBQysdsfzjgxxVO> fzjgxxGridlb;
 
         /// 其他信息
-        public ProvisionalVatInitialOtherVO qtxx;
+        public SBQysdsczzsyjdsbqtxxVO qtxx;
 
         /// 预缴涉及人分比
         [System.Xml.Serialization.XmlArray("kssssrfpblGrid")]
@@ -42,14 +43,16 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
 
         /// 申请
         public ProvisionalVatApplicationVO sqsbxx;
-    }
 
-    /// <summary>
-    /// Subclass with no members of its own, so qtxx deserializes with exactly the same element set
-    /// as ProvisionalVatOtherInfoVO.
-    /// </summary>
-    public class ProvisionalVatInitialOtherVO : ProvisionalVatOtherInfoVO
-    {
+        /// 二表（固定资产加速折旧，旧版）
+        [System.Xml.Serialization.XmlArray("sbFbTwoOldGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbFbTwoOldGridlb")]
+        public List<eTax.Data.Register.SB.T061015003.gdzcjszjbVO> sbFbTwoOldGridlb;
+
+        /// 二表（固定资产加速折旧）
+        [System.Xml.Serialization.XmlArray("sbFbTwoGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbFbTwoGridlb")]
+        public List<SharedTwoOldVO> sbFbTwoGridlb;
     }
 
     /// <summary>
@@ -130,7 +133,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
         [System.Xml.Serialization.XmlArray("fbsxGrid")]
         [System.Xml.Serialization.XmlArrayItem("fbsxGridlb")]
         /// 附表事项信息
-        public List<ProvisionalVatPublishItemVO> fbsxGrid;
+        public List<jmCzzsYjd2021FbsxVO> fbsxGrid;
 
         /// <summary>
         /// Same placement as above; XmlArray and XmlArrayItem still bind mssrGrid and its rows.
@@ -138,7 +141,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
         [System.Xml.Serialization.XmlArray("mssrGrid")]
         [System.Xml.Serialization.XmlArrayItem("mssrGridlb")]
         /// 免税收入优惠信息
-        public List<ProvisionalVatPreferentialInfoVO> mssrGrid;
+        public List<jmCzzsYjd2021YhjmxxVO> mssrGrid;
 
         /// <summary>
         /// This uses the same row type as mssrGrid, so both grids deserialize into identical row
@@ -147,7 +150,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
         [System.Xml.Serialization.XmlArray("sdjmGrid")]
         [System.Xml.Serialization.XmlArrayItem("sdjmGridlb")]
         /// 税收优惠信息
-        public List<ProvisionalVatPreferentialInfoVO> sdjmGrid;
+        public List<jmCzzsYjd2021YhjmxxVO> sdjmGrid;
 
         /// <summary>
         /// Rows use a type from the income tax forms namespace, so changes to that class change
@@ -161,11 +164,22 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
         /// 总机构须调减的民族自治地方小型微利企业所得税优惠金额
         public string fzjgXsdfjmje;
     }
+}
+
+namespace eTax.Data.Register.SB.T061015.T061015003
+{
+    /// <summary>
+    /// Subclass with no members of its own, so qtxx deserializes with exactly the same element set
+    /// as ProvisionalVatOtherInfoVO.
+    /// </summary>
+    public class SBQysdsczzsyjdsbqtxxVO : eTax.Data.Register.SB.CorporateTaxReturn.Provisional.ProvisionalVatOtherInfoVO
+    {
+    }
 
     /// <summary>
     /// 左表－附表事项事项VO
     /// </summary>
-    public class ProvisionalVatPublishItemVO
+    public class jmCzzsYjd2021FbsxVO
     {
         /// 二表事项关键字
         public string ewbhgjz;
@@ -180,7 +194,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Provisional
     /// <summary>
     /// 减免优惠信息
     /// </summary>
-    public class ProvisionalVatPreferentialInfoVO
+    public class jmCzzsYjd2021YhjmxxVO
     {
         /// 二表事项唯一序号
         public string ewbhxh;

@@ -40,7 +40,7 @@ namespace eTax.Data.Report.DOM.T061015.T061015142_2020
         public nsrqtxxFormVO nsrqtxxForm;
     }
 
-    public class nsrxxFormVO : TaxpayerInfoForm
+    public class nsrxxFormVO : btxxFormVO
     {
     }
 
@@ -52,7 +52,7 @@ namespace eTax.Data.Report.DOM.T061015.T061015142_2020
     /// 基类的 XML 类型名已是 nsrqtxxFormVO，此处另取类型名（报文只用元素名）
     /// </summary>
     [XmlType("nsrqtxxForm2020VO")]
-    public class nsrqtxxFormVO : TaxpayerOtherInfoForm
+    public class nsrqtxxFormVO : IncomeTaxForms.nsrqtxxFormVO
     {
     }
 }

@@ -7,6 +7,7 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
+using eTax.Data.Register.SB.T061015.T061015003;
 using eTax.Data.Report.Helper.T061008;
 
 namespace eTax.TaxForm.T061015.T061015003.R061015003

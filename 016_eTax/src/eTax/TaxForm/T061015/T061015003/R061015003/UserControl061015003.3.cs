@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using eTax.Data.Report.DOM.T061015;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
+using eTax.Data.Register.SB.T061015.T061015003;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
 using eTax.Library.UIControls;

@@ -8,6 +8,9 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
     using DevExpress.XtraRichEdit;
     using eTax.Data;
     using eTax.Data.Protocol.Register;
+    using eTax.Data.Register.SB.T061015.T061015003;
+    using eTax.Data.Report.DOM.IncomeTaxForms;
+    using eTax.TaxForm.T061015.T061015003.R061015086;
     using eTax.Data.Report;
     using eTax.Data.Report.DOM;
     using eTax.Data.Report.DOM.T061015;

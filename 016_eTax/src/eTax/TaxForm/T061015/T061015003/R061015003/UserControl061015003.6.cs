@@ -385,7 +385,7 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
                 // pixels wide in column 2, filled from zyywsrzb.
                 if (tree.Name == "0004033308")
                 {
-                    ((TextBoxContainer)FindContainerEditByRow(rowIndex)).Width = 590;
+                    FindContainerEditByRow(rowIndex).Width = 590;
                     this.CreateControls(this.FindCell(rowIndex, 1).Parent.Top, this.FindCell(rowIndex, 1).Parent.Left - 100, 1, 1, rowIndex, 2, 100);
                     TextBoxContainer container = this.FindCell(rowIndex, 2).Parent as TextBoxContainer;
                     if (container != null)

@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using eTax.Controller;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Register.SB.T061015;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
 
 namespace eTax.TaxForm.T061015.T061015003.R061015003
 {

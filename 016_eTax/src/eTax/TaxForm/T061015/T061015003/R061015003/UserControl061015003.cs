@@ -12,6 +12,7 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Library;
 using eTax.Data.Report.Helper.T161001;
+using eTax.Data.Register.SB.T061015.T061015003;
 using System.Reflection;
 using System.Xml;
 using eTax.TaxForm.T061015.T061015003.R061015084;

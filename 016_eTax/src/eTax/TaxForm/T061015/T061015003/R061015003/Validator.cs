@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
+using eTax.Data.Register.SB.T061015.T061015003;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using System.Linq;

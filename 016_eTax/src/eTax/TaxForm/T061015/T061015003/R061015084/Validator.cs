@@ -7,6 +7,7 @@ using eTax.Library.UIControls;
 using eTax.TaxForm.T061015.T061015003.R061015083;
 using eTax.Data.DbDataModel;
 using eTax.Data.Report.DOM.T061015;
+using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper;
 
