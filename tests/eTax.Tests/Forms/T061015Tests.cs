@@ -74,5 +74,23 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("1100.00", ((HXZGSB10118Request)report.Helper.ReportData).qysdskdqhznsfzjgnbywbw.qysdsyjdyjnssbbal.sbbxxForm.sjlreLj);
         }
+
+        [Fact]
+        public void BranchAnnualReturnFrom2021SplitsTheTaxCentralAndLocalAndSavesADraft()
+        {
+            UserControlReportBase report = PluginForms.Open(31, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            UserControlReturnBase main = report.GetReturn("061015142");
+
+            // profit 100000 at 25%: 25000 to pay (row 16), 60% of it central (row 23), 40% local (row 24)
+            PluginForms.Type(main, 3, 1, 100000m);
+            Assert.Equal(new[] { 100000m, 25000m, 25000m, 15000m, 10000m, 25000m },
+                new[] { 10, 12, 16, 23, 24, 31 }.Select(row => main.FindCell(row, 1).Value));
+            PluginForms.Check(report);
+            PluginForms.Save(report);
+
+            report.Helper.LoadReportData();
+            eTax.Data.Report.DOM.T061015.T061015142.sbbxxFormVO saved = ((eTax.Data.Report.DOM.T061015.T061015142.HXZGSB10879Request)report.Helper.ReportData).qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm;
+            Assert.Equal(new[] { "100000.00", "25000.00" }, new[] { saved.lrzeLj, saved.sjybtsdseBq });
+        }
     }
 }

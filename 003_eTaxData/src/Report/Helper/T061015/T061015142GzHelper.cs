@@ -15,7 +15,7 @@ namespace eTax.Data.Report.Helper.T061015
 
         public override Type ReportDataType
         {
-            get { return typeof(eTax.Data.Report.DOM.T061015.T061015142_2020.HXZGSB10116Request); }
+            get { return BeginDate.Year < 2021 ? typeof(eTax.Data.Report.DOM.T061015.T061015142_2020.HXZGSB10116Request) : typeof(eTax.Data.Report.DOM.T061015.T061015142.HXZGSB10879Request); }
         }
 
         public override string GetSBUUID

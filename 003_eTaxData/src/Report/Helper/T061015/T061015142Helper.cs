@@ -31,11 +31,11 @@ namespace eTax.Data.Report.Helper.T061015
         }
 
         /// <summary>
-        /// 本程序中的表单为2020年版（HXZG_SB_10118）
+        /// 2021年以前的年度为2020年版报文（HXZG_SB_10118），此后为 HXZG_SB_10879
         /// </summary>
         public override Type ReportDataType
         {
-            get { return typeof(HXZGSB10118Request); }
+            get { return BeginDate.Year < 2021 ? typeof(HXZGSB10118Request) : typeof(eTax.Data.Report.DOM.T061015.T061015142.HXZGSB10879Request); }
         }
 
         public override Type LastPeriodType
@@ -49,6 +49,22 @@ namespace eTax.Data.Report.Helper.T061015
         public HXZGSB10119Response Root10119
         {
             get { return LastPeriodData as HXZGSB10119Response; }
+        }
+
+        /// <summary>
+        /// 期初数据（同 Root10119）
+        /// </summary>
+        public HXZGSB10119Response Root
+        {
+            get { return Root10119; }
+        }
+
+        /// <summary>
+        /// 期初数据中的其他信息（同 SBQTXX10119）
+        /// </summary>
+        public TaxBasedIncomeOtherVO SBQTXX
+        {
+            get { return SBQTXX10119; }
         }
 
         /// <summary>

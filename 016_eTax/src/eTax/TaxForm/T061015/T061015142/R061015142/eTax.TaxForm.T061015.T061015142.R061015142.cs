@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using eTax.Data.Report.Helper.T061008;
+using eTax.Data.Report.DOM.T061015.T061015142;
 namespace eTax.TaxForm.T061015.T061015142.R061015142
 {
 	public partial class UserControl061015142 : UserControlReturnBase
@@ -419,7 +420,7 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
 				// Only entries whose sksxDm is "0209" count toward the amount in row 15. For
 				// example, entries with yjye 100 and 50.5 under that code give 150.5, and other
 				// codes are ignored. A null list leaves the value at zero.
-				foreach (eTax.Data.Register.SB.SBYjxxJhVO sBYjxxJhVO3 in this.QYSDSHelper.Root.yjxxGridlb)
+				foreach (eTax.Data.Register.SB.YjxxPlanItem sBYjxxJhVO3 in this.QYSDSHelper.Root.yjxxGridlb)
 				{
 					
 					if (sBYjxxJhVO3.sksxDm == "0209")
@@ -473,6 +474,7 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
 			if ((this.Root != null) && (Root.qysdskdqhznsfzjgnbywbw != null) && (Root.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb != null) && (Root.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm != null))
 			{
 				
+				this.LoadSavedRows(this.Root.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm);
 				this.FindCell(21, 1).Value = eTax.Library.Report.ToDecimal(this.Root.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm.fpbl);
 				
 				this.FindCell(22, 1).Value = eTax.Library.Report.ToDecimal(Root.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm.fzjgfpsdseBq);
