@@ -360,7 +360,7 @@ namespace eTax.Controller
             nsrwqjxxGridlbNode.AppendChild(ybtseNode);
 
             XmlNode nssbrqNode = xmlDoc.CreateElement("nssbrq", xmlDoc.DocumentElement.NamespaceURI);
-            nssbrqNode.InnerText = dateNssbrq.ToString("yyyyMMdd");
+            nssbrqNode.InnerText = dateNssbrq.ToString("yyyy-MM-dd");
             nsrwqjxxGridlbNode.AppendChild(nssbrqNode);
 
             XmlNode sbfsDmNode = xmlDoc.CreateElement("sbfsDm", xmlDoc.DocumentElement.NamespaceURI);

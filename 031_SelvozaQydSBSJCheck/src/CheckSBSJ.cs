@@ -74,7 +74,7 @@ namespace Selvoza.Qyd.SBSJCheck
                 XmlNode kpNode = root.SelectSingleNode("KP");
                 if (kpNode != null)
                 {
-                    checkMsg = CheckSJFPSY(fpsyNode);
+                    checkMsg = CheckSJKP(kpNode);
                     if (checkMsg != string.Empty)
                         return checkMsg;
                 }

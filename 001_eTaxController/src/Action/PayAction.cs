@@ -73,24 +73,26 @@ namespace eTax.Controller.Action
                 payModel.ListPayDetail.ForEach(d => d.Dzsph = payModel.Dzsph);
                 PayModelList = new List<PayModel>() { payModel };
                 ReturnCode = payModel.Kkfhdm;
-                return;
             }
-            eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
-            package.BusinessObjects = new List<eTax.Data.taxDoc>();
-            HXZGZS10025 yztqs = new HXZGZS10025();
-            yztqs.PayList = PayList;
-            yztqs.BankAgreementID = BankAgreementID;
-            yztqs.lrrDm = account.TaxPayerInfo.lrrDm;
-            yztqs.RequestFileName = "TAXML_SKYKK_" + account.TaxPayerInfo.djxh + "_REQUEST.xml";
-            package.BusinessObjects.Add(yztqs);
-
-            package.OnGetXmlResponse += new GetXmlReponseDelegate(Request_OnGetXmlResponse);
-
-            package.SendRequest();
-            if (!handled)
+            else
             {
-                ReturnCode = package.ReturnCode;
-                ReturnMessage = package.ReturnMessage;
+                eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
+                package.BusinessObjects = new List<eTax.Data.taxDoc>();
+                HXZGZS10025 yztqs = new HXZGZS10025();
+                yztqs.PayList = PayList;
+                yztqs.BankAgreementID = BankAgreementID;
+                yztqs.lrrDm = account.TaxPayerInfo.lrrDm;
+                yztqs.RequestFileName = "TAXML_SKYKK_" + account.TaxPayerInfo.djxh + "_REQUEST.xml";
+                package.BusinessObjects.Add(yztqs);
+
+                package.OnGetXmlResponse += new GetXmlReponseDelegate(Request_OnGetXmlResponse);
+
+                package.SendRequest();
+                if (!handled)
+                {
+                    ReturnCode = package.ReturnCode;
+                    ReturnMessage = package.ReturnMessage;
+                }
             }
 
             if (IsSuccess)

@@ -86,20 +86,14 @@ namespace eTax.Controller.BusinessLogic
         {
             get
             {
-                List<ReportHelper> list = new List<ReportHelper>();
-                foreach (int id in ReportList.GetReportList())
-                {
-                    ReportHelper helper = ReportList.CreateReportHelper(id);
-                    if (helper != null && helper.Type == ReportType.SSSX)
-                        list.Add(helper);
-                }
-                return list;
+                return ReportList.GetSSSXReportList();
             }
         }
 
         private static List<DraftModel> ReadDrafts(int accountId, string month, bool sssx)
         {
             List<DraftModel> list = new List<DraftModel>();
+            List<ReportHelper> sssxList = ReportList.GetSSSXReportList();
             DataTable table = month == null
                 ? Query("select id from draft where account_id = ? order by id", null, accountId)
                 : Query("select id from draft where account_id = ? and month = ? order by id", null, accountId, month);
@@ -108,8 +102,7 @@ namespace eTax.Controller.BusinessLogic
                 DraftModel draft = DraftDao.Instance.GetDraftOneRow(Convert.ToInt32(row["id"]));
                 if (draft == null)
                     continue;
-                ReportHelper helper = ReportList.CreateReportHelper(draft.SbxmId);
-                bool isSssx = helper != null && helper.Type == ReportType.SSSX;
+                bool isSssx = sssxList.Exists(h => h.InternalID == draft.SbxmId);
                 if (isSssx == sssx)
                     list.Add(draft);
             }
@@ -555,7 +548,7 @@ namespace eTax.Controller.BusinessLogic
         #region 缴款
 
         /// <summary>
-        /// 当前账户缴款时间在 period（yyyy 或 yyyyMM）内的缴款记录
+        /// 当前账户缴款时间在 period（yyyyMM，或 yyyy不限 即全年）内的缴款记录
         /// </summary>
         public List<PayModel> GetPayList(string period)
         {
@@ -564,7 +557,7 @@ namespace eTax.Controller.BusinessLogic
             if (account == null)
                 return list;
             DataTable table = Query("select dzsph from pay where account_id = ? and strftime('%Y%m', pay_time) like ? order by pay_time desc",
-                null, account.Id, period + "%");
+                null, account.Id, period.Replace("不限", string.Empty) + "%");
             foreach (DataRow row in table.Rows)
             {
                 PayModel pay = PayDao.Instance.GetPayRowByDzsph(row["dzsph"].ToString(), account.Id);

@@ -284,6 +284,42 @@ namespace eTax.Tests.Controller
             }
         }
 
+        /// <summary>
+        /// 缴款记录 lists the payments of the chosen month, and of the whole year with the month 不限.
+        /// </summary>
+        [Fact]
+        public void PaymentRecordsOfAMonthOrOfTheWholeYear()
+        {
+            AccountDatabase.Fresh();
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "310000000000012", Name = "缴款", Nsrmc = "缴款企业" });
+            AccountReader.Instance.LoadGroups();
+            eTax.Controller.Controller.Instance.CurrentAccount = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh("310000000000012").Id];
+            int id = eTax.Controller.Controller.Instance.CurrentAccount.Id;
+            ReportBusinessLogic.Instance.SavePayRecord(new PayModel() { Dzsph = "P1", AccountId = id, PayTime = new DateTime(2026, 3, 5), Je = 1m });
+            ReportBusinessLogic.Instance.SavePayRecord(new PayModel() { Dzsph = "P2", AccountId = id, PayTime = new DateTime(2026, 7, 9), Je = 2m });
+
+            Assert.Equal(new[] { "P2" }, ReportBusinessLogic.Instance.GetPayList("202607").ConvertAll(p => p.Dzsph));
+            Assert.Equal(new[] { "P2", "P1" }, ReportBusinessLogic.Instance.GetPayList("2026不限").ConvertAll(p => p.Dzsph));
+        }
+
+        /// <summary>
+        /// A saved information form (FP002, 1007) is a draft of 草稿箱, not of the tax matters.
+        /// </summary>
+        [Fact]
+        public void AnInformationFormsDraftIsListedWithTheDrafts()
+        {
+            AccountDatabase.Fresh();
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx });
+            AccountReader.Instance.LoadGroups();
+            Account demo = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
+            ReportHelper helper = ReportHelper.GetHelperByInteralID(demo.Id, 1007, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            helper.DataFileXml = "<taxML xmlns=\"" + Ns + "\"></taxML>";
+            ReportBusinessLogic.Instance.SaveReport(demo, helper, 0, 0m, null);
+
+            Assert.Equal(1007, Assert.Single(ReportBusinessLogic.Instance.GetDraftList(demo)).SbxmId);
+            Assert.Empty(ReportBusinessLogic.Instance.GetSssxDraftList(demo.Id));
+        }
+
         private static sjeTax3ProxyType Proxy(string serviceId, string taxPayerId, string reportXml)
         {
             sjeTax3ProxyType proxy = new sjeTax3ProxyType();

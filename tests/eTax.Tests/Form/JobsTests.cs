@@ -77,6 +77,27 @@ namespace eTax.Tests.Form
             Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
         }
 
+        /// <summary>
+        /// 数据清零 of the year takes the training account's payment with its detail row, whose filing date comes
+        /// from the unpaid item.
+        /// </summary>
+        [Fact]
+        public void ClearingTheYearDeletesTheTrainingAccountsPayment()
+        {
+            Account demo;
+            ResultObject result = SendAndReceive(out demo);
+            PayAction pay = new PayAction(demo);
+            pay.PayList = new List<NsrvqjxxVO>() { Unpaid(demo).Find(u => u.yzpzxh == result.VoucherID) };
+            pay.DoAction();
+            ReportBusinessLogic.Instance.SavePayRecord(pay.PayModelList[0]);
+            string dzsph = pay.PayModelList[0].Dzsph;
+            Assert.Equal(DateTime.Today, Assert.Single(PayDetailDao.Instance.GetPayDetail(dzsph)).Sbrq.Date);
+
+            AccountDao.Instance.ClearOldData(demo.Id, DateTime.Now.Year);
+            Assert.Null(PayDao.Instance.GetPayRowByDzsph(dzsph, demo.Id));
+            Assert.Empty(PayDetailDao.Instance.GetPayDetail(dzsph));
+        }
+
         [Fact]
         public void TrainingAccountVoidsAFiledReturn()
         {

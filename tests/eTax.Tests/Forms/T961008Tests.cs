@@ -85,6 +85,26 @@ namespace eTax.Tests.Forms
             Assert.Single(report.Helper.Attachments);
         }
 
+        /// <summary>
+        /// The invoice-file check reads the invoices of the KP part: a kind that names more rows than it holds is refused.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceFileCheckChecksTheInvoicesOfItsKPPart()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "fpmx" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<TYFP Ver=\"1.0\"><Head><NSRSBH>310106888888888</NSRSBH><NSRMC>培训演示企业</NSRMC><SCSJ>20240201 09:30:00</SCSJ>"
+                + "<SCFS>1</SCFS></Head><FPSY><KSSJ>20240101 00:00:00</KSSJ><JSSJ>20240131 23:59:59</JSSJ><JLS>2</JLS><ZPFS /><ZPJE /><FPFS /><TPFS />"
+                + "<TPJE /><YSFS /><JXFS /></FPSY><KP Ver=\"1.0\"><KPZL KPZLDM=\"21334\" RecNum=\"2\"><KPJL /></KPZL></KP></TYFP>");
+            try
+            {
+                Assert.Equal("“KPZL” 数据里包含“Row”行数与“RecNum”不一致", Selvoza.Qyd.SBSJCheck.CheckSBSJ.CheckSJeTax(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         static object Get(object target, string field)
         {
             return target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);

@@ -29,7 +29,7 @@ namespace eTax.Data.Report.Helper
         /// <summary>
         /// 涉税事项
         /// </summary>
-        SSSX,
+        SSSX = Exigence + 1,
         Issue,
         Twelve,
         TiDiao,
