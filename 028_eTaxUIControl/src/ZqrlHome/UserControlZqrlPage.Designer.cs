@@ -112,7 +112,7 @@ namespace eTax.UIControl.ZqrlHome
             labelDJS.ForeColor = System.Drawing.Color.FromArgb(139, 139, 139);
             labelDJS.Location = new System.Drawing.Point(3, 97);
             labelDJS.Name = "labelDJS";
-            labelDJS.Size = new System.Drawing.Size(270, 20);
+            labelDJS.Size = new System.Drawing.Size(270, 28);
             labelDJS.TabIndex = 9;
             labelDJS.Text = "申报日期已过";
             labelDJS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
