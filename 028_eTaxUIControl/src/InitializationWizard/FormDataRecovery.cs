@@ -37,7 +37,8 @@ namespace eTax.UIControl.InitializationWizard
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                ZipUtility.UnZip(textBoxFile.Text, ProjectInstance.DataPath);
+                // 备份以数据目录本身为顶层目录（ZipUtility.ZipDirectory），解压到它的上一级
+                ZipUtility.UnZip(textBoxFile.Text, Path.GetDirectoryName(ProjectInstance.DataPath));
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)

@@ -1,0 +1,134 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using eTax.Data;
+using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
+using eTax.UIControl.Home;
+using eTax.UIControl.InitializationWizard;
+using eTax.UIControl.SbbHome;
+using Xunit;
+using WinForm = System.Windows.Forms.Form;
+
+namespace eTax.Tests.Form
+{
+    /// <summary>
+    /// Jobs of the 账户 and 设置 menus, through their dialogs: the protection password, backup and restore, reading
+    /// history data.
+    /// </summary>
+    public class MenuJobsTests
+    {
+        /// <summary>
+        /// Every 100 ms clicks the button of one of the given texts on an open modal form, after fill has filled it in.
+        /// </summary>
+        private static Timer Answer(Action<WinForm> fill, params string[] texts)
+        {
+            Timer answer = new Timer() { Interval = 100 };
+            answer.Tick += delegate
+            {
+                foreach (WinForm form in Application.OpenForms.Cast<WinForm>().ToList())
+                    foreach (Control c in form.Controls)
+                        if (form.Modal && c is Button && texts.Contains(c.Text))
+                        {
+                            fill(form);
+                            ((Button)c).PerformClick();
+                            return;
+                        }
+            };
+            answer.Start();
+            return answer;
+        }
+
+        /// <summary>
+        /// An account with a protection password (设置保护密码) opens in the account tree only with that password.
+        /// </summary>
+        [Fact]
+        public void AProtectedAccountOpensOnlyWithItsPassword()
+        {
+            Account account = new Account();
+            account.AccountModel = new AccountModel() { Dzbszhh = "310000000000014", Name = "保护", PasswordProtect = true, ProtectPassword = "k9" };
+            using (UserControlAccountItem item = new UserControlAccountItem(account, false))
+            {
+                MethodInfo arrowClick = typeof(UserControlAccountItem).GetMethod("pictureBoxAccount_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (string password in new[] { "k8", "k9" })
+                {
+                    // the password dialog, then the wrong password's prompt
+                    Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => box.Text = password), "确定", "OK");
+                    arrowClick.Invoke(item, new object[] { null, EventArgs.Empty });
+                    answer.Stop();
+                    Assert.Equal(password == "k9", item.IsExpandAll);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 数据备份, then deleting the account, then 数据恢复 from that backup: the account is there again.
+        /// </summary>
+        [Fact]
+        public void RestoringTheBackupBringsADeletedAccountBack()
+        {
+            AccountDatabase.Fresh();
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "310000000000013", Name = "备份", Nsrmc = "备份企业" });
+            string zip = Path.Combine(Path.GetTempPath(), "backup" + DateTime.Now.Ticks + ".zip");
+            // the dialogs' prompts are answered with OK and Yes
+            Timer answer = Answer(form => { }, "OK", "Yes");
+            try
+            {
+                foreach (WinForm form in new WinForm[] { new FormDataBackup(), new FormDataRecovery() })
+                using (WinForm dialog = form)
+                {
+                    dialog.Controls.Find("textBoxFile", true)[0].Text = zip;
+                    dialog.GetType().GetMethod("buttonOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                    if (dialog is FormDataBackup)
+                        AccountDao.Instance.DeleteAccount(AccountDao.Instance.GetAccountByDzsbzhh("310000000000013").Id);
+                }
+                Assert.Equal("备份企业", AccountDao.Instance.GetAccountByDzsbzhh("310000000000013").Nsrmc);
+            }
+            finally
+            {
+                answer.Stop();
+                File.Delete(zip);
+                AccountDao.Instance.DeleteAccount(AccountDao.Instance.GetAccountByDzsbzhh("310000000000013").Id);
+            }
+        }
+
+        /// <summary>
+        /// 历史数据读取: 确定 closes the dialog, then the program restarts, and the next start opens the chosen
+        /// account database read-only.
+        /// </summary>
+        [Fact]
+        public void HistoryDataIsReadReadOnlyAfterTheDialogHasClosedAndTheProgramRestarted()
+        {
+            string history = Path.Combine(Path.GetTempPath(), "history" + DateTime.Now.Ticks + ".dat");
+            File.Copy(datebase.AccountInstance.DatabaseFilePath, history);
+            WinForm dialog = null;
+            bool dialogShownAtExit = true;
+            EventHandler exit = (sender, e) => dialogShownAtExit = dialog.Visible;
+            eTax.Controller.Controller.Instance.OnExit += exit;
+            Timer answer = Answer(form => (dialog = form).Controls.Find("textBoxFile", true)[0].Text = history, "确定");
+            FieldInfo instance = typeof(datebase).GetField("accountInstance", BindingFlags.NonPublic | BindingFlags.Static);
+            object current = instance.GetValue(null);
+            try
+            {
+                Assert.True((bool)typeof(UserControlHomeBase).GetMethod("HistoryDataRead", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new UserControlZqrlHome(), null));
+                Assert.False(dialogShownAtExit);
+
+                instance.SetValue(null, null);
+                Assert.True(datebase.AccountInstance.ReadOnly);
+                Assert.Equal(history, datebase.AccountInstance.DatabaseFilePath);
+            }
+            finally
+            {
+                answer.Stop();
+                eTax.Controller.Controller.Instance.OnExit -= exit;
+                instance.SetValue(null, current);
+                RegistryTool.RegistrySet(datebase.Instance.RegistryPath, datebase.Instance.RegistryKeyHistoryDbFile, "");
+                File.Delete(history);
+            }
+        }
+    }
+}
