@@ -155,6 +155,8 @@ namespace eTax.UIControl.Home
             FormHistoryDataRead fmHistoryDataRead = new FormHistoryDataRead();
             if (fmHistoryDataRead.ShowDialog() == DialogResult.OK)
             {
+                // 对话框关闭后再重启，新实例以只读方式打开所选的历史数据
+                Controller.Controller.Instance.Exit(true);
                 return true;
             }
 

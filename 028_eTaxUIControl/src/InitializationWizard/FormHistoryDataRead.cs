@@ -36,7 +36,6 @@ namespace eTax.UIControl.InitializationWizard
             Microsoft.Win32.Registry.CurrentUser.CreateSubKey(db.RegistryPath).Close();
             RegistryTool.RegistrySet(db.RegistryPath, db.RegistryKeyHistoryDbFile, textBoxFile.Text);
             this.DialogResult = DialogResult.OK;
-            Controller.Controller.Instance.Exit(true);
         }
     }
 }
