@@ -163,7 +163,7 @@ namespace eTax.UIControl.SbbHome
             {
                 if (value) // 全部展开显示
                 {
-                    if (this.Height != this.orginalHeight)
+                    if (this.Height != this.orginalHeight && CanOpen())
                     {
                         this.Height = this.orginalHeight;
                         this.pictureBoxAccount.BackgroundImage = Properties.Resources.默认的收起小三角;
@@ -418,6 +418,23 @@ namespace eTax.UIControl.SbbHome
             this.panelCG.IsSelected = false;
         }
         #endregion
+
+        /// <summary>
+        /// 打开（展开）设了保护密码的账户时先输入保护密码，输对一次后本次运行不再询问
+        /// </summary>
+        private bool CanOpen()
+        {
+            if (!_account.AccountModel.PasswordProtect || _opened)
+                return true;
+            FormUsePasswordProtect form = new FormUsePasswordProtect(1);
+            if (form.ShowDialog(this.FindForm()) != DialogResult.OK)
+                return false;
+            _opened = form.GetPassword == _account.AccountModel.ProtectPassword;
+            if (!_opened)
+                MessageBox.Show("保护密码不正确。", "eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return _opened;
+        }
+        private bool _opened;
 
         #region =============== 事件处理方法
         // 触发切换页面的事件
