@@ -10,7 +10,7 @@ namespace AxSHDocVw
 {
     public class AxWebBrowser : Panel, ISupportInitialize
     {
-        private readonly LinkLabel _label = new LinkLabel();
+        private readonly Label _label = new Label();
         private readonly List<string> _history = new List<string>();
         private int _index = -1;
 
