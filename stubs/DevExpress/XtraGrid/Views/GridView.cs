@@ -185,7 +185,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Font ViewFont { get { return Appearance.Row.HasFont ? Appearance.Row.Font : GridControl != null ? GridControl.Font : Control.DefaultFont; } }
         internal int RowHeightPx { get { return RowHeight > 0 ? RowHeight : ViewFont.Height + 7; } }
         internal int ColumnPanelHeightPx { get { return !OptionsView.ShowColumnHeaders ? 0 : ColumnPanelRowHeight > 0 ? ColumnPanelRowHeight : ViewFont.Height + 8; } }
-        internal int IndicatorWidthPx { get { return !OptionsView.ShowIndicator ? 0 : IndicatorWidth > 0 ? IndicatorWidth : 20; } }
+        // master rows keep the column of their expand buttons when the view hides its indicator
+        internal int IndicatorWidthPx { get { return !OptionsView.ShowIndicator ? (IsMasterRow(0) ? 20 : 0) : IndicatorWidth > 0 ? IndicatorWidth : 20; } }
         internal int GroupPanelHeightPx { get { return OptionsView.ShowGroupPanel ? ViewFont.Height + 16 : 0; } }
         internal int FooterHeightPx { get { return OptionsView.ShowFooter ? RowHeightPx + 4 : 0; } }
 
