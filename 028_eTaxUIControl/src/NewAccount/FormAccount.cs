@@ -919,6 +919,8 @@ namespace eTax.UIControl.NewAccount
             if (this.initializeType == InitializeType.DemoAccount || this.initializeType == InitializeType.NewAccount)
             {
                 AccountBusinessLogic.Instance.SaveAccount(this.NewAccount, newList);
+                // 登记信息已存入账户，结束建账时开始的查询（培训账户的数据缓冲）
+                RegistrationDataReader.EndQuerying();
                 this.NewAccount.Id = this.account.Id;
                 Library.Log.LogUtility.WriteLog("=================新建账号成功！");
                 resultMessage = "新建账号成功！";

@@ -100,6 +100,8 @@ namespace eTax.Tests.Form
                 Assert.True(demo.IsPeiXunAccount);
                 Assert.NotNull(demo.TaxPayerInfo);
                 Assert.Equal(demo.Id, Hub.CurrentAccount.Id);
+                // its registration data is read from the account database now, not from the wizard's buffer
+                Assert.False(RegistrationDataReader.LoadFromBuffer);
             }
             finally
             {
