@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -279,7 +279,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
                 // return. When 10109 has two or more rates, 10109 rows are left out.
                 if (ZZSHelper.BeginDate.CompareTo(new DateTime(2021, 8, 31)) > 0)
                 {
-                    if (listFjsCjsSL.Count < 2 || !"10109".Equals(row["zsxmDm"]))
+                    if (ZZSHelper.QT != null && (listFjsCjsSL.Count < 2 || !"10109".Equals(row["zsxmDm"])))
                         row["zzsmdse"] = ZZSHelper.QT.zzsmdse;
                 }
                 DataTableCJFJS.Rows.Add(row);
@@ -324,7 +324,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
                         }
                         else if (name == "zzsmdse" && ZZSHelper.BeginDate.CompareTo(new DateTime(2021, 8, 31)) > 0)
                         {
-                            if (listFjsCjsSL.Count < 0 || !"10109".Equals(rows[0]["zsxmDm"]))
+                            if (ZZSHelper.QT != null && (listFjsCjsSL.Count < 0 || !"10109".Equals(rows[0]["zsxmDm"])))
                                 rows[0][name] = ZZSHelper.QT.zzsmdse;
                             else
                                 rows[0][name] = eTax.Library.Report.ToDecimal(value);
@@ -393,13 +393,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
             {
                 radioButton2.Checked = true;
             }
-            FindCell(2, 1).Value = eTax.Library.Report.ToDecimal(ZZSHelper.QT.sqldkdmje, 2);
             if (ZZSHelper.QT != null)
             {
+                FindCell(2, 1).Value = eTax.Library.Report.ToDecimal(ZZSHelper.QT.sqldkdmje, 2);
                 // The carried-in amount enters cell (4,1) negated.
                 FindCell(4, 1).Value = decimal.Zero - eTax.Library.Report.ToDecimal(ZZSHelper.QT.sqldsets);
+                FindCell(5, 1).Value = eTax.Library.Report.ToDecimal(ZZSHelper.QT.zzsldtse, 2);
             }
-            FindCell(5, 1).Value = eTax.Library.Report.ToDecimal(ZZSHelper.QT.zzsldtse, 2);
 
             decimal cjsLdtse = decimal.Zero;
             if (DataTableCJFJS.Rows.Count > 0)

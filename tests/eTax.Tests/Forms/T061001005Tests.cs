@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using eTax.Data.Report.DOM.VatReturnForms;
+using eTax.TaxForm;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    public class T061001005Tests
+    {
+        [Fact]
+        public void GeneralReturnChecksItsCellsAndItsSchedulesAddAndDeleteRows()
+        {
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = PluginForms.Open(1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            }
+            // input tax transferred out (rows 9, 10) may not exceed the input tax of rows 1 and 4 of schedule 2
+            UserControlReturnBase input = report.GetReturn("061001007");
+            PluginForms.Type(input, 9, 3, 100m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B07第9栏和第10栏"));
+            PluginForms.Type(input, 1, 3, 100m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B07第9栏和第10栏"));
+
+            // the withholding vouchers' tax goes to schedule 2 row 7 as rows come and go
+            GridView vouchers = (GridView)report.GetReturn("061001031").GetGridView();
+            vouchers.SetRowCellValue(GridControl.NewItemRowHandle, "se", 300m);
+            vouchers.SetRowCellValue(GridControl.NewItemRowHandle, "se", 200m);
+            Assert.Equal(500m, report.GetReturn("061001007").FindCell(7, 3).Value);
+            vouchers.DeleteRow(0);
+            Assert.Equal(200m, report.GetReturn("061001007").FindCell(7, 3).Value);
+
+            GridView deductions = (GridView)report.GetReturn("061001044").GetGridViewByName("bandedGridView1");
+            deductions.SetRowCellValue(GridControl.NewItemRowHandle, "qcye", 10m);
+            Assert.Equal(1, deductions.DataRowCount);
+            deductions.DeleteRow(0);
+            Assert.Equal(0, deductions.DataRowCount);
+
+            Assert.Equal("ZZ005", PluginForms.Save(report).Sbxmdm);
+            report.Helper.LoadReportData();
+            Assert.Equal(200m, decimal.Parse(((VatReturnBase)report.Helper.ReportData).zzsSbb.zzssyyybnsr02_bqjxsemxb.bqjxsemxbGridlbVO[6].se));
+        }
+    }
+}
