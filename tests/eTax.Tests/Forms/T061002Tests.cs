@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using eTax.Data.Report.DOM.T061002;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
@@ -34,6 +35,29 @@ namespace eTax.Tests.Forms
             SBSbxxTjVO saved = Assert.Single(((eTax.Data.Report.DOM.T061002.T061002005)report.Helper.ReportData).sbxxGrid);
             Assert.Equal("300.00", saved.jsyj);
             Assert.Equal("0099129999", saved.jmxz);
+        }
+
+        [Fact]
+        public void SummaryReturnKeepsThePaidTaxUnderTheSmallScaleServiceTax()
+        {
+            UserControlReportBase report = PluginForms.Open(7400, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase form = report.GetReturn("061002006");
+            BandedGridView rows = (BandedGridView)form.GetGridView();
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "zsxmDm", "30217");
+            rows.SetRowCellValue(0, "zspmDm", "302170100");
+            rows.SetRowCellValue(0, "ynse", 30m);
+            rows.SetRowCellValue(0, "yjse", 10m);
+            Assert.Equal(20m, rows.GetRowCellValue(0, "ybtse"));
+
+            // no small-scale return was sent for the quarter: nothing paid may be declared
+            Assert.Equal(new[] { "第1行已申报税额合计应小于等于小规模申报表中服务列的已申报税额合计0" },
+                PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            rows.SetRowCellValue(0, "yjse", 0m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            SBHzsbSbxxVO saved = Assert.Single(((eTax.Data.Report.DOM.T061002.T061002006)report.Helper.ReportData).sbxxGrid);
+            Assert.Equal("30.00", saved.ybtse);
         }
     }
 }

@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.T961008;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using eTax.TaxForm;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
@@ -28,6 +30,21 @@ namespace eTax.Tests.Forms
             FB208 saved = (FB208)report.Helper.ReportData;
             Assert.Equal("06", saved.Head.sbqx);
             Assert.Equal(new[] { "60.00", "0.00", "100.00" }, saved.Body.qhjtxxmxb.DataRows.Take(3).Select(r => r.bqje));
+        }
+
+        [Fact]
+        public void TheExportExemptionListWantsARowAndTotalsItsAmounts()
+        {
+            UserControlReportBase report = PluginForms.Open(7401, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal(new[] { "企业没有有效的电子商务出口企业零售出口货物免税明细信息，无需进行申报。" }, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            GridView rows = (GridView)report.GetReturn("961008010").GetGridView();
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "ckje", 120m);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "ckje", 30m);
+            Assert.Equal(150m, (decimal)report.GetReturn("961008010").GetType().GetProperty("Ckjehj").GetValue(report.GetReturn("961008010")));
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal(new[] { "120.00", "30.00" }, ((T961008010)report.Helper.ReportData).mxGrid.Select(r => r.ckje));
         }
 
         [Fact]

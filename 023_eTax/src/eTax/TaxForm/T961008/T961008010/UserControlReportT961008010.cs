@@ -1,0 +1,9 @@
+namespace eTax.TaxForm.T961008.T961008010
+{
+    /// <summary>
+    /// 报表控件，行为全部来自 UserControlReportBase
+    /// </summary>
+    public class UserControlReportT961008010 : UserControlReportBase
+    {
+    }
+}
