@@ -75,7 +75,7 @@ namespace DevExpress.XtraEditors.Controls
         void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
         public object this[int index] { get { return List[index]; } set { List[index] = value; } }
         public int Add(object item) { int i = List.Add(item); OnChanged(); return i; }
-        public void AddRange(object[] items) { foreach (object o in items) List.Add(o); OnChanged(); }
+        public void AddRange(ICollection items) { foreach (object o in items) List.Add(o); OnChanged(); }
         public void Insert(int index, object item) { List.Insert(index, item); OnChanged(); }
         public bool Contains(object item) { return List.Contains(item); }
         public int IndexOf(object item) { return List.IndexOf(item); }

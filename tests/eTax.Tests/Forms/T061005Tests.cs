@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
 using eTax.Data.Report.DOM.ReportSetB;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using eTax.TaxForm;
 using Xunit;
 
@@ -27,6 +30,42 @@ namespace eTax.Tests.Forms
             TaxAmountForm saved = ((HXZGSB00473Request)report.Helper.ReportData).dkdcklxsdfrsdsSBVO.dkdjcklx.kjzbvoGrid;
             Assert.Equal("50.00", saved.ynqlxrmb);
             Assert.Equal("0.20", saved.sl1);
+        }
+
+        [Fact]
+        public void WithholdingReturnFillsItsReliefSummaryAndItsLandSummaryFromTheDetailRows()
+        {
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = PluginForms.Open(7402, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+                Assert.Contains("至少要有一条记录！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+                GridView detail = (GridView)report.GetReturn("061005007").GetGridView();
+                detail.SetRowCellValue(GridControl.NewItemRowHandle, "zspmDm", "101110111");
+                foreach (var cell in new[] { Tuple.Create("zsxmDm", (object)"10111"), Tuple.Create("bdkdjdsdjnsrmc", (object)"甲"), Tuple.Create("skssqq", (object)new DateTime(2024, 1, 1)), Tuple.Create("skssqz", (object)new DateTime(2024, 1, 31)), Tuple.Create("jsyj", (object)1000m), Tuple.Create("syslhdwse", (object)0.003m) })
+                    detail.SetRowCellValue(0, cell.Item1, cell.Item2);
+                Assert.Equal(3m, detail.GetRowCellValue(0, "sdkdjdsdjse"));
+                GridView relief = (GridView)report.GetReturn("061005006").GetGridView();
+                Assert.Equal(1000m, relief.GetRowCellValue(0, "jsyj"));
+
+                GridView land = (GridView)report.GetReturn("0610050S1").GetGridView();
+                land.SetRowCellValue(GridControl.NewItemRowHandle, "SYSL", 0.05m);
+                land.SetRowCellValue(0, "JSYJ", 200m);
+                Assert.Equal(10m, land.GetRowCellValue(0, "BQYNSE"));
+                land.SetRowCellValue(GridControl.NewItemRowHandle, "ZSXMDM", "10112"); // the summary is rebuilt as rows come, of the rows with a rate
+                Assert.Equal(1, report.GetReturn("0610050S2").GetGridView().DataRowCount);
+
+                Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+                PluginForms.Save(report);
+            }
+            report.Helper.LoadReportData();
+            var saved = (eTax.Data.Report.DOM.T061005.T061005006)report.Helper.ReportData;
+            Assert.Equal("3.00", Assert.Single(saved.dkdjmxGrid).sdkdjdsdjse);
+            Assert.Equal("1000.00", Assert.Single(saved.jmsmxGrid).jsyj);
+            Assert.Equal("10.00", saved.tdmxGrid[0].BQYNSE);
         }
     }
 }
