@@ -11,6 +11,13 @@ namespace eTax.Tests.Forms
     public class T061014Tests
     {
         [Fact]
+        public void TheFeeReturnOpensForAnAccountWithNoRegisteredFee()
+        {
+            UserControlReportBase report = PluginForms.Open(6143, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            Assert.Equal(0, ((DevExpress.XtraGrid.Views.Base.ColumnView)report.GetReturn("061014143").GetGridView()).DataRowCount);
+        }
+
+        [Fact]
         public void OilWindfallLevyTakesRateAndDeductionByPriceBandAndTheMonthsDollarRate()
         {
             CodeTables.Create("CS_SB_SSKCS", new[] { "ZSXM_DM", "LJBZQ", "SYSL", "SSKCS" }, new[] { "30710", "65", "0.2", "0" }, new[] { "30710", "70", "0.25", "0.25" });

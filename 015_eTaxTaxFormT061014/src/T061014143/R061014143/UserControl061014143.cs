@@ -145,8 +145,9 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             {
                 // Removes the trailing comma that the loop leaves after the last code.
                 str = str.Substring(0, str.Length - 1);
-                str = "ZSXM_DM in (" + str + ")";
             }
+            // With no registered item the list stays empty and the filter matches no row.
+            str = "ZSXM_DM in (" + str + ")";
             this.repositoryItemLookUpEdit1.DataSource = eTax.Data.datebase.Instance.GetDataTableBySql("DM_GY_ZSXM", str).Tables["DM_GY_ZSXM"];
             this.repositoryItemLookUpEdit1.ValueMember = "ZSXM_DM";
             this.repositoryItemLookUpEdit1.DisplayMember = "ZSXMJC";
@@ -155,11 +156,11 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             {
                 str2 = str2 + "'" + EscapeSql(row2["zspmDm"].ToString()) + "',";
             }
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(str2))
             {
                 str2 = str2.Substring(0, str2.Length - 1);
-                str2 = "ZSPM_DM in (" + str2 + ")";
             }
+            str2 = "ZSPM_DM in (" + str2 + ")";
             this.datatableZSPM = eTax.Data.datebase.Instance.GetDataTableBySql("DM_GY_ZSPM", str2).Tables["DM_GY_ZSPM"];
             string sql = "select a.ZSXM_DM,b.SSJMXZ_DM,b.SSJMXZMC from CS_YH_SWSXJMXZDZB a left join DM_GY_SSJMXZ b on b.SSJMXZ_DM = a.SSJMXZ_DM\r\n                    where a." + str + "and b.XYBZ='Y' and b.YXBZ='Y'";
             this.ds = new DataSet();
