@@ -11,6 +11,34 @@ namespace eTax.Tests.Forms
     public class T061014Tests
     {
         [Fact]
+        public void BusinessTaxReturnTotalsItsSchedulesAndMatchesItsReliefToTheReliefList()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
+            UserControlReportBase report = PluginForms.Open(7403, new DateTime(2015, 1, 1), new DateTime(2015, 1, 31));
+            UserControlReturnBase main = report.CurrentReturn;
+            PluginForms.Type(report.GetReturn("061014009"), 11, 3, 500m);
+            Assert.Equal(500m, main.FindCell(2, 2).Value);
+            PluginForms.Type(main, 10, 9, 60m);
+            PluginForms.Type(main, 11, 9, 40m);
+            Assert.Equal(100m, main.FindCell(12, 9).Value);
+            Assert.Contains("营业税纳税申报表第12行第9列减免税额合计应与营业税减免税明细申报表免税收入合计相同", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            GridView relief = (GridView)report.GetReturn("061014008").GetGridView();
+            relief.SetRowCellValue(GridControl.NewItemRowHandle, "ysxmDm", "广告业");
+            relief.SetRowCellValue(0, "jcxmje", 30m);
+            relief.SetRowCellValue(0, "jmssre", 100m);
+            Assert.Equal(30m, report.GetReturn("061014007").FindCell(7, 3).Value);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            var saved = ((T061014)report.Helper.ReportData).yysSbbdxxVO.yysbdxxGrid;
+            Assert.Contains(saved, v => v.bdId == "061014005" && v.hc == 12 && v.lm == "9" && v.z == "100.00");
+            Assert.Contains(saved, v => v.bdId == "061014008" && v.hc == 0 && v.lm == "jmssre" && v.z == "100.00");
+        }
+
+        [Fact]
         public void TheFeeReturnOpensForAnAccountWithNoRegisteredFee()
         {
             UserControlReportBase report = PluginForms.Open(6143, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));

@@ -14,6 +14,7 @@ using eTax.Data.Report.Helper.T061014;
 using eTax.Data.Report.DOM.T061014;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
 
 namespace eTax.TaxForm.T061014.T061014005.R061014019
 {
