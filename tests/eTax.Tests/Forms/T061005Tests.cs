@@ -67,5 +67,29 @@ namespace eTax.Tests.Forms
             Assert.Equal("1000.00", Assert.Single(saved.jmsmxGrid).jsyj);
             Assert.Equal("10.00", saved.tdmxGrid[0].BQYNSE);
         }
+
+        [Fact]
+        public void VehicleTaxWithholdingReturnWorksOutTheYearsTaxAndWantsTheWithheldPayer()
+        {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101140101", "1.0升以下（含）的乘用车", "10114" });
+            UserControlReportBase report = PluginForms.Open(7404, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Contains("至少要有一条记录！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            GridView rows = (GridView)report.GetReturn("061005008").GetGridView();
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "bkjNsrsbh", "310101199001011234");
+            rows.SetRowCellValue(0, "jsdwsl", 1m);
+            rows.SetRowCellValue(0, "syslhdwse", 480m);
+            rows.SetRowCellValue(0, "nyjyf", 6m);
+            rows.SetRowCellValue(0, "yjmse", 40m);
+            Assert.Equal(240m, rows.GetRowCellValue(0, "ydkdjdsdjse"));
+            Assert.Equal(200m, rows.GetRowCellValue(0, "sjjnskznjhj"));
+            Assert.Equal(new[] { "B08，第1行“被扣缴纳税人名称”不能为空；被扣缴登记序号不存在" }, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            rows.SetRowCellValue(0, "bdkdjdsdjnsrmc", "张三");
+            rows.SetRowCellValue(0, "bkjdjxh", "10013101000000000001");
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("240.00", Assert.Single(((eTax.Data.Report.DOM.T061005.T061005008)report.Helper.ReportData).ccsdsdjGrid).ydkdjdsdjse);
+        }
     }
 }
