@@ -62,6 +62,14 @@ namespace eTax.Tests.Forms
             returnControl.EditBox_Validated(editBox, EventArgs.Empty);
         }
 
+        /// <summary>Types a value into a cell named by its single index and leaves it.</summary>
+        public static void Type(UserControlReturnBase returnControl, int index, decimal value)
+        {
+            EditBox editBox = returnControl.FindCell(index);
+            editBox.Value = value;
+            returnControl.EditBox_Validated(editBox, EventArgs.Empty);
+        }
+
         /// <summary>The report tool bar's check; returns what reaches the error list.</summary>
         public static ReportErrorList Check(UserControlReportBase report)
         {

@@ -42,6 +42,26 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void SmallEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7019, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008019", "061008020", "061008021" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (line 30) and total liabilities and equity (line 53) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008019");
+            PluginForms.Type(balance, 30 + 55, 500m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B019第30行期末余额应等于第53行期末余额。");
+            PluginForms.Type(balance, 53 + 55, 500m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            RuralAccountingReport saved = (RuralAccountingReport)report.Helper.ReportData;
+            Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[29].qmyeZc);
+            Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[22].qmyeQy);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

@@ -470,10 +470,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class syxqyxjllbnbVO
-    {
-    }
-
     public class syyhlgdzcqkbVO
     {
     }
@@ -563,22 +559,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class xjllbsyyhVO
-    {
-    }
-
-    public class xqykjzzDqtzdplVO
-    {
-    }
-
-    public class xqykjzzGdzcdplVO
-    {
-    }
-
-    public class xqykjzzLrfpbVO
-    {
-    }
-
-    public class xqykjzzYfzgxcmxbVO
     {
     }
 

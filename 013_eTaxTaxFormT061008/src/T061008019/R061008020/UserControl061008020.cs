@@ -161,14 +161,14 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
         /// With no saved report data, this falls back to the prior-period data, so loading prefills
         /// from the previous period.
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root
         {
             get
             {
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 else
-                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
             }
         }
 
@@ -237,7 +237,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
         /// </summary>
         /// <param name="listData"></param>
         /// <param name="IsImport"></param>
-        private void setReportData(List<syxqylrbGridlbVO> listData, bool IsImport)
+        private void setReportData(List<PublicEnterpriseProfitItemVO> listData, bool IsImport)
         {
             int r = 3;
             for (int i = 0; i < listData.Count; i++)
@@ -282,20 +282,20 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
         }
 
         public override void Save(object sender) {
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
-                var data = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                var data = sender as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
 
-                var s = new syxqylrbVO();
+                var s = new PublicEnterpriseProfitVO();
                 s.nsrxxForm2.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 s.nsrxxForm2.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 s.nsrxxForm2.bsrq = helper.Now.ToString("yyyy-MM-dd");
                 s.nsrxxForm2.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
                 s.nsrxxForm2.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
                 //先不用计算，让系统计算，系统计算不满足要求时，以后再修改。
-                var grid = new syxqylrbGridlbVO[40];
+                var grid = new PublicEnterpriseProfitItemVO[40];
                 for (int i = 0; i < 40; i++)
-                    grid[i] = new syxqylrbGridlbVO();
+                    grid[i] = new PublicEnterpriseProfitItemVO();
 
                 var r1 = 35;
                 var r2 = 3;
@@ -379,12 +379,12 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
                                 import_datatable.dataColumnNumber = 1;
                                 import_datatable.dataColumnSkippedRow = new List<string>();
                                 import_datatable.datacode = new string[]{ "hmc", "bnljje", "byje"  };
-                                import_datatable.datatype = typeof(syxqylrbGridlbVO);
+                                import_datatable.datatype = typeof(PublicEnterpriseProfitItemVO);
                                 // The array holds one element per line item (32).
-                                Array import_vos = Array.CreateInstance(typeof(syxqylrbGridlbVO), 32);
+                                Array import_vos = Array.CreateInstance(typeof(PublicEnterpriseProfitItemVO), 32);
                                 ImportedFeildNames = import_help.ImportAccountingData(import_datatable, ref import_vos);
-                                List<syxqylrbGridlbVO> listData = new List<syxqylrbGridlbVO>();
-                                foreach (syxqylrbGridlbVO m in import_vos)
+                                List<PublicEnterpriseProfitItemVO> listData = new List<PublicEnterpriseProfitItemVO>();
+                                foreach (PublicEnterpriseProfitItemVO m in import_vos)
                                     listData.Add(m);
                                 // Cells are written only when the returned list is empty. Any
                                 // entry leaves the form unchanged and goes back to the caller.

@@ -134,18 +134,18 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
         /// <summary>
         /// 根节点
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root
         {
             // Saved report data wins. Prior-period data is used only when ReportData is null.
             get
             {
                 if (helper.ReportData != null)
                 {
-                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 }
                 else
                 {
-                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
         public override void LoadReportData2UI()
         {
             //获取根节点
-            eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw theRoot = Root;
+            eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport theRoot = Root;
             // A missing or empty grid returns without touching any cell. Whatever the cells
             // already hold stays on screen.
             if (theRoot != null && theRoot.syxqyxjllb != null && theRoot.syxqyxjllb.xqyxjllbGrid != null && theRoot.syxqyxjllb.xqyxjllbGrid.Count > 0)
@@ -198,7 +198,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                 {
                     if (i >= 0 && i < 7)
                     {
-                        eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO listObje = theRoot.syxqyxjllb.xqyxjllbGrid[i];
+                        eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO listObje = theRoot.syxqyxjllb.xqyxjllbGrid[i];
 
                         if (helper.ReportData != null)        //XML 数据不为空
                         {
@@ -224,7 +224,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
 
                     if (i >= 7 && i < 13)
                     {
-                        eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO listObje = theRoot.syxqyxjllb.xqyxjllbGrid[i];
+                        eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO listObje = theRoot.syxqyxjllb.xqyxjllbGrid[i];
 
                         if (helper.ReportData != null)        //XML 数据不为空
                         {
@@ -250,7 +250,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
 
                     if (i >= 13 && i < 22)
                     {
-                        eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO listObje = theRoot.syxqyxjllb.xqyxjllbGrid[i];
+                        eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO listObje = theRoot.syxqyxjllb.xqyxjllbGrid[i];
 
                         if (helper.ReportData != null)        //XML 数据不为空
                         {
@@ -280,14 +280,14 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
         /// <summary>
         /// 设置报表数据
         /// </summary>
-        private void setReportData(List<eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO> listData, Boolean IsImport)
+        private void setReportData(List<eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO> listData, Boolean IsImport)
         {
             //读取报表详细信息,将listdata里的值赋给相应的单元格
             for (int i = 0; i < listData.Count; i++)
             {
                 if (i >= 0 && i < 7)
                 {
-                    eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info = listData[i];
+                    eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = listData[i];
                     // When IsImport is false, every mapped cell is written, read-only ones
                     // included. When it is true, read-only cells are skipped, so imported rows
                     // never overwrite total cells.
@@ -299,7 +299,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
 
                 if (i >= 7 && i < 13)
                 {
-                    eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info = listData[i];
+                    eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = listData[i];
                     if (IsImport == false || FindCell(i + 5).ReadOnly == false)
                         setEditorValueChanged(i + 5, Library.Report.ToDecimal(info.byje));
                     if (IsImport == false || FindCell(i + 30).ReadOnly == false)
@@ -308,7 +308,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
 
                 if (i >= 13 && i < 22)
                 {
-                    eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info = listData[i];
+                    eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = listData[i];
                     if (IsImport == false || FindCell(i + 6).ReadOnly == false)
                         setEditorValueChanged(i + 6, Library.Report.ToDecimal(info.byje));
                     if (IsImport == false || FindCell(i + 31).ReadOnly == false)
@@ -368,19 +368,19 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
         public override void Save(object sender)
         {
             // Any sender other than the root type makes Save do nothing.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
 
-                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw root = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport root = sender as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
 
-                eTax.Data.Report.DOM.ReportSetA.syxqyxjllbVO export = new eTax.Data.Report.DOM.ReportSetA.syxqyxjllbVO();
+                eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowVO export = new eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowVO();
                 export.nsrxxForm3.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 export.nsrxxForm3.nsrsbh = this.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 export.nsrxxForm3.bsrq = this.helper.Now.ToString("yyyy-MM-dd");
                 export.nsrxxForm3.skssqq = this.helper.BeginDate.ToString("yyyy-MM-dd");
                 export.nsrxxForm3.skssqz = this.helper.EndDate.ToString("yyyy-MM-dd");
                 //获取对应的显示名称和单据受字段
-                export.xqyxjllbGrid = new List<eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO>();
+                export.xqyxjllbGrid = new List<eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO>();
                 // This writes exactly 22 lines, with ewbhxh "1" to "22". These match the
                 // line-number labels from labelR4C2 to labelR27C2. Save reads the same cell
                 // offsets that LoadReportData2UI writes, so the two stay symmetric.
@@ -388,7 +388,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                 {
                     if (i >= 0 && i < 7)
                     {
-                        eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info = new eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO();
+                        eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = new eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO();
                         info.ewbhxh = (i + 1).ToString();
                         // hmc starts as the row's C2 label text. It is overwritten below when
                         // StandardXml has a node with the same ewbhxh.
@@ -399,7 +399,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                     }
                     if (i >= 7 && i < 13)
                     {
-                        eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info = new eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO();
+                        eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = new eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO();
                         info.ewbhxh = (i + 1).ToString();
                         info.hmc = FindControlByName("labelR" + (i + 5).ToString() + "C2").Text;
                         info.bnljje = Library.Report.ToString(FindCell(i + 5).Value);
@@ -408,7 +408,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                     }
                     if (i >= 13 && i < 22)
                     {
-                        eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info = new eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO();
+                        eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = new eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO();
                         info.ewbhxh = (i + 1).ToString();
                         info.hmc = FindControlByName("labelR" + (i + 6).ToString() + "C2").Text;
                         info.bnljje = Library.Report.ToString(FindCell(i + 6).Value);
@@ -416,7 +416,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                         export.xqyxjllbGrid.Add(info);
                     }
                 }
-                // A new syxqyxjllbVO is built on each save and replaces the previous one whole. No
+                // A new PublicEnterpriseCashFlowVO is built on each save and replaces the previous one whole. No
                 // earlier line survives.
                 root.syxqyxjllb = export;
                 //保存项目名称 
@@ -425,7 +425,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                     XmlNodeList nodeList = HD_Helper.StandardXml.SelectNodes("taxML/syxqyxjllb/xqyxjllbGrid/xqyxjllbGridlb");
                     foreach (XmlNode node in nodeList)
                     {
-                        foreach (eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO info in root.syxqyxjllb.xqyxjllbGrid)
+                        foreach (eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info in root.syxqyxjllb.xqyxjllbGrid)
                         {
                             // Matching is on the ewbhxh string, so "1" matches only "1". A node
                             // without hmc leaves the label text in place.
@@ -508,17 +508,17 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                                     dataColumnNumber = 1,//字段code在第几行
                                     dataColumnSkippedRow = new List<string> { "0000", "0080", "0150" },//在某一列上哪些行上跳过,单个sheet进行
                                     datacode = new string[] { "hmc", "bnljje", "byje" },
-                                    datatype = typeof(eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO)//数据类型，自定义
+                                    datatype = typeof(eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO)//数据类型，自定义
 
                                 };
 
                                 // There is one slot per report line (22). Slots the import leaves
                                 // unset stay null.
-                                Array array = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO), 22);
+                                Array array = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO), 22);
                                 errorMessages = import.ImportAccountingData(import_single_datatable, ref array);
                                 //遍历转成相应的里表对象
-                                List<eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO> data1 = new List<eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO>();
-                                foreach (eTax.Data.Report.DOM.ReportSetA.xqyxjllbGridlbVO item in array)
+                                List<eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO> data1 = new List<eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO>();
+                                foreach (eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO item in array)
                                     data1.Add(item);
                                 // Cells change only when the import reports no errors. Any error
                                 // message leaves the page untouched, and isImported is not set.

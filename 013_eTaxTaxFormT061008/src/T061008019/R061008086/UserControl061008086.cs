@@ -147,13 +147,13 @@ namespace eTax.TaxForm.T061008.T061008019.R061008086
         /// <summary>
         /// Null when there is no report data or when it is of another type.
         /// </summary>
-        eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
+        eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root
         {
             get
             {
                 if (this.helper.ReportData != null)
                 {
-                    return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                    return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 }
                 else
                 {
@@ -229,9 +229,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008086
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is written.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root = sender as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 xqylrbnbVO xqylrbnb = new xqylrbnbVO(); 
                 xqylrbnb.nsrxxForm4.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 xqylrbnb.nsrxxForm4.nsrsbh = this.helper.CurrentAccount.TaxPayerInfo.nsrsbh;

@@ -20,13 +20,13 @@ namespace eTax.TaxForm.T061008.T061008019.R061008087
         /// <summary>
         /// 获取小企业现金流量表的表体数据
         /// </summary> 
-        private xqycwkjzzcwbszywbw Root
+        private RuralAccountingReport Root
         {
             get
             {
                 // Null when ReportData is not this report type, which LoadReportData2UI checks
                 // for.
-                return helper.ReportData as xqycwkjzzcwbszywbw;
+                return helper.ReportData as RuralAccountingReport;
             }
         }
         /// <summary>
@@ -136,9 +136,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008087
         public override void Save(Object sender)
         {
             // Any other sender is ignored and nothing is written.
-            if (sender is xqycwkjzzcwbszywbw)
+            if (sender is RuralAccountingReport)
             {
-                xqycwkjzzcwbszywbw syxqyxjllbnb = sender as xqycwkjzzcwbszywbw;
+                RuralAccountingReport syxqyxjllbnb = sender as RuralAccountingReport;
                 syxqyxjllbnbVO syxqyxjllbnb1 = new syxqyxjllbnbVO();
                 syxqyxjllbnb1.nsrxxForm5.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 syxqyxjllbnb1.nsrxxForm5.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;

@@ -38,10 +38,10 @@ namespace eTax.TaxForm.T061008.T061008019.R061008189
 
         #region ****************************** 属性 ******************************
 
-        private xqycwkjzzcwbszywbw Root
+        private RuralAccountingReport Root
         {
             // Null when the report data is not of this type; LoadReportData2UI then loads nothing.
-            get { return this.helper.ReportData as xqycwkjzzcwbszywbw; }
+            get { return this.helper.ReportData as RuralAccountingReport; }
         }
 
         private T061008019Helper HD_Helper
@@ -103,9 +103,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008189
         {
             // Only a sender of this report type is written to; any other sender is ignored and
             // nothing is saved.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
-                xqycwkjzzcwbszywbw RptDataSource = sender as xqycwkjzzcwbszywbw;
+                RuralAccountingReport RptDataSource = sender as RuralAccountingReport;
 
                 if (RptDataSource.xqykjzzChdpl == null)
                 {

@@ -28,11 +28,11 @@ namespace eTax.TaxForm.T061008.T061008019.R061008191
             CreateControls(this.label2.Bottom, this.label2.Left, 1, 8, 1, 3, 200);
         }
 
-        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root
         {
             get
             {
-                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
             }
         }
 
@@ -81,9 +81,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008191
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw data = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport data = sender as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 if (data.xqykjzzGdzcdpl == null)
                 {
                     data.xqykjzzGdzcdpl = new eTax.Data.Report.DOM.ReportSetA.xqykjzzGdzcdplVO();

@@ -8,9 +8,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008192
             CreateControls(labelR3C2.Top, labelR3C2.Right, 2, 13, 1, 1, 120);
         }
 
-        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport; }
         }
 
         private eTax.Data.Report.Helper.T061008.T061008019Helper HD_Helper
@@ -45,9 +45,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008192
         #region 保存申报数据(保存界面数据对象到申报数据对象)
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw saveReport = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport saveReport = sender as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 if (saveReport.xqykjzzLrfpb == null)
                     saveReport.xqykjzzLrfpb = new eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbVO();
                 eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbVO userControlRoot = new eTax.Data.Report.DOM.ReportSetA.xqykjzzLrfpbVO();

@@ -59,9 +59,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008193
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is saved.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw root = sender as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw;
+                eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport root = sender as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport;
                 if (root.xqykjzzYfzgxcmxb == null)
                 {
                     root.xqykjzzYfzgxcmxb = new eTax.Data.Report.DOM.ReportSetA.xqykjzzYfzgxcmxbVO();
@@ -122,9 +122,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008193
         /// <summary>
         /// 获取报表模型数据。
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.xqycwkjzzcwbszywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.RuralAccountingReport; }
         } 
     }
 }

@@ -25,13 +25,13 @@ namespace eTax.TaxForm.T061008.T061008019.R061008194
         /// <summary>
         /// 明文对象
         /// </summary>
-        private xqycwkjzzcwbszywbw Root
+        private RuralAccountingReport Root
         {
             get
             {
                 // Null when the report data is of another type; LoadReportData2UI checks for that
                 // before reading.
-                return this.helper.ReportData as xqycwkjzzcwbszywbw;
+                return this.helper.ReportData as RuralAccountingReport;
             }
         }
 
@@ -105,9 +105,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008194
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is xqycwkjzzcwbszywbw)
+            if (sender is RuralAccountingReport)
             {
-                xqycwkjzzcwbszywbw reportData = sender as xqycwkjzzcwbszywbw;
+                RuralAccountingReport reportData = sender as RuralAccountingReport;
                 if (reportData.xqykjzzYjsfmxb == null)
                 {
                     reportData.xqykjzzYjsfmxb = new xqykjzzYjsfmxbVO();

@@ -205,14 +205,21 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class xqykjzzChdplVO
     {
+        [System.Xml.Serialization.XmlArrayItem("xqykjzzChdplGridlb")]
+        public List<xqykjzzChdplGridlbVO> xqykjzzChdplGrid = new List<xqykjzzChdplGridlbVO>();
     }
 
     public class xqykjzzYjsfmxbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("xqykjzzYjsfmxbGridlb")]
+        public List<xqykjzzYjsfmxbGridlbVO> xqykjzzYjsfmxbGrid = new List<xqykjzzYjsfmxbGridlbVO>();
     }
 
     public class xqylrbnbVO
     {
+        public TaxpayerFormInfo nsrxxForm4 = new TaxpayerFormInfo();
+        [System.Xml.Serialization.XmlArrayItem("syxqylrbnbGridlb")]
+        public List<xqylrbnbGridlbVO> syxqylrbnbGrid = new List<xqylrbnbGridlbVO>();
     }
 
     public class zcfzb

@@ -379,7 +379,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("xqycwkjzzcwbszywbw")]
     public class RuralAccountingReport : taxDoc
     {
         /// <summary>

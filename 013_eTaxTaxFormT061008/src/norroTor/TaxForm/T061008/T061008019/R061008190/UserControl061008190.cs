@@ -45,10 +45,10 @@ namespace eTax.TaxForm.T061008.T061008019.R061008190
         /// <summary>
         /// 获取Root
         /// </summary>
-        private xqycwkjzzcwbszywbw Root
+        private RuralAccountingReport Root
         {
             // Null when ReportData is not this report type.
-            get { return this.helper.ReportData as xqycwkjzzcwbszywbw; }
+            get { return this.helper.ReportData as RuralAccountingReport; }
         }
         /// <summary>
         /// 获取HD_Helper
@@ -99,10 +99,10 @@ namespace eTax.TaxForm.T061008.T061008019.R061008190
         public override void Save(Object sender)
         {
             // Any other sender type saves nothing.
-            if (sender is xqycwkjzzcwbszywbw)
+            if (sender is RuralAccountingReport)
             {
                 #region
-                xqycwkjzzcwbszywbw newRoot = sender as xqycwkjzzcwbszywbw;
+                RuralAccountingReport newRoot = sender as RuralAccountingReport;
                 if (newRoot.xqykjzzDqtzdpl == null)
                 {
                     newRoot.xqykjzzDqtzdpl = new xqykjzzDqtzdplVO();
