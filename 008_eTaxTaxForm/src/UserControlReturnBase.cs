@@ -2689,12 +2689,12 @@ namespace eTax.TaxForm
         {
             public Nullable<int> CellWidth;
 
-            public DrawOneColumn(Point startLocation, int startCellIndex, int rowCount, List<int> emptyRows)
+            public DrawOneColumn(Point location, int startIndex, int rowCount, List<int> excludeRows)
             {
-                this.StartLocation = startLocation;
-                this.StartCellIndex = startCellIndex;
+                this.StartLocation = location;
+                this.StartCellIndex = startIndex;
                 this.RowsCount = rowCount;
-                this.EmptyRows = emptyRows;
+                this.EmptyRows = excludeRows;
             }
             public DrawOneColumn(Point startLocation, int startCellIndex, int rowCount, List<int> emptyRows, List<int> skipRows)
             {

@@ -35,6 +35,15 @@ namespace eTax.Tests.Forms
 
         public static UserControlReportBase Open(int internalID, DateTime begin, DateTime end)
         {
+            return Open(internalID, begin, end, null);
+        }
+
+        /// <summary>
+        /// As above, with registration data beside the training account's (file name, as the HD folder holds
+        /// it, and its XML), such as an accounting-system filing that registers financial statements.
+        /// </summary>
+        public static UserControlReportBase Open(int internalID, DateTime begin, DateTime end, Dictionary<string, string> registration)
+        {
             CopyPlugin(ReportList.CreateReportHelper(internalID).AssemblyName);
             AccountDatabase.Fresh();
             AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx });
@@ -44,6 +53,9 @@ namespace eTax.Tests.Forms
             try
             {
                 DemoAccountController.LoadRegistrationData(demo);
+                if (registration != null)
+                    foreach (KeyValuePair<string, string> data in registration)
+                        Package.DataBuffer.Add(new GotDataModel() { XsdNo = data.Key, FileXml = data.Value, InsertTime = DateTime.Now, UpdateTime = DateTime.Now });
                 AccountBusinessLogic.Instance.UpdateAccountRegistrationData(demo);
             }
             finally

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -59,6 +60,40 @@ namespace eTax.Tests.Forms
             RuralAccountingReport saved = (RuralAccountingReport)report.Helper.ReportData;
             Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[29].qmyeZc);
             Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[22].qmyeQy);
+        }
+
+        /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
+        static Dictionary<string, string> Registering(params string[] statementKinds)
+        {
+            const string ns = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\">";
+            return new Dictionary<string, string>()
+            {
+                { "HXZG_DJ_00146", ns + "<cwkjzdGrid><cwkjzdGridlb><cwkjzdbauuid>T1</cwkjzdbauuid><yxqq>2020-01-01</yxqq><yxqz>9999-12-31</yxqz></cwkjzdGridlb></cwkjzdGrid></taxML>" },
+                { "HXZG_DJ_00148_T1", ns + "<CwkjzdjhsrjbabgsVO><kjbbqkGrid>"
+                    + string.Concat(statementKinds.Select(k => "<kjbbqkGridlb><cwbbzlDm>" + k + "</cwbbzlDm><bbbsqDm>4</bbbsqDm></kjbbqkGridlb>"))
+                    + "</kjbbqkGrid></CwkjzdjhsrjbabgsVO></taxML>" },
+            };
+        }
+
+        [Fact]
+        public void InsuranceStatementsListTheRegisteredStatementsCheckAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7119, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02"));
+            Assert.Equal(new[] { "061008121", "061008126" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets and total liabilities and equity at the year's start (cells 37 and 112)
+            UserControlReturnBase balance = report.GetReturn("061008126");
+            PluginForms.Type(balance, 37, 800m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("资产总计年初数等于负债和所有者权益"));
+            PluginForms.Type(balance, 112, 800m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("资产总计年初数等于负债和所有者权益"));
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.IsType<InsuranceFinancialReport>(report.Helper.ReportData);
+            PluginForms.Type(balance, 112, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(800m, balance.FindCell(112).Value);
         }
 
         [Fact]

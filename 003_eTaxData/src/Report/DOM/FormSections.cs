@@ -209,70 +209,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class jrkgjtjbqkbVO
-    {
-    }
-
-    public class jrkgjtlrbVO
-    {
-    }
-
-    public class jrkgjtqybVO
-    {
-    }
-
-    public class jrkgjtsjjsbfjnqkbVO
-    {
-    }
-
-    public class jrkgjtywjglfyyywszmxbVO
-    {
-    }
-
-    public class jrkgjtzcfzbVO
-    {
-    }
-
-    public class jrkgjtzcjzzbmxbVO
-    {
-    }
-
-    public class jrzcglgdzcqkbVO
-    {
-    }
-
-    public class jrzcgljbqkbVO
-    {
-    }
-
-    public class jrzcgllrbVO
-    {
-    }
-
-    public class jrzcglqybVO
-    {
-    }
-
-    public class jrzcglsjjsbfjnqkbVO
-    {
-    }
-
-    public class jrzcglxjllbVO
-    {
-    }
-
-    public class jrzcglywjglfyyywszmxbVO
-    {
-    }
-
-    public class jrzcglzcfzbVO
-    {
-    }
-
-    public class jrzcglzcjzzbmxbVO
-    {
-    }
-
     public class kxsydwkjzdcwbbsrzcbybVO
     {
     }
@@ -330,83 +266,11 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class sybxlgdzcqkbVO
-    {
-    }
-
-    public class sybxljbqkbVO
-    {
-    }
-
-    public class sybxllrbVO
-    {
-    }
-
-    public class sybxlqybVO
-    {
-    }
-
-    public class sybxlsjjsbfjnqkbVO
-    {
-    }
-
-    public class sybxlywjglfyyywszmxbVO
-    {
-    }
-
-    public class sybxlzcfzbVO
-    {
-    }
-
-    public class sybxlzcjzzbmxbVO
-    {
-    }
-
-    public class sybxlzczlqkbVO
-    {
-    }
-
     public class sycjtsyjsyfpbVO
     {
     }
 
     public class sycjtzcfzbVO
-    {
-    }
-
-    public class sydblgdzcqkbVO
-    {
-    }
-
-    public class sydbljbqkbVO
-    {
-    }
-
-    public class sydbllrbVO
-    {
-    }
-
-    public class sydblqybVO
-    {
-    }
-
-    public class sydblsjjsbfjnqkbVO
-    {
-    }
-
-    public class sydblyyfyjyywszmxbVO
-    {
-    }
-
-    public class sydblzcfzbVO
-    {
-    }
-
-    public class sydblzcjzzbmxbVO
-    {
-    }
-
-    public class sydblzczlqkbVO
     {
     }
 
@@ -467,50 +331,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class sysydwsrzcbybVO
-    {
-    }
-
-    public class syyhlgdzcqkbVO
-    {
-    }
-
-    public class syyhljbqkbVO
-    {
-    }
-
-    public class syyhllrbVO
-    {
-    }
-
-    public class syyhlqybVO
-    {
-    }
-
-    public class syyhlxjllbVO
-    {
-    }
-
-    public class syyhlxtywlrbVO
-    {
-    }
-
-    public class syyhlxtywzcfzbVO
-    {
-    }
-
-    public class syyhlywjglfyyywszmxbVO
-    {
-    }
-
-    public class syyhlzcfzbVO
-    {
-    }
-
-    public class syyhlzcjzzbmxbVO
-    {
-    }
-
-    public class syyhlzczlqkbVO
     {
     }
 

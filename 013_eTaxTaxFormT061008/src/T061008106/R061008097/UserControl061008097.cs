@@ -66,11 +66,11 @@ namespace eTax.TaxForm.T061008.T061008106.R061008097
         /// <summary>
         /// 获取报表
         /// </summary>
-        private yhljrqycwbbzywbw Root
+        private BankFinancialReport Root
         {
             get
             {
-                return this.helper.ReportData as yhljrqycwbbzywbw;
+                return this.helper.ReportData as BankFinancialReport;
             }
         }
 
@@ -130,10 +130,10 @@ namespace eTax.TaxForm.T061008.T061008106.R061008097
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
                 String labelName;
-                yhljrqycwbbzywbw root = sender as yhljrqycwbbzywbw;
+                BankFinancialReport root = sender as BankFinancialReport;
                 syyhlgdzcqkbVO mx = new syyhlgdzcqkbVO();
                 // This relies on the new VO's grid already holding an entry. If the grid is empty,
                 // RemoveAt(0) throws.

@@ -87,9 +87,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008098
         /// <summary>
         /// 报表数据
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.BankFinancialReport Root
         {
-            get { return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw; }
+            get { return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.BankFinancialReport; }
         }
 
         private eTax.Data.Report.Helper.T061008.T061008106Helper HD_Helper
@@ -144,11 +144,11 @@ namespace eTax.TaxForm.T061008.T061008106.R061008098
         /// <param name="sender">报表类对象</param>
         public override void Save(object sender)
         {
-            if (!(sender is eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw))
+            if (!(sender is eTax.Data.Report.DOM.ReportSetA.BankFinancialReport))
             {
                 return;
             }
-            eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw rpt = sender as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw;
+            eTax.Data.Report.DOM.ReportSetA.BankFinancialReport rpt = sender as eTax.Data.Report.DOM.ReportSetA.BankFinancialReport;
 
             rpt.syyhljbqkbVO = new eTax.Data.Report.DOM.ReportSetA.syyhljbqkbVO();
             rpt.syyhljbqkbVO.NsrxxFormVO.nsrmc = base.helper.CurrentAccount.TaxPayerInfo.nsrmc;

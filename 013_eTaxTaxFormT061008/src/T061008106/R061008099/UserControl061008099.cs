@@ -87,11 +87,11 @@ namespace eTax.TaxForm.T061008.T061008106.R061008099
             base.CreateControls(columnsInfo);
         }
 
-        private yhljrqycwbbzywbw Root
+        private BankFinancialReport Root
         {
             get
             {
-                return this.helper.ReportData as yhljrqycwbbzywbw;
+                return this.helper.ReportData as BankFinancialReport;
             }
         }
 
@@ -142,9 +142,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008099
 
         public override void Save(object sender)
         {
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
-                yhljrqycwbbzywbw root = sender as yhljrqycwbbzywbw;
+                BankFinancialReport root = sender as BankFinancialReport;
                 syyhllrbVO syyhllrb = new syyhllrbVO();
                 // The new VO's list must already hold an entry, since RemoveAt(0) throws on an
                 // empty list.

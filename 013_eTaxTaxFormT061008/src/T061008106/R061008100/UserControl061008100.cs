@@ -73,7 +73,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008100
         }
 
         // 获取报表根元素
-        private yhljrqycwbbzywbw Root { get { return this.helper.ReportData as yhljrqycwbbzywbw; } }
+        private BankFinancialReport Root { get { return this.helper.ReportData as BankFinancialReport; } }
         // 获取报表辅助类
         private T061008106Helper HD_Helper { get { return this.helper as T061008106Helper; } }
 
@@ -121,9 +121,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008100
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
-                yhljrqycwbbzywbw report = sender as yhljrqycwbbzywbw;
+                BankFinancialReport report = sender as BankFinancialReport;
                 syyhlsjjsbfjnqkbVO xtsbkmfjnqkbVO = new syyhlsjjsbfjnqkbVO();
                 // A new VO's grid must already hold one entry here, because RemoveAt(0) throws on
                 // an empty list.

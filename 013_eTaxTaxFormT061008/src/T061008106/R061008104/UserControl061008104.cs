@@ -121,9 +121,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
         /// <summary>
         /// 报表数据根节点
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.BankFinancialReport Root
         {
-            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw; }
+            get { return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.BankFinancialReport; }
         }
 
         private eTax.Data.Report.Helper.T061008.T061008106Helper HD_Helper
@@ -196,9 +196,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
         public override void Save(object sender)
         {
             // Any other sender leaves the report unchanged.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.BankFinancialReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw newReportInstance = sender as eTax.Data.Report.DOM.ReportSetA.yhljrqycwbbzywbw;
+                eTax.Data.Report.DOM.ReportSetA.BankFinancialReport newReportInstance = sender as eTax.Data.Report.DOM.ReportSetA.BankFinancialReport;
 
                 #region 新股和1 明细
                 eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO[] ctrl20 = new eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO[20];

@@ -43,11 +43,11 @@ namespace eTax.TaxForm.T061008.T061008106.R061008105
             return ret;
         }
 
-        private yhljrqycwbbzywbw Root
+        private BankFinancialReport Root
         {
             get
             {
-                return base.helper.ReportData as yhljrqycwbbzywbw;
+                return base.helper.ReportData as BankFinancialReport;
             }
         }
 
@@ -91,9 +91,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008105
         public override void Save(object sender)
         {
             // Any other sender leaves the report unchanged.
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
-                yhljrqycwbbzywbw yhljrqycwbbzywbwVO = sender as yhljrqycwbbzywbw;
+                BankFinancialReport yhljrqycwbbzywbwVO = sender as BankFinancialReport;
                 syyhlywjglfyyywszmxbVO syyhlywjglfyyywszmxbVOData = new syyhlywjglfyyywszmxbVO();
 
                 syyhlywjglfyyywszmxbVOData.syyhlywjglfyyywszmxbbxxGrid.RemoveAt(0);

@@ -106,11 +106,11 @@ namespace eTax.TaxForm.T061008.T061008106.R061008106
         }
 
 
-        private yhljrqycwbbzywbw Root
+        private BankFinancialReport Root
         {
             get
             {
-                return helper.ReportData as yhljrqycwbbzywbw;
+                return helper.ReportData as BankFinancialReport;
             }
         }
 
@@ -160,9 +160,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008106
 
         public override void Save(object sender)
         {
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
-                yhljrqycwbbzywbw yfnsjsj = sender as yhljrqycwbbzywbw;
+                BankFinancialReport yfnsjsj = sender as BankFinancialReport;
 
                 syyhlzcfzbVO syyhlzcfzb = new syyhlzcfzbVO();
                 // This drops the grid's leading entry, as LoadReportData2UI does, so line items

@@ -61,7 +61,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008108
         }
         #endregion
 
-        yhljrqycwbbzywbw Root { get { return helper.ReportData as yhljrqycwbbzywbw; } }
+        BankFinancialReport Root { get { return helper.ReportData as BankFinancialReport; } }
         T061008106Helper HD_Helper { get { return helper as T061008106Helper; } }
 
         #region LoadReportData2UI
@@ -110,9 +110,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008108
 
         public override void Save(object sender)
         {
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
-                yhljrqycwbbzywbw yhljrqycwbbzywbw = sender as yhljrqycwbbzywbw;
+                BankFinancialReport BankFinancialReport = sender as BankFinancialReport;
                 syyhlzczlqkbVO syyhlzczlqkbVO = new syyhlzczlqkbVO();
                 syyhlzczlqkbVO.syyhlzczlqkbxxGrid.RemoveAt(0);
                 // Both arrays are indexed by row number, so 30 slots cover rows up to 29.
@@ -168,7 +168,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008108
                     syyhlzczlqkbVO.syyhlzczlqkbxxGrid.Add(syyhlzczlqkbxxGridlbVOs[i]);
                 }
 
-                yhljrqycwbbzywbw.syyhlzczlqkbVO = syyhlzczlqkbVO;
+                BankFinancialReport.syyhlzczlqkbVO = syyhlzczlqkbVO;
 
             }
 

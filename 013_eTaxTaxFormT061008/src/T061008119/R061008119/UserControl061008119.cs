@@ -6,7 +6,7 @@ using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Library.UIControls;
 using System.Windows.Forms;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 
 namespace eTax.TaxForm.T061008.T061008119.R061008119
@@ -53,9 +53,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008119
         }
 
 
-        private bxljrqycwbbywbw Root
+        private InsuranceFinancialReport Root
         {
-            get { return base.helper.ReportData as bxljrqycwbbywbw; }
+            get { return base.helper.ReportData as InsuranceFinancialReport; }
         }
 
         private T061008119Helper HD_Helper { get { return helper as T061008119Helper; } }
@@ -112,9 +112,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008119
         public override void Save(object sender)
         {
             // Any other sender type leaves the report untouched.
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
-                bxljrqycwbbywbw report = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport report = sender as InsuranceFinancialReport;
 
                 sybxlgdzcqkbVO obj = new sybxlgdzcqkbVO();
                 //移除默认的占位符

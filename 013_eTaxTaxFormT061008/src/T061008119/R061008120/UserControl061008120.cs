@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008120
 {
@@ -168,7 +168,7 @@ namespace eTax.TaxForm.T061008.T061008119.R061008120
         /// <summary>
         /// 税表的根对象，请覆盖类型
         /// </summary>
-        private bxljrqycwbbywbw Root { get { return helper.ReportData as bxljrqycwbbywbw; } }
+        private InsuranceFinancialReport Root { get { return helper.ReportData as InsuranceFinancialReport; } }
 
         /// <summary>
         /// 帮助类，请覆盖类型
@@ -222,9 +222,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008120
         public override void Save(object sender)
         {
             // Nothing is saved unless sender is the report root.
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
-                bxljrqycwbbywbw Root = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport Root = sender as InsuranceFinancialReport;
                 sybxljbqkbVO sybxljbqkbVO = new sybxljbqkbVO();
                 sybxljbqkbVO.NsrxxFormVO.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 sybxljbqkbVO.NsrxxFormVO.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;

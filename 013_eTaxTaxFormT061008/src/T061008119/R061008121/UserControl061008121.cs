@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008121
 {
@@ -95,11 +95,11 @@ namespace eTax.TaxForm.T061008.T061008119.R061008121
 
         #region 数据付给UI
 
-        private bxljrqycwbbywbw Root
+        private InsuranceFinancialReport Root
         {
             // Null when the report data is of another type; LoadReportData2UI then leaves the
             // cells untouched.
-            get { return base.helper.ReportData as bxljrqycwbbywbw; }
+            get { return base.helper.ReportData as InsuranceFinancialReport; }
         }
 
         private T061008119Helper HD_Helper
@@ -160,9 +160,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008121
         public override void Save(object sender)
         {
             // Any other sender is ignored and the report is left unchanged.
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
-                bxljrqycwbbywbw root = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport root = sender as InsuranceFinancialReport;
                 sybxllrbVO p = new sybxllrbVO();
                 // Drops the new grid's first entry so the 40 line items appended below start at
                 // position 0.

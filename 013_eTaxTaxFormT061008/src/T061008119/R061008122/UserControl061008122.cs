@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008122
 {
@@ -113,13 +113,13 @@ namespace eTax.TaxForm.T061008.T061008119.R061008122
             bool result = this.ReadonlyCells.Contains(index);
             return result;
         }
-        private bxljrqycwbbywbw Root
+        private InsuranceFinancialReport Root
         {
             get
             {
                 // Null when ReportData is of another type, and loading then leaves the grid
                 // unchanged.
-                return helper.ReportData as bxljrqycwbbywbw;
+                return helper.ReportData as InsuranceFinancialReport;
             }
         }
         private T061008119Helper HD_Helper
@@ -170,9 +170,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008122
         public override void Save(object sender)
         {
             // Any other sender leaves the report untouched.
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
-                bxljrqycwbbywbw root = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport root = sender as InsuranceFinancialReport;
                 sybxlsjjsbfjnqkbVO vo = new sybxlsjjsbfjnqkbVO();
                 // Only the 17 rows built below remain in the saved grid.
                 vo.sybxlsjjsbfjnqkbxxGrid.RemoveAt(0);

@@ -9,7 +9,7 @@ using eTax.Library;
 using eTax.Data;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM.ReportSetA;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 #endregion
 
 namespace eTax.TaxForm.T061008.T061008119.R061008124
@@ -112,9 +112,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008124
             return result;
         }
         //报表序列化对象
-        private bxljrqycwbbywbw Root
+        private InsuranceFinancialReport Root
         {
-            get { return base.helper.ReportData as bxljrqycwbbywbw; }
+            get { return base.helper.ReportData as InsuranceFinancialReport; }
         }
         //报表Helper类
         private T061008119Helper HD_Helper { get { return base.helper as T061008119Helper; } }
@@ -162,9 +162,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008124
         public override void Save(object sender)
         {
             // Any other sender leaves the document untouched.
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
-                bxljrqycwbbywbw root = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport root = sender as InsuranceFinancialReport;
                 sybxlxjllbVO vo = new sybxlxjllbVO();
                 vo.sybxlxjllbxxGrid.RemoveAt(0);
                 // Only the first 38 of these 40 entries are filled and added.

@@ -8,7 +8,7 @@ using eTax.Library;
 using System.Reflection;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 
 namespace eTax.TaxForm.T061008.T061008119.R061008126
@@ -94,9 +94,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008126
             return result;
         }
 
-        private bxljrqycwbbywbw Root
+        private InsuranceFinancialReport Root
         {
-            get { return helper.ReportData as bxljrqycwbbywbw; }
+            get { return helper.ReportData as InsuranceFinancialReport; }
         }
 
         private T061008119Helper HD_Helper
@@ -153,10 +153,10 @@ namespace eTax.TaxForm.T061008.T061008119.R061008126
         //主表保存封装对应的VO
         public override void Save(object sender)
         {
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
                 //给VO赋值                    
-                bxljrqycwbbywbw tb = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport tb = sender as InsuranceFinancialReport;
 
                 sybxlzcfzbVO grid = new sybxlzcfzbVO();
 

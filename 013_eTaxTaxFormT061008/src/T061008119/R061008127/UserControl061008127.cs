@@ -133,9 +133,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008127
     public override void Save(object sender)
     {
       // Any other sender is ignored and nothing is saved.
-      if (sender is eTax.Data.Report.DOM.ReportSetA.bxljrqycwbbywbw)
+      if (sender is eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport)
       {
-        eTax.Data.Report.DOM.ReportSetA.bxljrqycwbbywbw reportSBB = sender as eTax.Data.Report.DOM.ReportSetA.bxljrqycwbbywbw;
+        eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport reportSBB = sender as eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
         sybxlzcjzzbmxbVO BGGrid1VO = new sybxlzcjzzbmxbVO();
         // The new VO's grid is expected to start with one entry. It is dropped so only the
         // fourteen rows added below are submitted.

@@ -77,9 +77,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008128
         public override void Save(object sender)
         {
             #region 资产质量
-            if (sender is bxljrqycwbbywbw)
+            if (sender is InsuranceFinancialReport)
             {
-                bxljrqycwbbywbw dom = sender as bxljrqycwbbywbw;
+                InsuranceFinancialReport dom = sender as InsuranceFinancialReport;
             
                 #region 数据填充
                 sybxlzczlqkbVO s1 = new sybxlzczlqkbVO();

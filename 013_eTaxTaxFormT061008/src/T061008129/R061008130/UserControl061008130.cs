@@ -5,7 +5,7 @@ using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using System;
 using eTax.Data.Report.Helper.T061008;
-using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+using SecuritiesFinancialReport = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008130
 {
@@ -68,11 +68,11 @@ namespace eTax.TaxForm.T061008.T061008129.R061008130
             return false;
         }
 
-        dbljrqycwbbywbw Root
+        SecuritiesFinancialReport Root
         {
             get
             {
-                return helper.ReportData as dbljrqycwbbywbw;
+                return helper.ReportData as SecuritiesFinancialReport;
             }
         }
 
@@ -95,7 +95,7 @@ namespace eTax.TaxForm.T061008.T061008129.R061008130
         }
         public override void Save(Object sender)
         {
-            dbljrqycwbbywbw dlj = sender as dbljrqycwbbywbw;
+            SecuritiesFinancialReport dlj = sender as SecuritiesFinancialReport;
             sydbljbqkbVO sydbljbqkbVO1VO = new sydbljbqkbVO();
 
             sydbljbqkbVO1VO.sydbljbqkbxxGrid = new List<sydbljbqkbGridlbVO>();

@@ -8,7 +8,7 @@ using eTax.Data;
 using eTax.Data.Report.DOM.ReportSetA;
 using FarPoint.Win.Spread;
 using eTax.Data.Report.Helper.T061008;
-using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+using SecuritiesFinancialReport = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008131
 {
@@ -73,9 +73,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008131
         #endregion
         #region 私有方法
 
-        private dbljrqycwbbywbw Root
+        private SecuritiesFinancialReport Root
         {
-            get { return this.helper.ReportData as dbljrqycwbbywbw;}
+            get { return this.helper.ReportData as SecuritiesFinancialReport;}
         }
 
         #region 工具方法
@@ -102,7 +102,7 @@ namespace eTax.TaxForm.T061008.T061008129.R061008131
 
         public override void Save(Object sender)
         {
-            dbljrqycwbbywbw batch = sender as dbljrqycwbbywbw;
+            SecuritiesFinancialReport batch = sender as SecuritiesFinancialReport;
             sydbllrbVO customertype = new sydbllrbVO();
             customertype.sydbllrbxxGrid = new List<sydbllrbxxGridlbVO>();
             for (int i = 0; i < 53; i++)

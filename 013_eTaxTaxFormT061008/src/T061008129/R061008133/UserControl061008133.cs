@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
-using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+using SecuritiesFinancialReport = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008133
 {
@@ -71,11 +71,11 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
             return false;
         }
 
-        private dbljrqycwbbywbw Root
+        private SecuritiesFinancialReport Root
         {
             get
             {
-                return base.helper.ReportData as dbljrqycwbbywbw;
+                return base.helper.ReportData as SecuritiesFinancialReport;
             }
         }
 
@@ -100,7 +100,7 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
 
         public override void Save(object sender)
         {
-            dbljrqycwbbywbw sending = sender as dbljrqycwbbywbw;
+            SecuritiesFinancialReport sending = sender as SecuritiesFinancialReport;
             sydblqybVO evo = new sydblqybVO();
             evo.sydblqybxxGrid = new List<sydblqybGridlbVO>();
             // Rows 1 to 41 of column 1 are saved, and ewbhxh holds the 1-based row number.

@@ -11,7 +11,7 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm.T061008.T061008129.R061008134;
-using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+using SecuritiesFinancialReport = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008134
 {

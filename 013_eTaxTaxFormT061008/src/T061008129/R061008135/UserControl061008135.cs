@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
 using eTax.Library.UIControls;
-using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+using SecuritiesFinancialReport = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008135
 {

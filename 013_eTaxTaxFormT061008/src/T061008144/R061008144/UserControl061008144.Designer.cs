@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008144
 {
@@ -59,7 +59,7 @@ namespace eTax.TaxForm.T061008.T061008144.R061008144
         {
             if (sender is eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport jrzcglgslcwbbywbw = sender as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+                eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport FinancialAssetManagementReport = sender as eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
                 #region gridlb
                 eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbVO jrzcglgdzcqkbVO = new eTax.Data.Report.DOM.ReportSetA.jrzcglgdzcqkbVO();
@@ -81,7 +81,7 @@ namespace eTax.TaxForm.T061008.T061008144.R061008144
                     }
                     jrzcglgdzcqkbVO.jrzcglgdzcqkbxxGrid.Add(jrzcglgdzcqkbxxGrid);
                 }
-                jrzcglgslcwbbywbw.jrzcglgdzcqkbVO = jrzcglgdzcqkbVO;
+                FinancialAssetManagementReport.jrzcglgdzcqkbVO = jrzcglgdzcqkbVO;
                 #endregion
             }
         }

@@ -10,7 +10,7 @@ using System.Data.SqlClient;
 using eTax.TaxForm.T061008.T061008144.R061008145;
 
 using eTax.Data.Report.DOM.ReportSetA;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 
 namespace eTax.TaxForm.T061008.T061008144.R061008145
@@ -61,9 +61,9 @@ namespace eTax.TaxForm.T061008.T061008144.R061008145
         /// <summary>
         /// 保存操作数
         /// </summary>
-        private jrzcglgslcwbbywbw Root
+        private FinancialAssetManagementReport Root
         {
-            get { return base.helper.ReportData as jrzcglgslcwbbywbw; }
+            get { return base.helper.ReportData as FinancialAssetManagementReport; }
         }
         #endregion
 
@@ -126,9 +126,9 @@ namespace eTax.TaxForm.T061008.T061008144.R061008145
 
         public override void Save(object sender)
         {
-            if (sender is jrzcglgslcwbbywbw)
+            if (sender is FinancialAssetManagementReport)
             {
-                jrzcglgslcwbbywbw T = sender as jrzcglgslcwbbywbw;
+                FinancialAssetManagementReport T = sender as FinancialAssetManagementReport;
                 jrzcgljbqkbVO newJRZCGL = new jrzcgljbqkbVO();
 
                 newJRZCGL.NsrxxFormVO = new nsrxxFormVO(); //纳税人基本信息

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.Log;
 using eTax.Data.Report.DOM.ReportSetA;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 namespace eTax.TaxForm.T061008.T061008144.R061008146
 {
     public class UserControl061008146 : UserControlReturnBase
@@ -183,11 +183,11 @@ namespace eTax.TaxForm.T061008.T061008144.R061008146
         /// <summary>
         /// 根对象
         /// </summary>
-        private jrzcglgslcwbbywbw Root
+        private FinancialAssetManagementReport Root
         {
             get
             {
-                return helper.ReportData as jrzcglgslcwbbywbw;
+                return helper.ReportData as FinancialAssetManagementReport;
             }
         }
 
@@ -215,7 +215,7 @@ namespace eTax.TaxForm.T061008.T061008144.R061008146
         /// </summary>
         public override void Save(object sender)
         {
-            jrzcglgslcwbbywbw obj = sender as jrzcglgslcwbbywbw;
+            FinancialAssetManagementReport obj = sender as FinancialAssetManagementReport;
 
             jrzcgllrbVO jrzcgllrbVO = new jrzcgllrbVO();
             jrzcgllrbVO.jrzcgllrbxxGrid = new List<jrzcgllrbxxGridlbVO>();

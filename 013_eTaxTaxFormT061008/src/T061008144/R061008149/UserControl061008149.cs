@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008149
 {

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008151
 {
@@ -15,11 +15,11 @@ namespace eTax.TaxForm.T061008.T061008144.R061008151
         /// </summary>
         private const int CELLWIDTH = 180;
 
-        private jrzcglgslcwbbywbw Root
+        private FinancialAssetManagementReport Root
         {
             get
             {
-                return helper.ReportData as jrzcglgslcwbbywbw;
+                return helper.ReportData as FinancialAssetManagementReport;
             }
         }
 
@@ -56,9 +56,9 @@ namespace eTax.TaxForm.T061008.T061008144.R061008151
 
         public override void Save(object sender)
         {
-            if (sender is jrzcglgslcwbbywbw)
+            if (sender is FinancialAssetManagementReport)
             {
-                jrzcglgslcwbbywbw root = sender as jrzcglgslcwbbywbw;
+                FinancialAssetManagementReport root = sender as FinancialAssetManagementReport;
                 jrzcglzcfzbVO vo = new jrzcglzcfzbVO();
                 vo.jrzcglzcfzdxxGrid.RemoveAt(0);
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using eTax.Library;
 using System.Collections.Generic;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008152
 {

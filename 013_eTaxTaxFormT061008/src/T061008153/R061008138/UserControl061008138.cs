@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Library.UIControls;
-using jrkgjtgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport;
+using HoldingFinancialReport = eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008153.R061008138
 {
@@ -147,7 +147,7 @@ namespace eTax.TaxForm.T061008.T061008153.R061008138
         /// Null when ReportData is of another type; LoadReportData2UI checks for that before use.
         /// </summary>
         eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport Root
-        { get { return helper.ReportData as Data.Report.DOM.T061008.jrkgjtgslcwbbywbw; } }
+        { get { return helper.ReportData as Data.Report.DOM.ReportSetA.HoldingFinancialReport; } }
 
         void SetStringByName(object ob, string name, string value)
         {
@@ -209,10 +209,10 @@ namespace eTax.TaxForm.T061008.T061008153.R061008138
                 // A new object replaces whatever jrkgjtlrbVO held, so every save writes all 30
                 // lines.
                 eTax.Data.Report.DOM.ReportSetA.jrkgjtlrbVO vo = new eTax.Data.Report.DOM.ReportSetA.jrkgjtlrbVO();
-                vo.jrkgjtlrbxxGridlb = new List<Data.Report.DOM.T061008.jrkgjtlrbxxGrid>();
+                vo.jrkgjtlrbxxGridlb = new List<Data.Report.DOM.ReportSetA.jrkgjtlrbxxGrid>();
                 for (int i = 0; i < 30; i++)
                 {
-                    Data.Report.DOM.T061008.jrkgjtlrbxxGrid model = new Data.Report.DOM.T061008.jrkgjtlrbxxGrid();
+                    Data.Report.DOM.ReportSetA.jrkgjtlrbxxGrid model = new Data.Report.DOM.ReportSetA.jrkgjtlrbxxGrid();
                     // Line numbers are 1-based to match the 行次 column.
                     model.ewbhxh = (i + 1).ToString();
                     // RowName must keep exactly 30 entries in line order. Its text, leading spaces

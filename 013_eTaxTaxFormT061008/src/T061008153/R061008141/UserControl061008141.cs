@@ -12,7 +12,7 @@ using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
-using jrkgjtgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport;
+using HoldingFinancialReport = eTax.Data.Report.DOM.ReportSetA.HoldingFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008153.R061008141
 {
@@ -206,11 +206,11 @@ namespace eTax.TaxForm.T061008.T061008153.R061008141
             string o = Library.Report.GetStringByName(ob, name);
             return o == null ? "" : o;
         }
-        private jrkgjtgslcwbbywbw Root
+        private HoldingFinancialReport Root
         {
             // The as-cast yields null when the loaded data is another type; LoadReportData2UI then
             // leaves the sheet untouched.
-            get { return helper.ReportData as jrkgjtgslcwbbywbw; }
+            get { return helper.ReportData as HoldingFinancialReport; }
         }
         private void SetStringByName(object ob, string name, string value)
         {
@@ -269,9 +269,9 @@ namespace eTax.TaxForm.T061008.T061008153.R061008141
         public override void Save(object sender)
         {
             // Only this data type is filled; any other sender leaves the return unchanged.
-            if (sender is jrkgjtgslcwbbywbw)
+            if (sender is HoldingFinancialReport)
             {
-                jrkgjtgslcwbbywbw returndata = sender as jrkgjtgslcwbbywbw;
+                HoldingFinancialReport returndata = sender as HoldingFinancialReport;
                 // A fresh VO replaces the whole previous one, so every line is rewritten on each
                 // save.
                 jrkgjtywjglfyyywszmxbVO a = new jrkgjtywjglfyyywszmxbVO();

@@ -168,6 +168,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class sybxlxjllbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("sybxlxjllbxxGridlb")]
+        public List<sybxlxjllbGridlbVO> sybxlxjllbxxGrid = new List<sybxlxjllbGridlbVO>() { new sybxlxjllbGridlbVO() };
     }
 
     public class sycjtsyjsyfpb
@@ -184,6 +186,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class syyhlsjjsbfjnqkbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("syyhlsjjsbfjnqkbxxGridlb")]
+        public List<syyhlsjjsbfjnqkbGridlbVO> syyhlsjjsbfjnqkbxxGrid = new List<syyhlsjjsbfjnqkbGridlbVO>() { new syyhlsjjsbfjnqkbGridlbVO() };
     }
 
     public class syzqybdb

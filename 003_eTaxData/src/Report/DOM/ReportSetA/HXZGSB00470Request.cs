@@ -318,7 +318,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("yhljrqycwbbzywbw")]
     public class BankFinancialReport : taxDoc
     {
         public syyhljbqkbVO syyhljbqkbVO;
@@ -427,7 +427,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public zdsyqyjqdcwjjbb05VO zdsy05;
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("bxljrqycwbbywbw")]
     public class InsuranceFinancialReport : taxDoc
     {
         public sybxljbqkbVO sybxljbqkbVO;

@@ -251,6 +251,20 @@ namespace eTax.Data.Report.Helper.T061008
         }
 
         /// <summary>
+        /// 表 061008{first} 至 061008{last} 依序的所属期：列出的表取其报送期，未列出的取本报表的所属期。
+        /// </summary>
+        protected List<DateTime[]> PeriodsOf(int first, int last)
+        {
+            List<DateTime[]> periods = new List<DateTime[]>();
+            for (int i = first; i <= last; i++)
+            {
+                int index = Array.IndexOf(Returns.AllKeys, "061008" + i.ToString("000"));
+                periods.Add(index >= 0 && index < SSQList.Count && SSQList[index] != null ? SSQList[index] : new DateTime[] { BeginDate, EndDate });
+            }
+            return periods;
+        }
+
+        /// <summary>
         /// 为子类提供的机会添加本期申报表
         /// </summary>
         public virtual void CustomReturns()

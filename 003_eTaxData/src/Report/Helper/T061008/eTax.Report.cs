@@ -572,6 +572,17 @@ namespace eTax.Data.Report.Helper.T061008
 
         public List<DateTime[]> PeriodRanges = new List<DateTime[]>();
 
+        /// <summary>
+        /// 各表（061008097 至 061008108，依序）的所属期；未列出的表取本报表的所属期。
+        /// </summary>
+        public List<DateTime[]> SSQ = new List<DateTime[]>();
+
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+            SSQ = PeriodsOf(97, 108);
+        }
+
         #region 99 extensions
         public override Type ReportDataType
         {
@@ -665,6 +676,17 @@ namespace eTax.Data.Report.Helper.T061008
 
         public List<DateTime[]> PeriodRanges = new List<DateTime[]>();
 
+        /// <summary>
+        /// 各表（061008119 至 061008128，依序）的所属期；未列出的表取本报表的所属期。
+        /// </summary>
+        public List<DateTime[]> SSQ = new List<DateTime[]>();
+
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+            SSQ = PeriodsOf(119, 128);
+        }
+
         #region 99 extensions
         public override Type ReportDataType
         {
@@ -683,6 +705,17 @@ namespace eTax.Data.Report.Helper.T061008
     public class T061008129Helper : T061008Helper
     {
         public List<DateTime[]> PeriodRanges = new List<DateTime[]>();
+
+        /// <summary>
+        /// 各表（061008129 至 061008135，依序）的所属期；未列出的表取本报表的所属期。
+        /// </summary>
+        public List<DateTime[]> SSQ = new List<DateTime[]>();
+
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+            SSQ = PeriodsOf(129, 135);
+        }
 
         #region 99 extensions
         public override Type ReportDataType
@@ -736,6 +769,17 @@ namespace eTax.Data.Report.Helper.T061008
     {
         public List<DateTime[]> PeriodRanges = new List<DateTime[]>();
 
+        /// <summary>
+        /// 各表（061008144 至 061008152，依序）的所属期；未列出的表取本报表的所属期。
+        /// </summary>
+        public List<DateTime[]> SSQ = new List<DateTime[]>();
+
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+            SSQ = PeriodsOf(144, 152);
+        }
+
         #region 99 extensions
         public override Type ReportDataType
         {
@@ -756,6 +800,17 @@ namespace eTax.Data.Report.Helper.T061008
     public class T061008153Helper : T061008Helper
     {
         public List<DateTime[]> PeriodRanges = new List<DateTime[]>();
+
+        /// <summary>
+        /// 各表（061008138 至 061008143，依序）的所属期；未列出的表取本报表的所属期。
+        /// </summary>
+        public List<DateTime[]> SSQ = new List<DateTime[]>();
+
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+            SSQ = PeriodsOf(138, 143);
+        }
 
         #region 99 extensions
         public override Type ReportDataType

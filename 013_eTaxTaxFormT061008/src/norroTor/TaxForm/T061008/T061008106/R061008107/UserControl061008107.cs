@@ -92,11 +92,11 @@ namespace eTax.TaxForm.T061008.T061008106.R061008107
         /// <summary>
         /// 数据集
         /// </summary>
-        private yhljrqycwbbzywbw Root
+        private BankFinancialReport Root
         {
             get
             {
-                return (this.helper.ReportData as yhljrqycwbbzywbw);
+                return (this.helper.ReportData as BankFinancialReport);
             }
         }
 
@@ -175,9 +175,9 @@ namespace eTax.TaxForm.T061008.T061008106.R061008107
         {
             // Data is written only when the sender is the report root. For any other sender
             // nothing changes.
-            if (sender is yhljrqycwbbzywbw)
+            if (sender is BankFinancialReport)
             {
-                yhljrqycwbbzywbw Root = sender as yhljrqycwbbzywbw;
+                BankFinancialReport Root = sender as BankFinancialReport;
 
                 #region 绑定界面与VO对象
 

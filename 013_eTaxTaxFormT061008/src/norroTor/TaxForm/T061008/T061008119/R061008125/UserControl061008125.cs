@@ -6,7 +6,7 @@ using System.Drawing;
 using eTax.Library.UIControls;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using bxljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
+using InsuranceFinancialReport = eTax.Data.Report.DOM.ReportSetA.InsuranceFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008119.R061008125
 {

@@ -6,7 +6,7 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM.ReportSetA;
-using dbljrqycwbbywbw = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
+using SecuritiesFinancialReport = eTax.Data.Report.DOM.ReportSetA.SecuritiesFinancialReport;
 
 namespace eTax.TaxForm.T061008.T061008129.R061008129
 {
@@ -120,7 +120,7 @@ namespace eTax.TaxForm.T061008.T061008129.R061008129
 
         public override void Save(object sender)
         {
-            dbljrqycwbbywbw Report = sender as dbljrqycwbbywbw;
+            SecuritiesFinancialReport Report = sender as SecuritiesFinancialReport;
             sydblgdzcqkbVO info = new sydblgdzcqkbVO();
             info.sydblgdzcqkbxxGrid = new List<sydblgdzcqkbGridlbVO>();
 

@@ -4,7 +4,7 @@ using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.T061008;
 using System;
 using System.Collections.Generic;
-using jrzcglgslcwbbywbw = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
+using FinancialAssetManagementReport = eTax.Data.Report.DOM.ReportSetA.FinancialAssetManagementReport;
 
 namespace eTax.TaxForm.T061008.T061008144.R061008150
 {
@@ -36,11 +36,11 @@ namespace eTax.TaxForm.T061008.T061008144.R061008150
             }
             return "";
         }
-        private jrzcglgslcwbbywbw Root
+        private FinancialAssetManagementReport Root
         {
             get
             {
-                return this.helper.ReportData as jrzcglgslcwbbywbw;
+                return this.helper.ReportData as FinancialAssetManagementReport;
             }
         }
         private void SetStringByName(Object ob, String name, String value)
@@ -95,9 +95,9 @@ namespace eTax.TaxForm.T061008.T061008144.R061008150
         public override void Save(Object sender)
         {
             // Any other sender leaves the data untouched. Otherwise the whole VO is replaced.
-            if (sender is jrzcglgslcwbbywbw)
+            if (sender is FinancialAssetManagementReport)
             {
-                jrzcglgslcwbbywbw root = (jrzcglgslcwbbywbw)sender;
+                FinancialAssetManagementReport root = (FinancialAssetManagementReport)sender;
                 jrzcglywjglfyyywszmxbVO vo = new jrzcglywjglfyyywszmxbVO();
                 vo.jrzcglywjglfyyywszmxbbxxGrid = new List<jrzcglywjglfyyywszmxbGridlbVO>();
                 for (int i = 0; i < 37 * 2 - 3; i++)

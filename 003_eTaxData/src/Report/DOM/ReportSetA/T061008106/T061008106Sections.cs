@@ -1,0 +1,201 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace eTax.Data.Report.DOM.ReportSetA
+{
+    /// <summary>
+    /// syyhlgdzcqkbGridlbVO
+    /// </summary>
+    public class syyhlgdzcqkbGridlbVO
+    {
+        public string xmmc;
+        public string ewbhxh;
+        public string je;
+    }
+
+    /// <summary>
+    /// syyhljbqkbGridlbVO
+    /// </summary>
+    public class syyhljbqkbGridlbVO
+    {
+        public string sl;
+        public string xmmc;
+        public string ewbhxh;
+    }
+
+    /// <summary>
+    /// syyhllrbxxGridlbVO
+    /// </summary>
+    public class syyhllrbxxGridlbVO
+    {
+        public string sns;
+        public string bns;
+        public string ewbhxh;
+        public string xmmc;
+    }
+
+    /// <summary>
+    /// syyhlsjjsbfjnqkbGridlbVO
+    /// </summary>
+    public class syyhlsjjsbfjnqkbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string ncwjs;
+        public string bnyjs1;
+        public string bnyjs;
+        public string nmmjs;
+    }
+
+    /// <summary>
+    /// syyhlxtywzcfzbdxxGridlbVO
+    /// </summary>
+    public class syyhlxtywzcfzbdxxGridlbVO
+    {
+        public string ncs;
+        public string nms;
+        public string xmmc;
+        public string ewbhxh;
+    }
+
+    /// <summary>
+    /// syyhlywjglfyyywszmxbGridlbVO
+    /// </summary>
+    public class syyhlywjglfyyywszmxbGridlbVO
+    {
+        public string xmmc;
+        public string ewbhxh;
+        public string je;
+    }
+
+    /// <summary>
+    /// syyhlzcfzbdxxGridlbVO
+    /// </summary>
+    public class syyhlzcfzbdxxGridlbVO
+    {
+        public string ncs;
+        public string nms;
+        public string xmmc;
+        public string ewbhxh;
+    }
+
+    /// <summary>
+    /// syyhlzczlqkbGridlbVO
+    /// </summary>
+    public class syyhlzczlqkbGridlbVO
+    {
+        public string je;
+        public string xmmc;
+        public string ewbhxh;
+    }
+
+    /// <summary>
+    /// syyhlzcjzzbmxbGridlbVO
+    /// </summary>
+    public class syyhlzcjzzbmxbGridlbVO
+    {
+        public string ncye;
+        public string bnjt;
+        public string hxhsh;
+        public string cxmczc;
+        public string yzcjzhszhs;
+        public string qtbh1;
+        public string nmye;
+        public string xmmc;
+        public string ewbhxh;
+    }
+
+    /// <summary>
+    /// syyhlgdzcqkbVO
+    /// </summary>
+    public class syyhlgdzcqkbVO
+    {
+        [XmlArrayItem("syyhlgdzcqkbxxGridlb")]
+        public List<syyhlgdzcqkbGridlbVO> syyhlgdzcqkbxxGrid = new List<syyhlgdzcqkbGridlbVO>() { new syyhlgdzcqkbGridlbVO() };
+    }
+
+    /// <summary>
+    /// syyhljbqkbVO
+    /// </summary>
+    public class syyhljbqkbVO
+    {
+        [XmlArrayItem("syyhljbqkbxxGridlb")]
+        public List<syyhljbqkbGridlbVO> syyhljbqkbxxGrid = new List<syyhljbqkbGridlbVO>() { new syyhljbqkbGridlbVO() };
+        public NsrxxFormVO NsrxxFormVO = new NsrxxFormVO();
+    }
+
+    /// <summary>
+    /// syyhllrbVO
+    /// </summary>
+    public class syyhllrbVO
+    {
+        [XmlArrayItem("syyhllrbxxGridlb")]
+        public List<syyhllrbxxGridlbVO> syyhllrbxxGrid = new List<syyhllrbxxGridlbVO>() { new syyhllrbxxGridlbVO() };
+    }
+
+    /// <summary>
+    /// syyhlqybVO
+    /// </summary>
+    public class syyhlqybVO
+    {
+    }
+
+    /// <summary>
+    /// syyhlxjllbVO
+    /// </summary>
+    public class syyhlxjllbVO
+    {
+    }
+
+    /// <summary>
+    /// syyhlxtywlrbVO
+    /// </summary>
+    public class syyhlxtywlrbVO
+    {
+    }
+
+    /// <summary>
+    /// syyhlxtywzcfzbVO
+    /// </summary>
+    public class syyhlxtywzcfzbVO
+    {
+        [XmlArrayItem("syyhlxtywzcfzdxxGridlb")]
+        public List<syyhlxtywzcfzbdxxGridlbVO> syyhlxtywzcfzdxxGrid = new List<syyhlxtywzcfzbdxxGridlbVO>() { new syyhlxtywzcfzbdxxGridlbVO() };
+    }
+
+    /// <summary>
+    /// syyhlywjglfyyywszmxbVO
+    /// </summary>
+    public class syyhlywjglfyyywszmxbVO
+    {
+        [XmlArrayItem("syyhlywjglfyyywszmxbbxxGridlb")]
+        public List<syyhlywjglfyyywszmxbGridlbVO> syyhlywjglfyyywszmxbbxxGrid = new List<syyhlywjglfyyywszmxbGridlbVO>() { new syyhlywjglfyyywszmxbGridlbVO() };
+    }
+
+    /// <summary>
+    /// syyhlzcfzbVO
+    /// </summary>
+    public class syyhlzcfzbVO
+    {
+        [XmlArrayItem("syyhlzcfzdxxGridlb")]
+        public List<syyhlzcfzbdxxGridlbVO> syyhlzcfzdxxGrid = new List<syyhlzcfzbdxxGridlbVO>() { new syyhlzcfzbdxxGridlbVO() };
+    }
+
+    /// <summary>
+    /// syyhlzcjzzbmxbVO
+    /// </summary>
+    public class syyhlzcjzzbmxbVO
+    {
+        [XmlArrayItem("syyhlzcjzzbmxbxxGridlb")]
+        public List<syyhlzcjzzbmxbGridlbVO> syyhlzcjzzbmxbxxGrid = new List<syyhlzcjzzbmxbGridlbVO>() { new syyhlzcjzzbmxbGridlbVO() };
+    }
+
+    /// <summary>
+    /// syyhlzczlqkbVO
+    /// </summary>
+    public class syyhlzczlqkbVO
+    {
+        [XmlArrayItem("syyhlzczlqkbxxGridlb")]
+        public List<syyhlzczlqkbGridlbVO> syyhlzczlqkbxxGrid = new List<syyhlzczlqkbGridlbVO>() { new syyhlzczlqkbGridlbVO() };
+    }
+}
