@@ -217,11 +217,11 @@ namespace eTax.TaxForm.T061008.T061008005
             #region 获取YBSD中的数据，初始化程序
 
 
-            private eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Root
+            private eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport Root
             {
                 get
                 {
-                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
                 }
             }
 
@@ -289,15 +289,15 @@ namespace eTax.TaxForm.T061008.T061008005
             }
 
             /// <summary>
-            /// Acts only when sender is a qykjsyyhywbw. It replaces syzqybdb with a new object
+            /// Acts only when sender is a BankingIndustryReport. It replaces syzqybdb with a new object
             /// holding one entry per grid row.
             /// </summary>
             public override void Save(object sender)
             {
 
-                if (sender is qykjsyyhywbw)
+                if (sender is BankingIndustryReport)
                 {
-                    qykjsyyhywbw hdDataEntity = sender as qykjsyyhywbw;
+                    BankingIndustryReport hdDataEntity = sender as BankingIndustryReport;
 
                     qybsyyhVO info = new qybsyyhVO();
 

@@ -14,6 +14,7 @@ using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report;
 using eTax.Controller;
 using eTax.Controller.Action;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008005
 {

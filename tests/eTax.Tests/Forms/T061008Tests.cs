@@ -97,6 +97,26 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void CommercialBankStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008005", "061008006" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets and total liabilities and equity at the period's end (row 24)
+            UserControlReturnBase balance = report.GetReturn("061008005");
+            PluginForms.Type(balance, 24, 1, 300m);
+            const string unbalanced = "B05“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 24, 3, 300m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BankingIndustryReport saved = (BankingIndustryReport)report.Helper.ReportData;
+            Assert.Contains(saved.zcfzb.zcfzbsyyhGrid, r => r.qmyeZc == "300.00" && r.qmyeQy == "300.00");
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

@@ -221,19 +221,11 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class lrbsyyhVO
-    {
-    }
-
     public class nsrxxJhVO
     {
     }
 
     public class nyhzscyqybdbVO
-    {
-    }
-
-    public class qybsyyhVO
     {
     }
 
@@ -334,51 +326,7 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class syzqlgdzcqkbVO
-    {
-    }
-
-    public class syzqljbqkbVO
-    {
-    }
-
-    public class syzqllrbVO
-    {
-    }
-
-    public class syzqlqybVO
-    {
-    }
-
-    public class syzqlsjjsbfjnqkbVO
-    {
-    }
-
-    public class syzqlxjllbVO
-    {
-    }
-
-    public class syzqlywjglfyyywszmxbVO
-    {
-    }
-
-    public class syzqlzcfzbVO
-    {
-    }
-
-    public class syzqlzcjzzbmxbVO
-    {
-    }
-
-    public class syzqlzczlqkbVO
-    {
-    }
-
     public class xjllbmjfylVO
-    {
-    }
-
-    public class xjllbsyyhVO
     {
     }
 
@@ -415,10 +363,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class zcfzbmjfylVO
-    {
-    }
-
-    public class zcfzbsyyhVO
     {
     }
 

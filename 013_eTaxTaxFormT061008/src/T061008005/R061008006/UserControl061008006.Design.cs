@@ -83,14 +83,14 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// <summary>
         /// 报表根节点，即DOM结构中的根节点全类名，若DOM结构中包含集合，需要new一个根节点实例，且节点对象继承BaseVO，如果没有集合，略过此步即可，父类方法已处理。
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Root {
+        private eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport Root {
             get {
                 // Saved report data wins. Only without it does the form fall back to last-period
                 // data.
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
                 else
-                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+                    return SQ_Root as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
             }
         }
 
@@ -120,7 +120,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// 页面初次载入时，回显页面数据。若报表含有集合，调用这个方法。
         /// </summary>
         public override void LoadReportData2UI() {
-            eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw r = Root;
+            eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport r = Root;
 
             // A null root, lrb or grid, or an empty grid, leaves every editor unchanged.
             if (r != null)
@@ -214,8 +214,8 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
         /// <param name="sender"></param>
         public override void Save(object sender) {
             // Any other sender is ignored and nothing is saved.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw) {
-                eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw qykjsyyhywbw = sender as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+            if (sender is eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport) {
+                eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport BankingIndustryReport = sender as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
                 // A new lrb replaces whatever the report held, so every row is rebuilt from the
                 // editors on each save.
                 eTax.Data.Report.DOM.ReportSetA.lrbsyyhVO lrb = new eTax.Data.Report.DOM.ReportSetA.lrbsyyhVO();
@@ -233,7 +233,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
                     lrb.lrbsyyhGrid.Add(lrbsyyhGridlbVO);
                 }
 
-                qykjsyyhywbw.lrb = lrb;
+                BankingIndustryReport.lrb = lrb;
 
             }
         }

@@ -76,11 +76,11 @@ namespace eTax.TaxForm.T061008.T061008109.R061008109
         #endregion
 
         #region 页面数据输入
-        private zqljrqycwbbzywbw Root
+        private SecuritiesDetailReport Root
         {
             get
             {
-                return this.helper.ReportData as zqljrqycwbbzywbw;
+                return this.helper.ReportData as SecuritiesDetailReport;
             }
         }
         private T061008109Helper HD_Helper
@@ -136,11 +136,11 @@ namespace eTax.TaxForm.T061008.T061008109.R061008109
 
         public override void Save(object sender)
         {
-            if (sender is zqljrqycwbbzywbw)
+            if (sender is SecuritiesDetailReport)
             {
                 string name;
 
-                zqljrqycwbbzywbw Root = sender as zqljrqycwbbzywbw;
+                SecuritiesDetailReport Root = sender as SecuritiesDetailReport;
                 //开始整理要保存的数据对象，根据界面情况，保存到相应的数据对象中
 
                 syzqlgdzcqkbVO useXXGird = new syzqlgdzcqkbVO();

@@ -48,9 +48,9 @@ namespace eTax.TaxForm.T061008.T061008109.R061008110
             return result;
         }
 
-        private zqljrqycwbbzywbw Root
+        private SecuritiesDetailReport Root
         {
-            get { return helper.ReportData as zqljrqycwbbzywbw; }
+            get { return helper.ReportData as SecuritiesDetailReport; }
         }
         private T061008109Helper HD_Helper
         {
@@ -106,10 +106,10 @@ namespace eTax.TaxForm.T061008.T061008109.R061008110
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is zqljrqycwbbzywbw)
+            if (sender is SecuritiesDetailReport)
             {
                 string temp;
-                zqljrqycwbbzywbw root = sender as zqljrqycwbbzywbw;
+                SecuritiesDetailReport root = sender as SecuritiesDetailReport;
                 syzqljbqkbVO table_7 = new syzqljbqkbVO();
                 table_7.NsrxxFormVO.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 table_7.NsrxxFormVO.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;

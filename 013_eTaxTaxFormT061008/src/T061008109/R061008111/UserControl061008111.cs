@@ -99,11 +99,11 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
             return result;
         }
 
-        private eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport Root
         {
             get
             {
-                return (helper.ReportData as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw);
+                return (helper.ReportData as eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport);
             }
         }
 
@@ -168,10 +168,10 @@ namespace eTax.TaxForm.T061008.T061008109.R061008111
         public override void Save(object sender)
         {
             // A sender of any other type leaves the report unchanged.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport)
             {//保存数据，存至这个DOM对象
                 string labelName;
-                eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw DOM = sender as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
+                eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport DOM = sender as eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport;
                 eTax.Data.Report.DOM.ReportSetA.syzqllrbVO mainVO = new eTax.Data.Report.DOM.ReportSetA.syzqllrbVO();//主Vo
 
                 // The new grid must start with at least one entry, or RemoveAt throws. Removing it

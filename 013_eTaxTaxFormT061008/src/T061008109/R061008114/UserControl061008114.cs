@@ -85,9 +85,9 @@ namespace eTax.TaxForm.T061008.T061008109.R061008114
 
         #region IChildForm 成员
 
-        private zqljrqycwbbzywbw Root
+        private SecuritiesDetailReport Root
         {
-            get { return helper.ReportData as zqljrqycwbbzywbw; }
+            get { return helper.ReportData as SecuritiesDetailReport; }
         }
 
         private T061008109Helper HD_Helper
@@ -133,9 +133,9 @@ namespace eTax.TaxForm.T061008.T061008109.R061008114
 
         public override void Save(object sender)
         {
-            if (sender is zqljrqycwbbzywbw)
+            if (sender is SecuritiesDetailReport)
             {
-                var data = sender as zqljrqycwbbzywbw;
+                var data = sender as SecuritiesDetailReport;
 
                 var syzqlxjllbVO = new syzqlxjllbVO();
                 syzqlxjllbVO.syzqlxjllbxxGrid.RemoveAt(0);

@@ -17,7 +17,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008115
 	/// <summary>
 	/// 业务及管理费与营业外收支明细表
 	/// </summary>
-    public class UserControl061008115 : eTax.Library.UIControls.PrintableUserControl.UserControlReturnBase
+    public class UserControl061008115 : UserControlReturnBase
     {
         /// <summary>
         /// 年度
@@ -243,13 +243,13 @@ namespace eTax.TaxForm.T061008.T061008109.R061008115
         /// <summary>
         /// 报表模型数据
         /// </summary>
-        private zqljrqycwbbzywbw Root
+        private SecuritiesDetailReport Root
         {
             get
             {
                 // This is null when the report data is not of this type, and LoadReportData2UI
                 // then does nothing.
-                return helper.ReportData as zqljrqycwbbzywbw;
+                return helper.ReportData as SecuritiesDetailReport;
             }
         }
         private T061008109Helper HD_Helper
@@ -278,7 +278,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008115
                 int idx = 4;  for (int i = 0; i < list.Count; i++)
 				{
                     syzqlywjglfyyywszmxbGridlbVO syzqlywjglfyyywszmxbGridlbVO = Root.syzqlywjglfyyywszmxbVO.syzqlywjglfyyywszmxbbxxGrid[i];
-					FindCell(idx ++).Value = ToDecimal(syzqlywjglfyyywszmxbGridlbVO.je);                   
+					FindCell(idx ++).Value = syzqlywjglfyyywszmxbGridlbVO.je.ToDecimal();                   
 				}
 			}
 		}
@@ -312,10 +312,10 @@ namespace eTax.TaxForm.T061008.T061008109.R061008115
 		{
 			{
 				// Any other sender type leaves the model untouched.
-				if (sender is zqljrqycwbbzywbw)
+				if (sender is SecuritiesDetailReport)
                 {
                     string typeOfProperty;
-                    zqljrqycwbbzywbw root = sender as zqljrqycwbbzywbw;
+                    SecuritiesDetailReport root = sender as SecuritiesDetailReport;
                     syzqlywjglfyyywszmxbVO syzqlywjglfyyywszmxbVO = new syzqlywjglfyyywszmxbVO();
                     // Entry 0 of the new grid is removed so that only the rows appended below
                     // follow it, in the same order that LoadReportData2UI reads back after its own

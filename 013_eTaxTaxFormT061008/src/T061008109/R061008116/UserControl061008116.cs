@@ -124,17 +124,17 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
             return result;
         }
 
-        private eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport Root
         {
             get
             {
                 // Saved figures take precedence. Prior-period data is used only when there are
                 // none.
                 if (helper.ReportData != null)
-                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
+                    return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport;
                 else
                 {
-                    return this.SQ_Root as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
+                    return this.SQ_Root as eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport;
                 }
             }
         }
@@ -221,11 +221,11 @@ namespace eTax.TaxForm.T061008.T061008109.R061008116
         {
             // Other sender types are ignored. The root's VO is replaced as a whole by the rebuilt
             // grid.
-            if (sender is eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport)
             {
 
                 string ZIndex;
-                var root = sender as eTax.Data.Report.DOM.ReportSetA.zqljrqycwbbzywbw;
+                var root = sender as eTax.Data.Report.DOM.ReportSetA.SecuritiesDetailReport;
                 eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbVO syzqlzcfzbVO = new eTax.Data.Report.DOM.ReportSetA.syzqlzcfzbVO();
                 syzqlzcfzbVO.syzqlzcfzdxxGrid.RemoveAt(0);
 

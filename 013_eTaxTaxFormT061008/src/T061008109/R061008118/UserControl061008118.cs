@@ -90,9 +90,9 @@ namespace eTax.TaxForm.T061008.T061008109.R061008118
         /// This is null when the report data is of another type, and LoadReportData2UI then leaves
         /// the cells unchanged.
         /// </summary>
-        private zqljrqycwbbzywbw Root
+        private SecuritiesDetailReport Root
         {
-            get { return this.helper.ReportData as zqljrqycwbbzywbw; }
+            get { return this.helper.ReportData as SecuritiesDetailReport; }
         }
 
         private T061008109Helper HD_Helper
@@ -139,13 +139,13 @@ namespace eTax.TaxForm.T061008.T061008109.R061008118
         }
 
         /// <summary>
-        /// Nothing is written unless sender is a zqljrqycwbbzywbw.
+        /// Nothing is written unless sender is a SecuritiesDetailReport.
         /// </summary>
         public override void Save(Object sender)
         {
-            if (sender is zqljrqycwbbzywbw)
+            if (sender is SecuritiesDetailReport)
             {
-                zqljrqycwbbzywbw root = sender as zqljrqycwbbzywbw;
+                SecuritiesDetailReport root = sender as SecuritiesDetailReport;
 
                 syzqlzczlqkbVO syzqlzczlqkbVO1 =
                     new syzqlzczlqkbVO();

@@ -145,7 +145,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
 
     //商业银行资产负债表
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("qykjsyyhywbw")]
     public class BankingIndustryReport : taxDoc
     {
         /// <summary>
@@ -356,7 +356,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("zqljrqycwbbzywbw")]
     public class SecuritiesDetailReport : taxDoc
     {
         public syzqljbqkbVO syzqljbqkbVO;

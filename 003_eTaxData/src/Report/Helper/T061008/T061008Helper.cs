@@ -89,6 +89,16 @@ namespace eTax.Data.Report.Helper.T061008
         /// </summary>
         public object LastPeriodReportData = null;
         public int TypeOfDealSQData = 0; //处理上期数据的类型,判断处理上期数据的情况
+
+        /// <summary>
+        /// TypeOfDealSQData 的取值：本月（本季）、上月（上季）、上年的数据
+        /// </summary>
+        public static class DealSQData
+        {
+            public const int HS = 1;
+            public const int SG = 2;
+            public const int QY = 3;
+        }
         private string cwbbbsxm;
 
         public bool isImported = false;

@@ -598,10 +598,19 @@ namespace eTax.Data.Report.Helper.T061008
 
     public class T061008109Helper : T061008Helper
     {
+        /// <summary>
+        /// 报送期在 SSQList 中的位置（表 061008109 起依序）：年度的基本情况表 061008110 在第 1 位。
+        /// </summary>
+        public enum SSQType
+        {
+            Year = 1
+        }
 
         public override void UpdateAccountData()
         {
             base.UpdateAccountData();
+            // 各表按表号取其所属期：SSQList[0] 为 061008109，直至 SSQList[9] 为 061008118
+            SSQList = PeriodsOf(109, 118);
         }
 
         #region 99 extensions

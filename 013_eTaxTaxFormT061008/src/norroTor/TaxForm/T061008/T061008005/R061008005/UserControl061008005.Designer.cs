@@ -1308,12 +1308,12 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
 
         #region 数据
 
-        eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Root
+        eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport Root
         {
             get
             {
-                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
-                else return SQ_Root as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+                if (helper.ReportData != null) return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
+                else return SQ_Root as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
             }
         }
 
@@ -1336,7 +1336,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
         /// </summary>
         public override void LoadReportData2UI()
         {
-            eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw root = Root;
+            eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport root = Root;
             if (root != null && root.zcfzb != null && root.zcfzb.zcfzbsyyhGrid != null && root.zcfzb.zcfzbsyyhGrid.Count > 0)
                 SetReportData(root.zcfzb.zcfzbsyyhGrid);
         }
@@ -1390,9 +1390,9 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
         /// <param name="sender"></param>
         public override void Save(object sender)
         {
-            if (sender is eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw Report_sender = sender as eTax.Data.Report.DOM.ReportSetA.qykjsyyhywbw;
+                eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport Report_sender = sender as eTax.Data.Report.DOM.ReportSetA.BankingIndustryReport;
 
 
                 eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhVO zcfzb_Root = new eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhVO();
@@ -1467,7 +1467,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008005
 
 
                             System.Array destinationArray = System.Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO), 24);//数据将插入的目标数据结构
-                            strImportResult = import_Excel.ImportAccountingData(singleInfo, out destinationArray);
+                            strImportResult = import_Excel.ImportAccountingData(singleInfo, ref destinationArray);
                             System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO> listData = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO>();
                             foreach (eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO vo in (eTax.Data.Report.DOM.ReportSetA.zcfzbsyyhGridlbVO[])destinationArray)
                                 listData.Add(vo);

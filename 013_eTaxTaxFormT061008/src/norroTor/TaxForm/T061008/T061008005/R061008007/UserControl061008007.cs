@@ -60,7 +60,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008007
             base.CreateControls(draws);
 
             ///参照SetData进行避免空引用
-            base.Save(new xqycwkjzzcwbszywbw());
+            base.Save(new RuralAccountingReport());
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace eTax.TaxForm.T061008.T061008005.R061008007
         /// </summary>
         readonly List<int> ReadonlyCells = new List<int>() { 8, 15, 16, 20, 24, 25, 29, 33, 34, 36, 38, 44, 51, 52, 56, 60, 61, 65, 69, 70, 72, 74 };
 
-        qykjsyyhywbw Root { get { return helper.ReportData as qykjsyyhywbw; } }
+        BankingIndustryReport Root { get { return helper.ReportData as BankingIndustryReport; } }
 
         /// <summary>
         /// 按界面表格的编码顺序， 依次设置表格的值
@@ -151,11 +151,11 @@ namespace eTax.TaxForm.T061008.T061008005.R061008007
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is qykjsyyhywbw)
+            if (sender is BankingIndustryReport)
             {
                 // This local hides the Root property, so Save writes into the object passed in,
                 // not into helper.ReportData. Any other sender type is ignored.
-                qykjsyyhywbw Root = sender as qykjsyyhywbw;
+                BankingIndustryReport Root = sender as BankingIndustryReport;
 
                 xjllbsyyhVO xjllb = new xjllbsyyhVO();
 
