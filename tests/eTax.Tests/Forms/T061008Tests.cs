@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -39,6 +40,80 @@ namespace eTax.Tests.Forms
             typeof(UserControlReportBase).GetMethod("Save2Excel", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(report, new object[] { XmlUtility.Serial(saved, "http://www.chinatax.gov.cn/dataspec/"), file });
             Assert.Equal(1000, new XSSFWorkbook(file).GetSheet("资产负债表").GetRow(8 + 84 - 1).GetCell(3).NumericCellValue);
+        }
+
+        [Fact]
+        public void SmallEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7019, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008019", "061008020", "061008021" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (line 30) and total liabilities and equity (line 53) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008019");
+            PluginForms.Type(balance, 30 + 55, 500m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B019第30行期末余额应等于第53行期末余额。");
+            PluginForms.Type(balance, 53 + 55, 500m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            RuralAccountingReport saved = (RuralAccountingReport)report.Helper.ReportData;
+            Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[29].qmyeZc);
+            Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[22].qmyeQy);
+        }
+
+        /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
+        static Dictionary<string, string> Registering(params string[] statementKinds)
+        {
+            const string ns = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\">";
+            return new Dictionary<string, string>()
+            {
+                { "HXZG_DJ_00146", ns + "<cwkjzdGrid><cwkjzdGridlb><cwkjzdbauuid>T1</cwkjzdbauuid><yxqq>2020-01-01</yxqq><yxqz>9999-12-31</yxqz></cwkjzdGridlb></cwkjzdGrid></taxML>" },
+                { "HXZG_DJ_00148_T1", ns + "<CwkjzdjhsrjbabgsVO><kjbbqkGrid>"
+                    + string.Concat(statementKinds.Select(k => "<kjbbqkGridlb><cwbbzlDm>" + k + "</cwbbzlDm><bbbsqDm>4</bbbsqDm></kjbbqkGridlb>"))
+                    + "</kjbbqkGrid></CwkjzdjhsrjbabgsVO></taxML>" },
+            };
+        }
+
+        [Fact]
+        public void InsuranceStatementsListTheRegisteredStatementsCheckAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7119, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02"));
+            Assert.Equal(new[] { "061008121", "061008126" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets and total liabilities and equity at the year's start (cells 37 and 112)
+            UserControlReturnBase balance = report.GetReturn("061008126");
+            PluginForms.Type(balance, 37, 800m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("资产总计年初数等于负债和所有者权益"));
+            PluginForms.Type(balance, 112, 800m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("资产总计年初数等于负债和所有者权益"));
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.IsType<InsuranceFinancialReport>(report.Helper.ReportData);
+            PluginForms.Type(balance, 112, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(800m, balance.FindCell(112).Value);
+        }
+
+        [Fact]
+        public void CommercialBankStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008005", "061008006" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets and total liabilities and equity at the period's end (row 24)
+            UserControlReturnBase balance = report.GetReturn("061008005");
+            PluginForms.Type(balance, 24, 1, 300m);
+            const string unbalanced = "B05“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 24, 3, 300m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BankingIndustryReport saved = (BankingIndustryReport)report.Helper.ReportData;
+            Assert.Contains(saved.zcfzb.zcfzbsyyhGrid, r => r.qmyeZc == "300.00" && r.qmyeQy == "300.00");
         }
 
         [Fact]

@@ -168,6 +168,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class sybxlxjllbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("sybxlxjllbxxGridlb")]
+        public List<sybxlxjllbGridlbVO> sybxlxjllbxxGrid = new List<sybxlxjllbGridlbVO>() { new sybxlxjllbGridlbVO() };
     }
 
     public class sycjtsyjsyfpb
@@ -184,6 +186,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class syyhlsjjsbfjnqkbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("syyhlsjjsbfjnqkbxxGridlb")]
+        public List<syyhlsjjsbfjnqkbGridlbVO> syyhlsjjsbfjnqkbxxGrid = new List<syyhlsjjsbfjnqkbGridlbVO>() { new syyhlsjjsbfjnqkbGridlbVO() };
     }
 
     public class syzqybdb
@@ -205,14 +209,21 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class xqykjzzChdplVO
     {
+        [System.Xml.Serialization.XmlArrayItem("xqykjzzChdplGridlb")]
+        public List<xqykjzzChdplGridlbVO> xqykjzzChdplGrid = new List<xqykjzzChdplGridlbVO>();
     }
 
     public class xqykjzzYjsfmxbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("xqykjzzYjsfmxbGridlb")]
+        public List<xqykjzzYjsfmxbGridlbVO> xqykjzzYjsfmxbGrid = new List<xqykjzzYjsfmxbGridlbVO>();
     }
 
     public class xqylrbnbVO
     {
+        public TaxpayerFormInfo nsrxxForm4 = new TaxpayerFormInfo();
+        [System.Xml.Serialization.XmlArrayItem("syxqylrbnbGridlb")]
+        public List<xqylrbnbGridlbVO> syxqylrbnbGrid = new List<xqylrbnbGridlbVO>();
     }
 
     public class zcfzb

@@ -145,7 +145,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
 
     //商业银行资产负债表
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("qykjsyyhywbw")]
     public class BankingIndustryReport : taxDoc
     {
         /// <summary>
@@ -318,7 +318,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("yhljrqycwbbzywbw")]
     public class BankFinancialReport : taxDoc
     {
         public syyhljbqkbVO syyhljbqkbVO;
@@ -356,7 +356,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("zqljrqycwbbzywbw")]
     public class SecuritiesDetailReport : taxDoc
     {
         public syzqljbqkbVO syzqljbqkbVO;
@@ -379,7 +379,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("xqycwkjzzcwbszywbw")]
     public class RuralAccountingReport : taxDoc
     {
         /// <summary>
@@ -427,7 +427,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public zdsyqyjqdcwjjbb05VO zdsy05;
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("bxljrqycwbbywbw")]
     public class InsuranceFinancialReport : taxDoc
     {
         public sybxljbqkbVO sybxljbqkbVO;

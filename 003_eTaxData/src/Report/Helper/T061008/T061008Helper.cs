@@ -89,6 +89,16 @@ namespace eTax.Data.Report.Helper.T061008
         /// </summary>
         public object LastPeriodReportData = null;
         public int TypeOfDealSQData = 0; //处理上期数据的类型,判断处理上期数据的情况
+
+        /// <summary>
+        /// TypeOfDealSQData 的取值：本月（本季）、上月（上季）、上年的数据
+        /// </summary>
+        public static class DealSQData
+        {
+            public const int HS = 1;
+            public const int SG = 2;
+            public const int QY = 3;
+        }
         private string cwbbbsxm;
 
         public bool isImported = false;
@@ -248,6 +258,20 @@ namespace eTax.Data.Report.Helper.T061008
                 && CurrentAccount.TaxPayerInfo.hsfsDm.StartsWith("1")
                 && CurrentAccount.IsLargeGroup())
                 Returns.Add("061008999", "附件");
+        }
+
+        /// <summary>
+        /// 表 061008{first} 至 061008{last} 依序的所属期：列出的表取其报送期，未列出的取本报表的所属期。
+        /// </summary>
+        protected List<DateTime[]> PeriodsOf(int first, int last)
+        {
+            List<DateTime[]> periods = new List<DateTime[]>();
+            for (int i = first; i <= last; i++)
+            {
+                int index = Array.IndexOf(Returns.AllKeys, "061008" + i.ToString("000"));
+                periods.Add(index >= 0 && index < SSQList.Count && SSQList[index] != null ? SSQList[index] : new DateTime[] { BeginDate, EndDate });
+            }
+            return periods;
         }
 
         /// <summary>
