@@ -19,7 +19,7 @@ namespace eTax.Controller
     /// <summary>
     /// Demo账套控制器
     /// </summary>
-    public class DemoAccountController
+    public partial class DemoAccountController
     {
         /// <summary>
         /// 在Demo账套中生成数据并模拟回执

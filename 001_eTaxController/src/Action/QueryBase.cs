@@ -21,6 +21,18 @@ namespace eTax.Controller.Action
         private bool processed = false;
         public void DoAction(List<eTax.Data.taxDoc> objects)
         {
+            // 培训账户的税源采集与查询由 DemoAccountController 在本地应答
+            if (account.IsPeiXunAccount && objects.TrueForAll(DemoAccountController.AnswersSourceRequest))
+            {
+                foreach (eTax.Data.taxDoc obj in objects)
+                {
+                    byte[] xml = DemoAccountController.AnswerSourceRequest(account, obj);
+                    if (xml != null && OnGetXml != null)
+                        OnGetXml(xml, null);
+                }
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
             eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
             package.DeserializeToObject = DeserializeToObject;
             package.SaveResponseXml = SaveResponseXml;

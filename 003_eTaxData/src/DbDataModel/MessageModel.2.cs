@@ -67,6 +67,7 @@ namespace eTax.Data.DbDataModel
         /// </summary>
         UnPay = Sucess,
         HasCommitedAndChecked = Sucess,
+        Written = Sucess,
         Submited = Processing,
         作废 = Canceled,
         Void = Canceled,

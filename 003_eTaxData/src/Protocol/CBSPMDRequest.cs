@@ -14,7 +14,7 @@ namespace eTax.Data.Protocol
     {
 
         [XmlElement("NSRSBH")]
-        public string TaxpayerIdentificationNumber;
+        public string NSRSBH;
 
         public List<CBSPMDResponseRow> ResponseRows;
 

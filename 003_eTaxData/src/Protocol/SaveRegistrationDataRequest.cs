@@ -54,6 +54,16 @@ namespace eTax.Data.Protocol
         }
 
         /// <summary>
+        /// 培训账户在本地受理（见 SaveReportRequest.SendRequest）：受理即成功
+        /// </summary>
+        public override void SendRequest()
+        {
+            base.SendRequest();
+            if (Account.IsPeiXunAccount)
+                Success = true;
+        }
+
+        /// <summary>
         /// The content is passed straight to the response event as UTF-8 bytes instead of going
         /// through the base handling.
         /// </summary>

@@ -43,7 +43,7 @@ namespace eTax.TaxForm.T161001.T161001005
 		{
 			get
 			{
-				return Data.UserConfigManager.Instance.Environment != Data.enumEnvironment.Real;
+				return Data.UserConfigManager.Instance.Environment != Data.EnvironmentType.Production;
 			}
 		}
 

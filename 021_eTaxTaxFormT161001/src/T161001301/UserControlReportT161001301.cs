@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using Form = System.Windows.Forms.Form;
 
 using eTax.Data.Report.Helper;
 using eTax.Data.Account;

@@ -78,7 +78,7 @@ namespace eTax.TaxForm.T161001.T161001501
         protected override bool ShowExportXml
         {
             // XML export is offered in every environment except RELEASE.
-            get { return UserConfigManager.Instance.Environment != ENVIRONMENT.RELEASE; }
+            get { return UserConfigManager.Instance.Environment != EnvironmentType.Production; }
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using eTax.Data.DbAccessDao;
 using eTax.Library.UIControls;
 using eTax.Controller;

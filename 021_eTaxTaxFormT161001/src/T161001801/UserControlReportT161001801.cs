@@ -52,7 +52,7 @@ namespace eTax.TaxForm.T161001.T161001801
 		{
 			get
 			{
-				return UserConfigManager.Instance.Environment != EnvironmentSource.Production;
+				return UserConfigManager.Instance.Environment != EnvironmentType.Production;
 			}
 		}
 
@@ -130,10 +130,10 @@ namespace eTax.TaxForm.T161001.T161001801
 							DialogResult dialogResult = MessageBox.Show("现在是否进行“税（费）种综合申报”申报表填写？", "eTax@SH 3", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 							if (dialogResult == DialogResult.Yes)
 							{
-								int rep_id = DbAccessDao.DraftDao.Instance.DraftIsExistOneMonth(
+								int rep_id = Data.DbAccessDao.DraftDao.Instance.DraftIsExistOneMonth(
 											this.Helper.CurrentAccount.Id,
 											4001,
-											Project.ProjectInstance.Instance.Now);
+											Data.Project.ProjectInstance.Instance.Now);
 								// A positive id means a draft already exists for the current month
 								// and is edited; zero or below starts a new report.
 								if (rep_id > 0)
@@ -151,10 +151,10 @@ namespace eTax.TaxForm.T161001.T161001801
 							DialogResult dialogResult = MessageBox.Show("现在是否进行“财产和行为税纳税申报表”申报表填写？", "eTax@SH 3", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 							if (dialogResult == DialogResult.Yes)
 							{
-								int rep_id = DbAccessDao.DraftDao.Instance.DraftIsExistOneMonth(
+								int rep_id = Data.DbAccessDao.DraftDao.Instance.DraftIsExistOneMonth(
 											this.Helper.CurrentAccount.Id,
 											39,
-											Project.ProjectInstance.Instance.Now);
+											Data.Project.ProjectInstance.Instance.Now);
 								if (rep_id > 0)
 								{
 									Controller.Controller.Instance.EditReport(39, rep_id);

@@ -13,7 +13,7 @@ namespace eTax.Data.Protocol.Register
     public class HXZGSB10730Request : taxDoc
     {
         [XmlElement("tdzzssyxxcjb6ywbw")]
-        public LandValueAddedB6Business LandValueAddedB6Business;
+        public tdzzssyxxcjb6ywbw Tdzzssyxxcjb6ywbw;
 
         public HXZGSB10730Request()
         {

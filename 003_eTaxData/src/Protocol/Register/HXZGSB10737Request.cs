@@ -13,7 +13,7 @@ namespace eTax.Data.Protocol.Register
         /// <summary>
         /// Renaming this field would change the XML element it is serialized as.
         /// </summary>
-        public LandValueTaxBusinessWrapper tdzzsffdckfnsrsyywbw;
+        public tdzzsffdckfnsrsyywbw tdzzsffdckfnsrsyywbw;
 
         public HXZGSB10737Request()
         {

@@ -14,7 +14,7 @@ namespace eTax.Data.Protocol.Register
     public class HXZGSB10759Request : taxDoc
     {
         [XmlElement("tdzzssyxxcjb4ywbw")]
-        public LandValueAddedB4Business LandValueAddedB4Business;
+        public LandValueAddedB4Business tdzzssyxxcjb4ywbw;
         public HXZGSB10759Request()
         {
             this.type = "HXZGSB10759Request";

@@ -15,7 +15,7 @@ namespace eTax.Data.Protocol.Register
     public class HXZGSB10731Response : taxDoc
     {
         [XmlElement("tdzzssyxxcjb6ywbw")]
-        public LandValueAddedB6Business Tdzzssyxxcjb6ywbw;
+        public tdzzssyxxcjb6ywbw Tdzzssyxxcjb6ywbw;
 
         public HXZGSB10731Response()
         {
@@ -26,14 +26,14 @@ namespace eTax.Data.Protocol.Register
     /// <summary>
     /// The B6 package carries the other-type exemption grid only.
     /// </summary>
-    public class LandValueAddedB6Business
+    public class tdzzssyxxcjb6ywbw
     {
         public nsrxxForm nsrxxForm;
         /// <summary>
         /// The form is sent as sbxxForm, the same element name B4 uses, but with a different type.
         /// </summary>
         [XmlElement("sbxxForm")]
-        public LandValueTaxFormDetail sbxxForm;
+        public SbxxFormB6 sbxxForm;
         /// <summary>
         /// 其他房产类型项目减免信息列表
         /// </summary>

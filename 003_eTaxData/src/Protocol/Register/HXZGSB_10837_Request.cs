@@ -47,7 +47,7 @@ namespace eTax.Data.Protocol.Register
         /// 土地增值税清算申报信息采集业务包
         /// </summary>
         [XmlElement("tdzzsqscj")]
-        public LandValueAddedApplication ApplicationDetail;
+        public LandValueAddedApplication tdzzsqssbb;
     }
     /// <summary>
     /// Without their own attributes, the schedule fields serialize under their field names, so the
@@ -59,7 +59,7 @@ namespace eTax.Data.Protocol.Register
         /// 土地增值税清算申报信息采集主表
         /// </summary>
         [XmlElement("tdzzsqscjzb")]
-        public LandValueAddedApplicationHeader ApplicationHeader;
+        public LandValueAddedApplicationHeader tdzzsqssbzb;
         /// <summary>
         /// A null schedule is left out of the XML.
         /// </summary>

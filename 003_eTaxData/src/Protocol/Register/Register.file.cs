@@ -728,6 +728,11 @@ namespace eTax.Data.Protocol.Register
         [XmlArray("tdzzssyxxcjb1Grid")]
         [XmlArrayItem("tdzzssyxxcjb1Gridlb")]
         public List<tdzzssyxxcjb1Gridlb> tdzzssyxxcjb1Grid;
+        /// <summary>
+        /// 申报时的税费种认定（税率），随申报表保存
+        /// </summary>
+        [XmlArray("rdxxList"), XmlArrayItem("rdxxListlb")]
+        public List<eTax.Data.Register.RD.RDSfzrdxxbVO> rdxxList;
     }
 
 

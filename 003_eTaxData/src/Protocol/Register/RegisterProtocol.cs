@@ -25,7 +25,7 @@ namespace eTax.Data.Protocol.Register
     /// 土地增值税反馈来不存在分步出售情况的提醒
     /// </summary>
     /// 
-    public class LandValueTaxFormDetail
+    public class SbxxFormB6
     {
         /// <summary>
         /// uuid
@@ -358,37 +358,37 @@ namespace eTax.Data.Protocol.Register
         /// <summary>
         /// 综合地税非登记纳税人业务申报类
         /// </summary>
-        public LandValueTaxBusinessWrapper tdzzsffdckfnsrsyywbw;
+        public tdzzsffdckfnsrsyywbw tdzzsffdckfnsrsyywbw;
     }
 
     /// <summary>
     /// 综合地税非登记纳税人业务申报类
     /// </summary>
-    public class LandValueTaxBusinessWrapper
+    public class tdzzsffdckfnsrsyywbw
     {
         /// <summary>
         /// 土地增值税非房地产开发企业纳税人申报实有对象创建VO
         /// </summary>
         [System.Xml.Serialization.XmlElement("tdzzsffdckfSycjVO")]
-        public LandValueTaxTransferData TransferData;
+        public tdzzsffdckfSycjVO tdzzsffdckfSycjVO;
     }
 
     /// <summary>
     /// 土地增值税非房地产开发企业纳税人申报实有对象创建VO
     /// </summary>
-    public class LandValueTaxTransferData
+    public class tdzzsffdckfSycjVO
     {
         /// <summary>
         /// 房地产信息
         /// </summary>
         [System.Xml.Serialization.XmlElement("nsrxxForm")]
-        public RealEstateTaxpayerForm nsrxxForm;
+        public ffdcNsrxxForm nsrxxForm;
 
         /// <summary>
         /// 申报信息
         /// </summary>
         [System.Xml.Serialization.XmlElement("sybxxForm")]
-        public RealEstateReliefForm reliefForm;
+        public ffdcSybxxForm sybxxForm;
 
         /// <summary>
         /// 减免信息
@@ -401,7 +401,7 @@ namespace eTax.Data.Protocol.Register
     /// <summary>
     /// 房地产信息实体类
     /// </summary>
-    public class RealEstateReliefForm
+    public class ffdcSybxxForm
     {
         /// <summary>
         /// 实有UUID
@@ -532,7 +532,7 @@ namespace eTax.Data.Protocol.Register
     /// <summary>
     /// 房地产信息实体类
     /// </summary>
-    public class RealEstateTaxpayerForm : nsrxxFormBase
+    public class ffdcNsrxxForm : nsrxxFormBase
     {
         public string syuuid = "";
         public string sbsxDm1 = "";

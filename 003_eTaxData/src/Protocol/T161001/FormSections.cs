@@ -36,6 +36,12 @@ namespace eTax.Data.Protocol.T161001
 
     public class gdzyssyxxcjywbw
     {
+        /// <summary>耕地占用税税源的基本信息</summary>
+        public SBCxsGdzysSyxxVO sbNsrxxForm;
+
+        /// <summary>税款信息（按占地位置、用途的计税明细）</summary>
+        [System.Xml.Serialization.XmlArray("sbCxsGdzysSyxxMxGrid"), System.Xml.Serialization.XmlArrayItem("sbCxsGdzysSyxxMxGridlb")]
+        public System.Collections.Generic.List<SBCxsGdzysSyxxMxVO> sbCxsGdzysSyxxMxGrid;
     }
 
     public class jmxxGridVO
@@ -47,6 +53,16 @@ namespace eTax.Data.Protocol.T161001
 
     public class nsrxxFormVO
     {
+        public string hyDm;
+        public string jdxzDm;
+        public string nsqxDm;
+        public string nsrmc;
+        public string nsrsbh;
+        public string sbsxDm1;
+        public string skssqq;
+        public string skssqz;
+        public string xzqhszDm;
+        public string zgswskfjDm;
         public string djxh;
     }
 

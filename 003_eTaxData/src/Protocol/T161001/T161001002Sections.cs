@@ -44,10 +44,25 @@ namespace eTax.Data.Protocol.T161001
         public List<DqsSbjscjVO> dqswrGrid;
         [XmlArray("cycsGrid"), XmlArrayItem("cycsGridlb")]
         public List<CycsSbjscjVO> cycsGrid;
+        [XmlArray("cycsacjsGrid"), XmlArrayItem("cycsacjsGridlb")]
+        public List<CycsSbjscjVO> cycsacjsGrid;
     }
 
     public class DqsSbjscjVO
     {
+        public string dyyxyjld;
+        public string jmse;
+        public string pfl;
+        public string scldz;
+        public string ssjmxzDm;
+        public string syuuid;
+        public string wrdlz;
+        public string wrwpfl;
+        public string yf;
+        public string yjse;
+        public string ynse;
+        public string zgscldz;
+        public string zspmDm;
         public string zywrwlbDm;
         public string wrwpfljsffDm;
         public string uuid;
@@ -57,6 +72,18 @@ namespace eTax.Data.Protocol.T161001
 
     public class GfSbjscjVO
     {
+        public string dqccl;
+        public string dqcsl;
+        public string dqczl;
+        public string dqzhlyl;
+        public string jmse;
+        public string ssjmxzDm;
+        public string syuuid;
+        public string wrwpfl;
+        public string yf;
+        public string yjse;
+        public string ynse;
+        public string zspmDm;
         public string zywrwlbDm;
         public string uuid;
         public string hgbhssybh;
@@ -64,6 +91,16 @@ namespace eTax.Data.Protocol.T161001
 
     public class ZsSbjscjVO
     {
+        public string cbts;
+        public string jcfbs1;
+        public string jmse;
+        public string lcyszscb;
+        public string syuuid;
+        public string yf;
+        public string yjse;
+        public string ynse;
+        public string zspmDm;
+        public string zssdDm;
         public string zywrwlbDm;
         public string uuid;
         public string hgbhssybh;
@@ -71,6 +108,14 @@ namespace eTax.Data.Protocol.T161001
 
     public class CycsSbjscjVO
     {
+        public string jmse;
+        public string syuuid;
+        public string wrdls;
+        public string yf;
+        public string yjse;
+        public string ynse;
+        public string zbz;
+        public string zspmDm;
         public string zywrwlbDm;
         public string uuid;
         public string hgbhssybh;
@@ -88,6 +133,13 @@ namespace eTax.Data.Protocol.T161001
         public string pzzdmj;
         public string pzzdbm;
         public string gdzysuuid;
+        public string djxh;
+        public string zdfs1Dm; //占地方式
+        public string smtzrq; //收到书面通知日期
+        public string pzsj; //批准时间
+        public string sjzdrq; //认定的实际占地日期
+        public string shgdfs; //损毁耕地
+        public string shgdrdrq; //认定的损毁耕地日期
     }
 
     [XmlRoot(ElementName = "taxML", Namespace = "http://www.chinatax.gov.cn/dataspec/", DataType = "string", IsNullable = true)]
@@ -133,6 +185,18 @@ namespace eTax.Data.Protocol.T161001
         {
             type = "HXZGSB10805Request";
             schemaLocation = "TaxMLBw_HXZG_SB_10805_Request_V1.0.xsd";
+        }
+
+        public override string ServiceName
+        {
+            get { return "WSBS.TY.QTXXCXQQ"; }
+        }
+
+        public override string CreateRequest(Account.Account account)
+        {
+            ParameterList = new System.Collections.Specialized.NameValueCollection();
+            ParameterList.Add("FWID", "SWZJ.HXZG.SB.QUERYGDZYSSYXX"); //HXZGSB10805Request
+            return base.CreateRequest(account);
         }
     }
 

@@ -23,6 +23,7 @@ namespace eTax.Data.Register.DJ
     ///</summary> 
     public class DJSwdjbxxVO
     {
+        public string swjgzzjgDm;
         /// <summary>
         /// Without XmlArray attributes this maps to an nsrfyhyGrid element whose array child is
         /// named djnsrfyhyGridlb, with items named after the element type; both names must match

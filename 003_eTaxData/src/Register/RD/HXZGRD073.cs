@@ -22,6 +22,9 @@ namespace eTax.Data.Register.RD
     /// </summary>
     public class RDSfzrdxxbVO
     {
+        public string nsrsbh;
+        public string rdlx;
+        public string swjgzzjgDm;
         /// <summary>
         /// Rows that share rdpzuuid come from the same assignment record.
         /// </summary>

@@ -57,6 +57,8 @@ namespace eTax.Data.Report.Helper
         Special = SWWT,
         SocialInsuranceTax = SWWT,
         NORMAL = Add,
+        NotDraft = SWWT,
+        NotByOnline = SWWT,
         FULL = Modification,
         /// <summary>
         /// 不列入待办的报表（更正申报）

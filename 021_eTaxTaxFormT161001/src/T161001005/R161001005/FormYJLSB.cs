@@ -1,4 +1,5 @@
 using System;
+using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -844,7 +845,7 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                 printScript.Body.Items = items.ToArray();
             }
             // The script is returned as UTF-8 text, ready to be stored on the draft PDF model.
-            return XmlUtility.UTF8.GetString(XmlUtility.Serial2Binary(printScript));
+            return XmlUtility.UTF8.GetString(XmlUtility.Serial2Binary(printScript, ""));
         }
         /// <summary>
         /// 获取减免明细附表文本信息

@@ -22,6 +22,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Xml;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T161001.T161001401.R161001405
 {

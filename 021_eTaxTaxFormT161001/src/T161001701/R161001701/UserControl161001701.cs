@@ -1,4 +1,5 @@
 using System;
+using nsrxxForm = eTax.Data.Protocol.Register.nsrxxForm;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using eTax.Library;
 using eTax.Controller;
 using eTax.Data;

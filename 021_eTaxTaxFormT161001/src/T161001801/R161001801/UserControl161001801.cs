@@ -1,4 +1,6 @@
   using System;
+  using EtaxTextBox = eTax.Library.UIControls.EditBox;
+  using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
   using System.Collections.Generic;
   using System.Data;
   using System.Drawing;

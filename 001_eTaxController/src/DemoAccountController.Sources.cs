@@ -1,0 +1,356 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using eTax.Data;
+using eTax.Data.Account;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Protocol.T161001;
+using eTax.Library;
+using eTax.Library.IO;
+using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
+
+namespace eTax.Controller
+{
+    /// <summary>
+    /// 培训账户的税源采集在本地应答：采集提交的税源存于账户目录的 SY 文件夹（一个税源一个文件），
+    /// 税源的查询与财产和行为税的税源申报信息（HXZG_SB_10735）由其得出
+    /// </summary>
+    public partial class DemoAccountController
+    {
+        private const string Dataspec = "http://www.chinatax.gov.cn/dataspec/";
+
+        /// <summary>
+        /// 保存税源的请求及其征收项目；土地增值税各表同为 10113
+        /// </summary>
+        private static readonly Dictionary<Type, string> SourceRequests = new Dictionary<Type, string>()
+        {
+            { typeof(HXZGSB11050Request), "10111" },
+            { typeof(HXZGSB10749Request), "10121" },
+            { typeof(HXZGSB10784Request), "10107" },
+            { typeof(HXZGSB10804Request), "10118" },
+            { typeof(HXZGSB10796Request), "10119" },
+            { typeof(HXZGSB10747Request), "10113" },
+            { typeof(HXZGSB10837Request), "10113" },
+            { typeof(HXZGSB10737Request), "10113" },
+            { typeof(HXZGSB10759Request), "10113" },
+            { typeof(HXZGSB10757Request), "10113" },
+            { typeof(HXZGSB10730Request), "10113" },
+            { typeof(HXZGSB10750Request), "10113" },
+        };
+
+        private static readonly Type[] SourceQueries = { typeof(HXZGSB10735Request), typeof(HXZGSB11053Request), typeof(HXZGSB11052Request),
+            typeof(HXZGSB11054Request), typeof(HXZGSB11049Request), typeof(HXZGSB10782Request), typeof(HXZGSB10805Request), typeof(HXZGSB10806Request),
+            typeof(HXZGSB10748Request), typeof(HXZGSB10812Request), typeof(HXZGSB10729Request), typeof(HXZGSB10797Request), typeof(HXZGSB10799Request) };
+
+        /// <summary>
+        /// 培训账户在本地应答的税源请求
+        /// </summary>
+        public static bool AnswersSourceRequest(taxDoc request)
+        {
+            return SourceRequests.ContainsKey(request.GetType()) || Array.IndexOf(SourceQueries, request.GetType()) >= 0;
+        }
+
+        private static string SourceDirectory(Account account)
+        {
+            string path = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "SY");
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        /// <summary>
+        /// 存下的一个税源：请求及其税源编号
+        /// </summary>
+        private class Source
+        {
+            public string Uuid;
+            public string ZsxmDm;
+            public taxDoc Request;
+        }
+
+        private static List<Source> LoadSources(Account account, string zsxmDm)
+        {
+            List<Source> sources = new List<Source>();
+            foreach (string file in Directory.GetFiles(SourceDirectory(account), zsxmDm + "_*.xml"))
+            {
+                string[] parts = Path.GetFileNameWithoutExtension(file).Split('_');
+                Type type = typeof(HXZGSB10735Request).Assembly.GetType(parts[1]);
+                if (type == null) continue;
+                taxDoc request = XmlUtility.DeSerializeXml(File.ReadAllBytes(file), type, Dataspec) as taxDoc;
+                if (request != null)
+                    sources.Add(new Source() { ZsxmDm = parts[0], Uuid = parts[2], Request = request });
+            }
+            return sources;
+        }
+
+        private static void SaveSource(Account account, string zsxmDm, string uuid, taxDoc request)
+        {
+            foreach (string old in Directory.GetFiles(SourceDirectory(account), zsxmDm + "_*_" + uuid + ".xml"))
+                File.Delete(old);
+            File.WriteAllBytes(Path.Combine(SourceDirectory(account), zsxmDm + "_" + request.GetType().FullName + "_" + uuid + ".xml"),
+                XmlUtility.Serial2Binary(request, Dataspec));
+        }
+
+        private static string NewUuid()
+        {
+            return Guid.NewGuid().ToString("N");
+        }
+
+        /// <summary>
+        /// 两个所属期是否相交（空的日期不限）
+        /// </summary>
+        private static bool Overlaps(string skssqq, string skssqz, string q, string z)
+        {
+            return (string.IsNullOrEmpty(skssqq) || string.IsNullOrEmpty(z) || Report.toDateTime(skssqq) <= Report.toDateTime(z))
+                && (string.IsNullOrEmpty(skssqz) || string.IsNullOrEmpty(q) || Report.toDateTime(skssqz) >= Report.toDateTime(q));
+        }
+
+        /// <summary>
+        /// 对象中第一个名为 name 的字段（逐层查找）
+        /// </summary>
+        private static object FindField(object value, string name, int depth = 0)
+        {
+            if (value == null || depth > 4) return null;
+            foreach (FieldInfo field in value.GetType().GetFields())
+                if (field.Name == name) return field.GetValue(value);
+            foreach (FieldInfo field in value.GetType().GetFields())
+            {
+                if (field.FieldType == typeof(string) || field.FieldType.IsValueType || typeof(System.Collections.IEnumerable).IsAssignableFrom(field.FieldType)) continue;
+                object found = FindField(field.GetValue(value), name, depth + 1);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 在本地应答培训账户的税源请求，返回应答报文（无应答内容时为 null）
+        /// </summary>
+        public static byte[] AnswerSourceRequest(Account account, taxDoc request)
+        {
+            object answer = null;
+            string zsxmDm;
+            if (SourceRequests.TryGetValue(request.GetType(), out zsxmDm))
+                answer = SaveSourceRequest(account, zsxmDm, request);
+            else if (request is HXZGSB10735Request)
+                answer = Sources10735(account, request as HXZGSB10735Request);
+            else if (request is HXZGSB11053Request)
+            {
+                HXZGSB11053Request query = request as HXZGSB11053Request;
+                HXZGSB11053Response response = new HXZGSB11053Response() { btxxGrid = new List<YhscjBtxx>() };
+                foreach (Source source in LoadSources(account, "10111"))
+                {
+                    nsrxxFormVO form = (source.Request as HXZGSB11050Request).nsrxxFormVO;
+                    if (form != null && Overlaps(form.skssqq, form.skssqz, query.skssqq, query.skssqz))
+                        response.btxxGrid.Add(new YhscjBtxx() { uuid = source.Uuid, skssqq = form.skssqq, skssqz = form.skssqz, ysbbz = "N", sbsxDm1 = "11", djxh = account.RegistedID });
+                }
+                answer = response;
+            }
+            else if (request is HXZGSB11052Request)
+            {
+                Source source = LoadSources(account, "10111").Find(s => s.Uuid == (request as HXZGSB11052Request).uuid);
+                HXZGSB11052Response response = new HXZGSB11052Response();
+                if (source != null)
+                {
+                    HXZGSB11050Request saved = source.Request as HXZGSB11050Request;
+                    response.nsrxxVO = new YhscjNsrxx() { djxh = account.RegistedID, skssqq = saved.nsrxxFormVO.skssqq, skssqz = saved.nsrxxFormVO.skssqz, sbsxDm1 = "11" };
+                    response.acsbGrid = saved.cjxxGrid;
+                }
+                answer = response;
+            }
+            else if (request is HXZGSB11054Request)
+            {
+                foreach (YhscjBtxx item in (request as HXZGSB11054Request).deleteCjxxGrid)
+                    foreach (string file in Directory.GetFiles(SourceDirectory(account), "10111_*_" + item.uuid + ".xml"))
+                        File.Delete(file);
+            }
+            else if (request is HXZGSB11049Request)
+                answer = new HXZGSB11049Response() { cjxxGrid = new List<YhscjCjxxb>() };
+            else if (request is HXZGSB10782Request)
+            {
+                HXZGSB10782Request query = request as HXZGSB10782Request;
+                HXZGSB10782Response response = new HXZGSB10782Response() { syxxList = new List<SBCxsCxssybtxxVO>() };
+                foreach (Source source in LoadSources(account, "10107"))
+                {
+                    SBCxsCxssybtxxVO syxx = (source.Request as HXZGSB10784Request).syxxVO;
+                    if (syxx != null && Overlaps(syxx.skssqq, syxx.skssqz, query.skssqq, query.skssqz))
+                        response.syxxList.Add(syxx);
+                }
+                answer = response;
+            }
+            else if (request is HXZGSB10805Request)
+            {
+                HXZGSB10805Request query = request as HXZGSB10805Request;
+                HXZGSB10805Response response = new HXZGSB10805Response() { sbCxsGdzysSyxxGridlb = new List<SBCxsGdzysSyxxVO>() };
+                foreach (Source source in LoadSources(account, "10118"))
+                {
+                    HXZGSB10804Request saved = source.Request as HXZGSB10804Request;
+                    if (saved.cjywbw != null && saved.cjywbw.sbNsrxxForm != null && Overlaps(saved.cjywbw.sbNsrxxForm.skssqq, saved.cjywbw.sbNsrxxForm.skssqz, query.skssqq, query.skssqz))
+                        response.sbCxsGdzysSyxxGridlb.Add(saved.cjywbw.sbNsrxxForm);
+                }
+                answer = response;
+            }
+            else if (request is HXZGSB10806Request)
+            {
+                Source source = LoadSources(account, "10118").Find(s => s.Uuid == (request as HXZGSB10806Request).gdzysuuid);
+                HXZGSB10806Response response = new HXZGSB10806Response() { sbCxsGdzysSyxxMxGridlb = new List<SBCxsGdzysSyxxMxVO>() };
+                if (source != null && (source.Request as HXZGSB10804Request).cjywbw.sbCxsGdzysSyxxMxGrid != null)
+                    response.sbCxsGdzysSyxxMxGridlb = (source.Request as HXZGSB10804Request).cjywbw.sbCxsGdzysSyxxMxGrid;
+                answer = response;
+            }
+            else if (request is HXZGSB10748Request || request is HXZGSB10812Request)
+            {
+                Source source = LoadSources(account, "10121").Find(s => true);
+                HjbhssyxxqzcjYwbw saved = source != null ? (source.Request as HXZGSB10749Request).hjbhssyxxqzcjYwbw : null;
+                if (request is HXZGSB10748Request)
+                    answer = new HXZGSB10748Response() { hjbhssyxxqzcjYwbw = saved ?? new HjbhssyxxqzcjYwbw() };
+                else
+                    answer = new HXZGSB10812Response() { sbjsVo = saved != null ? saved.sbjsVO : null };
+            }
+            else if (request is HXZGSB10729Request)
+            {
+                LandValueAddedQueryVO query = (request as HXZGSB10729Request).SbTdzzssyxxCxReqVO;
+                HXZGSB10729Response response = new HXZGSB10729Response() { syxxGridList = new List<LandValueTaxReliefInfoVO>() };
+                foreach (Source source in LoadSources(account, "10113"))
+                {
+                    string skssqq = FindField(source.Request, "skssqq") as string, skssqz = FindField(source.Request, "skssqz") as string;
+                    if (query == null || Overlaps(skssqq, skssqz, query.skssqq, query.skssqz))
+                        response.syxxGridList.Add(new LandValueTaxReliefInfoVO() { syuuid = source.Uuid, djxh = account.RegistedID, skssqq = skssqq, skssqz = skssqz,
+                            sbsxDm1 = "11", tdzzssbblx = FindField(source.Request, "tdzzssbblx") as string });
+                }
+                answer = response;
+            }
+            else if (request is HXZGSB10797Request || request is HXZGSB10799Request)
+            {
+                List<SBCxsQssyxxVO> saved = LoadSources(account, "10119").ConvertAll(s => (s.Request as HXZGSB10796Request).sbCxsQssyxxVO);
+                if (request is HXZGSB10797Request)
+                    answer = new HXZGSB10797Response() { sbCxsQssyxxVO = saved };
+                else
+                    answer = new HXZGSB10799Response() { sbCxsQssyxxVO = saved.Find(s => s.uuid == (request as HXZGSB10799Request).uuid) };
+            }
+            return answer == null ? null : XmlUtility.Serial2Binary(answer, Dataspec);
+        }
+
+        /// <summary>
+        /// 存下采集的税源：修改时沿用其税源编号，新增时编一个；应答带回税源编号
+        /// </summary>
+        private static object SaveSourceRequest(Account account, string zsxmDm, taxDoc request)
+        {
+            string uuid = null;
+            if (request is HXZGSB10784Request)
+            {
+                SBCxsCxssybtxxVO syxx = (request as HXZGSB10784Request).syxxVO;
+                if (string.IsNullOrEmpty(syxx.syuuid)) syxx.syuuid = NewUuid();
+                uuid = syxx.syuuid;
+            }
+            else if (request is HXZGSB10804Request)
+            {
+                SBCxsGdzysSyxxVO syxx = (request as HXZGSB10804Request).cjywbw.sbNsrxxForm;
+                if (string.IsNullOrEmpty(syxx.gdzysuuid)) syxx.gdzysuuid = NewUuid();
+                uuid = syxx.gdzysuuid;
+            }
+            else if (request is HXZGSB10796Request)
+            {
+                SBCxsQssyxxVO syxx = (request as HXZGSB10796Request).sbCxsQssyxxVO;
+                if (string.IsNullOrEmpty(syxx.uuid)) syxx.uuid = NewUuid();
+                uuid = syxx.uuid;
+            }
+            else if (request is HXZGSB10749Request)
+            {
+                // 一户一份环境保护税税源：各表提交自己的部分，并入已存的
+                uuid = "hbs";
+                Source old = LoadSources(account, zsxmDm).Find(s => s.Uuid == uuid);
+                HjbhssyxxqzcjYwbw saved = old != null ? (old.Request as HXZGSB10749Request).hjbhssyxxqzcjYwbw : null;
+                HjbhssyxxqzcjYwbw part = (request as HXZGSB10749Request).hjbhssyxxqzcjYwbw;
+                if (saved != null)
+                    foreach (FieldInfo field in typeof(HjbhssyxxqzcjYwbw).GetFields())
+                        if (field.GetValue(part) == null) field.SetValue(part, field.GetValue(saved));
+            }
+            else
+                uuid = NewUuid();
+            SaveSource(account, zsxmDm, uuid, request);
+            if (request is HXZGSB11050Request)
+                return new HXZGSB11050Response() { yhscjBtxx = new YhscjBtxxVO() { uuid = uuid }, cjxxGrid = (request as HXZGSB11050Request).cjxxGrid };
+            return null;
+        }
+
+        /// <summary>
+        /// 所属期内一个征收项目的税源申报信息：每个税源明细一行，应补（退）税额 = 应纳税额 - 减免税额 - 已缴税额
+        /// </summary>
+        private static HXZGSB10735Response Sources10735(Account account, HXZGSB10735Request request)
+        {
+            HXZGSB10735Response response = new HXZGSB10735Response();
+            string q = request.cxstysbNsrxx != null ? request.cxstysbNsrxx.skssqq : null;
+            string z = request.cxstysbNsrxx != null ? request.cxstysbNsrxx.skssqz : null;
+            foreach (sbxxGridlbVO asked in request.sbxxGrid ?? new List<sbxxGridlbVO>())
+                foreach (Source source in LoadSources(account, asked.zsxmDm))
+                    foreach (sbxxGridlbVO row in SourceRows(source))
+                        if (Overlaps(row.skssqq, row.skssqz, q, z))
+                        {
+                            row.zsxmDm = source.ZsxmDm;
+                            row.syuuid = source.Uuid;
+                            if (string.IsNullOrEmpty(row.uuid)) row.uuid = source.Uuid;
+                            decimal ybtse = Report.ToDecimal(row.ynse) - Report.ToDecimal(row.jmse) - Report.ToDecimal(row.yjse);
+                            row.ybtse = Report.ToString(ybtse);
+                            row.symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = source.Uuid } };
+                            response.sbxxGrid.Add(row);
+                        }
+            return response;
+        }
+
+        /// <summary>
+        /// 一个税源的明细行（计税依据、税率、应纳、减免、已缴税额）
+        /// </summary>
+        private static List<sbxxGridlbVO> SourceRows(Source source)
+        {
+            List<sbxxGridlbVO> rows = new List<sbxxGridlbVO>();
+            if (source.Request is HXZGSB11050Request)
+            {
+                foreach (Yhshbcjxxb item in (source.Request as HXZGSB11050Request).cjxxGrid ?? new List<Yhshbcjxxb>())
+                    rows.Add(new sbxxGridlbVO() { zspmDm = item.zspmDm, zszmDm = item.zszmDm, skssqq = item.skssqq, skssqz = item.skssqz,
+                        jsyj = item.jsjehjs, sl1 = item.sl1, ynse = item.ynse, jmse = item.jmse, yjse = "0", uuid = item.uuid });
+            }
+            else if (source.Request is HXZGSB10784Request)
+            {
+                SBCxsCxssybtxxVO syxx = (source.Request as HXZGSB10784Request).syxxVO;
+                foreach (SBZysSbjsmxVO item in syxx.sbjsmxGrid ?? new List<SBZysSbjsmxVO>())
+                {
+                    decimal jmse = 0;
+                    foreach (SBZysJmmxVO jm in syxx.jmmxGrid ?? new List<SBZysJmmxVO>())
+                        if (jm.zspmDm == item.zspmDm && jm.zszmDm == item.zszmDm) jmse += Report.ToDecimal(jm.bqjmse);
+                    rows.Add(new sbxxGridlbVO() { zspmDm = item.zspmDm, zszmDm = item.zszmDm, skssqq = syxx.skssqq, skssqz = syxx.skssqz,
+                        jsyj = Report.ToDecimal(item.jsxse) != 0 ? item.jsxse : item.jsxsl, sl1 = item.sl1, ynse = item.ynse, jmse = Report.ToString(jmse), yjse = "0" });
+                }
+            }
+            else if (source.Request is HXZGSB10804Request)
+            {
+                gdzyssyxxcjywbw cj = (source.Request as HXZGSB10804Request).cjywbw;
+                foreach (SBCxsGdzysSyxxMxVO item in cj.sbCxsGdzysSyxxMxGrid ?? new List<SBCxsGdzysSyxxMxVO>())
+                    rows.Add(new sbxxGridlbVO() { zspmDm = item.zspmDm, zszmDm = item.zszmDm, skssqq = cj.sbNsrxxForm.skssqq, skssqz = cj.sbNsrxxForm.skssqz,
+                        jsyj = item.jsmj1, sl1 = item.sysl, ynse = item.jzse, jmse = item.jsse, yjse = item.yjse, uuid = item.uuid });
+            }
+            else if (source.Request is HXZGSB10749Request)
+            {
+                HbssbjsVO sbjs = (source.Request as HXZGSB10749Request).hjbhssyxxqzcjYwbw.sbjsVO;
+                if (sbjs != null)
+                {
+                    List<object> items = new List<object>();
+                    if (sbjs.dqswrGrid != null) items.AddRange(sbjs.dqswrGrid.ConvertAll(i => (object)i));
+                    if (sbjs.gfGrid != null) items.AddRange(sbjs.gfGrid.ConvertAll(i => (object)i));
+                    if (sbjs.zsGrid != null) items.AddRange(sbjs.zsGrid.ConvertAll(i => (object)i));
+                    if (sbjs.cycsGrid != null) items.AddRange(sbjs.cycsGrid.ConvertAll(i => (object)i));
+                    if (sbjs.cycsacjsGrid != null) items.AddRange(sbjs.cycsacjsGrid.ConvertAll(i => (object)i));
+                    foreach (object item in items)
+                        rows.Add(new sbxxGridlbVO() { zspmDm = Report.GetStringByName(item, "zspmDm"), ynse = Report.GetStringByName(item, "ynse"),
+                            jmse = Report.GetStringByName(item, "jmse"), yjse = Report.GetStringByName(item, "yjse"), uuid = Report.GetStringByName(item, "uuid") });
+                }
+            }
+            else if (source.Request is HXZGSB10796Request)
+            {
+                SBCxsQssyxxVO qs = (source.Request as HXZGSB10796Request).sbCxsQssyxxVO;
+                rows.Add(new sbxxGridlbVO() { zspmDm = qs.zspmDm, zszmDm = qs.zszmDm, skssqq = qs.skssqq, skssqz = qs.skssqz,
+                    jsyj = qs.jsjg, sl1 = qs.sysl, ynse = qs.ynse, jmse = qs.jmse, yjse = "0" });
+            }
+            return rows;
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using eTax.Data.DbAccessDao;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Report.Helper.T161001;
+using eTax.Library;
+using eTax.Library.UIControls;
+
+namespace eTax.TaxForm.T161001.T161001701.R161001704
+{
+    /// <summary>
+    /// 土地增值税纳税申报表（清算后尾盘销售）：项目（第 1 行下拉）、项目编号与地址，及按普通住宅、非普通住宅、其他类型房地产、合计四栏的各行金额；HXZGSB10759Request 提交
+    /// </summary>
+    public class UserControl161001704 : UserControlReturnBase
+    {
+        public TextBox bdcxmbh, xmdz;
+        /// <summary>核定征收的税率（HXZGSB10758），没有时为 null</summary>
+        public HXZGSB10758Response SB10758Response;
+        private EtaxLabel labelTitle, nsrsbh, nsrmc;
+        protected ComboEditBox comboXmmc;
+
+        public UserControl161001704()
+        {
+            InitializeComponent();
+            CreateControls(120, 160, 5, 20);
+            // 面积：总可售面积、自用和出租面积、已售面积等
+            CreateControls(120 + 21 * 28, 160, 1, 4, 101, 1);
+            comboXmmc = CreateComboEdit(new Point(160, 80), new Size(500, 28), 1);
+        }
+
+        private T161001701Helper TdzzsHelper
+        {
+            get { return (helper is T161001701Helper ? helper : helper.ListChildReportHelper.Find(r => r is T161001701Helper)) as T161001701Helper; }
+        }
+
+        public override void LoadRegistrationData2UI()
+        {
+            nsrsbh.Text = "纳税人识别号（社会信用代码）：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            nsrxxForm form = TdzzsHelper != null ? TdzzsHelper.NsrxxForm as nsrxxForm : null;
+            if (form != null) ShowProject(form);
+        }
+
+        /// <summary>
+        /// 项目名称放入第 1 行的下拉，编号与地址放入其右
+        /// </summary>
+        private void ShowProject(nsrxxForm form)
+        {
+            DataTable projects = new DataTable();
+            projects.Columns.Add("value");
+            projects.Columns.Add("display");
+            projects.Rows.Add(form.xmmc, form.xmmc);
+            comboXmmc.ComboBox.DataSource = projects;
+            comboXmmc.ComboBox.ValueMember = "value";
+            comboXmmc.ComboBox.DisplayMember = "display";
+            comboXmmc.Value = form.xmmc;
+            bdcxmbh.Text = form.xmbh;
+            xmdz.Text = form.xmdz;
+        }
+
+        public override void LoadReportData2UI()
+        {
+            HXZGSB10759Request data = helper.ReportData as HXZGSB10759Request;
+            if (data == null || data.tdzzssyxxcjb4ywbw == null) return;
+            if (data.tdzzssyxxcjb4ywbw.nsrxxForm != null) ShowProject(data.tdzzssyxxcjb4ywbw.nsrxxForm);
+            TdzzsCells.Load(this, data.tdzzssyxxcjb4ywbw.sbxxForm);
+        }
+
+        public override void Save(object sender)
+        {
+            HXZGSB10759Request request = sender as HXZGSB10759Request;
+            if (request == null) return;
+            if (request.tdzzssyxxcjb4ywbw == null) request.tdzzssyxxcjb4ywbw = new LandValueAddedB4Business();
+            LandValueAddedB4Business data = request.tdzzssyxxcjb4ywbw;
+            nsrxxForm form = data.nsrxxForm ?? (TdzzsHelper != null ? TdzzsHelper.NsrxxForm as nsrxxForm : null) ?? new nsrxxForm();
+            form.djxh = helper.CurrentAccount.RegistedID;
+            form.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            form.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            form.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
+            form.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
+            form.xmmc = Report.ToString(comboXmmc.Value);
+            form.xmbh = bdcxmbh.Text;
+            form.xmdz = xmdz.Text;
+            data.nsrxxForm = form;
+            if (data.sbxxForm == null) data.sbxxForm = new ReturnFormB4();
+            TdzzsCells.Save(this, data.sbxxForm);
+        }
+
+        /// <summary>
+        /// 提交本表
+        /// </summary>
+        public override void commit()
+        {
+            HXZGSB10759Request request = new HXZGSB10759Request();
+            Save(request);
+            Mediator mediator = this.mediator as Mediator;
+            if (mediator.CommitTdzzs(request))
+            {
+                GotDataDao.Instance.DeleteGotData(helper.CurrentAccount.Id, "HXZG_SB_10735_10113");
+                MessageBox.Show("提交成功！", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (!string.IsNullOrEmpty(mediator.ErrorMessage))
+                new FormErrorPrompt(mediator.ErrorMessage, null).ShowDialog();
+        }
+
+        private void InitializeComponent()
+        {
+            this.labelTitle = new EtaxLabel();
+            this.nsrsbh = new EtaxLabel();
+            this.nsrmc = new EtaxLabel();
+            this.bdcxmbh = new TextBox();
+            this.xmdz = new TextBox();
+            this.SuspendLayout();
+            this.labelTitle.Font = new Font("宋体", 10.125F, FontStyle.Bold);
+            this.labelTitle.Location = new Point(250, 10);
+            this.labelTitle.Size = new Size(480, 25);
+            this.labelTitle.Text = "土地增值税纳税申报表（清算后尾盘销售）";
+            this.labelTitle.TextAlign = ContentAlignment.MiddleCenter;
+            this.nsrsbh.Location = new Point(3, 45);
+            this.nsrsbh.Size = new Size(460, 23);
+            this.nsrmc.Location = new Point(470, 45);
+            this.nsrmc.Size = new Size(495, 23);
+            this.panelHead.Controls.Add(this.labelTitle);
+            this.panelHead.Controls.Add(this.nsrsbh);
+            this.panelHead.Controls.Add(this.nsrmc);
+            this.panelHead.Size = new Size(968, 75);
+            this.bdcxmbh.Location = new Point(670, 80);
+            this.bdcxmbh.Size = new Size(140, 23);
+            this.xmdz.Location = new Point(815, 80);
+            this.xmdz.Size = new Size(150, 23);
+            this.panelBody.Controls.Add(this.bdcxmbh);
+            this.panelBody.Controls.Add(this.xmdz);
+            this.Name = "UserControl161001704";
+            this.ResumeLayout(false);
+        }
+    }
+}
