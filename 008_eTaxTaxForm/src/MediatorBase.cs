@@ -64,6 +64,13 @@ namespace eTax.TaxForm
         {
             CalculateGrid(changedReturn, changedFieldName, changedRowHandle);
         }
+        /// <summary>
+        /// 表格整体（如勾选或载入后）重新计算：不针对某一单元格
+        /// </summary>
+        public virtual void CalculateGrid(BaseView changedView, string changedReturn)
+        {
+            CalculateGrid(changedView, changedReturn, null, DevExpress.XtraGrid.GridControl.InvalidRowHandle);
+        }
         public virtual void RowCountChanged(BaseView changedView)
         {
         }

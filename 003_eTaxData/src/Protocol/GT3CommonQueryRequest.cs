@@ -17,6 +17,14 @@ namespace eTax.Data.Protocol
 
         [XmlElement("CJLX")]
         public string QueryType;
+
+        /// <summary>登记序号、年度、采集类型的报文名（与上三项为同一值）</summary>
+        [XmlIgnore]
+        public string DJXH { get { return RegistrationId; } set { RegistrationId = value; } }
+        [XmlIgnore]
+        public string ND { get { return Year; } set { Year = value; } }
+        [XmlIgnore]
+        public string CJLX { get { return QueryType; } set { QueryType = value; } }
         public override string ServiceName { get { return "WSBS.TY.GT3COMMONQUERY"; } }
         protected override bool StandardNameSpace { get { return false; } }
 

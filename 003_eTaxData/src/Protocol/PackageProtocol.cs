@@ -35,5 +35,15 @@ namespace eTax.Data.Protocol
         一般企业退役士兵信息,
         QYTYSBCJ,
         Client,
+        /// <summary>不动产公示信息</summary>
+        BDC_GSFX,
+        /// <summary>不动产基础信息</summary>
+        BDC_BASIC,
+        /// <summary>个体重点群体登记</summary>
+        GTZDQTDJB,
+        /// <summary>增值税一般纳税人基础信息</summary>
+        YBNSR,
+        /// <summary>税源登记</summary>
+        SYDJ,
     }
 }

@@ -22,6 +22,7 @@ using eTax.Data.Report.Helper.T161001;
 using System.Reflection;
 using eTax.Data;
 using eTax.Data.Protocol.T161001;
+using eTax.TaxForm.T161001.T161001001.R161001099;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace eTax.TaxForm.T161001.T161001001
@@ -1117,7 +1118,7 @@ namespace eTax.TaxForm.T161001.T161001001
                     // 获取Mediator.cs
                     string mediatorName = "eTax.TaxForm.T" + reportHelper.ProjectID + ".T" + reportHelper.ID + "." + reportHelper.MediatorName;
                     // If the child assembly has no Mediator type, the base one runs instead.
-                    MediatorBase mediatorBase = new Data.MediatorBase();
+                    MediatorBase mediatorBase = new MediatorBase();
                     if (rasInterface.GetType(mediatorName) != null)
                         mediatorBase = rasInterface.CreateInstance(mediatorName) as MediatorBase;
                     mediatorBase.Helper = reportHelper;
@@ -1152,7 +1153,7 @@ namespace eTax.TaxForm.T161001.T161001001
                     UserControlReportBase userControlReportBase = rasInterface.CreateInstance(reportHelper.ReportClassName) as UserControlReportBase;
                     // 获取Mediator.cs
                     string mediatorName = "eTax.TaxForm.T" + reportHelper.ProjectID + ".T" + reportHelper.ID + "." + reportHelper.MediatorName;
-                    MediatorBase mediatorBase = new Data.MediatorBase();
+                    MediatorBase mediatorBase = new MediatorBase();
                     if(rasInterface.GetType(mediatorName) != null)
                         mediatorBase = rasInterface.CreateInstance(mediatorName) as MediatorBase;
                     mediatorBase.Helper = reportHelper;
@@ -1305,7 +1306,7 @@ namespace eTax.TaxForm.T161001.T161001001
                         UserControlReportBase userControlReportBase = rasInterface.CreateInstance(reportHelper.ReportClassName) as UserControlReportBase;
                         // 获取Mediator.cs
                         string mediatorName = "eTax.TaxForm.T" + reportHelper.ProjectID + ".T" + reportHelper.ID + "." + reportHelper.MediatorName;
-                        MediatorBase mediatorBase = new Data.MediatorBase();
+                        MediatorBase mediatorBase = new MediatorBase();
                         if (rasInterface.GetType(mediatorName) != null)
                             mediatorBase = rasInterface.CreateInstance(mediatorName) as MediatorBase;
                         mediatorBase.Helper = reportHelper;

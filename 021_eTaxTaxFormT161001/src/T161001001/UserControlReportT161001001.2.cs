@@ -1,4 +1,5 @@
 using System;
+using QueryXFSCPYCX = eTax.Controller.Action.QueryConsumptionTaxCompanies;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -38,7 +39,7 @@ namespace eTax.TaxForm.T161001.T161001001
             {
                 // The fb instance holds the cast helpers. Its ts field points back to this
                 // control.
-                var c = new fb() { ts = this };
+                var c = new HsqjFormLauncher() { ownerControl = this };
                 // Collects every notice for this refresh. On normal completion it becomes
                 // e.Result, so the completed handler receives either this string (possibly empty)
                 // or the exception from the catch below.
@@ -61,7 +62,7 @@ namespace eTax.TaxForm.T161001.T161001001
                         sb += "SD003企业所得税月（季）度预缴纳税申报当期已申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(c.sd003Helper.EtaxID, false);
                     }
-                    else if (c.sd003Helper.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.CDHT)
+                    else if (c.sd003Helper.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.Production)
                     {
                         // The deadline check applies only in the CDHT environment. Elsewhere a
                         // late period still goes on to load its data.
@@ -142,7 +143,7 @@ namespace eTax.TaxForm.T161001.T161001001
                         sb += "SD087企业所得税月（季）度预缴纳税申报当期已申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(c.sd087Helper.EtaxID, false);
                     }
-                    else if (c.sd087Helper.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.CDHT)
+                    else if (c.sd087Helper.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.Production)
                     {
                         sb += "SD087企业所得税月（季）度预缴纳税申报已过本期纳税申报期限，若要继续申报，可以选择【菜单】-【文件】-下的逾期补申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(c.sd087Helper.EtaxID, false);
@@ -189,7 +190,7 @@ namespace eTax.TaxForm.T161001.T161001001
                         sb += "ZZ005增值税一般纳税人申报当期已申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(z1.EtaxID, false);
                     }
-                    else if (z1.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.CDHT)
+                    else if (z1.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.Production)
                     {
                         sb += "ZZ005增值税一般纳税人申报已过本期纳税申报期限，若要继续申报，可以选择【菜单】-【文件】-下的逾期补申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(z1.EtaxID, false);
@@ -346,7 +347,7 @@ namespace eTax.TaxForm.T161001.T161001001
                         sb += "ZZ038增值税小规模纳税人申报当期已申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(z2.EtaxID, false);
                     }
-                    else if (z2.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.CDHT)
+                    else if (z2.MissDeadline && UserConfigManager.Instance.Environment == EnvironmentType.Production)
                     {
                         sb += "ZZ038增值税小规模纳税人申报已过本期纳税申报期限，若要继续申报，可以选择【菜单】-【文件】-下的逾期补申报！";
                         ((T161001001Helper)Helper).RefreshChildHelperIsEnable(z2.EtaxID, false);

@@ -24,6 +24,7 @@ using eTax.Data;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report;
 using eTax.TaxForm.T161001.T161001001.R161001001;
+using eTax.TaxForm.T161001.T161001001.R161001099;
 using System.Linq;
 namespace eTax.TaxForm.T161001.T161001001
 {

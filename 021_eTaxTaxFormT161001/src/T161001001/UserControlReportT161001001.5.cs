@@ -16,40 +16,8 @@ namespace eTax.TaxForm.T161001.T161001001
     /// maintenance tax warning, and the extra-deduction statement dialog. Each prompt is gated by
     /// its own flag so it appears at most once per instance of this control.
     /// </summary>
-    public class UserControlReportT161001001 : eTax.TaxBase.UserControlReportBase
+    public partial class UserControlReportT161001001 : UserControlReportBase
     {
-        private bool result;
-
-        /// <summary>
-        /// Each ShowFlag field is set before its prompt is shown, so reselecting the same return,
-        /// or a dialog that triggers another selection change, never repeats the prompt.
-        /// </summary>
-        private bool SD003ShowFlag;
-
-        private bool SD087ShowFlag;
-
-        private bool ZZ005ShowFlag;
-
-        private bool ZZ038ShowFlag;
-
-        private bool ZZ005SmShowFlag;
-
-        private bool B051ShowFlag;
-
-        private bool B040ShowFlag;
-
-        private bool XF048ShowFlag;
-
-        private eTax.Data.Report.Helper.T061015.T061015003Helper QYSDS003Helper
-        {
-            get;
-        }
-
-        private eTax.Data.Report.Helper.T061015.T061015087Helper QYSDS087Helper
-        {
-            get;
-        }
-
         public override void userControlReturnList1_OnSelectedReturnChanged(string returnId)
         {
             base.userControlReturnList1_OnSelectedReturnChanged(returnId);
@@ -387,7 +355,7 @@ namespace eTax.TaxForm.T161001.T161001001
                         if (base.Helper.BeginDate.Year.ToString() != base.Helper.CurrentAccount.AccountModel.JJDJSMBZTS)
                         {
                             // The second argument marks registration on or before 30 Sep 2019.
-                            object[] args = new object[] { true, eTax.Library.Report.toDateTime(base.account.TaxPayerInfo.kyslrq) <= new System.DateTime(2019, 9, 30), true, reportHelper.BeginDate.Year, base.account.IsSyJcdlJjdjzcNsr(reportHelper.BeginDate, reportHelper.EndDate) };
+                            object[] args = new object[] { true, eTax.Library.Report.toDateTime(base.account.TaxPayerInfo.kyslrq) <= new System.DateTime(2019, 9, 30), true, reportHelper.BeginDate.Year, base.account.IsSyBasicEconomicRegistered(reportHelper.BeginDate, reportHelper.EndDate) };
                             var form = assembly.CreateInstance("eTax.TaxForm.T061001.T061001005.FormForSMXZ", true, System.Reflection.BindingFlags.Default, null, args, null, null) as System.Windows.Forms.Form;
                             var dr = form.ShowDialog();
 

@@ -1,4 +1,5 @@
 using System;
+using eTax.Data.Report.DOM.VatReturnForms;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -246,7 +247,7 @@ namespace eTax.TaxForm.T161001.T161001001
 
             try
             {
-                if (UserConfigManager.Instance.Environment == EnvironmentType.SWZJ)
+                if (UserConfigManager.Instance.Environment == EnvironmentType.Production)
                 {
                     if (base.Helper.CurrentAccount.AccountModel.CAType != CALoadType.CaCorpFromDW || base.Helper.CurrentAccount.AccountModel.LoginAsYYZZ)
                     {

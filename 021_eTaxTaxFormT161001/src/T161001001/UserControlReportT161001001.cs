@@ -1,4 +1,5 @@
 using System;
+using Form = System.Windows.Forms.Form;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

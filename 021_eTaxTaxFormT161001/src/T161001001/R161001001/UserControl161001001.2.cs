@@ -36,8 +36,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
                 }
             }
 
-            ((eTax.TaxForm.T161001.T161001001.R161001001.Mediator)this.mediator).SyxgmjzzcSjChanged();
-            ((eTax.TaxForm.T161001.T161001001.R161001001.Mediator)this.mediator).CacultorXgmjze(true);
+            ((eTax.TaxForm.T161001.T161001001.Mediator)this.mediator).SyxgmjzzcSjChanged();
+            ((eTax.TaxForm.T161001.T161001001.Mediator)this.mediator).CacultorXgmjze(true);
         }
 
         private void dateTimePickerZzsj_ValueChanged(object sender, EventArgs e)
@@ -58,8 +58,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
                 }
             }
 
-            ((eTax.TaxForm.T161001.T161001001.R161001001.Mediator)this.mediator).SyxgmjzzcSjChanged();
-            ((eTax.TaxForm.T161001.T161001001.R161001001.Mediator)this.mediator).CacultorXgmjze(true);
+            ((eTax.TaxForm.T161001.T161001001.Mediator)this.mediator).SyxgmjzzcSjChanged();
+            ((eTax.TaxForm.T161001.T161001001.Mediator)this.mediator).CacultorXgmjze(true);
         }
 
         private void comboBoxJzzcSyzt_SelectedIndexChanged(object sender, EventArgs e)
@@ -81,8 +81,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
                 // 0.1 stays the ratio when the lookup returns no row or DBNull.
                 if (o != null && o != DBNull.Value) PHJZBL = decimal.Parse(o.ToString());
             }
-            ((eTax.TaxForm.T161001.T161001001.R161001001.Mediator)this.mediator).SyxgmJzzcZtChanged();
-            ((eTax.TaxForm.T161001.T161001001.R161001001.Mediator)this.mediator).CacultorXgmjze(true);
+            ((eTax.TaxForm.T161001.T161001001.Mediator)this.mediator).SyxgmJzzcZtChanged();
+            ((eTax.TaxForm.T161001.T161001001.Mediator)this.mediator).CacultorXgmjze(true);
         }
 
         private void UserControl161001001_Load(object sender, EventArgs e)

@@ -1,4 +1,6 @@
 using System;
+using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

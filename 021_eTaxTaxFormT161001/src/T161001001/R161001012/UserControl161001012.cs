@@ -1,4 +1,6 @@
 using System;
+using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
+using SBCxsFyxxcjbVO = eTax.Data.Protocol.Register.HouseTransactionInfoVO;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -35,6 +37,9 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
     /// </summary>
     public class UserControl161001012 : UserControlReturnBase
     {
+        /// <summary>小微企业“六税两费”减征政策适用主体（由 B01 表头带入）</summary>
+        public ACComboBox comboBoxJzzcSyzt = new ACComboBox();
+
         private string zsxmDm = "10110";
         public DataTable DataTableZH;
         public DataTable DataTableFCS;

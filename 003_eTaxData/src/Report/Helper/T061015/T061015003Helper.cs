@@ -9,6 +9,14 @@ namespace eTax.Data.Report.Helper.T061015
     public class T061015003Helper : ReportHelper
     {
         /// <summary>
+        /// 汇总纳税企业备案信息（HXZG_DJ_00398），没有时为 null
+        /// </summary>
+        public HXZGDJ00398Response DJ00398
+        {
+            get { return CurrentAccount.GetRegistrationDataTableData(typeof(HXZGDJ00398Response)) as HXZGDJ00398Response; }
+        }
+
+        /// <summary>
         /// 纳税人类型：1 一般企业，2 跨地区汇总纳税企业总机构，3 分支机构。
         /// 按汇总纳税企业备案信息（HXZG_DJ_00398）中本户在申报期止有效的总分机构类型判断。
         /// </summary>

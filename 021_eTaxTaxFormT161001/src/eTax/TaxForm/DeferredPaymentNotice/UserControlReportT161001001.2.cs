@@ -1,4 +1,10 @@
 using System;
+using xxfpdata = eTax.Data.Report.DOM.VatReturnForms.ReceivedInvoiceData;
+using jxfpdata = eTax.Data.Report.DOM.VatReturnForms.IssuedInvoiceData;
+using hzfpdata = eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData;
+using fpData = eTax.Data.Report.DOM.VatReturnForms.fpData;
+using Form = System.Windows.Forms.Form;
+using eTax.TaxForm.DeferredPaymentNotice;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -27,7 +33,7 @@ using eTax.Data.Register.RD;
 using eTax.Data.Report.Helper.T061001;
 using eTax.Data.Report.DOM.T061001;
 
-namespace eTax.TaxForm.DeferredPaymentNotice
+namespace eTax.TaxForm.T161001.T161001001
 {
     /// <summary>
     /// UserControl for report.
@@ -87,14 +93,14 @@ namespace eTax.TaxForm.DeferredPaymentNotice
                         // Period code 08 is tried first, then 09, both for the current month. A
                         // record valid in either is returned, and the first such record in list
                         // order wins.
-                        System.DateTime[] period = TaxPeriod.GetPeriod("08", this.Helper.CurrentAccount.CurrentMonth);
+                        System.DateTime[] period = eTax.Data.Report.Helper.TaxPeriod.GetPeriod("08", this.Helper.CurrentAccount.CurrentMonth);
                         if (eTax.Library.Report.IsYxqValid(vrifiedInfo.rdyxqq, vrifiedInfo.rdyxqz, period[0], period[1]))
                         {
                             return vrifiedInfo;
                         }
                         else
                         {
-                            period = TaxPeriod.GetPeriod("09", this.Helper.CurrentAccount.CurrentMonth);
+                            period = eTax.Data.Report.Helper.TaxPeriod.GetPeriod("09", this.Helper.CurrentAccount.CurrentMonth);
                             if (eTax.Library.Report.IsYxqValid(vrifiedInfo.rdyxqq, vrifiedInfo.rdyxqz, period[0], period[1]))
                             {
                                 return vrifiedInfo;
@@ -122,14 +128,14 @@ namespace eTax.TaxForm.DeferredPaymentNotice
                     {
                         // Period code 08 is checked before 09; a record valid in either is
                         // accepted.
-                        System.DateTime[] period = TaxPeriod.GetPeriod("08", this.Helper.CurrentAccount.CurrentMonth);
+                        System.DateTime[] period = eTax.Data.Report.Helper.TaxPeriod.GetPeriod("08", this.Helper.CurrentAccount.CurrentMonth);
                         if (eTax.Library.Report.IsYxqValid(vrifiedInfo.rdyxqq, vrifiedInfo.rdyxqz, period[0], period[1]))
                         {
                             return vrifiedInfo;
                         }
                         else 
                         {
-                            period = TaxPeriod.GetPeriod("09", this.Helper.CurrentAccount.CurrentMonth);
+                            period = eTax.Data.Report.Helper.TaxPeriod.GetPeriod("09", this.Helper.CurrentAccount.CurrentMonth);
                             if (eTax.Library.Report.IsYxqValid(vrifiedInfo.rdyxqq, vrifiedInfo.rdyxqz, period[0], period[1]))
                             {
                                 return vrifiedInfo;
@@ -162,7 +168,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
                 {
                     // The period comes from the record's own nsqxDm, so monthly and quarterly
                     // records are each checked against their own span.
-                    System.DateTime[] dateRegPeriod = TaxPeriod.GetPeriod(vrifiedInfo.nsqxDm, this.Helper.CurrentAccount.CurrentMonth);
+                    System.DateTime[] dateRegPeriod = eTax.Data.Report.Helper.TaxPeriod.GetPeriod(vrifiedInfo.nsqxDm, this.Helper.CurrentAccount.CurrentMonth);
                     // rdyxqq must be present and parseable by DateTime.Parse, or this throws.
                     DateTime dbegin = DateTime.Parse(vrifiedInfo.rdyxqq);
                     // The record must cover the whole period: it must start on or before the
@@ -199,7 +205,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
                 {
                     // Uses the same full-coverage rule as LoadTdzzsInfo, for code 10107 records
                     // filed under nsqxDm 08 or 06.
-                    System.DateTime[] dateRegPeriod = TaxPeriod.GetPeriod(vrifiedInfo.nsqxDm, this.Helper.CurrentAccount.CurrentMonth);
+                    System.DateTime[] dateRegPeriod = eTax.Data.Report.Helper.TaxPeriod.GetPeriod(vrifiedInfo.nsqxDm, this.Helper.CurrentAccount.CurrentMonth);
                     DateTime dbegin = DateTime.Parse(vrifiedInfo.rdyxqq);
                     if (DateTime.Compare(dbegin, dateRegPeriod[0]) > 0)
                     {
@@ -335,7 +341,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
                     SetPromptFormConfig();
                     var fpsjxxView = new xxfpdata();
                     var jxfpView = new jxfpdata();
-                    var hzfpdata = new hzfpdata();
+                    var hzfpdata = new eTax.Data.Report.DOM.VatReturnForms.SummaryInvoiceData();
 
                     // The invoice query runs off the UI thread so the prompt can stay responsive.
                     // The three result objects are filled through ref parameters.
@@ -485,7 +491,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
             // The constructor arguments are positional and must match FormForSMXZ. The second
             // argument tests whether the opening date kyslrq falls on or before the cutoff in the
             // code.
-            object[] param = new object[] { true, eTax.Library.Report.toDateTime(account.TaxPayerInfo.kyslrq) <= new DateTime(2019, 9, 30), true, fpSw.BeginDate.Year, account.IsSyJcdlJjdjzcNsr(fpSw.BeginDate, fpSw.EndDate) };
+            object[] param = new object[] { true, eTax.Library.Report.toDateTime(account.TaxPayerInfo.kyslrq) <= new DateTime(2019, 9, 30), true, fpSw.BeginDate.Year, account.IsSyBasicEconomicRegistered(fpSw.BeginDate, fpSw.EndDate) };
             var formsm = assembly.CreateInstance("eTax.TaxForm.T061001.T061001005.FormForSMXZ", true, BindingFlags.CreateInstance, null, param, null, null) as Form;
             DialogResult dr = formsm.ShowDialog();
             if (dr == DialogResult.OK)
@@ -543,7 +549,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
         }
         public override void PrintZZSJJDJSM()
         {
-            var fpSw = Helper.ListChildReportHelper.Find(r => r.EtaxID == "ZZ005");
+            var fpSw = Helper.ListChildReportHelper.Find(h => h.EtaxID == "ZZ005");
             var SM = BackQuery(fpSw);
             var r = GetReturn("061001009");
             // A null query result means the declaration has been voided. Flags are reset, and rows
@@ -696,7 +702,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
             get
             {
                 // XML export is offered in every environment except Release.
-                return UserConfigManager.Instance.Environment != Environment.Release;
+                return UserConfigManager.Instance.Environment != EnvironmentType.Production;
             }
         }
     }

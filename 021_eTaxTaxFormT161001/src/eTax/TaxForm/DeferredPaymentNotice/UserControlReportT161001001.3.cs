@@ -1,5 +1,6 @@
-namespace eTax.TaxForm.DeferredPaymentNotice
+namespace eTax.TaxForm.T161001.T161001001
 {
+    using Form = System.Windows.Forms.Form;
     using eTax.Controller;
     using eTax.Controller.Action;
     using eTax.Data;
@@ -127,7 +128,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
                 // January.
                 string path = Path.Combine(Path.Combine(Application.StartupPath, "RAC"), ((ReportHelper)sd003Helper).GetAssemblyName(string.Empty));
                 Assembly assembly = Assembly.LoadFile(path);
-                Form form = assembly.CreateInstance("eTax.TaxForm.T061015.FormHsqjTsxx", true, BindingFlags.Default, null, new object[] { ownerControl.queryHSQJKtsxx.ResponseXml, ((ReportHelper)sd003Helper).BeginDate.Month == 1 }, null, null) as Form;
+                Form form = assembly.CreateInstance("eTax.TaxForm.T061015.FormHsqjTsxx", true, BindingFlags.Default, null, new object[] { eTax.Controller.Action.QueryTaxpayerTips.ResponseXml, ((ReportHelper)sd003Helper).BeginDate.Month == 1 }, null, null) as Form;
                 // Uses FormMain as the owner when this control is not on any form.
                 form.Owner = ownerControl.FindForm() == null ? Application.OpenForms["FormMain"] : ownerControl.FindForm();
                 form.ShowDialog();
@@ -141,7 +142,7 @@ namespace eTax.TaxForm.DeferredPaymentNotice
             {
                 string path = Path.Combine(Path.Combine(Application.StartupPath, "RAC"), ((ReportHelper)sd087Helper).GetAssemblyName(string.Empty));
                 Assembly assembly = Assembly.LoadFile(path);
-                Form form = assembly.CreateInstance("eTax.TaxForm.T061015.FormHsqjTsxx", true, BindingFlags.Default, null, new object[] { ownerControl.queryHSQJKtsxx.ResponseXml, ((ReportHelper)sd087Helper).BeginDate.Month == 1 }, null, null) as Form;
+                Form form = assembly.CreateInstance("eTax.TaxForm.T061015.FormHsqjTsxx", true, BindingFlags.Default, null, new object[] { eTax.Controller.Action.QueryTaxpayerTips.ResponseXml, ((ReportHelper)sd087Helper).BeginDate.Month == 1 }, null, null) as Form;
                 form.Owner = ownerControl.FindForm() == null ? Application.OpenForms["FormMain"] : ownerControl.FindForm();
                 form.ShowDialog();
             }

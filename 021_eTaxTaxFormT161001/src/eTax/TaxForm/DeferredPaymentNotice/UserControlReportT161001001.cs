@@ -16,7 +16,7 @@ using eTax.Controller.BusinessLogic;
 using eTax.Library;
 using eTax.Library.IO;
 
-namespace eTax.TaxForm.DeferredPaymentNotice
+namespace eTax.TaxForm.T161001.T161001001
 {
     public partial class UserControlReportT161001001 : UserControlReportBase
     {
