@@ -17,10 +17,10 @@ namespace eTax.Tests.Forms
         [Fact]
         public void ConsumptionTaxReturnTaxesTheSalesOfARegisteredItemAndSavesADraft()
         {
-            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101020106", "雪茄烟", "10102" });
             UserControlReportBase report = PluginForms.Open(18, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
-            Assert.Equal(new[] { "061013047", "061013048" }, report.Helper.Returns.AllKeys);
+            Assert.Equal(new[] { "061013047", "061013048", "061013064", "061013015", "061013042", "061013065", "061013009", "061013049", "061013062" }, report.Helper.Returns.AllKeys);
 
             // the training account has no consumption-tax item: the check asks for one
             Assert.Contains("B47中应有至少一项消费税征收品目！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));

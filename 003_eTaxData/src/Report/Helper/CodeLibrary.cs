@@ -76,5 +76,13 @@ namespace eTax.Data.Report.Helper
                     return row[nameColumn];
             return code;
         }
+
+        /// <summary>
+        /// 征收品目的消费税比例税率（代码表 DM_XFS_SPHFWSSFLBM 的 SL_1）；没有时为 0
+        /// </summary>
+        public static decimal GetSLByZSPMDM(string zspmDm)
+        {
+            return eTax.Library.Report.ToDecimal(GetDisplayValue(zspmDm, "ZSPM_DM", "SL_1", T061013.CodeLibrary061013.ProductTaxDivison) as string);
+        }
     }
 }

@@ -104,7 +104,7 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms
         /// <summary>
         ///成品油消费税（2018年1月开票）库存计算表
         /// </summary>
-        public CpyConsumptionDeductionForm xfssb4_fb1_201801;
+        public Cpyxfskcjsb xfssb4_fb1_201801;
 
 
         /// <summary>

@@ -28,11 +28,24 @@ namespace eTax.Data.Report.DOM.T061013
         public xfsQtsbVO xfsQtsb;
         public xfsDcsbVO xfsDcsb;
         public xfsTlsbVO xfsTlsb;
+        /// <summary>附加税（费）申报表</summary>
+        public xfsfjs xfsfjs;
+        /// <summary>汇总纳税企业消费税分配表</summary>
+        public hznsqyxfsfpb hznsqyxfsfpb;
     }
 
     /// <summary>成品油（xfssb4）</summary>
     public class xfsCpylsbVO : CpyConsumptionReturnVO
     {
+        /// <summary>石脑油、燃料油外购油品明细表</summary>
+        public wgypmxb wgypmxb;
+        /// <summary>专用发票和消费税完税凭证油品数量明细表</summary>
+        public zyfpwspzmxb zyfpwspzmxb;
+        /// <summary>成品油销售明细表</summary>
+        public cpyxsmxb cpyxsmxb;
+        /// <summary>石脑油、燃料油外购油品数量明细表（五栏）</summary>
+        [XmlElement("wgypslmxb")]
+        public wgypslmxb[] wgypslmxb;
     }
 
     /// <summary>小汽车（xfssb5）</summary>
@@ -58,17 +71,25 @@ namespace eTax.Data.Report.DOM.T061013
     /// <summary>烟类（xfssb1）</summary>
     public class xfsYlsbVO
     {
+        public ConsumptionReturnYlForm xfssb1;
         public bqjmsemxb xfssb1_fb5;
+        /// <summary>卷烟生产企业年度销售明细表</summary>
+        public ManufacturerAnnualSalesDetail jyscqyndxsmxb;
+        /// <summary>各牌号规格卷烟消费税计税价格及销售额明细表</summary>
+        public jyxsmxb jyxsmxb;
     }
 
     /// <summary>卷烟批发（xfssb2）</summary>
     public class xfsYlpfsbVO
     {
+        public xfssb_ylpf xfssb2;
+        public jypfqyyfxsmxqd xfssb2_fb1;
     }
 
     /// <summary>酒类（xfssb3）</summary>
     public class xfsJlsbVO
     {
+        public ConsumptionReturnJjForm xfssb3;
         public bqjmsemxb xfssb3_fb5;
     }
 }

@@ -23,6 +23,23 @@ namespace eTax.Data.Report.Helper.T061013
         {
             Returns.Add("061013047", "消费税及附加税（费）申报表");
             Returns.Add("061013048", "消费税附加税（费）计算表");
+            Returns.Add("061013064", "本期准予扣除税额计算表");
+            Returns.Add("061013015", "本期准予扣除税额计算表（成品油消费税纳税人适用）");
+            Returns.Add("061013042", "本期减（免）税额明细表");
+            Returns.Add("061013065", "本期委托加工收回情况报告表");
+            Returns.Add("061013009", "卷烟批发企业月份销售明细清单");
+            Returns.Add("061013049", "卷烟生产企业合作生产卷烟消费税情况报告表");
+            Returns.Add("061013062", "石脑油、燃料油生产企业外购油品凭证明细表");
+        }
+
+        /// <summary>
+        /// 主表、附加税（费）与合作生产卷烟情况表在 T061013047 下，其余附表与分税目申报表共用（T061013005）
+        /// </summary>
+        public override string GetParentID(string returnID)
+        {
+            if (returnID == "061013047" || returnID == "061013048" || returnID == "061013049")
+                return "061013047";
+            return "061013005";
         }
 
         public override Type ReportDataType

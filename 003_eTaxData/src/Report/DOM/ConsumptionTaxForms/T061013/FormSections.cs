@@ -26,16 +26,21 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms.T061013
         /// <summary>
         /// 本期准予扣除税额计算表
         /// </summary>
-        public CurrentPeriodDeductionReturn bqzykcsejsb;
+        public bqzykcsejsbywbw bqzykcsejsb;
         /// <summary>
         /// 本期准予扣除税额计算表（成品油消费税纳税人适用）
         /// </summary>
-        public bqzykcsejsbcpyVO bqzykcsejsbcpy;
-    }
-
-    public class bqzykcsejsbcpyVO
-    {
-        public CpyConsumptionDeductionForm cpyxfskcjsb;
+        public Cpyxfskcjsbywbw bqzykcsejsbcpy;
+        /// <summary>本期减（免）税额明细表</summary>
+        public bqjmsemxbywbw bqjmsemx;
+        /// <summary>卷烟批发企业月份销售明细清单</summary>
+        public jypfqyyfxsmxqdywbw jypfqyyfxsmxqd;
+        /// <summary>石脑油、燃料油生产、外购、耗用、库存月度统计表</summary>
+        public syqywgsnyrlypzmxbywbw syqywgsnyrlypzmxbywbw;
+        /// <summary>卷烟生产企业合作生产卷烟消费税情况报告表</summary>
+        public hzscjyxfsqkbgbywbw hzscjyxfsqkbgb;
+        /// <summary>本期委托加工收回情况报告表</summary>
+        public bqwtjgshqkbgbywbw bqwtjgshqkbgb;
     }
 
     /// <summary>

@@ -240,11 +240,11 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
 
         public override void LoadRegistrationData2UI()
         {
-            this.nsrmc.Text = "纳税人名称：" + this.XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrmc.ToString();
-            this.nsrsbh.Text = "纳税人识别号/社会信用代码：" + this.XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrsbh.ToString();
+            this.nsrmc.Text = "纳税人名称：" + this.helper.CurrentAccount.TaxPayerInfo.nsrmc.ToString();
+            this.nsrsbh.Text = "纳税人识别号/社会信用代码：" + this.helper.CurrentAccount.TaxPayerInfo.nsrsbh.ToString();
             // Period shown as start and end dates in yyyy-MM-dd.
-            this.sksssj.Text = "税款所属时间： " + this.XFS2019Helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + this.XFS2019Helper.EndDate.ToString("yyyy-MM-dd");
-            this.tbrq.Text = "填表日期：" + this.XFS2019Helper.Now.ToString("yyyy-MM-dd");
+            this.sksssj.Text = "税款所属时间： " + this.helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + this.helper.EndDate.ToString("yyyy-MM-dd");
+            this.tbrq.Text = "填表日期：" + this.helper.Now.ToString("yyyy-MM-dd");
         }
 
         public override void LoadReportData2UI()
@@ -813,7 +813,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
         {
             get
             {
-                return (this.XFS2019Helper.ReportData as HXZGSB10615Request);
+                return this.XFS2019Helper == null ? null : (this.XFS2019Helper.ReportData as HXZGSB10615Request);
             }
         }
 

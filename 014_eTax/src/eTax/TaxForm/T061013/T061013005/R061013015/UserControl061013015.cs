@@ -101,7 +101,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013015
         }
         private Dom10615.HXZGSB10615Request Root10615
         {
-            get { return (XFS2019Helper as ReportHelper).ReportData as Dom10615.HXZGSB10615Request; }
+            get { return XFS2019Helper == null ? null : (XFS2019Helper as ReportHelper).ReportData as Dom10615.HXZGSB10615Request; }
         }
         /// <summary>
         /// Fills the header. Then, when neither document is loaded, copies the earlier period's
@@ -109,13 +109,13 @@ namespace eTax.TaxForm.T061013.T061013005.R061013015
         /// </summary>
         public override void LoadRegistrationData2UI()
         {
-            nsrmc.Text = "纳税人名称：" + XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
 
-            nsrsbh.Text = "纳税人识别号/社会信用代码：" + XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            nsrsbh.Text = "纳税人识别号/社会信用代码：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
 
-            sksssj.Text = "税款所属时间： " + XFS2019Helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + XFS2019Helper.EndDate.ToString("yyyy-MM-dd");
+            sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
 
-            tbrq.Text = "填表日期：" + XFS2019Helper.Now.ToString("yyyy-MM-dd");
+            tbrq.Text = "填表日期：" + helper.Now.ToString("yyyy-MM-dd");
 
             if (XFSHelper != null)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using eTax.Controller;
+using static eTax.TaxForm.T061013.T061013005.R061013024.UserControl061013024;
 using eTax.Data.Report.Helper.T061013;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013024

@@ -14,6 +14,14 @@ namespace eTax.TaxForm.T061013.T061013005.R061013024
     public class UserControl061013024 : UserControlReturnBase
     {
         /// <summary>
+        /// The rows of the grid that the calculator and validator name: rows 1-4 the tax paid on goods
+        /// taken back from commissioned processing (opening stock, taken back, closing stock, deductible =
+        /// 1 + 2 - 3), rows 5-9 the purchased goods (opening stock, bought, closing stock at their price,
+        /// rate, deductible = (5 + 6 - 7) x 8), row 10 the total deductible; columns 1-8 the items, 9 the total.
+        /// </summary>
+        public const int ROW_SP = 1, ROW_DSP = 2, ROW_ZJ = 3, ROW_ZQYDSP = 4, ROW_NCKC = 5, ROW_BYKC = 6, ROW_JINE = 7, ROW_SLV = 8, ROW_YNSE = 9, ROW_HJ = 10;
+        public const int COLUMN_SJYE = 1, COLUMN_SJYE2 = 2, COLUMN_SJYE3 = 3, COLUMN_SJYE4 = 4, COLUMN_SJYE5 = 5, COLUMN_SJYE6 = 6, COLUMN_SJYE7 = 7, COLUMN_SJYE8 = 8, COLUMN_SJYHJ = 9;
+        /// <summary>
         /// Backs the combo boxes; row 0 is left blank so a column can have no product chosen.
         /// </summary>
         private DataTable dataTableZspm;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using eTax.Controller;
+using static eTax.TaxForm.T061013.T061013005.R061013024.UserControl061013024;
 using eTax.TaxForm;
 
 namespace eTax.TaxForm.T061013.T061013005.R061013024

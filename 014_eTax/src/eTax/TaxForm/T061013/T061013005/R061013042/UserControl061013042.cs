@@ -20,6 +20,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using eTax.TaxForm.T061013.T061013005.R061013005;
+using eTax.TaxForm.T061013.T061013005.R061013010;
 using eTax.TaxForm.T061013.T061013005.R061013014;
 using eTax.TaxForm.T061013.T061013005.R061013020;
 using eTax.TaxForm.T061013.T061013005.R061013023;
@@ -120,7 +121,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
             get
             {
                 // This depends on XFS2019Helper being found.
-                return XFS2019Helper.ReportData as HXZGSB10615Request;
+                return XFS2019Helper == null ? null : XFS2019Helper.ReportData as HXZGSB10615Request;
             }
         }
 
@@ -152,10 +153,10 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
 
         public override void LoadRegistrationData2UI()
         {
-            this.nsrmc.Text = "纳税人名称：" + XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            this.nsrsbh.Text = "纳税人识别号/社会信用代码：" + XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-            this.sksssj.Text = "税款所属时间： " + XFS2019Helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + XFS2019Helper.EndDate.ToString("yyyy-MM-dd");
-            this.tbrq.Text = "填表日期：" + XFS2019Helper.Now.ToString("yyyy-MM-dd");
+            this.nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            this.nsrsbh.Text = "纳税人识别号/社会信用代码：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            this.sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
+            this.tbrq.Text = "填表日期：" + helper.Now.ToString("yyyy-MM-dd");
             SetCombox();
             // Only the 2019 return gets a seeded export row, and only while the table is empty, so
             // at most one is added here.
@@ -174,7 +175,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
         public override void LoadReportData2UI()
         {
             initZspm();
-            List1.BindEditor(this.repositoryItemPopupContainerEdit1, XFS2019Helper);
+            List1.BindEditor(this.repositoryItemPopupContainerEdit1, XFS2019Helper ?? helper);
 
             if (XFSHelper != null)
             {
@@ -555,6 +556,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
         {
             // The first verified entry whose zspmDm matches gives slhdwse. null means no entry
             // matched.
+            ReportHelper XFS2019Helper = this.XFS2019Helper ?? helper;
             for (int i = 0; i < XFS2019Helper.CurrentVerifiedTaxInfo.Count; i++)
             {
                 if (XFS2019Helper.CurrentVerifiedTaxInfo[i].zspmDm == zspmmc)
@@ -845,7 +847,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
                 // report assembly under RAC.
                 if (request == null && sender is T161001)
                 {
-                    string assemblyFile = Path.Combine(Application.StartupPath, "RAC\\" + helper.GetAssemblyName());
+                    string assemblyFile = Path.Combine(Application.StartupPath, "RAC\\" + helper.GetAssemblyName(string.Empty));
                     if (((T161001)sender).XF047 == null)
                     {
                         request = new HXZGSB10615Request();

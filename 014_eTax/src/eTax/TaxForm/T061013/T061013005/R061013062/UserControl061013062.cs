@@ -92,7 +92,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
         private eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request Root10615
         {
             // Reads through XFS2019Helper, so it depends on that helper having been found.
-            get { return this.XFS2019Helper.ReportData as eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request; }
+            get { return this.XFS2019Helper == null ? null : this.XFS2019Helper.ReportData as eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request; }
         }
         private void SetWGMSYPHZFWBZZSZYFP()
         {
@@ -182,12 +182,12 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
         public string[] ColumnName2 = new string[] { "ewbhxh", "qywgyplx", "fpzlmc", "jkshm", "skje", "snysl", "rlysl" };
         public override void LoadRegistrationData2UI()
         {
-            // The header always comes from the 2019 helper. The old-format save later copies these
+            // The header comes from the form's helper. The old-format save later copies these
             // label texts into sbbhead unchanged.
-            nsrsbh.Text = XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-            nsrmc.Text = XFS2019Helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            sksssjq.Text = XFS2019Helper.BeginDate.ToString();
-            sksssjz.Text = XFS2019Helper.EndDate.ToString();
+            nsrsbh.Text = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            nsrmc.Text = helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            sksssjq.Text = helper.BeginDate.ToString();
+            sksssjz.Text = helper.EndDate.ToString();
         }
         public override void LoadReportData2UI()
         {

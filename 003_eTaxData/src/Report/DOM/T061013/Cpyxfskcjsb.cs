@@ -1,12 +1,13 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using eTax.Data.Report.DOM.ConsumptionTaxForms;
 
-namespace eTax.Data.Report.DOM.ConsumptionTaxForms
+namespace eTax.Data.Report.DOM.T061013
 {
     /// <summary>
     /// All three lists start null, and a null list writes no wrapper element at all.
     /// </summary>
-    public class CpyConsumptionDeductionForm
+    public class Cpyxfskcjsb
     {
         [XmlArray("zykcpzmxGrid"), XmlArrayItem("zykcpzmxGridlb")]
         public List<DeductionVoucherDetailRowVO> DetailList;
@@ -14,8 +15,8 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms
         /// The field name ends in Form but holds a list of rows.
         /// </summary>
         [XmlArray("dksejkcjsGrid"), XmlArrayItem("dksejkcjsGridlb")]
-        public List<DeductionTaxCalcVO> dksejkcjsForm;
+        public List<dksejkcjsVO> dksejkcjsForm;
         [XmlArray("bxrlyclycqkGrid"), XmlArrayItem("bxrlyclycqkGridlb")]
-        public List<RawMaterialUsageStatusVO> bxrlyclycqkForm;
+        public List<bxrlyclycqkVO> bxrlyclycqkForm;
     }
 }
