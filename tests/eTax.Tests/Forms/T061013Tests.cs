@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.DbDataModel;
+using eTax.Data.Register.RD;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.SB.T061013047;
 using eTax.Data.Report.DOM.ConsumptionTaxForms.T061013;
@@ -14,8 +15,18 @@ namespace eTax.Tests.Forms
 {
     public class T061013Tests
     {
+        static GridView Grid(UserControlReturnBase form, string name)
+        {
+            return (GridView)form.GetType().GetProperty(name).GetValue(form);
+        }
+
+        static IEnumerable<string> Prompts(UserControlReportBase report)
+        {
+            return PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt);
+        }
+
         [Fact]
-        public void ConsumptionTaxReturnTaxesTheSalesOfARegisteredItemAndSavesADraft()
+        public void ConsumptionTaxReturnTaxesTheSalesOfARegisteredItemAndCarriesItIntoTheSurchargesAndSavesADraft()
         {
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101020106", "雪茄烟", "10102" });
@@ -23,23 +34,116 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "061013047", "061013048", "061013064", "061013015", "061013042", "061013065", "061013009", "061013049", "061013062" }, report.Helper.Returns.AllKeys);
 
             // the training account has no consumption-tax item: the check asks for one
-            Assert.Contains("B47中应有至少一项消费税征收品目！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            Assert.Contains("B47中应有至少一项消费税征收品目！", Prompts(report));
 
-            // the opening data (HXZG_SB_10614) brings a registered item at 36%: 1000 of sales owe 360
+            // the opening data (HXZG_SB_10614) brings a registered item at 36%, and the item carries the
+            // urban maintenance tax (7%) and the two education surcharges (3%, 2%): 1000 of sales owe 360
             report.Helper.LastPeriodData = new HXZGSB10614Response() { sbxxGridlb = new List<SbxxPlanItem>() { new SbxxPlanItem() { zsxmDm = "10102", zsdlfsDm = "0", zspmDm = "101020106", sl1 = "0.36", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" } } };
+            report.Helper.CurrentVerifiedTaxInfo = new List<RDSfzrdxxbVO>()
+            {
+                new RDSfzrdxxbVO() { zsxmDm = "10102", zspmDm = "101020106", zsdlfsDm = "0", zfsbz = "0", yxbz = "Y", rdpzuuid = "XFS", slhdwse = "0.36", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" },
+                new RDSfzrdxxbVO() { zsxmDm = "10109", zspmDm = "101090101", zsdlfsDm = "0", zfsbz = "1", yxbz = "Y", rdzsuuid = "XFS", slhdwse = "0.07", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" },
+                new RDSfzrdxxbVO() { zsxmDm = "30203", zspmDm = "302030100", zsdlfsDm = "0", zfsbz = "1", yxbz = "Y", rdzsuuid = "XFS", slhdwse = "0.03", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" },
+                new RDSfzrdxxbVO() { zsxmDm = "30216", zspmDm = "302160100", zsdlfsDm = "0", zfsbz = "1", yxbz = "Y", rdzsuuid = "XFS", slhdwse = "0.02", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" }
+            };
             UserControlReturnBase main = report.GetReturn("061013047");
             main.LoadRegistrationData2UI();
-            GridView grid = (GridView)main.GetType().GetProperty("GridView2").GetValue(main);
-            grid.SetRowCellValue(0, "xse", 1000m);
-            Assert.Equal(360m, Convert.ToDecimal(grid.GetRowCellValue(0, "ynse")));
+            Grid(main, "GridView2").SetRowCellValue(0, "xse", 1000m);
+            Assert.Equal(360m, Convert.ToDecimal(Grid(main, "GridView2").GetRowCellValue(0, "ynse")));
+            Assert.Equal(360m, main.FindCell(8, 1).Value);
 
-            Assert.DoesNotContain("B47中应有至少一项消费税征收品目！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            // row 4 (the tax paid in advance) caps row 5, which row 8 (the tax to pay) takes off
+            PluginForms.Type(main, 4, 1, 100m);
+            Assert.Equal(100m, main.FindCell(5, 1).Value);
+            Assert.Equal(260m, main.FindCell(8, 1).Value);
+
+            // row 8 is the tax base of the surcharges (048), one row a surcharge registered on the item;
+            // their tax goes back to rows 9-11
+            UserControlReturnBase surcharges = report.GetReturn("061013048");
+            surcharges.LoadReportData2UI();
+            GridView fj = Grid(surcharges, "GridView1");
+            Assert.Equal(3, fj.DataRowCount);
+            PluginForms.Type(main, 8, 1, 260m);
+            for (int i = 0; i < fj.DataRowCount; i++)
+                Assert.Equal(260m, Convert.ToDecimal(fj.GetRowCellValue(i, "jsyj")));
+            Assert.Equal(18.20m, main.FindCell(9, 1).Value);
+            Assert.Equal(7.80m, main.FindCell(10, 1).Value);
+            Assert.Equal(5.20m, main.FindCell(11, 1).Value);
+
+            Assert.DoesNotContain("B47中应有至少一项消费税征收品目！", Prompts(report));
+            Assert.DoesNotContain(Prompts(report), p => p.StartsWith("B48第1行“计税（费）依据”"));
+            fj.SetRowCellValue(0, "jsyj", 200m);
+            Assert.Contains(Prompts(report), p => p.StartsWith("B48第1行“计税（费）依据”应等于B47"));
+            fj.SetRowCellValue(0, "jsyj", 260m);
+
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal("XF047", draft.Sbxmdm);
             report.Helper.LoadReportData();
             xfssbxxGridlbVO saved = ((HXZGSB10615Request)report.Helper.ReportData).xfssbSbbdxxVO.xfssbzb.xfssbxxGrid.Single();
             Assert.Equal("101020106", saved.zspmDm);
             Assert.Equal(360m, decimal.Parse(saved.ynse));
+        }
+
+        /// <summary>
+        /// The returns by item (catalogue ids 10-17): a cell typed in one form reaches another through the
+        /// Mediator (mostly the tax to pay of the main return into the allocation table of a taxpayer filing
+        /// for its branches, 043), the surcharges' check fails on a relief above the tax, and the draft
+        /// reopens with the cell carried.
+        /// </summary>
+        [Theory]
+        [InlineData(10, "XF020", "061013020", 12, 4, "061013043", 1, 1)]
+        [InlineData(12, "XF010", "061013010", 10, 4, "061013043", 1, 1)]
+        [InlineData(13, "XF029", "061013029", 4, 4, "061013043", 1, 1)]
+        [InlineData(14, "XF014", "061013014", 13, 3, "061013043", 1, 1)]
+        [InlineData(15, "XF023", "061013024", 1, 1, "061013023", 6, 1)]
+        [InlineData(16, "XF036", "061013036", 6, 4, "061013043", 1, 1)]
+        [InlineData(17, "XF039", "061013039", 4, 4, "061013043", 1, 1)]
+        public void ConsumptionTaxReturnByItemCarriesACellChecksItsSurchargesAndReopensItsDraft(int id, string code, string form, int row, int column, string target, int targetRow, int targetColumn)
+        {
+            DateTime begin = new DateTime(2020, 1, 1), end = new DateTime(2020, 1, 31);
+            UserControlReportBase report = PluginForms.Open(id, begin, end);
+            PluginForms.Type(report.GetReturn(form), row, column, 300m);
+            Assert.Equal(300m, report.GetReturn(target).FindCell(targetRow, targetColumn).Value);
+
+            GridView fj = Grid(report.GetReturn("061013FJ"), "GridView1");
+            fj.SetRowCellValue(0, "jmse", 5m);
+            Assert.Contains("BFJ第1减免税额不能大于本期应纳税额！", Prompts(report));
+            fj.SetRowCellValue(0, "jmse", 0m);
+            Assert.DoesNotContain("BFJ第1减免税额不能大于本期应纳税额！", Prompts(report));
+
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal(code, draft.Sbxmdm);
+            UserControlReportBase reopened = ReportFactory.GetReport(id, draft.Id, begin, end);
+            Assert.Equal(300m, reopened.GetReturn(target).FindCell(targetRow, targetColumn).Value);
+        }
+
+        [Fact]
+        public void TobaccoReturnSpreadsItsTaxBaseOverTheSurchargesAndChecksTheDeduction()
+        {
+            DateTime begin = new DateTime(2020, 1, 1), end = new DateTime(2020, 1, 31);
+            UserControlReportBase report = PluginForms.Open(11, begin, end);
+            Assert.Equal(new[] { "061013005", "061013028", "061013008", "061013042", "061013043", "061013FJ" }, report.Helper.Returns.AllKeys);
+            UserControlReturnBase main = report.GetReturn("061013005");
+
+            // the tax of row 1 out of the total tax (row 5), with nothing deducted, is the base of the
+            // three surcharge rows of the first item
+            PluginForms.Type(main, 1, 4, 300m);
+            PluginForms.Type(main, 5, 4, 300m);
+            Assert.Equal(300m, main.FindCell(8, 4).Value);
+            GridView fj = Grid(report.GetReturn("061013FJ"), "GridView1");
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(300m, Convert.ToDecimal(fj.GetRowCellValue(i, "jsyj")));
+
+            // the deduction (row 6) may not pass the total tax less itself
+            PluginForms.Type(main, 6, 1, 200m);
+            Assert.Contains("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值", Prompts(report));
+            PluginForms.Type(main, 6, 1, 100m);
+            Assert.DoesNotContain("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值", Prompts(report));
+            Assert.Equal(200m, main.FindCell(8, 4).Value);
+
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal("XF005", draft.Sbxmdm);
+            Assert.Equal(200m, ReportFactory.GetReport(11, draft.Id, begin, end).GetReturn("061013005").FindCell(8, 4).Value);
         }
     }
 }
