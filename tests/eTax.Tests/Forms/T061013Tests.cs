@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.DbDataModel;
 using eTax.Data.Register.RD;
@@ -18,6 +20,38 @@ namespace eTax.Tests.Forms
         static GridView Grid(UserControlReturnBase form, string name)
         {
             return (GridView)form.GetType().GetProperty(name).GetValue(form);
+        }
+
+        /// <summary>
+        /// Answers the dialogs of an import as the user does: [Yes] to the question, the file typed into the
+        /// open-file dialog, [OK] to the result.
+        /// </summary>
+        static void AnswerImport(string file, Action import)
+        {
+            Timer timer = new Timer() { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                {
+                    if (!form.Modal)
+                        continue;
+                    ComboBox name = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                        name.Text = file;
+                    Button answer = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes" || b.Text == "OK" || b.Text == "Open");
+                    if (answer != null)
+                        answer.PerformClick();
+                }
+            };
+            timer.Start();
+            try
+            {
+                import();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
         }
 
         static IEnumerable<string> Prompts(UserControlReportBase report)
@@ -82,6 +116,30 @@ namespace eTax.Tests.Forms
             xfssbxxGridlbVO saved = ((HXZGSB10615Request)report.Helper.ReportData).xfssbSbbdxxVO.xfssbzb.xfssbxxGrid.Single();
             Assert.Equal("101020106", saved.zspmDm);
             Assert.Equal(360m, decimal.Parse(saved.ynse));
+        }
+
+        [Fact]
+        public void ConsumptionTaxReturnImportsTheMonthlySalesListOfAWholesalerIntoItsSchedule()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
+            UserControlReportBase report = PluginForms.Open(18, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            string file = Path.Combine(Path.GetTempPath(), "jypfyfxsmx.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"GBK\"?><taxML xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><sbbXfs2008YlxfsJypfyfXsmx><body>"
+                + "<jypfYfMxxx><bzsptm>6901028001</bzsptm><phgg>牌号甲</phgg><jylbDm1>01</jylbDm1><jylxDm1>02</jylxDm1><xsjg>100</xsjg><xssl>5</xssl><xse>500</xse><bz></bz></jypfYfMxxx>"
+                + "</body></sbbXfs2008YlxfsJypfyfXsmx></taxML>");
+
+            // 导入XML imports into the wholesaler's monthly sales list only
+            report.userControlReturnList1_OnSelectedReturnChanged("061013009");
+            AnswerImport(file, () => report.ImportXml());
+            GridView list = Grid(report.GetReturn("061013009"), "GridView1");
+            Assert.Equal(1, list.DataRowCount);
+            Assert.Equal("1", list.GetRowCellValue(0, "jylbDm1"));
+            Assert.Equal(500m, Convert.ToDecimal(list.GetRowCellValue(0, "xse")));
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("6901028001", ((HXZGSB10615Request)report.Helper.ReportData).xfssbSbbdxxVO.jypfqyyfxsmxqd.jypfqyyfxsmxqd.bqdsdjsejsbyGridlb.Single().bzsptm);
         }
 
         /// <summary>
