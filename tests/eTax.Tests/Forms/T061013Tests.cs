@@ -86,10 +86,20 @@ namespace eTax.Tests.Forms
             Assert.Equal(360m, Convert.ToDecimal(Grid(main, "GridView2").GetRowCellValue(0, "ynse")));
             Assert.Equal(360m, main.FindCell(8, 1).Value);
 
+            // the deduction of 064 is row 3, the relief of 042 (its first row is the export relief) row 1
+            GridView deduction = (GridView)report.GetReturn("061013064").GetGridView();
+            DataTable deductionRows = (DataTable)deduction.GridControl.DataSource;
+            deductionRows.Rows.Add(deductionRows.NewRow());
+            deduction.SetRowCellValue(0, "bqzykcsehj", 50m);
+            Assert.Equal(50m, main.FindCell(3, 1).Value);
+            Grid(report.GetReturn("061013042"), "BandedGridView1").SetRowCellValue(0, "bqjmse", 20m);
+            Assert.Equal(20m, main.FindCell(1, 1).Value);
+            Assert.Equal(340m, main.FindCell(8, 1).Value);
+
             // row 4 (the tax paid in advance) caps row 5, which row 8 (the tax to pay) takes off
             PluginForms.Type(main, 4, 1, 100m);
             Assert.Equal(100m, main.FindCell(5, 1).Value);
-            Assert.Equal(260m, main.FindCell(8, 1).Value);
+            Assert.Equal(240m, main.FindCell(8, 1).Value);
 
             // row 8 is the tax base of the surcharges (048), one row a surcharge registered on the item;
             // their tax goes back to rows 9-11
@@ -97,18 +107,18 @@ namespace eTax.Tests.Forms
             surcharges.LoadReportData2UI();
             GridView fj = Grid(surcharges, "GridView1");
             Assert.Equal(3, fj.DataRowCount);
-            PluginForms.Type(main, 8, 1, 260m);
+            PluginForms.Type(main, 8, 1, 240m);
             for (int i = 0; i < fj.DataRowCount; i++)
-                Assert.Equal(260m, Convert.ToDecimal(fj.GetRowCellValue(i, "jsyj")));
-            Assert.Equal(18.20m, main.FindCell(9, 1).Value);
-            Assert.Equal(7.80m, main.FindCell(10, 1).Value);
-            Assert.Equal(5.20m, main.FindCell(11, 1).Value);
+                Assert.Equal(240m, Convert.ToDecimal(fj.GetRowCellValue(i, "jsyj")));
+            Assert.Equal(16.80m, main.FindCell(9, 1).Value);
+            Assert.Equal(7.20m, main.FindCell(10, 1).Value);
+            Assert.Equal(4.80m, main.FindCell(11, 1).Value);
 
             Assert.DoesNotContain("B47中应有至少一项消费税征收品目！", Prompts(report));
             Assert.DoesNotContain(Prompts(report), p => p.StartsWith("B48第1行“计税（费）依据”"));
             fj.SetRowCellValue(0, "jsyj", 200m);
             Assert.Contains(Prompts(report), p => p.StartsWith("B48第1行“计税（费）依据”应等于B47"));
-            fj.SetRowCellValue(0, "jsyj", 260m);
+            fj.SetRowCellValue(0, "jsyj", 240m);
 
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal("XF047", draft.Sbxmdm);
