@@ -119,7 +119,7 @@ namespace eTax.TaxForm
         public static UserControlReportBase GetReport(int internalID, int draftId, DateTime beginDate, DateTime endDate)
         {
             ReportHelper helper = ReportHelper.GetHelperByInteralID(Controller.Controller.Instance.CurrentAccount.Id, internalID, beginDate, endDate);
-            if (helper != null && helper.CurrentAccount == null)
+            if (helper != null)
                 helper.CurrentAccount = Controller.Controller.Instance.CurrentAccount;
 
             if (helper is T061008001Helper || helper is T161001002Helper || helper is T961015008Helper)

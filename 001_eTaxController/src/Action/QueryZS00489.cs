@@ -60,6 +60,8 @@ namespace eTax.Controller.Action
             if (xmlBytes != null)
             {
                 this.hxzgzs00489Response = XmlUtility.DeSerializeXml(xmlBytes, typeof(eTax.Data.Register.ZS.HXZGZS00489ResponseVO), "http://www.chinatax.gov.cn/dataspec/") as eTax.Data.Register.ZS.HXZGZS00489ResponseVO;
+                if (this.hxzgzs00489Response != null)
+                    this.hxzgzs00489Response.BeginDate = DateTime.Parse(this.skssqq);
             }
         }
     }

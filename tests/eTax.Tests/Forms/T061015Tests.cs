@@ -1,7 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM.IncomeTaxForms;
+using eTax.Data.Report.Helper;
+using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.DOM.T061015.T061015142_2020;
 using eTax.TaxForm;
 using Xunit;
@@ -13,11 +16,16 @@ namespace eTax.Tests.Forms
         /// <summary>Opens a return whose load asks a question (high-frequency fields); the dialog is closed as the user closes it.</summary>
         static UserControlReportBase OpenClosingDialogs(int internalID, DateTime begin, DateTime end)
         {
+            return ClosingDialogs(() => PluginForms.Open(internalID, begin, end));
+        }
+
+        static UserControlReportBase ClosingDialogs(Func<UserControlReportBase> open)
+        {
             using (Timer close = new Timer() { Interval = 200 })
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                return PluginForms.Open(internalID, begin, end);
+                return open();
             }
         }
 
@@ -55,6 +63,24 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(25, report.Helper.DraftId, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             Assert.Equal(new[] { 40000m, 10000m }, new[] { reopened.GetReturn("061015003").FindCell(901, 1).Value, reopened.GetReturn("061015003").FindCell(18, 1).Value });
         }
+        /// <summary>The correction (3004) opens as the correction query opens it, with the filed return's identifiers, and saves them with the corrected amounts.</summary>
+        [Fact]
+        public void CorrectionOfTheQuarterlyPrepaymentReturnNamesTheFiledReturnAndSavesADraft()
+        {
+            DateTime begin = new DateTime(2024, 1, 1), end = new DateTime(2024, 3, 31);
+            int accountId = OpenClosingDialogs(25, begin, end).Helper.CurrentAccount.Id;
+            T061015003GzHelper correction = (T061015003GzHelper)ReportHelper.GetHelperByInteralID(accountId, 3004, begin, end);
+            correction.sbNsrxxJhVO = new TaxpayerInfoData() { sbuuid = "SBUUID-FILED", pzxh = "10012024" };
+            UserControlReportBase report = ClosingDialogs(() => ReportFactory.GetReport(3004, 0, begin, end));
+            Assert.Equal(new[] { "061015003", "061015084" }, report.Helper.Returns.AllKeys);
+
+            PluginForms.Type(report.GetReturn("061015003"), 3, 1, 200000m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            HXZGSB10870Request saved = (HXZGSB10870Request)report.Helper.ReportData;
+            Assert.Equal(new[] { "SBUUID-FILED", "10012024", "10000.00" }, new[] { saved.nsrxx.sbuuid, saved.nsrxx.pzxh, saved.ywbw.A200000Ywbd.sbxx.ybtsdseLj });
+        }
+
         [Fact]
         public void BranchAnnualReturnCalculatesTheProfitChecksTheFilerTypeAndSavesADraft()
         {
@@ -91,6 +117,61 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             eTax.Data.Report.DOM.T061015.T061015142.sbbxxFormVO saved = ((eTax.Data.Report.DOM.T061015.T061015142.HXZGSB10879Request)report.Helper.ReportData).qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm;
             Assert.Equal(new[] { "100000.00", "25000.00" }, new[] { saved.lrzeLj, saved.sjybtsdseBq });
+        }
+
+        [Fact]
+        public void AssessedReturnBTaxesTheAssessedShareOfIncomeWithTheSmallEnterpriseReliefAndSavesADraft()
+        {
+            UserControlReportBase report = OpenClosingDialogs(26, new DateTime(2024, 4, 1), new DateTime(2024, 6, 30));
+            UserControlReturnBase main = report.GetReturn("061015087");
+            Assert.Equal(0.1m, main.FindCell(14, 1).Value);
+
+            // income 1,000,000 less 100,000 exempt bond interest at the assessed rate 10% (opening data): 90,000 taxable,
+            // 22,500 tax (row 17), of which a small enterprise is relieved 22.5% of the taxable income, 2,250 to pay
+            PluginForms.Type(main, 1, 1, 1000000m);
+            PluginForms.Type(main, 4, 1, 100000m);
+            PluginForms.Type(main, 25, 3, 12m);
+            PluginForms.Type(main, 25, 4, 14m);
+            PluginForms.Type(main, 26, 3, 120m);
+            PluginForms.Type(main, 26, 4, 140m);
+            Assert.Equal(new[] { 100000m, 900000m, 90000m, 22500m, 20250m, 2250m, 2250m },
+                new[] { 3, 13, 15, 17, 18, 22, 24 }.Select(row => main.FindCell(row, 1).Value));
+            Assert.Equal(12m, main.FindCell(25, 9).Value);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            eTax.Data.Report.DOM.IncomeTaxForms.qysdsyddhndnssbbbl2018Form saved = ((eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10109Request)report.Helper.ReportData).qysdshdzsSbbdxxVO.qysdshdzsyjdndsb.qysdsyddhndnssbbblFrom;
+            Assert.Equal(new[] { "2250.00", "Y", "14" }, new[] { saved.sjybtsdseLj, saved.sfsyxxwlqy, saved.qmcyrs });
+
+            UserControlReportBase reopened = ReportFactory.GetReport(26, report.Helper.DraftId, new DateTime(2024, 4, 1), new DateTime(2024, 6, 30));
+            Assert.Equal(2250m, reopened.GetReturn("061015087").FindCell(24, 1).Value);
+        }
+
+        /// <summary>The correction (3005) saves the corrected return with the filed return's identifiers.</summary>
+        [Fact]
+        public void CorrectionOfAssessedReturnBNamesTheFiledReturnAndSavesADraft()
+        {
+            DateTime begin = new DateTime(2024, 4, 1), end = new DateTime(2024, 6, 30);
+            int accountId = OpenClosingDialogs(26, begin, end).Helper.CurrentAccount.Id;
+            T061015087GzHelper correction = (T061015087GzHelper)ReportHelper.GetHelperByInteralID(accountId, 3005, begin, end);
+            correction.sbNsrxxJhVO = new TaxpayerInfoData() { sbuuid = "SBUUID-FILED", pzxh = "10012024" };
+            UserControlReportBase report = ClosingDialogs(() => ReportFactory.GetReport(3005, 0, begin, end));
+
+            PluginForms.Type(report.GetReturn("061015087"), 1, 1, 1000000m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            HXZGSB10112Request saved = (HXZGSB10112Request)report.Helper.ReportData;
+            Assert.Equal(new[] { "SBUUID-FILED", "10012024", "100000.00" }, new[] { saved.sbNsrxxJhVO.sbuuid, saved.sbNsrxxJhVO.pzxh, saved.qysdshdzsSbbdxxVO.qysdshdzsyjdndsb.qysdsyddhndnssbbblFrom.ynssdeLj });
+        }
+
+        /// <summary>A cached helper given a new account object (the account reloaded) keeps the period it is opened for.</summary>
+        [Fact]
+        public void ReturnOpenedAfterTheAccountIsReloadedKeepsItsPeriod()
+        {
+            PluginForms.Open(31, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            UserControlReportBase report = PluginForms.Open(31, new DateTime(2020, 1, 1), new DateTime(2020, 12, 31));
+            Assert.Equal(new[] { new DateTime(2020, 1, 1), new DateTime(2020, 12, 31) }, new[] { report.Helper.BeginDate, report.Helper.EndDate });
+            Assert.Equal(typeof(HXZGSB10118Request), report.Helper.ReportDataType);
         }
     }
 }

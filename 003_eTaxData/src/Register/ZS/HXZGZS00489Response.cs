@@ -23,6 +23,21 @@ namespace eTax.Data.Register.ZS
         public JmqysdshdItem[] JmqysdshdItems;
 
         /// <summary>
+        /// 鉴定信息（同 JmqysdshdItems）
+        /// </summary>
+        [XmlIgnore]
+        public JmqysdshdItem[] jmqysdshdGridlb
+        {
+            get { return JmqysdshdItems; }
+        }
+
+        /// <summary>
+        /// 查询时的税款所属期起（QueryZS00489 填入）
+        /// </summary>
+        [XmlIgnore]
+        public DateTime BeginDate;
+
+        /// <summary>
         /// 取评估鉴定核定的最新一条数据
         /// </summary>
         /// <param name="year">年份等于-1表示取含任职年份在内的最新记录，否则为指定年份的最新记录</param>

@@ -289,7 +289,7 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class nsrxxJhVO
+    public class nsrxxJhVO : eTax.Data.Protocol.Register.TaxpayerInfoData
     {
     }
 

@@ -68,7 +68,7 @@ namespace eTax.Library
         {
             return Math.Round(value, 2, MidpointRounding.AwayFromZero);
         }
-        public static decimal Round(decimal value, int decimals)
+        public static decimal Round(this decimal value, int decimals)
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
         }

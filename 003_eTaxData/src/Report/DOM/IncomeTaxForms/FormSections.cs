@@ -103,7 +103,13 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
     {
     }
 
+    /// <summary>
+    /// 核定征收企业年度申报的基础信息：是否有不征税收入、是否有免税收入项目、所属行业
+    /// </summary>
     public class qysdsjmhdndsbjcxx
     {
+        public string sfbzssr;
+        public string sfmssrxm;
+        public string sshy;
     }
 }

@@ -12,6 +12,14 @@ namespace eTax.Data.Report.Helper.T061015
         /// </summary>
         public TaxpayerInfoData sbNsrxxJhVO;
 
+        /// <summary>
+        /// 更正申报报文 HXZG_SB_10112：另带被更正申报的纳税人信息
+        /// </summary>
+        public override System.Type ReportDataType
+        {
+            get { return typeof(eTax.Data.Report.DOM.IncomeTaxForms.HXZGSB10112Request); }
+        }
+
         public override string GetSBUUID
         {
             get { return sbNsrxxJhVO == null ? string.Empty : sbNsrxxJhVO.sbuuid; }

@@ -21,7 +21,7 @@ namespace eTax.Data.Register.SB.T061015.T061015087
         /// 申报信息
         [System.Xml.Serialization.XmlArray("sbxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
-        public SbxxPlanItem[] sbxxGridlb;
+        public eTax.Data.Register.SB.T061015087.SBSbxxJhVO[] sbxxGridlb;
         /// 减免信息
         [System.Xml.Serialization.XmlArray("jmxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]

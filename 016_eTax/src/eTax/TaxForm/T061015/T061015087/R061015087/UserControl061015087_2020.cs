@@ -5,6 +5,7 @@ using eTax.Controller.BusinessLogic;
 using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.Register.SB;
+using eTax.Data.Register.SB.T061015087;
 using eTax.Data.Register.ZS;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T061015;
@@ -797,7 +798,7 @@ namespace eTax.TaxForm.T061015.T061015087.R061015087
             if (sender is HXZGSB10112Request)
             {
                 request.qysdshdzsSbbdxxVO.qysdshdzsyjdndsb.qysdsyddhndnssbbblFrom.lrrq = DateTime.Now.ToString("yyyy-MM-dd");
-                (sender as HXZGSB10112Request).sbNsrxxJhVO = new nsrxxJhVO();
+                (sender as HXZGSB10112Request).sbNsrxxJhVO = new eTax.Data.Report.DOM.nsrxxJhVO();
                 (sender as HXZGSB10112Request).sbNsrxxJhVO.djxh = QYSDSHelper.CurrentAccount.TaxPayerInfo.djxh;
                 (sender as HXZGSB10112Request).sbNsrxxJhVO.sbsxDm1 = "11";
                 (sender as HXZGSB10112Request).sbNsrxxJhVO.skssqq = this.dateTimePicker1.Value.ToString("yyyy-MM-dd");
@@ -1296,7 +1297,7 @@ namespace eTax.TaxForm.T061015.T061015087.R061015087
                 var ver = QYSDSHelper.CurrentAccount.GetReportedInfoFromG3("BDA0611038", "10104", QYSDSHelper.BeginDate.AddMonths(addmonths), QYSDSHelper.EndDate.AddMonths(addmonths));
                 if (ver != null)
                 {
-                    eTax.Data.Protocol.Register.SBNsrxxJhVO vo = new eTax.Data.Protocol.Register.SBNsrxxJhVO();
+                    eTax.Data.Protocol.Register.TaxpayerInfoData vo = new eTax.Data.Protocol.Register.TaxpayerInfoData();
                     vo.djxh = QYSDSHelper.CurrentAccount.RegistedID;
                     vo.pzxh = ver.pzxh;
                     vo.skssqq = ver.skssqq;
