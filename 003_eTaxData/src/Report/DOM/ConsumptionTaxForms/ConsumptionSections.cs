@@ -44,4 +44,20 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms
         public string je;
         public string xfsse;
     }
+
+    /// <summary>
+    /// 石脑油、燃料油生产、外购、耗用、库存月度统计表：每个填写的单元格一行（行次、列次、数量）
+    /// </summary>
+    public class snyrlyscwghykcydtjb
+    {
+        [XmlArray("snyrlyscwghykcydtjbGrid"), XmlArrayItem("snyrlyscwghykcydtjbGridlb")]
+        public List<snyrlyscwghykcydtjbGridlbVO> snyrlyscwghykcydtjbGridlb;
+    }
+
+    public class snyrlyscwghykcydtjbGridlbVO
+    {
+        public string ewbhxh;
+        public string lc;
+        public string sl;
+    }
 }

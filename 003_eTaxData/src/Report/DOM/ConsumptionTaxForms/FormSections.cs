@@ -14,10 +14,6 @@ namespace eTax.Data.Report.DOM.ConsumptionTaxForms
     {
     }
 
-    public class snyrlyscwghykcydtjb
-    {
-    }
-
     public class yxfjsczztrcclljtjb
     {
     }

@@ -503,4 +503,17 @@ namespace eTax.Data.Report.DOM.T061013
         public string bqlywyylxscbzykcsl;
         public string qmkcsl;
     }
+
+    /// <summary>
+    /// 本期准予抵减税额计算表（酒类）：外购酒及酒精的期初库存、当期购进、期末库存与当期准予抵减的买价，税率，本期准予抵减税额
+    /// </summary>
+    public class bqzydjsejsb
+    {
+        public string qckcwgmj;
+        public string dqgjmj;
+        public string qmkcwgmj;
+        public string dqzydjwgmj;
+        public string sl1;
+        public string bqzydjse;
+    }
 }

@@ -90,6 +90,8 @@ namespace eTax.Data.Report.DOM.T061013
     public class xfsJlsbVO
     {
         public ConsumptionReturnJjForm xfssb3;
+        /// <summary>本期准予抵减税额计算表</summary>
+        public bqzydjsejsb xfssb3_fb1;
         public bqjmsemxb xfssb3_fb5;
     }
 }
