@@ -122,6 +122,9 @@ namespace eTax.Tests.Forms
 
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal("XF047", draft.Sbxmdm);
+            UserControlReportBase reopened = ReportFactory.GetReport(18, draft.Id, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal(240m, reopened.GetReturn("061013047").FindCell(8, 1).Value);
+            Assert.Equal(16.80m, reopened.GetReturn("061013047").FindCell(9, 1).Value);
             report.Helper.LoadReportData();
             xfssbxxGridlbVO saved = ((HXZGSB10615Request)report.Helper.ReportData).xfssbSbbdxxVO.xfssbzb.xfssbxxGrid.Single();
             Assert.Equal("101020106", saved.zspmDm);
