@@ -120,7 +120,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
         {
             get
             {
-                // This depends on XFS2019Helper being found.
+                // Null under the returns by item, which have no XF047 helper.
                 return XFS2019Helper == null ? null : XFS2019Helper.ReportData as HXZGSB10615Request;
             }
         }

@@ -91,7 +91,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013062
 
         private eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request Root10615
         {
-            // Reads through XFS2019Helper, so it depends on that helper having been found.
+            // Null under the returns by item, which have no XF047 helper.
             get { return this.XFS2019Helper == null ? null : this.XFS2019Helper.ReportData as eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.HXZGSB10615Request; }
         }
         private void SetWGMSYPHZFWBZZSZYFP()

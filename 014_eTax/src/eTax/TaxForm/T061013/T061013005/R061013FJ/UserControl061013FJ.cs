@@ -26,7 +26,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013FJ
             gridView1.Name = "gridView1";
             RegisterGridView(gridView1);
             IsDockFill = true;
-            // the rows come with the items of the return (add_newItem), three a item
+            // the rows come with the items of the return (add_newItem), three for each item
             gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
         }
 
