@@ -171,6 +171,7 @@ namespace eTax.Tests.Forms
         [InlineData(17, "XF039", "061013039", 4, 4, "061013043", 1, 1)]
         public void ConsumptionTaxReturnByItemCarriesACellChecksItsSurchargesAndReopensItsDraft(int id, string code, string form, int row, int column, string target, int targetRow, int targetColumn)
         {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             DateTime begin = new DateTime(2020, 1, 1), end = new DateTime(2020, 1, 31);
             UserControlReportBase report = PluginForms.Open(id, begin, end);
             PluginForms.Type(report.GetReturn(form), row, column, 300m);
@@ -191,6 +192,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void TobaccoReturnSpreadsItsTaxBaseOverTheSurchargesAndChecksTheDeduction()
         {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             DateTime begin = new DateTime(2020, 1, 1), end = new DateTime(2020, 1, 31);
             UserControlReportBase report = PluginForms.Open(11, begin, end);
             Assert.Equal(new[] { "061013005", "061013028", "061013008", "061013042", "061013043", "061013FJ" }, report.Helper.Returns.AllKeys);
