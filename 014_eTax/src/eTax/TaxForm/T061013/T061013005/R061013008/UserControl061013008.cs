@@ -42,6 +42,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013008
         {
             get { return gridView1; }
         }
+
         private eTax.Data.Report.DOM.T061013.HXZGSB00002Request Root
         {
             get { return helper.ReportData as eTax.Data.Report.DOM.T061013.HXZGSB00002Request; }

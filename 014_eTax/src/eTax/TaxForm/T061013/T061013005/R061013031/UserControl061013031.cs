@@ -66,6 +66,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013031
         {
             get { return gridView2; }
         }
+
         private eTax.Data.Report.DOM.T061013.HXZGSB00002Request Root
         {
             get { return helper.ReportData as eTax.Data.Report.DOM.T061013.HXZGSB00002Request; }

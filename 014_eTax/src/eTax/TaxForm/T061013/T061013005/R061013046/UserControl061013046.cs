@@ -82,6 +82,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013046
         {
             get { return gridView3; }
         }
+
         private eTax.Data.Report.DOM.T061013.HXZGSB00002Request Root
         {
             get { return helper.ReportData as eTax.Data.Report.DOM.T061013.HXZGSB00002Request; }

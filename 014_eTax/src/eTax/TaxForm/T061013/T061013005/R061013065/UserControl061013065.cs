@@ -69,6 +69,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013065
         {
             get { return bandedGridView2; }
         }
+
         private HXZGSB10615Request Root10615
         {
             get

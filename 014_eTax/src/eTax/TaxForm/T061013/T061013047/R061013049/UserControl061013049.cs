@@ -46,6 +46,7 @@ namespace eTax.TaxForm.T061013.T061013047.R061013049
         {
             get { return gridView1; }
         }
+
         private HXZGSB10615Request Root10615
         {
             get
