@@ -122,6 +122,9 @@ namespace eTax.Tests.Forms
 
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal("XF047", draft.Sbxmdm);
+            UserControlReportBase reopened = ReportFactory.GetReport(18, draft.Id, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal(240m, reopened.GetReturn("061013047").FindCell(8, 1).Value);
+            Assert.Equal(16.80m, reopened.GetReturn("061013047").FindCell(9, 1).Value);
             report.Helper.LoadReportData();
             xfssbxxGridlbVO saved = ((HXZGSB10615Request)report.Helper.ReportData).xfssbSbbdxxVO.xfssbzb.xfssbxxGrid.Single();
             Assert.Equal("101020106", saved.zspmDm);
@@ -168,6 +171,7 @@ namespace eTax.Tests.Forms
         [InlineData(17, "XF039", "061013039", 4, 4, "061013043", 1, 1)]
         public void ConsumptionTaxReturnByItemCarriesACellChecksItsSurchargesAndReopensItsDraft(int id, string code, string form, int row, int column, string target, int targetRow, int targetColumn)
         {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             DateTime begin = new DateTime(2020, 1, 1), end = new DateTime(2020, 1, 31);
             UserControlReportBase report = PluginForms.Open(id, begin, end);
             PluginForms.Type(report.GetReturn(form), row, column, 300m);
@@ -188,6 +192,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void TobaccoReturnSpreadsItsTaxBaseOverTheSurchargesAndChecksTheDeduction()
         {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             DateTime begin = new DateTime(2020, 1, 1), end = new DateTime(2020, 1, 31);
             UserControlReportBase report = PluginForms.Open(11, begin, end);
             Assert.Equal(new[] { "061013005", "061013028", "061013008", "061013042", "061013043", "061013FJ" }, report.Helper.Returns.AllKeys);

@@ -26,7 +26,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013FJ
             gridView1.Name = "gridView1";
             RegisterGridView(gridView1);
             IsDockFill = true;
-            // the rows come with the items of the return (add_newItem), three a item
+            // the rows come with the items of the return (add_newItem), three for each item
             gridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
         }
 
@@ -44,6 +44,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013FJ
         {
             get { return gridView1; }
         }
+
         private eTax.Data.Report.DOM.T061013.HXZGSB00002Request Root
         {
             get { return helper.ReportData as eTax.Data.Report.DOM.T061013.HXZGSB00002Request; }
