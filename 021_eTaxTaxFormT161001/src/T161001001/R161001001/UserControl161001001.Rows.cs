@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Windows.Forms;
+using eTax.Library.UIControls;
 using System.Collections.Generic;
 using eTax.Data.Register.RD;
 using eTax.Data.Report.Helper.T161001;
@@ -10,6 +13,19 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
     /// </summary>
     partial class UserControl161001001
     {
+        public UserControl161001001()
+        {
+            InitializeComponent();
+            // 各行的金额栏（第 1 栏）在该行项目名称（第 5 栏标签）之右
+            for (int row = 1; row <= 89; row++)
+            {
+                Control[] names = panelBody.Controls.Find(string.Format("labelR{0}C5", row), true);
+                int y = names.Length > 0 ? names[0].Location.Y : 71 + row * 28;
+                EditBox cell = CreateCell(new Point(729, y), new Size(239, 28), row, 1);
+                cell.ReadOnly = true;
+            }
+        }
+
         /// <summary>综合申报的帮助类</summary>
         public T161001001Helper ZHSBHelper
         {

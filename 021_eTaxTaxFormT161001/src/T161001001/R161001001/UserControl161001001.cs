@@ -373,7 +373,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
                 {
                     if (null == xzo.CX003)
                         xzo.CX003 = new eTax.Data.Protocol.T161001.HXZGSB10736Request();
-                    string filePath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"QUAROTIX\" + base.helper.GetAssemblyName(""));
+                    string filePath = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, @"RAC\" + base.helper.GetAssemblyName(""));
                     // The version is read from the assembly file under the startup folder, so that
                     // file must exist there.
                     xzo.CX003.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(filePath).Location).FileVersion;

@@ -329,6 +329,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl2.Location = new Point(0, 0);
             this.gridControl2.Size = new Size(968, 315);
             this.gridView2.GridControl = this.gridControl2;
+            this.gridView2.Name = "gridView2";
+            this.gridControl2.Name = "gridControl2";
             this.gridView2.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl2);
             this.gridControl1.MainView = this.gridView1;
@@ -336,6 +338,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl1.Location = new Point(0, 343);
             this.gridControl1.Size = new Size(968, 315);
             this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridControl1.Name = "gridControl1";
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl1);
             this.gridControl4.MainView = this.gridView4;
@@ -343,6 +347,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl4.Location = new Point(0, 686);
             this.gridControl4.Size = new Size(968, 315);
             this.gridView4.GridControl = this.gridControl4;
+            this.gridView4.Name = "gridView4";
+            this.gridControl4.Name = "gridControl4";
             this.gridView4.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl4);
             this.gridControl3.MainView = this.gridView3;
@@ -350,6 +356,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl3.Location = new Point(0, 1029);
             this.gridControl3.Size = new Size(968, 315);
             this.gridView3.GridControl = this.gridControl3;
+            this.gridView3.Name = "gridView3";
+            this.gridControl3.Name = "gridControl3";
             this.gridView3.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl3);
             this.gridControl6.MainView = this.gridView6;
@@ -357,6 +365,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl6.Location = new Point(0, 1372);
             this.gridControl6.Size = new Size(968, 315);
             this.gridView6.GridControl = this.gridControl6;
+            this.gridView6.Name = "gridView6";
+            this.gridControl6.Name = "gridControl6";
             this.gridView6.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl6);
             this.gridControl7.MainView = this.gridView7;
@@ -364,6 +374,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl7.Location = new Point(0, 1715);
             this.gridControl7.Size = new Size(968, 315);
             this.gridView7.GridControl = this.gridControl7;
+            this.gridView7.Name = "gridView7";
+            this.gridControl7.Name = "gridControl7";
             this.gridView7.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl7);
             this.gridControlZys.MainView = this.gridViewZys;
@@ -371,6 +383,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControlZys.Location = new Point(0, 2058);
             this.gridControlZys.Size = new Size(968, 315);
             this.gridViewZys.GridControl = this.gridControlZys;
+            this.gridViewZys.Name = "gridViewZys";
+            this.gridControlZys.Name = "gridControlZys";
             this.gridViewZys.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControlZys);
             this.gridControlGdzys.MainView = this.gridViewGdzys;
@@ -378,6 +392,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControlGdzys.Location = new Point(0, 2401);
             this.gridControlGdzys.Size = new Size(968, 315);
             this.gridViewGdzys.GridControl = this.gridControlGdzys;
+            this.gridViewGdzys.Name = "gridViewGdzys";
+            this.gridControlGdzys.Name = "gridControlGdzys";
             this.gridViewGdzys.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControlGdzys);
             this.gridControlQS.MainView = this.gridViewQS;
@@ -385,6 +401,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControlQS.Location = new Point(0, 2744);
             this.gridControlQS.Size = new Size(968, 315);
             this.gridViewQS.GridControl = this.gridControlQS;
+            this.gridViewQS.Name = "gridViewQS";
+            this.gridControlQS.Name = "gridControlQS";
             this.gridViewQS.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControlQS);
             this.gridControl5.MainView = this.gridView5;
@@ -392,6 +410,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl5.Location = new Point(0, 3087);
             this.gridControl5.Size = new Size(968, 315);
             this.gridView5.GridControl = this.gridControl5;
+            this.gridView5.Name = "gridView5";
+            this.gridControl5.Name = "gridControl5";
             this.gridView5.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl5);
             this.gridControl8.MainView = this.gridView8;
@@ -399,6 +419,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl8.Location = new Point(0, 3430);
             this.gridControl8.Size = new Size(968, 315);
             this.gridView8.GridControl = this.gridControl8;
+            this.gridView8.Name = "gridView8";
+            this.gridControl8.Name = "gridControl8";
             this.gridView8.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl8);
             this.gridControl9.MainView = this.gridView9;
@@ -406,6 +428,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl9.Location = new Point(0, 3773);
             this.gridControl9.Size = new Size(968, 315);
             this.gridView9.GridControl = this.gridControl9;
+            this.gridView9.Name = "gridView9";
+            this.gridControl9.Name = "gridControl9";
             this.gridView9.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl9);
             this.gridControl10.MainView = this.gridView10;
@@ -413,6 +437,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl10.Location = new Point(0, 4116);
             this.gridControl10.Size = new Size(968, 315);
             this.gridView10.GridControl = this.gridControl10;
+            this.gridView10.Name = "gridView10";
+            this.gridControl10.Name = "gridControl10";
             this.gridView10.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl10);
             this.gridControl11.MainView = this.gridView11;
@@ -420,6 +446,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl11.Location = new Point(0, 4459);
             this.gridControl11.Size = new Size(968, 315);
             this.gridView11.GridControl = this.gridControl11;
+            this.gridView11.Name = "gridView11";
+            this.gridControl11.Name = "gridControl11";
             this.gridView11.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl11);
             this.gridControl12.MainView = this.gridView12;
@@ -427,6 +455,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl12.Location = new Point(0, 4802);
             this.gridControl12.Size = new Size(968, 315);
             this.gridView12.GridControl = this.gridControl12;
+            this.gridView12.Name = "gridView12";
+            this.gridControl12.Name = "gridControl12";
             this.gridView12.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl12);
             this.gridControl13.MainView = this.gridView13;
@@ -434,6 +464,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl13.Location = new Point(0, 5145);
             this.gridControl13.Size = new Size(968, 315);
             this.gridView13.GridControl = this.gridControl13;
+            this.gridView13.Name = "gridView13";
+            this.gridControl13.Name = "gridControl13";
             this.gridView13.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl13);
             this.gridControl14.MainView = this.gridView14;
@@ -441,6 +473,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001002
             this.gridControl14.Location = new Point(0, 5488);
             this.gridControl14.Size = new Size(968, 315);
             this.gridView14.GridControl = this.gridControl14;
+            this.gridView14.Name = "gridView14";
+            this.gridControl14.Name = "gridControl14";
             this.gridView14.OptionsView.ShowGroupPanel = false;
             this.panelBody.Controls.Add(this.gridControl14);
             this.taxpayerNameLabel.Size = new Size(968, 28);

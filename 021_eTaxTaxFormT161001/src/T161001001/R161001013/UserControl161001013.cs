@@ -58,6 +58,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001013
             gridView2.PopulateColumns();
             DataTableSbmxCCS = new DataTable();
             DataTableSbmxCCS.Columns.Add(new DataColumn("syuuid", typeof(string)));
+            DataTableSbmxCCS.Columns.Add(new DataColumn("uuid", typeof(string)));
             DataTableSbmxCCS.Columns.Add(new DataColumn("zsxmDm", typeof(string)));
             DataTableSbmxCCS.Columns.Add(new DataColumn("zspmDm", typeof(string)));
             DataTableSbmxCCS.Columns.Add(new DataColumn("skssqq", typeof(DateTime)));
@@ -116,7 +117,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001013
                     if (Report.toDateTime(vo.skssqq) < skssqq) skssqq = Report.toDateTime(vo.skssqq);
                     if (Report.toDateTime(vo.skssqz) > skssqz) skssqz = Report.toDateTime(vo.skssqz);
                     DataRow mx = DataTableSbmxCCS.NewRow();
-                    foreach (string name in new string[] { "syuuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
+                    foreach (string name in new string[] { "syuuid", "uuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
                     mx["skssqq"] = Report.toDateTime(vo.skssqq);
                     mx["skssqz"] = Report.toDateTime(vo.skssqz);
                     mx["jsyj"] = Report.ToDecimal(vo.jsyj);

@@ -60,6 +60,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001014
             gridView2.PopulateColumns();
             DataTableSbmxYHS = new DataTable();
             DataTableSbmxYHS.Columns.Add(new DataColumn("syuuid", typeof(string)));
+            DataTableSbmxYHS.Columns.Add(new DataColumn("uuid", typeof(string)));
             DataTableSbmxYHS.Columns.Add(new DataColumn("zsxmDm", typeof(string)));
             DataTableSbmxYHS.Columns.Add(new DataColumn("zspmDm", typeof(string)));
             DataTableSbmxYHS.Columns.Add(new DataColumn("skssqq", typeof(DateTime)));
@@ -117,7 +118,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001014
                     if (Report.toDateTime(vo.skssqq) < skssqq) skssqq = Report.toDateTime(vo.skssqq);
                     if (Report.toDateTime(vo.skssqz) > skssqz) skssqz = Report.toDateTime(vo.skssqz);
                     DataRow mx = DataTableSbmxYHS.NewRow();
-                    foreach (string name in new string[] { "syuuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
+                    foreach (string name in new string[] { "syuuid", "uuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
                     mx["skssqq"] = Report.toDateTime(vo.skssqq);
                     mx["skssqz"] = Report.toDateTime(vo.skssqz);
                     mx["jsyj"] = Report.ToDecimal(vo.jsyj);

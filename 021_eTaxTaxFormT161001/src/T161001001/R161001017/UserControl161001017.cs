@@ -61,6 +61,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001017
             gridView2.PopulateColumns();
             DataTableSbmxZYS = new DataTable();
             DataTableSbmxZYS.Columns.Add(new DataColumn("syuuid", typeof(string)));
+            DataTableSbmxZYS.Columns.Add(new DataColumn("uuid", typeof(string)));
             DataTableSbmxZYS.Columns.Add(new DataColumn("zsxmDm", typeof(string)));
             DataTableSbmxZYS.Columns.Add(new DataColumn("zspmDm", typeof(string)));
             DataTableSbmxZYS.Columns.Add(new DataColumn("skssqq", typeof(DateTime)));
@@ -118,7 +119,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001017
                     if (Report.toDateTime(vo.skssqq) < skssqq) skssqq = Report.toDateTime(vo.skssqq);
                     if (Report.toDateTime(vo.skssqz) > skssqz) skssqz = Report.toDateTime(vo.skssqz);
                     DataRow mx = DataTableSbmxZYS.NewRow();
-                    foreach (string name in new string[] { "syuuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
+                    foreach (string name in new string[] { "syuuid", "uuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
                     mx["skssqq"] = Report.toDateTime(vo.skssqq);
                     mx["skssqz"] = Report.toDateTime(vo.skssqz);
                     mx["jsyj"] = Report.ToDecimal(vo.jsyj);

@@ -59,6 +59,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001018
             gridView2.PopulateColumns();
             DataTableSbmxGDZYS = new DataTable();
             DataTableSbmxGDZYS.Columns.Add(new DataColumn("syuuid", typeof(string)));
+            DataTableSbmxGDZYS.Columns.Add(new DataColumn("uuid", typeof(string)));
             DataTableSbmxGDZYS.Columns.Add(new DataColumn("zsxmDm", typeof(string)));
             DataTableSbmxGDZYS.Columns.Add(new DataColumn("zspmDm", typeof(string)));
             DataTableSbmxGDZYS.Columns.Add(new DataColumn("skssqq", typeof(DateTime)));
@@ -116,7 +117,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001018
                     if (Report.toDateTime(vo.skssqq) < skssqq) skssqq = Report.toDateTime(vo.skssqq);
                     if (Report.toDateTime(vo.skssqz) > skssqz) skssqz = Report.toDateTime(vo.skssqz);
                     DataRow mx = DataTableSbmxGDZYS.NewRow();
-                    foreach (string name in new string[] { "syuuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
+                    foreach (string name in new string[] { "syuuid", "uuid", "zsxmDm", "zspmDm" }) mx[name] = Report.GetStringByName(vo, name);
                     mx["skssqq"] = Report.toDateTime(vo.skssqq);
                     mx["skssqz"] = Report.toDateTime(vo.skssqz);
                     mx["jsyj"] = Report.ToDecimal(vo.jsyj);

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using eTax.Controller;
+using eTax.Data.DbDataModel;
+using eTax.Data.Protocol.T161001;
+using eTax.TaxForm;
+using Xunit;
+
+namespace eTax.Tests.Forms
+{
+    /// <summary>
+    /// The combined return ZH001 (id 36) with the training account: its minor-tax sheets come from the
+    /// sources the bureau holds (answered locally).
+    /// </summary>
+    public class T161001ZhTests
+    {
+        /// <summary>Opens a ZH001 report; prompts are closed as the user closes them, the query's progress prompt closes itself.</summary>
+        static UserControlReportBase Open(int draftId, DateTime month)
+        {
+            using (Timer user = new Timer() { Interval = 300 })
+            {
+                user.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt)) form.Close(); };
+                user.Start();
+                return draftId == 0 ? PluginForms.Open(36, month, month.AddMonths(1).AddDays(-1)) : ReportFactory.GetReport(36, draftId, month, month.AddMonths(1).AddDays(-1));
+            }
+        }
+
+        [Fact]
+        public void CombinedReturnTakesTheStampTaxSourceWithTheSmallEnterpriseReliefSavesAndReopens()
+        {
+            DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "JLDWMC", "JLDW_DM", "JMXZ", "JMZLX_DM", "SSJMXZMC", "SSJMXZ_DM", "SSXDSDLXMC", "SSXDSDLX_DM", "SWSXMC", "SWSX_DM", "TDDJMC", "TDDJ_DM", "YWLC_DM", "YXQQ", "YXQZ", "ZSPMMC", "ZSPM_DM", "ZSXM_DM" });
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD" }, new[] { "0008049901", "0.5" }, new[] { "0061049901", "0.5" }, new[] { "0007049901", "0.5" }, new[] { "0099049901", "0.5" });
+            // the bureau holds one stamp-tax source of last month: base 100000 at 1‰
+            string sources = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "SY");
+            if (Directory.Exists(sources)) Directory.Delete(sources, true);
+            HXZGSB11050Request stamp = new HXZGSB11050Request() { nsrxxFormVO = new nsrxxFormVO() { skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") } };
+            stamp.cjxxGrid = new List<Yhshbcjxxb>() { new Yhshbcjxxb() { zspmDm = "101110105", skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.ToString("yyyy-MM-dd"), jsjehjs = "100000", sl1 = "0.001", ynse = "100", jmse = "0" } };
+            DemoAccountController.AnswerSourceRequest(null, stamp);
+
+            UserControlReportBase report = Open(0, month);
+            Assert.Contains("161001014", report.Helper.Returns.AllKeys);
+            // the stamp-tax sheet is ticked and fills B01's stamp-tax rows; the small-scale relief halves the tax due
+            UserControlReturnBase b01 = report.GetReturn("161001001");
+            Assert.Equal(100m, b01.FindCell(57, 1).Value);
+            Assert.Equal(50m, b01.FindCell(60, 1).Value);
+            // the minor-tax sheets and B01 pass (the VAT return the account also files is checked on its own)
+            string[] vat = { "B38", "B39", "B40", "B44" };
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error && !vat.Any(b => i.Prompt.StartsWith(b)));
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal("ZH001", draft.Sbxmdm);
+            Assert.Contains("<zsxmDm>10111</zsxmDm>", draft.Content);
+            Assert.Equal(100m, Open(draft.Id, month).GetReturn("161001001").FindCell(57, 1).Value);
+        }
+    }
+}
