@@ -68,6 +68,11 @@ namespace eTax.Library
         {
             return Math.Round(value, 2, MidpointRounding.AwayFromZero);
         }
+        /// <summary>金额：转为两位小数</summary>
+        public static decimal ToMoneyDecimal(this string value)
+        {
+            return Round(ToDecimal(value));
+        }
         public static decimal Round(decimal value, int decimals)
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);

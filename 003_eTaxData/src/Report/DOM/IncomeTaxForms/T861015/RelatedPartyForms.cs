@@ -150,6 +150,10 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
         public string zczbbz;
         public string zgdsjg;
         public string zzkgqyszgj;
+        public string zggsjg;
+        public string zczb;
+        public string tzze;
+        public string fddbr;
     }
 
     public class qtglxxForm

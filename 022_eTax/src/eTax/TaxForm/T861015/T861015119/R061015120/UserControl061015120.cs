@@ -36,6 +36,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
             this.fpSpread1.SuspendLayout();
             // With protection on, only cells whose Locked flag is cleared accept input.
             this.fpSpread1.ActiveSheet.Protect = true;
+            freeLock();
             this.fpSpread1.Sheets[0].ColumnCount = 8;
             this.fpSpread1.Sheets[0].RowCount = 26;
 

@@ -173,7 +173,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015123
         {
             get
             {
-                return this.mediator as eTax.TaxForm.T861015.T861015119.R061015123.Mediator;
+                return this.mediator as eTax.TaxForm.T861015.T861015119.Mediator;
             }
         }
 
