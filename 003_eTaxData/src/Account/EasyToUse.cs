@@ -641,7 +641,7 @@ namespace eTax.Data.Account
                     fileNameTableInstance.Add("HXZG_SB_10000", typeof(eTax.Data.Register.SB.T061001005.HXZGSB10000Response));
                     fileNameTableInstance.Add("HXZG_SB_00789", typeof(eTax.Data.Register.SB.FormSet1038.HXZGSB00789Response));
                     fileNameTableInstance.Add("HXZG_SB_10867", typeof(eTax.Data.Register.SB.CorporateTaxReturn.Provisional.HXZGSB10867Response));
-                    fileNameTableInstance.Add("HXZG_SB_10569", typeof(eTax.Data.Register.SB.CorporateTaxReturn.Branch.HXZGSB10569Response));
+                    fileNameTableInstance.Add("HXZG_SB_10569", typeof(eTax.Data.Register.SB.T061015.T061015110.HXZGSB10569Response));
                     fileNameTableInstance.Add("HXZG_SB_10614", typeof(eTax.Data.Register.SB.T061013047.HXZGSB10614Response));
                     fileNameTableInstance.Add("HXZG_SB_10579", typeof(eTax.Data.Register.SB.CorporateTaxReturn.Equity.HXZGSB10579Response));
                 }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using eTax.Data.DbDataModel;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
@@ -172,6 +174,34 @@ namespace eTax.Tests.Forms
             UserControlReportBase report = PluginForms.Open(31, new DateTime(2020, 1, 1), new DateTime(2020, 12, 31));
             Assert.Equal(new[] { new DateTime(2020, 1, 1), new DateTime(2020, 12, 31) }, new[] { report.Helper.BeginDate, report.Helper.EndDate });
             Assert.Equal(typeof(HXZGSB10118Request), report.Helper.ReportDataType);
+        }
+
+        [Fact]
+        public void NonResidentPrepaymentReturnCalculatesTheActualProfitChecksTheTreatyFormAndSavesADraft()
+        {
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "XZQHJC", "SJXZQHSZ_DM" }, new[] { "310101", "黄浦区", "1", "310000" });
+            DateTime begin = new DateTime(2024, 1, 1), end = new DateTime(2024, 3, 31);
+            UserControlReportBase report = OpenClosingDialogs(7210, begin, end);
+            Assert.Equal(new[] { "061015110", "061015111", "061015112", "061015113" }, report.Helper.Returns.AllKeys);
+            // the treaty form (B13) left out, as the form selection leaves it out
+            report.listTaxItemConfigBDModel = new List<TaxItemConfigBDModel>() { new TaxItemConfigBDModel() { Bddm = "B13", Xsbz = false } };
+            UserControlReturnBase main = report.GetReturn("061015110");
+
+            // profit 1000 less non-taxable income 100: actual profit 900 (row 9), 25% tax 225 (row 11), 50 prepaid: 175 to pay (row 16)
+            PluginForms.Type(main, 3, 1, 1000m);
+            PluginForms.Type(main, 5, 1, 100m);
+            PluginForms.Type(main, 14, 1, 50m);
+            Assert.Equal(new[] { 900m, 225m, 175m }, new[] { 9, 11, 16 }.Select(row => main.FindCell(row, 1).Value));
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            // a treaty relief asks for the treaty form
+            PluginForms.Type(main, 13, 1, 25m);
+            Assert.Equal(150m, main.FindCell(16, 1).Value);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("F100表，减：享受协定待遇减免税额大于0"));
+
+            PluginForms.Save(report);
+            UserControlReportBase reopened = ReportFactory.GetReport(7210, report.Helper.DraftId, begin, end);
+            Assert.Equal(150m, reopened.GetReturn("061015110").FindCell(16, 1).Value);
         }
     }
 }

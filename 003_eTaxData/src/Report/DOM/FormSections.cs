@@ -89,10 +89,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class MainAgencyInfoFormVO
-    {
-    }
-
     public class MjfylzzkjzdfzVO
     {
     }
@@ -118,10 +114,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class ReportHeaderVO
-    {
-    }
-
-    public class ScheduleGridItemVO
     {
     }
 

@@ -142,7 +142,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005018
                     root.kjqysdssbvo = new zhrmghgkjqysdsbgb2019();
                 // A fresh object replaces any previous xddyYwbd on every save, so fields not set
                 // here are not carried over.
-                eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness xddyxxbgbYwbd = new eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness();
+                eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd xddyxxbgbYwbd = new eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd();
                 xddyxxbgbYwbd.slxx = new eTax.Data.Report.DOM.T061015.XddySlxxForm();
                 eTax.Data.Report.DOM.T061015.XddyxxForm xddyxx = new eTax.Data.Report.DOM.T061015.XddyxxForm();
                 xddyxx.zwmc = base.FindCell(1, 1).Text;

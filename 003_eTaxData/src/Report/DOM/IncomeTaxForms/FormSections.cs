@@ -2,23 +2,6 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
-    public class F400Ywbd
-    {
-    }
-
-    public class ForeignTaxGridItemVO
-    {
-    }
-
-    /// <summary>
-    /// 非居民纳税人享受协定待遇信息报告表（xddyYwbd）
-    /// </summary>
-    public class InfoChangeBusiness
-    {
-        public T061015.XddyxxForm xddyxx;
-        public T061015.XddySlxxForm slxx;
-    }
-
     public class hdzsqysrzemxb
     {
     }

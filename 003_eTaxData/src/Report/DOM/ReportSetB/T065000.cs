@@ -218,7 +218,7 @@ namespace eTax.Data.Report.DOM.ReportSetB
             this.ForeignDetailList = _foreignDetailList;
 
 
-            eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness _xddyYwbd = new eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness();
+            eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd _xddyYwbd = new eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd();
             this.xddyYwbd = _xddyYwbd;
 
             System.Collections.Generic.List<TaxDeferralInvestmentVO> _investmentDetailList = new System.Collections.Generic.List<TaxDeferralInvestmentVO>();
@@ -242,7 +242,7 @@ namespace eTax.Data.Report.DOM.ReportSetB
         [XmlArrayItem("WbmxGridlb")]
         public System.Collections.Generic.List<ForeignTaxRow> ForeignDetailList;
 
-        public eTax.Data.Report.DOM.IncomeTaxForms.InfoChangeBusiness xddyYwbd;
+        public eTax.Data.Report.DOM.T061015.XddyxxbgbYwbd xddyYwbd;
 
         /// <summary>
         /// Wrapper and item names differ from the property name. The constructor starts the list

@@ -34,4 +34,13 @@ namespace eTax.Data.Report.DOM.T061015
     public class XddySlxxForm
     {
     }
+
+    /// <summary>
+    /// 非居民纳税人享受协定待遇信息报告表（xddyYwbd）
+    /// </summary>
+    public class XddyxxbgbYwbd
+    {
+        public XddyxxForm xddyxx;
+        public XddySlxxForm slxx;
+    }
 }

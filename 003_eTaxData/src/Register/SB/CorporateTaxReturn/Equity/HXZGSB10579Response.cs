@@ -1,4 +1,5 @@
 using eTax.Data.Report.DOM.IncomeTaxForms;
+using eTax.Data.Report.DOM.T061015;
 using System.Xml.Serialization;
 namespace eTax.Data.Register.SB.CorporateTaxReturn.Equity
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using eTax.Data;
-using eTax.TaxForm.T061015.UserControl;
 
 namespace eTax.TaxForm.T061015.T061015110
 {
@@ -18,7 +17,7 @@ namespace eTax.TaxForm.T061015.T061015110
             get
             {
                 // Export is offered in every environment except production.
-                return UserConfigManager.Instance.Environment != Data.User.UserConfig.Env.PROD;
+                return UserConfigManager.Instance.Environment != EnvironmentType.Production;
             }
         }
 

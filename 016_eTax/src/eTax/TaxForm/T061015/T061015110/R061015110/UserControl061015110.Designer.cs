@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Data.Report.Helper.T060000;
 using eTax.Data.Report.Helper.T061015;
 
 namespace eTax.TaxForm.T061015.T061015110.R061015110 {

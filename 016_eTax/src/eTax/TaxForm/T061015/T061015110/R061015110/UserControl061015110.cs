@@ -4,13 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using eTax.Data;
 using eTax.Data.Report.DOM.T061015;
-using eTax.Data.Report.Helper.T060000;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Library;
-using eTax.Library.LoadBalancing.RPCPackage.Contract;
 
 namespace eTax.TaxForm.T061015.T061015110.R061015110 {
-	public partial class UserControl061015110 : eTax.Library.UIControls.UserControlReturnBase {
+	public partial class UserControl061015110 : UserControlReturnBase {
 		public UserControl061015110() {
 			InitializeComponent();
 

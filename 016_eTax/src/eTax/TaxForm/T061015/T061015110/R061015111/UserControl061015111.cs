@@ -10,21 +10,14 @@ using eTax.Controller.BusinessLogic;
 using eTax.Data.DbDataModel;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.Managements.Interface;
-using eTax.Data.Managements;
 using eTax.Data.Report;
 using eTax.Data.Report.DOM.T061015;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Controller.Action;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.SB.T061015.T061015110;
-using eTax.Data.Register.SB.T061015.T061015111;
-using eTax.Data.Exchange;
-using eTax.Data.Managements.XML;
-using eTax.Data.DbDataModel.BusinessObject;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using eTax.Library.Common;
 
 namespace eTax.TaxForm.T061015.T061015110.R061015111
 {

@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraRichEdit.API.Native;
-using eTax.TaxForm.Controls;
-using eTax.Data.Report.Entity;
 using eTax.Data.Report.Helper;
-using eTax.Data.Report.Model;
 using eTax.Library;
-using eTax.TaxForm.Form.T00;
 using eTax.TaxForm.T061015.T061015110;
 
 namespace eTax.TaxForm.T061015.T061015110.R061015112

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Library;
-using eTax.TaxForm.Controls;
 
 namespace eTax.TaxForm.T061015.T061015110.R061015113
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
-using eTax.Data.Model.Return;
-using eTax.Controller.Report.Common;
 using eTax.Data.Report.Helper.T061015;
 namespace eTax.TaxForm.T061015.T061015114.R061015116
 {

@@ -1,299 +1,359 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace eTax.Data.Report.DOM.IncomeTaxForms
+namespace eTax.Data.Report.DOM.T061015
 {
     /// <summary>
     /// Inherits from taxDoc, whose members also serialize into this element.
     /// </summary>
     [XmlType("fjmqysdsyjsb2019Ywbw")]
-    public class PrepaymentReturn2019Business : taxDoc
+    public class fjmqysdsyjsb2019Ywbw : taxDoc
     {
         // 100表单数据节点
         [XmlElement("F100Ywbd")]
-        public Part100Business Part100;
+        public F100Ywbd F100Ywbd;
 
         // 300表单数据节点
         [XmlElement("F300Ywbd")]
-        public Part300Business Part300;
+        public F300Ywbd F300Ywbd;
 
         // 400表单数据节点
         [XmlElement("F400Ywbd")]
-        public F400Ywbd Part400;
+        public F400Ywbd F400Ywbd;
 
         /// <summary>
         /// Every part is null until assigned, and XmlSerializer omits any null part.
         /// </summary>
         [XmlElement("xddyYwbd")]
-        public InfoChangeBusiness InfoChangePart;
+        public XddyxxbgbYwbd xddyYwbd;
     }
 
     //100表单数据节点
     [XmlType("F100Ywbd")]
-    public class Part100Business : taxDoc
+    public class F100Ywbd : taxDoc
     {
         /// <summary>
         /// Has no XmlElement attribute, so it serializes under the field name nsrxxForm.
         /// </summary>
-        public TaxpayerInfoFormVO nsrxxForm;
+        public fjmNsrxxFormVO nsrxxForm;
 
         [XmlElement("sbbxxForm")]
-        public ReturnInfoFormVO ReturnInfo;
+        public fjmSbbxxFormVO sbbxxForm;
 
         /// <summary>
         /// All three grids use mxGridlb as the row element. Only the wrapper name tells them apart.
         /// </summary>
         [XmlArray("mssrGrid")]
         [XmlArrayItem("mxGridlb")]
-        public List<DetailGridItemVO> mssrGrid;
+        public List<mxGridlbVO> mssrGrid;
 
         [XmlArray("gdzcGrid")]
         [XmlArrayItem("mxGridlb")]
-        public List<DetailGridItemVO> FixedAssetGrid;
+        public List<mxGridlbVO> gdzcGrid;
         
         [XmlArray("jmsdGrid")]
         [XmlArrayItem("mxGridlb")]
-        public List<DetailGridItemVO> jmsdGrid;
+        public List<mxGridlbVO> jmsdGrid;
 
         [XmlElement("nsrqtxxForm")]
-        public TaxpayerOtherInfoFormVO TaxpayerOtherInfo;
+        public fjmNsrqtxxFormVO nsrqtxxForm;
     }
 
     [XmlType("fjmNsrxxFormVO")]
-    public class TaxpayerInfoFormVO
+    public class fjmNsrxxFormVO
     {
         // 纳税人识别号
         [XmlElement("nsrsbh")]
-        public string TaxpayerNo;
+        public string nsrsbh;
 
         // 纳税人名称
         [XmlElement("nsrmc")]
-        public string TaxpayerName;
+        public string nsrmc;
 
         // 申报日期
         [XmlElement("sbrq1")]
-        public string ReturnDate;
+        public string sbrq1;
 
         // 税款所属期起
         [XmlElement("skssqq")]
-        public string TaxPeriodStart;
+        public string skssqq;
 
         // 税款所属期止
         [XmlElement("skssqz")]
-        public string TaxPeriodEnd;
+        public string skssqz;
 
         /// <summary>
         /// Code fields hold code values as text. This class does not check them.
         /// </summary>
         [XmlElement("sbsxDm1")]
-        public string ReturnItemCode;
+        public string sbsxDm1;
 
         [XmlElement("jmgdqszdm")]
-        public string ReliefRegionCode;
+        public string jmgdqszdm;
 
         [XmlElement("zjwcldfdmc")]
-        public string AgencyName;
+        public string zjwcldfdmc;
 
         [XmlElement("jwcldnsrsbh")]
-        public string AgencyTaxpayerNo;
+        public string jwcldnsrsbh;
 
         [XmlElement("yjfs")]
-        public string PaymentMethod;
+        public string yjfs;
 
         [XmlElement("sbqylx")]
-        public string TaxpayerType;
+        public string sbqylx;
 
         [XmlElement("jsfs")]
-        public string CalculationMethod;
+        public string jsfs;
 
         [XmlElement("xzqhszDm")]
-        public string RegionCode;
+        public string xzqhszDm;
     }
 
     [XmlType("fjmSbbxxFormVO")]
-    public class ReturnInfoFormVO
+    public class fjmSbbxxFormVO
     {
         /// <summary>
         /// Each figure has a jssb element and an hdzs element. No value is derived between them in
         /// this class.
         /// </summary>
         [XmlElement("lrzejssb")]
-        public string ProfitTaxBase;
+        public string lrzejssb;
 
         [XmlElement("tdywynssdejssb")]
-        public string LandUseTaxBase;
+        public string tdywynssdejssb;
 
         [XmlElement("tdywynssdehdzs")]
-        public string LandUseDeemedLevy;
+        public string tdywynssdehdzs;
 
         [XmlElement("bzssrjssb")]
-        public string StandardIncomeBase;
+        public string bzssrjssb;
 
         [XmlElement("bzssrhdzs")]
-        public string StandardIncomeDeemedLevy;
+        public string bzssrhdzs;
 
         [XmlElement("mssrjssb")]
-        public string FreeIncomeBase;
+        public string mssrjssb;
 
         [XmlElement("mssrhdzs")]
-        public string FreeIncomeDeemedLevy;
+        public string mssrhdzs;
 
         [XmlElement("gdzcjszjjssb")]
-        public string FixedAssetDeductionBase;
+        public string gdzcjszjjssb;
 
         [XmlElement("gdzcjszjhdzs")]
-        public string FixedAssetDeductionDeemedLevy;
+        public string gdzcjszjhdzs;
 
         [XmlElement("mbyqndksjssb")]
-        public string AnnualOffsetBase;
+        public string mbyqndksjssb;
 
         [XmlElement("mbyqndkshdzs")]
-        public string AnnualOffsetDeemedLevy;
+        public string mbyqndkshdzs;
 
         [XmlElement("sjlrejssb")]
-        public string AdjustedProfitBase;
+        public string sjlrejssb;
 
         [XmlElement("sjlrehdzs")]
-        public string AdjustedProfitDeemedLevy;
+        public string sjlrehdzs;
 
         [XmlElement("sljssb")]
-        public string RateBase;
+        public string sljssb;
 
         [XmlElement("slhdzs")]
-        public string RateDeemedLevy;
+        public string slhdzs;
 
         [XmlElement("ynsdsejssb")]
-        public string TaxPayableBase;
+        public string ynsdsejssb;
 
         [XmlElement("ynsdsehdzs")]
-        public string TaxPayableDeemedLevy;
+        public string ynsdsehdzs;
 
         [XmlElement("jmsdsejssb")]
-        public string ReliefTaxBase;
+        public string jmsdsejssb;
 
         [XmlElement("jmsdsehdzs")]
-        public string ReliefTaxDeemedLevy;
+        public string jmsdsehdzs;
 
         [XmlElement("xsxddyjmsejssb")]
-        public string SalesRelatedReliefBase;
+        public string xsxddyjmsejssb;
 
         [XmlElement("xsxddyjmsehdzs")]
-        public string SalesRelatedReliefDeemedLevy;
+        public string xsxddyjmsehdzs;
 
         [XmlElement("sjyyjsdsejssb")]
-        public string ActualOperatingTaxBase;
+        public string sjyyjsdsejssb;
 
         [XmlElement("sjyyjsdsehdzs")]
-        public string ActualOperatingTaxDeemedLevy;
+        public string sjyyjsdsehdzs;
 
         [XmlElement("tdywyjzsdsejssb")]
-        public string LandUsePriorTaxBase;
+        public string tdywyjzsdsejssb;
 
         [XmlElement("tdywyjzsdsehdzs")]
-        public string LandUsePriorTaxDeemedLevy;
+        public string tdywyjzsdsehdzs;
 
         // 应补（退）所得税额
         [XmlElement("ybtsdse")]
-        public string OtherTaxPayable;
+        public string ybtsdse;
 
         [XmlElement("zyjgybtsdse")]
-        public string MainAgencyOtherTax;
+        public string zyjgybtsdse;
 
         [XmlElement("zyjgzjftsdse")]
-        public string MainAgencyAllocationTax;
+        public string zyjgzjftsdse;
 
         [XmlElement("zyjgczjzfpsdse")]
-        public string MainAgencyTransferTax;
+        public string zyjgczjzfpsdse;
 
         [XmlElement("zyjgztscjyftsdse")]
-        public string MainAgencyMarketTax;
+        public string zyjgztscjyftsdse;
 
         /// <summary>
         /// The ratio is kept as text, and no range is enforced here.
         /// </summary>
         [XmlElement("fpbl")]
-        public string AllocationRatio;
+        public string fpbl;
 
         [XmlElement("qtjgybtsdse")]
-        public string OtherAgencyTax;
+        public string qtjgybtsdse;
 
     }
 
     [XmlType("mxGridlbVO")]
-    public class DetailGridItemVO
+    public class mxGridlbVO
     {
         // 项目（事项）名称
         [XmlElement("ewbhmc")]
-        public string ItemName;
+        public string ewbhmc;
 
         [XmlElement("ewbhgjz")]
-        public string ItemKeyword;
+        public string ewbhgjz;
 
         // 减免性质代码及名称
         [XmlElement("ssjmxzDm")]
-        public string ReliefTypeCode;
+        public string ssjmxzDm;
 
         /// <summary>
         /// The field name differs from the element meaning. The XML contract comes from the jssbje
         /// attribute, not the field name.
         /// </summary>
         [XmlElement("jssbje")]
-        public string ReliefTaxAmount;
+        public string jssbje;
 
         [XmlElement("hdzsje")]
-        public string DeemedLevyAmount;
+        public string hdzsje;
     }
 
     [XmlType("fjmNsrqtxxFormVO")]
-    public class TaxpayerOtherInfoFormVO
+    public class fjmNsrqtxxFormVO
     {
         // 经办人
         [XmlElement("jbr")]
-        public string Handler;
+        public string jbr;
 
         // 经办人身份证件号码
         [XmlElement("jbrsfzjhm")]
-        public string HandlerIdNumber;
+        public string jbrsfzjhm;
 
         [XmlElement("dlsbzjjg")]
-        public string AgentAgency;
+        public string dlsbzjjg;
 
         // 代理机构统一社会信用代码
         [XmlElement("dljgtyshxydm")]
-        public string AgentCreditCode;
+        public string dljgtyshxydm;
 
         // 受理人
         [XmlElement("slr")]
-        public string Acceptor;
+        public string slr;
 
         // 受理日期
         [XmlElement("slrq")]
-        public string AcceptDate;
+        public string slrq;
 
         // 受理税务机关名称
         [XmlElement("slswjgmc")]
-        public string AcceptTaxOfficeName;
+        public string slswjgmc;
 
     }
 
     //300表单数据节点
     [XmlType("F300Ywbd")]
-    public class Part300Business : taxDoc
+    public class F300Ywbd : taxDoc
     {
         /// <summary>
         /// Both grids default to null and are omitted until assigned.
         /// </summary>
         [XmlElement("zyjgForm")]
-        public MainAgencyInfoFormVO MainAgencyInfo;
+        public zyjgxxFormVO zyjgForm;
 
         [XmlArray("ztscjyGrid")]
         [XmlArrayItem("ztscjyGridlb")]
-        public List<ScheduleGridItemVO> ScheduleGrid;
+        public List<ztscjyGridlbVO> ztscjyGrid;
         
         [XmlArray("hznswftGrid")]
         [XmlArrayItem("hznswftGridlb")]
-        public List<ForeignTaxGridItemVO> ForeignTaxGrid;
+        public List<hznswftGridlbVO> hznswftGrid;
 
     }
     
+
+    /// <summary>
+    /// F300 主要机构、场所的信息与应分摊的所得税额
+    /// </summary>
+    public class zyjgxxFormVO
+    {
+        public string zyjgcsnsrsbh;
+        public string zyjgcsmc;
+        public string zyjgcsxzqh;
+        public string kftsdse;
+        public string zyjgcszjftsdse;
+        public string zyjgcsczjzfpsdse;
+        public string ztscjyywftsdse;
+    }
+
+    /// <summary>
+    /// F300 其他机构、场所（参与分配的）：营业收入、职工薪酬、资产总额，分配比例与分配的所得税额
+    /// </summary>
+    public class ztscjyGridlbVO
+    {
+        public string qtjgdjxh;
+        public string qtjglx;
+        public string qtjgnsrsbh;
+        public string qtjgnsrmc;
+        public string qtjgcsxzqh;
+        public string yysr;
+        public string zgxc;
+        public string zcze;
+        public string fpbl;
+        public string fpsdse;
+    }
+
+    /// <summary>
+    /// F300 汇总纳税的未分摊机构、场所：成本费用额与资产总额
+    /// </summary>
+    public class hznswftGridlbVO
+    {
+        public string wftjgdjxh;
+        public string wftjgnsrsbh;
+        public string wftjgmc;
+        public string wftjgxzqh;
+        public string cbfye;
+        public string zcze;
+    }
+
+    /// <summary>
+    /// F400 非居民企业机构、场所核定计算明细表：各行的行次与金额
+    /// </summary>
+    public class F400Ywbd
+    {
+        [XmlArray("hdjsmxGrid")]
+        [XmlArrayItem("hdjsmxGridlb")]
+        public List<hdjsmxGridlbVO> hdjsmxGrid;
+    }
+
+    public class hdjsmxGridlbVO
+    {
+        public string ewbhxh;
+        public string je;
+    }
 }

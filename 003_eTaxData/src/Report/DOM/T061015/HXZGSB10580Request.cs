@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM.ReturnForms;
-using eTax.Data.Register.SB.CorporateTaxReturn.Equity;
 
-namespace eTax.Data.Report.DOM.IncomeTaxForms
+namespace eTax.Data.Report.DOM.T061015
 {
     [System.Xml.Serialization.XmlRootAttribute("taxML")]
     public class HXZGSB10580Request : taxDoc

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using eTax.Data.Report.DOM.ReturnForms;
 
-namespace eTax.Data.Report.DOM.IncomeTaxForms
+namespace eTax.Data.Report.DOM.T061015
 {
     [System.Xml.Serialization.XmlRootAttribute("taxML")]
     public class HXZGSB10570Request : taxDoc
@@ -24,7 +24,7 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
         /// <summary>
         /// Element names are the field names: fjmqysdsyjsb2019Ywbw and sbSBbcTjqtxxVO.
         /// </summary>
-        public PrepaymentReturn2019Business fjmqysdsyjsb2019Ywbw;
+        public fjmqysdsyjsb2019Ywbw fjmqysdsyjsb2019Ywbw;
         public SBSBbcTjqtxxVO sbSBbcTjqtxxVO;
     }
 }

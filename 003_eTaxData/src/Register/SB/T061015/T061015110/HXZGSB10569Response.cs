@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-namespace eTax.Data.Register.SB.CorporateTaxReturn.Branch
+namespace eTax.Data.Register.SB.T061015.T061015110
 {
     /// <summary>
     /// 获取企业所得税总机构信息
@@ -29,12 +29,12 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Branch
         /// 其他机构信息
         [System.Xml.Serialization.XmlArray("qtjgxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("qtjgxxGridlb")]
-        public List<OtherAgencyInfoVO> qtjgxxGrid;
+        public List<FjmqysdsqtjgxxVO> qtjgxxGrid;
 
         /// 外方机构信息
         [System.Xml.Serialization.XmlArray("wftjgxxGrid")]
         [System.Xml.Serialization.XmlArrayItem("wftjgxxGridlb")]
-        public List<UnfiledAgencyInfoVO> wftjgxxGrid;
+        public List<FjmqysdswftjgxxVO> wftjgxxGrid;
 
         /// 预缴其他信息
         public ProvisionalFilingOtherInfoVO fjmQysdsYjsbQtxxVO;
@@ -93,7 +93,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Branch
     /// One row of the qtjgxxGrid list; the allocation ratio and the allocated tax are both text, so
     /// no consistency between them is checked on deserialization.
     /// </summary>
-    public class OtherAgencyInfoVO
+    public class FjmqysdsqtjgxxVO
     {
         /// uuid
         public string uuid;
@@ -145,7 +145,7 @@ namespace eTax.Data.Register.SB.CorporateTaxReturn.Branch
     /// One row of the wftjgxxGrid list. It carries no allocation ratio or allocated tax of its own,
     /// unlike the rows of the other list.
     /// </summary>
-    public class UnfiledAgencyInfoVO
+    public class FjmqysdswftjgxxVO
     {
         /// uuid
         public string uuid;
