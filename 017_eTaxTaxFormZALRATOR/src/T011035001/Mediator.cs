@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB.ZALRATOR;
+using SBCxsTdsyysxxVO = eTax.Data.Register.SB.ZALRATOR.LandTaxInfoVO;
 using eTax.Library;
 using eTax.Library.IO;
 using eTax.Controller;
@@ -16,6 +17,7 @@ using eTax.Library.UIControls;
 using eTax.Data.Account;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Report.Helper;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035001
 {

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.SB.ZALRATOR;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using cjjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.AdValoremTaxItem;
+using czjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.RentalTaxItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002
 {
@@ -216,17 +219,17 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
             {
                 // The list comes from the master helper when there is one, otherwise from the
                 // second screen's helper.
-                eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO item = (myMasterHelper != null)
-                        ? this.myMasterHelper.SB1701.fwxxGrid.Find(delegate(eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO r) { return r.fyxxuuid == fyxxNode["fyxxuuid"].InnerText; })
-                        : this.myBaseHelper.SB1701.fwxxGrid.Find(delegate(eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO r) { return r.fyxxuuid == fyxxNode["fyxxuuid"].InnerText; });
+                fwxxGridlbVO item = (myMasterHelper != null)
+                        ? this.myMasterHelper.SB1701.fwxxGrid.Find(delegate(fwxxGridlbVO r) { return r.fyxxuuid == fyxxNode["fyxxuuid"].InnerText; })
+                        : this.myBaseHelper.SB1701.fwxxGrid.Find(delegate(fwxxGridlbVO r) { return r.fyxxuuid == fyxxNode["fyxxuuid"].InnerText; });
                 bool isAdd = (item == null);
                 if (isAdd)
-                    item = new eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO();
+                    item = new fwxxGridlbVO();
 
                 // Copies each public field of fwxxGridlbVO whose name matches a child element of
                 // the reply. Missing or empty elements are skipped, so an existing row keeps its
                 // old value for them instead of being blanked.
-                foreach (System.Reflection.FieldInfo field in typeof(eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO).GetFields())
+                foreach (System.Reflection.FieldInfo field in typeof(fwxxGridlbVO).GetFields())
                 {
                     if (fyxxNode[field.Name] != null
                         && !string.IsNullOrEmpty(fyxxNode[field.Name].InnerText))
@@ -268,7 +271,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
             // The cached row is looked up first because it is the payload of the void request. The
             // order is login, then QuerySYSBXXAction for this source, then HXZGSB01714. Any
             // failure shows a dialog and returns false, leaving local data unchanged.
-            eTax.Data.Register.SB.ZALRATOR.czjzsymxbGridlbVO item = myDetailHelper.GetRentalTaxInfo(syuuid);
+            czjzsymxbGridlbVO item = myDetailHelper.GetRentalTaxInfo(syuuid);
             eTax.Controller.Action.ActionBase actionLogin = eTax.Controller.AccountSession.Instance.Login(null, eTax.Controller.Controller.Instance.CurrentAccount, false);
             if (!actionLogin.IsSuccess)
             {
@@ -350,7 +353,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
         /// </summary>
         public bool DeleteCJ(string syuuid)
         {
-            eTax.Data.Register.SB.ZALRATOR.cjjzsymxbGridlbVO item = myDetailHelper.GetAdValoremTaxInfo(syuuid);
+            cjjzsymxbGridlbVO item = myDetailHelper.GetAdValoremTaxInfo(syuuid);
             eTax.Controller.Action.ActionBase actionLogin = eTax.Controller.AccountSession.Instance.Login(null, eTax.Controller.Controller.Instance.CurrentAccount, false);
             if (!actionLogin.IsSuccess)
             {
@@ -503,7 +506,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
                 }
                 return false;
             }
-            eTax.Data.Protocol.Register.DJ00511 DJ0511Request = new eTax.Data.Protocol.Register.DJ00511();
+            eTax.Data.Protocol.Register.RegistrationRelationQueryRequest DJ0511Request = new eTax.Data.Protocol.Register.RegistrationRelationQueryRequest();
             DJ0511Request.DjxhAndYxqVO = new eTax.Data.Protocol.Register.DjxhAndYxqVO();
             DJ0511Request.DjxhAndYxqVO.djxh = czfnsrDjxh;
             eTax.Controller.Action.QueryBase queryAction = new eTax.Controller.Action.QueryBase(eTax.Controller.Controller.Instance.CurrentAccount);

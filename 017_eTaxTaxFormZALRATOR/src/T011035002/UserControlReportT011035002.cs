@@ -18,7 +18,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
     /// List screen for registered properties. Refresh, search, add and Excel export are shown,
     /// while delete and commit are hidden.
     /// </summary>
-    public class UserControlReportT011035002 : eTax.TaxForm.UI.UserControlReportBase
+    public class UserControlReportT011035002 : UserControlReportBase
     {
         private IContainer components = null;
 

@@ -8,7 +8,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
     /// Detail screen opened beneath the property list (IsTopReport is false). It offers commit but
     /// no save button.
     /// </summary>
-    public class UserControlReportT011035002Detail : eTax.TaxForm.UI.UserControlReportBase
+    public class UserControlReportT011035002Detail : UserControlReportBase
     {
         private IContainer components = null;
 

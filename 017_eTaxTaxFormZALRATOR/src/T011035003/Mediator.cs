@@ -15,6 +15,8 @@ using eTax.Library;
 using System.Data.SQLite;
 using System.Collections.Generic;
 using eTax.Data.Report.DOM.ZALRATOR;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035003
 {

@@ -100,5 +100,23 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("240.00", ((HXZGSB10052Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
         }
+        [Fact]
+        public void TaxSourceRegistersListTheTrainingAccountsLandAndHouseAndCheckTheirDetails()
+        {
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
+            CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            UserControlReportBase land = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase landList = land.GetReturn("011035001");
+            Assert.Equal("培训企业厂区用地", ((DevExpress.XtraGrid.Views.Grid.GridView)landList.GetGridView()).GetRowCellValue(0, "tdmc1"));
+            eTax.Controller.Controller.Instance.ContainerPanel = new System.Windows.Forms.Panel();
+            landList.GetType().GetMethod("Edit").Invoke(landList, new object[] { "TD0000000000000000000000000000001" });
+            var detail = (UserControlReportBase)landList.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(landList);
+            Assert.Contains("税额标准不能为空", PluginForms.Check(detail).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            UserControlReportBase house = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal("培训企业办公楼", ((DevExpress.XtraGrid.Views.Grid.GridView)house.GetReturn("011035002").GetGridView()).GetRowCellValue(0, "fcmc"));
+            UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.NotNull(both.GetReturn("011035001"));
+        }
     }
 }

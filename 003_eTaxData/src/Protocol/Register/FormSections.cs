@@ -28,8 +28,12 @@ namespace eTax.Data.Protocol.Register
     {
     }
 
+    /// <summary>
+    /// 房产税源的一条减免信息：税源、减免性质与减免征类型、减免税房产原值或租金收入、月减免税额、有效期
+    /// </summary>
     public class fcsjmxxGridlbVO
     {
+        public string uuid, ysuuid, ssjmxzDm, jmzlxDm, jmsfcyz, jmszjsr, yjmsje1, yxqq, yxqz, yxbz, jmed, jmfd, jmsl, ftdqybz, jmsjbgbz;
     }
 
     public class fhbxzctzdynstzmxbForm

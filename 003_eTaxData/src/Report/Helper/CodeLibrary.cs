@@ -11,6 +11,8 @@ namespace eTax.Data.Report.Helper
         private static DataTable townshipDivision;
         private static DataTable taxDivision;
         private static DataTable reliefRange;
+        private static DataTable taxDivisionFT;
+        private static DataTable reliefKinds;
 
         /// <summary>
         /// 本市的行政区划（DM_GY_XZQH 中 XZQHJC 为 1 或 2 的）
@@ -62,6 +64,50 @@ namespace eTax.Data.Report.Helper
                     reliefRange = datebase.Instance.GetDataTable("CS_GY_SSJMXZJMFDEDSLGX").Tables["CS_GY_SSJMXZJMFDEDSLGX"];
                 return reliefRange;
             }
+        }
+
+        /// <summary>
+        /// 基层税务机关（DM_GY_SWJG 中有所在行政区划 XZQHSZ_DM 的：税务所、科、分局），表单按区划筛选
+        /// </summary>
+        public static DataTable TaxDivisionFT
+        {
+            get
+            {
+                if (taxDivisionFT == null)
+                    taxDivisionFT = datebase.Instance.GetDataTableBySql("DM_GY_SWJG", "XZQHSZ_DM is not null and XZQHSZ_DM<>''").Tables["DM_GY_SWJG"];
+                return taxDivisionFT;
+            }
+        }
+
+        /// <summary>
+        /// 减免性质（DM_GY_SSJMXZ）中该减免性质代码的一列值；没有时为空串
+        /// </summary>
+        private static string GetReliefValue(string ssjmxzDm, string column)
+        {
+            if (reliefKinds == null)
+                reliefKinds = datebase.Instance.GetDataTable("DM_GY_SSJMXZ").Tables["DM_GY_SSJMXZ"];
+            if (string.IsNullOrEmpty(ssjmxzDm))
+                return string.Empty;
+            foreach (DataRow row in reliefKinds.Rows)
+                if (ssjmxzDm.Equals(row["SSJMXZ_DM"] as string))
+                    return row[column] as string ?? string.Empty;
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// 减免性质的减免征类型代码（JMZLX_DM：01 减征，02 免征）
+        /// </summary>
+        public static string GetJMZLXDM(string ssjmxzDm)
+        {
+            return GetReliefValue(ssjmxzDm, "JMZLX_DM");
+        }
+
+        /// <summary>
+        /// 减免性质对应的税务事项代码（SWSX_DM）
+        /// </summary>
+        public static string GetSWSXDM(string ssjmxzDm)
+        {
+            return GetReliefValue(ssjmxzDm, "SWSX_DM");
         }
 
         /// <summary>

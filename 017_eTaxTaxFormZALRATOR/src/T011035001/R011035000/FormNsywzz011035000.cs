@@ -1,6 +1,7 @@
 using eTax.Data.Protocol.Register;
 using System;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using eTax.Data.Report.Helper;
 using eTax.Data.Protocol;
 using eTax.TaxForm.ZALRATOR.T011035001.R011035000;

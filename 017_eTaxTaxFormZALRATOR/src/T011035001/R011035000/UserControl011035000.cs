@@ -9,6 +9,7 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Library;
 using eTax.Library.UIControls;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035001.R011035000
 {

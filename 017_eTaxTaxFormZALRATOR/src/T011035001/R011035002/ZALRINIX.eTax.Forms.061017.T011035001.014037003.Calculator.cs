@@ -3,6 +3,7 @@ using eTax.Library;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.Register.SB.ZALRATOR;
+using SBCxsTdsyysxxVO = eTax.Data.Register.SB.ZALRATOR.LandTaxInfoVO;
 using eTax.Data;
 using eTax.Data.Register.YH;
 using eTax.Data.Report.Helper.ZALRATOR;

@@ -8,7 +8,9 @@ using eTax.Library.UIControls;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB.ZALRATOR;
+using SBCxsTdsyysxxVO = eTax.Data.Register.SB.ZALRATOR.LandTaxInfoVO;
 using eTax.Data.Report;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035001.R011035003
 {

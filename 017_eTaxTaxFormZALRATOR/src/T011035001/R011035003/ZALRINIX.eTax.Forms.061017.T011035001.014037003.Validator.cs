@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using eTax.Library;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035001.R011035003
 {
@@ -33,7 +34,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035003
 
             
             //计算基本信息中的面积
-            Data.Register.SB.ZALRATOR.SBCxsTdsyxxcjbVO source = myHelper.MasterHelper != null ? myHelper.MasterHelper.GetSource(myHelper.ID) : myHelper.BaseHelper.GetSource1685(myHelper.ID);
+            SBCxsTdsyxxcjbVO source = myHelper.MasterHelper != null ? myHelper.MasterHelper.GetSource(myHelper.ID) : myHelper.BaseHelper.GetSource1685(myHelper.ID);
             // An area of exactly the registered value passes; only a strictly larger area is
             // reported.
             if (zyjmzmj > source.zytdmj1.ToDecimal())

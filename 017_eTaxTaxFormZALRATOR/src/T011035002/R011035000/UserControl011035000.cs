@@ -13,6 +13,8 @@ using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.DbAccessDao;
 using eTax.Controller;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
 {

@@ -19,6 +19,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using eTax.Data.Register.SB.ZALRATOR;
 using Report = eTax.Library.Report;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using cjjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.AdValoremTaxItem;
+using czjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.RentalTaxItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
 {

@@ -7,6 +7,7 @@ using eTax.Data.Report.Helper;
 using DevExpress.XtraEditors;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Report.Helper.ZALRATOR;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
 {

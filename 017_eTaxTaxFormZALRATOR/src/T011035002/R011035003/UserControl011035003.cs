@@ -11,6 +11,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using cjjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.AdValoremTaxItem;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
 {
@@ -46,7 +49,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
         public override void LoadRegistrationData2UI()
         {
             base.LoadRegistrationData2UI();
-            eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO fwxxGridlbVO = new eTax.Data.Register.SB.ZALRATOR.fwxxGridlbVO();
+            fwxxGridlbVO fwxxGridlbVO = new fwxxGridlbVO();
             if (myHelper.MasterHelper != null)
                 fwxxGridlbVO = myHelper.MasterHelper.GetSource(myHelper.DetailID);
             else
@@ -75,7 +78,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
             comboBoxYXQ.Items.Clear();
             if (myHelper.SB1702 != null && myHelper.SB1702.fcssyxxcjb != null && myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid != null && myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid.Length > 0)
             {
-                foreach (eTax.Data.Register.SB.ZALRATOR.cjjzsymxbGridlbVO cjjzsymxbGridlbVO in myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid)
+                foreach (cjjzsymxbGridlbVO cjjzsymxbGridlbVO in myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid)
                 {
                     comboBoxYXQ.Items.Add(eTax.Library.Report.toDateTime(cjjzsymxbGridlbVO.yxqq).ToString("yyyy年M月d日") + " - " + eTax.Library.Report.toDateTime(cjjzsymxbGridlbVO.yxqz).ToString("yyyy年M月d日"));
                 }
@@ -85,7 +88,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
             }
             comboBoxYXQ.SelectedIndexChanged += new EventHandler(ComboBoxYXQ_SelectedIndexChanged);
 
-            eTax.Data.Register.SB.ZALRATOR.cjjzsymxbGridlbVO ysxx = null;
+            cjjzsymxbGridlbVO ysxx = null;
             if (comboBoxYXQ.SelectedIndex >= 0)
             {
                 ysxx = myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid[comboBoxYXQ.SelectedIndex];     //获取原申报纳税义务信息
@@ -103,7 +106,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
         }
         private void ComboBoxYXQ_SelectedIndexChanged(object sender, EventArgs e)
         {
-            eTax.Data.Register.SB.ZALRATOR.cjjzsymxbGridlbVO ysxx = null;
+            cjjzsymxbGridlbVO ysxx = null;
             if (comboBoxYXQ.SelectedIndex >= 0)
                 ysxx = myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid[comboBoxYXQ.SelectedIndex];     //获取原申报纳税义务信息
             myHelper.UpdateAdValoremTaxInfo(ysxx);
@@ -119,7 +122,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
         /// 纳税义务发生变化时刷新减免列表
         /// </summary>
         /// <param name="ysxx"></param>
-        public void RefreshDeduction(eTax.Data.Register.SB.ZALRATOR.cjjzsymxbGridlbVO ysxx)
+        public void RefreshDeduction(cjjzsymxbGridlbVO ysxx)
         {
             // Removing before re-adding keeps exactly one subscription. The designer already
             // attaches this handler, and this method runs on every period change.
@@ -264,7 +267,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
             // sender must be an HXZGSB01707Request, because the fields are written into it.
             eTax.Data.Protocol.Register.HXZGSB01707Request request = sender as eTax.Data.Protocol.Register.HXZGSB01707Request;
             request.cjmxForm = new eTax.Data.Protocol.Register.cjmxForm();
-            eTax.Data.Register.SB.ZALRATOR.cjjzsymxbGridlbVO ysxx = null;
+            cjjzsymxbGridlbVO ysxx = null;
             if (comboBoxYXQ.SelectedIndex >= 0)
             {
                 ysxx = myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid[comboBoxYXQ.SelectedIndex];     //获取原申报纳税义务信息
@@ -284,10 +287,10 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
             // DataRowCount excludes the new-item row, so a row being typed but not committed is
             // not sent.
             int count = gridView11.DataRowCount;
-            request.fcsjmxxGrid = new eTax.Data.Register.SB.ZALRATOR.fcsjmxxGridlbVO[count];
+            request.fcsjmxxGrid = new eTax.Data.Protocol.Register.fcsjmxxGridlbVO[count];
             for (int i = 0; i < count; i++)
             {
-                request.fcsjmxxGrid[i] = new eTax.Data.Register.SB.ZALRATOR.fcsjmxxGridlbVO();
+                request.fcsjmxxGrid[i] = new eTax.Data.Protocol.Register.fcsjmxxGridlbVO();
                 request.fcsjmxxGrid[i].ysuuid = ysxx.cjsyuuid;
                 // Empty cells come back as DBNull and are sent as "".
                 request.fcsjmxxGrid[i].ssjmxzDm = gridView11.GetRowCellValue(i, "jmzlxDm").ToString();

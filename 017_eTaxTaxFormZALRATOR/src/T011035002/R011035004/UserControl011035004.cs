@@ -16,6 +16,9 @@ using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Library;
 using eTax.Library.UIControls;
 using eTax.Controller.BusinessLogic;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using czjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.RentalTaxItem;
+using UserControlDeductionList = eTax.TaxForm.UserControlDeductionListNew;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035004 {
   public partial class UserControl011035004 : UserControlReturnBase {

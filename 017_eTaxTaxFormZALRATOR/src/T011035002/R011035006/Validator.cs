@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using eTax.Library;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Register.SB.ZALRATOR;
+using cjjzsymxbGridlbVO = eTax.Data.Register.SB.ZALRATOR.AdValoremTaxItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035002.R011035006
 {

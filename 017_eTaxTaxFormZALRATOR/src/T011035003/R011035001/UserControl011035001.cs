@@ -25,6 +25,8 @@ using System.Threading;
 using System.Windows.Forms;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB.ZALRATOR;
+using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
+using SBCxsTdsyxxcjbVO = eTax.Data.Register.SB.ZALRATOR.LandItem;
 
 namespace eTax.TaxForm.ZALRATOR.T011035003.R011035001
 {

@@ -13,6 +13,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string cjsyuuid;
         public string yxqq;
         public string yxqz;
+        public string fyxxuuid, fcyz, czwyz, czfcmj, jsbl;
+        /// <summary>
+        /// 从价计征的减免信息
+        /// </summary>
+        public eTax.Data.Protocol.Register.fcsjmxxGridlbVO[] fcsjmxxGrid;
     }
 
     /// <summary>
@@ -23,6 +28,14 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string czsyuuid;
         public string sbzjsszlqq;
         public string sbzjsszlqz;
+        /// <summary>
+        /// 出租方纳税人、承租方、出租面积、合同租金总收入与租期、申报租金收入
+        /// </summary>
+        public string czfdjxh, czfnsrmc, czfnsrsbh, czmj, htzjzsr, htydzlqq, htydzlqz, sbzjsr;
+        /// <summary>
+        /// 从租计征的减免信息
+        /// </summary>
+        public eTax.Data.Protocol.Register.fcsjmxxGridlbVO[] fcsjmxxGrid;
     }
 
     public class DJHbsjcxxcjbVO
@@ -33,8 +46,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 城镇土地使用税税源（土地）登记信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01685Response
     {
+        [System.Xml.Serialization.XmlArray("sbcxstdsyxxcjbvoList")]
+        [System.Xml.Serialization.XmlArrayItem("sbcxstdsyxxcjbvoListlb")]
         public List<LandItem> SyxxList;
     }
 
@@ -49,8 +65,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 房产税源登记信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01701Response
     {
+        [System.Xml.Serialization.XmlArray("fwxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("fwxxGridlb")]
         public List<HouseItem> fwxxGrid;
     }
 
@@ -80,6 +99,10 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string yjmsje1;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 减免税土地面积、减免税房产原值、减免信息编号
+        /// </summary>
+        public string jmmj, jmsfcyz, uuid;
     }
 
     public class HbsGtfwcjjcxxVO
@@ -102,6 +125,13 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string xzqhszDm;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 纳税人类型、土地使用权人、土地使用证号、土地性质、用途、取得方式、街道乡镇、填表人与代理人证件、
+        /// 是否有不动产单元代码、不动产权证类型、转出时间、登记序号、登记注册类型、行业、纳税人识别号、填表日期、
+        /// 有效标志、受理人
+        /// </summary>
+        public string nsrlx, tdsyqrnsrsbh, tdsyqrmc, tdsyzbh, tdxzDm, tdytDm, tdqdfsDm, jdxzDm, tbr, dlrsfzjhm1,
+            sfyybdcdydm, bdcqzlx, czrsj, djxh, djzclxDm, hyDm, nsrsbh, tbrq, yxbz, slr;
     }
 
     /// <summary>
@@ -119,11 +149,20 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string syuuid, ysuuid, tddjDm, sl1, jmse, ssny, yjmsje1, yjmsje2, yjmsje3;
     }
 
-    public class LandTaxInfoVO
+    public class LandTaxInfoVO : System.ICloneable
     {
         public string ysuuid;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 土地、变更标志（bgbm）、土地等级、单位税额、应税土地面积、征收品目、有效标志
+        /// </summary>
+        public string syuuid, bgbm, tddjDm, dwse, ystdmj, zspmDm, yxbz;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 
     public class FcssyxxcjbVO

@@ -113,6 +113,15 @@ namespace eTax.Data.Report.Helper.ZALRATOR
         }
 
         /// <summary>
+        /// 土地的应税信息（HXZG_SB_01688），即 TaxInfoResponse
+        /// </summary>
+        public eTax.Data.Register.SB.ZALRATOR.HXZGSB01688Response SB1688
+        {
+            get { return TaxInfoResponse; }
+            set { TaxInfoResponse = value; }
+        }
+
+        /// <summary>
         /// Sets the current record and reloads its reductions; passing null clears the reductions
         /// but keeps the previous land dates.
         /// </summary>

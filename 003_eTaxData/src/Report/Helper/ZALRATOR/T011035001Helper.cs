@@ -14,6 +14,14 @@ namespace eTax.Data.Report.Helper.ZALRATOR
         private DataTable dataSource = null;
         private HXZGSB01685Response sb1685 = null;
 
+        public override void UpdateAccountData()
+        {
+            base.UpdateAccountData();
+
+            Returns = new NameValueCollection();
+            Returns.Add("011035001", "城镇土地使用税税源明细表");
+        }
+
         public HXZGSB01685Response SB1685
         {
             get

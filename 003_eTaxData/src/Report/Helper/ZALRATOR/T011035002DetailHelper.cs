@@ -150,6 +150,15 @@ namespace eTax.Data.Report.Helper.ZALRATOR
             set { sb1702Instance = value; }
         }
 
+        /// <summary>
+        /// 房产的明细（HXZG_SB_01702），即 RegistrationDetail
+        /// </summary>
+        public HXZGSB01702Response SB1702
+        {
+            get { return RegistrationDetail; }
+            set { RegistrationDetail = value; }
+        }
+
         
 
         /// <summary>

@@ -58,6 +58,15 @@ namespace eTax.Data.Report.Helper.ZALRATOR
             set { sb1701 = value; }
         }
 
+        /// <summary>
+        /// 房产税源登记信息（HXZG_SB_01701），即 HouseRegistration
+        /// </summary>
+        public HXZGSB01701Response SB1701
+        {
+            get { return HouseRegistration; }
+            set { HouseRegistration = value; }
+        }
+
         public HouseItem GetSource(string id)
         {
             if (HouseRegistration == null || HouseRegistration.fwxxGrid == null || HouseRegistration.fwxxGrid.Count == 0)

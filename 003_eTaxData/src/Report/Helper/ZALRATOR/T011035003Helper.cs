@@ -63,6 +63,15 @@ namespace eTax.Data.Report.Helper.ZALRATOR
         }
 
         /// <summary>
+        /// 房产税源登记信息（HXZG_SB_01701），即 HouseRegistration
+        /// </summary>
+        public HXZGSB01701Response SB1701
+        {
+            get { return HouseRegistration; }
+            set { HouseRegistration = value; }
+        }
+
+        /// <summary>
         /// 获取土地登记信息
         /// </summary>
         public HXZGSB01685Response LandRegistration
@@ -76,6 +85,15 @@ namespace eTax.Data.Report.Helper.ZALRATOR
                 return sb1685;
             }
             set { sb1685 = value; }
+        }
+
+        /// <summary>
+        /// 土地登记信息（HXZG_SB_01685），即 LandRegistration
+        /// </summary>
+        public HXZGSB01685Response SB1685
+        {
+            get { return LandRegistration; }
+            set { LandRegistration = value; }
         }
 
         public HouseItem GetSource1701(string id)

@@ -11,6 +11,7 @@ using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Library.UIControls;
 using eTax.TaxForm.ZALRATOR.T011035003.R011035001;
+using eTax.TaxForm.ZALRATOR.Properties;
 
 namespace eTax.TaxForm.ZALRATOR.T011035003
 { 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Form = System.Windows.Forms.Form;
 using eTax.Controller;
 using System.Drawing.Printing;
 using eTax.Data.Report.Helper;
