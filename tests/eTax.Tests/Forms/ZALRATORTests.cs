@@ -115,6 +115,14 @@ namespace eTax.Tests.Forms
 
             UserControlReportBase house = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Equal("培训企业办公楼", ((DevExpress.XtraGrid.Views.Grid.GridView)house.GetReturn("011035002").GetGridView()).GetRowCellValue(0, "fcmc"));
+            // the Excel export writes a house a row from row 4: its number in column 2, its name in column 4
+            var workbook = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
+            UserControlReturnBase houseList = house.GetReturn("011035002");
+            houseList.GetType().GetMethod("WriteData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(houseList, new object[] { workbook.Worksheets[1], new System.Collections.Generic.List<string>() });
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T011035002.xlsx");
+            workbook.SaveCopyAs(file);
+            Assert.Equal("培训企业办公楼", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(3).GetCell(3).StringCellValue);
             UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.NotNull(both.GetReturn("011035001"));
         }
