@@ -100,5 +100,31 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("240.00", ((HXZGSB10052Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
         }
+        [Fact]
+        public void TaxSourceRegistersListTheTrainingAccountsLandAndHouseAndCheckTheirDetails()
+        {
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
+            CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            UserControlReportBase land = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase landList = land.GetReturn("011035001");
+            Assert.Equal("培训企业厂区用地", ((DevExpress.XtraGrid.Views.Grid.GridView)landList.GetGridView()).GetRowCellValue(0, "tdmc1"));
+            eTax.Controller.Controller.Instance.ContainerPanel = new System.Windows.Forms.Panel();
+            landList.GetType().GetMethod("Edit").Invoke(landList, new object[] { "TD0000000000000000000000000000001" });
+            var detail = (UserControlReportBase)landList.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(landList);
+            Assert.Contains("税额标准不能为空", PluginForms.Check(detail).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            UserControlReportBase house = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal("培训企业办公楼", ((DevExpress.XtraGrid.Views.Grid.GridView)house.GetReturn("011035002").GetGridView()).GetRowCellValue(0, "fcmc"));
+            // the Excel export writes a house a row from row 4: its number in column 2, its name in column 4
+            var workbook = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
+            UserControlReturnBase houseList = house.GetReturn("011035002");
+            houseList.GetType().GetMethod("WriteData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(houseList, new object[] { workbook.Worksheets[1], new System.Collections.Generic.List<string>() });
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T011035002.xlsx");
+            workbook.SaveCopyAs(file);
+            Assert.Equal("培训企业办公楼", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(3).GetCell(3).StringCellValue);
+            UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.NotNull(both.GetReturn("011035001"));
+        }
     }
 }
