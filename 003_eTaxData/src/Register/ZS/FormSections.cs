@@ -9,9 +9,6 @@ namespace eTax.Data.Register.ZS
     /// </summary>
     public class HouseItem
     {
-        public string fybh; //房源编号
-        public string fwzldz; //房屋坐落地址
-        public string jzmj; //建筑面积
         public string csqdsj;
         public string fyxxuuid;
         public string nsywzzsj;
