@@ -53,7 +53,7 @@ namespace eTax.UIControl
             }
             catch (CAException ex)
             {
-                FormErrorPrompt error = new FormErrorPrompt(ex.Message);
+                FormErrorPrompt error = new FormErrorPrompt(ex.TeldafenMessage);
                 error.ShowDialog(owner);
                 return false;
             }

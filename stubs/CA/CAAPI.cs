@@ -84,7 +84,8 @@ namespace eTax.Library.CA
 
         private static bool IsDeviceName(string name)
         {
-            return string.IsNullOrEmpty(name) || string.Equals(name, "USB", StringComparison.OrdinalIgnoreCase) || string.Equals(name, "usb1", StringComparison.OrdinalIgnoreCase);
+            // the wizard names the device by its certificate type (国地税版)
+            return string.IsNullOrEmpty(name) || string.Equals(name, "USB", StringComparison.OrdinalIgnoreCase) || string.Equals(name, "usb1", StringComparison.OrdinalIgnoreCase) || name == "国地税版";
         }
 
         private bool Fail(CAErr err)

@@ -570,8 +570,8 @@ namespace eTax.UIControl.NewAccount
                     }
                     else
                     {
-                        // Errors FormKnownError cannot handle are rethrown here, on the UI thread,
-                        // wrapped with the query-failed message.
+                        // Errors FormKnownError cannot handle are shown with the query-failed message,
+                        // and Create is enabled again below.
                         if (FormKnownError.ExceptionIsCanHandle(exc))
                         {
                             FormKnownError fkr = new FormKnownError(exc);
@@ -579,7 +579,7 @@ namespace eTax.UIControl.NewAccount
                             fkr.ShowDialog();
                         }
                         else
-                            throw new Exception("查询纳税人核定信息失败！", exc);
+                            new FormErrorPrompt("查询纳税人核定信息失败！" + exc.Message, this).ShowDialog();
                     }
                 }
                 // Create was disabled before the query started, and only a failed query enables it

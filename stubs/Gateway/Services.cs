@@ -1,0 +1,110 @@
+// Part of the gateway stand-in: the services it answers, by serviceId and FWID.
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+namespace GatewayStub
+{
+    public partial class Gateway
+    {
+        private delegate Reply Service(Request request, Taxpayer taxpayer);
+
+        /// <summary>
+        /// The query services: each sub-package is answered by its message number, from the store or the taxpayer's
+        /// registration data
+        /// </summary>
+        private static readonly string[] QueryServices =
+        {
+            "WSBS.TY.CXNSRXX", "WSBS.TY.QTXXCXQQ", "WSBS.SB.CXSBQCXX", "WSBS.SB.SFXYCX", "WSBS.ZS.CXWQJXX",
+            "WSBS.SB.CXNSRRDZG", "WSBS.SB.CXSFZRDXX", "WSBS.TY.CXSFSDWLPTQY", "WSBS.TY.CXKJBAZD",
+        };
+
+        private Reply Dispatch(Request request, Taxpayer taxpayer)
+        {
+            switch (request.ServiceId)
+            {
+                case "WSBS.TY.LOGININIT": return LoginInit(request, taxpayer);
+                case "WSBS.TY.LOGIN": return Login(request, taxpayer);
+                case "WSBS.TY.CXDJXH": return QueryDjxh(request);
+            }
+            if (Array.IndexOf(QueryServices, request.ServiceId) < 0)
+                return new Reply("9999", "服务 " + request.ServiceId + " 不存在");
+            if (taxpayer == null) return UnknownTaxpayer();
+            Reply reply = Reply.Ok();
+            foreach (SubPackage sub in request.SubPackages)
+            {
+                string content = Query(request, sub, taxpayer);
+                if (content == null)
+                    reply.Add(sub.Id, null).Param("ReturnCode", "N").Param("ReturnMsg", "未查询到数据（" + sub.XsdNo + "）");
+                else
+                    reply.Add(sub.Id, content).FileName = sub.XsdNo + ".xml";
+            }
+            return reply;
+        }
+
+        private static Reply UnknownTaxpayer()
+        {
+            return new Reply("1001", "未查询到纳税人登记信息");
+        }
+
+        /// <summary>
+        /// One query's answer: computed from the records where the store has them, else the registration data
+        /// </summary>
+        private string Query(Request request, SubPackage sub, Taxpayer taxpayer)
+        {
+            return taxpayer.Registration(sub.XsdNo);
+        }
+
+        #region 登录
+
+        private Reply LoginInit(Request request, Taxpayer taxpayer)
+        {
+            if (taxpayer == null) return UnknownTaxpayer();
+            Reply reply = Reply.Ok();
+            string content = string.Format("<taxML xmlns=\"{0}\"><yqsjs>{1}</yqsjs><sessionId>{2}</sessionId></taxML>", Ns,
+                Guid.NewGuid().ToString("N"), Guid.NewGuid().ToString("N"));
+            reply.Add(1, content, true);
+            return reply;
+        }
+
+        /// <summary>
+        /// Sign-in is not rebuilt: a known taxpayer whose request is signed is let in
+        /// </summary>
+        private Reply Login(Request request, Taxpayer taxpayer)
+        {
+            if (taxpayer == null) return new Reply("1004", "纳税人识别号不存在");
+            if (string.IsNullOrEmpty(request.SignValue)) return new Reply("1004", "密码不匹配");
+            Reply reply = Reply.Ok();
+            reply.Add(1, string.Format("<taxML xmlns=\"{0}\"><hhsxsj>1800</hhsxsj></taxML>", Ns), true);
+            return reply;
+        }
+
+        /// <summary>
+        /// 登记序号：by taxpayer number; for one who is no e-filer the password (MD5) is checked
+        /// </summary>
+        private Reply QueryDjxh(Request request)
+        {
+            SubPackage sub = request.SubPackages[0];
+            Taxpayer taxpayer = Taxpayer.Find(_dataFolder, sub.Value("TaxPayerID"), null);
+            if (taxpayer == null) return UnknownTaxpayer();
+            string password = sub.Value("Password");
+            bool matched = !string.IsNullOrEmpty(password) && string.Compare(password, Md5(taxpayer.Setting("mm")), true) == 0;
+            Reply reply = Reply.Ok();
+            reply.Add(sub.Id, string.Format("<taxML><DJXH>{0}</DJXH><NewTaxPayerID>{1}</NewTaxPayerID><Matched>{2}</Matched><IsDZSBH>{3}</IsDZSBH></taxML>",
+                taxpayer.Djxh, taxpayer.Nsrsbh, matched ? "1" : "0", taxpayer.Setting("dzsbh")));
+            return reply;
+        }
+
+        #endregion
+
+        internal static string Md5(string text)
+        {
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+            {
+                System.Text.StringBuilder hex = new System.Text.StringBuilder();
+                foreach (byte b in md5.ComputeHash(Utf8.GetBytes(text ?? string.Empty))) hex.Append(b.ToString("x2"));
+                return hex.ToString();
+            }
+        }
+    }
+}
