@@ -75,7 +75,7 @@ namespace GatewayStub
 
         public void Stop()
         {
-            _listener.Close();
+            if (_listener.IsListening) _listener.Close();
         }
 
         private void Serve(HttpListenerContext context)
@@ -301,10 +301,10 @@ namespace GatewayStub
                     Add(param, "name", p.Key);
                     Add(param, "value", p.Value);
                 }
-                if (sub.Content == null) continue;
-                if (sub.Raw)
+                // a sub-package without a result still has a content, which the program reads its ReturnCode with
+                if (sub.Content == null || sub.Raw)
                 {
-                    Add(node, "content", sub.Content);
+                    Add(node, "content", sub.Content ?? "<taxML xmlns=\"" + Gateway.Ns + "\" />");
                     continue;
                 }
                 foreach (string[] control in new[] { new[] { "zip", "zip" }, new[] { "code", "Base64" } })

@@ -27,9 +27,26 @@ namespace GatewayStub
                 case "WSBS.TY.LOGIN": return Login(request, taxpayer);
                 case "WSBS.TY.CXDJXH": return QueryDjxh(request);
             }
+            if (taxpayer == null) return UnknownTaxpayer();
+            switch (request.ServiceId)
+            {
+                case "WSBS.SB.BCSBSJ": return SaveReturns(request, taxpayer);
+                case "WSBS.TY.CXHZXX": return Receipts(request, taxpayer);
+                case "WSBS.ZS.SKYKK": return Deduct(request, taxpayer);
+                case "WSBS.TY.GETYZPZXH": return VoucherNumbers(request, taxpayer);
+                case "WSBS.TY.GETSBQK": return Answer(request, SentList(request.SubPackages[0], taxpayer));
+                case "WSBS.TY.CXZHSBCX": return Answer(request, string.Format("<CXZHSBCXResponse><djxh>{0}</djxh><rows /></CXZHSBCXResponse>", taxpayer.Djxh));
+                case "WSBS.SB.CXFWDWBM": return Answer(request, "<CXFWDWBM>" + Element("FWDWBM", taxpayer.Setting("fwdwDm")) + "</CXFWDWBM>");
+            }
+            string fwid = request.SubPackages.Count > 0 ? request.SubPackages[0].Fwid : string.Empty;
+            if (request.ServiceId == "WSBS.TY.YWCL")
+                switch (fwid)
+                {
+                    case "SWZJ.HXZG.ZS.DYYHDJKPZ": return PrintVouchers(request, taxpayer);
+                    case "SWZJ.HXZG.ZS.YHDJSPZCLJK": return CancelVoucher(request, taxpayer);
+                }
             if (Array.IndexOf(QueryServices, request.ServiceId) < 0)
                 return new Reply("9999", "服务 " + request.ServiceId + " 不存在");
-            if (taxpayer == null) return UnknownTaxpayer();
             Reply reply = Reply.Ok();
             foreach (SubPackage sub in request.SubPackages)
             {
@@ -37,8 +54,19 @@ namespace GatewayStub
                 if (content == null)
                     reply.Add(sub.Id, null).Param("ReturnCode", "N").Param("ReturnMsg", "未查询到数据（" + sub.XsdNo + "）");
                 else
-                    reply.Add(sub.Id, content).FileName = sub.XsdNo + ".xml";
+                    // QueryZS10106 reads this answer as the package's plain response
+                    reply.Add(sub.Id, content, sub.XsdNo == "HXZGZS10106Request").Param("ReturnCode", "Y").FileName = sub.XsdNo + ".xml";
             }
+            return reply;
+        }
+
+        /// <summary>
+        /// One answer to the first sub-package
+        /// </summary>
+        private static Reply Answer(Request request, string content)
+        {
+            Reply reply = Reply.Ok();
+            reply.Add(request.SubPackages.Count > 0 ? request.SubPackages[0].Id : 1, content).Param("ReturnCode", "Y");
             return reply;
         }
 
@@ -52,6 +80,14 @@ namespace GatewayStub
         /// </summary>
         private string Query(Request request, SubPackage sub, Taxpayer taxpayer)
         {
+            switch (sub.XsdNo)
+            {
+                case "HXZG_SB_00065": return FiledList(sub, taxpayer);
+                case "HXZG_ZS_00377": return UnpaidList(taxpayer);
+                case "HXZG_ZS_10033": return PaidList(sub, taxpayer);
+                case "HXZGZS10106Request":
+                case "HXZG_ZS_10106": return VoucherList(taxpayer);
+            }
             return taxpayer.Registration(sub.XsdNo);
         }
 

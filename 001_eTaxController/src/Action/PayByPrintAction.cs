@@ -55,7 +55,13 @@ namespace eTax.Controller.Action
             ReturnCode = "0000";
             PayModelList = new List<PayModel>();
             currentIndex = -1;
-            package.SendRequest();            
+            package.SendRequest();
+            // A package that fails as a whole brings its own reason
+            if (!"0000".Equals(package.ReturnCode) && !"1000".Equals(package.ReturnCode))
+            {
+                ReturnCode = package.ReturnCode;
+                ReturnMessage = package.ReturnMessage;
+            }
         }
         private int currentIndex;
         void Request_OnGetSubContent(string returnCode, string message)

@@ -32,6 +32,7 @@ namespace eTax.Data.Protocol
         private bool deserializeToObject = true;
         private readonly List<string> requestIDs = new List<string>();
         private XmlDocument requestXmlDoc;
+        private List<string> routerRequestIDs = new List<string>();
 
         /// <summary>
         /// 应答中的各业务内容节点
@@ -226,6 +227,7 @@ namespace eTax.Data.Protocol
             if (BusinessObjects != null)
                 foreach (taxDoc doc in BusinessObjects)
                     if (!string.IsNullOrEmpty(doc.XsdNo) && !ids.Contains(doc.XsdNo)) ids.Add(doc.XsdNo);
+            routerRequestIDs = ids;
             foreach (string id in ids)
                 AddParameter(router, "requestID", id);
             return router;
@@ -461,11 +463,24 @@ namespace eTax.Data.Protocol
         }
 
         /// <summary>
-        /// 应答的一个文件；SaveResponseXml 时存到数据目录的 Response 下
+        /// 应答的一个文件；SaveResponseXml 时以其请求的报文编号存入 DataBuffer（如 QueryHistoryRequest2 的 HXZG_SB_00065），
+        /// 并存到数据目录的 Response 下
         /// </summary>
         protected virtual void SaveSubBusinessNode(string fileName, string content, int index, XmlNode contentNode, XmlNamespaceManager nsmgr)
         {
             if (!SaveResponseXml || string.IsNullOrEmpty(fileName)) return;
+            if (routerRequestIDs.Count > 0)
+            {
+                GotDataModel data = new GotDataModel();
+                data.AccountId = account == null ? 0 : account.Id;
+                data.XsdNo = routerRequestIDs[index >= 1 && index <= routerRequestIDs.Count ? index - 1 : 0];
+                data.FileXml = content;
+                data.FileCRC = CRCUtility.GetXmlCRC(content);
+                data.UpdateTime = DateTime.Now;
+                if (DataBuffer == null) DataBuffer = new List<GotDataModel>();
+                DataBuffer.RemoveAll(g => string.Compare(g.XsdNo, data.XsdNo, true) == 0);
+                DataBuffer.Add(data);
+            }
             string dir = Path.Combine(ProjectInstance.DataPath, "Response");
             if (!Directory.Exists(dir)) Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, Path.GetFileName(fileName)), content, XmlUtility.UTF8);

@@ -85,7 +85,7 @@ namespace eTax.Data.Protocol
 
         public override bool DeserializeResponseXml(XmlDocument reponseXmlDoc, XmlNamespaceManager nsmgr)
         {
-            bool success = DeserializeResponseBase(reponseXmlDoc, nsmgr);
+            bool success = base.DeserializeResponseXml(reponseXmlDoc, nsmgr);
             if (!success) return false;
             //判断处理结果：Y为成功，N失败
             XmlNode node = reponseXmlDoc.DocumentElement.SelectSingleNode("eTax:businessContent/eTax:subPackage/eTax:paramList[eTax:name='ReturnCode']/eTax:value", nsmgr);

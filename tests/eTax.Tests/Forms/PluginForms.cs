@@ -25,7 +25,7 @@ namespace eTax.Tests.Forms
     internal static class PluginForms
     {
         /// <summary>The plug-ins land in out/RAC/; the tests' start folder is their bin/.</summary>
-        static void CopyPlugin(string dll)
+        internal static void CopyPlugin(string dll)
         {
             string rac = Path.Combine(Application.StartupPath, "RAC");
             Directory.CreateDirectory(rac);

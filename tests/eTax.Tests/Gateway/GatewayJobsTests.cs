@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
@@ -11,6 +12,16 @@ using eTax.Data.DbDataModel;
 using eTax.Library.UIControls;
 using eTax.UIControl.InitializationWizard;
 using eTax.UIControl.NewAccount;
+using eTax.Controller.Action;
+using eTax.Data.Protocol;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Register.SB;
+using eTax.Data.Register.ZS;
+using eTax.Library.CA;
+using eTax.Library.IO;
+using eTax.Data.Report.Helper;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
 using GatewayStub;
 using Xunit;
 
@@ -149,6 +160,215 @@ namespace eTax.Tests.Gateway
             Account account = CreateInWizard("radioButtonNonEtax", "gw123456", prompts);
             Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
             Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
+        }
+
+        /// <summary>
+        /// A ZZ038 draft of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
+        /// </summary>
+        private static DraftModel SaveZZ038(Account account, decimal sales)
+        {
+            // the code tables ZZ038 reads, as other tests may have left them
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" },
+                new[] { "0061049901", "0", "", "" }, new[] { "0007049901", "0", "", "" }, new[] { "0099049901", "0", "", "" });
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
+            }
+            PluginForms.Type(report.CurrentReturn, 1, 1, sales);
+            return PluginForms.Save(report);
+        }
+
+        /// <summary>
+        /// 发送 as FormSendSbbData sends an account's drafts: signed, logged in, sent, the sent record saved; returns the
+        /// sequence of the receipt
+        /// </summary>
+        private static string Send(Account account, params DraftModel[] drafts)
+        {
+            foreach (DraftModel draft in drafts)
+            {
+                ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, draft.SbxmId);
+                helper.CurrentAccount = account;
+                helper.Sign(draft.Id);
+            }
+            account.SetToSendDraft = new List<DraftModel>(drafts);
+            SaveReportRequest request = new SaveReportRequest(account);
+            Assert.True(AccountSession.Instance.Login(null, account, true).IsSuccess);
+            request.SendRequest();
+            Assert.Equal("0000", request.ReturnCode);
+            ReportBusinessLogic.Instance.UpdateDBAfterSend(request.Sequence, "subject", drafts.Sum(d => d.Se));
+            return request.Sequence;
+        }
+
+        [Fact]
+        public void ZZ038GetsItsOpeningDataFromTheGatewayAndIsSentWithItsTaxDue()
+        {
+            Account account = NewAccount();
+            QueryLastPeriodData opening = new QueryLastPeriodData(account, account.ReportList.Find(r => r.EtaxID == "ZZ038"));
+            opening.DoAction();
+            Assert.True(opening.Success);
+
+            DraftModel draft = SaveZZ038(account, 50000m);
+            Assert.Equal(1500m, draft.Se);
+            string sequence = Send(account, draft);
+            Assert.StartsWith("SB", sequence);
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            System.Xml.XmlElement filed = (System.Xml.XmlElement)records.SelectSingleNode("//return[@sbxh='" + sequence + "']");
+            Assert.Equal("ZZ038", filed.GetAttribute("sbbddm"));
+            Assert.Equal("1500.00", filed.GetAttribute("se"));
+        }
+
+        /// <summary>
+        /// 收取 as the home page receives: the results go to the inbox and the status rows; returns the one result
+        /// </summary>
+        private static ResultObject Receive(Account account)
+        {
+            QueryResult receive = new QueryResult(account);
+            receive.DoAction();
+            Assert.True(receive.IsSuccess);
+            InboxModel inbox = Assert.Single(receive.ResultList);
+            ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(inbox.Content), typeof(ClassHZ), string.Empty);
+            return Assert.Single(hz.ListResult);
+        }
+
+        [Fact]
+        public void ReceiveBringsTheReceiptOfASentReturnIntoTheInbox()
+        {
+            Account account = NewAccount();
+            string sequence = Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+            Assert.True(result.Success, result.Message);
+            Assert.Equal(sequence, result.ID);
+            Assert.Equal("ZZ038", result.SBBDDM);
+            Assert.Equal("1500.00", result.BalanceDue);
+            Assert.Equal(Status.Success, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(sequence, 3, 1).Status);
+
+            // the same period again is refused
+            Send(account, SaveZZ038(account, 1000m));
+            Assert.False(Receive(account).Success);
+        }
+
+        /// <summary>
+        /// 查询 → 申报情况查询 as its page queries a month: the returns filed and the taxes paid
+        /// </summary>
+        private static List<cwgzReturnVO> FilingStatus(Account account, DateTime month, out HXZGZS00031Response paid)
+        {
+            RegistrationDataReader.BeginQuerying();
+            try
+            {
+                QueryHistory2 filed = new QueryHistory2(account);
+                filed.SBRQQ = month;
+                filed.SBRQZ = month.AddMonths(1).AddDays(-1);
+                filed.DoAction();
+                Assert.True(filed.IsSuccess, filed.ReturnMessage);
+                QueryPayAction pay = new QueryPayAction(account);
+                pay.JSRQQ = filed.SBRQQ;
+                pay.JSRQZ = filed.SBRQZ;
+                pay.SaveResponseXml = true;
+                pay.DoAction();
+                paid = (HXZGZS00031Response)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(RegistrationDataReader.LoadXmlFromBuffer("HXZG_ZS_10033")),
+                    typeof(HXZGZS00031Response), "http://www.chinatax.gov.cn/dataspec/");
+                return ((HXZGSB00065Response)account.GetRegistrationDataTableData(typeof(HXZGSB00065Response))).cwgzReturnVO;
+            }
+            finally
+            {
+                RegistrationDataReader.EndQuerying();
+            }
+        }
+
+        [Fact]
+        public void FilingStatusQueryListsTheReturnsFiledAndTheTaxesPaid()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+            HXZGZS00031Response paid;
+            cwgzReturnVO filed = Assert.Single(FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid));
+            Assert.Equal(result.VoucherID, filed.pzxh);
+            Assert.Equal("32", filed.sbfsDm);
+            Assert.Equal("1500.00", filed.ybtse);
+            Assert.Empty(paid.ZSJksxxVO);
+
+            // the training account's page asks the gateway too
+            AccountModel demo = new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Nsrsbh = AccountReader.DemoAccountDzbszhh, Djxh = "10113101060000888888", Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx };
+            AccountDao.Instance.SaveAccount(demo);
+            AccountReader.Instance.LoadGroups();
+            Account training = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
+            Assert.Empty(FilingStatus(training, DateTime.Today, out paid));
+        }
+
+        private static List<NsrvqjxxVO> Unpaid(Account account)
+        {
+            RegistrationDataReader.BeginQuerying();
+            try
+            {
+                new QueryUnPay(account, false).DoAction();
+                return account.UnpaidTax ?? new List<NsrvqjxxVO>();
+            }
+            finally
+            {
+                RegistrationDataReader.EndQuerying();
+            }
+        }
+
+        [Fact]
+        public void PaysByAgreementAndByAPrintedVoucherWhichCanBeCancelled()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            Receive(account);
+            List<NsrvqjxxVO> unpaid = Unpaid(account);
+            Assert.Equal(new[] { "10101:1500.00", "10109:105.00" }, unpaid.Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+
+            // the VAT by the bank agreement
+            PayAction pay = new PayAction(account);
+            pay.BankAgreementID = "3101150000100001001";
+            pay.PayList = unpaid.Take(1).ToList();
+            pay.DoAction();
+            Assert.True(pay.IsSuccess, pay.ReturnMessage);
+            Assert.Equal(1500m, pay.PayModelList[0].Je);
+            Assert.Equal(new[] { "10109" }, Unpaid(account).Select(u => u.zsxmDm).ToArray());
+
+            // the surcharge by a printed voucher, listed among the bank's vouchers, then cancelled
+            PayByPrintAction print = new PayByPrintAction(account);
+            print.PayList = Unpaid(account);
+            print.DoAction();
+            Assert.True(print.IsSuccess, print.ReturnMessage);
+            PayModel voucher = Assert.Single(print.PayModelList);
+            Assert.Equal(105m, voucher.Je);
+            Assert.Empty(Unpaid(account));
+            QueryZS10106 printed = new QueryZS10106(account);
+            printed.DoAction();
+            Assert.Equal(voucher.Dzsph, Assert.Single(printed.listJksGridVo).dzsphm);
+
+            PayByPrintAction again = new PayByPrintAction(account);
+            again.PayList = print.PayList;
+            again.DoAction();
+            Assert.False(again.IsSuccess);
+            Assert.Contains("已开具缴款凭证", again.ReturnMessage);
+
+            CancelPayByPrint cancel = new CancelPayByPrint(account);
+            cancel.DZSPH = voucher.Dzsph;
+            cancel.DoAction();
+            Assert.True(cancel.IsSuccess, cancel.ReturnMessage);
+            Assert.Equal(new[] { "10109" }, Unpaid(account).Select(u => u.zsxmDm).ToArray());
+
+            // with the gateway gone the voucher's failure tells why
+            gateway.Stop();
+            PayByPrintAction offline = new PayByPrintAction(account);
+            offline.PayList = Unpaid(account);
+            offline.DoAction();
+            Assert.StartsWith("与服务器通讯失败", offline.ReturnMessage);
         }
     }
 }

@@ -1,0 +1,170 @@
+// Part of the gateway stand-in: returns received, their receipts, voids and corrections.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Xml;
+
+namespace GatewayStub
+{
+    public partial class Gateway
+    {
+        /// <summary>
+        /// 申报（WSBS.SB.BCSBSJ）：each sub-package is one return; the bureau keeps it with the tax due read from its
+        /// content and answers the receipt's sequence (HZXH), under which 收取 later gives each return's result
+        /// </summary>
+        private Reply SaveReturns(Request request, Taxpayer taxpayer)
+        {
+            string sbxh = taxpayer.NextNumber("SB");
+            string folder = Path.Combine(taxpayer.Folder, "SB");
+            Directory.CreateDirectory(folder);
+            Reply reply = Reply.Ok();
+            foreach (SubPackage sub in request.SubPackages)
+            {
+                XmlElement r = taxpayer.Add("return");
+                r.SetAttribute("sbxh", sbxh);
+                r.SetAttribute("xh", sub.Id.ToString());
+                r.SetAttribute("sbbddm", sub.Params["Sbbddm"] ?? string.Empty);
+                r.SetAttribute("pzzlDm", sub.Params["pzzlDm"] ?? string.Empty);
+                r.SetAttribute("fwid", sub.Fwid);
+                r.SetAttribute("skssqq", sub.Params["sssqQ"] ?? string.Empty);
+                r.SetAttribute("skssqz", sub.Params["sssqZ"] ?? string.Empty);
+                r.SetAttribute("gzsbbz", sub.Params["GZSBBZ"] ?? "N");
+                r.SetAttribute("se", Amount(TaxDue(sub, r)));
+                r.SetAttribute("sbrq", DateTime.Now.ToString("yyyy-MM-dd"));
+                foreach (string name in sub.Files.Keys)
+                    File.WriteAllText(Path.Combine(folder, sbxh + "_" + sub.Id + "_" + Path.GetFileName(name)), sub.Files[name]);
+                reply.Add(sub.Id, null).Param("HZXH", sbxh);
+            }
+            return reply;
+        }
+
+        /// <summary>
+        /// 收取（WSBS.TY.CXHZXX）：the results not yet fetched, each under its send's sequence (HZXH) and its place in the
+        /// send (id). A return is accepted (voucher number pzxh) unless the same form and period is already filed
+        /// and it is no correction, or it corrects what was never filed.
+        /// </summary>
+        private Reply Receipts(Request request, Taxpayer taxpayer)
+        {
+            Reply reply = Reply.Ok();
+            foreach (XmlElement r in taxpayer.List("return"))
+            {
+                if (r.HasAttribute("hzsj")) continue;
+                bool correction = r.GetAttribute("gzsbbz") == "Y";
+                XmlElement filed = Filed(taxpayer, r.GetAttribute("sbbddm"), r.GetAttribute("skssqq"), r.GetAttribute("skssqz"));
+                string message = "申报成功";
+                if (filed != null && !correction) message = "当期已申报，不能重复申报";
+                else if (filed == null && correction) message = "未找到可更正的申报";
+                bool accepted = message == "申报成功";
+                r.SetAttribute("hzsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                r.SetAttribute("zt", accepted ? "Y" : "N");
+                if (accepted)
+                {
+                    if (filed != null) filed.SetAttribute("zt", "G");
+                    r.SetAttribute("pzxh", taxpayer.NextNumber("10"));
+                }
+                string content = string.Format("<sbsjbcResponse xmlns=\"{0}\"><SBSaveReturnVO><returnBz>{1}</returnBz><returnMessage>{2}</returnMessage><pzxh>{3}</pzxh><ybtse>{4}</ybtse></SBSaveReturnVO></sbsjbcResponse>",
+                    Ns, accepted ? "Y" : "N", message, r.GetAttribute("pzxh"), r.GetAttribute("se"));
+                reply.Add(int.Parse(r.GetAttribute("xh")), content).Param("HZXH", r.GetAttribute("sbxh")).Param("Sbbddm", r.GetAttribute("sbbddm")).Param("HZSCRQ", r.GetAttribute("hzsj"));
+            }
+            foreach (XmlElement v in taxpayer.List("void"))
+            {
+                if (v.HasAttribute("hzsj")) continue;
+                v.SetAttribute("hzsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                string content = string.Format("<taxML xmlns=\"{0}\"><SBSaveReturnVO><returnBz>1</returnBz></SBSaveReturnVO></taxML>", Ns);
+                reply.Add(1, content).Param("HZXH", v.GetAttribute("sbxh")).Param("Sbbddm", v.GetAttribute("sbbddm")).Param("HZSCRQ", v.GetAttribute("hzsj"));
+            }
+            return reply;
+        }
+
+        /// <summary>
+        /// 申报查询（WSBS.TY.GETSBQK）：the returns sent with a filing date in sbrqq-sbrqz and their state
+        /// </summary>
+        private string SentList(SubPackage sub, Taxpayer taxpayer)
+        {
+            string from = sub.Value("sbrqq"), to = sub.Value("sbrqz");
+            System.Text.StringBuilder rows = new System.Text.StringBuilder();
+            foreach (XmlElement r in taxpayer.List("return"))
+            {
+                if (string.Compare(r.GetAttribute("sbrq"), from) < 0 || (to.Length > 0 && string.Compare(r.GetAttribute("sbrq"), to) > 0)) continue;
+                string zt = r.GetAttribute("zt");
+                rows.Append("<row>").Append(Element("dzbszhh", taxpayer.Nsrsbh)).Append(Element("sbrq", r.GetAttribute("sbrq"))).Append(Element("sbxh", r.GetAttribute("sbxh")))
+                    .Append(Element("sbzldm", r.GetAttribute("sbbddm"))).Append(Element("pzxh", r.GetAttribute("pzxh"))).Append(Element("pzzldm", r.GetAttribute("pzzlDm")))
+                    .Append(Element("ssqq", r.GetAttribute("skssqq"))).Append(Element("ssqz", r.GetAttribute("skssqz"))).Append(Element("zfbz", zt == "V" ? "Y" : "N"))
+                    .Append(Element("sbcgbz", zt == "N" ? "N" : "Y")).Append(Element("ybtse", r.GetAttribute("se"))).Append(Element("gzsbbz", r.GetAttribute("gzsbbz")))
+                    .Append("</row>");
+            }
+            return string.Format("<SBCXResponse><djxh>{0}</djxh><nsrsbh>{1}</nsrsbh><rows>{2}</rows></SBCXResponse>", taxpayer.Djxh, taxpayer.Nsrsbh, rows);
+        }
+
+        /// <summary>
+        /// The accepted return in force (not voided, not corrected since) of that form and period, or null
+        /// </summary>
+        internal static XmlElement Filed(Taxpayer taxpayer, string sbbddm, string skssqq, string skssqz)
+        {
+            return taxpayer.List("return").Find(f => f.GetAttribute("zt") == "Y" && f.GetAttribute("sbbddm") == sbbddm
+                && f.GetAttribute("skssqq") == skssqq && f.GetAttribute("skssqz") == skssqz);
+        }
+
+        internal static string Amount(decimal value)
+        {
+            return value.ToString("0.00", CultureInfo.InvariantCulture);
+        }
+
+        internal static decimal Amount(string value)
+        {
+            decimal d;
+            return decimal.TryParse(value, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0m;
+        }
+
+        /// <summary>
+        /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
+        /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
+        /// returns), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
+        /// the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
+        /// </summary>
+        private static decimal TaxDue(SubPackage sub, XmlElement record)
+        {
+            decimal own = 0m, items = 0m;
+            bool hasOwn = false;
+            if (sub.Doc != null)
+                foreach (XmlNode node in sub.Doc.SelectNodes("//*"))
+                {
+                    XmlNode row = node.ParentNode;
+                    if (node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null)
+                    {
+                        XmlNode name = Child(row, "lmc");
+                        if (name != null && !name.InnerText.Contains("本期")) continue;
+                        own += Amount(node.InnerText);
+                        hasOwn = true;
+                    }
+                    else if (node.LocalName == "ybtse" && Child(row, "zsxmDm") != null && Amount(node.InnerText) != 0m)
+                    {
+                        XmlElement item = record.OwnerDocument.CreateElement("item");
+                        item.SetAttribute("zsxmDm", Child(row, "zsxmDm").InnerText);
+                        XmlNode zspm = Child(row, "zspmDm");
+                        item.SetAttribute("zspmDm", zspm == null ? string.Empty : zspm.InnerText);
+                        item.SetAttribute("ybtse", Amount(Amount(node.InnerText)));
+                        record.AppendChild(item);
+                        items += Amount(node.InnerText);
+                    }
+                }
+            if (hasOwn && own != 0m)
+            {
+                XmlElement item = record.OwnerDocument.CreateElement("item");
+                item.SetAttribute("zsxmDm", (sub.Params["Sbbddm"] ?? string.Empty).StartsWith("ZZ") ? "10101" : string.Empty);
+                item.SetAttribute("zspmDm", string.Empty);
+                item.SetAttribute("ybtse", Amount(own));
+                record.PrependChild(item);
+            }
+            return hasOwn ? own : items;
+        }
+
+        private static XmlNode Child(XmlNode node, string localName)
+        {
+            if (node != null)
+                foreach (XmlNode child in node.ChildNodes)
+                    if (child.LocalName == localName) return child;
+            return null;
+        }
+    }
+}
