@@ -1,5 +1,6 @@
 // Part of the gateway stand-in: returns received, their receipts, voids and corrections.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Xml;
@@ -71,8 +72,59 @@ namespace GatewayStub
                 if (v.HasAttribute("hzsj")) continue;
                 v.SetAttribute("hzsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 string content = string.Format("<taxML xmlns=\"{0}\"><SBSaveReturnVO><returnBz>1</returnBz></SBSaveReturnVO></taxML>", Ns);
-                reply.Add(1, content).Param("HZXH", v.GetAttribute("sbxh")).Param("Sbbddm", v.GetAttribute("sbbddm")).Param("HZSCRQ", v.GetAttribute("hzsj"));
+                reply.Add(int.Parse(v.GetAttribute("xh")), content).Param("HZXH", v.GetAttribute("sbxh")).Param("Sbbddm", v.GetAttribute("sbbddm")).Param("HZSCRQ", v.GetAttribute("hzsj"));
             }
+            return reply;
+        }
+
+        /// <summary>
+        /// The correction queries and the opening data each starts from: ZZ038's (HXZG_SB_00789) is its opening data
+        /// (HXZG_SB_00044)
+        /// </summary>
+        private static readonly Dictionary<string, string> CorrectionOpeningData = new Dictionary<string, string> { { "HXZG_SB_00789", "HXZG_SB_00044" } };
+
+        /// <summary>
+        /// 更正申报的期初数据：the opening data with the return in force of that voucher number (or voucher type and
+        /// period) as it was filed, the parts of its content the opening data does not have
+        /// </summary>
+        private static string CorrectionData(SubPackage sub, Taxpayer taxpayer)
+        {
+            string pzxh = sub.Value("pzxh");
+            XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && (pzxh.Length > 0 ? r.GetAttribute("pzxh") == pzxh
+                : r.GetAttribute("pzzlDm") == sub.Value("yzpzzlDm") && r.GetAttribute("skssqq") == sub.Value("skssqq") && r.GetAttribute("skssqz") == sub.Value("skssqz")));
+            string opening = taxpayer.Registration(CorrectionOpeningData[sub.XsdNo]);
+            if (filed == null || opening == null) return null;
+            XmlDocument doc = new XmlDocumentLoader(opening).Doc;
+            string[] files = Directory.GetFiles(Path.Combine(taxpayer.Folder, "SB"), filed.GetAttribute("sbxh") + "_" + filed.GetAttribute("xh") + "_*.xml");
+            XmlDocument sent = new XmlDocumentLoader(File.ReadAllText(files[0])).Doc;
+            foreach (XmlNode part in sent.DocumentElement.ChildNodes)
+                if (part is XmlElement && Child(doc.DocumentElement, part.LocalName) == null)
+                    doc.DocumentElement.AppendChild(doc.ImportNode(part, true));
+            return doc.OuterXml;
+        }
+
+        /// <summary>
+        /// 申报作废（WSBS.SB.SBBCZF）：a return in force of that voucher number with nothing paid of it is voided
+        /// (returnBz 1, else 0); 收取 then gives the void's receipt
+        /// </summary>
+        private Reply Void(Request request, Taxpayer taxpayer)
+        {
+            SubPackage sub = request.SubPackages[0];
+            string pzxh = sub.Value("pzxh");
+            XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && r.GetAttribute("pzxh") == pzxh);
+            bool paid = taxpayer.List("payment").Exists(p => p.GetAttribute("yzpzxh") == pzxh)
+                || taxpayer.List("voucher").Exists(v => v.GetAttribute("zt") == "Y" && v.InnerXml.Contains("\"" + pzxh + "\""));
+            bool voided = filed != null && !paid;
+            if (voided)
+            {
+                filed.SetAttribute("zt", "V");
+                XmlElement v = taxpayer.Add("void");
+                foreach (string name in new[] { "sbxh", "xh", "sbbddm", "pzxh" }) v.SetAttribute(name, filed.GetAttribute(name));
+                v.SetAttribute("zfrq", DateTime.Now.ToString("yyyy-MM-dd"));
+            }
+            Reply reply = Reply.Ok();
+            reply.Add(sub.Id, string.Format("<taxML xmlns=\"{0}\"><SBSaveReturnVO><returnBz>{1}</returnBz><returnMessage>{2}</returnMessage></SBSaveReturnVO></taxML>",
+                Ns, voided ? "1" : "0", voided ? "作废成功" : filed == null ? "未找到可作废的申报" : "已有缴款，不能作废"));
             return reply;
         }
 
@@ -90,7 +142,8 @@ namespace GatewayStub
                 rows.Append("<row>").Append(Element("dzbszhh", taxpayer.Nsrsbh)).Append(Element("sbrq", r.GetAttribute("sbrq"))).Append(Element("sbxh", r.GetAttribute("sbxh")))
                     .Append(Element("sbzldm", r.GetAttribute("sbbddm"))).Append(Element("pzxh", r.GetAttribute("pzxh"))).Append(Element("pzzldm", r.GetAttribute("pzzlDm")))
                     .Append(Element("ssqq", r.GetAttribute("skssqq"))).Append(Element("ssqz", r.GetAttribute("skssqz"))).Append(Element("zfbz", zt == "V" ? "Y" : "N"))
-                    .Append(Element("sbcgbz", zt == "N" ? "N" : "Y")).Append(Element("ybtse", r.GetAttribute("se"))).Append(Element("gzsbbz", r.GetAttribute("gzsbbz")))
+                    .Append(Element("sbcgbz", zt == "Y" || zt == "G" ? "Y" : zt == "" ? string.Empty : "N")).Append(Element("ybtse", r.GetAttribute("se")))
+                    .Append(Element("gzsbbz", r.GetAttribute("gzsbbz"))).Append(Element("index", r.GetAttribute("xh")))
                     .Append("</row>");
             }
             return string.Format("<SBCXResponse><djxh>{0}</djxh><nsrsbh>{1}</nsrsbh><rows>{2}</rows></SBCXResponse>", taxpayer.Djxh, taxpayer.Nsrsbh, rows);

@@ -33,6 +33,7 @@ namespace GatewayStub
                 case "WSBS.SB.BCSBSJ": return SaveReturns(request, taxpayer);
                 case "WSBS.TY.CXHZXX": return Receipts(request, taxpayer);
                 case "WSBS.ZS.SKYKK": return Deduct(request, taxpayer);
+                case "WSBS.SB.SBBCZF": return Void(request, taxpayer);
                 case "WSBS.TY.GETYZPZXH": return VoucherNumbers(request, taxpayer);
                 case "WSBS.TY.GETSBQK": return Answer(request, SentList(request.SubPackages[0], taxpayer));
                 case "WSBS.TY.CXZHSBCX": return Answer(request, string.Format("<CXZHSBCXResponse><djxh>{0}</djxh><rows /></CXZHSBCXResponse>", taxpayer.Djxh));
@@ -88,6 +89,7 @@ namespace GatewayStub
                 case "HXZGZS10106Request":
                 case "HXZG_ZS_10106": return VoucherList(taxpayer);
             }
+            if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
             return taxpayer.Registration(sub.XsdNo);
         }
 

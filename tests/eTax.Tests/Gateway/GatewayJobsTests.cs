@@ -163,9 +163,9 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
-        /// A ZZ038 draft of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
+        /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
         /// </summary>
-        private static DraftModel SaveZZ038(Account account, decimal sales)
+        private static DraftModel SaveZZ038(Account account, decimal sales, int id = 3)
         {
             // the code tables ZZ038 reads, as other tests may have left them
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
@@ -182,7 +182,7 @@ namespace eTax.Tests.Gateway
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
+                report = ReportFactory.GetReport(id, 0, helper.BeginDate, helper.EndDate);
             }
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
             return PluginForms.Save(report);
@@ -369,6 +369,50 @@ namespace eTax.Tests.Gateway
             offline.PayList = Unpaid(account);
             offline.DoAction();
             Assert.StartsWith("与服务器通讯失败", offline.ReturnMessage);
+        }
+
+        [Fact]
+        public void VoidsAReturnFiledAndReceived()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+
+            // the void list: the account's filed returns that the bureau's query wrote (sbfsDm 32)
+            StatusModel filed = StatusDao.Instance.GetStatus(result.VoucherID).Find(s => s.sbfsDm == "32" && s.Status == Status.Success);
+            Assert.NotNull(filed);
+            CancelHistory cancel = new CancelHistory(account);
+            cancel.Parameters = new System.Collections.Specialized.NameValueCollection() { { "pzxh", filed.Pzxh }, { "yzpzzlDm", "BDA0610611" },
+                { "sbrq", filed.SendTime.ToString("yyyy-MM-dd") } };
+            cancel.DoAction();
+            Assert.True(cancel.Canceled, cancel.ReturnMessage);
+            Assert.Empty(Unpaid(account));
+            Assert.Contains(StatusDao.Instance.GetStatus(result.VoucherID), s => s.Status == Status.Abandon || s.Status == Status.Void || s.Status == Status.Scrapped);
+        }
+
+        [Fact]
+        public void CorrectsAFiledReturnWithTheReturnAsFiledAsItsOpeningData()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+
+            // the correction list offers the filed return, corrected by ZZ038's correction form (3002)
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            Assert.True(zz038.NeedModification(StatusDao.Instance.GetStatusList(account.Id, null, true)));
+            Assert.Equal(3002, zz038.ModificationHelperID);
+            ModificationAction query = ModificationAction.CreateAction(3002, account, false, zz038.BeginDate, zz038.EndDate);
+            query.BeginDate = zz038.BeginDate;
+            query.EndDate = zz038.EndDate;
+            query.SBNsrxxJhVO = new TaxpayerInfoData() { djxh = account.RegistedID, pzxh = result.VoucherID, skssqq = zz038.BeginDate.ToString("yyyy-MM-dd"),
+                skssqz = zz038.EndDate.ToString("yyyy-MM-dd"), yzpzzlDm = zz038.VoucherType, sbsxDm1 = "11" };
+            query.Initialize();
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            Assert.Contains("<yzzzsbhsxse>50000.00</yzzzsbhsxse>", GotDataDao.Instance.GetGotData(account.Id, "HXZG_SB_00789").FileXml);
+
+            Send(account, SaveZZ038(account, 80000m, 3002));
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
         }
     }
 }

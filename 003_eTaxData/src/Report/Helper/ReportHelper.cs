@@ -1861,21 +1861,28 @@ namespace eTax.Data.Report.Helper
 
         #region 更正申报相关资料
 
+        /// <summary>
+        /// 有更正申报表的报表（及更正申报表本身）允许更正
+        /// </summary>
         public virtual bool EnableModification
         {
             get
             {
-                return false;
+                return this is IRevisable || ModificationHelperID != InternalID;
             }
         }
 
         /// <summary>
-        /// 每个报表允许使用更正申报的报表ID
+        /// 每个报表允许使用更正申报的报表ID：目录中同一申报表代码的更正申报表（lx 5），更正申报表为其本身
         /// </summary>
         public virtual int ModificationHelperID
         {
             get
             {
+                if (!(this is IRevisable))
+                    foreach (int id in ReportList.GetReportIdListBySbbddm(EtaxID))
+                        if (id != InternalID && ReportList.GetReportItem(id, "lx") == "5")
+                            return id;
                 return InternalID;
             }
         }
