@@ -139,6 +139,8 @@ namespace eTax.TaxForm
 
                 helper.BeginDate = beginDate;
                 helper.EndDate = endDate;
+                // one helper serves every period of these forms: its filed state is that of the period opened
+                helper.CheckStatus();
             }
 
             if (helper is T061008Helper && !(helper as T061008Helper).isYear())

@@ -165,7 +165,7 @@ namespace eTax.Tests.Gateway
         /// <summary>
         /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
         /// </summary>
-        private static DraftModel SaveZZ038(Account account, decimal sales, int id = 3)
+        private static DraftModel SaveZZ038(Account account, decimal sales, int id = 3, int monthsBack = 0)
         {
             // the code tables ZZ038 reads, as other tests may have left them
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
@@ -182,8 +182,10 @@ namespace eTax.Tests.Gateway
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                report = ReportFactory.GetReport(id, 0, helper.BeginDate, helper.EndDate);
+                DateTime begin = helper.BeginDate.AddMonths(-monthsBack);
+                report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
             }
+            Assert.Equal(string.Empty, report.Helper.EditErrorMessage);
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
             return PluginForms.Save(report);
         }
@@ -413,6 +415,32 @@ namespace eTax.Tests.Gateway
             Send(account, SaveZZ038(account, 80000m, 3002));
             Assert.True(Receive(account).Success);
             Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+        }
+
+        [Fact]
+        public void FilesAnEarlierPeriodLateAfterTheCurrentOneWasFiled()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            Assert.True(Receive(account).Success);
+            // the to-do list shows the current period filed
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            zz038.CheckStatus();
+            Assert.Equal("当期已申报", zz038.EditErrorMessage);
+
+            // 逾期补申报 opens the month before, which is not filed
+            Send(account, SaveZZ038(account, 20000m, 3, 1));
+            ResultObject late = Receive(account);
+            Assert.True(late.Success, late.Message);
+            Assert.Equal("600.00", late.BalanceDue);
+        }
+
+        [Fact]
+        public void ServiceProviderQueryGivesTheAccountItsOnlineCustomerService()
+        {
+            Account account = NewAccount();
+            Assert.Equal("04", AccountDao.Instance.GetAccountRow(account.Id).FWDWDM);
+            Assert.True(account.IsCanOnlineAsk);
         }
     }
 }
