@@ -158,6 +158,29 @@ namespace GatewayStub
                 && f.GetAttribute("skssqq") == skssqq && f.GetAttribute("skssqz") == skssqz);
         }
 
+        /// <summary>
+        /// 财产和行为税税源（HXZG_SB_10735）：the taxpayer's tax sources of the levy items asked for whose period lies in
+        /// skssqq-skssqz, less those a return in force has filed
+        /// </summary>
+        private static string TaxSources(SubPackage sub, Taxpayer taxpayer)
+        {
+            XmlDocument doc = new XmlDocumentLoader(taxpayer.Registration("HXZG_SB_10735")).Doc;
+            List<string> asked = new List<string>();
+            foreach (XmlNode node in sub.Doc.SelectNodes("//*[local-name()='sbxxGridlb']/*[local-name()='zsxmDm']")) asked.Add(node.InnerText);
+            string from = sub.Value("skssqq"), to = sub.Value("skssqz");
+            List<XmlNode> rows = new List<XmlNode>();
+            foreach (XmlNode row in doc.SelectNodes("//*[local-name()='sbxxGridlb']")) rows.Add(row);
+            foreach (XmlNode row in rows)
+            {
+                string syuuid = Child(row, "syuuid").InnerText;
+                bool filed = taxpayer.List("return").Exists(r => r.GetAttribute("zt") == "Y" && r.SelectSingleNode("item[@syuuid='" + syuuid + "']") != null);
+                if (filed || !asked.Contains(Child(row, "zsxmDm").InnerText) || string.Compare(Child(row, "skssqq").InnerText, from) < 0
+                    || string.Compare(Child(row, "skssqz").InnerText, to) > 0)
+                    row.ParentNode.RemoveChild(row);
+            }
+            return doc.OuterXml;
+        }
+
         internal static string Amount(decimal value)
         {
             return value.ToString("0.00", CultureInfo.InvariantCulture);
@@ -197,6 +220,8 @@ namespace GatewayStub
                         XmlNode zspm = Child(row, "zspmDm");
                         item.SetAttribute("zspmDm", zspm == null ? string.Empty : zspm.InnerText);
                         item.SetAttribute("ybtse", Amount(Amount(node.InnerText)));
+                        XmlNode source = Child(row, "syuuid");
+                        if (source != null) item.SetAttribute("syuuid", source.InnerText);
                         record.AppendChild(item);
                         items += Amount(node.InnerText);
                     }

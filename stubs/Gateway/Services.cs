@@ -90,6 +90,7 @@ namespace GatewayStub
                 case "HXZG_ZS_10106": return VoucherList(taxpayer);
             }
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
+            if (sub.XsdNo == "HXZG_SB_10735") return TaxSources(sub, taxpayer);
             return taxpayer.Registration(sub.XsdNo);
         }
 

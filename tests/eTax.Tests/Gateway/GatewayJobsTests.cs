@@ -15,6 +15,7 @@ using eTax.UIControl.NewAccount;
 using eTax.Controller.Action;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
+using eTax.Data.Protocol.T161001;
 using eTax.Data.Register.SB;
 using eTax.Data.Register.ZS;
 using eTax.Library.CA;
@@ -441,6 +442,27 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Assert.Equal("04", AccountDao.Instance.GetAccountRow(account.Id).FWDWDM);
             Assert.True(account.IsCanOnlineAsk);
+        }
+
+        [Fact]
+        public void PropertyAndBehaviourTaxSourcesAreQueriedAsCX003QueriesThem()
+        {
+            Account account = NewAccount();
+            // as FormCcxwsSyxx asks for each levy item, here stamp duty of the month filed now
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            HXZGSB10735Request request = new HXZGSB10735Request();
+            request.cxstysbNsrxx = new CxstysbNsrxx() { djxh = account.RegistedID, nsrsbh = account.TaxPayerInfo.nsrsbh, sbsxDm1 = "11",
+                skssqq = zz038.BeginDate.ToString("yyyy-MM-dd"), skssqz = zz038.EndDate.ToString("yyyy-MM-dd") };
+            request.sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10111", symxGrid = new List<eTax.Data.Protocol.T161001.symxGridlbVO>() } };
+            QueryBase query = new QueryBase(account);
+            query.DeserializeToObject = false;
+            query.SaveResponseXml = false;
+            HXZGSB10735Response sources = null;
+            query.OnGetXml += (xml, ns) => sources = (HXZGSB10735Response)XmlUtility.DeSerializeXml(xml, typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+            query.DoAction(new List<taxDoc>() { request });
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            sbxxGridlbVO source = Assert.Single(sources.sbxxGrid);
+            Assert.Equal("30.00", source.ybtse);
         }
     }
 }

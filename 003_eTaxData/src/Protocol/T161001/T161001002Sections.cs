@@ -147,5 +147,20 @@ namespace eTax.Data.Protocol.T161001
             type = "HXZGSB10735Request";
             schemaLocation = "TaxMLBw_HXZG_SB_10735_Request_V1.0.xsd";
         }
+
+        /// <summary>
+        /// A query like the other tax-source queries (the code gives no FWID for it: chosen)
+        /// </summary>
+        public override string ServiceName
+        {
+            get { return "WSBS.TY.QTXXCXQQ"; }
+        }
+
+        public override string CreateRequest(Account.Account account)
+        {
+            ParameterList = new System.Collections.Specialized.NameValueCollection();
+            ParameterList.Add("FWID", "SWZJ.HXZG.SB.QUERYCCXWSSYXX");
+            return base.CreateRequest(account);
+        }
     }
 }
