@@ -104,6 +104,29 @@ namespace GatewayStub
         }
 
         /// <summary>
+        /// 涉税事项 and the forms that submit themselves (WSBS.TY.YWCL with the form's code, and the reason and
+        /// deferral services): the bureau keeps each submission and accepts it (ReturnCode Y, its number HZXH)
+        /// </summary>
+        private Reply SubmitMatters(Request request, Taxpayer taxpayer)
+        {
+            string sxxh = taxpayer.NextNumber("SX");
+            Reply reply = Reply.Ok();
+            foreach (SubPackage sub in request.SubPackages)
+            {
+                XmlElement m = taxpayer.Add("matter");
+                m.SetAttribute("sxxh", sxxh);
+                m.SetAttribute("service", request.ServiceId);
+                m.SetAttribute("sbbddm", sub.Params["Sbbddm"] ?? string.Empty);
+                m.SetAttribute("fwid", sub.Fwid);
+                m.SetAttribute("skssqq", sub.Params["sssqQ"] ?? sub.Value("ssqq"));
+                m.SetAttribute("skssqz", sub.Params["sssqZ"] ?? sub.Value("ssqz"));
+                m.SetAttribute("tjrq", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                reply.Add(sub.Id, null).Param("ReturnCode", "Y").Param("ReturnMsg", "提交成功").Param("HZXH", sxxh);
+            }
+            return reply;
+        }
+
+        /// <summary>
         /// 申报作废（WSBS.SB.SBBCZF）：a return in force of that voucher number with nothing paid of it is voided
         /// (returnBz 1, else 0); 收取 then gives the void's receipt
         /// </summary>

@@ -34,6 +34,10 @@ namespace GatewayStub
                 case "WSBS.TY.CXHZXX": return Receipts(request, taxpayer);
                 case "WSBS.ZS.SKYKK": return Deduct(request, taxpayer);
                 case "WSBS.SB.SBBCZF": return Void(request, taxpayer);
+                case "WSBS.TY.QYSDSBCFQYY":
+                case "WSBS.TY.BCQYSDSNDSBFQYHYY":
+                case "WSBS.TY.SAVETQJKLY":
+                case "WSBS.TY.QMLDTSXZ": return SubmitMatters(request, taxpayer);
                 case "WSBS.TY.GETYZPZXH": return VoucherNumbers(request, taxpayer);
                 case "WSBS.TY.GETSBQK": return Answer(request, SentList(request.SubPackages[0], taxpayer));
                 case "WSBS.TY.CXZHSBCX": return Answer(request, string.Format("<CXZHSBCXResponse><djxh>{0}</djxh><rows /></CXZHSBCXResponse>", taxpayer.Djxh));
@@ -45,6 +49,9 @@ namespace GatewayStub
                 {
                     case "SWZJ.HXZG.ZS.DYYHDJKPZ": return PrintVouchers(request, taxpayer);
                     case "SWZJ.HXZG.ZS.YHDJSPZCLJK": return CancelVoucher(request, taxpayer);
+                    default:
+                        if (request.SubPackages[0].Params["Sbbddm"] != null) return SubmitMatters(request, taxpayer);
+                        break;
                 }
             if (Array.IndexOf(QueryServices, request.ServiceId) < 0)
                 return new Reply("9999", "服务 " + request.ServiceId + " 不存在");

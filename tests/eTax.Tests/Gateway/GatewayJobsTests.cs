@@ -464,5 +464,28 @@ namespace eTax.Tests.Gateway
             sbxxGridlbVO source = Assert.Single(sources.sbxxGrid);
             Assert.Equal("30.00", source.ybtse);
         }
+
+        [Fact]
+        public void FormWithItsOwnSubmitButtonIsSubmittedAndKeptInTheSubmissionRecords()
+        {
+            Account account = NewAccount();
+            // a draft of KJ002 (contract registration), which its 申报 button submits by itself
+            ReportHelper kj002 = ReportHelper.GetHelperByInteralID(account.Id, 6052);
+            kj002.CurrentAccount = account;
+            kj002.BeginDate = kj002.EndDate = DateTime.Today;
+            kj002.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><htbaxx><htbh>HT2026001</htbh></htbaxx></taxML>";
+            int draftId = ReportBusinessLogic.Instance.SaveReport(account, kj002, 0, 0m, string.Empty);
+            kj002.Sign(draftId);
+            SaveRegistrationDataRequest submit = new SaveRegistrationDataRequest(account);
+            submit.DraftId = draftId;
+            submit.SendRequest();
+            Assert.True(submit.Success, submit.ReturnMessage);
+            ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(submit.Sequence, "subject", draftId);
+
+            // the bureau keeps it, and the account its submission record
+            Assert.Contains("sbbddm=\"KJ002\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
+            SentModel sent = Assert.Single(SentDao.Instance.GetSentByAccountId(account.Id, null));
+            Assert.Equal(6052, Assert.Single(SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sent.Id)).SbxmId);
+        }
     }
 }
