@@ -84,8 +84,9 @@ namespace eTax.Library.CA
 
         private static bool IsDeviceName(string name)
         {
-            // the wizard names the device by its certificate type (国地税版)
-            return string.IsNullOrEmpty(name) || string.Equals(name, "USB", StringComparison.OrdinalIgnoreCase) || string.Equals(name, "usb1", StringComparison.OrdinalIgnoreCase) || name == "国地税版";
+            // the wizard names the device by its certificate type (国地税版), an account with the IA device by "IA"
+            return string.IsNullOrEmpty(name) || string.Equals(name, "USB", StringComparison.OrdinalIgnoreCase) || string.Equals(name, "usb1", StringComparison.OrdinalIgnoreCase)
+                || name == "国地税版" || name == "IA";
         }
 
         private bool Fail(CAErr err)

@@ -73,11 +73,11 @@ namespace eTax.Tests.Gateway
         /// The new-account wizard clicked through by a timer with the identity way given (its radio button), as the
         /// account menu opens it; returns the account made, or null with the prompts it showed
         /// </summary>
-        private static Account CreateInWizard(string way, string password, List<string> prompts)
+        private static Account CreateInWizard(string way, string password, List<string> prompts, string nsrsbh = Nsrsbh)
         {
             FormAccount wizard = new FormAccount();
             wizard.InitializeType = InitializeType.NewAccount;
-            wizard.Dzsbzhh = Nsrsbh;
+            wizard.Dzsbzhh = nsrsbh;
             wizard.AccountName = "示例商贸";
             wizard.CAPassword = password;
             ((RadioButton)wizard.Controls.Find(way, true)[0]).Checked = true;
@@ -163,6 +163,9 @@ namespace eTax.Tests.Gateway
             Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
         }
 
+        /// <summary>What the last form opened said against filling it in</summary>
+        private static string openedWith;
+
         /// <summary>
         /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
         /// </summary>
@@ -186,7 +189,7 @@ namespace eTax.Tests.Gateway
                 DateTime begin = helper.BeginDate.AddMonths(-monthsBack);
                 report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
             }
-            Assert.Equal(string.Empty, report.Helper.EditErrorMessage);
+            openedWith = report.Helper.EditErrorMessage;
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
             return PluginForms.Save(report);
         }
@@ -430,7 +433,9 @@ namespace eTax.Tests.Gateway
             Assert.Equal("当期已申报", zz038.EditErrorMessage);
 
             // 逾期补申报 opens the month before, which is not filed
-            Send(account, SaveZZ038(account, 20000m, 3, 1));
+            DraftModel draft = SaveZZ038(account, 20000m, 3, 1);
+            Assert.Equal(string.Empty, openedWith);
+            Send(account, draft);
             ResultObject late = Receive(account);
             Assert.True(late.Success, late.Message);
             Assert.Equal("600.00", late.BalanceDue);
@@ -486,6 +491,23 @@ namespace eTax.Tests.Gateway
             Assert.Contains("sbbddm=\"KJ002\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
             SentModel sent = Assert.Single(SentDao.Instance.GetSentByAccountId(account.Id, null));
             Assert.Equal(6052, Assert.Single(SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sent.Id)).SbxmId);
+        }
+
+        [Fact]
+        public void WizardRefusesAWrongCertificatePinWithTheDevicesReasonAndCreatesTheAccountWithTheIADevice()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            List<string> prompts = new List<string>();
+            Assert.Null(CreateInWizard("radioButtonCA", "000000", prompts));
+            Assert.StartsWith("证书初始化失败！\r\n证书密码错误", prompts[0]);
+
+            // the IA device holds the test certificate of 91310000TESTCA0001
+            prompts.Clear();
+            Account account = CreateInWizard("radioButtonIA", "123456", prompts, "91310000TESTCA0001");
+            Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+            Assert.Equal("10213101000000200001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
+            Assert.Equal("IA", account.AccountModel.MycaType);
         }
     }
 }

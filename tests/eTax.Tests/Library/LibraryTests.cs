@@ -131,9 +131,12 @@ namespace eTax.Tests.Library
             Assert.Equal(info.ID, CAUtility.GetID("usb1", CALoadType.USB));
             Assert.Equal(CAUtility.GetCADates("usb1", CALoadType.USB)[1], CAUtility.GetCAExpireDate("usb1", CALoadType.USB));
 
-            // No IA device is plugged in: IA reports it with its own error table.
-            Assert.False(IA.IsReady());
-            Assert.StartsWith("未检测到证书设备", Assert.Throws<CAException>(() => IA.Open()).TeldafenMessage);
+            // The IA device holds the same certificate and refuses a wrong PIN
+            Assert.True(IA.IsReady());
+            IA.Open();
+            Assert.Equal("91310000TESTCA0001", IA.GetIAInfos().NSRSBM);
+            Assert.True(Assert.Throws<CAException>(() => IA.ValidatePassword("000000")).PasswordError);
+            IA.Close();
         }
 
         [Fact]
