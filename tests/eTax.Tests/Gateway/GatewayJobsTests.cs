@@ -344,6 +344,9 @@ namespace eTax.Tests.Gateway
             Assert.True(pay.IsSuccess, pay.ReturnMessage);
             Assert.Equal(1500m, pay.PayModelList[0].Je);
             Assert.Equal(new[] { "10109" }, Unpaid(account).Select(u => u.zsxmDm).ToArray());
+            HXZGZS00031Response paid;
+            FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid);
+            Assert.Equal(pay.PayModelList[0].Dzsph + ":1500", string.Join(",", paid.ZSJksxxVO.Select(p => p.dzsphm + ":" + p.sjse)));
 
             // the surcharge by a printed voucher, listed among the bank's vouchers, then cancelled
             PayByPrintAction print = new PayByPrintAction(account);

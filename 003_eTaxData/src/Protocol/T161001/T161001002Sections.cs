@@ -120,6 +120,21 @@ namespace eTax.Data.Protocol.T161001
             type = "HXZGSB10812Request";
             schemaLocation = "TaxMLBw_HXZG_SB_10812_Request_V1.0.xsd";
         }
+
+        /// <summary>
+        /// A query like the other tax-source queries (the code gives no FWID for it: chosen)
+        /// </summary>
+        public override string ServiceName
+        {
+            get { return "WSBS.TY.QTXXCXQQ"; }
+        }
+
+        public override string CreateRequest(Account.Account account)
+        {
+            ParameterList = new System.Collections.Specialized.NameValueCollection();
+            ParameterList.Add("FWID", "SWZJ.HXZG.SB.QUERYHBSSBJSXX");
+            return base.CreateRequest(account);
+        }
     }
 
     [XmlRoot("taxML")]
@@ -133,6 +148,21 @@ namespace eTax.Data.Protocol.T161001
         {
             type = "HXZGSB10805Request";
             schemaLocation = "TaxMLBw_HXZG_SB_10805_Request_V1.0.xsd";
+        }
+
+        /// <summary>
+        /// A query like the other tax-source queries (the code gives no FWID for it: chosen)
+        /// </summary>
+        public override string ServiceName
+        {
+            get { return "WSBS.TY.QTXXCXQQ"; }
+        }
+
+        public override string CreateRequest(Account.Account account)
+        {
+            ParameterList = new System.Collections.Specialized.NameValueCollection();
+            ParameterList.Add("FWID", "SWZJ.HXZG.SB.QUERYGDZYSSYXXFORSB");
+            return base.CreateRequest(account);
         }
     }
 
