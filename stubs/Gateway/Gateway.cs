@@ -125,7 +125,6 @@ namespace GatewayStub
     public class Request
     {
         public string ServiceId, TranSeq, Djxh, Nsrsbh, Dzbszhh;
-        public NameValueCollection Router = new NameValueCollection();
         public List<SubPackage> SubPackages = new List<SubPackage>();
         public string SignValue;
 
@@ -143,7 +142,6 @@ namespace GatewayStub
             request.Djxh = Text(router, "t:djxh", ns);
             request.Nsrsbh = Text(router, "t:nsrsbh", ns);
             request.Dzbszhh = Text(router, "t:dzbszhh", ns);
-            ReadParams(router, request.Router, ns);
             request.SignValue = Text(doc.DocumentElement, "t:signData/t:signValue", ns);
             foreach (XmlNode node in doc.DocumentElement.SelectNodes("t:businessContent/t:subPackage", ns))
                 request.SubPackages.Add(SubPackage.Read(node, ns, request));
@@ -358,16 +356,11 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// SHAES: AES/ECB/PKCS7 with the first 16 of the 10th to 25th hex digits of MD5(djxh + tranSeq)
+        /// SHAES: AES/ECB/PKCS7 keyed with the 10th to 25th hex digits of MD5(djxh + tranSeq)
         /// </summary>
         internal static string ContentKey(string djxh, string tranSeq)
         {
-            using (MD5 md5 = MD5.Create())
-            {
-                StringBuilder hex = new StringBuilder();
-                foreach (byte b in md5.ComputeHash(Utf8.GetBytes(djxh + tranSeq))) hex.Append(b.ToString("x2"));
-                return hex.ToString().Substring(9, 16);
-            }
+            return Md5(djxh + tranSeq).Substring(9, 16);
         }
 
         internal static byte[] Aes(byte[] data, string key, bool encrypt)
