@@ -45,6 +45,8 @@ namespace eTax.Tests.Forms
             Assert.Equal("ZZ005", PluginForms.Save(report).Sbxmdm);
             report.Helper.LoadReportData();
             Assert.Equal(200m, decimal.Parse(((VatReturnBase)report.Helper.ReportData).zzsSbb.zzssyyybnsr02_bqjxsemxb.bqjxsemxbGridlbVO[6].se));
+            UserControlReportBase reopened = ReportFactory.GetReport(1, report.Helper.DraftId, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(200m, reopened.GetReturn("061001007").FindCell(7, 3).Value);
         }
     }
 }

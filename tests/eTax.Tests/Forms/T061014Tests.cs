@@ -36,6 +36,10 @@ namespace eTax.Tests.Forms
             var saved = ((T061014)report.Helper.ReportData).yysSbbdxxVO.yysbdxxGrid;
             Assert.Contains(saved, v => v.bdId == "061014005" && v.hc == 12 && v.lm == "9" && v.z == "100.00");
             Assert.Contains(saved, v => v.bdId == "061014008" && v.hc == 0 && v.lm == "jmssre" && v.z == "100.00");
+            UserControlReportBase reopened = ReportFactory.GetReport(7403, report.Helper.DraftId, new DateTime(2015, 1, 1), new DateTime(2015, 1, 31));
+            Assert.Equal(100m, reopened.CurrentReturn.FindCell(12, 9).Value);
+            Assert.Equal(100m, (decimal)((GridView)reopened.GetReturn("061014008").GetGridView()).GetRowCellValue(0, "jmssre"));
+            Assert.NotNull(reopened.GetReturn("061014021"));
         }
 
         [Fact]

@@ -67,6 +67,9 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "境外母公司", "境内子公司" }, saved.qyndglywwlbgywbw.qyndglywwlbg2016_G101000.glgxGrid.Select(p => p.glfmc));
             Assert.Equal("5000.00", Assert.Single(saved.qyndglywwlbgywbw.qyndglywwlbg2016_G107000.glrrzjGrid).jwgljyjelx);
             Assert.Equal("5700.00", saved.qyndglywwlbgywbw.qyndglywwlbg2016_G100000.gljyxxGrid[10].gljyhj);
+            UserControlReportBase reopened = ReportFactory.GetReport(8119, report.Helper.DraftId, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            Assert.Equal(5700m, eTax.Library.Report.ToDecimal(reopened.GetReturn("061015120").GetSpreadValue(11, 4)));
+            Assert.Equal("境外母公司", ((GridView)reopened.GetReturn("061015121").GetGridView()).GetRowCellValue(0, "glfmc"));
         }
     }
 }

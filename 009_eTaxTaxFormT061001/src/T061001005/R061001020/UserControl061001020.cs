@@ -179,7 +179,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
                 this.labelSkssq.Text = "税款所属时间：" + this.ZZSHelper.BeginDate.ToString("yyyy-MM-dd") + "至" + this.ZZSHelper.EndDate.ToString("yyyy-MM-dd");
             else if(XGMHelper != null)
                 this.labelSkssq.Text = "税款所属时间：" + this.XGMHelper.BeginDate.ToString("yyyy-MM-dd") + "至" + this.XGMHelper.EndDate.ToString("yyyy-MM-dd");
-            if (ZZSHelper != null)
+            if (ZZSHelper != null && ZZSHelper.QT != null)
             {
                 this.qylxbz.Text = ZZSHelper.QT.fgdqyBz;
             }

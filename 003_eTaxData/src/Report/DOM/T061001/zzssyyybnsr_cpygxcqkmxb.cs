@@ -4,6 +4,6 @@ namespace eTax.Data.Report.DOM.T061001
     {
         [System.Xml.Serialization.XmlArray("cpygxcqkmxbGrid"), System.Xml.Serialization.XmlArrayItem("cpygxcqkmxbGridlbVO")]
         public cpygxcqkmxbGridlbVO[] cpygxcqkmxbGridlbVO;
-        public sbbheadVO sbbheadVO;
+        public sbbheadVO sbbheadVO = new sbbheadVO();
     }
 }

@@ -35,9 +35,12 @@ namespace eTax.Data.Report.DOM.T061014
         public string z;
     }
 
+    /// <summary>
+    /// 列表先有一项空的：读报文时各项接在它之后，表单读取时先去掉它
+    /// </summary>
     public class yyssb09_yysnssbb
     {
-        public List<xsbdcnssbbGrid> xsbdcnssbbGridlb;
+        public List<xsbdcnssbbGrid> xsbdcnssbbGridlb = new List<xsbdcnssbbGrid> { new xsbdcnssbbGrid() };
     }
 
     /// <summary>销售不动产一行</summary>
@@ -46,9 +49,12 @@ namespace eTax.Data.Report.DOM.T061014
         public string ysxmDm, yssr, ysjcxmje, ysyye, mssr, sl1, bqskxj, bqynse, mjse, qcqjse, qqdjse, bqyjsexj, yjbqynse, bqyjqjse, bqyjnsexj, bqqmyjse, bqqmyjqsse;
     }
 
+    /// <summary>
+    /// 同 yyssb09_yysnssbb，列表先有一项空的
+    /// </summary>
     public class yyssb18_jrbxysbnssbb
     {
-        public List<zymmqtjrspjcsrmxbGridlb> zymmqtjrspjcsrmxbGridlb;
+        public List<zymmqtjrspjcsrmxbGridlb> zymmqtjrspjcsrmxbGridlb = new List<zymmqtjrspjcsrmxbGridlb> { new zymmqtjrspjcsrmxbGridlb() };
     }
 
     /// <summary>自营买卖金融商品价差收入明细一行</summary>

@@ -117,6 +117,16 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
     /// </summary>
     public class jbxxForm
     {
+        /// <summary>
+        /// 各项先为空串：报告企业信息表读取时不判空（未答的是否项读回为空串）
+        /// </summary>
+        public jbxxForm()
+        {
+            foreach (System.Reflection.FieldInfo field in GetType().GetFields())
+                if (field.FieldType == typeof(string))
+                    field.SetValue(this, string.Empty);
+        }
+
         public string cjtjjzzkjzd;
         public string djzclxDm;
         public string gljyndtqzllxDm;
@@ -158,6 +168,16 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
 
     public class qtglxxForm
     {
+        /// <summary>
+        /// 各项先为空串：汇总表读取时不判空
+        /// </summary>
+        public qtglxxForm()
+        {
+            foreach (System.Reflection.FieldInfo field in GetType().GetFields())
+                if (field.FieldType == typeof(string))
+                    field.SetValue(this, string.Empty);
+        }
+
         public string glzqtzje;
         public string qytzje;
         public string zzbl;
