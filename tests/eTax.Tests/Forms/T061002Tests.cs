@@ -40,7 +40,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void SummaryReturnKeepsThePaidTaxUnderTheSmallScaleServiceTax()
         {
-            UserControlReportBase report = PluginForms.Open(7400, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReportBase report = PluginForms.Open(89, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             UserControlReturnBase form = report.GetReturn("061002006");
             BandedGridView rows = (BandedGridView)form.GetGridView();
             rows.SetRowCellValue(GridControl.NewItemRowHandle, "zsxmDm", "30217");

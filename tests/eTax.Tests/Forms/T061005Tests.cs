@@ -40,7 +40,7 @@ namespace eTax.Tests.Forms
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                report = PluginForms.Open(7402, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+                report = PluginForms.Open(64, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
                 Assert.Contains("至少要有一条记录！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
 
                 GridView detail = (GridView)report.GetReturn("061005007").GetGridView();
@@ -72,7 +72,7 @@ namespace eTax.Tests.Forms
         public void VehicleTaxWithholdingReturnWorksOutTheYearsTaxAndWantsTheWithheldPayer()
         {
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101140101", "1.0升以下（含）的乘用车", "10114" });
-            UserControlReportBase report = PluginForms.Open(7404, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReportBase report = PluginForms.Open(62, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Contains("至少要有一条记录！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
             GridView rows = (GridView)report.GetReturn("061005008").GetGridView();
             rows.SetRowCellValue(GridControl.NewItemRowHandle, "bkjNsrsbh", "310101199001011234");
