@@ -81,5 +81,26 @@ namespace eTax.TaxForm
                 && string.Compare(r.jmqxq.Substring(0, 10), endDate.ToString("yyyy-MM-dd")) <= 0
                 && string.Compare(r.jmqxz.Substring(0, 10), beginDate.ToString("yyyy-MM-dd")) >= 0);
         }
+
+        /// <summary>
+        /// 科技型中小企业入库登记编号：18位字母或数字，前4位是入库年度
+        /// </summary>
+        public bool ValidateRkbh(string rkbh, string year)
+        {
+            return IsRkbh(rkbh, year);
+        }
+
+        public static bool IsRkbh(string rkbh, string year)
+        {
+            return rkbh != null && rkbh.Length == 18 && rkbh.StartsWith(year) && System.Text.RegularExpressions.Regex.IsMatch(rkbh, "^[0-9A-Za-z]+$");
+        }
+
+        /// <summary>
+        /// 高新技术企业证书编号：GR（或GF）、4位发证年度、2位省级代码和5位顺序号
+        /// </summary>
+        public bool ValidateZsbh(string zsbh)
+        {
+            return zsbh != null && System.Text.RegularExpressions.Regex.IsMatch(zsbh, "^G[RF][0-9]{11}$");
+        }
     }
 }

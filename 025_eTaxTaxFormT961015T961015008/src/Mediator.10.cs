@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTax.TaxForm.Common;
 
 using eTax.Library;
 
@@ -11,7 +10,7 @@ namespace eTax.TaxForm.T961015.T961015008
   /// Cross-table checks for this return. Each Validate method appends its messages to the list it
   /// is given and hands the same list back.
   /// </summary>
-  public class Mediator : MediatorBase
+  public partial class Mediator : MediatorBase
     {
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using eTax.Data.DbDataMethod;
 using eTax.Data.DbDataModel;
 
 using eTax.Library;

@@ -12,7 +12,7 @@ using DevExpress.Utils;
 
 namespace eTax.TaxForm.T961015.T961015008
 {
-    public class Mediator : MediatorBase
+    public partial class Mediator : MediatorBase
     {
         public DevExpress.XtraGrid.Views.Grid.GridView GridView702
         {

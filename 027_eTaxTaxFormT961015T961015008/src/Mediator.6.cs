@@ -12,7 +12,7 @@ namespace eTax.TaxForm.T961015.T961015008
     /// <summary>
     /// 中介者类
     /// </summary>
-    public class Mediator : eTax.TaxForm.T961015.MediatorBase
+    public partial class Mediator : MediatorBase
     {
         #region 验证公式
         // A107041，第31行【高新技术企业优惠情况及明细表（填写A107041-1）】应大于等于0。选择享受“国家需要重点扶持的高新技术企业减按15%的税率征收企业所得税”政策的，A107041表第31行填报金额应等于A100000表第25行×40%。 

@@ -32,7 +32,7 @@ create table DM_GY_DZBZDSZL(DZBZDSZLMC, DZBZDSZL_DM, YXBZ, XYBZ);
 create table DM_GY_GJHDQ(DJZCLXMC, DJZCLX_DM, GDGLFLXMC, GDGLFLX_DM, GJHDQDM, GJHDQJC, GJHDQMC, GJHDQSZM_DM, GJHDQSZ_DM, GJHDQ_DM, HBMC, HBSZ_DM, SFZJLXMC, SFZJLX_DM, YXBZ, XYBZ);
 create table DM_GY_GXJSQYLX(GXJSQYLXMC, GXJSQYLX_DM, SJGXJSQYLX_DM, YXBZ, XYBZ);
 create table DM_GY_HB(GJHDQJC, GJHDQMC, GJHDQSZ_DM, HBDM, HBMC, HBSZ_DM, HB_DM, SSXDSDLX_DM, YXBZ, XYBZ);
-create table DM_GY_HY(DJZCLXMC, DJZCLX_DM, HYDM, HYMC, HY_DM, MLBZ, YXBZ, XYBZ);
+create table DM_GY_HY(DJZCLXMC, DJZCLX_DM, HYDM, HYMC, HY_DM, MLBZ, YXBZ, XYBZ, SJHY_DM);
 create table DM_GY_JDCRLNYZL(CCSYXZMC, CCSYXZ_DM, JDCRLNYZLMC, JDCRLNYZL_DM, ZSPMMC, YXBZ, XYBZ);
 create table DM_GY_JDXZ(JDXZMC, JDXZ_DM, XZQHSZ_DM, YXBZ, XYBZ);
 create table DM_GY_JKQX(JKQXMC, JKQX_DM, YXBZ, XYBZ);
@@ -76,3 +76,6 @@ create table Ycfpb(NSRSBH, FPDM, FPHM, FPLB, XFSBH, XFNSRMC, GFSBH, GFNSRMC, KPR
 -- The reduction ratios (JMFD) that the surcharges schedule B40 reads for its three surcharges, one row per code it
 -- names; the ratio itself comes with a code-table update (none: no reduction).
 insert into CS_GY_SSJMXZJMFDEDSLGX(SSJMXZ_DM, YXBZ, XYBZ) values ('0061049901', 'Y', 'Y'), ('0007049901', 'Y', 'Y'), ('0099049901', 'Y', 'Y');
+-- The industry of the training account (its registration's hyDm), which the annual income tax return's basic information
+-- form A000000 lists under its parent industry (SJHY_DM); the full list comes with a code-table update.
+insert into DM_GY_HY(HY_DM, HYMC, SJHY_DM, YXBZ, XYBZ) values ('5299', '其他未列明零售业', '529', 'Y', 'Y');

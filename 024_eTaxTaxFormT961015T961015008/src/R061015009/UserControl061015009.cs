@@ -80,6 +80,12 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
             sheet.Cells[25, 2].Value = 0.25m;
             sheet.Protect = true;
             RegisterSpread(fpSpread1, 3, 3, RowCaption.Length + 2, 3);
+            // 第33行“本年应补（退）所得税额”即工具栏上的应补（退）税额
+            sheet.Models.Data.Changed += (sender, e) =>
+            {
+                if (ParentReport != null)
+                    ParentReport.BalanceDue = Report.ToDecimal(GetSpreadValue(33, 1));
+            };
             fpSpread1.Location = new Point(24, 24);
             fpSpread1.Size = new Size(760, (int)(sheet.Rows[0].Height * sheet.RowCount) + 2);
             panelHead.Visible = panelFoot.Visible = false;
@@ -90,6 +96,52 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
         public override string Title
         {
             get { return "中华人民共和国企业所得税年度纳税申报表（A类）"; }
+        }
+
+        /// <summary>
+        /// 上年度申报信息（没有时为空）
+        /// </summary>
+        private eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response Root857
+        {
+            get { return (helper as T961015008Helper).Root857_2022 as eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response; }
+        }
+
+        /// <summary>
+        /// 本年预缴总额：登记的各条预缴信息之和
+        /// </summary>
+        public decimal yjze
+        {
+            get
+            {
+                decimal sum = 0;
+                if (Root857 != null && Root857.yjxxGridlb != null)
+                    foreach (eTax.Data.Register.SB.YjxxPlanItem item in Root857.yjxxGridlb)
+                        sum += Report.ToDecimal(item.yjze);
+                return sum;
+            }
+        }
+
+        /// <summary>
+        /// 上期预缴金额（纳税人其他信息）
+        /// </summary>
+        public decimal sqyjje
+        {
+            get { return Root857 == null || Root857.nsrqtxxVO == null ? 0 : Report.ToDecimal(Root857.nsrqtxxVO.sqyjje); }
+        }
+
+        /// <summary>
+        /// 分支机构的分配比例：登记的分支机构信息中本纳税人的一条；不是分支机构时为0（不分配）
+        /// </summary>
+        public decimal fpbl
+        {
+            get
+            {
+                if (Root857 != null && Root857.fzjgxxGridlb != null)
+                    foreach (var fzjg in Root857.fzjgxxGridlb)
+                        if (fzjg.fzjgnsrsbh == helper.CurrentAccount.TaxPayerInfo.nsrsbh)
+                            return Report.ToDecimal(fzjg.fpbl);
+                return 0;
+            }
         }
 
         public override void LoadRegistrationData2UI()

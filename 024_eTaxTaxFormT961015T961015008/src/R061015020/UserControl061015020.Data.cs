@@ -4,7 +4,7 @@ using eTax.Library;
 namespace eTax.TaxForm.T961015.T961015008.R061015020
 {
     /// <summary>
-    /// A105040：草稿读回表单（各表间的映射器不在本程序中）
+    /// A105040：草稿读回表单（映射器不读写它）
     /// </summary>
     public partial class UserControl061015020
     {

@@ -1,18 +1,13 @@
 using System;
 using System.Windows.Forms;
-using eTax.Controller.Mediator;
-using eTax.Controller.Util;
-using eTax.Data.Cache;
-using eTax.Data.DataManager.T06.T061003;
-using eTax.Data.Register.SB.T061015.T061015003;
 using eTax.Data.Report.DOM.T961015;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Library;
-using eTax.Library.Elements.UIElements;
-using eTax.Library.Internal;
-using eTax.Library.Internal.ExpEvaFramework.Receiver;
-using eTax.Library.Util;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Register.SB.Form961015Year2021;
 using FarPoint.Win.Spread;
+using CellType = FarPoint.Win.Spread.CellType;
+using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.CorporateTaxReturn.Provisional.ProvisionalVatPreferentialInfoVO;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015032
 {

@@ -1,5 +1,4 @@
 using FarPoint.Win.Spread;
-using eTax.TaxForm.View;
 using eTax.Library;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015035

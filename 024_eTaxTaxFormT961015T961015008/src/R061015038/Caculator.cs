@@ -1,11 +1,10 @@
-using eTax.ControlLibrary.TaxDataGrid.Interface;
 using eTax.Library;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015038
 {
     class Caculator : ReturnCalculatorBase
     {
-        public override void CalculateReference(ReturnControlLibrary.UserControlReturnBase changedReturn, int changedRow, int changedColumn)
+        public override void CalculateReference(UserControlReturnBase changedReturn, int changedRow, int changedColumn)
         {
             // Only edits on the 009 form drive this recalculation; changes from other forms are
             // ignored.
@@ -13,7 +12,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015038
                 CalculateReference009(changedReturn, changedRow, changedColumn);
         }
 
-        private void CalculateReference009(ReturnControlLibrary.UserControlReturnBase changedReturn, int changedRow, int changedColumn)
+        private void CalculateReference009(UserControlReturnBase changedReturn, int changedRow, int changedColumn)
         {
             ////29.5行=max(9.1行-9.2行-9.3行-13行，0) 
             if (changedRow == 19 || changedRow == 20 || changedRow == 22)

@@ -8,7 +8,7 @@ using eTax.Library;
 namespace eTax.TaxForm.T961015.T961015008.R061015116
 {
     /// <summary>
-    /// A107050：草稿的写入（各表间的映射器不在本程序中）
+    /// A107050：草稿的写入（映射器不读写它）
     /// </summary>
     public partial class UserControl061015116
     {

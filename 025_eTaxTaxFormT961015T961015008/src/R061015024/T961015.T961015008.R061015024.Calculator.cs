@@ -1,5 +1,4 @@
 using eTax.TaxForm.T961015;
-using eTax.Interface;
 using eTax.Controller;
 using eTax.Library;
 namespace eTax.TaxForm.T961015.T961015008.R061015024

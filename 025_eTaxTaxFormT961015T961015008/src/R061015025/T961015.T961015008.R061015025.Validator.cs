@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using eTax.Interface;
 using eTax.Controller;
 namespace eTax.TaxForm.T961015.T961015008.R061015025
 {

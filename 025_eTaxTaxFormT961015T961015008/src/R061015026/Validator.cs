@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015026
 {
-    public class Validator : eTax.TaxForm.T961015.T961015008.ValidatorBase
+    public class Validator : ValidatorBase
     {
         /// <summary>
         /// Runs every check without stopping, so one cell can add several messages. An empty list

@@ -6,15 +6,10 @@ using FarPoint.Win.Spread.CellType;
 
 using DevExpress.XtraEditors;
 
-using eTaxUtility = eTax.Library.Client.UtilityClientService;
-using eBookMarkType = eTax.TaxForm.Design.BookMarkType;
-using eBookMarkColumn = eTax.TaxForm.Design.BookMarkColumn;
-using eWorkSheet = eTax.TaxForm.Design.WorkSheet;
-using eBookMarkSetting = eTax.TaxForm.Design.BookMarkSetting;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015039
 {
-    public partial class UserControl061015039 : eTax.TaxForm.Core.UserControlReturnBase
+    public partial class UserControl061015039 : eTax.TaxForm.UserControlReturnBase
     {
         private void InitializeComponentPart5()
         {
@@ -76,8 +71,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015039
             FarPoint.Win.ComplexBorder borderTLB31 = new FarPoint.Win.ComplexBorder(new FarPoint.Win.ComplexBorderSide((FarPoint.Win.ComplexBorderSideStyle)(0)), new FarPoint.Win.ComplexBorderSide((FarPoint.Win.ComplexBorderSideStyle)(0)), new FarPoint.Win.ComplexBorderSide((FarPoint.Win.ComplexBorderSideStyle)(6)), new FarPoint.Win.ComplexBorderSide((FarPoint.Win.ComplexBorderSideStyle)(6)));
             FarPoint.Win.Spread.CellType.GeneralCellType cellType624 = new FarPoint.Win.Spread.CellType.GeneralCellType();
 
-            this.fpSpread1_Sheet1.Cells.Get(45, 0).ParseFormatInfo.NumberDecimalDigits = 1;
-            this.fpSpread1_Sheet1.Cells.Get(45, 0).ParseFormatInfo.NumberGroupSizes = new int[] {
+            ((System.Globalization.NumberFormatInfo)this.fpSpread1_Sheet1.Cells.Get(45, 0).ParseFormatInfo).NumberDecimalDigits = 1;
+            ((System.Globalization.NumberFormatInfo)this.fpSpread1_Sheet1.Cells.Get(45, 0).ParseFormatInfo).NumberGroupSizes = new int[] {
         0};
             this.fpSpread1_Sheet1.Cells.Get(45, 0).ParseFormatString = "G";
             this.fpSpread1_Sheet1.Cells.Get(45, 0).Value = "28.4.10";

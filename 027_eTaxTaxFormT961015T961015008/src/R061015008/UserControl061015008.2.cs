@@ -7,17 +7,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraRichEdit.Model;
 using eTax.Data;
-using eTax.Form;
 using eTax.Library;
 using eTax.Controller;
-using eTax.Controller.Tbjg;
-using eTax.Model;
 using DevExpress.XtraEditors;
 using eTax.Data.Report.Helper.T961015;
 using FarPoint.Win.Spread;
-using eTax.TaxForm.T961015.T961015008.R061015008.MapInfo;
 using DevExpress.XtraGrid.Views.Base;
-using eTax.TaxForm.T961015.T961015008.R061015008.Model_R061015008;
 #endregion
 
 namespace eTax.TaxForm.T961015.T961015008.R061015008

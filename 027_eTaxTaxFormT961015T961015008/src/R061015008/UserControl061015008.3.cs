@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Data.Account;
-using eTax.Data.Report.DOM.T961015_2022;
+using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Library;
 using eTax.Library.UIControls;
@@ -618,6 +618,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             if (!hasLoadRegistrationData2UI)
             {
                 hasLoadRegistrationData2UI = true;
+                setJBXX(new eTax.Data.Register.SB.SBQysdsczzsndsb2014NsrjbxxVO());
                 tbrq.Text = "填表日期：" + helper.Now.ToString("yyyy-MM-dd");
                 nsrmc.Text = "纳税人名称：" +
                              helper.CurrentAccount.TaxPayerInfo.nsrmc;

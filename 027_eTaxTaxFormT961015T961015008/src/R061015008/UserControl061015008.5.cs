@@ -4,8 +4,10 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using eTax;
 using eTax.Library;
-using eTax.Data.Report.DataBase;
-using eTax.Data.Report.DOM.T961015_2022;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Register.SB;
+using eTax.Data.Register.SB.EnterpriseTaxRegister;
+using qyzygdjfhqkGridlbVo = eTax.Data.Report.DOM.CorporateTax2020.OwnershipChangeItemVo;
 using FarPoint.Win.Spread;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
@@ -41,7 +43,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
 
             // The mediator is called only once it exists and the item configuration is loaded.
             // Exceptions it throws are swallowed, so a combo change never fails.
-            if (mediator != null && (this.ParentReport as Report).userControlReturnList1.ListTaxItemConfigBD != null)
+            if (mediator != null && this.ParentReport.userControlReturnList1.ListTaxItemConfigBD != null)
             {
                 try
                 {
@@ -57,7 +59,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
         {
             // Changing this answer after loading asks for confirmation, because it clears lines
             // and schedules that depend on it.
-            if (hadLoadedInitializeData && (this.ParentReport as Report).userControlReturnList1.ListTaxItemConfigBD != null)
+            if (hadLoadedInitializeData && this.ParentReport.userControlReturnList1.ListTaxItemConfigBD != null)
             {
                 DialogResult result = MessageBox.Show("更改“109小型微利企业”是否条件，将会清空主表A100000的1、2、4、5、6、11、12行次及附表A101010、A101020、A102010、A102020、A103000、A104000的数据，是否还要更改？", "eTax@SH3 提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (result == DialogResult.No)
@@ -84,7 +86,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             if (comboBoxXxwlqy.SelectedIndex == 1)
                 SFTB = false;
             this.gridView1.OptionsBehavior.Editable = true;
-            if (mediator != null && (this.ParentReport as Report).userControlReturnList1.ListTaxItemConfigBD != null)
+            if (mediator != null && this.ParentReport.userControlReturnList1.ListTaxItemConfigBD != null)
             {
                 try
                 {

@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Library;
 using eTax.Library.UIControls;
-using eTax.Data.Report.Data.T961015_2022;
-using eTax.Listener;
 using eTax.Data.Report.Helper.T961015;
-using eTax.Data.Report.DOM.T961015_2022;
-using eTax.Data.Report.Data.T000000;
+using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Data.Register.DJ;
 using eTax.Data.Register.SB.T961015_2022;
 using DevExpress.XtraGrid.Repository;
@@ -18,15 +15,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using eTax.Data.Report.Data;
-using eTax.Data.Base;
-using eTax.Data.Register.SB.T990000;
-using eTax.Library.Data;
 using eTax.Data.Report.DOM;
 using eTax.Data;
-using eTax.Library.UIControls.T000000;
-using eTax.TaxForm.SBBasic;
-using eTax.Data.Sbbdj.SozhXt;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015008
 {
@@ -661,7 +651,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                     {
                         for (int i = 0; i < rootData.A000000.qyzygdjfhqkGrid.Count; i++)
                         {
-                            eTax.Data.Report.DOM.T961015_2022.qyzygdjfhqkGridlbVo gd = rootData.A000000.qyzygdjfhqkGrid[i];
+                            eTax.Data.Report.DOM.CorporateTax2020.OwnershipChangeItemVo gd = rootData.A000000.qyzygdjfhqkGrid[i];
                             // This indexes the grid with the loaded row's position, so the grid
                             // must have at least as many rows as were loaded; grid rows beyond
                             // that count are not compared.

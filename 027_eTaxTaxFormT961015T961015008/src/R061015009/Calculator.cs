@@ -1,4 +1,3 @@
-using eTax.Data.Report.Base;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Library;
 using System;

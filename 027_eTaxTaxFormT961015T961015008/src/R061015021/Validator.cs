@@ -1,5 +1,3 @@
-using eTax.TaxForm.Common;
-using eTax.TaxForm.Common.TValidation;
 using System.Windows.Forms;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015021

@@ -1,5 +1,4 @@
 using eTax.Data.Report.Helper.T961015;
-using eTax.Data.Register.SB.T061015.T061015003;
 using eTax.TaxForm.T961015.T961015008.R061015009;
 using eTax.TaxForm.T961015.T961015008.R061015024;
 

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using eTax.Library;
-using eTax.Data.Register.SB.T061015.T061015003;
-using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.T061015.T061015003.jmCzzsYjd2021YhjmxxVO;
-using jmCzzsYjd2021GdzcjszjkcmxbVO = eTax.Data.Report.DOM.T061015.jmCzzsYjd2021GdzcjszjkcmxbVO;
+using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.CorporateTaxReturn.Provisional.ProvisionalVatPreferentialInfoVO;
+using jmCzzsYjd2021GdzcjszjkcmxbVO = eTax.Data.Report.DOM.IncomeTaxForms.jmCzzsYjd2021GdzcjszjkcmxbVO;
 
 
 namespace eTax.TaxForm.T961015.T961015008.R061015024

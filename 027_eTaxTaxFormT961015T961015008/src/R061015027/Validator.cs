@@ -1,16 +1,7 @@
 using System.Windows.Forms;
-using eTax.BLL.MainForm;
-using eTax.Utils;
-using eTax.Lib.DataGridType;
-using eTax.Lib.DataGridSetBase;
-using validate = eTax.Utils.Validate;
-using eTax.Lib.DataGridCheckRuleItemRow;
 using DevExpress.XtraEditors.DXErrorProvider;
-using eTax.Lib.DataGridManage;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using eTax.TaxForms;
 using eTax.TaxForm.T961015;
-using eTax.Lib;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015027
 {

@@ -8,13 +8,9 @@ using FarPoint.Win.Spread;
 using System.Drawing.Printing;
 using FarPoint.Win.Spread.CellType;
 using eTax.Controller;
-using eTax.Common.Db;
 using Microsoft.Office.Interop.Excel;
 using FarPoint.Win;
 using System.Data.SQLite;
-using eTax.Data.Db;
-using eTax.TaxForm.ReportForm;
-using eTax.DeclareFormLib.Tool;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015028
 {

@@ -1,27 +1,12 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using eTax.Library.Enumeration;
-using eTax.Library.Grid.AlterableFont.TableEntity;
-using eTax.Library.Grid.AlterableFont;
 using eTax.Library.UIControls;
-using eTax.Library.ConstValues;
 using eTax.Library;
-using eTax.Library.Grid;
-using eTax.Library.ConstValues.Model;
-using eTax.Library.Grid.Check;
-using eTax.Library.Grid.MultiConvert;
-using eTax.Library.Condition;
-using eTax.Library.Condition.Enumeration;
-using eTax.Library.Views.Report;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraRichEdit;
-using eTax.Library.Expression;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using eTax.Library.Grid.Event;
-using eTax.TaxForm.GetIncomeTaxOfReportOfHuNan;
-using eTax.Library.FarPointGetValue;
 using System.Xml.Serialization;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015028

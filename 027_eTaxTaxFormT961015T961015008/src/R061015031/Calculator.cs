@@ -1,5 +1,3 @@
-using CommonClass;
-using eTaxUtility;
 using eTax.Library;
 using FarPoint.Win.Spread;
 

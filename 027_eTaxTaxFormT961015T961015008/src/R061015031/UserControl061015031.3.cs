@@ -40,7 +40,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015031
             FarPoint.Win.ComplexBorder cmpborder7 = new FarPoint.Win.ComplexBorder(new FarPoint.Win.ComplexBorderSide(FarPoint.Win.ComplexBorderSideStyle.None, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))))));
             FarPoint.Win.Spread.CellType.GeneralCellType generaltype7 = new FarPoint.Win.Spread.CellType.GeneralCellType();
             // 单元格样式 
-            this.fpSpread1_Sheet1.Cells.Get(14, 13).ParseFormatInfo.NumberGroupSizes = new int[] {
+            ((System.Globalization.NumberFormatInfo)this.fpSpread1_Sheet1.Cells.Get(14, 13).ParseFormatInfo).NumberGroupSizes = new int[] {
     0};
             this.fpSpread1_Sheet1.Cells.Get(14, 13).ParseFormatString = "n";
             this.fpSpread1_Sheet1.Cells.Get(14, 13).StyleName = "x0-78";

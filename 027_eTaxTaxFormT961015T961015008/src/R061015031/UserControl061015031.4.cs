@@ -1,12 +1,10 @@
 using System.Drawing;
 using System.Windows.Forms;
-using eTaxControls;
 using DevExpress.XtraRichEdit.Model;
 using eTax.Controller;
 using eTax.Data;
 using eTax.Library;
 using eTax.TaxForm;
-using eTax.TaxForm.T961015.T961015999;
 using FarPoint.Win.Spread;
 using System.Globalization;
 

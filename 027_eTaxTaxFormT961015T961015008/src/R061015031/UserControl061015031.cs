@@ -1,13 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTax.Data.Base;
-using eTax.Library.Common;
 using eTax.Library.UIControls;
-using eTax.TaxForm.Base;
-using eTax.TaxForm.Base.Controller;
 using eTax.TaxForm.T961015.T961015008.R061015031;
 using FarPoint.Win.Spread;
-using eTax.TaxForm.Base.获取数据库数据实体;
 using eTax.TaxForm.T961015.T961015008.R061015046;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015031

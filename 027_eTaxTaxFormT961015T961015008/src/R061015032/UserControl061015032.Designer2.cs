@@ -14,8 +14,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win;
 using eTax;
 using eTax.Controller;
-using eTax.Data.Common;
-using eTax.Library.Common;
 using eTax.Library;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015032

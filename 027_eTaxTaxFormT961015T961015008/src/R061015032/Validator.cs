@@ -1,27 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CommonClass;
-using eTaxUtility;
 using eTax.Library;
 using eTax.Data.Report;
-using eTax.Data.Database;
-using eTax.Data.Report.Helper.Common;
-using eTax.Data.Report.Helper.Transaction.T90000;
-using eTax.Data.Report.Helper.Transaction;
-using eTax.Data.Report.Helper.Transaction.T60000;
-using eTax.Data.Report.Helper.Transaction.T70000;
-using eTax.Data.Report.Helper.Transaction.T80000;
 using eTax.Data.Report.Helper.T961015;
-using eTax.Data.Report.Helper.T961015.FormItem;
-using eTax.Data.Report.Helper.T961015.T961015002Helper;
-using eTax.Data.Report.Helper.T961015.T961015020Helper;
-using eTax.Data.Register.SB.T061015.T061015003;
-using eTax.Data.Report.Helper.T061015.T061015002;
-using eTax.Data.Report.Helper.T061015.T061015002.Helper.S199104130;
-using eTax.Data.Report.Helper.T061015.T061015002.Helper;
 using eTax.Controller;
-using eTax.Data.Dal;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015032
 {

@@ -192,6 +192,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015032
             this.etaxLabelJJKC = new EtaxLabel();
             etaxLabel1 = new EtaxLabel();
             this.comboxJJKC = new ComboBoxEx();
+            this.editBoxJmsdm1 = new eTax.Library.UIControls.EditBox();
+            this.editBoxJmsdm2 = new eTax.Library.UIControls.EditBox();
+            this.etaxLabel2 = new EtaxLabel();
+            this.etaxLabel3 = new EtaxLabel();
             this.panelContent.SuspendLayout();
             this.panelBody.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.fpSpread1).BeginInit();
@@ -199,6 +203,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015032
             base.SuspendLayout();
             this.panelContent.Size = new System.Drawing.Size(0x689, 0x545);
             this.panelBody.Controls.Add(this.comboxJJKC);
+            this.panelBody.Controls.Add(this.editBoxJmsdm1);
+            this.panelBody.Controls.Add(this.editBoxJmsdm2);
+            this.panelBody.Controls.Add(this.etaxLabel2);
+            this.panelBody.Controls.Add(this.etaxLabel3);
             this.panelBody.Controls.Add(this.etaxLabelJJKC);
             this.panelBody.Controls.Add(etaxLabel1);
             this.panelBody.Controls.Add(this.fpSpread1);

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.Com;
-using eTax.Library.Types;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;

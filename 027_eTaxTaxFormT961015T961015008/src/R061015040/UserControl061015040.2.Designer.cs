@@ -17,7 +17,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015040
             FarPoint.Win.Spread.CellType.GeneralCellType cell35001_2_CellType = new FarPoint.Win.Spread.CellType.GeneralCellType();
             FarPoint.Win.ComplexBorder cb71 = new FarPoint.Win.ComplexBorder(new FarPoint.Win.ComplexBorderSide(FarPoint.Win.ComplexBorderSideStyle.ThinLine, System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))))));
             FarPoint.Win.Spread.CellType.GeneralCellType cell36001_2_CellType = new FarPoint.Win.Spread.CellType.GeneralCellType();
-            this.fpSpread1_Sheet1.Cells.Get(33, 7).ParseFormatInfo.NumberGroupSizes = new int[] {
+            ((System.Globalization.NumberFormatInfo)this.fpSpread1_Sheet1.Cells.Get(33, 7).ParseFormatInfo).NumberGroupSizes = new int[] {
         0};
             this.fpSpread1_Sheet1.Cells.Get(33, 7).ParseFormatString = "n";
             this.fpSpread1_Sheet1.Cells.Get(33, 7).Value = 0;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
-using eTax.Data.Report.DOM.T961015_2022;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Register.SB.Form961015Year2021;
+using gxjsqyyhqkjmxbForm = eTax.Data.Report.DOM.CorporateTax2020.gxjsqyyhqkjmxbForm;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T961015;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Library;
-using eTax.Library.Com;
-using eTax.Library.Types;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;

@@ -12,13 +12,13 @@ namespace eTax.TaxForm.T961015.T961015008.R061015048
     }
     public class Validator : ValidatorBase
     {
-        private Data.Register.SB.T961015_2022.HXZGSB10070Response root857 = null;
+        private object root857 = null;
 
         /// <summary>
         /// Loaded lazily from the helper on first access and reused for every later validation of
         /// this form.
         /// </summary>
-        private Data.Register.SB.T961015_2022.HXZGSB10070Response Root857
+        private object Root857
         {
             get
             {
@@ -61,7 +61,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015048
                     string fzjgnsrsbh = Report.ToString(row861010["fzjgnsrsbh"]);
                     // The branch's tax office code comes from the registered branch list, matched
                     // on the branch taxpayer ID in this row.
-                    Data.Register.SB.T061015.SBQysdsfzjgxxVO fzjg857Vo = ((Data.Register.SB.T961015_2022.HXZGSB00857Response)this.Root857).fzjgxxAllGridlb.Find(f => f.fzjgnsrsbh == fzjgnsrsbh);
+                    Data.Register.SB.EnterpriseTaxRegister.SBQysdsfzjgxxVO fzjg857Vo = ((Data.Register.SB.T961015_2022.HXZGSB00857Response)this.Root857).fzjgxxAllGridlb.Find(f => f.fzjgnsrsbh == fzjgnsrsbh);
                     // Each preference code is valid only when the tax office code starts with the
                     // listed prefix. Codes not tested here pass without a check.
                     if ("01".Equals(fzjgxsqyxyhqk))

@@ -4,7 +4,7 @@ using eTax.Library;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015740
 {
-    public class Calculator : eTax.Controller.ReturnCalculatorBase
+    public class Calculator : ReturnCalculatorBase
     {
         private Decimal FindValue(int row)
         {

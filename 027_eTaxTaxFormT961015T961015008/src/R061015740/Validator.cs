@@ -4,7 +4,6 @@ using eTax.Controller;
 using eTax.Data;
 using eTax.Library;
 using eTax.TaxForm;
-using eTax.TaxForm.UserControls;
 using FarPoint.Win.Spread;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -4,7 +4,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
     /// Static fields are shared by every instance of this control, so setting one changes it for
     /// all forms.
     /// </summary>
-    public class UserControlReorganized:UserControlReturnBase
+    public partial class UserControlReorganized:UserControlReturnBase
     {
         public static string value009 = "";
         public static string nsrmc = "";

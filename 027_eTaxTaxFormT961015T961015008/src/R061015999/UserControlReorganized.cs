@@ -2,9 +2,15 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using eTax.TaxForm.T961015.T961015001.R061015001;
 using eTax.Library;
-using eTax.Data.Report.DOM.T961015_2022;
+using eTax.Data.Report.DOM.T961015_2021;
+using qyczsdstsxswclbgbFormVO = eTax.Data.Report.DOM.CorporateTax2020.qyczsdstsxswclbgbFormVO;
+using qyczsdstsxswcbbgb = eTax.Data.Report.DOM.CorporateTax2020.qyczsdstsxswcbbgb;
+using zwczForm = eTax.Data.Report.DOM.CorporateTax2020.zwczForm;
+using gqsgForm = eTax.Data.Report.DOM.CorporateTax2020.gqsgForm;
+using zcsgForm = eTax.Data.Report.DOM.CorporateTax2020.zcsgForm;
+using qyhbForm = eTax.Data.Report.DOM.CorporateTax2020.qyhbForm;
+using qyflForm = eTax.Data.Report.DOM.CorporateTax2020.qyflForm;
 namespace eTax.TaxForm.T961015.T961015008.R061015999
 {
     public partial class UserControlReorganized : UserControlReturnBase

@@ -105,6 +105,8 @@ namespace DevExpress.XtraEditors.Controls
             return item;
         }
         public void AddRange(CheckedListBoxItem[] items) { base.AddRange(items); }
+        /// <summary>The item whose value is the given one, or null.</summary>
+        public CheckedListBoxItem this[object value] { get { return Find(i => Equals(i.Value, value)); } }
     }
 
     public class ButtonPressedEventArgs : EventArgs

@@ -139,9 +139,16 @@ namespace FarPoint.Win.Spread
             set { Each(d => d.TextIndent = value); }
         }
 
+        /// <summary>A cell with none gets its own copy of the current culture's, so callers can change it in place.</summary>
         public IFormatProvider ParseFormatInfo
         {
-            get { return (NumberFormatInfo)Style(s => s.ParseFormatInfo); }
+            get
+            {
+                NumberFormatInfo info = (NumberFormatInfo)Style(s => s.ParseFormatInfo);
+                if (info == null)
+                    ParseFormatInfo = info = (NumberFormatInfo)CultureInfo.CurrentCulture.NumberFormat.Clone();
+                return info;
+            }
             set { Each(d => d.ParseFormatInfo = value == null ? null : NumberFormatInfo.GetInstance(value)); }
         }
 

@@ -5,6 +5,7 @@ using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Library.IO;
 using eTax.TaxForm;
+using System.Windows.Forms;
 using Xunit;
 
 namespace eTax.Tests.Forms
@@ -14,8 +15,8 @@ namespace eTax.Tests.Forms
         [Fact]
         public void TheAnnualReturnsAdjustmentsAddUpAreCheckedAndSavedWithTheFiscalFundSchedule()
         {
-            UserControlReportBase report = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
-            Assert.Equal(new[] { "061015009", "061015016", "061015019", "061015020", "061015116" }, report.Helper.Returns.AllKeys);
+            UserControlReportBase report = Open(new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            Assert.Equal(new[] { "061015008", "061015009" }, report.Helper.Returns.AllKeys.Take(2));
 
             // A100000: income 1000000 less costs 600000 is taxed at 25%; a relief above the tax is found
             UserControlReturnBase main = report.GetReturn("061015009");
@@ -78,17 +79,84 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>
-        /// The correction of a filed return opens over the filed return that the correction query stored (HXZG_SB_10085).
+        /// 基础信息表选定填报的附表后，附表填入的收入、成本经映射器汇入主表，应补（退）税额显示在工具栏上
+        /// </summary>
+        [Fact]
+        public void SchedulesTypedInFillTheMainTableAndTheTaxDueShowsOnTheToolBar()
+        {
+            UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            ChooseSchedules(report, false);
+            Assert.True((bool)report.Mediator.GetType().GetMethod("hasReturn").Invoke(report.Mediator, new object[] { "061015010" }));
+            report.GetReturn("061015010").SetSpreadValue(1, 1, 1000000m);
+            report.GetReturn("061015012").SetSpreadValue(1, 1, 600000m);
+            UserControlReturnBase main = report.GetReturn("061015009");
+            Assert.Equal(1000000m, Convert.ToDecimal(main.GetSpreadValue(1, 1)));
+            Assert.Equal(600000m, Convert.ToDecimal(main.GetSpreadValue(2, 1)));
+            Assert.Equal(100000m, Convert.ToDecimal(main.GetSpreadValue(33, 1)));
+            Assert.Equal(100000m, report.BalanceDue);
+        }
+
+        /// <summary>
+        /// 表间校验：应纳税所得额、资产与人数符合小型微利企业条件时，基础信息表109项应选“是”
+        /// </summary>
+        [Fact]
+        public void TheCheckFindsASmallEnterpriseThatSaysItIsNot()
+        {
+            UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            ChooseSchedules(report, false);
+            report.GetReturn("061015010").SetSpreadValue(1, 1, 1000000m);
+            string prompt = "您单位填报的数据符合小型微利企业条件，《企业所得税年度纳税申报基础信息表》（A000000）“109小型微利企业”应选择“是”";
+            Assert.Contains(prompt, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            ChooseSchedules(report, true);
+            Assert.DoesNotContain(prompt, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
+
+        /// <summary>
+        /// 年度申报（目录第29行）；基础信息表按纳税人的行业（代码表中它的一行）列出所属行业
+        /// </summary>
+        static UserControlReportBase Open(DateTime begin, DateTime end)
+        {
+            CodeTables.Create("DM_GY_HY", new[] { "HY_DM", "HYMC", "SJHY_DM" }, new[] { "5299", "其他未列明零售业", "529" });
+            return PluginForms.Open(29, begin, end);
+        }
+
+        /// <summary>
+        /// 基础信息表“修改”后选109小型微利企业，再“保存”：映射器按它的填报表单标志选定附表
+        /// </summary>
+        static void ChooseSchedules(UserControlReportBase report, bool smallEnterprise)
+        {
+            UserControlReturnBase basic = report.GetReturn("061015008");
+            Button edit = (Button)basic.GetType().GetField("button1").GetValue(basic);
+            edit.PerformClick();
+            // a changed answer asks whether to clear the income and cost lines: yes
+            Timer yes = new Timer() { Interval = 200 };
+            yes.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray()) if (form.Modal) form.DialogResult = DialogResult.Yes; };
+            yes.Start();
+            try
+            {
+                ((ComboBox)basic.GetType().GetField("comboBoxXxwlqy").GetValue(basic)).SelectedIndex = smallEnterprise ? 0 : 1;
+            }
+            finally
+            {
+                yes.Dispose();
+            }
+            edit.PerformClick();
+        }
+
+        /// <summary>
+        /// 更正申报（3000）在更正查询存下的已申报表（HXZG_SB_10085）上打开，草稿可保存
         /// </summary>
         [Fact]
         public void TheCorrectionOpensOverTheFiledReturnAndSavesItsDraft()
         {
-            int accountId = PluginForms.Open(29, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31)).Helper.CurrentAccount.Id;
+            int accountId = Open(new DateTime(2021, 1, 1), new DateTime(2021, 12, 31)).Helper.CurrentAccount.Id;
             HXZGSB10085Response filed = new HXZGSB10085Response() { ywbw = new SBQysdsczzsNbbywbw() };
+            filed.ywbw.A000000 = new eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd() { qyjcxxbForm = new eTax.Data.Report.DOM.CorporateTax2020.EnterpriseBasicInfoVo() { skssqq = "2021-01-01", skssqz = "2021-12-31", sshyDm = "5299" } };
             GotDataDao.Instance.InsertOrUpdateGotData(accountId, "HXZG_SB_10085", XmlUtility.Serial(filed, "http://www.chinatax.gov.cn/dataspec/"));
             UserControlReportBase report = ReportFactory.GetReport(3000, 0, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
             report.GetReturn("061015009").SetSpreadValue(1, 1, 1000m);
-            PluginForms.Save(report);
+            Assert.Equal(3000, PluginForms.Save(report).SbxmId);
             report.Helper.LoadReportData();
             Assert.Equal("1000.00", ((HXZGSB10071Request)report.Helper.ReportData).ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.yysr);
         }

@@ -4,6 +4,10 @@ namespace eTax.Data.Register.SB
 
     public class SBQysdsczzsndsb2014NsrjbxxVO
     {
+        /// <summary>
+        /// 企业所得税年度申报填报表单标志（每张表一位，'1' 为填报）
+        /// </summary>
+        public string qysdsndsbtbb;
     }
 
     public class SByqtfpxxVO

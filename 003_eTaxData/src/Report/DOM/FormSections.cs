@@ -588,6 +588,9 @@ namespace eTax.Data.Report.DOM
 
     public class yffyjjkcyhmxbForm
     {
+        [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
+        public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
     }
 
     public class ywhdbmjfylVO

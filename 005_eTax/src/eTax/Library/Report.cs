@@ -125,7 +125,7 @@ namespace eTax.Library
             return Round(ToDecimal(decimalString), decimalplace);
         }
 
-		public static decimal ToDecimal(object decimalObject)
+		public static decimal ToDecimal(this object decimalObject)
 		{
             if (decimalObject == null || decimalObject == DBNull.Value) return 0;
 			// Boxed decimals are returned directly to avoid a string round trip.
@@ -402,7 +402,7 @@ namespace eTax.Library
 
         }
 
-        public static int StringLength(string source)
+        public static int StringLength(this string source)
         {
             if (string.IsNullOrEmpty(source))
             {

@@ -42,5 +42,7 @@ namespace eTax.Data.Register.SB.EnterpriseTaxRegister
         public string xsdfjmje = "";
         //xsdfjmfd，对应于javaweb上CwzbsbnsgkmxXDO类xsdfjmfd，sbJr39类xsdfjmfd
         public string xsdfjmfd = "";
+        //zgswjgDm，分支机构的主管税务机关代码
+        public string zgswjgDm = "";
     }
 }

@@ -13,6 +13,14 @@ namespace eTax.Data.Register.SB.Form961015Year2021
         public eTax.Data.Report.DOM.T961015_2021.tzsynstzmxbForm tzsynstzmxb;
         [System.Xml.Serialization.XmlElement("A105040")]
         public eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm zxytczxzjnstzmxb;
+        [System.Xml.Serialization.XmlElement("A105080")]
+        public eTax.Data.Report.DOM.T961015_2021.zczjtxqkjnstzmxbForm zczjtxqkjnstzmxb;
+        [System.Xml.Serialization.XmlElement("A107010")]
+        public eTax.Data.Report.DOM.T961015_2021.A107010Nd2018Ywbd msjjsrjjjkcyhmxb;
+        [System.Xml.Serialization.XmlElement("A107012")]
+        public eTax.Data.Report.DOM.yffyjjkcyhmxbForm yffyjjkcyhmxb;
+        [System.Xml.Serialization.XmlElement("A107041")]
+        public eTax.Data.Report.DOM.CorporateTax2020.gxjsqyyhqkjmxbForm gxjsqyyhqkjmxb;
         [System.Xml.Serialization.XmlElement("A107050")]
         public eTax.Data.Report.DOM.CorporateTax2020.sedmyhmxbywbw sedmyhmxbywbw;
     }

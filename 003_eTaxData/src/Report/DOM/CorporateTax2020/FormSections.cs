@@ -20,6 +20,11 @@ namespace eTax.Data.Report.DOM.CorporateTax2020
 
     public class gxjsqyyhqkjmxbForm
     {
+        public T961015_2021.gxjsqyyhmxzbFormVO gxjsqyyhmxzbForm;
+
+        [System.Xml.Serialization.XmlArray("gxjsqyyhmxfyGrid")]
+        [System.Xml.Serialization.XmlArrayItem("gxjsqyyhmxfyGridlb")]
+        public System.Collections.Generic.List<T961015_2021.gxjsqyyhmxfyGridlbVO> gxjsqyyhmxfyGridlb;
     }
 
     public class gxsbb

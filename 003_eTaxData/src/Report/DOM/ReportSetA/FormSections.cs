@@ -26,6 +26,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class NsrxxForm
     {
+        public string skssqq;
     }
 
     public class NsrxxFormVO

@@ -1,9 +1,9 @@
-using eTax.Data.Report.DOM.T961015_2020;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Library;
+using eTax.Data.Report.DOM.CorporateTax2020;
 
 /*該程式模擬訊息中介系統(Mediator)，
  * 將控制項做適當的分類(ConcreteMediator)，

@@ -26,7 +26,7 @@ namespace eTax.TaxForm.T961015.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("eTax.TaxForm.T961015.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new eTax.Library.Properties.PlainResourceManager();
                     resourceMan = temp;
                 }
                 return resourceMan;

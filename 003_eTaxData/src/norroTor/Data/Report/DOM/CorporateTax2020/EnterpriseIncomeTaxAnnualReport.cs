@@ -1170,6 +1170,28 @@ namespace eTax.Data.Report.DOM.CorporateTax2020
         public string qygdhjtzbl;
         public string zxbztzsuuid;
         public string hnzymygyhcylbDm;
+        public string yfzcfzzys;
+        public string flxsgb;
+        public string zwcz;
+        public string gqsg;
+        public string zcsg;
+        public string hb;
+        public string fenl;
+        public string zwcz_zwr;
+        public string zwcz_zqr;
+        public string gqsg_sgf;
+        public string gqsg_zrf;
+        public string gqsg_bsgqy;
+        public string zcsg_sgf;
+        public string zcsg_zrf;
+        public string hb_hbqy;
+        public string hb_bhbqy;
+        public string hb_bhbqygd;
+        public string fenl_flqy;
+        public string fenl_bflqy;
+        public string fenl_bflqygd;
+        public string fsfhbxzctzdynssx;
+        public string fsjsrgdynssx;
     }
     public class EnterpriseBasicInfo2017Vo
     {
