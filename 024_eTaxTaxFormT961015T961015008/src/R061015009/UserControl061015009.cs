@@ -13,7 +13,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
 {
     /// <summary>
     /// A100000中华人民共和国企业所得税年度纳税申报表（A类）主表：38行一列金额，
-    /// 计算行按表上的栏次公式，第24行税率25%；各行依次是 CorporateIncomeTaxReturnVo 的字段。
+    /// 第10行按表上的栏次公式，其余计算行由计算器和映射器算出，第24行税率25%；各行依次是 CorporateIncomeTaxReturnVo 的字段。
     /// </summary>
     public class UserControl061015009 : UserControlReturnBase
     {
@@ -33,14 +33,17 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
         };
 
         /// <summary>
-        /// 计算行：行次 → 表上的栏次公式
+        /// 公式行：第10行营业利润按表上的栏次公式；其余计算行（13、19、23、28、31、33行）由本表的计算器、第25行由映射器算出
         /// </summary>
         private static readonly string[][] RowFormula = new string[][]
         {
-            new string[] { "10", "1-2-3-4-5-6-7+8+9" }, new string[] { "13", "10+11-12" }, new string[] { "19", "13-14+15-16-17+18" },
-            new string[] { "23", "19-20-21-22" }, new string[] { "25", "23*24" }, new string[] { "28", "25-26-27" },
-            new string[] { "31", "28+29-30" }, new string[] { "33", "31-32" }
+            new string[] { "10", "1-2-3-4-5-6-7+8+9" }
         };
+
+        /// <summary>
+        /// 计算行：不可填写
+        /// </summary>
+        private static readonly int[] CalculatedRows = new int[] { 10, 13, 19, 23, 24, 25, 28, 31, 33 };
 
         /// <summary>
         /// CorporateIncomeTaxReturnVo 的字段，按声明顺序即行次
@@ -70,7 +73,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
             {
                 sheet.Cells[row + 1, 0].Value = row.ToString();
                 sheet.Cells[row + 1, 1].Value = RowCaption[row - 1];
-                sheet.Cells[row + 1, 2].Locked = row == 24 || RowFormula.Any(f => f[0] == row.ToString());
+                sheet.Cells[row + 1, 2].Locked = CalculatedRows.Contains(row);
             }
             foreach (string[] formula in RowFormula)
             {

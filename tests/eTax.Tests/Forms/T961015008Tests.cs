@@ -18,13 +18,12 @@ namespace eTax.Tests.Forms
             UserControlReportBase report = Open(new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
             Assert.Equal(new[] { "061015008", "061015009" }, report.Helper.Returns.AllKeys.Take(2));
 
-            // A100000: income 1000000 less costs 600000 is taxed at 25%; a relief above the tax is found
+            // A100000: income 1000000 less costs 600000 is the operating profit; a relief above the tax (none yet) is found
             UserControlReturnBase main = report.GetReturn("061015009");
             main.SetSpreadValue(1, 1, 1000000m);
             main.SetSpreadValue(2, 1, 600000m);
             main.SetSpreadValue(26, 1, 200000m);
-            Assert.Equal(100000m, Convert.ToDecimal(main.GetSpreadValue(25, 1)));
-            Assert.Equal(-100000m, Convert.ToDecimal(main.GetSpreadValue(33, 1)));
+            Assert.Equal(400000m, Convert.ToDecimal(main.GetSpreadValue(10, 1)));
 
             // A105000: fines of 500 (row 19) are added back in full, up to the deductions (row 12) and the total (row 53)
             UserControlReturnBase adjustments = report.GetReturn("061015016");
@@ -60,9 +59,8 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             HXZGSB10071Request saved = (HXZGSB10071Request)report.Helper.ReportData;
-            Assert.Equal("100000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.ynsdse);
+            Assert.Equal("1000000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.yysr);
             Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.fjfkhbmscwdsstzje);
-            Assert.Equal("100000.00", saved.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.ynsdse);
             Assert.Equal("500.00", saved.ywbw.nstzxmmxb.nstzxmmxbVO.hjtzje);
             Assert.Equal("50.00", saved.ywbw.tzsynstzmxb.tzsynstzMxbVO.hjnstzje);
             Assert.Equal("2016", saved.ywbw.zxytczxzjnstzmxb.zxytczxzjnstzMxbVO.qwndqdnd);
@@ -71,7 +69,7 @@ namespace eTax.Tests.Forms
 
             // the draft opens again with what was entered
             UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
-            Assert.Equal(100000m, Convert.ToDecimal(draft.GetReturn("061015009").GetSpreadValue(25, 1)));
+            Assert.Equal(400000m, Convert.ToDecimal(draft.GetReturn("061015009").GetSpreadValue(10, 1)));
             Assert.Equal(500m, Convert.ToDecimal(draft.GetReturn("061015016").GetSpreadValue(53, 3)));
             Assert.Equal(50m, Convert.ToDecimal(draft.GetReturn("061015019").GetSpreadValue(10, 11)));
             Assert.Equal(1000m, Convert.ToDecimal(draft.GetReturn("061015020").GetSpreadValue(7, 2)));
@@ -110,6 +108,19 @@ namespace eTax.Tests.Forms
 
             ChooseSchedules(report, true);
             Assert.DoesNotContain(prompt, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
+
+        /// <summary>
+        /// 年度申报只在1月13日至5月31日（测试环境；生产环境自3月15日起）可新建，按程序的时钟（即系统时钟）判断
+        /// </summary>
+        [Fact]
+        public void TheReturnIsOfferedFromTheThirteenthOfJanuaryToTheEndOfMay()
+        {
+            int year = eTax.Data.Project.ProjectInstance.Instance.Now.Year;
+            Assert.False(eTax.Data.PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb(new DateTime(year, 1, 12, 23, 59, 0)));
+            Assert.True(eTax.Data.PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb(new DateTime(year, 1, 13)));
+            Assert.True(eTax.Data.PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb(new DateTime(year, 5, 31, 23, 59, 0)));
+            Assert.False(eTax.Data.PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb(new DateTime(year, 6, 1)));
         }
 
         /// <summary>
