@@ -29,7 +29,7 @@ namespace eTax.TaxForm.T961015.T961015008
         }
 
         /// <summary>
-        /// 一个表格：一个标题栏，每个字段一列，数据是一张同名列的表
+        /// 一个表格：一个标题栏，每个字段一列（末尾可加行），数据是一张同名列的表
         /// </summary>
         public static GridControl CreateGrid(string title, string[] fields, string[] textFields, out BandedGridView view, out DataTable table)
         {
@@ -48,6 +48,7 @@ namespace eTax.TaxForm.T961015.T961015008
                 view.Columns.Add(column);
                 band.Columns.Add(column);
             }
+            view.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             grid.MainView = view;
             grid.ViewCollection.Add(view);
             grid.DataSource = table;
