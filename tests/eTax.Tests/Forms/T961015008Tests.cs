@@ -5,7 +5,10 @@ using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Library.IO;
 using eTax.TaxForm;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace eTax.Tests.Forms
@@ -108,6 +111,26 @@ namespace eTax.Tests.Forms
 
             ChooseSchedules(report, true);
             Assert.DoesNotContain(prompt, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
+
+        /// <summary>
+        /// 境外所得不分国（地区）不分项时，A108010各行的境外税前所得合计到A108000的一行
+        /// </summary>
+        [Fact]
+        public void OverseasIncomeOfEveryRowAddsUpInTheOneRowOfTheCreditSchedule()
+        {
+            UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            UserControlReturnBase basic = report.GetReturn("061015008");
+            Button edit = (Button)basic.GetType().GetField("button1").GetValue(basic);
+            edit.PerformClick();
+            ((CheckBox)basic.GetType().GetField("checkBox203Bfgbfx", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(basic)).Checked = true;
+            edit.PerformClick();
+            GridView adjusted = (GridView)report.GetReturn("061015044").GetGridView();
+            adjusted.SetRowCellValue(GridControl.NewItemRowHandle, "jwsqsd", 100m);
+            adjusted.SetRowCellValue(GridControl.NewItemRowHandle, "jwsqsd", 200m);
+            GridView credits = (GridView)report.GetReturn("061015043").GetGridView();
+            Assert.Equal("不分国（地区）不分项", credits.GetRowCellValue(0, "gjdq"));
+            Assert.Equal(300m, Convert.ToDecimal(credits.GetRowCellValue(0, "jwsqsd")));
         }
 
         /// <summary>
