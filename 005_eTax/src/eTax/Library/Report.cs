@@ -407,7 +407,7 @@ namespace eTax.Library
 
         }
 
-        public static int StringLength(string source)
+        public static int StringLength(this string source)
         {
             if (string.IsNullOrEmpty(source))
             {
