@@ -7,7 +7,7 @@ using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Data.Register.SB.Form961015Year2021;
 using FarPoint.Win.Spread;
 using CellType = FarPoint.Win.Spread.CellType;
-using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.CorporateTaxReturn.Provisional.ProvisionalVatPreferentialInfoVO;
+using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.T061015.T061015003.jmCzzsYjd2021YhjmxxVO;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015032
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using eTax.Library;
-using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.CorporateTaxReturn.Provisional.ProvisionalVatPreferentialInfoVO;
+using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.T061015.T061015003.jmCzzsYjd2021YhjmxxVO;
 using jmCzzsYjd2021GdzcjszjkcmxbVO = eTax.Data.Report.DOM.IncomeTaxForms.jmCzzsYjd2021GdzcjszjkcmxbVO;
 
 

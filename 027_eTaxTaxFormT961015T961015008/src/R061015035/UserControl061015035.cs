@@ -243,7 +243,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015035
                 String yjd = string.Empty;
                 if (helper.A20000Ywbd != null && helper.A20000Ywbd.mssrGrid!=null&& helper.A20000Ywbd.mssrGrid.Count > 0)
                 {
-                    foreach (eTax.Data.Register.SB.CorporateTaxReturn.Provisional.ProvisionalVatPreferentialInfoVO item in helper.A20000Ywbd.mssrGrid)
+                    foreach (eTax.Data.Register.SB.T061015.T061015003.jmCzzsYjd2021YhjmxxVO item in helper.A20000Ywbd.mssrGrid)
                     {
                         if (item.yhswsx == "JJKC011" || item.yhswsx == "JJKC013")
                         {

@@ -169,7 +169,7 @@ namespace eTax.Data.Report.Helper.T961015
         /// <summary>
         /// 申报所属年度第四季度的企业所得税预缴申报（A类）：草稿中的报表数据，没有时为空
         /// </summary>
-        private DOM.IncomeTaxForms.TaxReliefFilingBusiness2021 FourthQuarterReturn
+        private DOM.IncomeTaxForms.jmczyjdsb2021Ywbw FourthQuarterReturn
         {
             get
             {
@@ -188,11 +188,11 @@ namespace eTax.Data.Report.Helper.T961015
         /// <summary>
         /// 第四季度预缴申报的主表（A200000）部分
         /// </summary>
-        public DOM.IncomeTaxForms.BasicSectionBusiness2021 A20000Ywbd
+        public DOM.IncomeTaxForms.A20000Ywbd2021 A20000Ywbd
         {
             get
             {
-                DOM.IncomeTaxForms.TaxReliefFilingBusiness2021 ywbw = FourthQuarterReturn;
+                DOM.IncomeTaxForms.jmczyjdsb2021Ywbw ywbw = FourthQuarterReturn;
                 return ywbw == null ? null : ywbw.A200000Ywbd;
             }
         }
@@ -204,7 +204,7 @@ namespace eTax.Data.Report.Helper.T961015
         {
             get
             {
-                DOM.IncomeTaxForms.TaxReliefFilingBusiness2021 ywbw = FourthQuarterReturn;
+                DOM.IncomeTaxForms.jmczyjdsb2021Ywbw ywbw = FourthQuarterReturn;
                 return ywbw == null ? null : ywbw.A201020Ywbd;
             }
         }
