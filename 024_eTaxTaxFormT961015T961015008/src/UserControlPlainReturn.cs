@@ -60,6 +60,19 @@ namespace eTax.TaxForm.T961015.T961015008
             get { return title; }
         }
 
+        /// <summary>
+        /// 草稿：这张表的数据写在请求中以表单代码为名的节点里（PlainReturnStore）
+        /// </summary>
+        public override void Save(object sender)
+        {
+            PlainReturnStore.Save(this, sender);
+        }
+
+        public override void LoadReportData2UI()
+        {
+            PlainReturnStore.Load(this, helper.ReportData);
+        }
+
         public override void LoadRegistrationData2UI()
         {
             if (fpSpread1 == null)

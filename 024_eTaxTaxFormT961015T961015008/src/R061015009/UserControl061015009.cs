@@ -8,6 +8,7 @@ using eTax.Data.Report.DOM.CorporateTax2020;
 using eTax.Data.Report.Helper.T961015;
 using eTax.Library;
 using HXZGSB10071Request = eTax.Data.Report.DOM.T961015_2021.HXZGSB10071Request;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015009
 {

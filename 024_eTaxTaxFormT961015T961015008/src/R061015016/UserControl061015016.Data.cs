@@ -4,6 +4,7 @@ using eTax.Data.Protocol.Register;
 using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Library;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015016
 {

@@ -62,6 +62,20 @@ namespace eTax.TaxForm.T961015.T961015008.R061015027
         }
 
         /// <summary>
+        /// 草稿：四个表格写在请求中以表单代码为名的节点里（PlainReturnStore）
+        /// </summary>
+        public override void Save(object sender)
+        {
+            PlainReturnStore.Save(this, sender);
+        }
+
+        public override void LoadReportData2UI()
+        {
+            PlainReturnStore.Load(this, helper.ReportData);
+            RefreshTotals();
+        }
+
+        /// <summary>
         /// 第 n 类的账载金额、税收金额、计税基础合计
         /// </summary>
         private decimal Sum(int n, string field)

@@ -8,6 +8,7 @@ using eTax.Data.Register.SB.Form961015Year2021;
 using FarPoint.Win.Spread;
 using CellType = FarPoint.Win.Spread.CellType;
 using jmCzzsYjd2021YhjmxxVO = eTax.Data.Register.SB.T061015.T061015003.jmCzzsYjd2021YhjmxxVO;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015032
 {

@@ -8,7 +8,7 @@ using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Data.Register.SB.T961015_2022;
 using eTax.Data.Report.Helper.T961015;
 using A000000Nd2018Ywbd = eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd;
-using A0000002017Ywbd = eTax.Data.Report.DOM.ReturnForms2022.BasicInfoBusinessForm;
+using A0000002017Ywbd = eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd;
 using qyzygdjfhqkGridlbVo = eTax.Data.Report.DOM.CorporateTax2020.OwnershipChangeItemVo;
 namespace eTax.TaxForm.T961015.T961015008.R061015008
 {

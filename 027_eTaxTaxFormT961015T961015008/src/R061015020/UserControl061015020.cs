@@ -227,7 +227,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015020
                 // ywbw are kept.
                 if (Root.ywbw == null)
                 {
-                    Root.ywbw = new eTax.Data.Register.SB.Form961015Year2021.SBQysdsczzsNbbywbw();
+                    Root.ywbw = new eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle();
                 }
                 eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm f = new eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbForm();
                 f.zxytczxzjnstzMxbVO = new eTax.Data.Report.DOM.T961015_2021.zxytczxzjnstzmxbVO();

@@ -12,6 +12,7 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using eTax.Controller;
 using eTax.Data.Report.Helper;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 
 namespace eTax.TaxForm.T961015.T961015008.R061015024

@@ -14,6 +14,7 @@ using eTax.Library;
 using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.Helper.T961015;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 namespace eTax.TaxForm.T961015.T961015008.R061015035
 {
     public partial class UserControl061015035 : UserControlReturnBase

@@ -17,6 +17,7 @@ using eTax.Data.Report;
 using eTax.Library;
 
 using Microsoft.Office.Interop.Excel;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 namespace eTax.TaxForm.T961015.T961015008.R061015040
 {

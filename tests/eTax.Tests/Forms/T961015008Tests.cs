@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 namespace eTax.Tests.Forms
 {
@@ -95,6 +96,12 @@ namespace eTax.Tests.Forms
             Assert.Equal(600000m, Convert.ToDecimal(main.GetSpreadValue(2, 1)));
             Assert.Equal(100000m, Convert.ToDecimal(main.GetSpreadValue(33, 1)));
             Assert.Equal(100000m, report.BalanceDue);
+
+            // the schedules written here keep their figures in the draft (under their codes) and show them again
+            PluginForms.Save(report);
+            UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            Assert.Equal(1000000m, Convert.ToDecimal(draft.GetReturn("061015010").GetSpreadValue(1, 1)));
+            Assert.Equal(600000m, Convert.ToDecimal(draft.GetReturn("061015012").GetSpreadValue(1, 1)));
         }
 
         /// <summary>
@@ -131,6 +138,13 @@ namespace eTax.Tests.Forms
             GridView credits = (GridView)report.GetReturn("061015043").GetGridView();
             Assert.Equal("不分国（地区）不分项", credits.GetRowCellValue(0, "gjdq"));
             Assert.Equal(300m, Convert.ToDecimal(credits.GetRowCellValue(0, "jwsqsd")));
+
+            // the rows of both grids are in the draft and come back when it opens again
+            PluginForms.Save(report);
+            UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            GridView reopened = (GridView)draft.GetReturn("061015044").GetGridView();
+            Assert.Equal(new[] { 100m, 200m }, new[] { 0, 1 }.Select(i => Convert.ToDecimal(reopened.GetRowCellValue(i, "jwsqsd"))));
+            Assert.Equal(300m, Convert.ToDecimal(((GridView)draft.GetReturn("061015043").GetGridView()).GetRowCellValue(0, "jwsqsd")));
         }
 
         /// <summary>

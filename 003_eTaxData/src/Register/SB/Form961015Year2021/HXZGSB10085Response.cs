@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.DOM.T961015_2021;
 using eTax.Data.Register.SB.EnterpriseTaxRegister;
+using SBQysdsczzsNbbywbw = eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle;
 
 namespace eTax.Data.Register.SB.Form961015Year2021
 {

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using eTax.Data.Report.DOM.ReturnForms2022;
 using eTax.Data.Register.SB.T961015_2022;
+using BasicInfoBusinessForm = eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd;
 
 namespace eTax.Data.Register.SB.T961015_2022
 {

@@ -40,8 +40,10 @@ namespace eTax.Data.Register.SB.T961015_2022
     }
     /// <summary>
     /// Copy of the Form961015Year2021 type in this namespace. The two copies have to be edited
-    /// together to keep the serialized shape the same.
+    /// together to keep the serialized shape the same. Its XML type name differs from the other
+    /// copy's, so that one reply can hold both (the 2022 reply's sedmyhxx and its return's A107050).
     /// </summary>
+    [XmlType("SedmyhmxbForm2022")]
     public class SedmyhmxbForm
     {//抵免 页面的扣除方式
         public string qwundsjkjzdmje;

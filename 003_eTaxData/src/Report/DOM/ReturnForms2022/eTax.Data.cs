@@ -657,13 +657,10 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
     /// <summary>
     /// 居民企业所得税年度申报保存(10071)的请求
     /// </summary>
+    /// <remarks>主表（ywbw）在表单读写的 2021 版请求（T961015_2021.HXZGSB10071Request）中，两年的请求由此是同一个</remarks>
     [XmlRootAttribute("taxML")]
-    public class HXZGSB10071Request : taxDoc
+    public class HXZGSB10071Request : T961015_2021.HXZGSB10071Request
     {
-        /// <summary>
-        /// 主表
-        /// </summary>
-        public CorporateTaxAnnualBundle ywbw;
         /// <summary>
         /// 補充信息
         /// </summary>
@@ -712,6 +709,7 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
 {
     using System.Collections.Generic;
     using System.Xml.Serialization;
+    using BasicInfoBusinessForm = eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd;
 
     /// <summary>
     /// 企業所得稅年度申報表導出
@@ -992,6 +990,7 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
     using System.Collections.Specialized;
     using System.Xml;
     using System.Xml.Serialization;
+    using BasicInfoBusinessForm = eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd;
 
     using eTax.Data.Protocol;
     using eTax.Library.IO;
@@ -1010,7 +1009,7 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
         /// 中華人民共和國企業所得稅年度納稅申報表
         /// </summary>
         [System.Xml.Serialization.XmlElement("A100000")]
-        public ForeignEnterpriseAnnualReturnForm zhrmghgqysdsndnssbbVO;
+        public CorporateTax2020.CorporateIncomeTaxFormVo zhrmghgqysdsndnssbbVO;
 
         /// <summary>
         /// 一般企業收入明細表
@@ -1070,13 +1069,13 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
         /// 投資收益的納稅調整明細表
         /// </summary>
         [System.Xml.Serialization.XmlElement("A105030")]
-        public InvestmentIncomeAdjustmentForm tzsynstzmxb;
+        public T961015_2021.tzsynstzmxbForm tzsynstzmxb;
 
         /// <summary>
         /// 專項用途財政性資金的納稅調整明細表
         /// </summary>
         [System.Xml.Serialization.XmlElement("A105040")]
-        public SelfUseFundAdjustmentForm zxytczxzjnstzmxb;
+        public T961015_2021.zxytczxzjnstzmxbForm zxytczxzjnstzmxb;
 
         /// <summary>
         /// 職工薪酬支出及納稅調整明細表
@@ -1100,7 +1099,7 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
         /// 資產折舊、攤銷及納稅調整明細表
         /// </summary>
         [System.Xml.Serialization.XmlElement("A105080")]
-        public DepreciationAdjustmentForm zczjtxqkjnstzmxb;
+        public T961015_2021.zczjtxqkjnstzmxbForm zczjtxqkjnstzmxb;
 
         /// <summary>
         /// 資產損失稅前扣除及納稅調整明細表
@@ -1142,7 +1141,7 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
         /// A107010 免稅、減計收入及加計扣除優惠明細表
         /// </summary>
         [System.Xml.Serialization.XmlElement("A107010")]
-        public SmallProfitTaxBusinessForm msjjsrjjjkcyhmxb;
+        public T961015_2021.A107010Nd2018Ywbd msjjsrjjjkcyhmxb;
 
         /// <summary>
         /// A107011符合條件的居民企業之間的股息、紅利等權益性投資收益優惠明細表
@@ -1418,6 +1417,7 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
     using System.Collections.Generic;
     using System.Xml;
     using System.Xml.Serialization;
+    using BasicInfoBusinessForm = eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd;
 
     using eTax.Data.Protocol;
 
@@ -1547,15 +1547,15 @@ namespace eTax.Data.Report.DOM.ReturnForms2022
     public class TaxpayerRegistrationVO : eTax.Data.Protocol.Register.TaxpayerInfoData
     {
         /// <summary>
-        /// This element is added to the inherited taxpayer fields and sent as sbrq1.
+        /// Sent as sbrq1, the inherited field of that name.
         /// </summary>
-        [System.Xml.Serialization.XmlElement("sbrq1")]
-        public string DeclarationDate;
+        [System.Xml.Serialization.XmlIgnore]
+        public string DeclarationDate { get { return sbrq1; } set { sbrq1 = value; } }
         /// <summary>
-        /// Sent as xzqhszDm.
+        /// Sent as xzqhszDm (the inherited field of that name).
         /// </summary>
-        [System.Xml.Serialization.XmlElement("xzqhszDm")]
-        public string RegionCode;
+        [System.Xml.Serialization.XmlIgnore]
+        public string RegionCode { get { return xzqhszDm; } set { xzqhszDm = value; } }
     }
 }
 

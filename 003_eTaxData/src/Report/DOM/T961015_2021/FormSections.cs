@@ -1,17 +1,21 @@
 using System.Collections.Specialized;
 using System.Xml.Serialization;
 using eTax.Data.Protocol.Register;
-using eTax.Data.Register.SB.Form961015Year2021;
 
 namespace eTax.Data.Report.DOM.T961015_2021
 {
     /// <summary>
-    /// 居民企业所得税年度申报（2021版）保存的请求
+    /// 居民企业所得税年度申报（2021版）保存的请求；2022版（ReturnForms2022）的请求在它之上加补充信息
     /// </summary>
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("HXZGSB10071Request2021")]
     public class HXZGSB10071Request : taxDoc
     {
-        public SBQysdsczzsNbbywbw ywbw;
+        public ReturnForms2022.CorporateTaxAnnualBundle ywbw;
+
+        /// <summary>
+        /// 第一次提交没有报文节点的附表的数据
+        /// </summary>
+        public PlainReturnSections fbsj;
 
         public override string CreateRequest(Account.Account account)
         {
