@@ -79,9 +79,10 @@ namespace GatewayStub
 
         /// <summary>
         /// The correction queries and the opening data each starts from: ZZ038's (HXZG_SB_00789) is its opening data
-        /// (HXZG_SB_00044)
+        /// (HXZG_SB_00044), the annual income tax return's (HXZGSB10085Request, a root of that name) its opening data (HXZG_SB_10070)
         /// </summary>
-        private static readonly Dictionary<string, string> CorrectionOpeningData = new Dictionary<string, string> { { "HXZG_SB_00789", "HXZG_SB_00044" } };
+        private static readonly Dictionary<string, string> CorrectionOpeningData = new Dictionary<string, string> { { "HXZG_SB_00789", "HXZG_SB_00044" },
+            { "HXZGSB10085Request", "HXZG_SB_10070" } };
 
         /// <summary>
         /// 更正申报的期初数据：the opening data with the return in force of that voucher number (or voucher type and
@@ -218,7 +219,7 @@ namespace GatewayStub
         /// <summary>
         /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
         /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
-        /// returns), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
+        /// returns) or the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
         /// the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
         /// </summary>
         private static decimal TaxDue(SubPackage sub, XmlElement record)
@@ -229,7 +230,7 @@ namespace GatewayStub
                 foreach (XmlNode node in sub.Doc.SelectNodes("//*"))
                 {
                     XmlNode row = node.ParentNode;
-                    if (node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null)
+                    if ((node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null) || node.LocalName == "bnybtSdse")
                     {
                         XmlNode name = Child(row, "lmc");
                         if (name != null && !name.InnerText.Contains("本期")) continue;
@@ -252,7 +253,8 @@ namespace GatewayStub
             if (hasOwn && own != 0m)
             {
                 XmlElement item = record.OwnerDocument.CreateElement("item");
-                item.SetAttribute("zsxmDm", (sub.Params["Sbbddm"] ?? string.Empty).StartsWith("ZZ") ? "10101" : string.Empty);
+                string sbbddm = sub.Params["Sbbddm"] ?? string.Empty;
+                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : string.Empty);
                 item.SetAttribute("zspmDm", string.Empty);
                 item.SetAttribute("ybtse", Amount(own));
                 record.PrependChild(item);

@@ -172,7 +172,7 @@ namespace eTax.Tests.Forms
         /// <summary>
         /// 基础信息表“修改”后选109小型微利企业，再“保存”：映射器按它的填报表单标志选定附表
         /// </summary>
-        static void ChooseSchedules(UserControlReportBase report, bool smallEnterprise)
+        internal static void ChooseSchedules(UserControlReportBase report, bool smallEnterprise)
         {
             UserControlReturnBase basic = report.GetReturn("061015008");
             Button edit = (Button)basic.GetType().GetField("button1").GetValue(basic);

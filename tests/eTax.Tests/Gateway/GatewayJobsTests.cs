@@ -32,7 +32,7 @@ namespace eTax.Tests.Gateway
     /// An ordinary account's jobs against the gateway stand-in (stubs/Gateway), started by each test on a copy of
     /// its data folder: the taxpayer 91310115MA1GW00011 with its registration data.
     /// </summary>
-    public class GatewayJobsTests : IDisposable
+    public partial class GatewayJobsTests : IDisposable
     {
         private const string Nsrsbh = "91310115MA1GW00011";
         private readonly string data = Path.Combine(Path.GetTempPath(), "gateway" + Guid.NewGuid().ToString("N"));

@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using System.Linq;
+using eTax.Controller.Action;
+using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Protocol;
+using eTax.Data.Report.Helper;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
+using Xunit;
+
+namespace eTax.Tests.Gateway
+{
+    /// <summary>
+    /// The annual enterprise income tax return (29) of the gateway's taxpayer, registered for corporate income tax on actual
+    /// profit: sent, and corrected (3000) over the return as filed
+    /// </summary>
+    public partial class GatewayJobsTests
+    {
+        private static readonly DateTime AnnualBegin = new DateTime(2022, 1, 1), AnnualEnd = new DateTime(2022, 12, 31);
+
+        /// <summary>
+        /// A draft of the annual return (or its correction): the schedules chosen in A000000, the income and costs typed into
+        /// A101010 and A102010, which the Mediator carries into A100000
+        /// </summary>
+        private static DraftModel SaveAnnual(int id, decimal income, decimal costs)
+        {
+            CodeTables.Create("DM_GY_HY", new[] { "HY_DM", "HYMC", "SJHY_DM" }, new[] { "5299", "其他未列明零售业", "529" });
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(id).AssemblyName);
+            UserControlReportBase report = OpenAnnual(id);
+            T961015008Tests.ChooseSchedules(report, false);
+            report.GetReturn("061015010").SetSpreadValue(1, 1, income);
+            report.GetReturn("061015012").SetSpreadValue(1, 1, costs);
+            return PluginForms.Save(report);
+        }
+
+        /// <summary>
+        /// The return (or its correction) of the year as the list opens it; the prompts it shows are closed
+        /// </summary>
+        private static UserControlReportBase OpenAnnual(int id)
+        {
+            using (System.Windows.Forms.Timer close = new System.Windows.Forms.Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                return ReportFactory.GetReport(id, 0, AnnualBegin, AnnualEnd);
+            }
+        }
+
+        [Fact]
+        public void TheAnnualIncomeTaxReturnIsOfferedAndSentWithTheTaxDueOfItsMainTable()
+        {
+            Account account = NewAccount();
+            ReportHelper annual = account.ReportList.Find(r => r.InternalID == 29);
+            Assert.NotNull(annual);
+            Assert.True(annual.Approved);
+
+            DraftModel draft = SaveAnnual(29, 1000000m, 600000m);
+            Assert.Equal(100000m, draft.Se);
+            string sequence = Send(account, draft);
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            System.Xml.XmlElement filed = (System.Xml.XmlElement)records.SelectSingleNode("//return[@sbxh='" + sequence + "']");
+            Assert.Equal("SD006", filed.GetAttribute("sbbddm"));
+            Assert.Equal("100000.00", filed.GetAttribute("se"));
+            Assert.Equal("10104", ((System.Xml.XmlElement)filed.SelectSingleNode("item")).GetAttribute("zsxmDm"));
+        }
+
+        [Fact]
+        public void TheFiledAnnualReturnIsCorrectedOverTheReturnAsFiled()
+        {
+            Account account = NewAccount();
+            Send(account, SaveAnnual(29, 1000000m, 600000m));
+            ResultObject result = Receive(account);
+
+            // 更正申报 offers the filed return; its correction query brings the return as filed, on which 3000 opens
+            ReportHelper annual = account.ReportList.Find(r => r.InternalID == 29);
+            Assert.True(annual.NeedModification(StatusDao.Instance.GetStatusList(account.Id, null, true)));
+            Assert.Equal(3000, annual.ModificationHelperID);
+            ModificationAction query = ModificationAction.CreateAction(3000, account, true, AnnualBegin, AnnualEnd);
+            query.BeginDate = AnnualBegin;
+            query.EndDate = AnnualEnd;
+            query.SBNsrxxJhVO = new TaxpayerInfoData() { djxh = account.RegistedID, pzxh = result.VoucherID, skssqq = "2022-01-01", skssqz = "2022-12-31",
+                yzpzzlDm = annual.VoucherType, sbsxDm1 = "11" };
+            query.Initialize();
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            UserControlReportBase correction = OpenAnnual(3000);
+            Assert.Equal(1000000m, Convert.ToDecimal(correction.GetReturn("061015009").GetSpreadValue(1, 1)));
+
+            Send(account, SaveAnnual(3000, 1200000m, 600000m));
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10104:150000.00" }, Unpaid(account).Where(u => u.zsxmDm == "10104").Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+        }
+    }
+}
