@@ -133,6 +133,7 @@ namespace eTax.TaxForm
                 || helper is T061015003Helper
                 || helper is T061015087Helper
                 || helper is T061015142Helper
+                || helper is T061015114Helper
                 || helper is T061013047Helper
                 || helper is T061018007Helper)
             {

@@ -203,5 +203,32 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(7210, report.Helper.DraftId, begin, end);
             Assert.Equal(150m, reopened.GetReturn("061015110").FindCell(16, 1).Value);
         }
+
+        [Fact]
+        public void NonResidentAnnualReturnSplitsTheTaxInItsAllocationFormChecksTheEstablishmentAndSavesADraft()
+        {
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "XZQHJC", "SJXZQHSZ_DM" }, new[] { "310101", "黄浦区", "1", "310000" });
+            DateTime begin = new DateTime(2023, 1, 1), end = new DateTime(2023, 12, 31);
+            UserControlReportBase report = OpenClosingDialogs(7214, begin, end);
+            report.listTaxItemConfigBDModel = new List<TaxItemConfigBDModel>() { new TaxItemConfigBDModel() { Bddm = "B13", Xsbz = false } };
+            UserControlReturnBase main = report.GetReturn("061015114");
+
+            // 250 tax (row 22) less 0 prepaid: 250 to pay (row 24); the allocation form takes 25% directly, 25% centrally and the rest for the establishments
+            PluginForms.Type(main, 22, 1, 250m);
+            Assert.Equal(250m, main.FindCell(24, 1).Value);
+            UserControlReturnBase allocation = report.GetReturn("061015118");
+            Assert.Equal(new[] { 250m, 62.5m, 62.5m, 125m }, Enumerable.Range(1, 4).Select(column => allocation.FindCell(2, column).Value));
+
+            // the establishment abroad is required
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "F200表，“境外成立地法定名称”不能为空。");
+            ((DevExpress.XtraEditors.BaseEdit)main.GetType().GetField("searchLookUpEdit1").GetValue(main)).EditValue = "840";
+            main.FindCell(1, 1).Text = "Example Holdings Ltd";
+            main.FindCell(2, 1).Text = "98-7654321";
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            UserControlReportBase reopened = ReportFactory.GetReport(7214, report.Helper.DraftId, begin, end);
+            Assert.Equal(new[] { "Example Holdings Ltd", "250.00" }, new[] { reopened.GetReturn("061015114").FindCell(1, 1).Text, reopened.GetReturn("061015114").FindCell(24, 1).Value.ToString() });
+        }
     }
 }

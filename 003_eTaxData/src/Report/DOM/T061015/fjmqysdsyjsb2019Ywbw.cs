@@ -342,13 +342,31 @@ namespace eTax.Data.Report.DOM.T061015
     }
 
     /// <summary>
-    /// F400 非居民企业机构、场所核定计算明细表：各行的行次与金额
+    /// F400 非居民企业机构、场所核定计算明细表：各行的行次与金额；年度表另有按收入总额核定的项目与其他合理方法的计算过程
     /// </summary>
     public class F400Ywbd
     {
         [XmlArray("hdjsmxGrid")]
         [XmlArrayItem("hdjsmxGridlb")]
         public List<hdjsmxGridlbVO> hdjsmxGrid;
+
+        [XmlArray("xmGrid")]
+        [XmlArrayItem("xmGridlb")]
+        public List<hdjsxmGridlbVO> xmGrid;
+
+        public string hdfs;
+        public string jsgc;
+    }
+
+    /// <summary>
+    /// 按收入总额核定的项目：收入额乘核定利润率为应纳税所得额
+    /// </summary>
+    public class hdjsxmGridlbVO
+    {
+        public string xmmc;
+        public string srze;
+        public string lrl;
+        public string ynssde;
     }
 
     public class hdjsmxGridlbVO

@@ -13,7 +13,7 @@ namespace eTax.TaxForm.T061015.T061015110.R061015112
     /// </summary>
     public class UserControl061015112 : UserControlReturnBase
     {
-        private const int RowCount = 21;
+        protected const int RowCount = 21;
 
         public UserControl061015112()
         {
@@ -41,7 +41,10 @@ namespace eTax.TaxForm.T061015.T061015110.R061015112
             get { return "非居民企业机构、场所核定计算明细表"; }
         }
 
-        private F400Ywbd Saved
+        /// <summary>
+        /// 草稿中的本表；没有时为 null
+        /// </summary>
+        protected virtual F400Ywbd Saved
         {
             get
             {
@@ -62,6 +65,18 @@ namespace eTax.TaxForm.T061015.T061015110.R061015112
             }
         }
 
+        /// <summary>
+        /// 各行的金额
+        /// </summary>
+        protected F400Ywbd Rows()
+        {
+            F400Ywbd f400 = new F400Ywbd();
+            f400.hdjsmxGrid = new List<hdjsmxGridlbVO>();
+            for (int row = 1; row <= RowCount; row++)
+                f400.hdjsmxGrid.Add(new hdjsmxGridlbVO() { ewbhxh = row.ToString(), je = FindCell(row, 1).Value.ToString() });
+            return f400;
+        }
+
         public override void Save(object sender)
         {
             HXZGSB10570Request root = sender as HXZGSB10570Request;
@@ -69,11 +84,7 @@ namespace eTax.TaxForm.T061015.T061015110.R061015112
                 return;
             if (root.fjmqysdsyjsb2019Ywbw == null)
                 root.fjmqysdsyjsb2019Ywbw = new fjmqysdsyjsb2019Ywbw();
-            F400Ywbd f400 = new F400Ywbd();
-            f400.hdjsmxGrid = new List<hdjsmxGridlbVO>();
-            for (int row = 1; row <= RowCount; row++)
-                f400.hdjsmxGrid.Add(new hdjsmxGridlbVO() { ewbhxh = row.ToString(), je = FindCell(row, 1).Value.ToString() });
-            root.fjmqysdsyjsb2019Ywbw.F400Ywbd = f400;
+            root.fjmqysdsyjsb2019Ywbw.F400Ywbd = Rows();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace eTax.TaxForm.T061015.T061015114.R061015115
 	/// the book amount, column 2 the tax amount, column 3 the increase and column 4 the decrease.
 	/// Columns 3 and 4 are mostly derived from columns 1 and 2 by the row handlers below.
 	/// </summary>
-	public class UserControl061015115 : UserControlReturnBase
+	public partial class UserControl061015115 : UserControlReturnBase
 	{
 		public UserControl061015115()
 		{
