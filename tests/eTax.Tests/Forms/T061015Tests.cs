@@ -230,5 +230,27 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(7214, report.Helper.DraftId, begin, end);
             Assert.Equal(new[] { "Example Holdings Ltd", "250.00" }, new[] { reopened.GetReturn("061015114").FindCell(1, 1).Text, reopened.GetReturn("061015114").FindCell(24, 1).Value.ToString() });
         }
+
+        [Fact]
+        public void NonResidentQuarterlyReturnAddsTheYearToDateTakesTheReliefScheduleChecksTheCountryAndSavesADraft()
+        {
+            DateTime begin = new DateTime(2024, 4, 1), end = new DateTime(2024, 6, 30);
+            UserControlReportBase report = OpenClosingDialogs(7200, begin, end);
+            UserControlReturnBase main = report.GetReturn("061015100");
+
+            // profit 1000 this quarter, 400 before (opening data): 1400 for the year; 100 relieved on the schedule's row 18 comes into row 10
+            PluginForms.Type(main, 3, 1, 1000m);
+            PluginForms.Type(report.GetReturn("061015088"), 18, 1, 100m);
+            Assert.Equal(new[] { 1400m, 1400m, 350m, 100m, 250m }, new[] { 3, 7, 9, 10, 11 }.Select(row => main.FindCell(row, 2).Value));
+            Assert.Equal(new[] { 1000m, 250m, 150m }, new[] { 7, 9, 15 }.Select(row => main.FindCell(row, 1).Value));
+
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B00第1行的“居民国（地区）名称及代码”为必填项"));
+            ((DevExpress.XtraEditors.BaseEdit)main.GetType().GetField("lookUpEdit2").GetValue(main)).EditValue = "840";
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            UserControlReportBase reopened = ReportFactory.GetReport(7200, report.Helper.DraftId, begin, end);
+            Assert.Equal(new[] { 150m, 1400m }, new[] { reopened.GetReturn("061015100").FindCell(15, 1).Value, reopened.GetReturn("061015100").FindCell(3, 2).Value });
+        }
     }
 }
