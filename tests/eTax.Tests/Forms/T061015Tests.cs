@@ -252,5 +252,27 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(7200, report.Helper.DraftId, begin, end);
             Assert.Equal(new[] { 150m, 1400m }, new[] { reopened.GetReturn("061015100").FindCell(15, 1).Value, reopened.GetReturn("061015100").FindCell(3, 2).Value });
         }
+
+        [Fact]
+        public void NonResidentAssessedQuarterlyReturnChecksTheCountryAndTypeAndSavesADraft()
+        {
+            CodeTables.Create("DM_GY_GJHDQ", new[] { "GJHDQSZM_DM", "GJHDQJC" }, new[] { "840", "美国" });
+            DateTime begin = new DateTime(2024, 4, 1), end = new DateTime(2024, 6, 30);
+            UserControlReportBase report = OpenClosingDialogs(32, begin, end);
+            UserControlReturnBase main = report.GetReturn("061015099");
+            Assert.Equal(new[] { "B90第1行的“居民国（地区）名称及代码”为必填项，请选择后再保存。", "B90第2行的“行业或类型”为必填项，请选择后再保存。" },
+                PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            ((DevExpress.XtraEditors.BaseEdit)main.GetType().GetField("lookUpEdit1").GetValue(main)).EditValue = "840";
+            ((RadioButton)main.GetType().GetField("radioButton2").GetValue(main)).Checked = true;
+            PluginForms.Type(main, 1, 1, 500000m);
+            PluginForms.Type(main, 28, 1, 18750m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            DeemedLevyReturnForm saved = ((HXZGSB01664Request)report.Helper.ReportData).RegionalFilingField.fjmqysdsndnssbbjsSbb2015.FormData;
+            Assert.Equal(new[] { "840", "2", "500000.00", "18750.00" }, new[] { saved.ReliefRegionCode, saved.IndustryType, saved.ReportedIncomeTotal, saved.OtherTaxPayable });
+        }
     }
 }

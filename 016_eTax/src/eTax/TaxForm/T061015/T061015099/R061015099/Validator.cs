@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
-using eTax.Data.Report.Model.DataSetSourcesTableAdapters;
-using eTax.Data.Report.Model.DataSetSources;
-using eTax.Data.Report.Model;
 using eTax.Library;
 using eTax.TaxForm.T061015;
 
