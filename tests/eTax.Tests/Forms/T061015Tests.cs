@@ -65,6 +65,26 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(25, report.Helper.DraftId, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             Assert.Equal(new[] { 40000m, 10000m }, new[] { reopened.GetReturn("061015003").FindCell(901, 1).Value, reopened.GetReturn("061015003").FindCell(18, 1).Value });
         }
+        /// <summary>Accelerated depreciation of an important industry's assets (A201020) asks first, in the qualification dialog, whether the taxpayer qualifies.</summary>
+        [Fact]
+        public void ImportantIndustryDepreciationAsksWhetherTheTaxpayerQualifies()
+        {
+            UserControlReportBase report = OpenClosingDialogs(25, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase schedule = report.GetReturn("061015084");
+            schedule.GetType().GetMethod("AddYhsx").Invoke(schedule, new object[] { 101, "" });
+            TreeView tree = (TreeView)schedule.FindContainerEditByRow(101).Tag;
+            TreeNode important = tree.Nodes[0].Nodes["JSZJ0010"];
+
+            // the dialog closed unanswered: the item is not taken
+            ClosingDialogs(() => { tree.SelectedNode = important; return report; });
+            Assert.Null(tree.SelectedNode);
+
+            // once the dialog has found the taxpayer qualifying, the item is taken without asking again
+            report.Helper.IsPerferentialData = new ConvertDataFromForm() { IsPreferential = true, SelectedIndex = 0 };
+            tree.SelectedNode = important;
+            Assert.Equal("重要行业固定资产加速折旧", schedule.FindContainerEditByRow(101).Text);
+        }
+
         /// <summary>The correction (3004) opens as the correction query opens it, with the filed return's identifiers, and saves them with the corrected amounts.</summary>
         [Fact]
         public void CorrectionOfTheQuarterlyPrepaymentReturnNamesTheFiledReturnAndSavesADraft()

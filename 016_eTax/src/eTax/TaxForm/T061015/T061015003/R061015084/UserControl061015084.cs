@@ -149,12 +149,36 @@ namespace eTax.TaxForm.T061015.T061015003.R061015084
                 FindContainerEditByRow(row).Text = selected.Text;
             treeView.AfterSelect += (s, e) =>
             {
-                if (e.Node != null && !"大类".Equals(e.Node.Tag))
-                    FindContainerEditByRow(row).Text = e.Node.Text;
+                if (e.Node == null || "大类".Equals(e.Node.Tag))
+                    return;
+                if (e.Node.Name == "JSZJ0010" && !Qualified())
+                {
+                    treeView.SelectedNode = null;
+                    FindContainerEditByRow(row).Text = string.Empty;
+                    return;
+                }
+                FindContainerEditByRow(row).Text = e.Node.Text;
             };
             CreateControls(RowTop(row), 496, 6, 1, row, 1, 120);
             ChangeEditorReadOnly(row, 6, true);
             return row;
+        }
+
+        /// <summary>
+        /// 重要行业固定资产加速折旧须符合优惠条件：第一次选它时在优惠条件选择窗体（Form1）中确认是否符合及所属行业，
+        /// 确认结果留在帮助类中；不符合或未完成选择时不能选它
+        /// </summary>
+        private bool Qualified()
+        {
+            if (helper.IsPerferentialData == null)
+            {
+                using (T061015003.Form1 form = new T061015003.Form1())
+                {
+                    form.ReportHelper = helper;
+                    form.ShowDialog(this);
+                }
+            }
+            return helper.IsPerferentialData != null && helper.IsPerferentialData.IsPreferential;
         }
 
         /// <summary>
