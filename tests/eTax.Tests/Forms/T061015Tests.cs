@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using eTax.Data.DbDataModel;
@@ -28,6 +29,35 @@ namespace eTax.Tests.Forms
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
                 return open();
+            }
+        }
+
+        /// <summary>Runs an export whose save dialog is answered with the given file, as the user answers it.</summary>
+        static void SaveAs(string file, Action export)
+        {
+            if (File.Exists(file))
+                File.Delete(file);
+            using (Timer answer = new Timer() { Interval = 200 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                    {
+                        if (!form.Modal)
+                            continue;
+                        ComboBox name = form.Controls.OfType<ComboBox>().LastOrDefault(c => c.GetType() == typeof(ComboBox));
+                        Button save = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                        if (name == null || save == null)
+                        {
+                            form.Close();
+                            continue;
+                        }
+                        name.Text = file;
+                        save.PerformClick();
+                    }
+                };
+                answer.Start();
+                export();
             }
         }
 
@@ -222,6 +252,11 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             UserControlReportBase reopened = ReportFactory.GetReport(7210, report.Helper.DraftId, begin, end);
             Assert.Equal(150m, reopened.GetReturn("061015110").FindCell(16, 1).Value);
+
+            // the tool bar's export (outside production) writes the return's request
+            string file = Path.Combine(Path.GetTempPath(), "F100-export.xml");
+            SaveAs(file, reopened.ExportXml);
+            Assert.Contains("<lrzejssb>1000.00</lrzejssb>", File.ReadAllText(file));
         }
 
         [Fact]
