@@ -274,6 +274,12 @@ namespace eTax.Tests.Forms
             UserControlReturnBase allocation = report.GetReturn("061015118");
             Assert.Equal(new[] { 250m, 62.5m, 62.5m, 125m }, Enumerable.Range(1, 4).Select(column => allocation.FindCell(2, column).Value));
 
+            // the tax adjustments add up by class into their total (row 46)
+            UserControlReturnBase adjustments = report.GetReturn("061015115");
+            PluginForms.Type(adjustments, 2, 3, 100m);
+            PluginForms.Type(adjustments, 13, 4, 30m);
+            Assert.Equal(new[] { 100m, 30m }, new[] { adjustments.FindCell(46, 3).Value, adjustments.FindCell(46, 4).Value });
+
             // the establishment abroad is required
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "F200表，“境外成立地法定名称”不能为空。");
             ((DevExpress.XtraEditors.BaseEdit)main.GetType().GetField("searchLookUpEdit1").GetValue(main)).EditValue = "840";
