@@ -216,6 +216,23 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "SBUUID-FILED", "10012024", "100000.00" }, new[] { saved.sbNsrxxJhVO.sbuuid, saved.sbNsrxxJhVO.pzxh, saved.qysdshdzsSbbdxxVO.qysdshdzsyjdndsb.qysdsyddhndnssbbblFrom.ynssdeLj });
         }
 
+        /// <summary>The correction (3007) of the branch annual return saves the filed return's identifiers with it.</summary>
+        [Fact]
+        public void CorrectionOfTheBranchAnnualReturnNamesTheFiledReturnAndSavesADraft()
+        {
+            DateTime begin = new DateTime(2024, 1, 1), end = new DateTime(2024, 12, 31);
+            int accountId = PluginForms.Open(31, begin, end).Helper.CurrentAccount.Id;
+            T061015142GzHelper correction = (T061015142GzHelper)ReportHelper.GetHelperByInteralID(accountId, 3007, begin, end);
+            correction.sbNsrxxJhVO = new TaxpayerInfoData() { sbuuid = "SBUUID-FILED", pzxh = "10012024" };
+            UserControlReportBase report = ReportFactory.GetReport(3007, 0, begin, end);
+
+            PluginForms.Type(report.GetReturn("061015142"), 3, 1, 100000m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            eTax.Data.Report.DOM.T061015.T061015142.HXZGSB10879Request saved = (eTax.Data.Report.DOM.T061015.T061015142.HXZGSB10879Request)report.Helper.ReportData;
+            Assert.Equal(new[] { "SBUUID-FILED", "10012024", "100000.00" }, new[] { saved.sbNsrxxJhVO.sbuuid, saved.sbNsrxxJhVO.pzxh, saved.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb.sbbxxForm.lrzeLj });
+        }
+
         /// <summary>A cached helper given a new account object (the account reloaded) keeps the period it is opened for.</summary>
         [Fact]
         public void ReturnOpenedAfterTheAccountIsReloadedKeepsItsPeriod()

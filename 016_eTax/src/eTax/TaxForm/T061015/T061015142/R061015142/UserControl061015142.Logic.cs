@@ -1,6 +1,8 @@
 using System;
+using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.DOM.T061015.T061015142;
+using eTax.Data.Report.Helper.T061015;
 using eTax.Library;
 
 namespace eTax.TaxForm.T061015.T061015142.R061015142
@@ -104,6 +106,13 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
             form.nsrqtxxForm = new nsrqtxxFormVO();
             request.qysdskdqhznsfzjgnbywbw = new Qysdskdqhznsfzjgnbywbw();
             request.qysdskdqhznsfzjgnbywbw.qysdsfzjgndsbb = form;
+            // 更正申报带上被更正申报的纳税人信息，同2020年版
+            T061015142GzHelper correction = helper as T061015142GzHelper;
+            if (correction != null && correction.sbNsrxxJhVO != null)
+            {
+                TaxpayerInfoData filed = correction.sbNsrxxJhVO;
+                request.sbNsrxxJhVO = new eTax.Data.Report.DOM.T961015.nsrxxJhVO() { djxh = filed.djxh, pzxh = filed.pzxh, sbsxDm1 = filed.sbsxDm1, sbuuid = filed.sbuuid, skssqq = filed.skssqq, skssqz = filed.skssqz, yzpzzlDm = filed.yzpzzlDm, xzqhszDm = filed.xzqhszDm };
+            }
             ParentReport.BalanceDue = FindCell(31, 1).Value;
         }
     }
