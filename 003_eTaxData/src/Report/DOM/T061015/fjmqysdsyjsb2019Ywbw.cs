@@ -233,10 +233,7 @@ namespace eTax.Data.Report.DOM.T061015
         [XmlElement("ssjmxzDm")]
         public string ssjmxzDm;
 
-        /// <summary>
-        /// The field name differs from the element meaning. The XML contract comes from the jssbje
-        /// attribute, not the field name.
-        /// </summary>
+        // 据实申报金额
         [XmlElement("jssbje")]
         public string jssbje;
 
