@@ -15,6 +15,7 @@ using eTax.Controller.Action;
 using eTax.Data.Account;
 using eTax.Library.Log;
 using eTax.Data.Project;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008217
 {

@@ -14,7 +14,7 @@ namespace eTax.TaxForm.T061008.T061008222
         /// <returns>报表内对应的值</returns>
         public decimal ReturnText(string FormName, int index, int column)
         {
-            FormBase formBase = base.GetReturn(FormName);
+            UserControlReturnBase formBase = base.GetReturn(FormName);
             return formBase.FindCell(index, column).Value;
         }
 

@@ -15,6 +15,7 @@ using System.Threading;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.Log;
 using eTax.Controller.Action;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008222
 {

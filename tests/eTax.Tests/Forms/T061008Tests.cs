@@ -117,6 +117,25 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void SurveyAndDesignStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7192, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008222", "061008224" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            UserControlReturnBase balance = report.GetReturn("061008222");
+            PluginForms.Type(balance, 31, 2, 700m);
+            const string unbalanced = "B222“资产总计”期末数应等于“负债和所有者权益（或股东权益）总计”期末数";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 61, 2, 700m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Kcsjqykjzdcwbbywbw saved = (Kcsjqykjzdcwbbywbw)report.Helper.ReportData;
+            Assert.Equal("700.00", saved.zcfzbVO.KcsjqykjzdZcfzbGridlb[60].qms);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

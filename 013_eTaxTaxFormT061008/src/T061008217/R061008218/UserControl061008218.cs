@@ -276,8 +276,8 @@ namespace eTax.TaxForm.T061008.T061008217.R061008218
                                  Array tmpobject = Array.CreateInstance(typeof(HykjzdysjtSybGridlbVO), 12);
                                  mistakeCell = ie.ImportAccountingData(Sd, ref tmpobject);
 
-                                 List<Data.Report.DOM.T061008.HykjzdysjtSybGridlbVO> tmp = new List<Data.Report.DOM.T061008.HykjzdysjtSybGridlbVO>() ;
-                                 foreach (Data.Report.DOM.T061008.HykjzdysjtSybGridlbVO mt in tmpobject)
+                                 List<Data.Report.DOM.ReportSetA.HykjzdysjtSybGridlbVO> tmp = new List<Data.Report.DOM.ReportSetA.HykjzdysjtSybGridlbVO>() ;
+                                 foreach (Data.Report.DOM.ReportSetA.HykjzdysjtSybGridlbVO mt in tmpobject)
                                      tmp.Add(mt);
                                  
                                  // Nothing is written to the grid unless every cell imported

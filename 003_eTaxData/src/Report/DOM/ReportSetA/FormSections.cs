@@ -12,9 +12,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class Kcsjqykjzdcwbbywbw
+    [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
+    public class Kcsjqykjzdcwbbywbw : taxDoc
     {
         public SybVOVO sybVO;
+        public KcsjqykjzdZcfzbVO zcfzbVO = new KcsjqykjzdZcfzbVO();
+        public KcsjqykjzdLrfpbVO lrfpbVO = new KcsjqykjzdLrfpbVO();
     }
 
     public class Mhqykjhsbfcwbbywbw
@@ -321,6 +324,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class KcsjqykjzdSybGridlblbVO
     {
         public string bnljs;
+        public string ewbhxh;
+        public string xmmc;
+        public string bys;
     }
 
     public class QykjzzddqyLrfpbGridlbVOlbVO

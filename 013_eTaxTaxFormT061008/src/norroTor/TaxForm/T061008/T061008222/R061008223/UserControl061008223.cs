@@ -83,7 +83,7 @@ namespace eTax.TaxForm.T061008.T061008222.R061008223
         /// Entry i fills grid row i + 1, with bys in column 1 and bnljs in column 2. The array must
         /// hold at least 18 entries. A null entry leaves its row as it was.
         /// </summary>
-        private void setReportData(KcsjqykjzdSybGridlbVO[] listData, bool IsImport)
+        private void setReportData(KcsjqykjzdSybGridlblbVO[] listData, bool IsImport)
         {
             for (int i = 0; i < 18; i++)
             {
@@ -122,13 +122,13 @@ namespace eTax.TaxForm.T061008.T061008222.R061008223
             if (sender is Kcsjqykjzdcwbbywbw)
             {
                 Kcsjqykjzdcwbbywbw pReadReq = sender as Kcsjqykjzdcwbbywbw;
-                KcsjqykjzdSybVO temp = new KcsjqykjzdSybVO();
+                SybVOVO temp = new SybVOVO();
                 // A fresh 18-row list is built on every save, and it replaces sybVO whole. ewbhxh
                 // is the 1-based row number as text, which matches the row-number labels.
-                temp.KcsjqykjzdSybGridlb = new KcsjqykjzdSybGridlbVO[18];
+                temp.KcsjqykjzdSybGridlb = new KcsjqykjzdSybGridlblbVO[18];
                 for (int i = 0; i < 18; i++)
                 {
-                    temp.KcsjqykjzdSybGridlb[i] = new KcsjqykjzdSybGridlbVO();
+                    temp.KcsjqykjzdSybGridlb[i] = new KcsjqykjzdSybGridlblbVO();
                     temp.KcsjqykjzdSybGridlb[i].ewbhxh = (i + 1).ToString();
                     temp.KcsjqykjzdSybGridlb[i].xmmc = base.FindControlByName("xmmc" + (i + 1).ToString()).Text;
                     temp.KcsjqykjzdSybGridlb[i].bys = base.FindCell(i + 1, 1).Value.ToString();
@@ -142,7 +142,7 @@ namespace eTax.TaxForm.T061008.T061008222.R061008223
                     var xn = HD_Helper.StandardXml.SelectNodes("taxML/sybVO/KcsjqykjzdSybGrid/KcsjqykjzdSybGridlb");
                     foreach (XmlNode xmla in xn)
                     {
-                        foreach (KcsjqykjzdSybGridlbVO xxx in pReadReq.sybVO.KcsjqykjzdSybGridlb)
+                        foreach (KcsjqykjzdSybGridlblbVO xxx in pReadReq.sybVO.KcsjqykjzdSybGridlb)
                         {
                             if (xmla["ewbhxh"].InnerText == xxx.ewbhxh)
                             {
@@ -205,16 +205,16 @@ namespace eTax.TaxForm.T061008.T061008222.R061008223
                             ID.datacode = new string[]{
                                     "xmmc", "ewbhxh", "bys", "bnljs"
                             };
-                            ID.datatype = typeof(KcsjqykjzdSybGridlbVO);
+                            ID.datatype = typeof(KcsjqykjzdSybGridlblbVO);
                             // Sized to the 18 rows. Rows the importer leaves null are skipped by
                             // setReportData.
-                            Array obj = Array.CreateInstance(typeof(KcsjqykjzdSybGridlbVO), 18);
+                            Array obj = Array.CreateInstance(typeof(KcsjqykjzdSybGridlblbVO), 18);
                             Errors = Temp.ImportAccountingData(ID, ref obj);
                             // Any import error leaves the grid untouched, so the sheet is applied
                             // whole or not at all.
                             if (Errors.Count == 0)
                             {
-                                KcsjqykjzdSybGridlbVO[] Data = (KcsjqykjzdSybGridlbVO[])obj;
+                                KcsjqykjzdSybGridlblbVO[] Data = (KcsjqykjzdSybGridlblbVO[])obj;
                                 setReportData(Data, true);
                             }
                         }
