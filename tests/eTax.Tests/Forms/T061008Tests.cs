@@ -136,6 +136,15 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
+        {
+            UserControlReportBase report = PluginForms.Open(246, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Mhqykjhsbfcwbbywbw data = new Mhqykjhsbfcwbbywbw();
+            report.GetReturn("061008247").Save(data);
+            Assert.Equal(48, data.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

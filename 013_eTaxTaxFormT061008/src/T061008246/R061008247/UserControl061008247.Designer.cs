@@ -838,16 +838,5 @@ namespace eTax.TaxForm.T061008.T061008246.R061008247
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
         }
-
-        private FarPoint.Win.Spread.FpSpread fpSpread1;
-        private FarPoint.Win.Spread.SheetView fpSpread1_Sheet1;
-
-        private Library.UIControls.EtaxLabel ssq;
-        private System.Windows.Forms.Label nsrsbh;
-        private System.Windows.Forms.Label nsrmc;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label38;
-        private System.Windows.Forms.Label label1;
     }
 }

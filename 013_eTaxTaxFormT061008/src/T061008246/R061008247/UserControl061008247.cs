@@ -169,12 +169,12 @@ namespace eTax.TaxForm.T061008.T061008246.R061008247
                 Mhqykjhsbfcwbbywbw o = sender as Mhqykjhsbfcwbbywbw;
 
                 // ************创建循环数据对象***************  
-                MhqykjhsbfLrfpbVO record = new MhqykjhsbfLrfpbVO();
+                LrfpbVOVO record = new LrfpbVOVO();
                 // The left half, columns 1 to 4, is written before the right half, columns 5 to 8.
                 // This keeps the 48 entries in the order LoadReportData2UI reads them back.
                 for (int i = 1; i < 25; i++)
                 {
-                    MhqykjhsbfLrfpbGridlbVO ks_rcd = new MhqykjhsbfLrfpbGridlbVO();
+                    mhqykjhsbfLrfpbGridlblbVO ks_rcd = new mhqykjhsbfLrfpbGridlblbVO();
                     ks_rcd.ewbhxh = Library.Report.ToString(this.GetSpreadValue(i, 2));//序号
                     ks_rcd.xmmc = Library.Report.ToString(this.GetSpreadValue(i, 1));
                     // Amounts are stored as text with two decimals, so 1234.5 becomes "1234.50".
@@ -184,7 +184,7 @@ namespace eTax.TaxForm.T061008.T061008246.R061008247
                 }
                 for (int i = 1; i < 25; i++)
                 {
-                    MhqykjhsbfLrfpbGridlbVO ks_rcd = new MhqykjhsbfLrfpbGridlbVO();
+                    mhqykjhsbfLrfpbGridlblbVO ks_rcd = new mhqykjhsbfLrfpbGridlblbVO();
                     ks_rcd.ewbhxh = Library.Report.ToString(this.GetSpreadValue(i, 6));
                     ks_rcd.xmmc = Library.Report.ToString(this.GetSpreadValue(i, 5));
                     ks_rcd.snljs = Library.Report.ToDecimal(Library.Report.ToString(this.GetSpreadValue(i, 7))).ToString("f2");//上年累计数
@@ -202,7 +202,7 @@ namespace eTax.TaxForm.T061008.T061008246.R061008247
                     XmlNodeList lbs = HD_Helper.StandardXml.SelectNodes("taxML/lrfpbVO/mhqykjhsbfLrfpbGrid/mhqykjhsbfLrfpbGridlb");
                     foreach (XmlNode lb in lbs)
                     {//遍历标样
-                        foreach (MhqykjhsbfLrfpbGridlbVO record1 in o.lrfpbVO.mhqykjhsbfLrfpbGridlb)
+                        foreach (mhqykjhsbfLrfpbGridlblbVO record1 in o.lrfpbVO.mhqykjhsbfLrfpbGridlb)
                         {//遍历取值
                             if (lb["ewbhxh"].InnerText == record1.ewbhxh)
                             {//行次相同

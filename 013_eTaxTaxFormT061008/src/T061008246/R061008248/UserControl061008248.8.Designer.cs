@@ -2,46 +2,6 @@ namespace eTax.TaxForm.T061008.T061008246.R061008248
 {
     partial class UserControl061008248
     {
-        /// <summary> 
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) {
-                if (this.components != null) {
-                    this.components.Dispose();
-                }
-            }
-            base.Dispose (disposing);
-        }
-		#region 组件设计器生成的代码
-
-		/// <summary> 
-        /// 设计器支持所需的方法 - 不要
-        /// 使用代码编辑器修改此方法的内容。
-        /// </summary>
-        private void InitializeComponent()
-        {
-			this.InitializeComponentPart1();
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
-			this.InitializeComponentPart7();
-			this.InitializeComponentPart8();
-			this.InitializeComponentPart9();
-			this.InitializeComponentPart10();
-			this.InitializeComponentPart11();
-			this.InitializeComponentPart12();
-			this.InitializeComponentPart13();
-			this.InitializeComponentPart14();
-			this.InitializeComponentPart15();
-			this.InitializeComponentPart16();
-			this.InitializeComponentPart17();
-}
-
         private void InitializeComponentPart17()
         {
             FarPoint.Win.ComplexBorder border18_0 = new FarPoint.Win.ComplexBorder(new FarPoint.Win.ComplexBorderSide(FarPoint.Win.ComplexBorderSideStyle.DashDotDot, System.Drawing.Color.Gainsboro), new FarPoint.Win.ComplexBorderSide(FarPoint.Win.ComplexBorderSideStyle.None), new FarPoint.Win.ComplexBorderSide(FarPoint.Win.ComplexBorderSideStyle.None), new FarPoint.Win.ComplexBorderSide(FarPoint.Win.ComplexBorderSideStyle.None));
@@ -705,6 +665,5 @@ namespace eTax.TaxForm.T061008.T061008246.R061008248
             this.fpSpread1_Sheet2.Cells.Get(21, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Right;
             this.fpSpread1_Sheet2.Cells.Get(21, 2).Locked = true;
         }
-#endregion
 	}
 }

@@ -25,6 +25,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public LrfpbVOVO lrfpbVO;
         public MhqykjhsbfZcfzbVO zcfzbVO;
         public MhqykjhsbfXjllbVO xjllbVO;
+        public MhqykjhsbfYsjymbkxbVO ysjymbkxbVO = new MhqykjhsbfYsjymbkxbVO();
     }
 
     public class NsrxxForm
@@ -242,7 +243,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class LrfpbVOVO
     {
         public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
-        public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb;
+        public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb = new List<mhqykjhsbfLrfpbGridlblbVO>();
     }
 
     public class SybVOVO
@@ -337,5 +338,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class mhqykjhsbfLrfpbGridlblbVO
     {
         public string bnljs;
+        public string snljs;
+        public string ewbhxh;
+        public string xmmc;
     }
 }
