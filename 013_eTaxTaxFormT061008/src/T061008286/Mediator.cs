@@ -258,7 +258,7 @@ namespace eTax.TaxForm.T061008.T061008286
                     // The period's start year minus one selects last year's filing, so a period
                     // starting in year N loads year N−1.
                     object history = (Helper as eTax.Data.Report.Helper.T061008.T061008Helper).LoadHistoryReportData(Helper.BeginDate.Year - 1);
-                    var lastYear = history as eTax.Data.Report.DOM.ReportSetA.Qykjzzjrqycjywbw;
+                    var lastYear = history as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                     // No history, or history of another type, skips every year-on-year comparison.
                     if (lastYear != null)
                     {

@@ -15,6 +15,7 @@ using eTax.Library.UIControls;
 using eTax.Library.Log;
 using eTax.Controller.Action;
 using System.Threading;
+using Form = System.Windows.Forms.Form;
 
 
 namespace eTax.TaxForm.T061008.T061008286

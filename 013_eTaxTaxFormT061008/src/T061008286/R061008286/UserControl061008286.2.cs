@@ -9,9 +9,9 @@ namespace eTax.TaxForm.T061008.T061008286.R061008286
 	{
 		public override void Save(object sender)
 		{
-			if (sender is Qykjzzjrqycjywbw)
+			if (sender is FinanceInsuranceReport)
 			{
-				Qykjzzjrqycjywbw data = sender as Qykjzzjrqycjywbw;
+				FinanceInsuranceReport data = sender as FinanceInsuranceReport;
 				Syyzxxzzjrqyzcfzb cbzzqk = new Syyzxxzzjrqyzcfzb();
 				// An existing nsrxxForm is kept; only the taxpayer name, ID and three dates below
 				// are overwritten.
@@ -148,7 +148,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008286
 								datatype = typeof(SyyzxxzzjrqyzcfzbGridlbVO)
 							};
 							System.Array obj = System.Array.CreateInstance(typeof(SyyzxxzzjrqyzcfzbGridlbVO), 48);
-							ret = importData.ImportAccountingData(import_single_table, out obj);
+							ret = importData.ImportAccountingData(import_single_table, ref obj);
 							if (ret.Count == 0)
 							{
 								// Amounts are applied only when the import reported no errors, and

@@ -227,19 +227,19 @@ namespace eTax.TaxForm.T061008.T061008286.R061008286 {
         /// Reading Root sets DQC as a side effect: false when saved report data exists, true when
         /// it falls back to the prior-period query.
         /// </summary>
-        private Data.Report.DOM.T061008.Qykjzzjrqycjywbw Root
+        private Data.Report.DOM.ReportSetA.FinanceInsuranceReport Root
         {
             get
             {
                 if (helper.ReportData != null)
                 {
                     DQC = false;
-                    return helper.ReportData as Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return helper.ReportData as Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 }
                 else
                 {
                     DQC = true;
-                    return SQ_Root as Data.Report.DOM.T061008.Qykjzzjrqycjywbw;
+                    return SQ_Root as Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008286 {
                 && Root.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null
                 && Root.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count>0)
             {
-                foreach (Data.Report.DOM.T061008.SyyzxxzzjrqyzcfzbGridlbVO item in Root.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid)
+                foreach (Data.Report.DOM.ReportSetA.SyyzxxzzjrqyzcfzbGridlbVO item in Root.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid)
                 {
                     // Rows 1–35 carry both sides: asset cells sit at the row number (1–35), equity
                     // cells at row+39 (40–74), prior-year assets at row+86 (87–121), prior-year

@@ -9,7 +9,7 @@ using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper;
 using System.Xml;
 using eTax.Library;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008288
 {
@@ -138,9 +138,9 @@ namespace eTax.TaxForm.T061008.T061008286.R061008288
         #region 保存数据到XML
         public override void Save(object sender)
         {
-            if (sender is Qykjzzjrqycjywbw)
+            if (sender is FinanceInsuranceReport)
             {
-                Qykjzzjrqycjywbw root = sender as Qykjzzjrqycjywbw;
+                FinanceInsuranceReport root = sender as FinanceInsuranceReport;
                 Syyzxxzzjrqyxjllb syyzxxzzjrqyxjllb = new Syyzxxzzjrqyxjllb();
                 if (root.nsrxxForm == null)
                     root.nsrxxForm = new NsrxxForm();

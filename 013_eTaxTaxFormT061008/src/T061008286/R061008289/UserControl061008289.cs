@@ -10,7 +10,7 @@ using eTax.Data.Report.Helper;
 using eTax.Library;
 using System.Windows.Forms;
 using System.Windows.Forms.Layout;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008289
 {

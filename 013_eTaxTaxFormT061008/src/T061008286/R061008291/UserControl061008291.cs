@@ -9,7 +9,7 @@ using eTax.Library;
 using System.Data;
 using System.Xml;
 using eTax.Library.UIControls;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 
 namespace eTax.TaxForm.T061008.T061008286.R061008291
@@ -156,13 +156,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008291
             ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
-        private Qykjzzjrqycjywbw Root
+        private FinanceInsuranceReport Root
         {
             get
             {
                 // Yields null when the report data is of another type, and LoadReportData2UI then
                 // shows nothing.
-                if (helper.ReportData != null) return helper.ReportData as Qykjzzjrqycjywbw;
+                if (helper.ReportData != null) return helper.ReportData as FinanceInsuranceReport;
                 else
                     return null;
             }
@@ -206,9 +206,9 @@ namespace eTax.TaxForm.T061008.T061008286.R061008291
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is Qykjzzjrqycjywbw)
+            if (sender is FinanceInsuranceReport)
             {
-                Qykjzzjrqycjywbw root1 = sender as Qykjzzjrqycjywbw;
+                FinanceInsuranceReport root1 = sender as FinanceInsuranceReport;
 
                 Sywzxxzzsyyhlrb ywzxxzzsyyhlrb = new Sywzxxzzsyyhlrb();
 

@@ -9,7 +9,7 @@ using FarPoint.Win.Spread;
 using eTax.Data.Report.Helper;
 using System.Xml;
 using eTax.Library;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008292
 {

@@ -1,4 +1,4 @@
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 namespace eTax.TaxForm.T061008.T061008286.R061008293
 {
     public class UserControl061008293 : UserControlReturnBase

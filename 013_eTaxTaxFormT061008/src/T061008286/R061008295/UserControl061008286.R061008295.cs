@@ -9,7 +9,7 @@ using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Library.UIControls;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008295
 {
@@ -68,13 +68,13 @@ namespace eTax.TaxForm.T061008.T061008286.R061008295
                 CellValueChanged(row);
         }
 
-        Qykjzzjrqycjywbw Root
+        FinanceInsuranceReport Root
         {
             get
             {
                 // This is also null when ReportData is some other type, because of the "as" cast.
                 if (this.helper.ReportData != null)
-                    return this.helper.ReportData as Qykjzzjrqycjywbw;
+                    return this.helper.ReportData as FinanceInsuranceReport;
                 else
                     return null;
             }
@@ -99,11 +99,11 @@ namespace eTax.TaxForm.T061008.T061008286.R061008295
 
         public override void Save(object sender)
         {
-            if (sender is Qykjzzjrqycjywbw)
+            if (sender is FinanceInsuranceReport)
             {
                 // This local shadows the Root property, so the sender's object is filled, not
                 // helper.ReportData.
-                Qykjzzjrqycjywbw Root = sender as Qykjzzjrqycjywbw;
+                FinanceInsuranceReport Root = sender as FinanceInsuranceReport;
 
                 #region LoadReportData
                 // Every save builds a new grid, replacing any existing one with exactly 24

@@ -27,7 +27,7 @@ using eTax.Controller;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008296
 {
@@ -125,14 +125,14 @@ namespace eTax.TaxForm.T061008.T061008286.R061008296
         /// <summary>
         /// 获取报表头节点
         /// </summary>
-        private Qykjzzjrqycjywbw Root
+        private FinanceInsuranceReport Root
         {
             get
             {
-                // This is null when the loaded data is not a Qykjzzjrqycjywbw, and
+                // This is null when the loaded data is not a FinanceInsuranceReport, and
                 // LoadReportData2UI then loads nothing.
                 if (helper.ReportData != null)
-                    return helper.ReportData as Qykjzzjrqycjywbw;
+                    return helper.ReportData as FinanceInsuranceReport;
                 return null;
             }
         }
@@ -200,9 +200,9 @@ namespace eTax.TaxForm.T061008.T061008286.R061008296
         public override void Save(object sender)
         {
             // 1. 数据包
-            if (sender is Qykjzzjrqycjywbw)
+            if (sender is FinanceInsuranceReport)
             {
-                Qykjzzjrqycjywbw rootVO = sender as Qykjzzjrqycjywbw;
+                FinanceInsuranceReport rootVO = sender as FinanceInsuranceReport;
                 Sywzxxzzzqgsxjllb sywzxxzzzqgsxjllb = new Sywzxxzzzqgsxjllb();
                 if (rootVO.nsrxxForm == null) rootVO.nsrxxForm = new NsrxxForm();
                 // Unlike LoadRegistrationData2UI, this assumes CurrentAccount and TaxPayerInfo are

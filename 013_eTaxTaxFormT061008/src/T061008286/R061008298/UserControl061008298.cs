@@ -11,7 +11,7 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library.UIControls;
 using System.Xml;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008298
 {
@@ -121,22 +121,22 @@ namespace eTax.TaxForm.T061008.T061008286.R061008298
         private bool DQC;
         /// <summary>
         /// Each read sets DQC again. When there is no saved data, each read also calls
-        /// proceedLastPeriodData again. If the data is not a Qykjzzjrqycjywbw, the result is null
+        /// proceedLastPeriodData again. If the data is not a FinanceInsuranceReport, the result is null
         /// and nothing loads.
         /// </summary>
-        private Qykjzzjrqycjywbw Root
+        private FinanceInsuranceReport Root
         {
             get
             {
                 if (helper.ReportData != null)
                 {
                     DQC = false;
-                    return helper.ReportData as Qykjzzjrqycjywbw;
+                    return helper.ReportData as FinanceInsuranceReport;
                 }
                 else
                 {
                     DQC = true;
-                    return (SQ_Root as Qykjzzjrqycjywbw);
+                    return (SQ_Root as FinanceInsuranceReport);
 
                 }
             }
@@ -150,7 +150,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008298
         {
             get
             {
-                // The two names are the section and grid properties read from Qykjzzjrqycjywbw
+                // The two names are the section and grid properties read from FinanceInsuranceReport
                 // below.
                 return HD_Helper.proceedLastPeriodData(new string[] { "sywzxxzzbxgszcfzb", "sywzxxzzbxgszcfzbGrid" });
             }
@@ -244,10 +244,10 @@ namespace eTax.TaxForm.T061008.T061008286.R061008298
 
         public override void Save(object sender)
         {
-            // Anything other than a Qykjzzjrqycjywbw is ignored and nothing is written.
-            if (sender is Qykjzzjrqycjywbw)
+            // Anything other than a FinanceInsuranceReport is ignored and nothing is written.
+            if (sender is FinanceInsuranceReport)
             {
-                Qykjzzjrqycjywbw myReport = sender as Qykjzzjrqycjywbw;
+                FinanceInsuranceReport myReport = sender as FinanceInsuranceReport;
                 Sywzxxzzbxgszcfzb Sywzxxzzbxgszcfzb = new Sywzxxzzbxgszcfzb();
                 // Header info is refreshed on every save, replacing any earlier values.
                 if (myReport.nsrxxForm == null) myReport.nsrxxForm = new NsrxxForm();

@@ -9,7 +9,7 @@ using eTax.Library;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM.ReportSetA;
 using DevExpress.XtraEditors;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 namespace eTax.TaxForm.T061008.T061008286.R061008299
 {

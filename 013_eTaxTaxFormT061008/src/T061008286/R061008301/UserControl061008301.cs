@@ -1,4 +1,4 @@
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 namespace eTax.TaxForm.T061008.T061008286.R061008301 {
     #region ...
     using System;

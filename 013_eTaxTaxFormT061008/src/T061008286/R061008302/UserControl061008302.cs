@@ -1,4 +1,4 @@
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 namespace eTax.TaxForm.T061008.T061008286.R061008302
 {
     using eTax.Data.Report.DOM.ReportSetA;
@@ -167,9 +167,9 @@ namespace eTax.TaxForm.T061008.T061008286.R061008302
         public override void Save(object sender)
         {
             // Any other sender leaves the return untouched.
-            if (sender is Qykjzzjrqycjywbw)
+            if (sender is FinanceInsuranceReport)
             {
-                Qykjzzjrqycjywbw qykjzzjrqycjywbw = sender as Qykjzzjrqycjywbw;
+                FinanceInsuranceReport qykjzzjrqycjywbw = sender as FinanceInsuranceReport;
                 Sywzxxzzbxgssyzqybdb sywzxxzzbxgssyzqybdb = new Sywzxxzzbxgssyzqybdb();
                 if (qykjzzjrqycjywbw.nsrxxForm == null)
                 {
@@ -302,7 +302,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008302
         public T061008286Helper HD_Helper =>
             (base.helper as T061008286Helper);
 
-        private Qykjzzjrqycjywbw Root
+        private FinanceInsuranceReport Root
         {
             get
             {
@@ -310,7 +310,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008302
                 // checks for this.
                 if (base.helper.ReportData != null)
                 {
-                    return (base.helper.ReportData as Qykjzzjrqycjywbw);
+                    return (base.helper.ReportData as FinanceInsuranceReport);
                 }
                 return null;
             }

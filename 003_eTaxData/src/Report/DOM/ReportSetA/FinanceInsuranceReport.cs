@@ -20,13 +20,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断（被投资企业填报）（资产负债表）
         /// </summary>
         [XmlElement("syyzxxzzjrqyzcfzb")]
-        public Syyzxxzzjrqyzcfzb BalanceSheetA;
+        public Syyzxxzzjrqyzcfzb syyzxxzzjrqyzcfzb;
         /// <summary>
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断（被投资企业填报）（利润表）
         /// </summary>
         [XmlElement("syyzxxzzjrqylrb")]
-        public Syyzxxzzjrqylrb ProfitStatementA;
+        public Syyzxxzzjrqylrb syyzxxzzjrqylrb;
         /// <summary>
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断
         /// 投资方所占西北五省等地区优惠值不超过被投资企业利润的50％判断（被投资企业填报）（现金流量表）
@@ -45,13 +45,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）（资产负债表）
         /// </summary>
         [XmlElement("sywzxxzzsyyhzcfzb")]
-        public Sywzxxzzsyyhzcfzb BalanceSheetB;
+        public Sywzxxzzsyyhzcfzb sywzxxzzsyyhzcfzb;
         /// <summary>
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）（利润表）
         /// </summary>
         [XmlElement("sywzxxzzsyyhlrb")]
-        public Sywzxxzzsyyhlrb ProfitStatementB;
+        public Sywzxxzzsyyhlrb sywzxxzzsyyhlrb;
         /// <summary>
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）
         /// 西藏新疆喀什地区霍尔果斯深圳前海优惠政策甄别明细表（被投资企业填报）（现金流量表）
@@ -70,13 +70,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 保险机构执行的保险公司会计制度填报（资产负债表）
         /// </summary>
         [XmlElement("sywzxxzzbxgszcfzb")]
-        public Sywzxxzzbxgszcfzb BalanceSheetC;
+        public Sywzxxzzbxgszcfzb sywzxxzzbxgszcfzb;
         /// <summary>
         /// 保险机构执行的保险公司会计制度填报
         /// 保险机构执行的保险公司会计制度填报（利润表）
         /// </summary>
         [XmlElement("sywzxxzzbxgslrb")]
-        public Sywzxxzzbxgslrb ProfitStatementC;
+        public Sywzxxzzbxgslrb sywzxxzzbxgslrb;
         /// <summary>
         /// 保险机构执行的保险公司会计制度填报
         /// 保险机构执行的保险公司会计制度填报（现金流量表）
@@ -95,13 +95,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 证券机构执行的证券会计制度填报（资产负债表）
         /// </summary>
         [XmlElement("sywzxxzzzqgszcfzb")]
-        public Sywzxxzzzqgszcfzb BalanceSheetD;
+        public Sywzxxzzzqgszcfzb sywzxxzzzqgszcfzb;
         /// <summary>
         /// 证券机构执行的证券会计制度填报
         /// 证券机构执行的证券会计制度填报（利润表）
         /// </summary>
         [XmlElement("sywzxxzzzqgslrb")]
-        public Sywzxxzzzqgslrb ProfitStatementD;
+        public Sywzxxzzzqgslrb sywzxxzzzqgslrb;
         /// <summary>
         /// 证券机构执行的证券会计制度填报
         /// 证券机构执行的证券会计制度填报（现金流量表）

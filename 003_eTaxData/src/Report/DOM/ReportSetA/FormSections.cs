@@ -30,6 +30,11 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class NsrxxForm
     {
+        public string nsrmc;
+        public string nsrsbh;
+        public string bsrq;
+        public string skssqq;
+        public string skssqz;
     }
 
     public class NsrxxFormVO
@@ -65,10 +70,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzbxgssyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("SywzxxzzbxgssyzqybdbGridlb")]
+        public List<SywzxxzzbxgssyzqybdbGridlbVO> SywzxxzzbxgssyzqybdbGrid = new List<SywzxxzzbxgssyzqybdbGridlbVO>();
     }
 
     public class Sywzxxzzbxgsxjllb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzbxgsxjllbGridlb")]
+        public List<SywzxxzzbxgsxjllbGridlbVO> sywzxxzzbxgsxjllbGrid = new List<SywzxxzzbxgsxjllbGridlbVO>();
     }
 
     public class Sywzxxzzbxgszcfzb
@@ -83,10 +92,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzsyyhsyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzsyyhsyzqybdbGridlb")]
+        public List<SywzxxzzsyyhsyzqybdbGridlbVO> sywzxxzzsyyhsyzqybdbGrid = new List<SywzxxzzsyyhsyzqybdbGridlbVO>();
     }
 
     public class Sywzxxzzsyyhxjllb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzsyyhxjllbGridlb")]
+        public List<SywzxxzzsyyhxjllbGridlbVO> sywzxxzzsyyhxjllbGrid = new List<SywzxxzzsyyhxjllbGridlbVO>();
     }
 
     public class Sywzxxzzsyyhzcfzb
@@ -115,10 +128,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Syyzxxzzjrqysyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("syyzxxzzjrqysyzqybdbGridlb")]
+        public List<SyyzxxzzjrqysyzqybdbGridlbVO> syyzxxzzjrqysyzqybdbGrid = new List<SyyzxxzzjrqysyzqybdbGridlbVO>();
     }
 
     public class Syyzxxzzjrqyxjllb
     {
+        [System.Xml.Serialization.XmlArrayItem("syyzxxzzjrqyxjllbGridlb")]
+        public List<SyyzxxzzjrqyxjllbGridlbVO> syyzxxzzjrqyxjllbGrid = new List<SyyzxxzzjrqyxjllbGridlbVO>();
     }
 
     public class Syyzxxzzjrqyzcfzb
@@ -255,6 +272,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         public string bqje;
         public string xmmc;
+        public string ewbhxh;
+        public string sqje;
     }
 
     public class SywzxxzzbxgszcfzbGridlbVO
@@ -262,24 +281,34 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncyeZc;
         public string qmyeZc;
         public string zcxmmc;
+        public string ewbhxh;
+        public string qmyeQy;
+        public string ncyeQy;
+        public string qyxmmc;
     }
 
     public class SywzxxzzsyyhlrbGridlbVO
     {
         public string bqje;
         public string hmc;
+        public string ewbhxh;
+        public string sqje1;
     }
 
     public class SywzxxzzzqgslrbGridlbVO
     {
         public string bqje;
         public string xmmc;
+        public string ewbhxh;
+        public string sqje;
     }
 
     public class SyyzxxzzjrqylrbGridlbVO
     {
         public string bqje;
         public string hmc;
+        public string ewbhxh;
+        public string sqje1;
     }
 
     public class SyyzxxzzjrqyzcfzbGridlbVO
@@ -287,6 +316,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string qmyeZc;
         public string snnmyeZc;
         public string zcxmmc;
+        public string ewbhxh;
+        public string qyxmmc;
+        public string qmyeQy;
+        public string snnmyeQy;
     }
 
     public class lrbzqgsGridlbVO

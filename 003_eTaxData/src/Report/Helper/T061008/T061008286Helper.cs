@@ -349,18 +349,18 @@ namespace eTax.Data.Report.Helper.T061008 {
                         // Null and empty checks keep a statement that was never filled from
                         // throwing. Such a statement just falls through to the base result.
                         if (((rd != null) 
-                                    && ((rd.ProfitStatementA != null) 
-                                    && ((rd.ProfitStatementA.syyzxxzzjrqylrbGrid != null) 
-                                    && ((rd.ProfitStatementA.syyzxxzzjrqylrbGrid != null) 
-                                    && (0 < rd.ProfitStatementA.syyzxxzzjrqylrbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.ProfitStatementA.syyzxxzzjrqylrbGrid.Count); intIndex = (intIndex + 1)) {
+                                    && ((rd.syyzxxzzjrqylrb != null) 
+                                    && ((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid != null) 
+                                    && ((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid != null) 
+                                    && (0 < rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count); intIndex = (intIndex + 1)) {
                                 // The label is compared after Trim, so leading or trailing spaces
                                 // in a row label still match. Any other change to the caption
                                 // text, such as the bracket or quote characters, makes the lookup
                                 // miss and defer to base.
-                                if (((rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].hmc != null) 
-                                            && (rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].bqje);
+                                if (((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].hmc != null) 
+                                            && (rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].bqje);
                                 }
                             }
                         }
@@ -368,14 +368,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                     else {
                         if ((CurrentAccount.CWBBBSXM_DM == "0004")) {
                             if (((rd != null) 
-                                        && ((rd.ProfitStatementB != null) 
-                                        && ((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid != null) 
-                                        && ((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid != null) 
-                                        && (0 < rd.ProfitStatementB.sywzxxzzsyyhlrbGrid.Count)))))) {
-                                for (int intIndex = 0; (intIndex < rd.ProfitStatementB.sywzxxzzsyyhlrbGrid.Count); intIndex = (intIndex + 1)) {
-                                    if (((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].hmc != null) 
-                                                && (rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                        return eTax.Library.Report.ToDecimal(rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].bqje);
+                                        && ((rd.sywzxxzzsyyhlrb != null) 
+                                        && ((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid != null) 
+                                        && ((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid != null) 
+                                        && (0 < rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid.Count)))))) {
+                                for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid.Count); intIndex = (intIndex + 1)) {
+                                    if (((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].hmc != null) 
+                                                && (rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                        return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].bqje);
                                     }
                                 }
                             }
@@ -383,16 +383,16 @@ namespace eTax.Data.Report.Helper.T061008 {
                         else {
                             if ((CurrentAccount.CWBBBSXM_DM == "0005")) {
                                 if (((rd != null) 
-                                            && ((rd.ProfitStatementC != null) 
-                                            && ((rd.ProfitStatementC.sywzxxzzbxgslrbGrid != null) 
-                                            && ((rd.ProfitStatementC.sywzxxzzbxgslrbGrid != null) 
-                                            && (0 < rd.ProfitStatementC.sywzxxzzbxgslrbGrid.Count)))))) {
-                                    for (int intIndex = 0; (intIndex < rd.ProfitStatementC.sywzxxzzbxgslrbGrid.Count); intIndex = (intIndex + 1)) {
+                                            && ((rd.sywzxxzzbxgslrb != null) 
+                                            && ((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid != null) 
+                                            && ((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid != null) 
+                                            && (0 < rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid.Count)))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid.Count); intIndex = (intIndex + 1)) {
                                         // The insurer and securities grids keep the row label in
                                         // xmmc, while the "0003" and bank grids use hmc.
-                                        if (((rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].xmmc != null) 
-                                                    && (rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].bqje);
+                                        if (((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].xmmc != null) 
+                                                    && (rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].bqje);
                                         }
                                     }
                                 }
@@ -401,14 +401,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                                 // This branch covers every non-empty code other than "0003",
                                 // "0004" and "0005", so it reads ProfitStatementD.
                                 if ((rd != null) 
-                                            && ((rd.ProfitStatementD != null) 
-                                            && ((rd.ProfitStatementD.sywzxxzzzqgslrbGrid != null) 
-                                            && ((rd.ProfitStatementD.sywzxxzzzqgslrbGrid != null) 
-                                            && (0 < rd.ProfitStatementD.sywzxxzzzqgslrbGrid.Count))))) {
-                                    for (int intIndex = 0; (intIndex < rd.ProfitStatementD.sywzxxzzzqgslrbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].xmmc != null) 
-                                                    && (rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].bqje);
+                                            && ((rd.sywzxxzzzqgslrb != null) 
+                                            && ((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid != null) 
+                                            && ((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid != null) 
+                                            && (0 < rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid.Count))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].xmmc != null) 
+                                                    && (rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].bqje);
                                         }
                                     }
                                 }
@@ -422,14 +422,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                     if ((isYear() == false) && (string.IsNullOrEmpty(this.CWBBBSXM_DM_Month) == false)) {
                         if ((this.CWBBBSXM_DM_Month == "0003")) {
                             if (((rd != null) 
-                                        && ((rd.ProfitStatementA != null) 
-                                        && ((rd.ProfitStatementA.syyzxxzzjrqylrbGrid != null) 
-                                        && ((rd.ProfitStatementA.syyzxxzzjrqylrbGrid != null) 
-                                        && (0 < rd.ProfitStatementA.syyzxxzzjrqylrbGrid.Count)))))) {
-                                for (int intIndex = 0; (intIndex < rd.ProfitStatementA.syyzxxzzjrqylrbGrid.Count); intIndex = (intIndex + 1)) {
-                                    if (((rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].hmc != null) 
-                                                && (rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                        return eTax.Library.Report.ToDecimal(rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].bqje);
+                                        && ((rd.syyzxxzzjrqylrb != null) 
+                                        && ((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid != null) 
+                                        && ((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid != null) 
+                                        && (0 < rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count)))))) {
+                                for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count); intIndex = (intIndex + 1)) {
+                                    if (((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].hmc != null) 
+                                                && (rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                        return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].bqje);
                                     }
                                 }
                             }
@@ -437,14 +437,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                         else {
                             if ((this.CWBBBSXM_DM_Month == "0004")) {
                                 if (((rd != null) 
-                                            && ((rd.ProfitStatementB != null) 
-                                            && ((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid != null) 
-                                            && ((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid != null) 
-                                            && (0 < rd.ProfitStatementB.sywzxxzzsyyhlrbGrid.Count)))))) {
-                                    for (int intIndex = 0; (intIndex < rd.ProfitStatementB.sywzxxzzsyyhlrbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].hmc != null) 
-                                                    && (rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].bqje);
+                                            && ((rd.sywzxxzzsyyhlrb != null) 
+                                            && ((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid != null) 
+                                            && ((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid != null) 
+                                            && (0 < rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid.Count)))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].hmc != null) 
+                                                    && (rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].bqje);
                                         }
                                     }
                                 }
@@ -452,28 +452,28 @@ namespace eTax.Data.Report.Helper.T061008 {
                             else {
                                 if ((this.CWBBBSXM_DM_Month == "0005")) {
                                     if (((rd != null) 
-                                                && ((rd.ProfitStatementC != null) 
-                                                && ((rd.ProfitStatementC.sywzxxzzbxgslrbGrid != null) 
-                                                && ((rd.ProfitStatementC.sywzxxzzbxgslrbGrid != null) 
-                                                && (0 < rd.ProfitStatementC.sywzxxzzbxgslrbGrid.Count)))))) {
-                                        for (int intIndex = 0; (intIndex < rd.ProfitStatementC.sywzxxzzbxgslrbGrid.Count); intIndex = (intIndex + 1)) {
-                                            if (((rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].xmmc != null) 
-                                                        && (rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                                return eTax.Library.Report.ToDecimal(rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].bqje);
+                                                && ((rd.sywzxxzzbxgslrb != null) 
+                                                && ((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid != null) 
+                                                && ((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid != null) 
+                                                && (0 < rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid.Count)))))) {
+                                        for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid.Count); intIndex = (intIndex + 1)) {
+                                            if (((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].xmmc != null) 
+                                                        && (rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                                return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].bqje);
                                             }
                                         }
                                     }
                                 }
                                 else {
                                     if ((rd != null) 
-                                                && ((rd.ProfitStatementD != null) 
-                                                && ((rd.ProfitStatementD.sywzxxzzzqgslrbGrid != null) 
-                                                && ((rd.ProfitStatementD.sywzxxzzzqgslrbGrid != null) 
-                                                && (0 < rd.ProfitStatementD.sywzxxzzzqgslrbGrid.Count))))) {
-                                        for (int intIndex = 0; (intIndex < rd.ProfitStatementD.sywzxxzzzqgslrbGrid.Count); intIndex = (intIndex + 1)) {
-                                            if (((rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].xmmc != null) 
-                                                        && (rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                            	return eTax.Library.Report.ToDecimal(rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].bqje);
+                                                && ((rd.sywzxxzzzqgslrb != null) 
+                                                && ((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid != null) 
+                                                && ((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid != null) 
+                                                && (0 < rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid.Count))))) {
+                                        for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid.Count); intIndex = (intIndex + 1)) {
+                                            if (((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].xmmc != null) 
+                                                        && (rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                            	return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].bqje);
                                             }
                                         }
                                     }
@@ -483,50 +483,50 @@ namespace eTax.Data.Report.Helper.T061008 {
                     }
                     else {
                         if (((rd != null) 
-                                    && ((rd.ProfitStatementA != null) 
-                                    && ((rd.ProfitStatementA.syyzxxzzjrqylrbGrid != null) 
-                                    && ((rd.ProfitStatementA.syyzxxzzjrqylrbGrid != null) 
-                                    && (0 < rd.ProfitStatementA.syyzxxzzjrqylrbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.ProfitStatementA.syyzxxzzjrqylrbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].hmc != null) 
-                                            && (rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.ProfitStatementA.syyzxxzzjrqylrbGrid[intIndex].bqje);
+                                    && ((rd.syyzxxzzjrqylrb != null) 
+                                    && ((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid != null) 
+                                    && ((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid != null) 
+                                    && (0 < rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].hmc != null) 
+                                            && (rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqylrb.syyzxxzzjrqylrbGrid[intIndex].bqje);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.ProfitStatementB != null) 
-                                    && ((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid != null) 
-                                    && ((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid != null) 
-                                    && (0 < rd.ProfitStatementB.sywzxxzzsyyhlrbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.ProfitStatementB.sywzxxzzsyyhlrbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].hmc != null) 
-                                            && (rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.ProfitStatementB.sywzxxzzsyyhlrbGrid[intIndex].bqje);
+                                    && ((rd.sywzxxzzsyyhlrb != null) 
+                                    && ((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid != null) 
+                                    && ((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid != null) 
+                                    && (0 < rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].hmc != null) 
+                                            && (rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].hmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhlrb.sywzxxzzsyyhlrbGrid[intIndex].bqje);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.ProfitStatementC != null) 
-                                    && ((rd.ProfitStatementC.sywzxxzzbxgslrbGrid != null) 
-                                    && ((rd.ProfitStatementC.sywzxxzzbxgslrbGrid != null) 
-                                    && (0 < rd.ProfitStatementC.sywzxxzzbxgslrbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.ProfitStatementC.sywzxxzzbxgslrbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].xmmc != null) 
-                                            && (rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.ProfitStatementC.sywzxxzzbxgslrbGrid[intIndex].bqje);
+                                    && ((rd.sywzxxzzbxgslrb != null) 
+                                    && ((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid != null) 
+                                    && ((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid != null) 
+                                    && (0 < rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].xmmc != null) 
+                                            && (rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgslrb.sywzxxzzbxgslrbGrid[intIndex].bqje);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.ProfitStatementD != null) 
-                                    && ((rd.ProfitStatementD.sywzxxzzzqgslrbGrid != null) 
-                                    && ((rd.ProfitStatementD.sywzxxzzzqgslrbGrid != null) 
-                                    && (0 < rd.ProfitStatementD.sywzxxzzzqgslrbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.ProfitStatementD.sywzxxzzzqgslrbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].xmmc != null) 
-                                            && (rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.ProfitStatementD.sywzxxzzzqgslrbGrid[intIndex].bqje);
+                                    && ((rd.sywzxxzzzqgslrb != null) 
+                                    && ((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid != null) 
+                                    && ((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid != null) 
+                                    && (0 < rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].xmmc != null) 
+                                            && (rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].xmmc.Trim() == "四、利润总额（亏损总额以“-”号填列）"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid[intIndex].bqje);
                                 }
                             }
                         }
@@ -543,20 +543,20 @@ namespace eTax.Data.Report.Helper.T061008 {
             if ((reportData is eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport)) {
                 eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport rd = (reportData as eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport);
                 // The balance-sheet grid is chosen by the same code as the statement list, so a
-                // filer whose code is "0004" is read only from BalanceSheetB.
+                // filer whose code is "0004" is read only from sywzxxzzsyyhzcfzb.
                 if (isYear() && (string.IsNullOrEmpty(CurrentAccount.CWBBBSXM_DM) == false)) {
                     if ((CurrentAccount.CWBBBSXM_DM == "0003")) {
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetA != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                    && ((rd.syyzxxzzjrqyzcfzb != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && (0 < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
                                 // Only the asset-side label column zcxmmc is matched, and the
                                 // first matching row is returned.
-                                if (((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].qmyeZc);
+                                if (((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].qmyeZc);
                                 }
                             }
                         }
@@ -564,14 +564,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                     else {
                         if ((CurrentAccount.CWBBBSXM_DM == "0004")) {
                             if (((rd != null) 
-                                        && ((rd.BalanceSheetB != null) 
-                                        && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                        && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                        && (0 < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count)))))) {
-                                for (int intIndex = 0; (intIndex < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                    if (((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
-                                                && (rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                        return eTax.Library.Report.ToDecimal(rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].qmyeZc);
+                                        && ((rd.sywzxxzzsyyhzcfzb != null) 
+                                        && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                        && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                        && (0 < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count)))))) {
+                                for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                    if (((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
+                                                && (rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                        return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].qmyeZc);
                                     }
                                 }
                             }
@@ -579,31 +579,31 @@ namespace eTax.Data.Report.Helper.T061008 {
                         else {
                             if ((CurrentAccount.CWBBBSXM_DM == "0005")) {
                                 if (((rd != null) 
-                                            && ((rd.BalanceSheetC != null) 
-                                            && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                            && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                            && (0 < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count)))))) {
-                                    for (int intIndex = 0; (intIndex < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                    && (rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].qmyeZc);
+                                            && ((rd.sywzxxzzbxgszcfzb != null) 
+                                            && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                            && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                            && (0 < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count)))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                    && (rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].qmyeZc);
                                         }
                                     }
                                 }
                             }
                             else {
                                 // Any non-empty code other than the three named ones reads
-                                // BalanceSheetD, consistent with the securities-firm fallback
+                                // sywzxxzzzqgszcfzb, consistent with the securities-firm fallback
                                 // elsewhere.
                                 if ((rd != null) 
-                                            && ((rd.BalanceSheetD != null) 
-                                            && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                            && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                            && (0 < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count))))) {
-                                    for (int intIndex = 0; (intIndex < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                    && (rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].qmyeZc);
+                                            && ((rd.sywzxxzzzqgszcfzb != null) 
+                                            && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                            && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                            && (0 < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                    && (rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].qmyeZc);
                                         }
                                     }
                                 }
@@ -615,14 +615,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                     if ((isYear() == false) && (string.IsNullOrEmpty(this.CWBBBSXM_DM_Month) == false)) {
                         if ((this.CWBBBSXM_DM_Month == "0003")) {
                             if (((rd != null) 
-                                        && ((rd.BalanceSheetA != null) 
-                                        && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                        && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                        && (0 < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count)))))) {
-                                for (int intIndex = 0; (intIndex < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                    if (((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
-                                                && (rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                        return eTax.Library.Report.ToDecimal(rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].qmyeZc);
+                                        && ((rd.syyzxxzzjrqyzcfzb != null) 
+                                        && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                        && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                        && (0 < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count)))))) {
+                                for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                    if (((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
+                                                && (rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                        return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].qmyeZc);
                                     }
                                 }
                             }
@@ -630,14 +630,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                         else {
                             if ((this.CWBBBSXM_DM_Month == "0004")) {
                                 if (((rd != null) 
-                                            && ((rd.BalanceSheetB != null) 
-                                            && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                            && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                            && (0 < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count)))))) {
-                                    for (int intIndex = 0; (intIndex < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
-                                                    && (rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].qmyeZc);
+                                            && ((rd.sywzxxzzsyyhzcfzb != null) 
+                                            && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                            && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                            && (0 < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count)))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
+                                                    && (rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].qmyeZc);
                                         }
                                     }
                                 }
@@ -645,28 +645,28 @@ namespace eTax.Data.Report.Helper.T061008 {
                             else {
                                 if ((this.CWBBBSXM_DM_Month == "0005")) {
                                     if (((rd != null) 
-                                                && ((rd.BalanceSheetC != null) 
-                                                && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                                && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                                && (0 < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count)))))) {
-                                        for (int intIndex = 0; (intIndex < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                            if (((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                        && (rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                                return eTax.Library.Report.ToDecimal(rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].qmyeZc);
+                                                && ((rd.sywzxxzzbxgszcfzb != null) 
+                                                && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                                && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                                && (0 < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count)))))) {
+                                        for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                            if (((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                        && (rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                                return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].qmyeZc);
                                             }
                                         }
                                     }
                                 }
                                 else {
                                     if ((rd != null) 
-                                                && ((rd.BalanceSheetD != null) 
-                                                && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                                && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                                && (0 < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count))))) {
-                                        for (int intIndex = 0; (intIndex < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                            if (((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                        && (rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            	return eTax.Library.Report.ToDecimal(rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].qmyeZc);
+                                                && ((rd.sywzxxzzzqgszcfzb != null) 
+                                                && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                                && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                                && (0 < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count))))) {
+                                        for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                            if (((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                        && (rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            	return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].qmyeZc);
                                             }
                                         }
                                     }
@@ -676,50 +676,50 @@ namespace eTax.Data.Report.Helper.T061008 {
                     }
                     else {
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetA != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].qmyeZc);
+                                    && ((rd.syyzxxzzjrqyzcfzb != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && (0 < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].qmyeZc);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetB != null) 
-                                    && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                    && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].qmyeZc);
+                                    && ((rd.sywzxxzzsyyhzcfzb != null) 
+                                    && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                    && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                    && (0 < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].qmyeZc);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetC != null) 
-                                    && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                    && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].qmyeZc);
+                                    && ((rd.sywzxxzzbxgszcfzb != null) 
+                                    && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                    && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                    && (0 < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].qmyeZc);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetD != null) 
-                                    && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                    && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].qmyeZc);
+                                    && ((rd.sywzxxzzzqgszcfzb != null) 
+                                    && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                    && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                    && (0 < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].qmyeZc);
                                 }
                             }
                         }
@@ -740,17 +740,17 @@ namespace eTax.Data.Report.Helper.T061008 {
                 if (isYear() && (string.IsNullOrEmpty(CurrentAccount.CWBBBSXM_DM) == false)) {
                     if ((CurrentAccount.CWBBBSXM_DM == "0003")) {
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetA != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    && ((rd.syyzxxzzjrqyzcfzb != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && (0 < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
                                     // Balance sheet A keeps the opening value in snnmyeZc, while
                                     // B, C and D use ncyeZc. Swapping these names returns the
                                     // wrong column or fails to compile against the grid row type.
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].snnmyeZc);
+                                    return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].snnmyeZc);
                                 }
                             }
                         }
@@ -758,16 +758,16 @@ namespace eTax.Data.Report.Helper.T061008 {
                     else {
                         if ((CurrentAccount.CWBBBSXM_DM == "0004")) {
                             if (((rd != null) 
-                                        && ((rd.BalanceSheetB != null) 
-                                        && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                        && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                        && (0 < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count)))))) {
-                                for (int intIndex = 0; (intIndex < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                    if (((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
-                                                && (rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                        && ((rd.sywzxxzzsyyhzcfzb != null) 
+                                        && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                        && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                        && (0 < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count)))))) {
+                                for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                    if (((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
+                                                && (rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
                                         // For the bank, insurer and securities balance sheets the
                                         // opening total is read from ncyeZc.
-                                        return eTax.Library.Report.ToDecimal(rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].ncyeZc);
+                                        return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].ncyeZc);
                                     }
                                 }
                             }
@@ -775,28 +775,28 @@ namespace eTax.Data.Report.Helper.T061008 {
                         else {
                             if ((CurrentAccount.CWBBBSXM_DM == "0005")) {
                                 if (((rd != null) 
-                                            && ((rd.BalanceSheetC != null) 
-                                            && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                            && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                            && (0 < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count)))))) {
-                                    for (int intIndex = 0; (intIndex < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                    && (rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].ncyeZc);
+                                            && ((rd.sywzxxzzbxgszcfzb != null) 
+                                            && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                            && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                            && (0 < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count)))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                    && (rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].ncyeZc);
                                         }
                                     }
                                 }
                             }
                             else {
                                 if ((rd != null) 
-                                            && ((rd.BalanceSheetD != null) 
-                                            && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                            && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                            && (0 < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count))))) {
-                                    for (int intIndex = 0; (intIndex < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                    && (rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].ncyeZc);
+                                            && ((rd.sywzxxzzzqgszcfzb != null) 
+                                            && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                            && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                            && (0 < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                    && (rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].ncyeZc);
                                         }
                                     }
                                 }
@@ -808,14 +808,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                     if ((isYear() == false) && (string.IsNullOrEmpty(this.CWBBBSXM_DM_Month) == false)) {
                         if ((this.CWBBBSXM_DM_Month == "0003")) {
                             if (((rd != null) 
-                                        && ((rd.BalanceSheetA != null) 
-                                        && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                        && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                        && (0 < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count)))))) {
-                                for (int intIndex = 0; (intIndex < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                    if (((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
-                                                && (rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                        return eTax.Library.Report.ToDecimal(rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].snnmyeZc);
+                                        && ((rd.syyzxxzzjrqyzcfzb != null) 
+                                        && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                        && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                        && (0 < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count)))))) {
+                                for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                    if (((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
+                                                && (rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                        return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].snnmyeZc);
                                     }
                                 }
                             }
@@ -823,14 +823,14 @@ namespace eTax.Data.Report.Helper.T061008 {
                         else {
                             if ((this.CWBBBSXM_DM_Month == "0004")) {
                                 if (((rd != null) 
-                                            && ((rd.BalanceSheetB != null) 
-                                            && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                            && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                            && (0 < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count)))))) {
-                                    for (int intIndex = 0; (intIndex < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                        if (((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
-                                                    && (rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            return eTax.Library.Report.ToDecimal(rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].ncyeZc);
+                                            && ((rd.sywzxxzzsyyhzcfzb != null) 
+                                            && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                            && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                            && (0 < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count)))))) {
+                                    for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                        if (((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
+                                                    && (rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].ncyeZc);
                                         }
                                     }
                                 }
@@ -838,28 +838,28 @@ namespace eTax.Data.Report.Helper.T061008 {
                             else {
                                 if ((this.CWBBBSXM_DM_Month == "0005")) {
                                     if (((rd != null) 
-                                                && ((rd.BalanceSheetC != null) 
-                                                && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                                && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                                && (0 < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count)))))) {
-                                        for (int intIndex = 0; (intIndex < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                            if (((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                        && (rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                                return eTax.Library.Report.ToDecimal(rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].ncyeZc);
+                                                && ((rd.sywzxxzzbxgszcfzb != null) 
+                                                && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                                && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                                && (0 < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count)))))) {
+                                        for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                            if (((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                        && (rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                                return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].ncyeZc);
                                             }
                                         }
                                     }
                                 }
                                 else {
                                     if ((rd != null) 
-                                                && ((rd.BalanceSheetD != null) 
-                                                && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                                && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                                && (0 < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count))))) {
-                                        for (int intIndex = 0; (intIndex < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                            if (((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
-                                                        && (rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                            	return eTax.Library.Report.ToDecimal(rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].ncyeZc);
+                                                && ((rd.sywzxxzzzqgszcfzb != null) 
+                                                && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                                && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                                && (0 < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count))))) {
+                                        for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                            if (((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
+                                                        && (rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                            	return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].ncyeZc);
                                             }
                                         }
                                     }
@@ -869,50 +869,50 @@ namespace eTax.Data.Report.Helper.T061008 {
                     }
                     else {
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetA != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && ((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetA.syyzxxzzjrqyzcfzbGrid[intIndex].snnmyeZc);
+                                    && ((rd.syyzxxzzjrqyzcfzb != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && ((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid != null) 
+                                    && (0 < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.syyzxxzzjrqyzcfzb.syyzxxzzjrqyzcfzbGrid[intIndex].snnmyeZc);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetB != null) 
-                                    && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                    && ((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetB.sywzxxzzsyyhzcfzbGrid[intIndex].ncyeZc);
+                                    && ((rd.sywzxxzzsyyhzcfzb != null) 
+                                    && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                    && ((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid != null) 
+                                    && (0 < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzsyyhzcfzb.sywzxxzzsyyhzcfzbGrid[intIndex].ncyeZc);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetC != null) 
-                                    && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                    && ((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetC.sywzxxzzbxgszcfzbGrid[intIndex].ncyeZc);
+                                    && ((rd.sywzxxzzbxgszcfzb != null) 
+                                    && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                    && ((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid != null) 
+                                    && (0 < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzbxgszcfzb.sywzxxzzbxgszcfzbGrid[intIndex].ncyeZc);
                                 }
                             }
                         }
                         if (((rd != null) 
-                                    && ((rd.BalanceSheetD != null) 
-                                    && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                    && ((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid != null) 
-                                    && (0 < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count)))))) {
-                            for (int intIndex = 0; (intIndex < rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
-                                if (((rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
-                                            && (rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
-                                    return eTax.Library.Report.ToDecimal(rd.BalanceSheetD.sywzxxzzzqgszcfzbGrid[intIndex].ncyeZc);
+                                    && ((rd.sywzxxzzzqgszcfzb != null) 
+                                    && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                    && ((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid != null) 
+                                    && (0 < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count)))))) {
+                            for (int intIndex = 0; (intIndex < rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid.Count); intIndex = (intIndex + 1)) {
+                                if (((rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc != null) 
+                                            && (rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].zcxmmc.Trim() == "资产总计"))) {
+                                    return eTax.Library.Report.ToDecimal(rd.sywzxxzzzqgszcfzb.sywzxxzzzqgszcfzbGrid[intIndex].ncyeZc);
                                 }
                             }
                         }

@@ -1261,21 +1261,21 @@ namespace eTax.Data.Report.Helper.T061008
                 FinanceInsuranceReport qykjzzjrywbw = XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(request.ReturnData.DetailInfo.DetailXml), ReportDataType, "http://www.chinatax.gov.cn/dataspec/") as FinanceInsuranceReport;
                 // For each statement family, the first balance-sheet variant that is present
                 // decides the format code. The codes are checked in the order written.
-                if (qykjzzjrywbw.BalanceSheetA != null)
+                if (qykjzzjrywbw.syyzxxzzjrqyzcfzb != null)
                 {
 
                     return new string[] { "0003" , StatementForm.cwkjzdbauuid };
                 
                 }
-                else if (qykjzzjrywbw.BalanceSheetB != null)
+                else if (qykjzzjrywbw.sywzxxzzsyyhzcfzb != null)
                 {
                     return new string[] { "0004", StatementForm.cwkjzdbauuid };
                 }
-                else if (qykjzzjrywbw.BalanceSheetC != null)
+                else if (qykjzzjrywbw.sywzxxzzbxgszcfzb != null)
                 {
                     return new string[] { "0005", StatementForm.cwkjzdbauuid };
                 }
-                else if(qykjzzjrywbw.BalanceSheetD != null)
+                else if(qykjzzjrywbw.sywzxxzzzqgszcfzb != null)
                 {
                     return new string[] { "0006", StatementForm.cwkjzdbauuid };
                 }

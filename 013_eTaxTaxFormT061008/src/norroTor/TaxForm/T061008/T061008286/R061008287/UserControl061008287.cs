@@ -11,7 +11,7 @@ using System.Reflection;
 using eTax.Data.Report.Helper;
 using System.Xml;
 using eTax.Data.Report.Helper.T061008;
-using Qykjzzjrqycjywbw = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
+using FinanceInsuranceReport = eTax.Data.Report.DOM.ReportSetA.FinanceInsuranceReport;
 
 
 
