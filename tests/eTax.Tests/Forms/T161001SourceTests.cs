@@ -25,32 +25,155 @@ namespace eTax.Tests.Forms
         static DateTime Month { get { return new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1); } }
 
         /// <summary>Opens a source return; the user answers its collection dialog by the named button handler.</summary>
-        static UserControlReportBase OpenSource(int id, string dialog, string button)
+        static UserControlReportBase OpenSource(int id, string dialog, string button, bool newSources = true)
         {
             string sources = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "SY");
-            if (Directory.Exists(sources)) Directory.Delete(sources, true);
+            if (newSources && Directory.Exists(sources)) Directory.Delete(sources, true);
             using (Timer user = new Timer() { Interval = 200 })
             {
                 user.Tick += (s, e) =>
                 {
                     foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                         if (form.GetType().Name == dialog)
-                            form.GetType().GetMethod(button, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                        {
+                            // the button's handler by name, or the button by its text
+                            MethodInfo handler = form.GetType().GetMethod(button, Private);
+                            if (handler != null)
+                                handler.Invoke(form, new object[] { null, EventArgs.Empty });
+                            else
+                                form.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+                        }
+                        else if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt))
+                            form.Close();
                 };
                 user.Start();
                 return PluginForms.Open(id, Month, Month.AddMonths(1).AddDays(-1));
             }
         }
 
-        /// <summary>The tool bar's commit; prompts are closed as the user closes them.</summary>
-        static void Commit(UserControlReportBase report)
+        /// <summary>Runs a step of the user's; the prompts it shows are closed as the user closes them.</summary>
+        static void ClosingPrompts(Action step)
         {
             using (Timer close = new Timer() { Interval = 200 })
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                typeof(UserControlReportBase).GetMethod("Commit", Private, null, Type.EmptyTypes, null).Invoke(report, null);
+                step();
             }
+        }
+
+        /// <summary>The tool bar's commit.</summary>
+        static void Commit(UserControlReportBase report)
+        {
+            ClosingPrompts(() => typeof(UserControlReportBase).GetMethod("Commit", Private, null, Type.EmptyTypes, null).Invoke(report, null));
+        }
+
+        /// <summary>The sources the bureau (the training account's local answer) lists for a tax in the month.</summary>
+        static List<sbxxGridlbVO> Sources(string zsxmDm)
+        {
+            HXZGSB10735Request query = new HXZGSB10735Request() { cxstysbNsrxx = new CxstysbNsrxx() { skssqq = Month.ToString("yyyy-MM-dd"), skssqz = Month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") } };
+            query.sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = zsxmDm } };
+            byte[] answer = DemoAccountController.AnswerSourceRequest(eTax.Controller.Controller.Instance.CurrentAccount, query);
+            return ((HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/")).sbxxGrid;
+        }
+
+        [Fact]
+        public void ResourceTaxSourceTypedInItsReturnIsSavedWithItsTax()
+        {
+            UserControlReportBase report = OpenSource(2008, "FormZYSSYCJ", "增加税源");
+            UserControlReturnBase source = report.CurrentReturn;
+            GridView rows = (GridView)source.GetType().GetField("BandedGridView1").GetValue(source);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "zspmDm", "101070101");
+            rows.SetRowCellValue(0, "jldwDm", "0101");
+            rows.SetRowCellValue(0, "sl1", 0.06m);
+            rows.SetRowCellValue(0, "xsl", 100m);
+            rows.SetRowCellValue(0, "xse", 10000m);
+            Assert.Equal(600m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
+            Commit(report);
+            Assert.Equal(600m, Convert.ToDecimal(Sources("10107").Single().ynse));
+        }
+
+        [Fact]
+        public void FarmlandTaxSourceTypedInItsReturnIsSavedWithItsTax()
+        {
+            UserControlReportBase report = OpenSource(2009, "FormSyxxCx", "增加税源");
+            UserControlReturnBase source = report.CurrentReturn;
+            // occupied as found by the authorities (06): the date and area found, and one row of tax: 100 m² at 30 yuan
+            ((DevExpress.XtraEditors.ComboBoxEdit)source.GetType().GetField("comboBoxzdfs1Dm").GetValue(source)).EditValue = "06";
+            ((TextBox)source.GetType().GetField("textBoxrdsjzdmj").GetValue(source)).Text = "100";
+            GridView rows = (GridView)source.GetType().GetField("gridView1").GetValue(source);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "xzqhszDm", "310106");
+            rows.SetRowCellValue(0, "jdxzDm", "310106001");
+            rows.SetRowCellValue(0, "tdzldz", "某路1号");
+            rows.SetRowCellValue(0, "zdytDm", "01");
+            rows.SetRowCellValue(0, "zspmDm", "101180101");
+            rows.SetRowCellValue(0, "sysl", "30");
+            rows.SetRowCellValue(0, "jsmj1", "100");
+            Assert.Equal("3000", Convert.ToString(rows.GetRowCellValue(0, "jzse")));
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
+            Commit(report);
+            // the commit runs in the background
+            DateTime until = DateTime.Now.AddSeconds(10);
+            while (Sources("10118").Count == 0 && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            Assert.Equal(3000m, Convert.ToDecimal(Sources("10118").Single().ynse));
+        }
+
+        [Fact]
+        public void EnvironmentalTaxSourceAndItsMonthlyTaxAreSavedAndComeBack()
+        {
+            UserControlReportBase report = OpenSource(2002, "none", "none");
+            // B401: one outlet; B406: its tax of the first month
+            UserControlReturnBase b401 = report.GetReturn("161001401");
+            DataTable outlets = (DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(b401);
+            outlets.Rows.Add("HB001", "DW001", "PFK01", "排放口1", "PWXK01", "A", "", "二氧化硫", "", "1");
+            ClosingPrompts(b401.commit);
+            UserControlReturnBase b406 = report.GetReturn("161001406");
+            DataTable air = (DataTable)b406.GetType().GetField("datatable_dqswrGrid").GetValue(b406);
+            DataRow row = air.NewRow();
+            row["syuuid"] = "HB001"; row["hgbhssybh"] = "DW001"; row["yf"] = Month.Month.ToString(); row["zspmDm"] = "101211101"; row["ynse"] = "120"; row["jmse"] = "0"; row["yjse"] = "0";
+            air.Rows.Add(row);
+            ClosingPrompts(b406.commit);
+            Assert.Equal(120m, Convert.ToDecimal(Sources("10121").Single().ynse));
+            // opened again, B401 shows the outlet the bureau now holds
+            UserControlReportBase again = OpenSource(2002, "none", "none", false);
+            Assert.Equal("HB001", ((DataTable)again.GetReturn("161001401").GetType().GetField("dataTableHbsSycjJcxx").GetValue(again.GetReturn("161001401"))).Rows[0]["syuuid"]);
+        }
+
+        [Fact]
+        public void DeedTaxSourceOpensFromItsCollectionDialog()
+        {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM" }, new[] { "101190101", "土地使用权出让", "10119", "" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
+            UserControlReportBase report = OpenSource(7300, "FormQSSYCJ", "addButton_Click");
+            Assert.Equal("161001801", report.CurrentReturn.ID);
+        }
+
+        [Fact]
+        public void VehicleTaxSourceTypedInItsReturnIsSavedAsRegistrationToAdd()
+        {
+            UserControlReportBase report = OpenSource(2000, "none", "none");
+            UserControlReturnBase vehicles = report.CurrentReturn;
+            GridView rows = (GridView)vehicles.GetType().GetField("GridView1").GetValue(vehicles);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "clpzh", "沪A12345");
+            rows.SetRowCellValue(0, "clsbdh", "VIN0001");
+            rows.SetRowCellValue(0, "zspmDm", "101140101");
+            rows.SetRowCellValue(0, "clfprqhzcdjrq", Month);
+            eTax.Data.DbDataModel.DraftModel draft = PluginForms.Save(report);
+            Assert.Contains("<clsbdh>VIN0001</clsbdh>", draft.Content);
+        }
+
+        [Fact]
+        public void LandVatSourceCommittedFromItsReturnIsListedByTheCollectionDialog()
+        {
+            UserControlReportBase report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源");
+            Assert.Equal("161001701", report.CurrentReturn.ID);
+            IntPtr shown = report.CurrentReturn.Handle; // the commit reports back through the shown control
+            ClosingPrompts(report.CurrentReturn.commit);
+            eTax.Data.Protocol.Register.HXZGSB10729Request query = new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() };
+            byte[] answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
+            var listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal("1", listed.syxxGridList.Single().tdzzssbblx);
         }
 
         [Fact]
