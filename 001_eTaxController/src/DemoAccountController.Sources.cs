@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using eTax.Data;
 using eTax.Data.Account;
+using eTax.Data.Project;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Protocol.T161001;
+using eTax.Data.Register.SB.ZALRATOR;
+using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Library;
 using eTax.Library.IO;
 using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
@@ -282,6 +286,12 @@ namespace eTax.Controller
             string q = request.cxstysbNsrxx != null ? request.cxstysbNsrxx.skssqq : null;
             string z = request.cxstysbNsrxx != null ? request.cxstysbNsrxx.skssqz : null;
             foreach (sbxxGridlbVO asked in request.sbxxGrid ?? new List<sbxxGridlbVO>())
+            {
+                if (asked.zsxmDm == "10114")
+                {
+                    response.sbxxGrid.AddRange(VehicleRows(account, q, z));
+                    continue;
+                }
                 foreach (Source source in LoadSources(account, asked.zsxmDm))
                     foreach (sbxxGridlbVO row in SourceRows(source))
                         if (Overlaps(row.skssqq, row.skssqz, q, z))
@@ -294,6 +304,7 @@ namespace eTax.Controller
                             row.symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = source.Uuid } };
                             response.sbxxGrid.Add(row);
                         }
+            }
             return response;
         }
 
@@ -350,7 +361,164 @@ namespace eTax.Controller
                 rows.Add(new sbxxGridlbVO() { zspmDm = qs.zspmDm, zszmDm = qs.zszmDm, skssqq = qs.skssqq, skssqz = qs.skssqz,
                     jsyj = qs.jsjg, sl1 = qs.sysl, ynse = qs.ynse, jmse = qs.jmse, yjse = "0" });
             }
+            else if (source.ZsxmDm == "10113")
+            {
+                // 土地增值税各表：带应纳税额的各节（预征的明细行、清算的汇总）各一行
+                string skssqq = FindField(source.Request, "skssqq") as string, skssqz = FindField(source.Request, "skssqz") as string;
+                foreach (object item in TaxedSections(source.Request, 0))
+                    rows.Add(new sbxxGridlbVO() { zspmDm = Report.GetStringByName(item, "zspmDm"), zszmDm = Report.GetStringByName(item, "zszmDm"),
+                        skssqq = skssqq, skssqz = skssqz, jsyj = Report.GetStringByName(item, "yssr"), sl1 = Report.GetStringByName(item, "yzl"),
+                        ynse = Report.GetStringByName(item, "ynse"), jmse = Report.GetStringByName(item, "jmse"), yjse = Report.GetStringByName(item, "yjse"),
+                        uuid = Report.GetStringByName(item, "uuid") });
+            }
             return rows;
         }
+
+        /// <summary>
+        /// 请求中带应纳税额（ynse）且已填的各节，逐层、逐行查找
+        /// </summary>
+        private static List<object> TaxedSections(object value, int depth)
+        {
+            List<object> found = new List<object>();
+            if (value == null || depth > 5 || value is string || value.GetType().IsValueType) return found;
+            if (value is System.Collections.IEnumerable)
+            {
+                foreach (object item in (System.Collections.IEnumerable)value)
+                    found.AddRange(TaxedSections(item, depth + 1));
+                return found;
+            }
+            FieldInfo ynse = value.GetType().GetField("ynse");
+            if (ynse != null && ynse.FieldType == typeof(string) && !string.IsNullOrEmpty(ynse.GetValue(value) as string))
+            {
+                found.Add(value);
+                return found;
+            }
+            foreach (FieldInfo field in value.GetType().GetFields())
+                if (field.FieldType != typeof(string) && !field.FieldType.IsValueType)
+                    found.AddRange(TaxedSections(field.GetValue(value), depth + 1));
+            return found;
+        }
+
+        #region 车船税
+
+        private const string VehicleFile = "HXZG_SB_01616";
+
+        private static string VehiclePath()
+        {
+            return Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD", VehicleFile + ".xml");
+        }
+
+        /// <summary>
+        /// 培训账户已登记的车船（HD 文件夹的 HXZG_SB_01616，随登记数据载入）
+        /// </summary>
+        public static Ccqkdjb RegisteredVehicles()
+        {
+            Ccqkdjb registered = null;
+            if (File.Exists(VehiclePath()))
+            {
+                HXZGSB01616Response saved = XmlUtility.DeSerializeXml(File.ReadAllBytes(VehiclePath()), typeof(HXZGSB01616Response), Dataspec) as HXZGSB01616Response;
+                if (saved != null && saved.ccssbywbw != null) registered = saved.ccssbywbw.ccqkdjb;
+            }
+            if (registered == null) registered = new Ccqkdjb();
+            if (registered.clqkxxGridlb == null) registered.clqkxxGridlb = new List<DJClqkxxVO>();
+            if (registered.cbqkxxGridlb == null) registered.cbqkxxGridlb = new List<DJCbqkxxVO>();
+            return registered;
+        }
+
+        /// <summary>
+        /// 培训账户提交的车船税税源（登记类草稿 HXZGSB01617Request）：增、改、删并入已登记的车船
+        /// </summary>
+        public static bool RegisterVehicles(Account account, string draftContent)
+        {
+            if (string.IsNullOrEmpty(draftContent) || !draftContent.Contains("HXZGSB01617Request")) return false;
+            byte[] xml = XmlUtility.UTF8.GetBytes(draftContent);
+            HXZGSB01617Request request = null;
+            foreach (string ns in new[] { Dataspec, string.Empty })
+            {
+                try { request = XmlUtility.DeSerializeXml(xml, typeof(HXZGSB01617Request), ns) as HXZGSB01617Request; }
+                catch (InvalidOperationException) { request = null; }
+                if (request != null && (request.InsertClqkxxGrid.Count + request.UpdateClqkxxGrid.Count + request.DeleteClqkxxGrid.Count
+                    + request.InsertCbqkxxGrid.Count + request.UpdateCbqkxxGrid.Count + request.DeleteCbqkxxGrid.Count) > 0)
+                    break;
+            }
+            if (request == null) return false;
+            Ccqkdjb registered = RegisteredVehicles();
+            string djxh = account != null ? account.RegistedID : null;
+            string today = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd");
+
+            registered.clqkxxGridlb.RemoveAll(c => request.DeleteClqkxxGrid.Exists(d => d.clqkuuid == c.clqkuuid) || request.UpdateClqkxxGrid.Exists(u => u.clqkuuid == c.clqkuuid));
+            foreach (DJClqkxxVO item in request.UpdateClqkxxGrid.Concat(request.InsertClqkxxGrid))
+            {
+                if (string.IsNullOrEmpty(item.clqkuuid)) item.clqkuuid = NewUuid();
+                if (string.IsNullOrEmpty(item.djxh)) item.djxh = djxh;
+                if (string.IsNullOrEmpty(item.lrrq)) item.lrrq = today;
+                registered.clqkxxGridlb.Add(item);
+            }
+            registered.cbqkxxGridlb.RemoveAll(c => request.DeleteCbqkxxGrid.Exists(d => d.cbqkuuid == c.cbqkuuid) || request.UpdateCbqkxxGrid.Exists(u => u.cbqkuuid == c.cbqkuuid));
+            foreach (DJCbqkxxVO item in request.UpdateCbqkxxGrid.Concat(request.InsertCbqkxxGrid))
+            {
+                if (string.IsNullOrEmpty(item.cbqkuuid)) item.cbqkuuid = NewUuid();
+                if (string.IsNullOrEmpty(item.djxh)) item.djxh = djxh;
+                if (string.IsNullOrEmpty(item.lrrq)) item.lrrq = today;
+                registered.cbqkxxGridlb.Add(item);
+            }
+            HXZGSB01616Response response = new HXZGSB01616Response() { ccssbywbw = new Ccssbywbw() { ccqkdjb = registered } };
+            Directory.CreateDirectory(Path.GetDirectoryName(VehiclePath()));
+            File.WriteAllBytes(VehiclePath(), XmlUtility.Serial2Binary(response, Dataspec));
+            return true;
+        }
+
+        /// <summary>
+        /// 车船税的税源申报信息：所属期内每辆车、每艘船一行；年单位税额取自 CS_GY_GLB_ZSPM 的 SL_1（代码表无其行时为 0），
+        /// 应纳税额 = 单位税额 × 计税单位（车辆 1，船舶取净吨位）× 所属期内的月数（自购置或登记当月起）/ 12
+        /// </summary>
+        private static List<sbxxGridlbVO> VehicleRows(Account account, string q, string z)
+        {
+            List<sbxxGridlbVO> rows = new List<sbxxGridlbVO>();
+            Ccqkdjb registered = RegisteredVehicles();
+            DateTime start = string.IsNullOrEmpty(q) ? new DateTime(ProjectInstance.Instance.Now.Year, 1, 1) : (DateTime)Report.toDateTime(q);
+            DateTime end = string.IsNullOrEmpty(z) ? new DateTime(start.Year, 12, 31) : (DateTime)Report.toDateTime(z);
+            List<KeyValuePair<string, object[]>> items = new List<KeyValuePair<string, object[]>>();
+            foreach (DJClqkxxVO c in registered.clqkxxGridlb)
+                items.Add(new KeyValuePair<string, object[]>(c.clqkuuid, new object[] { c.zspmDm, c.zszmDm, c.clfprqhzcdjrq, c.zxrq, "1" }));
+            foreach (DJCbqkxxVO c in registered.cbqkxxGridlb)
+                items.Add(new KeyValuePair<string, object[]>(c.cbqkuuid, new object[] { c.zspmDm, c.zszmDm, string.IsNullOrEmpty(c.qdsyqrq) ? c.fzrq : c.qdsyqrq, c.zxrq,
+                    Report.ToDecimal(c.zjzl) != 0 ? c.zjzl : "1" }));
+            foreach (KeyValuePair<string, object[]> item in items)
+            {
+                string zspmDm = item.Value[0] as string;
+                DateTime from = start, to = end;
+                DateTime? bought = string.IsNullOrEmpty(item.Value[2] as string) ? (DateTime?)null : Report.toDateTime(item.Value[2] as string);
+                DateTime? removed = string.IsNullOrEmpty(item.Value[3] as string) ? (DateTime?)null : Report.toDateTime(item.Value[3] as string);
+                if (bought.HasValue && bought.Value > from) from = new DateTime(bought.Value.Year, bought.Value.Month, 1);
+                if (removed.HasValue && removed.Value < to) to = removed.Value;
+                if (from > to) continue;
+                int months = (to.Year - from.Year) * 12 + to.Month - from.Month + 1;
+                decimal dwse = UnitTax(zspmDm);
+                decimal jsyj = Report.ToDecimal(item.Value[4] as string);
+                decimal ynse = Math.Round(dwse * jsyj * months / 12m, 2, MidpointRounding.AwayFromZero);
+                rows.Add(new sbxxGridlbVO() { zsxmDm = "10114", zspmDm = zspmDm, zszmDm = item.Value[1] as string, skssqq = start.ToString("yyyy-MM-dd"),
+                    skssqz = end.ToString("yyyy-MM-dd"), jsyj = Report.ToString(jsyj), sl1 = Report.ToString(dwse), ynse = Report.ToString(ynse), jmse = "0",
+                    yjse = "0", ybtse = Report.ToString(ynse), syuuid = item.Key, uuid = item.Key,
+                    symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = item.Key } } });
+            }
+            return rows;
+        }
+
+        private static decimal UnitTax(string zspmDm)
+        {
+            try
+            {
+                System.Data.DataTable table = datebase.Instance.GetDataTable("CS_GY_GLB_ZSPM").Tables["CS_GY_GLB_ZSPM"];
+                System.Data.DataRow[] rows = table.Select("ZSPM_DM = '" + (zspmDm ?? string.Empty).Replace("'", "''") + "'", "YXQQ desc");
+                return rows.Length > 0 ? Report.ToDecimal(Report.ToString(rows[0]["SL_1"])) : 0m;
+            }
+            catch (Exception)
+            {
+                return 0m;
+            }
+        }
+
+        #endregion
     }
 }

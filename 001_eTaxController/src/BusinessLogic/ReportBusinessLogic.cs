@@ -441,6 +441,10 @@ namespace eTax.Controller.BusinessLogic
             DraftModel draft = DraftDao.Instance.GetDraftOneRow(draftId);
             if (draft == null)
                 return;
+            // 培训账户提交的车船税税源在本地登记（DemoAccountController.RegisterVehicles）
+            Account account = Controller.Instance.CurrentAccount;
+            if (account != null && account.IsPeiXunAccount)
+                DemoAccountController.RegisterVehicles(account, draft.Content);
             SaveSent(draft.AccountId, draft.month, sendSequence, subject, draft.Se + draft.Fjse, new List<DraftModel> { draft }, status);
         }
 

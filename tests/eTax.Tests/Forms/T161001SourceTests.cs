@@ -164,6 +164,52 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void VehicleCommittedFromItsReturnIsRegisteredAndFillsTheListOfCX003()
+        {
+            string registered = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "HD", "HXZG_SB_01616.xml");
+            if (File.Exists(registered)) File.Delete(registered);
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "ZSXM_DM" },
+                new[] { "101110105", "0.001", "2000-01-01", "10111" }, new[] { "101140101", "480", "2000-01-01", "10114" });
+            try
+            {
+                UserControlReportBase report = OpenSource(2000, "none", "none");
+                UserControlReturnBase vehicles = report.CurrentReturn;
+                GridView rows = (GridView)vehicles.GetType().GetField("GridView1").GetValue(vehicles);
+                rows.SetRowCellValue(GridControl.NewItemRowHandle, "clpzh", "沪A54321");
+                rows.SetRowCellValue(0, "clsbdh", "VIN0002");
+                rows.SetRowCellValue(0, "zspmDm", "101140101");
+                rows.SetRowCellValue(0, "clfprqhzcdjrq", new DateTime(Month.Year, 1, 1));
+                PluginForms.Save(report);
+                // the commit's work (the tool bar runs it behind a progress prompt): send the registration, mark the draft written
+                var work = new System.ComponentModel.DoWorkEventArgs(null);
+                report.GetType().GetMethod("BackgroundWorkerCommit_DoWork", Private).Invoke(report, new object[] { null, work });
+                Assert.Equal("提交成功！", work.Result);
+                Assert.Contains("<clsbdh>VIN0002</clsbdh>", File.ReadAllText(registered));
+
+                // the bureau's answer for CX003's vehicle tax: the vehicle for the year, 480 a year
+                HXZGSB10735Request query = new HXZGSB10735Request()
+                {
+                    cxstysbNsrxx = new CxstysbNsrxx() { skssqq = new DateTime(Month.Year, 1, 1).ToString("yyyy-MM-dd"), skssqz = new DateTime(Month.Year, 12, 31).ToString("yyyy-MM-dd") },
+                    sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10114" } }
+                };
+                byte[] answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
+                var listed = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+                sbxxGridlbVO vehicle = listed.sbxxGrid.Single();
+                Assert.Equal("101140101", vehicle.zspmDm);
+                Assert.Equal(480m, eTax.Library.Report.ToDecimal(vehicle.ynse));
+
+                // opened again, the return lists the vehicle among the registered ones
+                UserControlReportBase again = OpenSource(2000, "none", "none", false);
+                var helper = (eTax.Data.Report.Helper.T161001.T161001301Helper)again.Helper;
+                Assert.Contains(helper.Cl, c => c.clsbdh == "VIN0002");
+            }
+            finally
+            {
+                if (File.Exists(registered)) File.Delete(registered);
+            }
+        }
+
+        [Fact]
         public void LandVatSourceCommittedFromItsReturnIsListedByTheCollectionDialog()
         {
             UserControlReportBase report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源");
