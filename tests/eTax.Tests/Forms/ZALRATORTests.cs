@@ -126,5 +126,20 @@ namespace eTax.Tests.Forms
             UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.NotNull(both.GetReturn("011035001"));
         }
+        [Fact]
+        public void VehicleTaxListsTheVehiclesDueAndWantsNoNegativeBalance()
+        {
+            UserControlReportBase report = PluginForms.Open(7553, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            BandedGridView grid = (BandedGridView)report.GetReturn("061017015").GetGridView();
+            Assert.Equal("沪A00001", grid.GetRowCellValue(0, "sybh"));
+            Assert.Equal(360m, Convert.ToDecimal(grid.GetRowCellValue(0, "bqybtse")));
+            grid.SetRowCellValue(0, "yjse", 400m);
+            Assert.Equal(-40m, Convert.ToDecimal(grid.GetRowCellValue(0, "bqybtse")));
+            Assert.Contains("第1本期应补退税额应大于等于0！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            grid.SetRowCellValue(0, "jsyj", 2m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("320.00", ((HXZGSB01614RequestVO)report.Helper.ReportData).sbxxGrid[0].bqybtse);
+        }
     }
 }

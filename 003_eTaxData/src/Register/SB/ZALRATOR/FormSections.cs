@@ -194,8 +194,25 @@ namespace eTax.Data.Register.SB.ZALRATOR
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01626Response : taxDoc { }
 
+    /// <summary>
+    /// 车船税的期初数据（HXZG_SB_01615）：本期应申报的车辆、船舶，一行一辆（艘）
+    /// </summary>
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB01615ResponseVO : taxDoc { }
+    public class HXZGSB01615ResponseVO : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("sbxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public List<SBCcssbxxVO> sbxxGrid;
+    }
+
+    /// <summary>
+    /// 车船税的一行申报信息：税源（车辆或船舶）、税源编号（车牌号码或船舶登记号）、征收品目、计税单位数量、单位税额、
+    /// 应纳税额、减免性质与减免税额、已缴税额、本期应补（退）税额
+    /// </summary>
+    public class SBCcssbxxVO
+    {
+        public string syuuid, sybh, zspmDm, jsyj, dwse, ynse, ssjmxzDm, jmse, yjse, bqybtse;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01616Response : taxDoc
