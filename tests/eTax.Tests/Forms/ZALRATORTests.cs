@@ -141,5 +141,24 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("320.00", ((HXZGSB01614RequestVO)report.Helper.ReportData).sbxxGrid[0].bqybtse);
         }
+        [Fact]
+        public void StampTaxOnAPurchaseContractIsItsRateOnTheAmountAndAReliefWantsAnAmount()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "SWSX_DM", "JMZLX_DM", "YXQQ", "YXQZ" }, new[] { "0009049901", "小规模纳税人减征", "SXA031900001", "01", "2019-01-01", "2027-12-31" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC", "YWLC_DM" }, new[] { "SXA031900001", "印花税减征", "" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" }, new[] { "10111", "0009049901", "SXA031900001" });
+            UserControlReportBase report = PluginForms.Open(46, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase stamp = report.GetReturn("061017018");
+            PluginForms.Type(stamp, 1, 1, 100000m);
+            Assert.Equal(30m, stamp.FindCell(1, 5).Value);
+            Assert.Equal(30m, stamp.FindCell(15, 10).Value);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B18"));
+            stamp.FindContainerEditByRow(1).EditValue = "0009049901|SXA031900001";
+            Assert.Contains("B18：“购销合同”存在减免性质代码,但减免金额为0,请录入减免金额", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("30.00", ((HXZGSB00272Request)report.Helper.ReportData).yhssbGrid[0].bqybtse);
+            Assert.Equal("0009049901", ((HXZGSB00272Request)report.Helper.ReportData).yhssbGrid[0].ssjmxzDm);
+        }
     }
 }

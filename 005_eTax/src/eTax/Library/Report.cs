@@ -68,7 +68,12 @@ namespace eTax.Library
         {
             return Math.Round(value, 2, MidpointRounding.AwayFromZero);
         }
-        public static decimal Round(decimal value, int decimals)
+        /// <summary>金额：转为两位小数</summary>
+        public static decimal ToMoneyDecimal(this string value)
+        {
+            return Round(ToDecimal(value));
+        }
+        public static decimal Round(this decimal value, int decimals)
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
         }
