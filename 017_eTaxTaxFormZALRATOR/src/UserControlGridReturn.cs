@@ -17,13 +17,20 @@ namespace eTax.TaxForm.ZALRATOR
     /// </summary>
     public class UserControlGridReturn : UserControlReturnBase
     {
-        public BandedGridView BandedGridView = new BandedGridView();
+        private readonly BandedGridView bandedGridView = new BandedGridView();
         protected readonly GridControl gridControl = new GridControl();
         protected readonly DataTable table = new DataTable();
-        private readonly GridBand band = new GridBand();
         private readonly EtaxLabel nsrmc = new EtaxLabel();
         private readonly EtaxLabel skssq = new EtaxLabel();
         private bool calculating;
+
+        /// <summary>
+        /// 表单的（第一个）表格
+        /// </summary>
+        public BandedGridView BandedGridView
+        {
+            get { return bandedGridView; }
+        }
 
         protected UserControlGridReturn(string caption)
         {
@@ -37,17 +44,24 @@ namespace eTax.TaxForm.ZALRATOR
             panelHead.Controls.AddRange(new Control[] { title, nsrmc, skssq });
             panelHead.Height = 80;
 
-            band.Caption = caption;
-            BandedGridView.Bands.Add(band);
-            BandedGridView.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
-            BandedGridView.OptionsView.ShowGroupPanel = false;
-            BandedGridView.CellValueChanged += (s, e) => Recalculate(BandedGridView.GetDataRow(e.RowHandle), e.Column.FieldName);
-            gridControl.MainView = BandedGridView;
-            gridControl.SetBounds(20, 0, 850, 320);
-            gridControl.DataSource = table;
-            panelBody.Controls.Add(gridControl);
-            RegisterGridView(BandedGridView);
+            AddGrid(gridControl, BandedGridView, table, caption, 0);
             Size = new Size(890, 520);
+        }
+
+        /// <summary>
+        /// 在表单主体的 top 处放一个表格（一个标题带），改动一格后按行重算
+        /// </summary>
+        protected void AddGrid(GridControl control, BandedGridView view, DataTable data, string caption, int top)
+        {
+            view.Bands.Add(new GridBand() { Caption = caption });
+            view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            view.OptionsView.ShowGroupPanel = false;
+            view.CellValueChanged += (s, e) => Recalculate(view.GetDataRow(e.RowHandle), e.Column.FieldName);
+            control.MainView = view;
+            control.SetBounds(20, top, 850, 240);
+            control.DataSource = data;
+            panelBody.Controls.Add(control);
+            RegisterGridView(view);
         }
 
         /// <summary>
@@ -55,15 +69,20 @@ namespace eTax.TaxForm.ZALRATOR
         /// </summary>
         protected DataColumn AddColumn(string name, string caption, Type type, bool editable = true)
         {
-            DataColumn column = table.Columns.Add(name, type);
+            return AddColumn(BandedGridView, table, name, caption, type, editable);
+        }
+
+        protected static DataColumn AddColumn(BandedGridView view, DataTable data, string name, string caption, Type type, bool editable = true)
+        {
+            DataColumn column = data.Columns.Add(name, type);
             if (type == typeof(decimal))
                 column.DefaultValue = 0m;
-            BandedGridColumn gridColumn = (BandedGridColumn)BandedGridView.Columns.AddField(name);
+            BandedGridColumn gridColumn = (BandedGridColumn)view.Columns.AddField(name);
             gridColumn.Caption = caption;
             gridColumn.Visible = caption.Length > 0;
-            gridColumn.VisibleIndex = table.Columns.Count - 1;
+            gridColumn.VisibleIndex = data.Columns.Count - 1;
             gridColumn.OptionsColumn.AllowEdit = editable;
-            band.Columns.Add(gridColumn);
+            view.Bands[0].Columns.Add(gridColumn);
             return column;
         }
 
@@ -100,6 +119,11 @@ namespace eTax.TaxForm.ZALRATOR
         /// </summary>
         protected void LoadRows(IEnumerable items)
         {
+            LoadRows(table, items);
+        }
+
+        protected static void LoadRows(DataTable table, IEnumerable items)
+        {
             table.Rows.Clear();
             if (items == null)
                 return;
@@ -117,6 +141,11 @@ namespace eTax.TaxForm.ZALRATOR
         /// 表格的各行按列名写成 T 的一条
         /// </summary>
         protected List<T> SaveRows<T>() where T : new()
+        {
+            return SaveRows<T>(table);
+        }
+
+        protected static List<T> SaveRows<T>(DataTable table) where T : new()
         {
             List<T> list = new List<T>();
             foreach (DataRow row in table.Rows)

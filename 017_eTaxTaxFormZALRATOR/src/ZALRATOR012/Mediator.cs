@@ -12,6 +12,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012
     using DevExpress.XtraGrid.Views.Base;
     using eTax.Library;
     using eTax.Data.Report.DOM.ZALRATOR;
+    using fwxxGridlbVO = eTax.Data.Register.ZS.HouseItem;
 
     /// <summary>
     /// Keeps return 061017012's two tables in step with the detail grids of return 061017028.

@@ -29,7 +29,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012
                 // caller. The only type listed is the QC panel from R061017012.
                 return new List<Type>
                {
-                  typeof(eTax.TaxForm.ZALRATOR.ZALRATOR012.R061017012.UserControlQC),
+                  typeof(eTax.TaxForm.ZALRATOR.ZALRATOR012.R061017012.UserControlQCCZ),
                };
             }
         }

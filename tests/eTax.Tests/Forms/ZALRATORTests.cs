@@ -160,5 +160,23 @@ namespace eTax.Tests.Forms
             Assert.Equal("30.00", ((HXZGSB00272Request)report.Helper.ReportData).yhssbGrid[0].bqybtse);
             Assert.Equal("0009049901", ((HXZGSB00272Request)report.Helper.ReportData).yhssbGrid[0].ssjmxzDm);
         }
+        [Fact]
+        public void HousePropertyTaxIsTheMonthOnTheValueLessTheReliefsOfItsDetail()
+        {
+            UserControlReportBase report = PluginForms.Open(7554, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase tax = report.GetReturn("061017012"), detail = report.GetReturn("061017028");
+            BandedGridView byValue = (BandedGridView)tax.GetType().GetProperty("BandedGridView").GetValue(tax);
+            Assert.Equal("F310107000001", byValue.GetRowCellValue(0, "fybh"));
+            Assert.Equal(700m, Convert.ToDecimal(byValue.GetRowCellValue(0, "bqynse")));
+            BandedGridView reliefs = (BandedGridView)detail.GetType().GetProperty("BandedGridView").GetValue(detail);
+            Assert.Equal(70m, Convert.ToDecimal(reliefs.GetRowCellValue(0, "bqjmse")));
+            reliefs.SetRowCellValue(0, "bqjmse", 30m);
+            Assert.Equal(670m, Convert.ToDecimal(byValue.GetRowCellValue(0, "bqybtse")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FcsnssbbRequest saved = (FcsnssbbRequest)report.Helper.ReportData;
+            Assert.Equal("670.00", saved.cjjzGrid[0].bqybtse);
+            Assert.Equal("0008011702", saved.cjjmGrid[0].ssjmxzDm);
+        }
     }
 }

@@ -33,6 +33,10 @@ namespace eTax.Data.Register.SB.ZALRATOR
         /// </summary>
         public string czfdjxh, czfnsrmc, czfnsrsbh, czmj, htzjzsr, htydzlqq, htydzlqz, sbzjsr;
         /// <summary>
+        /// 减免性质代码，多个以逗号分隔
+        /// </summary>
+        public string jmxzdmxx;
+        /// <summary>
         /// 从租计征的减免信息
         /// </summary>
         public eTax.Data.Protocol.Register.fcsjmxxGridlbVO[] fcsjmxxGrid;
@@ -76,6 +80,7 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 一处房产的明细
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01702Response
     {
         public FcssyxxcjbVO fcssyxxcjb;
@@ -84,8 +89,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 税源的减免信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01719Response
     {
+        [System.Xml.Serialization.XmlArray("jmxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
         public List<DeductionItem> jmxxList;
     }
 
@@ -167,7 +175,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
 
     public class FcssyxxcjbVO
     {
+        [System.Xml.Serialization.XmlArray("cjjzsymxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("cjjzsymxbGridlb")]
         public AdValoremTaxItem[] cjjzsymxbGrid;
+        [System.Xml.Serialization.XmlArray("czjzsymxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("czjzsymxbGridlb")]
         public RentalTaxItem[] czjzsymxbGrid;
     }
 
@@ -269,8 +281,16 @@ namespace eTax.Data.Register.SB.ZALRATOR
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB00271Response : taxDoc { }
 
+    /// <summary>
+    /// 房产税的期初数据（HXZG_SB_00712）：本期应申报的房产
+    /// </summary>
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB00712Response : taxDoc { }
+    public class HXZGSB00712Response : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("fwxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("fwxxGridlb")]
+        public HouseItem[] fwxxGrid;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB10048Response : taxDoc { }
