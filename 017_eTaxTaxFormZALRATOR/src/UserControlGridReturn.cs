@@ -22,6 +22,7 @@ namespace eTax.TaxForm.ZALRATOR
         protected readonly DataTable table = new DataTable();
         private readonly EtaxLabel nsrmc = new EtaxLabel();
         private readonly EtaxLabel skssq = new EtaxLabel();
+        private readonly Dictionary<DataTable, BandedGridView> views = new Dictionary<DataTable, BandedGridView>();
         private bool calculating;
 
         /// <summary>
@@ -53,6 +54,7 @@ namespace eTax.TaxForm.ZALRATOR
         /// </summary>
         protected void AddGrid(GridControl control, BandedGridView view, DataTable data, string caption, int top)
         {
+            views[data] = view;
             view.Bands.Add(new GridBand() { Caption = caption });
             view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
             view.OptionsView.ShowGroupPanel = false;
@@ -159,6 +161,22 @@ namespace eTax.TaxForm.ZALRATOR
                 list.Add(item);
             }
             return list;
+        }
+
+        /// <summary>
+        /// 写一格算出的值；经表格写入，使计算器与 Mediator 看到这一格的改动
+        /// </summary>
+        protected void SetValue(DataRow row, string column, object value)
+        {
+            BandedGridView view = views[row.Table];
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (view.GetDataRow(i) == row)
+                {
+                    if (!Equals(row[column], value))
+                        view.SetRowCellValue(i, column, value);
+                    return;
+                }
+            row[column] = value;
         }
 
         protected static decimal Value(DataRow row, string column)

@@ -178,5 +178,41 @@ namespace eTax.Tests.Forms
             Assert.Equal("670.00", saved.cjjzGrid[0].bqybtse);
             Assert.Equal("0008011702", saved.cjjmGrid[0].ssjmxzDm);
         }
+        [Fact]
+        public void LandVatOfTailSalesTakesItsDeductionsAndTheRateOfItsRatio()
+        {
+            UserControlReportBase report = PluginForms.Open(7555, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase tax = report.GetReturn("061017024"), deductions = report.GetReturn("061017025");
+            PluginForms.Type(tax, 2, 1, 1000m);
+            PluginForms.Type(deductions, 3, 1, 600m);
+            Assert.Equal(600m, tax.FindCell(5, 1).Value);
+            Assert.Equal(0.4m, tax.FindCell(8, 1).Value);
+            Assert.Equal(130m, tax.FindCell(13, 1).Value);
+            Assert.Contains("B24“项目名称”不能为空！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("130.00", ((HXZGSB01713Request)report.Helper.ReportData).tdzzssbcsfdcqshwpxssyywbw.tdzzssbcsfdcqshwpxssy.tdzzssbcsfdcqshwpxssybd.TransferSalesInfo.ybtdzzssePtzz);
+        }
+
+        [Fact]
+        public void EnvironmentalTaxAirPollutantsAddUpIntoTheReturnAtTheirRate()
+        {
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "YXQZ" }, new[] { "101211001", "1.2", "2018-01-01", "2099-12-31" });
+            CodeTables.Create("CS_GY_GLB_ZSZM", new[] { "ZSZM_DM", "FDSL", "YXQQ", "YXQZ" });
+            UserControlReportBase report = PluginForms.Open(246, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            BandedGridView air = Grid(report.GetReturn("061017027"), r => { r["yf"] = "01"; r["wrwpfljsffDm"] = "1"; r["wrdlz"] = 0.95m; });
+            air.SetRowCellValue(0, "pfl", -1m);
+            air.SetRowCellValue(0, "sybh1", "S1");
+            air.SetRowCellValue(0, "zspmDm", "101211001");
+            Assert.Contains("B27，第1行“监测计算-废气排放量(万标立方米)”不能为空且应大于等于0!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            air.SetRowCellValue(0, "pfl", 100m);
+            air.SetRowCellValue(0, "scldz", 50m);
+            Assert.Equal(52.63m, Convert.ToDecimal(air.GetRowCellValue(0, "wrdls")));
+            BandedGridView tax = (BandedGridView)report.GetReturn("061017026").GetGridView();
+            Assert.Equal(63.16m, Convert.ToDecimal(tax.GetRowCellValue(0, "ynse")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("63.16", ((HXZGSB10047Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
+        }
     }
 }

@@ -15,6 +15,8 @@ using eTax.Library;
 using eTax.Library.UIControls;
 using DevExpress.XtraGrid.Views.Base;
 using Excel = Microsoft.Office.Interop.Excel;
+using SBHbsnssbjsbgtfwsyVO = eTax.Data.Report.DOM.ZALRATOR.IndividualBusinessRevenueItemVO;
+using hjbhsnssbbabywbw = eTax.Data.Report.DOM.ZALRATOR.ReturnBusinessData;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
 {

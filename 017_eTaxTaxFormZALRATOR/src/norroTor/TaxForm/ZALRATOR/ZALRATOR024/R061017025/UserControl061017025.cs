@@ -11,6 +11,12 @@ using eTax.Data.Report.DOM.ZALRATOR;
 using eTax.Data.Report.Helper.ZALRATOR;
 using eTax.Data.Report.Helper.T061027;
 using eTax.Library;
+using tdzzssbcsfdcqshwpxssyywbw = eTax.Data.Report.DOM.ZALRATOR.PropertyTransferWrapper;
+using tdzzssbcsfdcqshwpxssy = eTax.Data.Report.DOM.ZALRATOR.PropertyTransferBody;
+using tdzzsqshwpxstdzzskcxmmxb = eTax.Data.Report.DOM.ZALRATOR.LandValueDeductionDetail;
+using xmmjxxForm = eTax.Data.Report.DOM.ZALRATOR.ProjectBasicInfoForm;
+using xmmxxxForm = eTax.Data.Report.DOM.ZALRATOR.ProjectDetailForm;
+using xmslxxForm = eTax.Data.Report.DOM.ZALRATOR.ProjectAcceptanceForm;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025
 {
