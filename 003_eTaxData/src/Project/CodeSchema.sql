@@ -81,6 +81,7 @@ create table Xxfpb(ID, FPDM, FPHM, FPLB, XFSBH, GFSBH, GFNSRMC, KPRQ, JE, SE, SL
 create table Ycfpb(NSRSBH, FPDM, FPHM, FPLB, XFSBH, XFNSRMC, GFSBH, GFNSRMC, KPRQ, JE, SE, GXSJ, GXZTDM, SKSSQ, FPFXYXBZ, FXLXDM, FXCJRQ, YDCLJG);
 -- The reduction ratios (JMFD) that the surcharges schedule B40 reads for its three surcharges, one row per code it
 -- names; the ratio itself comes with a code-table update (none: no reduction).
-insert into CS_GY_SSJMXZJMFDEDSLGX(SSJMXZ_DM, YXBZ, XYBZ) values ('0061049901', 'Y', 'Y'), ('0007049901', 'Y', 'Y'), ('0099049901', 'Y', 'Y');
+-- The resource tax return (017's 061017006) reads its small-taxpayer reduction (0006049901) the same way.
+insert into CS_GY_SSJMXZJMFDEDSLGX(SSJMXZ_DM, YXBZ, XYBZ) values ('0061049901', 'Y', 'Y'), ('0007049901', 'Y', 'Y'), ('0099049901', 'Y', 'Y'), ('0006049901', 'Y', 'Y');
 -- The tax office of the training account, which its registration data names and the account page shows by its code.
 insert into DM_GY_SWJG(SWJG_DM, SWJGMC, YXBZ, XYBZ) values ('13101070000', '普陀区税务局', 'Y', 'Y');

@@ -214,5 +214,20 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("63.16", ((HXZGSB10047Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
         }
+        [Fact]
+        public void ResourceTaxConcentrateSalesVolumeAddsTheConvertedOreAndWantsNoNegativeVolume()
+        {
+            UserControlReportBase report = PluginForms.Open(7557, new DateTime(2020, 7, 1), new DateTime(2020, 7, 31));
+            Assert.NotNull(report.GetReturn("061017006"));
+            BandedGridView concentrate = Grid(report.GetReturn("061017008"), r => { r["zspmDm"] = "101073201"; r["pjxkb"] = 2m; });
+            concentrate.SetRowCellValue(0, "ykxsl", 100m);
+            concentrate.SetRowCellValue(0, "jkxsl", -1m);
+            Assert.Contains("B08中第1行第12列应大于等于0!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            concentrate.SetRowCellValue(0, "jkxsl", 30m);
+            Assert.Equal(80m, Convert.ToDecimal(concentrate.GetRowCellValue(0, "jsxsl")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("80.00", ((HXZGSB01841Request)report.Helper.ReportData).zyysbywbw.BDA0610887.BDA0610889.jklsmsyGrid[0].jsxsl);
+        }
     }
 }
