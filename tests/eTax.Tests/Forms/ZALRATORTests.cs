@@ -217,6 +217,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void ResourceTaxConcentrateSalesVolumeAddsTheConvertedOreAndWantsNoNegativeVolume()
         {
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD" }, new[] { "0006049901", "0.5" });
             UserControlReportBase report = PluginForms.Open(7557, new DateTime(2020, 7, 1), new DateTime(2020, 7, 31));
             Assert.NotNull(report.GetReturn("061017006"));
             BandedGridView concentrate = Grid(report.GetReturn("061017008"), r => { r["zspmDm"] = "101073201"; r["pjxkb"] = 2m; });
