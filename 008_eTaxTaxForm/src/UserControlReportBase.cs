@@ -791,6 +791,12 @@ namespace eTax.TaxForm
 
         private void ExportExcel()
         {
+            // 表单自带导出的（Export_Excel_Data），由表单选文件并写出
+            if (currentReturn != null && IsReturnOverridden("Export_Excel_Data"))
+            {
+                currentReturn.Export_Excel_Data();
+                return;
+            }
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Excel 文件 (*.xls)|*.xls";
             if (dialog.ShowDialog(this) != DialogResult.OK)
@@ -806,6 +812,12 @@ namespace eTax.TaxForm
         {
             if (currentReturn == null || !currentReturn.ImportExcelMenuIsEnable)
                 return;
+            // 表单自带的批量导入（Import_Excel_Data_DKDJ）自行选文件、校验并提示
+            if (IsReturnOverridden("Import_Excel_Data_DKDJ"))
+            {
+                currentReturn.Import_Excel_Data_DKDJ();
+                return;
+            }
             List<string> errors = currentReturn.Import_Excel_Data();
             if (errors != null && errors.Count > 0)
                 new FormErrorPrompt(string.Join(Environment.NewLine, errors.ToArray())).ShowDialog(this.FindForm());
@@ -919,7 +931,7 @@ namespace eTax.TaxForm
             bar.SetShown(ReportToolBarOperationType.DeleteRow, edit && ShowToolbarDelete);
             bar.SetEnabled(ReportToolBarOperationType.DeleteRow, currentReturn != null && !currentReturn.DisableDeleteGridRow);
             bar.SetShown(ReportToolBarOperationType.ImportXML, edit && (IsOverridden("ImportXml") || (currentReturn != null && IsReturnOverridden("ImportXml"))));
-            bar.SetShown(ReportToolBarOperationType.ImportExcel, edit && currentReturn != null && currentReturn.ImportExcelMenuIsEnable && IsReturnOverridden("Import_Excel_Data"));
+            bar.SetShown(ReportToolBarOperationType.ImportExcel, edit && currentReturn != null && currentReturn.ImportExcelMenuIsEnable && (IsReturnOverridden("Import_Excel_Data") || IsReturnOverridden("Import_Excel_Data_DKDJ")));
             bar.SetShown(ReportToolBarOperationType.ExportXML, ShowExportXml);
             bar.SetShown(ReportToolBarOperationType.ExportExcel, ShowExportExcel);
             bar.SetShown(ReportToolBarOperationType.Refresh, edit && ShowRefresh);

@@ -230,5 +230,24 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("80.00", ((HXZGSB01841Request)report.Helper.ReportData).zyysbywbw.BDA0610887.BDA0610889.jklsmsyGrid[0].jsxsl);
         }
+        [Fact]
+        public void EnvironmentalTaxSourceWithAPermitWantsItsPeriodAndKeepsItsDraft()
+        {
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "SJXZQHSZ_DM", "XZQHJC" });
+            CodeTables.Create("DM_GY_JDXZ", new[] { "JDXZ_DM", "JDXZMC", "XZQHSZ_DM" });
+            CodeTables.Create("DM_GY_SWJG", new[] { "SWJG_DM", "SWJGMC", "SJSWJG_DM", "SWJGBZ", "XZQHSZ_DM" }, new[] { "13101070000", "普陀区税务局", "", "", "" });
+            CodeTables.Create("DM_DJ_GJHBJG", new[] { "GJHBJG_DM", "GJHBJGMC", "SJHBJG_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "SJZSPM_DM" });
+            CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC", "ZSPM_DM" });
+            UserControlReportBase report = PluginForms.Open(7558, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            foreach (string id in new[] { "061017020", "061017021", "061017022", "061017023" })
+                Assert.NotNull(report.GetReturn(id));
+            BandedGridView sources = Grid(report.GetReturn("061017019"), r => { r["zywrwlbDm"] = "A"; r["pfkmc"] = "1号排放口"; });
+            sources.SetRowCellValue(0, "pwxkzbh", "PWXK001");
+            Assert.Contains("B19,第1行“有效期起”不能为空。", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("PWXK001", ((draftmodel)report.Helper.ReportData).HXZGDJ00844Request.HjbhsdjxxVO.HjbhsSyxxGridlb[0].pwxkzbh);
+        }
     }
 }

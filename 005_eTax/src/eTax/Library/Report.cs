@@ -160,12 +160,12 @@ namespace eTax.Library
 				result = result && SetStringByName(ob, field.Name, datarow, format);
 			return result;
 		}
-		public static bool SetStringByName(object ob, string name, System.Data.DataRow datarow)
+		public static bool SetStringByName(this object ob, string name, System.Data.DataRow datarow)
 		{
             return SetStringByName(ob, name, datarow, "yyyy-MM-dd");
 		}
 
-		public static bool SetStringByName(object ob, string name, System.Data.DataRow datarow, string format)
+		public static bool SetStringByName(this object ob, string name, System.Data.DataRow datarow, string format)
 		{
 			object value = datarow[name];
 			if (datarow.Table.Columns[name].DataType.Equals(typeof(String)))

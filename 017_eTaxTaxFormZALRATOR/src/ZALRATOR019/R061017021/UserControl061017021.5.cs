@@ -12,6 +12,8 @@ using eTax.Library.UIControls;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data.Report.Helper.ZALRATOR;
+using GtfwcjjcxxVO = eTax.Data.Register.SB.ZALRATOR.HbsGtfwcjjcxxVO;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
 {

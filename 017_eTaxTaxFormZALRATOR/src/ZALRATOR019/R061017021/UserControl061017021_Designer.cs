@@ -9,6 +9,7 @@ using eTax.Library.UIControls;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using Account = eTax.Data.Account;
 
 namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
 {

@@ -45,6 +45,10 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class DJHbsjcxxcjbVO
     {
         public string sfcycycsfjsbz;
+        /// <summary>
+        /// 基础信息编号、主要污染物类别（多个）
+        /// </summary>
+        public string hbsjcxxuuid, zywrwlbsDm;
     }
 
     /// <summary>
@@ -113,8 +117,12 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string jmmj, jmsfcyz, uuid;
     }
 
+    /// <summary>
+    /// 固体废物的基础信息：基础信息编号、所在区划、街道乡镇、主管税务所、环保机关
+    /// </summary>
     public class HbsGtfwcjjcxxVO
     {
+        public string hbsjcxxuuid, xzqhszDm, jdxzDm, zgswskfjDm, gjhbjgDm;
     }
 
     public class LandItem

@@ -10,6 +10,7 @@ namespace eTax.Data.Report.DOM.ZALRATOR
     [XmlRoot("taxML")]
     public class HXZGDJ00844Request : taxDoc
     {
+        public eTax.Data.Register.SB.ZALRATOR.HjbhsdjxxVO HjbhsdjxxVO;
     }
 
     /// <summary>
@@ -18,6 +19,7 @@ namespace eTax.Data.Report.DOM.ZALRATOR
     [XmlRoot("taxML")]
     public class HXZGDJ00836Request : taxDoc
     {
+        public Hbsdqswrcjxx Hbsdqswrcjxx;
     }
 
     /// <summary>
@@ -26,6 +28,7 @@ namespace eTax.Data.Report.DOM.ZALRATOR
     [XmlRoot("taxML")]
     public class HXZGDJ00837Request : taxDoc
     {
+        public Hbszswrcjxx Hbszswrcjxx;
     }
 
     /// <summary>
@@ -34,6 +37,7 @@ namespace eTax.Data.Report.DOM.ZALRATOR
     [XmlRoot("taxML")]
     public class HXZGDJ00838Request : taxDoc
     {
+        public Hbsgtfwcjxx Hbsgtfwcjxx;
     }
 
     /// <summary>
@@ -42,5 +46,6 @@ namespace eTax.Data.Report.DOM.ZALRATOR
     [XmlRoot("taxML")]
     public class HXZGDJ00839Request : taxDoc
     {
+        public System.Collections.Generic.List<DJPwxsjcxxcjVO> PwxsjcxxcjGridlb;
     }
 }
