@@ -33,6 +33,10 @@ namespace eTax.Data.Register.SB.ZALRATOR
         /// </summary>
         public string czfdjxh, czfnsrmc, czfnsrsbh, czmj, htzjzsr, htydzlqq, htydzlqz, sbzjsr;
         /// <summary>
+        /// 减免性质代码，多个以逗号分隔
+        /// </summary>
+        public string jmxzdmxx;
+        /// <summary>
         /// 从租计征的减免信息
         /// </summary>
         public eTax.Data.Protocol.Register.fcsjmxxGridlbVO[] fcsjmxxGrid;
@@ -41,6 +45,10 @@ namespace eTax.Data.Register.SB.ZALRATOR
     public class DJHbsjcxxcjbVO
     {
         public string sfcycycsfjsbz;
+        /// <summary>
+        /// 基础信息编号、主要污染物类别（多个）
+        /// </summary>
+        public string hbsjcxxuuid, zywrwlbsDm;
     }
 
     /// <summary>
@@ -76,6 +84,7 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 一处房产的明细
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01702Response
     {
         public FcssyxxcjbVO fcssyxxcjb;
@@ -84,8 +93,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 税源的减免信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01719Response
     {
+        [System.Xml.Serialization.XmlArray("jmxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
         public List<DeductionItem> jmxxList;
     }
 
@@ -105,8 +117,12 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string jmmj, jmsfcyz, uuid;
     }
 
+    /// <summary>
+    /// 固体废物的基础信息：基础信息编号、所在区划、街道乡镇、主管税务所、环保机关
+    /// </summary>
     public class HbsGtfwcjjcxxVO
     {
+        public string hbsjcxxuuid, xzqhszDm, jdxzDm, zgswskfjDm, gjhbjgDm;
     }
 
     public class LandItem
@@ -167,7 +183,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
 
     public class FcssyxxcjbVO
     {
+        [System.Xml.Serialization.XmlArray("cjjzsymxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("cjjzsymxbGridlb")]
         public AdValoremTaxItem[] cjjzsymxbGrid;
+        [System.Xml.Serialization.XmlArray("czjzsymxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("czjzsymxbGridlb")]
         public RentalTaxItem[] czjzsymxbGrid;
     }
 
@@ -194,8 +214,25 @@ namespace eTax.Data.Register.SB.ZALRATOR
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01626Response : taxDoc { }
 
+    /// <summary>
+    /// 车船税的期初数据（HXZG_SB_01615）：本期应申报的车辆、船舶，一行一辆（艘）
+    /// </summary>
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB01615ResponseVO : taxDoc { }
+    public class HXZGSB01615ResponseVO : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("sbxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public List<SBCcssbxxVO> sbxxGrid;
+    }
+
+    /// <summary>
+    /// 车船税的一行申报信息：税源（车辆或船舶）、税源编号（车牌号码或船舶登记号）、征收品目、计税单位数量、单位税额、
+    /// 应纳税额、减免性质与减免税额、已缴税额、本期应补（退）税额
+    /// </summary>
+    public class SBCcssbxxVO
+    {
+        public string syuuid, sybh, zspmDm, jsyj, dwse, ynse, ssjmxzDm, jmse, yjse, bqybtse;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01616Response : taxDoc
@@ -252,8 +289,16 @@ namespace eTax.Data.Register.SB.ZALRATOR
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB00271Response : taxDoc { }
 
+    /// <summary>
+    /// 房产税的期初数据（HXZG_SB_00712）：本期应申报的房产
+    /// </summary>
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB00712Response : taxDoc { }
+    public class HXZGSB00712Response : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("fwxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("fwxxGridlb")]
+        public HouseItem[] fwxxGrid;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB10048Response : taxDoc { }
