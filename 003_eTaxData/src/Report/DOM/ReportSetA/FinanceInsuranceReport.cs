@@ -124,18 +124,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         #endregion
 
         /// <summary>
-        /// 调用处（年度企业所得税申报对财务报表的检查）对各利润表的叫法
-        /// </summary>
-        [XmlIgnore]
-        public Syyzxxzzjrqylrb syyzxxzzjrqylrb { get { return ProfitStatementA; } }
-        [XmlIgnore]
-        public Sywzxxzzsyyhlrb sywzxxzzsyyhlrb { get { return ProfitStatementB; } }
-        [XmlIgnore]
-        public Sywzxxzzbxgslrb sywzxxzzbxgslrb { get { return ProfitStatementC; } }
-        [XmlIgnore]
-        public Sywzxxzzzqgslrb sywzxxzzzqgslrb { get { return ProfitStatementD; } }
-
-        /// <summary>
         /// The schemaLocation and type values repeat the XmlType name Qykjzzjrqycjywbw. Keep all
         /// three in step when renaming.
         /// </summary>
