@@ -138,7 +138,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
         {
-            UserControlReportBase report = PluginForms.Open(246, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            UserControlReportBase report = PluginForms.Open(7556, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
             Mhqykjhsbfcwbbywbw data = new Mhqykjhsbfcwbbywbw();
             report.GetReturn("061008247").Save(data);
             Assert.Equal(48, data.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count);
