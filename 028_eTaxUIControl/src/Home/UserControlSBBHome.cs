@@ -733,8 +733,8 @@ namespace eTax.UIControl.Home
                     OnSelectedAccountChanged(account, EventArgs.Empty);
             }
 
-            // In read-only projects DWC and CG fall back to the default page, since pending and
-            // draft pages are not opened there.
+            // In read-only projects the menus that change data are disabled; the pages show the
+            // history data.
             if (ProjectInstance.ReadOnly)
             {
                 userControlToolBarMain.RefreshMenuReadOnly();
@@ -747,7 +747,7 @@ namespace eTax.UIControl.Home
                 if (showPageType == SbbPageType.Default)
                     LoadDefaultPage(account);
                 else if (showPageType == SbbPageType.DWC)
-                    LoadDefaultPage(account);
+                    LoadPendingPage(account);
                 else if (showPageType == SbbPageType.WCQK)
                     LoadCompletionPage(account);
                 else if (showPageType == SbbPageType.YFJ)
@@ -755,7 +755,7 @@ namespace eTax.UIControl.Home
                 else if (showPageType == SbbPageType.SJX)
                     LoadInboxPage(account);
                 else if (showPageType == SbbPageType.CG)
-                    LoadDefaultPage(account);
+                    LoadDraftPage(account);
             }
             else
             {
@@ -823,7 +823,7 @@ namespace eTax.UIControl.Home
                 if (type == TaxAgency.SbbPageType.Default)
                     LoadDefaultPage(account);
                 else if (type == TaxAgency.SbbPageType.DWC)
-                    LoadDefaultPage(account);
+                    LoadPendingPage(account);
                 else if (type == TaxAgency.SbbPageType.WCQK)
                     LoadCompletionPage(account);
                 else if (type == TaxAgency.SbbPageType.YFJ)
@@ -831,7 +831,7 @@ namespace eTax.UIControl.Home
                 else if (type == TaxAgency.SbbPageType.SJX)
                     LoadInboxPage(account);
                 else if (type == TaxAgency.SbbPageType.CG)
-                    LoadDefaultPage(account);
+                    LoadDraftPage(account);
             }
             else
             {
