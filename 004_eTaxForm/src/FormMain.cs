@@ -193,7 +193,7 @@ namespace eTax.Form
             _controller.OnSearchSBQK += delegate { UserControlSBQKCXHome p = new UserControlSBQKCXHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnLookOverZqrl += delegate { UserControlZqrlHome p = new UserControlZqrlHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
             _controller.OnSetupYhgl += delegate { UserControlYhglHome p = new UserControlYhglHome(); p.OnBackClicked += Page_OnBackClicked; ShowPage(p); };
-            _controller.OnLookOverWjxx += delegate { ShowTitledPage(new UserControlJKPZCL(), "缴款凭证处理"); };
+            _controller.OnLookOverWjxx += delegate { ShowTitledPage(FileInformation(), "文件信息"); };
             _controller.OnQueryBankPayHistory += delegate { ShowTitledPage(new UserControlQueryBankPayHistory(), "银行端缴款记录"); };
             _controller.OnSetupWlsz += delegate { new FormAdvanceSetting().ShowDialog(this); };
             _controller.OnUpdateSoftware += delegate { RunUpdate(FormUpdateExcute.UpdateType.Software); };
@@ -313,6 +313,26 @@ namespace eTax.Form
                 page.OnBackClicked += new EventHandler(Page_OnBackClicked);
                 ShowPage(page);
             }
+        }
+
+        /// <summary>
+        /// 文件信息：程序目录和 RAC 中的程序文件（更新逐个比较的文件）及其版本、大小、修改时间
+        /// </summary>
+        private static ListView FileInformation()
+        {
+            ListView list = new ListView() { Name = "listViewWjxx", View = View.Details, FullRowSelect = true };
+            foreach (string column in new string[] { "文件", "版本", "大小", "修改时间" })
+                list.Columns.Add(column, 240);
+            foreach (string folder in new string[] { Application.StartupPath, Path.Combine(Application.StartupPath, "RAC") })
+                foreach (string file in Directory.GetFiles(folder))
+                {
+                    if (!file.EndsWith(".dll") && !file.EndsWith(".exe"))
+                        continue;
+                    FileInfo info = new FileInfo(file);
+                    list.Items.Add(new ListViewItem(new string[] { file.Substring(Application.StartupPath.Length + 1),
+                        FileVersionInfo.GetVersionInfo(file).FileVersion, info.Length.ToString(), info.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss") }));
+                }
+            return list;
         }
 
         private void RunUpdate(FormUpdateExcute.UpdateType type)

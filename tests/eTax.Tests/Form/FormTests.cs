@@ -1,14 +1,21 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using eTax.Controller;
+using eTax.Controller.BusinessLogic;
+using eTax.Data;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Project;
+using eTax.Data.Report.Helper;
 using eTax.Form;
 using eTax.UIControl.Home;
 using eTax.UIControl.InitializationWizard;
+using eTax.UIControl.SbbHome;
 using Xunit;
 
 namespace eTax.Tests.Form
@@ -126,6 +133,9 @@ namespace eTax.Tests.Form
             AccountReader.Instance.LoadGroups();
 
             FormMain main = new FormMain();
+            string history = Path.Combine(Path.GetTempPath(), "history" + DateTime.Now.Ticks + ".dat");
+            FieldInfo accountInstance = typeof(datebase).GetField("accountInstance", BindingFlags.NonPublic | BindingFlags.Static);
+            object writable = accountInstance.GetValue(null);
             try
             {
                 main.Show();
@@ -137,11 +147,37 @@ namespace eTax.Tests.Form
                 int target = Hub.CurrentAccount.Id == other.Id ? demo.Id : other.Id;
                 Hub.SwitchToAccount(target, 0);
                 Assert.True(PumpUntil(() => Hub.CurrentAccount.Id == target));
+
+                // 查询 → 文件信息 lists the program's files with their versions
+                Hub.LookOverWjxx();
+                ListView files = (ListView)Hub.ContainerPanel.Controls[0].Controls.Find("listViewWjxx", true)[0];
+                Assert.Contains(files.Items.Cast<ListViewItem>(), f => f.Text == "eTax.Form.exe" && f.SubItems[1].Text == FileVersionInfo.GetVersionInfo(typeof(FormMain).Assembly.Location).FileVersion);
+
+                // 历史数据读取: the data with a draft of the demo account, opened read-only as the restarted program
+                // opens it, shows the draft under 草稿箱 and the to-do list under 待完成
+                Account account = AccountReader.Instance.DefaultGroup.Accounts[demo.Id];
+                ReportHelper draft = ReportHelper.GetHelperByInteralID(demo.Id, 3);
+                draft.CurrentAccount = account;
+                draft.DataFileXml = "<taxML />";
+                ReportBusinessLogic.Instance.SaveReport(account, draft, 0, 0m, string.Empty);
+                File.Copy(datebase.AccountInstance.DatabaseFilePath, history);
+                RegistryTool.RegistrySet(datebase.Instance.RegistryPath, datebase.Instance.RegistryKeyHistoryDbFile, history);
+                accountInstance.SetValue(null, null);
+                Assert.True(datebase.AccountInstance.ReadOnly);
+                Control content = UserControlSBBHome.Instance.Controls.Find("panelContent", true)[0];
+                Hub.SwitchToAccount(demo.Id, (int)SbbPageType.CG);
+                Control drafts = Assert.IsType<UserControlDraftPage>(Assert.Single(content.Controls.Cast<Control>()));
+                Assert.Single(drafts.Controls.Find("panelItems", true)[0].Controls.OfType<UserControlDraftItem>());
+                Hub.SwitchToAccount(demo.Id, (int)SbbPageType.DWC);
+                Control toDo = Assert.IsType<UserControlPendingPage>(Assert.Single(content.Controls.Cast<Control>()));
+                Assert.NotEmpty(toDo.Controls.Find("panelBYWB", true).Concat(toDo.Controls.Find("panelBYKNWB", true)).SelectMany(p => p.Controls.OfType<UserControlPendingItem>()));
             }
             finally
             {
+                accountInstance.SetValue(null, writable);
                 main.Close();
                 LeaveNoAccounts();
+                File.Delete(history);
             }
         }
     }
