@@ -14,7 +14,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void SavingsInterestReturnTakesTheRateForEachTermAndChecksTheOneYearSubset()
         {
-            UserControlReportBase report = PluginForms.Open(6054, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReportBase report = PluginForms.Open(67, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             UserControlReturnBase savings = report.GetReturn("061005004");
             PluginForms.Type(savings, 2, 1, 100m);
             PluginForms.Type(savings, 3, 1, 200m);

@@ -45,7 +45,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void TheFeeReturnOpensForAnAccountWithNoRegisteredFee()
         {
-            UserControlReportBase report = PluginForms.Open(6143, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReportBase report = PluginForms.Open(20, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             Assert.Equal(0, ((DevExpress.XtraGrid.Views.Base.ColumnView)report.GetReturn("061014143").GetGridView()).DataRowCount);
         }
 
@@ -56,7 +56,7 @@ namespace eTax.Tests.Forms
             // the form offers the three months up to the end of the period that the program works out
             string[][] rates = Enumerable.Range(-6, 12).SelectMany(m => new[] { new[] { DateTime.Today.AddMonths(m).ToString("yyyy-MM-01"), "7.0" }, new[] { DateTime.Today.AddMonths(m).ToString("yyyy-MM-20"), "7.2" } }).ToArray();
             CodeTables.Create("CS_GY_MYHLSZB", new[] { "RQ", "HL_1" }, rates);
-            UserControlReportBase report = PluginForms.Open(6144, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReportBase report = PluginForms.Open(22, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             string month = report.Helper.EndDate.Month + "月";
             GridView rows = (GridView)report.GetReturn("061014144").GetGridView();
             rows.SetRowCellValue(GridControl.NewItemRowHandle, "yf", month);

@@ -12,7 +12,7 @@ namespace eTax.Tests.Forms
         public void CulturalFeeDeductsItemsUpToTheTaxableIncomeAndWantsAnItem()
         {
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC" });
-            UserControlReportBase report = PluginForms.Open(6187, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReportBase report = PluginForms.Open(52, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             UserControlReturnBase fee = report.GetReturn("061018007");
             PluginForms.Type(fee, 1, 1, 1000m);
             PluginForms.Type(fee, 3, 1, 200m);
