@@ -5,8 +5,10 @@ using eTax.Data;
 namespace eTax.Tests.Forms
 {
     /// <summary>
-    /// The code-table database (Data/DB_DM_JS.dat) is not shipped; a test creates the tables its form reads,
-    /// every row in use (YXBZ, XYBZ = 'Y') as the program filters them; columns are TEXT, so a number in the SQL matches the text stored.
+    /// The code-table database (Data/DB_DM_JS.dat) ships with empty tables; a test makes a table anew as the program
+    /// ships it (its columns and rows in CodeSchema.sql), with the rows its form reads put first, every row in use
+    /// (YXBZ, XYBZ = 'Y') as the program filters them, so that no test depends on the tables another left; columns
+    /// are TEXT, so a number in the SQL matches the text stored.
     /// </summary>
     internal static class CodeTables
     {
@@ -16,9 +18,16 @@ namespace eTax.Tests.Forms
             if (!File.Exists(db))
                 File.Create(db).Dispose();
             datebase.Instance.ExecuteSQL("drop table if exists " + table);
-            datebase.Instance.ExecuteSQL("create table " + table + " (" + string.Join(" TEXT, ", columns) + " TEXT, YXBZ TEXT, XYBZ TEXT)");
+            string[] schema;
+            using (StreamReader reader = new StreamReader(typeof(datebase).Assembly.GetManifestResourceStream("eTax.Data.Project.CodeSchema.sql")))
+                schema = reader.ReadToEnd().Split('\n');
+            string create = schema.Single(s => s.StartsWith("create table " + table + "("));
+            datebase.Instance.ExecuteSQL(create.Replace(",", " TEXT,").Replace(");", " TEXT);"));
             foreach (string[] row in rows)
-                datebase.Instance.ExecuteSQL("insert into " + table + " values (" + string.Join(",", row.Select(v => "'" + v + "'")) + ", 'Y', 'Y')");
+                datebase.Instance.ExecuteSQL("insert into " + table + " (" + string.Join(", ", columns) + ", YXBZ, XYBZ) values ("
+                    + string.Join(",", row.Select(v => "'" + v + "'")) + ", 'Y', 'Y')");
+            foreach (string shipped in schema.Where(s => s.StartsWith("insert into " + table + "(")))
+                datebase.Instance.ExecuteSQL(shipped);
         }
     }
 }
