@@ -105,6 +105,7 @@ namespace eTax.Tests.Forms
         {
             CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
             CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            Assert.Contains(eTax.Data.Report.Helper.ReportList.GetSSSXReportList(), h => h.InternalID == 7550);
             UserControlReportBase land = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             UserControlReturnBase landList = land.GetReturn("011035001");
             Assert.Equal("培训企业厂区用地", ((DevExpress.XtraGrid.Views.Grid.GridView)landList.GetGridView()).GetRowCellValue(0, "tdmc1"));
