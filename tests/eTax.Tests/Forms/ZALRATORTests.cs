@@ -116,6 +116,12 @@ namespace eTax.Tests.Forms
 
             UserControlReportBase house = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Equal("培训企业办公楼", ((DevExpress.XtraGrid.Views.Grid.GridView)house.GetReturn("011035002").GetGridView()).GetRowCellValue(0, "fcmc"));
+            UserControlReturnBase houses = house.GetReturn("011035002");
+            houses.GetType().GetMethod("Edit").Invoke(houses, new object[] { "FY0000000000000000000000000000001" });
+            var houseDetail = (UserControlReportBase)houses.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(houses);
+            Assert.Equal(1000000m, houseDetail.GetReturn("011035005").FindCell(1, 1).Value);
+            foreach (string id in new[] { "011035003", "011035006", "011035004", "011035000" })
+                Assert.NotNull(houseDetail.GetReturn(id));
             // the Excel export writes a house a row from row 4: its number in column 2, its name in column 4
             var workbook = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
             UserControlReturnBase houseList = house.GetReturn("011035002");
