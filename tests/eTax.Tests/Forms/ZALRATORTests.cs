@@ -105,6 +105,9 @@ namespace eTax.Tests.Forms
         {
             CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
             CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC", "YWLC_DM" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "SWSX_DM", "JMZLX_DM", "YXQQ", "YXQZ" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
             Assert.Contains(eTax.Data.Report.Helper.ReportList.GetSSSXReportList(), h => h.InternalID == 7550);
             UserControlReportBase land = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             UserControlReturnBase landList = land.GetReturn("011035001");
