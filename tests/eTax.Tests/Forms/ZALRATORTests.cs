@@ -133,7 +133,7 @@ namespace eTax.Tests.Forms
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T011035002.xlsx");
             workbook.SaveCopyAs(file);
             Assert.Equal("培训企业办公楼", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(3).GetCell(3).StringCellValue);
-            UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReportBase both = PluginForms.Open(2006, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.NotNull(both.GetReturn("011035001"));
         }
         [Fact]
