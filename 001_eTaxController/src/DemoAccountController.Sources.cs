@@ -366,12 +366,21 @@ namespace eTax.Controller
                 // 土地增值税各表：带应纳税额的各节（预征的明细行、清算的汇总）各一行
                 string skssqq = FindField(source.Request, "skssqq") as string, skssqz = FindField(source.Request, "skssqz") as string;
                 foreach (object item in TaxedSections(source.Request, 0))
-                    rows.Add(new sbxxGridlbVO() { zspmDm = Report.GetStringByName(item, "zspmDm"), zszmDm = Report.GetStringByName(item, "zszmDm"),
-                        skssqq = skssqq, skssqz = skssqz, jsyj = Report.GetStringByName(item, "yssr"), sl1 = Report.GetStringByName(item, "yzl"),
-                        ynse = Report.GetStringByName(item, "ynse"), jmse = Report.GetStringByName(item, "jmse"), yjse = Report.GetStringByName(item, "yjse"),
-                        uuid = Report.GetStringByName(item, "uuid") });
+                    rows.Add(new sbxxGridlbVO() { zspmDm = FieldOf(item, "zspmDm"), zszmDm = FieldOf(item, "zszmDm"),
+                        skssqq = skssqq, skssqz = skssqz, jsyj = FieldOf(item, "yssr"), sl1 = FieldOf(item, "yzl"),
+                        ynse = FieldOf(item, "ynse"), jmse = FieldOf(item, "jmse"), yjse = FieldOf(item, "yjse"),
+                        uuid = FieldOf(item, "uuid") });
             }
             return rows;
+        }
+
+        /// <summary>
+        /// 对象的字符串字段（没有该字段时为 null）
+        /// </summary>
+        private static string FieldOf(object value, string name)
+        {
+            FieldInfo field = value.GetType().GetField(name);
+            return field == null ? null : field.GetValue(value) as string;
         }
 
         /// <summary>

@@ -214,12 +214,27 @@ namespace eTax.Tests.Forms
         {
             UserControlReportBase report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源");
             Assert.Equal("161001701", report.CurrentReturn.ID);
+            // a prepayment row, as the tax-type registration of land VAT gives it (rate 2%); the user types the sales
+            UserControlReturnBase b1 = report.CurrentReturn;
+            DataTable prepayment = (DataTable)b1.GetType().GetField("DataTableZZSSBB", Private).GetValue(b1);
+            DataRow row = prepayment.NewRow();
+            row["ewbhxh"] = 1; row["zspmDm"] = "101130101"; row["yzl"] = 0.02m;
+            prepayment.Rows.Add(row);
+            GridView rows = (GridView)b1.GetType().GetField("advBandedGridView1", Private).GetValue(b1);
+            rows.SetRowCellValue(0, "hbsr", 100000m);
+            Assert.Equal(2000m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
             IntPtr shown = report.CurrentReturn.Handle; // the commit reports back through the shown control
             ClosingPrompts(report.CurrentReturn.commit);
             eTax.Data.Protocol.Register.HXZGSB10729Request query = new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() };
             byte[] answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
             var listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal("1", listed.syxxGridList.Single().tdzzssbblx);
+
+            // CX003's land VAT: the prepayment's tax due
+            HXZGSB10735Request taxes = new HXZGSB10735Request() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10113" } } };
+            var sources = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, taxes),
+                typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(2000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101130101").ynse));
         }
 
         [Fact]
