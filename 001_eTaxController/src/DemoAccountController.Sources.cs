@@ -45,7 +45,8 @@ namespace eTax.Controller
 
         private static readonly Type[] SourceQueries = { typeof(HXZGSB10735Request), typeof(HXZGSB11053Request), typeof(HXZGSB11052Request),
             typeof(HXZGSB11054Request), typeof(HXZGSB11049Request), typeof(HXZGSB10782Request), typeof(HXZGSB10805Request), typeof(HXZGSB10806Request),
-            typeof(HXZGSB10748Request), typeof(HXZGSB10812Request), typeof(HXZGSB10729Request), typeof(HXZGSB10797Request), typeof(HXZGSB10799Request) };
+            typeof(HXZGSB10748Request), typeof(HXZGSB10812Request), typeof(HXZGSB10729Request), typeof(HXZGSB10797Request), typeof(HXZGSB10799Request),
+            typeof(HXZGSB10842Request) };
 
         /// <summary>
         /// 培训账户在本地应答的税源请求
@@ -231,6 +232,9 @@ namespace eTax.Controller
                 else
                     answer = new HXZGSB10799Response() { sbCxsQssyxxVO = saved.Find(s => s.uuid == (request as HXZGSB10799Request).uuid) };
             }
+            else if (request is HXZGSB10842Request)
+                // 培训账户的土地、房屋没有共有人
+                answer = new HXZGSB10842Response() { sbCxsgyrxxVO = new List<SBCxsgyrxxVO>() };
             return answer == null ? null : XmlUtility.Serial2Binary(answer, Dataspec);
         }
 

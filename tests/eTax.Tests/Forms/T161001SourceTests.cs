@@ -141,12 +141,32 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
-        public void DeedTaxSourceOpensFromItsCollectionDialog()
+        public void DeedTaxSourceTypedInItsReturnIsCommittedAndFillsTheListOfCX003()
         {
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM" }, new[] { "101190101", "土地使用权出让", "10119", "" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM", "ZSL" },
+                new[] { "101191121", "房屋买卖（非住房）", "10119", "101191120", "0.03" });
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
             UserControlReportBase report = OpenSource(7300, "FormQSSYCJ", "addButton_Click");
-            Assert.Equal("161001801", report.CurrentReturn.ID);
+            UserControlReturnBase deed = report.CurrentReturn;
+            Func<int, ComboBox> combo = row => deed.FindComboboxEditByRow(row).ComboBox;
+            // the user picks a house (the house list dialog is closed: none registered), then the transfer
+            ClosingPrompts(() => combo(3).SelectedValue = "4");
+            combo(10).SelectedValue = "1";
+            combo(12).SelectedValue = "20105";
+            combo(13).SelectedValue = "202";
+            combo(14).SelectedValue = "21";
+            combo(20).SelectedValue = "101191121";
+            deed.FindCell(3, 1).Text = "FW0001";
+            deed.FindCell(3, 2).Text = "上海市普陀区某路1号";
+            deed.FindCell(8, 1).Value = 120m;
+            deed.FindCell(8, 2).Text = "1000000";
+            Assert.Equal(30000m, deed.FindCell(12, 1).Value);
+            ClosingPrompts(deed.commit);
+
+            HXZGSB10735Request taxes = new HXZGSB10735Request() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10119" } } };
+            var sources = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, taxes),
+                typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(30000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101191121").ynse));
         }
 
         [Fact]
