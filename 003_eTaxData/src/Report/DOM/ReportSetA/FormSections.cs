@@ -12,9 +12,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class Kcsjqykjzdcwbbywbw
+    [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
+    public class Kcsjqykjzdcwbbywbw : taxDoc
     {
         public SybVOVO sybVO;
+        public KcsjqykjzdZcfzbVO zcfzbVO = new KcsjqykjzdZcfzbVO();
+        public KcsjqykjzdLrfpbVO lrfpbVO = new KcsjqykjzdLrfpbVO();
     }
 
     public class Mhqykjhsbfcwbbywbw
@@ -22,11 +25,16 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public LrfpbVOVO lrfpbVO;
         public MhqykjhsbfZcfzbVO zcfzbVO;
         public MhqykjhsbfXjllbVO xjllbVO;
+        public MhqykjhsbfYsjymbkxbVO ysjymbkxbVO = new MhqykjhsbfYsjymbkxbVO();
     }
 
     public class NsrxxForm
     {
+        public string nsrmc;
+        public string nsrsbh;
+        public string bsrq;
         public string skssqq;
+        public string skssqz;
     }
 
     public class NsrxxFormVO
@@ -62,10 +70,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzbxgssyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("SywzxxzzbxgssyzqybdbGridlb")]
+        public List<SywzxxzzbxgssyzqybdbGridlbVO> SywzxxzzbxgssyzqybdbGrid = new List<SywzxxzzbxgssyzqybdbGridlbVO>();
     }
 
     public class Sywzxxzzbxgsxjllb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzbxgsxjllbGridlb")]
+        public List<SywzxxzzbxgsxjllbGridlbVO> sywzxxzzbxgsxjllbGrid = new List<SywzxxzzbxgsxjllbGridlbVO>();
     }
 
     public class Sywzxxzzbxgszcfzb
@@ -80,10 +92,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzsyyhsyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzsyyhsyzqybdbGridlb")]
+        public List<SywzxxzzsyyhsyzqybdbGridlbVO> sywzxxzzsyyhsyzqybdbGrid = new List<SywzxxzzsyyhsyzqybdbGridlbVO>();
     }
 
     public class Sywzxxzzsyyhxjllb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzsyyhxjllbGridlb")]
+        public List<SywzxxzzsyyhxjllbGridlbVO> sywzxxzzsyyhxjllbGrid = new List<SywzxxzzsyyhxjllbGridlbVO>();
     }
 
     public class Sywzxxzzsyyhzcfzb
@@ -112,10 +128,14 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Syyzxxzzjrqysyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("syyzxxzzjrqysyzqybdbGridlb")]
+        public List<SyyzxxzzjrqysyzqybdbGridlbVO> syyzxxzzjrqysyzqybdbGrid = new List<SyyzxxzzjrqysyzqybdbGridlbVO>();
     }
 
     public class Syyzxxzzjrqyxjllb
     {
+        [System.Xml.Serialization.XmlArrayItem("syyzxxzzjrqyxjllbGridlb")]
+        public List<SyyzxxzzjrqyxjllbGridlbVO> syyzxxzzjrqyxjllbGrid = new List<SyyzxxzzjrqyxjllbGridlbVO>();
     }
 
     public class Syyzxxzzjrqyzcfzb
@@ -240,7 +260,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class LrfpbVOVO
     {
         public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
-        public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb;
+        public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb = new List<mhqykjhsbfLrfpbGridlblbVO>();
     }
 
     public class SybVOVO
@@ -252,6 +272,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         public string bqje;
         public string xmmc;
+        public string ewbhxh;
+        public string sqje;
     }
 
     public class SywzxxzzbxgszcfzbGridlbVO
@@ -259,24 +281,34 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncyeZc;
         public string qmyeZc;
         public string zcxmmc;
+        public string ewbhxh;
+        public string qmyeQy;
+        public string ncyeQy;
+        public string qyxmmc;
     }
 
     public class SywzxxzzsyyhlrbGridlbVO
     {
         public string bqje;
         public string hmc;
+        public string ewbhxh;
+        public string sqje1;
     }
 
     public class SywzxxzzzqgslrbGridlbVO
     {
         public string bqje;
         public string xmmc;
+        public string ewbhxh;
+        public string sqje;
     }
 
     public class SyyzxxzzjrqylrbGridlbVO
     {
         public string bqje;
         public string hmc;
+        public string ewbhxh;
+        public string sqje1;
     }
 
     public class SyyzxxzzjrqyzcfzbGridlbVO
@@ -284,6 +316,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string qmyeZc;
         public string snnmyeZc;
         public string zcxmmc;
+        public string ewbhxh;
+        public string qyxmmc;
+        public string qmyeQy;
+        public string snnmyeQy;
     }
 
     public class lrbzqgsGridlbVO
@@ -322,6 +358,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class KcsjqykjzdSybGridlblbVO
     {
         public string bnljs;
+        public string ewbhxh;
+        public string xmmc;
+        public string bys;
     }
 
     public class QykjzzddqyLrfpbGridlbVOlbVO
@@ -332,5 +371,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class mhqykjhsbfLrfpbGridlblbVO
     {
         public string bnljs;
+        public string snljs;
+        public string ewbhxh;
+        public string xmmc;
     }
 }
