@@ -161,8 +161,13 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
             HXZGSB10071Request root = helper.ReportData as HXZGSB10071Request;
             if (root == null || root.ywbw == null || root.ywbw.zhrmghgqysdsndnssbbVO == null || root.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO == null)
                 return;
+            // 只写入与单元格不同的金额：存为0的空行（如非总分机构的34-36行）不引起计算
             for (int row = 1; row <= RowCaption.Length; row++)
-                SetSpreadValue(row, 1, Report.ToDecimal((string)Fields[row - 1].GetValue(root.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO)));
+            {
+                decimal saved = Report.ToDecimal((string)Fields[row - 1].GetValue(root.ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO));
+                if (saved != Report.ToDecimal(GetSpreadValue(row, 1)))
+                    SetSpreadValue(row, 1, saved);
+            }
         }
 
         public override void Save(object sender)

@@ -38,15 +38,24 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
-        /// The return (or its correction) of the year as the list opens it; the prompts it shows are closed
+        /// The return (or its correction, or a draft of it) of the year as the list opens it; the prompts it shows are closed
+        /// and kept in <paramref name="prompts"/>
         /// </summary>
-        private static UserControlReportBase OpenAnnual(int id)
+        private static UserControlReportBase OpenAnnual(int id, int draftId = 0, System.Collections.Generic.List<string> prompts = null)
         {
             using (System.Windows.Forms.Timer close = new System.Windows.Forms.Timer() { Interval = 200 })
             {
-                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (form.Modal)
+                        {
+                            if (prompts != null) prompts.Add(string.Join(" ", form.Controls.Cast<System.Windows.Forms.Control>().Select(c => c.Text)));
+                            form.Close();
+                        }
+                };
                 close.Start();
-                return ReportFactory.GetReport(id, 0, AnnualBegin, AnnualEnd);
+                return ReportFactory.GetReport(id, draftId, AnnualBegin, AnnualEnd);
             }
         }
 
@@ -60,6 +69,11 @@ namespace eTax.Tests.Gateway
 
             DraftModel draft = SaveAnnual(29, 1000000m, 600000m);
             Assert.Equal(100000m, draft.Se);
+            // the draft opens again with its figures, and no error (the taxpayer has no prior-year answer HXZG_SB_00857)
+            System.Collections.Generic.List<string> prompts = new System.Collections.Generic.List<string>();
+            UserControlReportBase again = OpenAnnual(29, draft.Id, prompts);
+            Assert.Equal(600000m, Convert.ToDecimal(again.GetReturn("061015009").GetSpreadValue(2, 1)));
+            Assert.Empty(prompts);
             string sequence = Send(account, draft);
             System.Xml.XmlDocument records = new System.Xml.XmlDocument();
             records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
