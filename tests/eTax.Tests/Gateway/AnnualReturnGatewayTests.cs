@@ -66,6 +66,10 @@ namespace eTax.Tests.Gateway
             ReportHelper annual = account.ReportList.Find(r => r.InternalID == 29);
             Assert.NotNull(annual);
             Assert.True(annual.Approved);
+            // in March its period is the year before, as the filing calendar gives it
+            account.CurrentMonth = new DateTime(2027, 3, 1);
+            annual.UpdatePeriod();
+            Assert.Equal(new[] { new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }, new[] { annual.BeginDate, annual.EndDate });
 
             DraftModel draft = SaveAnnual(29, 1000000m, 600000m);
             Assert.Equal(100000m, draft.Se);

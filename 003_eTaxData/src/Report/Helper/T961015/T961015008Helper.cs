@@ -226,6 +226,15 @@ namespace eTax.Data.Report.Helper.T961015
         }
 
         /// <summary>
+        /// 税款所属期：按年，申报日历中本年可申报的上一年度
+        /// </summary>
+        public override void UpdatePeriod(Account.Account account)
+        {
+            base.UpdatePeriod(account);
+            UpdateYearBasePeriod();
+        }
+
+        /// <summary>
         /// 上年度的申报信息（HXZGSB00857Response），没有时为空
         /// </summary>
         public object Root857_2022
