@@ -776,6 +776,7 @@ namespace eTax.Data.Register.SB.SummaryReturns
     /// <summary>
     /// 实际利润额对应项目金额及分配表(A107011)
     /// </summary>
+    [XmlType("SedmyhmxbFormSummary")]
     public class SedmyhmxbForm
     {
         /// <summary>
