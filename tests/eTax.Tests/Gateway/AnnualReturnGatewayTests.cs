@@ -106,6 +106,7 @@ namespace eTax.Tests.Gateway
             query.Initialize();
             Assert.True(query.IsSuccess, query.ReturnMessage);
             UserControlReportBase correction = OpenAnnual(3000);
+            Assert.Equal(string.Empty, correction.Helper.EditErrorMessage);
             Assert.Equal(1000000m, Convert.ToDecimal(correction.GetReturn("061015009").GetSpreadValue(1, 1)));
 
             Send(account, SaveAnnual(3000, 1200000m, 600000m));

@@ -25,6 +25,13 @@ namespace eTax.Data.Report.Helper.T961015
         /// </summary>
         public TaxpayerInfoData SbTaxpayerInfo;
 
+        public T961015008GzHelper()
+        {
+            // opened from the correction list, outside the account's approval: its opening data is the return as filed,
+            // which the correction's query fetched
+            PeriodDataVerified = true;
+        }
+
 		/** <summary>根据期初是否有草稿按前后期初始化ReportData</summary>
 		 *  <para>若没有，从工商税务登记信息中自动生成</para>
 		 *  <para>Modify ReportData etc.</para>
