@@ -38,7 +38,7 @@ namespace eTax.TaxForm.T061008.T061008312
             get
             {
                 // XML export is offered only outside the Prodect environment.
-                return eTax.Data.UserConfigManager.Instance.Environment != UserConfigManager.EnvMode.Prodect;
+                return eTax.Data.UserConfigManager.Instance.Environment != EnvironmentType.Production;
             }
         }
 

@@ -177,10 +177,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class ghkjjfsjqkbVO
-    {
-    }
-
     public class ghkjsrzcbVO
     {
     }
@@ -262,57 +258,9 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class sycjtzcfzbVO
-    {
-    }
-
-    public class sygtgshlclrbxxFormVO
-    {
-        public string bnyssd;
-        public string grsdsse;
-        public string shlzfy;
-        public string zryqks;
-        public string nclclr;
-        public string nmlclr;
-    }
-
-    public class sygtgshyssdbxxFormVO
-    {
-        public string yysr;
-        public string yyzj;
-        public string yycb;
-        public string yyfy;
-        public string yywsz;
-        public string bnjysd;
-        public string ymbdyqndks;
-        public string bnyssd;
-    }
-
-    public class sygtgshzcfzbVO
-    {
-        public sygtgshnsrxxFormVO sygtgshnsrxxForm = new sygtgshnsrxxFormVO();
-        public List<sygtgshzcfzbGridlbVO> sygtgshzcfzbGridlb;
-    }
-
     /// <summary>个体工商户报表的纳税人信息</summary>
-    public class sygtgshnsrxxFormVO
-    {
-        public string nsrsbh;
-        public string nsrmc;
-        public string bsrq;
-        public string skssqq;
-        public string skssqz;
-    }
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
-    public class sygtgshzcfzbGridlbVO
-    {
-        public string ewbhxh;
-        public string zcxmmc;
-        public string qyxmmc;
-        public string zcje1;
-        public string fzqyje;
-    }
 
     public class sysydwczbzsrzcVO
     {

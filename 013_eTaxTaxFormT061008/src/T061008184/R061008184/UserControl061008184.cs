@@ -8,7 +8,7 @@ using eTax.Controller;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
 using sygtgshcwbszywbw = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
-using sygtgshzcfzbVO = eTax.Data.Report.DOM.sygtgshzcfzbVO;
+using sygtgshzcfzbVO = eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbVO;
 
 namespace eTax.TaxForm.T061008.T061008184.R061008184
 {
@@ -149,9 +149,9 @@ namespace eTax.TaxForm.T061008.T061008184.R061008184
                 eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport ZcVO = sender as eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
                 if (ZcVO.sygtgshzcfzb == null)
                 {
-                    ZcVO.sygtgshzcfzb = new eTax.Data.Report.DOM.sygtgshzcfzbVO();
+                    ZcVO.sygtgshzcfzb = new eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbVO();
                 }
-                eTax.Data.Report.DOM.sygtgshzcfzbVO zcfzbVO = new eTax.Data.Report.DOM.sygtgshzcfzbVO();
+                eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbVO zcfzbVO = new eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbVO();
                 zcfzbVO.sygtgshnsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 zcfzbVO.sygtgshnsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
 
@@ -168,10 +168,10 @@ namespace eTax.TaxForm.T061008.T061008184.R061008184
                 zcfzbVO.sygtgshnsrxxForm.skssqz = HD_Helper.SSQ[0][1].ToString("yyyy-MM-dd");
 
 
-                zcfzbVO.sygtgshzcfzbGridlb = new List<eTax.Data.Report.DOM.sygtgshzcfzbGridlbVO>();
+                zcfzbVO.sygtgshzcfzbGridlb = new List<eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO>();
                 for (int i = 0; i < 14; i++)
                 {
-                    eTax.Data.Report.DOM.sygtgshzcfzbGridlbVO oneGrid = new eTax.Data.Report.DOM.sygtgshzcfzbGridlbVO();
+                    eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO oneGrid = new eTax.Data.Report.DOM.ReportSetA.sygtgshzcfzbGridlbVO();
                     // Row numbers are 1-based, matching the label names.
                     oneGrid.ewbhxh =(i + 1).ToString();
                     if (this.FindControlByName(zcxmmc[i]).Text != null)

@@ -7,7 +7,7 @@ using eTax.Library;
 using eTax.Data.Report.DOM;
 using eTax.Library.UIControls;
 using sygtgshcwbszywbw = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
-using sygtgshlclrbxxFormVO = eTax.Data.Report.DOM.sygtgshlclrbxxFormVO;
+using sygtgshlclrbxxFormVO = eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO;
 #endregion
 
 namespace eTax.TaxForm.T061008.T061008184.R061008186
@@ -200,11 +200,11 @@ namespace eTax.TaxForm.T061008.T061008184.R061008186
                 eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport Root = sender as eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
                 if (Root.sygtgshlclrb == null)
                 {
-                    Root.sygtgshlclrb = new eTax.Data.Report.DOM.sygtgshlclrbxxFormVO();
+                    Root.sygtgshlclrb = new eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO();
                 }
                 // A fresh object replaces the existing sub-form as a whole. Any member not set
                 // below keeps the new object's default rather than its previous value.
-                eTax.Data.Report.DOM.sygtgshlclrbxxFormVO temp = new eTax.Data.Report.DOM.sygtgshlclrbxxFormVO();
+                eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO temp = new eTax.Data.Report.DOM.ReportSetA.sygtgshlclrbxxFormVO();
                 // Each cell value is stored as its string form. Index n writes the field shown in
                 // row n.
                 temp.bnyssd = FindCell(1).Value.ToString();

@@ -56,13 +56,13 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
         /// <summary>
         /// 获取数据对象
         /// </summary>
-        private eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw Root
+        private eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport Root
         {
             get
             {
                 // Yields null when ReportData is not this form's type, which LoadReportData2UI
                 // checks for.
-                return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw;
+                return helper.ReportData as eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport;
             }
         }
 
@@ -164,9 +164,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is saved.
-            if (sender is Data.Report.DOM.T061008.Qtkjzdcwbbywbw)
+            if (sender is Data.Report.DOM.ReportSetA.OtherEnterpriseReport)
             {
-                Data.Report.DOM.T061008.Qtkjzdcwbbywbw myTl = sender as Data.Report.DOM.T061008.Qtkjzdcwbbywbw;
+                Data.Report.DOM.ReportSetA.OtherEnterpriseReport myTl = sender as Data.Report.DOM.ReportSetA.OtherEnterpriseReport;
 
                 if (myTl.jfsjqkbVo == null)
                 {

@@ -52,12 +52,12 @@ namespace eTax.TaxForm.T061008.T061008312.R061008316
         /// <summary>
         /// 报表数据集合
         /// </summary>
-        private Qtkjzdcwbbywbw Root
+        private OtherEnterpriseReport Root
         {
             get
             {
                 // Null when ReportData is another type, and then LoadReportData2UI shows nothing.
-                return helper.ReportData as Qtkjzdcwbbywbw;
+                return helper.ReportData as OtherEnterpriseReport;
             }
         }
 
@@ -142,9 +142,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008316
         public override void Save(object sender)
         {
             // Any other sender type is ignored and nothing is saved.
-            if (sender is Qtkjzdcwbbywbw)
+            if (sender is OtherEnterpriseReport)
             {
-                Qtkjzdcwbbywbw parentSender = sender as Qtkjzdcwbbywbw;
+                OtherEnterpriseReport parentSender = sender as OtherEnterpriseReport;
                 if (parentSender.sygtgshzcfzb == null)
                 {
                     parentSender.sygtgshzcfzb = new sygtgshzcfzbVO();

@@ -96,13 +96,13 @@ namespace eTax.TaxForm.T061008.T061008312.R061008317
             Report.SetStringByName(ob, name, value);
         }
 
-        private Qtkjzdcwbbywbw Root
+        private OtherEnterpriseReport Root
         {
             get
             {
                 // Yields null when the report data is of another type. LoadReportData2UI checks
                 // for this.
-                return base.helper.ReportData as Qtkjzdcwbbywbw;
+                return base.helper.ReportData as OtherEnterpriseReport;
             }
         }
 
@@ -144,9 +144,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008317
         public override void Save(object sender)
         {
             // Any other sender is ignored and nothing is written.
-            if (sender is Qtkjzdcwbbywbw)
+            if (sender is OtherEnterpriseReport)
             {
-                Qtkjzdcwbbywbw root = sender as Qtkjzdcwbbywbw;
+                OtherEnterpriseReport root = sender as OtherEnterpriseReport;
                 if (root.sygtgshyssdb == null)
                 {
                     root.sygtgshyssdb = new sygtgshyssdbxxFormVO();

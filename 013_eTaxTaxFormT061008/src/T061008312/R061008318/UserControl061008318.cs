@@ -77,11 +77,11 @@ namespace eTax.TaxForm.T061008.T061008312.R061008318
         }
 
         //数据根节点
-        eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw Root
+        eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport Root
         {
             get
             {
-                return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw;
+                return base.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport;
             }
         }
 
@@ -140,9 +140,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008318
         public override void Save(object sender)
         {
             //数据根节点
-            if (sender is eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw)
+            if (sender is eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport)
             {
-                eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw ObjectSend = sender as eTax.Data.Report.DOM.ReportSetA.Qtkjzdcwbbywbw;
+                eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport ObjectSend = sender as eTax.Data.Report.DOM.ReportSetA.OtherEnterpriseReport;
 
                 if (ObjectSend.sygtgshlclrb == null)
                 {

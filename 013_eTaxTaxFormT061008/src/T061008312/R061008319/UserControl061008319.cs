@@ -124,14 +124,14 @@ namespace eTax.TaxForm.T061008.T061008312.R061008319
 		/// <summary>
 		/// Data the helper already holds wins; otherwise the page starts from last-period data.
 		/// </summary>
-		private Qtkjzdcwbbywbw Root
+		private OtherEnterpriseReport Root
 		{
 			get
 			{
 				if (helper.ReportData != null)
-					return helper.ReportData as Qtkjzdcwbbywbw;
+					return helper.ReportData as OtherEnterpriseReport;
 
-				return SQ_Root as Qtkjzdcwbbywbw;
+				return SQ_Root as OtherEnterpriseReport;
 			}
 		}		private T061008312Helper HD_Helper { get { return this.helper as T061008312Helper; } }
 		/// <summary>
@@ -140,7 +140,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008319
 		/// </summary>
 		public override void LoadReportData2UI()
 		{
-			Qtkjzdcwbbywbw data = this.Root;
+			OtherEnterpriseReport data = this.Root;
 			if (data != null && data.nyhzszcfzbVO!=null)
 			{
 				nyhzszcfzbVO gridVO = data.nyhzszcfzbVO;
@@ -245,9 +245,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008319
 		/// </summary>
 		public override void Save(object sender)
 		{
-			if (sender is Qtkjzdcwbbywbw)
+			if (sender is OtherEnterpriseReport)
 			{
-				Qtkjzdcwbbywbw data = sender as Qtkjzdcwbbywbw;
+				OtherEnterpriseReport data = sender as OtherEnterpriseReport;
 
 				nyhzszcfzbVO nyhzszcfzbvo = new nyhzszcfzbVO();
 

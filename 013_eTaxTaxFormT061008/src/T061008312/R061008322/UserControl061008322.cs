@@ -73,13 +73,13 @@ namespace eTax.TaxForm.T061008.T061008312.R061008322
         {
             Report.SetStringByName(ob, name, value);
         }
-        private new Qtkjzdcwbbywbw Root
+        private new OtherEnterpriseReport Root
         {
             get
             {
                 // Saved report data wins. Otherwise the prior-period figures are used.
-                if (helper.ReportData != null) return helper.ReportData as Qtkjzdcwbbywbw;
-                return SQ_Root as Qtkjzdcwbbywbw;
+                if (helper.ReportData != null) return helper.ReportData as OtherEnterpriseReport;
+                return SQ_Root as OtherEnterpriseReport;
             }
         }
         private new T061008312Helper HD_Helper
@@ -105,7 +105,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008322
         /// </summary>
         public override void LoadReportData2UI()
         {
-                Qtkjzdcwbbywbw data =Root;
+                OtherEnterpriseReport data =Root;
                 if(data != null && data.sycjtzcfzb !=null)
                 {
                     if (data.sycjtzcfzb.sycjtzcfzbGrid != null) setReportData(data.sycjtzcfzb.sycjtzcfzbGrid, false);
@@ -171,9 +171,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008322
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is Qtkjzdcwbbywbw)
+            if (sender is OtherEnterpriseReport)
             {
-                Qtkjzdcwbbywbw data = sender as Qtkjzdcwbbywbw;
+                OtherEnterpriseReport data = sender as OtherEnterpriseReport;
 
                 sycjtzcfzbVO sycjtzcfzbVO1 = new sycjtzcfzbVO();
                 sycjtzcfzbVO1.sycjtzcfzbGrid = new List<sycjtzcfzbGridlbVO>();

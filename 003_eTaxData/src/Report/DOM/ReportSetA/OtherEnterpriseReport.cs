@@ -15,7 +15,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表（A101010）
         /// </summary>
         [XmlElement("zcfzbVo")]
-        public ghkjzcfzbVO BalanceSheetVO;
+        public ghkjzcfzbVO zcfzbVo;
 
         /// <summary>
         /// 港航企业
@@ -43,7 +43,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表（B101010）
         /// </summary>
         [XmlElement("sycjtzcfzb")]
-        public sycjtzcfzbVO OwnerFundBalanceSheet;
+        public sycjtzcfzbVO sycjtzcfzb;
 
         /// <summary>
         /// 三峡集团会计制度（港航企业）
@@ -57,7 +57,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表（C101010）
         /// </summary>
         [XmlElement("sygtgshzcfzb")]
-        public sygtgshzcfzbVO IndividualBusinessBalanceSheet;
+        public sygtgshzcfzbVO sygtgshzcfzb;
 
         /// <summary>
         /// 三公团公司会计制度（港航企业）
@@ -78,7 +78,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlElement("nyhzszcfzbVO")]
-        public nyhzszcfzbVO AgriculturalBalanceSheetVO;
+        public nyhzszcfzbVO nyhzszcfzbVO;
 
         /// <summary>
         /// 核电企业
@@ -99,7 +99,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// 资产负债表
         /// </summary>
         [XmlElement("zcfzb")]
-        public zcfzbmjfylVO BalanceSheetSummary;
+        public zcfzbmjfylVO zcfzb;
 
         /// <summary>
         /// 煤炭生产企业

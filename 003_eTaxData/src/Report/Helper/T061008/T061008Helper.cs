@@ -1315,26 +1315,26 @@ namespace eTax.Data.Report.Helper.T061008
             {
                 OtherEnterpriseReport qtkjzdcwbbywbw = XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(request.ReturnData.DetailInfo.DetailXml), ReportDataType, "http://www.chinatax.gov.cn/dataspec/") as OtherEnterpriseReport;
 
-                if (qtkjzdcwbbywbw.BalanceSheetSummary != null)
+                if (qtkjzdcwbbywbw.zcfzb != null)
                 {
 
                     return new string[] { "0013", StatementForm.cwkjzdbauuid };
 
 
                 }
-                else if (qtkjzdcwbbywbw.AgriculturalBalanceSheetVO != null)
+                else if (qtkjzdcwbbywbw.nyhzszcfzbVO != null)
                 {
                     return new string[] { "0014", StatementForm.cwkjzdbauuid };
                 }
-                else if (qtkjzdcwbbywbw.OwnerFundBalanceSheet != null)
+                else if (qtkjzdcwbbywbw.sycjtzcfzb != null)
                 {
                     return new string[] { "0015", StatementForm.cwkjzdbauuid };
                 }
-                else if (qtkjzdcwbbywbw.IndividualBusinessBalanceSheet != null)
+                else if (qtkjzdcwbbywbw.sygtgshzcfzb != null)
                 {
                     return new string[] { "0016", StatementForm.cwkjzdbauuid };
                 }
-                else if(qtkjzdcwbbywbw.BalanceSheetVO != null)
+                else if(qtkjzdcwbbywbw.zcfzbVo != null)
                 {
                     return new string[] { "0017", StatementForm.cwkjzdbauuid };
                 }

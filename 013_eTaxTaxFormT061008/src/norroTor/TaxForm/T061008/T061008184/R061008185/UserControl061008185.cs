@@ -10,7 +10,7 @@ using eTax.Data.Report.Helper.T061008;
 
 using R = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
 using sygtgshcwbszywbw = eTax.Data.Report.DOM.ReportSetA.IndividualBusinessReport;
-using sygtgshyssdbxxFormVO = eTax.Data.Report.DOM.sygtgshyssdbxxFormVO;
+using sygtgshyssdbxxFormVO = eTax.Data.Report.DOM.ReportSetA.sygtgshyssdbxxFormVO;
 
 namespace eTax.TaxForm.T061008.T061008184.R061008185
 {

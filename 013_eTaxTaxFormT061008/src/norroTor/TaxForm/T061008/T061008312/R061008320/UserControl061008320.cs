@@ -89,13 +89,13 @@ namespace eTax.TaxForm.T061008.T061008312.R061008320
         /// 报表顶级元素
         /// </summary>
         #region 重载方法
-        private Qtkjzdcwbbywbw Root
+        private OtherEnterpriseReport Root
         {
             get
             {
                 // Null when the report data is missing or of another type. LoadReportData2UI then
                 // leaves the cells untouched.
-                return this.helper.ReportData as Qtkjzdcwbbywbw;
+                return this.helper.ReportData as OtherEnterpriseReport;
             }
         }
 
@@ -115,7 +115,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008320
         /// </summary>
         public override void LoadReportData2UI()
         {
-            Qtkjzdcwbbywbw root = this.Root;
+            OtherEnterpriseReport root = this.Root;
             if (root != null && root.nyhzsyyfpbVO != null)
             {
                 var data = root.nyhzsyyfpbVO;
@@ -173,9 +173,9 @@ namespace eTax.TaxForm.T061008.T061008312.R061008320
         /// <param name="sender">保存报表数据</param>
         public override void Save(object sender)
         {
-            if (sender is Qtkjzdcwbbywbw)
+            if (sender is OtherEnterpriseReport)
             {
-                var data = sender as Qtkjzdcwbbywbw;
+                var data = sender as OtherEnterpriseReport;
 
                 // 非分类
                 var data1 = new nyhzsyyfpbVO();
