@@ -19,7 +19,7 @@ namespace eTax.Controller
     /// <summary>
     /// Demo账套控制器
     /// </summary>
-    public class DemoAccountController
+    public partial class DemoAccountController
     {
         /// <summary>
         /// 在Demo账套中生成数据并模拟回执
@@ -360,7 +360,7 @@ namespace eTax.Controller
             nsrwqjxxGridlbNode.AppendChild(ybtseNode);
 
             XmlNode nssbrqNode = xmlDoc.CreateElement("nssbrq", xmlDoc.DocumentElement.NamespaceURI);
-            nssbrqNode.InnerText = dateNssbrq.ToString("yyyyMMdd");
+            nssbrqNode.InnerText = dateNssbrq.ToString("yyyy-MM-dd");
             nsrwqjxxGridlbNode.AppendChild(nssbrqNode);
 
             XmlNode sbfsDmNode = xmlDoc.CreateElement("sbfsDm", xmlDoc.DocumentElement.NamespaceURI);

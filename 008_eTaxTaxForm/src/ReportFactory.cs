@@ -119,7 +119,7 @@ namespace eTax.TaxForm
         public static UserControlReportBase GetReport(int internalID, int draftId, DateTime beginDate, DateTime endDate)
         {
             ReportHelper helper = ReportHelper.GetHelperByInteralID(Controller.Controller.Instance.CurrentAccount.Id, internalID, beginDate, endDate);
-            if (helper != null && helper.CurrentAccount == null)
+            if (helper != null)
                 helper.CurrentAccount = Controller.Controller.Instance.CurrentAccount;
 
             if (helper is T061008001Helper || helper is T161001002Helper || helper is T961015008Helper)
@@ -133,12 +133,15 @@ namespace eTax.TaxForm
                 || helper is T061015003Helper
                 || helper is T061015087Helper
                 || helper is T061015142Helper
+                || helper is T061015114Helper
                 || helper is T061013047Helper
                 || helper is T061018007Helper)
             {
 
                 helper.BeginDate = beginDate;
                 helper.EndDate = endDate;
+                // one helper serves every period of these forms: its filed state is that of the period opened
+                helper.CheckStatus();
             }
 
             if (helper is T061008Helper && !(helper as T061008Helper).isYear())

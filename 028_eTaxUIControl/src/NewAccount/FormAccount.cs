@@ -570,8 +570,8 @@ namespace eTax.UIControl.NewAccount
                     }
                     else
                     {
-                        // Errors FormKnownError cannot handle are rethrown here, on the UI thread,
-                        // wrapped with the query-failed message.
+                        // Errors FormKnownError cannot handle are shown with the query-failed message,
+                        // and Create is enabled again below.
                         if (FormKnownError.ExceptionIsCanHandle(exc))
                         {
                             FormKnownError fkr = new FormKnownError(exc);
@@ -579,7 +579,7 @@ namespace eTax.UIControl.NewAccount
                             fkr.ShowDialog();
                         }
                         else
-                            throw new Exception("查询纳税人核定信息失败！", exc);
+                            new FormErrorPrompt("查询纳税人核定信息失败！" + exc.Message, this).ShowDialog();
                     }
                 }
                 // Create was disabled before the query started, and only a failed query enables it
@@ -919,6 +919,8 @@ namespace eTax.UIControl.NewAccount
             if (this.initializeType == InitializeType.DemoAccount || this.initializeType == InitializeType.NewAccount)
             {
                 AccountBusinessLogic.Instance.SaveAccount(this.NewAccount, newList);
+                // 登记信息已存入账户，结束建账时开始的查询（培训账户的数据缓冲）
+                RegistrationDataReader.EndQuerying();
                 this.NewAccount.Id = this.account.Id;
                 Library.Log.LogUtility.WriteLog("=================新建账号成功！");
                 resultMessage = "新建账号成功！";

@@ -100,5 +100,154 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("240.00", ((HXZGSB10052Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
         }
+        [Fact]
+        public void TaxSourceRegistersListTheTrainingAccountsLandAndHouseAndCheckTheirDetails()
+        {
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
+            CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            UserControlReportBase land = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase landList = land.GetReturn("011035001");
+            Assert.Equal("培训企业厂区用地", ((DevExpress.XtraGrid.Views.Grid.GridView)landList.GetGridView()).GetRowCellValue(0, "tdmc1"));
+            eTax.Controller.Controller.Instance.ContainerPanel = new System.Windows.Forms.Panel();
+            landList.GetType().GetMethod("Edit").Invoke(landList, new object[] { "TD0000000000000000000000000000001" });
+            var detail = (UserControlReportBase)landList.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(landList);
+            Assert.Contains("税额标准不能为空", PluginForms.Check(detail).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            UserControlReportBase house = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal("培训企业办公楼", ((DevExpress.XtraGrid.Views.Grid.GridView)house.GetReturn("011035002").GetGridView()).GetRowCellValue(0, "fcmc"));
+            // the Excel export writes a house a row from row 4: its number in column 2, its name in column 4
+            var workbook = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
+            UserControlReturnBase houseList = house.GetReturn("011035002");
+            houseList.GetType().GetMethod("WriteData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(houseList, new object[] { workbook.Worksheets[1], new System.Collections.Generic.List<string>() });
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T011035002.xlsx");
+            workbook.SaveCopyAs(file);
+            Assert.Equal("培训企业办公楼", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(3).GetCell(3).StringCellValue);
+            UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.NotNull(both.GetReturn("011035001"));
+        }
+        [Fact]
+        public void VehicleTaxListsTheVehiclesDueAndWantsNoNegativeBalance()
+        {
+            UserControlReportBase report = PluginForms.Open(7553, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            BandedGridView grid = (BandedGridView)report.GetReturn("061017015").GetGridView();
+            Assert.Equal("沪A00001", grid.GetRowCellValue(0, "sybh"));
+            Assert.Equal(360m, Convert.ToDecimal(grid.GetRowCellValue(0, "bqybtse")));
+            grid.SetRowCellValue(0, "yjse", 400m);
+            Assert.Equal(-40m, Convert.ToDecimal(grid.GetRowCellValue(0, "bqybtse")));
+            Assert.Contains("第1本期应补退税额应大于等于0！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            grid.SetRowCellValue(0, "jsyj", 2m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("320.00", ((HXZGSB01614RequestVO)report.Helper.ReportData).sbxxGrid[0].bqybtse);
+        }
+        [Fact]
+        public void StampTaxOnAPurchaseContractIsItsRateOnTheAmountAndAReliefWantsAnAmount()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "SWSX_DM", "JMZLX_DM", "YXQQ", "YXQZ" }, new[] { "0009049901", "小规模纳税人减征", "SXA031900001", "01", "2019-01-01", "2027-12-31" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC", "YWLC_DM" }, new[] { "SXA031900001", "印花税减征", "" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" }, new[] { "10111", "0009049901", "SXA031900001" });
+            UserControlReportBase report = PluginForms.Open(46, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase stamp = report.GetReturn("061017018");
+            PluginForms.Type(stamp, 1, 1, 100000m);
+            Assert.Equal(30m, stamp.FindCell(1, 5).Value);
+            Assert.Equal(30m, stamp.FindCell(15, 10).Value);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B18"));
+            stamp.FindContainerEditByRow(1).EditValue = "0009049901|SXA031900001";
+            Assert.Contains("B18：“购销合同”存在减免性质代码,但减免金额为0,请录入减免金额", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("30.00", ((HXZGSB00272Request)report.Helper.ReportData).yhssbGrid[0].bqybtse);
+            Assert.Equal("0009049901", ((HXZGSB00272Request)report.Helper.ReportData).yhssbGrid[0].ssjmxzDm);
+        }
+        [Fact]
+        public void HousePropertyTaxIsTheMonthOnTheValueLessTheReliefsOfItsDetail()
+        {
+            UserControlReportBase report = PluginForms.Open(7554, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase tax = report.GetReturn("061017012"), detail = report.GetReturn("061017028");
+            BandedGridView byValue = (BandedGridView)tax.GetType().GetProperty("BandedGridView").GetValue(tax);
+            Assert.Equal("F310107000001", byValue.GetRowCellValue(0, "fybh"));
+            Assert.Equal(700m, Convert.ToDecimal(byValue.GetRowCellValue(0, "bqynse")));
+            BandedGridView reliefs = (BandedGridView)detail.GetType().GetProperty("BandedGridView").GetValue(detail);
+            Assert.Equal(70m, Convert.ToDecimal(reliefs.GetRowCellValue(0, "bqjmse")));
+            reliefs.SetRowCellValue(0, "bqjmse", 30m);
+            Assert.Equal(670m, Convert.ToDecimal(byValue.GetRowCellValue(0, "bqybtse")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FcsnssbbRequest saved = (FcsnssbbRequest)report.Helper.ReportData;
+            Assert.Equal("670.00", saved.cjjzGrid[0].bqybtse);
+            Assert.Equal("0008011702", saved.cjjmGrid[0].ssjmxzDm);
+        }
+        [Fact]
+        public void LandVatOfTailSalesTakesItsDeductionsAndTheRateOfItsRatio()
+        {
+            UserControlReportBase report = PluginForms.Open(7555, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            UserControlReturnBase tax = report.GetReturn("061017024"), deductions = report.GetReturn("061017025");
+            PluginForms.Type(tax, 2, 1, 1000m);
+            PluginForms.Type(deductions, 3, 1, 600m);
+            Assert.Equal(600m, tax.FindCell(5, 1).Value);
+            Assert.Equal(0.4m, tax.FindCell(8, 1).Value);
+            Assert.Equal(130m, tax.FindCell(13, 1).Value);
+            Assert.Contains("B24“项目名称”不能为空！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("130.00", ((HXZGSB01713Request)report.Helper.ReportData).tdzzssbcsfdcqshwpxssyywbw.tdzzssbcsfdcqshwpxssy.tdzzssbcsfdcqshwpxssybd.TransferSalesInfo.ybtdzzssePtzz);
+        }
+
+        [Fact]
+        public void EnvironmentalTaxAirPollutantsAddUpIntoTheReturnAtTheirRate()
+        {
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "YXQZ" }, new[] { "101211001", "1.2", "2018-01-01", "2099-12-31" });
+            CodeTables.Create("CS_GY_GLB_ZSZM", new[] { "ZSZM_DM", "FDSL", "YXQQ", "YXQZ" });
+            UserControlReportBase report = PluginForms.Open(246, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            BandedGridView air = Grid(report.GetReturn("061017027"), r => { r["yf"] = "01"; r["wrwpfljsffDm"] = "1"; r["wrdlz"] = 0.95m; });
+            air.SetRowCellValue(0, "pfl", -1m);
+            air.SetRowCellValue(0, "sybh1", "S1");
+            air.SetRowCellValue(0, "zspmDm", "101211001");
+            Assert.Contains("B27，第1行“监测计算-废气排放量(万标立方米)”不能为空且应大于等于0!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            air.SetRowCellValue(0, "pfl", 100m);
+            air.SetRowCellValue(0, "scldz", 50m);
+            Assert.Equal(52.63m, Convert.ToDecimal(air.GetRowCellValue(0, "wrdls")));
+            BandedGridView tax = (BandedGridView)report.GetReturn("061017026").GetGridView();
+            Assert.Equal(63.16m, Convert.ToDecimal(tax.GetRowCellValue(0, "ynse")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("63.16", ((HXZGSB10047Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
+        }
+        [Fact]
+        public void ResourceTaxConcentrateSalesVolumeAddsTheConvertedOreAndWantsNoNegativeVolume()
+        {
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD" }, new[] { "0006049901", "0.5" });
+            UserControlReportBase report = PluginForms.Open(7557, new DateTime(2020, 7, 1), new DateTime(2020, 7, 31));
+            Assert.NotNull(report.GetReturn("061017006"));
+            BandedGridView concentrate = Grid(report.GetReturn("061017008"), r => { r["zspmDm"] = "101073201"; r["pjxkb"] = 2m; });
+            concentrate.SetRowCellValue(0, "ykxsl", 100m);
+            concentrate.SetRowCellValue(0, "jkxsl", -1m);
+            Assert.Contains("B08中第1行第12列应大于等于0!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            concentrate.SetRowCellValue(0, "jkxsl", 30m);
+            Assert.Equal(80m, Convert.ToDecimal(concentrate.GetRowCellValue(0, "jsxsl")));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("80.00", ((HXZGSB01841Request)report.Helper.ReportData).zyysbywbw.BDA0610887.BDA0610889.jklsmsyGrid[0].jsxsl);
+        }
+        [Fact]
+        public void EnvironmentalTaxSourceWithAPermitWantsItsPeriodAndKeepsItsDraft()
+        {
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "SJXZQHSZ_DM", "XZQHJC" });
+            CodeTables.Create("DM_GY_JDXZ", new[] { "JDXZ_DM", "JDXZMC", "XZQHSZ_DM" });
+            CodeTables.Create("DM_GY_SWJG", new[] { "SWJG_DM", "SWJGMC", "SJSWJG_DM", "SWJGBZ", "XZQHSZ_DM" }, new[] { "13101070000", "普陀区税务局", "", "", "" });
+            CodeTables.Create("DM_DJ_GJHBJG", new[] { "GJHBJG_DM", "GJHBJGMC", "SJHBJG_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "SJZSPM_DM" });
+            CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC", "ZSPM_DM" });
+            UserControlReportBase report = PluginForms.Open(7558, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            foreach (string id in new[] { "061017020", "061017021", "061017022", "061017023" })
+                Assert.NotNull(report.GetReturn(id));
+            BandedGridView sources = Grid(report.GetReturn("061017019"), r => { r["zywrwlbDm"] = "A"; r["pfkmc"] = "1号排放口"; });
+            sources.SetRowCellValue(0, "pwxkzbh", "PWXK001");
+            Assert.Contains("B19,第1行“有效期起”不能为空。", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("PWXK001", ((draftmodel)report.Helper.ReportData).HXZGDJ00844Request.HjbhsdjxxVO.HjbhsSyxxGridlb[0].pwxkzbh);
+        }
     }
 }

@@ -29,7 +29,7 @@ namespace eTax.Data.Report.Helper
         /// <summary>
         /// 涉税事项
         /// </summary>
-        SSSX,
+        SSSX = Exigence + 1,
         Issue,
         Twelve,
         TiDiao,
@@ -57,6 +57,8 @@ namespace eTax.Data.Report.Helper
         Special = SWWT,
         SocialInsuranceTax = SWWT,
         NORMAL = Add,
+        NotDraft = SWWT,
+        NotByOnline = SWWT,
         FULL = Modification,
         /// <summary>
         /// 不列入待办的报表（更正申报）

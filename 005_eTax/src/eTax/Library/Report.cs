@@ -68,7 +68,12 @@ namespace eTax.Library
         {
             return Math.Round(value, 2, MidpointRounding.AwayFromZero);
         }
-        public static decimal Round(decimal value, int decimals)
+        /// <summary>金额：转为两位小数</summary>
+        public static decimal ToMoneyDecimal(this string value)
+        {
+            return Round(ToDecimal(value));
+        }
+        public static decimal Round(this decimal value, int decimals)
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
         }
@@ -115,7 +120,7 @@ namespace eTax.Library
             // turns 1.005 into 1.01 under the formatter's rounding.
             return ToDecimal(ToDecimal(decimalString).ToString(Format));
 		}
-		public static decimal ToDecimal(string decimalString, int decimalplace)
+		public static decimal ToDecimal(this string decimalString, int decimalplace)
 		{
             return Round(ToDecimal(decimalString), decimalplace);
 		}
@@ -125,7 +130,7 @@ namespace eTax.Library
             return Round(ToDecimal(decimalString), decimalplace);
         }
 
-		public static decimal ToDecimal(object decimalObject)
+		public static decimal ToDecimal(this object decimalObject)
 		{
             if (decimalObject == null || decimalObject == DBNull.Value) return 0;
 			// Boxed decimals are returned directly to avoid a string round trip.
@@ -155,12 +160,12 @@ namespace eTax.Library
 				result = result && SetStringByName(ob, field.Name, datarow, format);
 			return result;
 		}
-		public static bool SetStringByName(object ob, string name, System.Data.DataRow datarow)
+		public static bool SetStringByName(this object ob, string name, System.Data.DataRow datarow)
 		{
             return SetStringByName(ob, name, datarow, "yyyy-MM-dd");
 		}
 
-		public static bool SetStringByName(object ob, string name, System.Data.DataRow datarow, string format)
+		public static bool SetStringByName(this object ob, string name, System.Data.DataRow datarow, string format)
 		{
 			object value = datarow[name];
 			if (datarow.Table.Columns[name].DataType.Equals(typeof(String)))
@@ -402,7 +407,7 @@ namespace eTax.Library
 
         }
 
-        public static int StringLength(string source)
+        public static int StringLength(this string source)
         {
             if (string.IsNullOrEmpty(source))
             {

@@ -2,23 +2,6 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
-    public class F400Ywbd
-    {
-    }
-
-    public class ForeignTaxGridItemVO
-    {
-    }
-
-    /// <summary>
-    /// 非居民纳税人享受协定待遇信息报告表（xddyYwbd）
-    /// </summary>
-    public class InfoChangeBusiness
-    {
-        public T061015.XddyxxForm xddyxx;
-        public T061015.XddySlxxForm slxx;
-    }
-
     public class hdzsqysrzemxb
     {
     }
@@ -103,7 +86,13 @@ namespace eTax.Data.Report.DOM.IncomeTaxForms
     {
     }
 
+    /// <summary>
+    /// 核定征收企业年度申报的基础信息：是否有不征税收入、是否有免税收入项目、所属行业
+    /// </summary>
     public class qysdsjmhdndsbjcxx
     {
+        public string sfbzssr;
+        public string sfmssrxm;
+        public string sshy;
     }
 }
