@@ -176,9 +176,9 @@ namespace eTax.TaxForm.T061008.T061008001
                         object LastYearData = ((T061008Helper)Helper).LoadHistoryReportData(Helper.BeginDate.Year - 1);
                         // Any other result, including null or a different report type, skips all
                         // prior-year checks without a warning.
-                        if (LastYearData != null && LastYearData is ybqykjzzcwbywbw)
+                        if (LastYearData != null && LastYearData is BankEnterpriseAccountingReport)
                         {
-                            ybqykjzzcwbywbw LastYearZcfz = LastYearData as ybqykjzzcwbywbw;
+                            BankEnterpriseAccountingReport LastYearZcfz = LastYearData as BankEnterpriseAccountingReport;
                             //资产负债表一般企业  上年末余额与上年同期余额核对
                             if (hasReturn("061008005") && LastYearZcfz != null && LastYearZcfz.ybqyzcfzbVO != null && LastYearZcfz.ybqyzcfzbVO.ybqyzcfzbzbGrid != null && LastYearZcfz.ybqyzcfzbVO.ybqyzcfzbzbGrid.Count > 0)
                             {

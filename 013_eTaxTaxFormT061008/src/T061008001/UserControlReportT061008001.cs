@@ -26,7 +26,7 @@ namespace eTax.TaxForm.T061008.T061008001
     /// Excel export, a fetch of the previous period's filing, and the control of which sub-forms
     /// are displayed.
     /// </summary>
-    public class UserControlReportT061008001 : UI.UserControlReportBase
+    public class UserControlReportT061008001 : UserControlReportBase
     {
         // 保存获取上期数据时显示的窗体
         private FormProgressPrompt formPrompt = null;
@@ -546,7 +546,7 @@ namespace eTax.TaxForm.T061008.T061008001
             // Centers a 300 x 60 prompt over the owning form. For example, a parent 1000 wide at
             // Left 100 gives x = (1000 - 300) / 2 + 100 = 450. The prompt must be created before
             // the worker thread starts, because the thread's callbacks use formPrompt.
-            Form frmParent = this.FindForm();
+            System.Windows.Forms.Form frmParent = this.FindForm();
             Size size = new Size(300, 60);
             int x = (frmParent.Width - size.Width) / 2 + frmParent.Left;
             int y = (frmParent.Height - size.Height) / 2 + frmParent.Top;

@@ -145,6 +145,27 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void GeneralEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7001, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "03"));
+            Assert.Equal(new[] { "061008003", "061008007" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 36) and total liabilities and equity (cell 74) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008007");
+            PluginForms.Type(balance, 36, 900m);
+            const string unbalanced = "B007“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 74, 900m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BankEnterpriseAccountingReport saved = (BankEnterpriseAccountingReport)report.Helper.ReportData;
+            Assert.Contains(saved.ybqyzcfzbyzxVO.ybqyzcfzbzbyzxGrid, r => r.zcxmmc == "资产总计" && r.qmyeZc == "900.00");
+            Assert.Equal(35, saved.ybqyxjllbVO.ybqyxjllbGrid.Count);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

@@ -270,10 +270,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class ybqysyzqybdbVO
-    {
-    }
-
     public class yffyjjkcyhmxbForm
     {
         [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]

@@ -103,9 +103,9 @@ namespace eTax.TaxForm.T061008.T061008001.R061008004
         {
             get { return helper as T061008001Helper; }
         }
-        private ybqykjzzcwbywbw Root
+        private BankEnterpriseAccountingReport Root
         {
-            get { return helper.ReportData as ybqykjzzcwbywbw; }
+            get { return helper.ReportData as BankEnterpriseAccountingReport; }
         }
 
         #endregion
@@ -171,9 +171,9 @@ namespace eTax.TaxForm.T061008.T061008001.R061008004
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is ybqykjzzcwbywbw)
+            if (sender is BankEnterpriseAccountingReport)
             {
-                ybqykjzzcwbywbw report = sender as ybqykjzzcwbywbw;
+                BankEnterpriseAccountingReport report = sender as BankEnterpriseAccountingReport;
                 ybqysyzqybdbVO ybqysyzqybdbVO = new ybqysyzqybdbVO();
                 ybqysyzqybdbVO.ybqysyzqybdbGrid.Clear();
                 ybqysyzqybdbVO.nsrxxForm4.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;

@@ -109,7 +109,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("ybqykjzzcwbywbw")]
     public class BankEnterpriseAccountingReport : taxDoc
     {
         public QuarterlyBalanceSheetVO ybqyzcfzbVO;

@@ -14,7 +14,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         /// The wrapper is named ybqylrbyzxGrid and each row ybqylrbyzxGridlb.
         /// </summary>
         [XmlArray("ybqylrbyzxGrid"), XmlArrayItem("ybqylrbyzxGridlb")]
-        public List<QuarterlyProfitLatestItemVO> ybqylrbyzxGridlb;
+        public List<QuarterlyProfitLatestItemVO> ybqylrbyzxGrid;
 
         /// <summary>
         /// The list is created so the wrapper element is always written.
@@ -22,7 +22,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public QuarterlyProfitLatestVO()
         {
             // Rows are written in list order.
-            ybqylrbyzxGridlb = new List<QuarterlyProfitLatestItemVO>();
+            ybqylrbyzxGrid = new List<QuarterlyProfitLatestItemVO>();
         }
     }
     /// <summary>
