@@ -8,6 +8,7 @@ using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using eTax.Data;
+using qykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport;
 
     public class Mediator : MediatorBase
     {

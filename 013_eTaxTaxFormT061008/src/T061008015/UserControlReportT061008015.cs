@@ -391,7 +391,7 @@ namespace eTax.TaxForm.T061008.T061008015
 
         private void SetPromptFormConfig()
         {
-            Form mainForm = this.FindForm();
+            System.Windows.Forms.Form mainForm = this.FindForm();
 
             Size promptSize = new Size(300, 60);
             // Centres the prompt over the hosting form. For example, with width 1000 and left 100,

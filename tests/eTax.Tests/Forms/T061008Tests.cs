@@ -166,6 +166,31 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void EnterpriseSystemStatementsCheckTheBalanceSheetCarryTheProfitAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7015, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03"));
+            Assert.Equal(new[] { "061008015", "061008016", "061008017" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 34) and total liabilities and equity (cell 66) at the year's start
+            UserControlReturnBase balance = report.GetReturn("061008015");
+            PluginForms.Type(balance, 34, 600m);
+            const string unbalanced = "B015第67行年初数应等于第135行年初数。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 66, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            // the year's net profit goes to the cash flow statement's reconciliation
+            PluginForms.Type(report.GetReturn("061008016"), 34, 250m);
+            Assert.Equal(250m, report.GetReturn("061008017").FindCell(34).Value);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            EnterpriseAccountingReport saved = (EnterpriseAccountingReport)report.Helper.ReportData;
+            Assert.Equal("250.00", saved.qykjzdcwbblrbVO.qykjzdcwbblrbxxGrid[15].bnljs);
+            Assert.Contains(saved.qykjzdcwbbzcfzbVO.bdxxGrid, r => r.ncsZc == "600.00");
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

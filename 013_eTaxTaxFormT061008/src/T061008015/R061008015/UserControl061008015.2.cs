@@ -8,6 +8,7 @@ using eTax.Data.Report.Helper.T061008;
 using eTax.Data.Report.DOM.ReportSetA;
 
 using System.Data;
+using qykjzdcwbbzcfzbdxxGridlbVO = eTax.Data.Report.DOM.ReportSetA.EnterpriseBalanceSheetItemVO;
 
 
 namespace eTax.TaxForm.T061008.T061008015.R061008015

@@ -6,6 +6,9 @@ using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
 using qykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport;
+using qykjzdcwbbzcfzbVO = eTax.Data.Report.DOM.ReportSetA.EnterpriseBalanceSheetVO;
+using nsrxxFormVOXX = eTax.Data.Report.DOM.ReportSetA.TaxpayerFormInfo;
+using qykjzdcwbbzcfzbdxxGridlbVO = eTax.Data.Report.DOM.ReportSetA.EnterpriseBalanceSheetItemVO;
 
 namespace eTax.TaxForm.T061008.T061008015.R061008015
 {

@@ -11,6 +11,8 @@ using System.Windows.Forms;
 using System.Xml;
 using eTax.TaxForm;
 using qykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport;
+using qykjzdcwbbxjllbVO = eTax.Data.Report.DOM.ReportSetA.EnterpriseCashFlowVO;
+using qykjzdcwbbxjllbxxGridVO = eTax.Data.Report.DOM.ReportSetA.EnterpriseCashFlowItemVO;
 
 namespace eTax.TaxForm.T061008.T061008015.R061008017
 {
@@ -249,7 +251,7 @@ namespace eTax.TaxForm.T061008.T061008015.R061008017
             }
         }
 
-        private void setReportData(System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO> listData, bool IsImport)
+        private void setReportData(System.Collections.Generic.List<EnterpriseCashFlowItemVO> listData, bool IsImport)
         {
             int cellRow = 3;
             for (int i = 0; i < listData.Count; i++)
@@ -301,12 +303,12 @@ namespace eTax.TaxForm.T061008.T061008015.R061008017
                                 eTax.Data.Report.Helper.Import_Excel import_excel = new eTax.Data.Report.Helper.Import_Excel();
                                 // Sheet data starts at row index 3. The seven skipped codes
                                 // correspond in count to the seven rows in blankCell.
-                                eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable imp = new eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable { Import_NOTProcessed_DataTable = dataList, WrongColumn = new List<int> { 2 }, Skipped_Column = new List<int>(), RowStartIndex = 3, RowEndIndex = -1, dataColumnNumber = 1, dataColumnSkippedRow = new List<string> { "0100", "0210", "0330", "0340", "0350", "0530", "0570" }, datacode = new string[] { "hmc", "je" }, datatype = typeof(eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO) };
+                                eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable imp = new eTax.Data.Report.Helper.Import_Excel.Import_Single_DataTable { Import_NOTProcessed_DataTable = dataList, WrongColumn = new List<int> { 2 }, Skipped_Column = new List<int>(), RowStartIndex = 3, RowEndIndex = -1, dataColumnNumber = 1, dataColumnSkippedRow = new List<string> { "0100", "0210", "0330", "0340", "0350", "0530", "0570" }, datacode = new string[] { "hmc", "je" }, datatype = typeof(EnterpriseCashFlowItemVO) };
                                 // 56 slots, one per filed line, match the count Save produces.
-                                Array TemporaryVO = Array.CreateInstance(typeof(eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO), 56);
+                                Array TemporaryVO = Array.CreateInstance(typeof(EnterpriseCashFlowItemVO), 56);
                                 FailList = import_excel.ImportAccountingData(imp, ref TemporaryVO);
-                                List<eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO> TempList = new List<eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO>();
-                                foreach (eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO vo in ((eTax.Data.Report.DOM.ReportSetA.qykjzdcwbbxjllbxxGridVO[])TemporaryVO))
+                                List<EnterpriseCashFlowItemVO> TempList = new List<EnterpriseCashFlowItemVO>();
+                                foreach (EnterpriseCashFlowItemVO vo in ((EnterpriseCashFlowItemVO[])TemporaryVO))
                                     TempList.Add(vo);
 
                                 foreach (string Result in AllSuccessList)

@@ -1,4 +1,6 @@
 using qykjzdcwbbywbw = eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport;
+using qykjzdcwbbqybVO = eTax.Data.Report.DOM.ReportSetA.EnterpriseEquityVO;
+using qykjzdcwbbqybxxGridlbV0 = eTax.Data.Report.DOM.ReportSetA.EnterpriseEquityItemVO;
 namespace eTax.TaxForm.T061008.T061008015.R061008018
 {
     using DevExpress.XtraEditors;

@@ -1,3 +1,5 @@
+using System;
+
 namespace eTax.Data.Report.Helper.T061008
 {
     /// <summary>
@@ -5,5 +7,9 @@ namespace eTax.Data.Report.Helper.T061008
     /// </summary>
     public class T061008015Helper : T061008Helper
     {
+        public override Type ReportDataType
+        {
+            get { return typeof(eTax.Data.Report.DOM.ReportSetA.EnterpriseAccountingReport); }
+        }
     }
 }
