@@ -191,6 +191,27 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void InsuranceCompanyStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7009, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008009", "061008010" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 26) and total liabilities and equity (row 58) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008009");
+            PluginForms.Type(balance, 26, 1, 400m);
+            const string unbalanced = "B009“资产总计”期末余额应等于负债和所有者权益（或股东权益）总计期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 58, 1, 400m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            SubsidiaryAccountingReport saved = (SubsidiaryAccountingReport)report.Helper.ReportData;
+            Assert.Equal("400.00", saved.qykjzzbxgszcfzbVO.bdxxGrid[25].qmyeZc);
+            Assert.Equal("400.00", saved.qykjzzbxgszcfzbVO.bdxxGrid[31].qmyeQy);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

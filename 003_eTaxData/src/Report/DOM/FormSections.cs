@@ -217,19 +217,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class qykjzzbxgslrbVO
-    {
-        public List<lrbGridlbVO> lrbGrid;
-    }
-
-    public class qykjzzbxgssyzqybdVO
-    {
-    }
-
-    public class qykjzzbxgsxjllbVO
-    {
-    }
-
     public partial class qyndglywwlbg2016_G000000
     {
     }
@@ -362,9 +349,5 @@ namespace eTax.Data.Report.DOM
         public string bnljs;
     }
 
-    public class lrbGridlbVO
-    {
-        public string bqje;
-    }
 
 }
