@@ -5,7 +5,6 @@ using eTax.Library.Log;
 using eTax.Data.Report.Helper;
 using eTax.Data.Project;
 using System.Collections.Generic;
-using emp=eTax.Data.Management.EnterpriseManagement;
 namespace eTax.TaxForm.T061008.T061008090 {
     /// <summary>
     /// 中介者

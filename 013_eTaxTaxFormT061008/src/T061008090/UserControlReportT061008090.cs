@@ -191,7 +191,7 @@ namespace eTax.TaxForm.T061008.T061008090 {
         /// left = (1000 - 300) / 2 + 100 = 450. The control must already be placed on a form.
         /// </summary>
         private void SetPromptFormConfig() {
-            Form parentForm = this.FindForm();
+            System.Windows.Forms.Form parentForm = this.FindForm();
             Size formSize = new Size(300, 60);//参数
             int left = (parentForm.Width - formSize.Width) / 2 + parentForm.Left;
             int top = (parentForm.Height - formSize.Height) / 2 + parentForm.Top;

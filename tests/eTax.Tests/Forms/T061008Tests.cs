@@ -212,6 +212,31 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void PublicInstitutionStatementsSaveTheBalanceSheetAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7090, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008090", "061008091", "061008093" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 24) and total liabilities and net assets (cell 52), which its Mediator reads
+            UserControlReturnBase balance = report.GetReturn("061008090");
+            PluginForms.Type(balance, 24, 300m);
+            PluginForms.Type(balance, 52, 300m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            NonProfitInfoReport saved = (NonProfitInfoReport)report.Helper.ReportData;
+            Assert.Equal("300.00", saved.sysydwzcfzb.sysydwzcfzbGrid[20].qmyeZc);
+            Assert.Equal("300.00", saved.sysydwzcfzb.sysydwzcfzbGrid[27].qmyeQy);
+            PluginForms.Type(balance, 52, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(300m, balance.FindCell(52).Value);
+
+            // the income statement drops its grid's leading blank row on load and save alike
+            Assert.Equal(26, saved.sysydwsrzcbyb.sysydwsrzcbybGrid.Count);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

@@ -241,18 +241,6 @@ namespace eTax.Data.Report.DOM
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
 
-    public class sysydwczbzsrzcVO
-    {
-    }
-
-    public class sysydwsrzcbnbVO
-    {
-    }
-
-    public class sysydwsrzcbybVO
-    {
-    }
-
     public class xjllbmjfylVO
     {
     }
@@ -348,6 +336,5 @@ namespace eTax.Data.Report.DOM
     {
         public string bnljs;
     }
-
 
 }

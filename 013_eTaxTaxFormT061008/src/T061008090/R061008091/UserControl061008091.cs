@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using eTax.Library.UIControls;
 using DevExpress.Utils;
 using System.Drawing;
+using sydwzlbsyxxcjywbw = eTax.Data.Report.DOM.ReportSetA.NonProfitInfoReport;
 
 namespace eTax.TaxForm.T061008.T061008090.R061008091
 {

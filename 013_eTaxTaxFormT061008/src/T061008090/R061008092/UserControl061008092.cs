@@ -8,6 +8,7 @@ using System.Xml.Serialization;
 using System.Data;
 using eTax.Library.UIControls;
 using eTax.Data.Report.DOM.ReportSetA;
+using sydwzlbsyxxcjywbw = eTax.Data.Report.DOM.ReportSetA.NonProfitInfoReport;
 
 namespace eTax.TaxForm.T061008.T061008090.R061008092
 {

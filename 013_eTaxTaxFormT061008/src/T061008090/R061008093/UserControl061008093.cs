@@ -18,6 +18,7 @@ using DevExpress.XtraEditors;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using DevExpress.Utils;
+using sydwzlbsyxxcjywbw = eTax.Data.Report.DOM.ReportSetA.NonProfitInfoReport;
 namespace eTax.TaxForm.T061008.T061008090.R061008093 {
     /// <summary>
     /// 财政补助收入支出表

@@ -201,10 +201,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class sysydwzcfzb
-    {
-    }
-
     public class syyhlsjjsbfjnqkbVO
     {
         [System.Xml.Serialization.XmlArrayItem("syyhlsjjsbfjnqkbxxGridlb")]

@@ -278,7 +278,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
     //事业单位(主表)
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("sydwzlbsyxxcjywbw")]
     public class NonProfitInfoReport : taxDoc
     {
         /// <summary>
