@@ -221,6 +221,10 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
             // Only with registered contracts on file does lookUpEdit1 get a data source.
             if (BAhelper.Root1330 != null)
             {
+                // the entry for a new filing, which the selection handler and Save tell by its number
+                DataRow newFiling = this.datatableFDYQ.NewRow();
+                newFiling["bh"] = "建立新的备案信息";
+                this.datatableFDYQ.Rows.Add(newFiling);
                 if (BAhelper.Root1330.SbkjqysdshtbadjxxGridlb != null && BAhelper.Root1330.SbkjqysdshtbadjxxGridlb.Length > 0)
                 {
                     foreach (SbkjqysdshtbadjxxGridlbVO vo in BAhelper.Root1330.SbkjqysdshtbadjxxGridlb)
