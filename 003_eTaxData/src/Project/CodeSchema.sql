@@ -90,3 +90,5 @@ insert into DM_GY_SWJG(SWJG_DM, SWJGMC, YXBZ, XYBZ) values ('13101070000', '普�
 -- The industry of the training account (its registration's hyDm), which the annual income tax return's basic information
 -- form A000000 lists under its parent industry (SJHY_DM); the full list comes with a code-table update.
 insert into DM_GY_HY(HY_DM, HYMC, SJHY_DM, YXBZ, XYBZ) values ('5299', '其他未列明零售业', '529', 'Y', 'Y');
+-- The land VAT items that the developers' prepayment return (017's 061017010) lists by these codes in its item column.
+insert into DM_GY_ZSPM(ZSPM_DM, ZSPMMC, ZSXM_DM, YXBZ, XYBZ) values ('101130201', '普通住宅', '10113', 'Y', 'Y'), ('101130202', '非普通住宅', '10113', 'Y', 'Y'), ('101130301', '其他类型房地产', '10113', 'Y', 'Y'), ('101130401', '旧房及建筑物', '10113', 'Y', 'Y');
