@@ -68,7 +68,7 @@ namespace eTax.TaxForm.T161001.T161001401.R161001401
             jcxx = vo.hbsjcxxcjb;
             if (jcxx != null)
             {
-                comboBoxWrwlb.EditValue = jcxx.zywrwlbsDm;
+                comboBoxWrwlb.EditValue = jcxx.zywrwlbsDm ?? "";
                 searchLookUpEditXzqh.EditValue = jcxx.scjyszxzqhDm;
                 textBoxPwxkzbh.Text = jcxx.pwxkzbh;
             }
@@ -162,6 +162,8 @@ namespace eTax.TaxForm.T161001.T161001401.R161001401
             this.labelWrwlb.Text = "5.污染物类别";
             this.comboBoxWrwlb.Location = new Point(125, 75);
             this.comboBoxWrwlb.Size = new Size(180, 23);
+            // no category yet: the validator's warning reads the value as text
+            this.comboBoxWrwlb.EditValue = "";
             this.labelXzqh.Location = new Point(320, 75);
             this.labelXzqh.Size = new Size(150, 23);
             this.labelXzqh.Text = "7.生产经营所在区划";
