@@ -45,6 +45,13 @@ namespace eTax.Tests.Forms
         public static UserControlReportBase Open(int internalID, DateTime begin, DateTime end, Dictionary<string, string> registration)
         {
             CopyPlugin(ReportList.CreateReportHelper(internalID).AssemblyName);
+            TrainingAccount(registration);
+            return ReportFactory.GetReport(internalID, 0, begin, end);
+        }
+
+        /// <summary>A fresh account database holding the training account, loaded and current, as the program starts with it.</summary>
+        public static Account TrainingAccount(Dictionary<string, string> registration)
+        {
             AccountDatabase.Fresh();
             AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx });
             AccountReader.Instance.LoadGroups();
@@ -63,7 +70,7 @@ namespace eTax.Tests.Forms
                 RegistrationDataReader.EndQuerying();
             }
             eTax.Controller.Controller.Instance.CurrentAccount = demo;
-            return ReportFactory.GetReport(internalID, 0, begin, end);
+            return demo;
         }
 
         /// <summary>Types a value into a cell and leaves it, as the user does.</summary>
