@@ -141,12 +141,32 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
-        public void DeedTaxSourceOpensFromItsCollectionDialog()
+        public void DeedTaxSourceTypedInItsReturnIsCommittedAndFillsTheListOfCX003()
         {
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM" }, new[] { "101190101", "土地使用权出让", "10119", "" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM", "ZSL" },
+                new[] { "101191121", "房屋买卖（非住房）", "10119", "101191120", "0.03" });
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
             UserControlReportBase report = OpenSource(7300, "FormQSSYCJ", "addButton_Click");
-            Assert.Equal("161001801", report.CurrentReturn.ID);
+            UserControlReturnBase deed = report.CurrentReturn;
+            Func<int, ComboBox> combo = row => deed.FindComboboxEditByRow(row).ComboBox;
+            // the user picks a house (the house list dialog is closed: none registered), then the transfer
+            ClosingPrompts(() => combo(3).SelectedValue = "4");
+            combo(10).SelectedValue = "1";
+            combo(12).SelectedValue = "20105";
+            combo(13).SelectedValue = "202";
+            combo(14).SelectedValue = "21";
+            combo(20).SelectedValue = "101191121";
+            deed.FindCell(3, 1).Text = "FW0001";
+            deed.FindCell(3, 2).Text = "上海市普陀区某路1号";
+            deed.FindCell(8, 1).Value = 120m;
+            deed.FindCell(8, 2).Text = "1000000";
+            Assert.Equal(30000m, deed.FindCell(12, 1).Value);
+            ClosingPrompts(deed.commit);
+
+            HXZGSB10735Request taxes = new HXZGSB10735Request() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10119" } } };
+            var sources = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, taxes),
+                typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(30000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101191121").ynse));
         }
 
         [Fact]
@@ -214,12 +234,27 @@ namespace eTax.Tests.Forms
         {
             UserControlReportBase report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源");
             Assert.Equal("161001701", report.CurrentReturn.ID);
+            // a prepayment row, as the tax-type registration of land VAT gives it (rate 2%); the user types the sales
+            UserControlReturnBase b1 = report.CurrentReturn;
+            DataTable prepayment = (DataTable)b1.GetType().GetField("DataTableZZSSBB", Private).GetValue(b1);
+            DataRow row = prepayment.NewRow();
+            row["ewbhxh"] = 1; row["zspmDm"] = "101130101"; row["yzl"] = 0.02m;
+            prepayment.Rows.Add(row);
+            GridView rows = (GridView)b1.GetType().GetField("advBandedGridView1", Private).GetValue(b1);
+            rows.SetRowCellValue(0, "hbsr", 100000m);
+            Assert.Equal(2000m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
             IntPtr shown = report.CurrentReturn.Handle; // the commit reports back through the shown control
             ClosingPrompts(report.CurrentReturn.commit);
             eTax.Data.Protocol.Register.HXZGSB10729Request query = new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() };
             byte[] answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
             var listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal("1", listed.syxxGridList.Single().tdzzssbblx);
+
+            // CX003's land VAT: the prepayment's tax due
+            HXZGSB10735Request taxes = new HXZGSB10735Request() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10113" } } };
+            var sources = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, taxes),
+                typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(2000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101130101").ynse));
         }
 
         [Fact]
