@@ -45,7 +45,8 @@ namespace eTax.Controller
 
         private static readonly Type[] SourceQueries = { typeof(HXZGSB10735Request), typeof(HXZGSB11053Request), typeof(HXZGSB11052Request),
             typeof(HXZGSB11054Request), typeof(HXZGSB11049Request), typeof(HXZGSB10782Request), typeof(HXZGSB10805Request), typeof(HXZGSB10806Request),
-            typeof(HXZGSB10748Request), typeof(HXZGSB10812Request), typeof(HXZGSB10729Request), typeof(HXZGSB10797Request), typeof(HXZGSB10799Request) };
+            typeof(HXZGSB10748Request), typeof(HXZGSB10812Request), typeof(HXZGSB10729Request), typeof(HXZGSB10797Request), typeof(HXZGSB10799Request),
+            typeof(HXZGSB10842Request) };
 
         /// <summary>
         /// 培训账户在本地应答的税源请求
@@ -231,6 +232,9 @@ namespace eTax.Controller
                 else
                     answer = new HXZGSB10799Response() { sbCxsQssyxxVO = saved.Find(s => s.uuid == (request as HXZGSB10799Request).uuid) };
             }
+            else if (request is HXZGSB10842Request)
+                // 培训账户的土地、房屋没有共有人
+                answer = new HXZGSB10842Response() { sbCxsgyrxxVO = new List<SBCxsgyrxxVO>() };
             return answer == null ? null : XmlUtility.Serial2Binary(answer, Dataspec);
         }
 
@@ -366,12 +370,21 @@ namespace eTax.Controller
                 // 土地增值税各表：带应纳税额的各节（预征的明细行、清算的汇总）各一行
                 string skssqq = FindField(source.Request, "skssqq") as string, skssqz = FindField(source.Request, "skssqz") as string;
                 foreach (object item in TaxedSections(source.Request, 0))
-                    rows.Add(new sbxxGridlbVO() { zspmDm = Report.GetStringByName(item, "zspmDm"), zszmDm = Report.GetStringByName(item, "zszmDm"),
-                        skssqq = skssqq, skssqz = skssqz, jsyj = Report.GetStringByName(item, "yssr"), sl1 = Report.GetStringByName(item, "yzl"),
-                        ynse = Report.GetStringByName(item, "ynse"), jmse = Report.GetStringByName(item, "jmse"), yjse = Report.GetStringByName(item, "yjse"),
-                        uuid = Report.GetStringByName(item, "uuid") });
+                    rows.Add(new sbxxGridlbVO() { zspmDm = FieldOf(item, "zspmDm"), zszmDm = FieldOf(item, "zszmDm"),
+                        skssqq = skssqq, skssqz = skssqz, jsyj = FieldOf(item, "yssr"), sl1 = FieldOf(item, "yzl"),
+                        ynse = FieldOf(item, "ynse"), jmse = FieldOf(item, "jmse"), yjse = FieldOf(item, "yjse"),
+                        uuid = FieldOf(item, "uuid") });
             }
             return rows;
+        }
+
+        /// <summary>
+        /// 对象的字符串字段（没有该字段时为 null）
+        /// </summary>
+        private static string FieldOf(object value, string name)
+        {
+            FieldInfo field = value.GetType().GetField(name);
+            return field == null ? null : field.GetValue(value) as string;
         }
 
         /// <summary>
