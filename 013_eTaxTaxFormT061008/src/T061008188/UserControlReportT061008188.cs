@@ -9,6 +9,7 @@ using eTax.Library.UIControls;
 using eTax.Library.IO;
 using eTax.Library.Log;
 using eTax.Data.Report.Helper;
+using Form = System.Windows.Forms.Form;
 using eTax.Controller.Action;
 using eTax.Controller;
 using eTax.Data.Account;
@@ -23,7 +24,7 @@ namespace eTax.TaxForm.T061008.T061008188
     /// Report control for form 061008188. It handles the Excel export, the previous-period data
     /// fetch and the toolbar button that starts that fetch.
     /// </summary>
-    public class UserControlReportT061008188 : eTax.Library.Report.ReportControl.UserControlReportBase
+    public class UserControlReportT061008188 : UserControlReportBase
     {
         /// <summary>
         /// Rebuilt by SetPromptFormConfig on every previous-period query, so it always refers to

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace eTax.TaxForm.T061008.T061008188
 {
-    public class Mediator : eTax.Library.Report.ReportControl.MediatorBase
+    public class Mediator : MediatorBase
     {
         public decimal ReturnText(string FormName, int index)
         {

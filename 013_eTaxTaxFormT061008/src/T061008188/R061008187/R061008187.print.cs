@@ -54,11 +54,11 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
             Library.Report.SetStringByName(ob, name, value);
         }
 
-        private Data.Report.DOM.T061008.sycjtjjzzcwbszywbw Root
+        private Data.Report.DOM.ReportSetA.ProjectAccountingReport Root
         {
             get
             {
-                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.sycjtjjzzcwbszywbw;
+                return this.helper.ReportData as eTax.Data.Report.DOM.ReportSetA.ProjectAccountingReport;
             }
         }
 
@@ -122,11 +122,11 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
         /// </summary>
         public override void Save(object sender)
         {
-            if (sender is Data.Report.DOM.T061008.sycjtjjzzcwbszywbw)
+            if (sender is Data.Report.DOM.ReportSetA.ProjectAccountingReport)
             {
-                var reportData = sender as Data.Report.DOM.T061008.sycjtjjzzcwbszywbw;
-                Data.Report.DOM.T061008.sycjtsyjsyfpb zzcfzbgrid = new eTax.Data.Report.DOM.ReportSetA.sycjtsyjsyfpb();
-                zzcfzbgrid.sycjtsyjsyfpbGridlb = new List<Data.Report.DOM.T061008.sycjtsyjsyfpbGrid>();
+                var reportData = sender as Data.Report.DOM.ReportSetA.ProjectAccountingReport;
+                Data.Report.DOM.ReportSetA.sycjtsyjsyfpb zzcfzbgrid = new eTax.Data.Report.DOM.ReportSetA.sycjtsyjsyfpb();
+                zzcfzbgrid.sycjtsyjsyfpbGridlb = new List<Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid>();
                 // Zero-based sheet rows to save, in form order. Row = item + 1 gives 1-3, 6-7,
                 // 10-13, 16, 20-23, 26-31 and 35, the same 21 rows LoadReportData2UI fills, and
                 // each row number equals its xmmc label number. Entry k gets ewbhxh k+1, so ewbhxh
@@ -135,7 +135,7 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
                 int index = 1;
                 foreach (var item in list)
                 {
-                    Data.Report.DOM.T061008.sycjtsyjsyfpbGrid zzc = new Data.Report.DOM.T061008.sycjtsyjsyfpbGrid();
+                    Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid zzc = new Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid();
                     zzc.ewbhxh = index.ToString();
                     zzc.xmmc = this.FindControlByName("xmmc" + (item + 1)).Text;
                     zzc.je = this.FindCell(item + 1, 1).Value.ToString();
@@ -251,14 +251,14 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
                             info.dataColumnNumber = 2;
                             info.dataColumnSkippedRow = new List<string>() { "0171" };
                             info.datacode = new string[] { "xmmc", "je" };
-                            info.datatype = typeof(Data.Report.DOM.T061008.sycjtsyjsyfpbGrid);
+                            info.datatype = typeof(Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid);
                             // Holds 22 entries; setReportData reads entries 0-19 and 21.
-                            Array array = Array.CreateInstance(typeof(Data.Report.DOM.T061008.sycjtsyjsyfpbGrid), 22);
+                            Array array = Array.CreateInstance(typeof(Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid), 22);
                             list_Result = importExcel.ImportAccountingData(info, ref array);
 
-                            List<Data.Report.DOM.T061008.sycjtsyjsyfpbGrid> listData = new List<Data.Report.DOM.T061008.sycjtsyjsyfpbGrid>();
+                            List<Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid> listData = new List<Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid>();
 
-                            foreach (Data.Report.DOM.T061008.sycjtsyjsyfpbGrid val in (Data.Report.DOM.T061008.sycjtsyjsyfpbGrid[])array)
+                            foreach (Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid val in (Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid[])array)
                                 listData.Add(val);
 
                             // The sheet is filled and isImported is set only when the importer
@@ -291,7 +291,7 @@ namespace eTax.TaxForm.T061008.T061008188.R061008187
                 CellValueChanged(row);
         }
 
-        void setReportData(List<Data.Report.DOM.T061008.sycjtsyjsyfpbGrid> listData,bool IsImport)
+        void setReportData(List<Data.Report.DOM.ReportSetA.sycjtsyjsyfpbGrid> listData,bool IsImport)
         {
             if (listData != null)
              {

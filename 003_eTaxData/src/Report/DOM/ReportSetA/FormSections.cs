@@ -193,14 +193,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public List<sybxlxjllbGridlbVO> sybxlxjllbxxGrid = new List<sybxlxjllbGridlbVO>() { new sybxlxjllbGridlbVO() };
     }
 
-    public class sycjtsyjsyfpb
-    {
-    }
-
-    public class sycjtzcfzb
-    {
-    }
-
     public class sysydwzcfzb
     {
     }

@@ -6,15 +6,15 @@ namespace eTax.Data.Report.DOM.ReportSetA {
     /// renaming the class leaves the XML unchanged.
     /// </summary>
     [XmlType("sycjtsyjsyfpbGridlbVO")]
-    public class InvoiceGridRow {
+    public class sycjtsyjsyfpbGrid {
         /// <summary>
         /// Fields serialize in declaration order, so reordering them reorders the child elements.
         /// </summary>
         [XmlElement("ewbhxh")]
-        public string SequenceNo;
+        public string ewbhxh;
         [XmlElement("xmmc")]
-        public string ItemName;
+        public string xmmc;
         [XmlElement("je")]
-        public string Amount;
+        public string je;
     }
 }
