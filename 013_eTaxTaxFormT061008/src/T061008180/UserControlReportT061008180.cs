@@ -263,7 +263,7 @@ namespace eTax.TaxForm.T061008.T061008180
                                {
                                    formPrompt.Close();
                                    //刷新界面
-                                   foreach (var key in Helper.Returns.Keys)
+                                   foreach (string key in Helper.Returns.Keys)
                                    {
                                        var ur = GetReturn(key);
                                        // Returns with no UI control are skipped.

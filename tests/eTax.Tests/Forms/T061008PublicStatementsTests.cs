@@ -29,5 +29,46 @@ namespace eTax.Tests.Forms
             Assert.Equal("1000.00", saved.sycjtzcfzb.sycjtzcfzbGrid[19].nmsQy);
             Assert.Equal(21, saved.sycjtsyjsyfpb.sycjtsyjsyfpbGridlb.Count);
         }
+
+        [Fact]
+        public void ScienceInstitutionStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7176, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008176", "061008177", "061008179" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 25) and total liabilities and net assets (row 73) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008176");
+            PluginForms.Type(balance, 25, 1, 500m);
+            const string unbalanced = "资产期末余额总计应等于负债和净资产总计期末余额！";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 73, 1, 500m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            PublicUnitAccountingReport saved = (PublicUnitAccountingReport)report.Helper.ReportData;
+            Assert.Contains(saved.zcfzb.zcfzbdxxGridlb, r => r.ewbhxh == "22" && r.qmsZc == "500.00");
+            Assert.Contains(saved.zcfzb.zcfzbdxxGridlb, r => r.ewbhxh == "26" && r.qmsQy == "500.00");
+        }
+
+        [Fact]
+        public void HigherEducationStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7180, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008180", "061008181", "061008183" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 44) and total liabilities and net assets (cell 98) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008180");
+            PluginForms.Type(balance, 44, 800m);
+            const string unbalanced = "资产总计期末余额应等于负债和净资产总计期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 98, 800m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FixedAssetReport saved = (FixedAssetReport)report.Helper.ReportData;
+            Assert.Contains(saved.zcfzb.gdxxzcfzbGrid, r => r.ewbhxh == "27" && r.qmsQy == "800.00");
+        }
     }
 }

@@ -153,22 +153,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class gdxxczbzsrzcVO
-    {
-    }
-
-    public class gdxxsrzcbnbVO
-    {
-    }
-
-    public class gdxxsrzcbybVO
-    {
-    }
-
-    public class gdxxzcfzbVO
-    {
-    }
-
     public class ghkjsrzcbVO
     {
     }
@@ -194,18 +178,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class jmqyzcgqhztsxswclsbbFormVO
-    {
-    }
-
-    public class kxsydwkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class kxsydwkjzdczbzsrzcVO
-    {
-    }
-
-    public class kxsydwkjzdsrzcbnbVO
     {
     }
 

@@ -177,11 +177,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class kxsydwkjzdzcfzbVO
-    {
-        public string zcfzbdxxGridlb;
-    }
-
     public class lrb
     {
         public List<lrbzqgsGridlbVO> lrbzqgsGrid;

@@ -581,7 +581,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
     
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("kxsydwkjzdcwbbywbw")]
     public class PublicUnitAccountingReport : taxDoc
     {
         /// <summary>

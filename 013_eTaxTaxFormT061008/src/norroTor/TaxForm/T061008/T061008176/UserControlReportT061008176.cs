@@ -17,6 +17,7 @@ using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Controller.Action;
 using eTax.Controller;
+using Form = System.Windows.Forms.Form;
 
 namespace eTax.TaxForm.T061008.T061008176
 {
