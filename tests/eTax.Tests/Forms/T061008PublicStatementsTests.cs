@@ -70,5 +70,30 @@ namespace eTax.Tests.Forms
             FixedAssetReport saved = (FixedAssetReport)report.Helper.ReportData;
             Assert.Contains(saved.zcfzb.gdxxzcfzbGrid, r => r.ewbhxh == "27" && r.qmsQy == "800.00");
         }
+
+        [Fact]
+        public void GovernmentAccountingStatementsCheckTheHealthCareBalanceSheetAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7198, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Contains("061008311", report.Helper.Returns.AllKeys);
+
+            // total assets (cell 40) and total liabilities and net assets (cell 75) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008311");
+            PluginForms.Type(balance, 40, 600m);
+            const string unbalanced = "B311资产期末数合计应等于负债和净资产期末数总计";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 75, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            GovernmentAccountingReport saved = (GovernmentAccountingReport)report.Helper.ReportData;
+            Assert.Contains(saved.zcfzbsyzxzfkjzddjcylwsjg.zcfzbsyzxzfkjzddjcylwsjgGrid, r => r.ewbhxh == "41" && r.l2 == "600.00" && r.l5 == "600.00");
+
+            // the form's own setReportData puts the saved totals back in their cells
+            PluginForms.Type(balance, 40, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(600m, balance.FindCell(40).Value);
+        }
     }
 }

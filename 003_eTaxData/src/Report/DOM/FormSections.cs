@@ -117,10 +117,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class Srzcbnbsyzxzfkjzdddw
-    {
-    }
-
     public class YykjzdfzVO
     {
     }

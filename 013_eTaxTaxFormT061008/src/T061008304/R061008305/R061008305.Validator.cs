@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using eTaxTable = eTax.Data.Models.B_M_eTax_Table;
-using eTaxReturn = eTax.Data.Models.D_T_eTax_Return;
 using eTax.Controller;
 using eTax.Library;
 

@@ -8,10 +8,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class Jzcbdbsyzxzfkjzdddw
-    {
-    }
-
     [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
     public class Kcsjqykjzdcwbbywbw : taxDoc
     {
@@ -53,10 +49,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class Qykjzzddqycwbbywbw
     {
         public LrfpbVOVO lrfpbVO;
-    }
-
-    public class Srfybybsyzxzfkjzdddw
-    {
     }
 
     public class SydwkjzdfzForm
@@ -143,10 +135,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public List<SyyzxxzzjrqyzcfzbGridlbVO> syyzxxzzjrqyzcfzbGrid;
     }
 
-    public class Xjllbsyzxzfkjzdddw
-    {
-    }
-
     public class XqykjzzfzForm
     {
         public string bz11;
@@ -159,22 +147,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string bz18;
         public string lrrDm;
         public string sjgsdq;
-    }
-
-    public class Zcfzbsyzxzfkjzddcpjg
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzdddw
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddgylchmp
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddjcylwsjg
-    {
     }
 
     public class lrb
