@@ -42,10 +42,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string skssqz;
     }
 
-    public class Qyjthbcwbbywbw
-    {
-    }
-
     public class Qykjzzddqycwbbywbw
     {
         public LrfpbVOVO lrfpbVO;

@@ -12,16 +12,6 @@ namespace eTax.TaxForm.T061008.T061008258.R061008259
 {
     public partial class UserControl061008259_2021 : UserControlReturnBase
     {
-        private eTax.Library.UIControls.EtaxLabel ssq;
-        private System.Windows.Forms.Label nsrsbh;
-        private System.Windows.Forms.Label nsrmc;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label38;
-        private FarPoint.Win.Spread.FpSpread fpSpread1;
-        private FarPoint.Win.Spread.SheetView fpSpread1_Sheet1;
-        private FarPoint.Win.Spread.SheetView fpSpread1_Sheet2;
-        private FarPoint.Win.Spread.SheetView fpSpread1_Sheet3;
         private System.ComponentModel.IContainer components = null;
 
         public UserControl061008259_2021()

@@ -47,9 +47,9 @@ namespace eTax.TaxForm.T061008.T061008258.R061008260
         /// <summary>
         /// 申报表根对象
         /// </summary>
-        public Data.Report.DOM.T061008.Qyjthbcwbbywbw root
+        public Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw root
         {
-            get { return helper.ReportData as Data.Report.DOM.T061008.Qyjthbcwbbywbw; }
+            get { return helper.ReportData as Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw; }
         }
         protected override void OnLoad(EventArgs e)
         {
@@ -132,11 +132,11 @@ namespace eTax.TaxForm.T061008.T061008258.R061008260
 
         public override void Save(object sender)
         {
-            if (sender is Data.Report.DOM.T061008.Qyjthbcwbbywbw)
+            if (sender is Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw)
             {
-                Data.Report.DOM.T061008.Qyjthbcwbbywbw root = sender as Data.Report.DOM.T061008.Qyjthbcwbbywbw;
+                Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw root = sender as Data.Report.DOM.ReportSetA.Qyjthbcwbbywbw;
 
-                Data.Report.DOM.T061008.QyjtHbxjllbVO gridqyjtvo = new Data.Report.DOM.T061008.QyjtHbxjllbVO();
+                Data.Report.DOM.ReportSetA.QyjtHbxjllbVO gridqyjtvo = new Data.Report.DOM.ReportSetA.QyjtHbxjllbVO();
                 for (int i = 1; i < 58; i++) 
                 {
                     QyjtHbxjllbGridlbVO gridvo = new QyjtHbxjllbGridlbVO();
