@@ -95,5 +95,31 @@ namespace eTax.Tests.Forms
             balance.LoadReportData2UI();
             Assert.Equal(600m, balance.FindCell(40).Value);
         }
+
+        [Fact]
+        public void GroupStatementsTotalTheBalanceSheetCheckTheProfitStatementAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7197, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008258", "061008259", "061008260", "061008261" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // cash (line 1) at the period's end adds up into total assets (line 41)
+            UserControlReturnBase balance = report.GetReturn("061008258");
+            PluginForms.Type(balance, 1, 300m);
+            Assert.Equal(300m, balance.FindCell(41).Value);
+
+            // total operating income (cell 1) below one of its items (cell 2)
+            UserControlReturnBase profit = report.GetReturn("061008259");
+            PluginForms.Type(profit, 2, 100m);
+            const string income = "B259第1行“营业总收入”本期金额应大于等于各子项金额之和。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == income);
+            PluginForms.Type(profit, 1, 100m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == income);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Qyjthbcwbbywbw saved = (Qyjthbcwbbywbw)report.Helper.ReportData;
+            Assert.Contains(saved.qyjtHbzcfzbVO.qyjtHbzcfzbGrid, r => r.ewbhxh == "41" && r.qmye == "300.00");
+            Assert.Contains(saved.qyjtHblrbVO.qyjtHblrbGrid, r => r.ewbhxh == "1" && r.bqje == "100.00");
+        }
     }
 }
