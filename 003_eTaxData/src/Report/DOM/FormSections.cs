@@ -117,10 +117,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class Srzcbnbsyzxzfkjzdddw
-    {
-    }
-
     public class YykjzdfzVO
     {
     }
@@ -153,22 +149,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class gdxxczbzsrzcVO
-    {
-    }
-
-    public class gdxxsrzcbnbVO
-    {
-    }
-
-    public class gdxxsrzcbybVO
-    {
-    }
-
-    public class gdxxzcfzbVO
-    {
-    }
-
     public class ghkjsrzcbVO
     {
     }
@@ -194,18 +174,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class jmqyzcgqhztsxswclsbbFormVO
-    {
-    }
-
-    public class kxsydwkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class kxsydwkjzdczbzsrzcVO
-    {
-    }
-
-    public class kxsydwkjzdsrzcbnbVO
     {
     }
 

@@ -8,10 +8,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class Jzcbdbsyzxzfkjzdddw
-    {
-    }
-
     [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
     public class Kcsjqykjzdcwbbywbw : taxDoc
     {
@@ -46,17 +42,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string skssqz;
     }
 
-    public class Qyjthbcwbbywbw
-    {
-    }
-
     public class Qykjzzddqycwbbywbw
     {
         public LrfpbVOVO lrfpbVO;
-    }
-
-    public class Srfybybsyzxzfkjzdddw
-    {
     }
 
     public class SydwkjzdfzForm
@@ -143,10 +131,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public List<SyyzxxzzjrqyzcfzbGridlbVO> syyzxxzzjrqyzcfzbGrid;
     }
 
-    public class Xjllbsyzxzfkjzdddw
-    {
-    }
-
     public class XqykjzzfzForm
     {
         public string bz11;
@@ -161,27 +145,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string sjgsdq;
     }
 
-    public class Zcfzbsyzxzfkjzddcpjg
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzdddw
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddgylchmp
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddjcylwsjg
-    {
-    }
-
-    public class kxsydwkjzdzcfzbVO
-    {
-        public string zcfzbdxxGridlb;
-    }
-
     public class lrb
     {
         public List<lrbzqgsGridlbVO> lrbzqgsGrid;
@@ -191,14 +154,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         [System.Xml.Serialization.XmlArrayItem("sybxlxjllbxxGridlb")]
         public List<sybxlxjllbGridlbVO> sybxlxjllbxxGrid = new List<sybxlxjllbGridlbVO>() { new sybxlxjllbGridlbVO() };
-    }
-
-    public class sycjtsyjsyfpb
-    {
-    }
-
-    public class sycjtzcfzb
-    {
     }
 
     public class syyhlsjjsbfjnqkbVO
