@@ -147,21 +147,23 @@ namespace eTax.Tests.Forms
         [Fact]
         public void GeneralEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
         {
-            UserControlReportBase report = PluginForms.Open(7001, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "03"));
-            Assert.Equal(new[] { "061008003", "061008007" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+            UserControlReportBase report = PluginForms.Open(7001, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03"));
+            Assert.Equal(new[] { "061008003", "061008005", "061008006" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
 
-            // total assets (cell 36) and total liabilities and equity (cell 74) at the period's end
-            UserControlReturnBase balance = report.GetReturn("061008007");
-            PluginForms.Type(balance, 36, 900m);
-            const string unbalanced = "B007“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            // total assets (cell 31) and total liabilities and equity (cell 67) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008005");
+            PluginForms.Type(balance, 31, 900m);
+            const string unbalanced = "B005“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
-            PluginForms.Type(balance, 74, 900m);
+            PluginForms.Type(balance, 67, 900m);
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Type(report.GetReturn("061008006"), 60, 80m);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             BankEnterpriseAccountingReport saved = (BankEnterpriseAccountingReport)report.Helper.ReportData;
-            Assert.Contains(saved.ybqyzcfzbyzxVO.ybqyzcfzbzbyzxGrid, r => r.zcxmmc == "资产总计" && r.qmyeZc == "900.00");
+            Assert.Contains(saved.ybqyzcfzbVO.ybqyzcfzbzbGrid, r => r.zcxmmc == "资产总计" && r.qmyeZc == "900.00");
+            Assert.Contains(saved.ybqylrbVO.ybqylrbGrid, r => r.hmc == "四、净利润(净亏损以“-”号填列)" && r.sqje1 == "80.00");
             Assert.Equal(35, saved.ybqyxjllbVO.ybqyxjllbGrid.Count);
         }
 
