@@ -98,7 +98,7 @@ namespace GatewayStub
             }
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
             if (sub.XsdNo == "HXZG_SB_10735") return TaxSources(sub, taxpayer);
-            return taxpayer.Registration(sub.XsdNo);
+            return Register(sub, taxpayer) ?? taxpayer.Registration(sub.XsdNo);
         }
 
         #region 登录

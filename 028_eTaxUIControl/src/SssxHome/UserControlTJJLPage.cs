@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
+using eTax.Data.Register.SB.ZALRATOR;
+using eTax.Data.Register.ZS;
 using eTax.Data.Report.Helper;
 
 namespace eTax.UIControl.SssxHome
@@ -51,6 +53,15 @@ namespace eTax.UIControl.SssxHome
                     }
                 }
             }
+            // 税源明细表逐项报送土地和房产，不留发送记录：列出税务机关已登记的（登记信息随每次报送更新）
+            HXZGSB01685Response land = RegistrationDataReader.LoadRegistrationData(_account.Id, typeof(HXZGSB01685Response)) as HXZGSB01685Response;
+            if (land != null && land.SyxxList != null)
+                foreach (LandItem item in land.SyxxList)
+                    listView.Items.Add(new ListViewItem(new string[] { item.tbrq, "城镇土地使用税税源：" + item.tdmc1, item.yxqq + " 至 " + item.yxqz }));
+            HXZGSB01701Response houses = RegistrationDataReader.LoadRegistrationData(_account.Id, typeof(HXZGSB01701Response)) as HXZGSB01701Response;
+            if (houses != null && houses.fwxxGrid != null)
+                foreach (HouseItem item in houses.fwxxGrid)
+                    listView.Items.Add(new ListViewItem(new string[] { item.tbrq1, "房产税税源：" + item.fcmc, item.yxqq + " 至 " + item.yxqz }));
             panelContent.Controls.Add(listView);
         }
     }

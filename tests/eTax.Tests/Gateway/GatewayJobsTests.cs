@@ -497,6 +497,37 @@ namespace eTax.Tests.Gateway
         }
 
         [Fact]
+        public void TaxSourceRegisterSubmitsALandWhichTheBureauKeepsAndTheSubmissionRecordsList()
+        {
+            Account account = NewAccount();
+            // 涉税事项 → 城镇土地使用税税源明细表, 新增土地 as its dialog sends it through the register's Mediator
+            // opening it fetches the bureau's land list, which it has not yet, and tells that it did
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(7550).AssemblyName);
+            UserControlReportBase register;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                register = ReportFactory.GetReport(7550, 0, DateTime.Today, DateTime.Today);
+            }
+            HXZGSB01684Request add = new HXZGSB01684Request();
+            add.sbcxstdsyxxcjbvo = new eTax.Data.Register.SB.ZALRATOR.LandItem() { tdmc1 = "示例商贸仓库用地", zytdmj1 = "500", csqdsj = "2025-01-10",
+                yxqq = "2025-02-01", djxh = account.RegistedID, tbrq = "2026-01-05", yxbz = "Y" };
+            Assert.Equal(0, ((DevExpress.XtraGrid.Views.Grid.GridView)register.GetReturn("011035001").GetGridView()).DataRowCount);
+            object mediator = register.Mediator;
+            Assert.True((bool)mediator.GetType().GetMethod("SaveLandInfo").Invoke(mediator, new object[] { add }));
+            string syuuid = (string)mediator.GetType().GetField("SYUUID").GetValue(mediator);
+            Assert.Contains("syuuid=\"" + syuuid + "\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
+
+            // the register's refresh reads the land back from the bureau, and 提交记录 lists it
+            GotDataDao.Instance.DeleteGotData(account.Id, "HXZG_SB_01685");
+            Assert.True((bool)register.GetType().GetMethod("UpdateRegistrationData", new[] { typeof(string) }).Invoke(register, new object[] { syuuid }));
+            ListView records = (ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
+            ListViewItem land = Assert.Single(records.Items.Cast<ListViewItem>());
+            Assert.Equal(new[] { "2026-01-05", "城镇土地使用税税源：示例商贸仓库用地", "2025-02-01 至 9999-12-31" }, land.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
+        }
+
+        [Fact]
         public void WizardRefusesAWrongCertificatePinWithTheDevicesReasonAndCreatesTheAccountWithTheIADevice()
         {
             AccountDatabase.Fresh();

@@ -17,10 +17,10 @@ namespace eTax.Data.Register.ZS
         /// <summary>
         /// 房源编号、房产名称、房屋产权证书号、不动产单元号、不动产权证类型、是否有不动产单元代码、纳税人类型、
         /// 产权人、房屋用途、坐落地址与行政区划、街道乡镇、主管税务所、建筑面积、土地税源编号、填表人与代理人证件、
-        /// 转出时间
+        /// 转出时间、填表日期
         /// </summary>
         public string fybh, fcmc, fwcqzsh, bdcdyh, bdcqzlx, sfyybdcdydm, fcsnsrlx, qsrnsrsbh, qsrnsrmc, fcytDm,
-            fwzldz, xzqhszDm, jdxzDm, zgswskfjDm, jzmj, tdsybh, tbr, dlrsfzjhm1, czrsj;
+            fwzldz, xzqhszDm, jdxzDm, zgswskfjDm, jzmj, tdsybh, tbr, dlrsfzjhm1, czrsj, tbrq1;
     }
 
     public class NsrvqjxxVO

@@ -59,6 +59,7 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// </summary>
     public class HXZGSB01688Response
     {
+        [System.Xml.Serialization.XmlArrayItem("ysxxlb")]
         public LandTaxInfoVO[] ysxx;
     }
 
@@ -86,6 +87,7 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// </summary>
     public class HXZGSB01719Response
     {
+        [System.Xml.Serialization.XmlArrayItem("jmxxListlb")]
         public List<DeductionItem> jmxxList;
     }
 
@@ -167,7 +169,9 @@ namespace eTax.Data.Register.SB.ZALRATOR
 
     public class FcssyxxcjbVO
     {
+        [System.Xml.Serialization.XmlArrayItem("cjjzsymxbGridlb")]
         public AdValoremTaxItem[] cjjzsymxbGrid;
+        [System.Xml.Serialization.XmlArrayItem("czjzsymxbGridlb")]
         public RentalTaxItem[] czjzsymxbGrid;
     }
 

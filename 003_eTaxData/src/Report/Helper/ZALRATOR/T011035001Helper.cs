@@ -22,6 +22,16 @@ namespace eTax.Data.Report.Helper.ZALRATOR
             Returns.Add("011035001", "城镇土地使用税税源明细表");
         }
 
+        /// <summary>
+        /// 与房产税源明细的帮助类一样：本月还未更新过土地登记信息（HXZG_SB_01685）时，打开前先更新
+        /// </summary>
+        public override bool NeedUpdateRegistrationData(eTax.Data.Account.Account account)
+        {
+            DateTime now = Data.Project.ProjectInstance.Instance.Now;
+            return Data.DbAccessDao.GotDataDao.Instance.GetLastUpdateDateTime(account.Id, new System.Collections.Generic.List<string>() { "HXZG_SB_01685" })
+                .CompareTo(new DateTime(now.Year, now.Month, 1, 0, 0, 1)) <= 0;
+        }
+
         public HXZGSB01685Response SB1685
         {
             get
@@ -57,7 +67,8 @@ namespace eTax.Data.Report.Helper.ZALRATOR
         /// </summary>
         public void LoadLandInfo(LandItem item)
         {
-            DataRow[] existRows = dataSource.Select("ID='" + item.syuuid.Replace("'", "''") + "'");
+            // as T011035003Helper: a land just added has no syuuid in the list yet (the Mediators copy the request's)
+            DataRow[] existRows = dataSource.Select("ID='" + item.syuuid + "'");
             DataRow row = existRows.Length > 0 ? existRows[0] : dataSource.NewRow();
             foreach (DataColumn column in dataSource.Columns)
             {

@@ -1,0 +1,161 @@
+// Part of the gateway stand-in: the tax-source registers of land (城镇土地使用税) and houses (房产税). The bureau keeps
+// each land, house and their tax information as the program sends them (records.xml, element source) and answers the
+// registers' queries from them.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Xml;
+
+namespace GatewayStub
+{
+    public partial class Gateway
+    {
+        /// <summary>
+        /// The register's answer to one sub-package, or null when it is no register request
+        /// </summary>
+        private static string Register(SubPackage sub, Taxpayer taxpayer)
+        {
+            // a request without the taxML root names its message by its class (HXZGSB01684Request, HXZGSB01685)
+            string xsdNo = sub.XsdNo.StartsWith("HXZGSB") && sub.XsdNo.Length >= 11 ? "HXZG_SB_" + sub.XsdNo.Substring(6, 5) : sub.XsdNo;
+            switch (xsdNo)
+            {
+                case "HXZG_SB_01684": return Wrap(Element("syuuid", Keep(taxpayer, "land", "syuuid", null, First(sub, "sbcxstdsyxxcjbvo"))));
+                case "HXZG_SB_01685": return Wrap(List(taxpayer, "land", null, "sbcxstdsyxxcjbvoList"));
+                case "HXZG_SB_01687":
+                    XmlNode tax = First(sub, "SBCxsTdsyysxxVO");
+                    string ysuuid = Keep(taxpayer, "landtax", "ysuuid", Leaf(tax, "syuuid"), tax);
+                    foreach (XmlNode relief in sub.Doc.SelectNodes("//*[local-name()='jmxxGridlb']")) Keep(taxpayer, "relief", "uuid", ysuuid, relief);
+                    return Wrap(Element("ysuuid", ysuuid));
+                case "HXZG_SB_01688": return Wrap(List(taxpayer, "landtax", sub.Value("syuuid"), "ysxx"));
+                case "HXZG_SB_01719": return Wrap(List(taxpayer, "relief", sub.Value("ysuuid"), "jmxxList"));
+                case "HXZG_SB_01781":
+                case "HXZG_SB_01784": return Wrap(string.Empty);
+                case "HXZG_SB_01706": return Wrap(Filings(taxpayer, sub.Value("syuuid")));
+                case "HXZG_SB_01710":
+                case "HXZG_SB_01711":
+                    XmlElement land = Find(taxpayer, "land", sub.Value("syuuid"));
+                    if (land == null) return null;
+                    bool end = xsdNo == "HXZG_SB_01710";
+                    land.SetAttribute("czrsj", end ? sub.Value("czrsj") : string.Empty);
+                    land.SetAttribute("nsywzzsj", end ? sub.Value("zxrq") : string.Empty);
+                    land.SetAttribute("yxqz", end ? sub.Value("zxrq") : OpenEnd);
+                    return Wrap(Element("syuuid", land.GetAttribute("uuid")));
+                case "HXZG_SB_01718": return Wrap(Remove(sub, taxpayer, "land", "syuuid"));
+                case "HXZG_SB_01700":
+                    string fyxxuuid = Keep(taxpayer, "house", "fyxxuuid", null, First(sub, "fyxxForm"));
+                    return Wrap("<fyxxForm>" + Fields(Find(taxpayer, "house", fyxxuuid)) + "</fyxxForm>");
+                case "HXZG_SB_01701": return Wrap(List(taxpayer, "house", null, "fwxxGrid"));
+                case "HXZG_SB_01702":
+                    string house = sub.Value("fyxxuuid");
+                    return Wrap("<fcssyxxcjb>" + List(taxpayer, "byvalue", house, "cjjzsymxbGrid") + List(taxpayer, "byrent", house, "czjzsymxbGrid") + "</fcssyxxcjb>");
+                case "HXZG_SB_01707":
+                case "HXZG_SB_01708":
+                    bool byValue = xsdNo == "HXZG_SB_01707";
+                    XmlNode form = First(sub, byValue ? "cjmxForm" : "czmxForm");
+                    string uuid = Keep(taxpayer, byValue ? "byvalue" : "byrent", byValue ? "cjsyuuid" : "czsyuuid", Leaf(form, "fyxxuuid"), form);
+                    foreach (XmlNode relief in sub.Doc.SelectNodes("//*[local-name()='fcsjmxxGridlbVO']")) Keep(taxpayer, "relief", "uuid", uuid, relief);
+                    return Wrap(Element(byValue ? "cjsyuuid" : "czsyuuid", uuid));
+                case "HXZG_SB_01716": return Wrap(Remove(sub, taxpayer, "house", "fyxxuuid"));
+            }
+            return null;
+        }
+
+        private const string OpenEnd = "9999-12-31";
+
+        private static string Wrap(string content)
+        {
+            return "<taxML xmlns=\"" + Ns + "\">" + content + "</taxML>";
+        }
+
+        private static XmlNode First(SubPackage sub, string name)
+        {
+            return sub.Doc.SelectSingleNode("//*[local-name()='" + name + "']");
+        }
+
+        private static string Leaf(XmlNode node, string name)
+        {
+            XmlNode child = Child(node, name);
+            return child == null ? string.Empty : child.InnerText;
+        }
+
+        private static XmlElement Find(Taxpayer taxpayer, string kind, string uuid)
+        {
+            return taxpayer.List("source").Find(s => s.GetAttribute("kind") == kind && s.GetAttribute("uuid") == uuid);
+        }
+
+        /// <summary>
+        /// Keeps what was sent (its fields with text) as the source of that kind under its uuid, a new one when it has
+        /// none or is not kept yet (under parent: its land, house or tax information); returns its uuid
+        /// </summary>
+        private static string Keep(Taxpayer taxpayer, string kind, string uuidField, string parent, XmlNode sent)
+        {
+            string uuid = Leaf(sent, uuidField);
+            XmlElement source = uuid.Length > 0 ? Find(taxpayer, kind, uuid) : null;
+            if (source == null)
+            {
+                if (uuid.Length == 0) uuid = Guid.NewGuid().ToString("N");
+                source = taxpayer.Add("source");
+                source.SetAttribute("kind", kind);
+                source.SetAttribute("uuid", uuid);
+                source.SetAttribute("parent", parent ?? string.Empty);
+                source.SetAttribute("tjrq", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            }
+            foreach (XmlNode field in sent.ChildNodes)
+                if (field is XmlElement && !(field.FirstChild is XmlElement) && field.InnerText.Length > 0)
+                    source.SetAttribute(field.LocalName, field.InnerText);
+            source.SetAttribute(uuidField, uuid);
+            // a source holds until its liability ends
+            if (source.HasAttribute("yxqq") && !source.HasAttribute("yxqz")) source.SetAttribute("yxqz", OpenEnd);
+            return uuid;
+        }
+
+        /// <summary>
+        /// The fields of a kept source as elements
+        /// </summary>
+        private static string Fields(XmlElement source)
+        {
+            StringBuilder fields = new StringBuilder();
+            foreach (XmlAttribute a in source.Attributes)
+                if (a.Name != "kind" && a.Name != "uuid" && a.Name != "parent" && a.Name != "tjrq") fields.Append(Element(a.Name, a.Value));
+            return fields.ToString();
+        }
+
+        /// <summary>
+        /// The sources of that kind (of that parent) as the list element grid with its rows grid + "lb"
+        /// </summary>
+        private static string List(Taxpayer taxpayer, string kind, string parent, string grid)
+        {
+            StringBuilder rows = new StringBuilder();
+            foreach (XmlElement s in taxpayer.List("source"))
+                if (s.GetAttribute("kind") == kind && (parent == null || s.GetAttribute("parent") == parent))
+                    rows.Append("<" + grid + "lb>" + Fields(s) + "</" + grid + "lb>");
+            return "<" + grid + ">" + rows + "</" + grid + ">";
+        }
+
+        /// <summary>
+        /// Voids the sources named in the request's rows; a source a return in force has filed is not voided
+        /// </summary>
+        private static string Remove(SubPackage sub, Taxpayer taxpayer, string kind, string uuidField)
+        {
+            foreach (XmlNode node in sub.Doc.SelectNodes("//*[local-name()='" + uuidField + "']"))
+            {
+                XmlElement source = Find(taxpayer, kind, node.InnerText);
+                if (source != null && Filings(taxpayer, node.InnerText).Length == 0) source.ParentNode.RemoveChild(source);
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// 税源申报信息（HXZG_SB_01706）：the returns in force that filed that source (zfbz1 N), as list rows
+        /// </summary>
+        private static string Filings(Taxpayer taxpayer, string syuuid)
+        {
+            StringBuilder rows = new StringBuilder();
+            foreach (XmlElement r in taxpayer.List("return"))
+                if (r.GetAttribute("zt") == "Y" && r.SelectSingleNode("item[@syuuid='" + syuuid + "']") != null)
+                    rows.Append("<listlb>").Append(Element("pzxh", r.GetAttribute("pzxh"))).Append(Element("skssqq", r.GetAttribute("skssqq")))
+                        .Append(Element("skssqz", r.GetAttribute("skssqz"))).Append(Element("zfbz1", "N")).Append("</listlb>");
+            return rows.Length == 0 ? string.Empty : "<list>" + rows + "</list>";
+        }
+    }
+}
