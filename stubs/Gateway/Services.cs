@@ -41,6 +41,9 @@ namespace GatewayStub
                 case "WSBS.TY.GETYZPZXH": return VoucherNumbers(request, taxpayer);
                 case "WSBS.TY.GETSBQK": return Answer(request, SentList(request.SubPackages[0], taxpayer));
                 case "WSBS.TY.CXZHSBCX": return Answer(request, string.Format("<CXZHSBCXResponse><djxh>{0}</djxh><rows /></CXZHSBCXResponse>", taxpayer.Djxh));
+                case "WSBS.TY.CXNSRSMSQXX": return Phones(request, taxpayer);
+                case "WSBS.TY.FSDX": return SendCode(request, taxpayer);
+                case "WSBS.TY.YZDX": return CheckCode(request, taxpayer);
                 case "WSBS.SB.CXFWDWBM": return Answer(request, "<CXFWDWBM>" + Element("FWDWBM", taxpayer.Setting("fwdwDm")) + "</CXFWDWBM>");
             }
             string fwid = request.SubPackages.Count > 0 ? request.SubPackages[0].Fwid : string.Empty;

@@ -36,6 +36,7 @@ namespace eTax.Controller.Action
             smsRequest.XsdNo = "JD_SMSQXX";
             package.RequestIDList.Add(smsRequest.XsdNo );
             package.DeserializeToObject = false;
+            package.OnGetXmlResponse += Package_OnGetXmlResponse;
             package.SendRequest();
             if (!processed)
             {

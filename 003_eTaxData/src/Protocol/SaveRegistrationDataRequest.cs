@@ -86,6 +86,9 @@ namespace eTax.Data.Protocol
             bool result = DeserializeResponseBase(reponseXmlDoc, nsmgr);
             if (!result)
                 return false;
+            // the sequence of the receipt, as the base request reads it
+            XmlNode sequence = reponseXmlDoc.DocumentElement.SelectSingleNode("eTax:businessContent/eTax:subPackage/eTax:paramList[eTax:name='HZXH']/eTax:value", nsmgr);
+            if (sequence != null) Sequence = sequence.InnerText;
             // Success means ReturnCode equals "Y", ignoring case. A missing ReturnCode leaves
             // Success false.
             XmlNode node = reponseXmlDoc.DocumentElement.SelectSingleNode("eTax:businessContent/eTax:subPackage/eTax:paramList[eTax:name='ReturnCode']/eTax:value", nsmgr);

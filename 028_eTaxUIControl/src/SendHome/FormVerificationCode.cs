@@ -38,7 +38,7 @@ namespace eTax.UIControl.SendHome
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            userControlSWWT1.LoadPhones(_account);
+            userControlSWWT1.LoadPhones(_account, IsOnNewAccount);
             if (IsOnNewAccount)
                 labelTip.Text = "新建账户需要短信验证，请选择手机号并获取验证码。";
         }

@@ -37,12 +37,13 @@ namespace eTax.UIControl.ZhxxHome
         }
 
         /// <summary>
-        /// 载入给定账户登记的授权人手机号，选中账户已保存的那个
+        /// 载入给定账户登记的授权人手机号，选中账户已保存的那个；新建中的账户还没有保存登记信息，读其查询缓存
         /// </summary>
-        internal void LoadPhones(Account account)
+        internal void LoadPhones(Account account, bool newAccount = false)
         {
             comboBoxPhone.Items.Clear();
-            XmlDocument doc = RegistrationDataReader.LoadXmlDoc(account.Id, AccountBusinessLogic.PhoneXsdNo);
+            XmlDocument doc = newAccount ? RegistrationDataReader.LoadXmlDocFromBuffer(AccountBusinessLogic.PhoneXsdNo)
+                : RegistrationDataReader.LoadXmlDoc(account.Id, AccountBusinessLogic.PhoneXsdNo);
             if (doc == null)
                 return;
             foreach (XmlNode node in doc.DocumentElement.SelectNodes("NSRSQXX"))

@@ -73,7 +73,7 @@ namespace eTax.Tests.Gateway
         /// The new-account wizard clicked through by a timer with the identity way given (its radio button), as the
         /// account menu opens it; returns the account made, or null with the prompts it showed
         /// </summary>
-        private static Account CreateInWizard(string way, string password, List<string> prompts, string nsrsbh = Nsrsbh)
+        private static Account CreateInWizard(string way, string password, List<string> prompts, string nsrsbh = Nsrsbh, Func<System.Windows.Forms.Form, bool> answer = null)
         {
             FormAccount wizard = new FormAccount();
             wizard.InitializeType = InitializeType.NewAccount;
@@ -86,9 +86,11 @@ namespace eTax.Tests.Gateway
             DateTime end = DateTime.Now.AddMinutes(2);
             driver.Tick += delegate
             {
-                foreach (System.Windows.Forms.Form open in Application.OpenForms)
+                // the topmost dialog first (a message box over the SMS check)
+                foreach (System.Windows.Forms.Form open in Application.OpenForms.Cast<System.Windows.Forms.Form>().Reverse())
                     if (open != wizard && open.Modal && !(open is FormProgressPrompt))
                     {
+                        if (answer != null && answer(open)) return;
                         Control[] message = open.Controls.Find("labelMessage", true);
                         prompts.Add(message.Length > 0 ? message[0].Text : open.Text);
                         open.Close();
@@ -493,6 +495,7 @@ namespace eTax.Tests.Gateway
             // the bureau keeps it, and the account its submission record
             Assert.Contains("sbbddm=\"KJ002\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
             SentModel sent = Assert.Single(SentDao.Instance.GetSentByAccountId(account.Id, null));
+            Assert.StartsWith("SX", sent.Sbxh);
             Assert.Equal(6052, Assert.Single(SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sent.Id)).SbxmId);
         }
 
@@ -525,6 +528,45 @@ namespace eTax.Tests.Gateway
             ListView records = (ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
             ListViewItem land = Assert.Single(records.Items.Cast<ListViewItem>());
             Assert.Equal(new[] { "2026-01-05", "城镇土地使用税税源：示例商贸仓库用地", "2025-02-01 至 9999-12-31" }, land.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
+        }
+
+        [Fact]
+        public void WizardCreatesTheAccountOfARealNameUserWithTheCodeTextedToAPhoneOfItsAuthorisedPerson()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            List<string> prompts = new List<string>();
+            List<string> phones = new List<string>();
+            // the SMS check lists the phones of the new account's authorised persons; the code is read where the bureau keeps it
+            Account account = CreateInWizard("radioButtonWT", "gw123456", prompts, Nsrsbh, form =>
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    form.Close();
+                    return true;
+                }
+                if (!(form is eTax.UIControl.SendHome.FormVerificationCode)) return false;
+                ComboBox list = (ComboBox)form.Controls.Find("comboBoxPhone", true)[0];
+                TextBox code = (TextBox)form.Controls.Find("textBoxCode", true)[0];
+                if (list.SelectedIndex < 0)
+                {
+                    phones.AddRange(list.Items.Cast<object>().Select(p => p.ToString()));
+                    list.SelectedIndex = 0;
+                    form.BeginInvoke((MethodInvoker)((Button)form.Controls.Find("buttonSend", true)[0]).PerformClick);
+                }
+                else if (code.Text.Length == 0)
+                {
+                    System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+                    records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+                    code.Text = ((System.Xml.XmlElement)records.SelectSingleNode("//sms[@phone='13800000001']")).GetAttribute("code");
+                    form.BeginInvoke((MethodInvoker)((Button)form.Controls.Find("buttonOK", true)[0]).PerformClick);
+                }
+                return true;
+            });
+            Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+            Assert.Equal(new[] { "王示例 13800000001", "王示例 02150000001" }, phones.ToArray());
+            Assert.Equal("王示例_13800000001_SMSJ_办税员", account.AccountModel.Phone);
+            Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
         }
 
         [Fact]
