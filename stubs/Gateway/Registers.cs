@@ -27,7 +27,7 @@ namespace GatewayStub
                     foreach (XmlNode relief in sub.Doc.SelectNodes("//*[local-name()='jmxxGridlb']")) Keep(taxpayer, "relief", "uuid", ysuuid, relief);
                     return Wrap(Element("ysuuid", ysuuid));
                 case "HXZG_SB_01688": return Wrap(List(taxpayer, "landtax", sub.Value("syuuid"), "ysxx"));
-                case "HXZG_SB_01719": return Wrap(List(taxpayer, "relief", sub.Value("ysuuid"), "jmxxList"));
+                case "HXZG_SB_01719": return Wrap(List(taxpayer, "relief", sub.Value("ysuuid"), "jmxxGrid"));
                 case "HXZG_SB_01781":
                 case "HXZG_SB_01784": return Wrap(string.Empty);
                 case "HXZG_SB_01706": return Wrap(Filings(taxpayer, sub.Value("syuuid")));

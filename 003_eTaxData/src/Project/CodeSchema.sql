@@ -7,7 +7,7 @@ create table CS_GY_GLB_ZSXM(YXBZ, XYBZ);
 create table CS_GY_GLB_ZSZM(FDSL, YXQQ, YXQZ, ZSZM_DM, YXBZ, XYBZ);
 create table CS_GY_JJR(JJRBZ, JJRQSRQ, JJRZZRQ, YYYF, YXBZ, XYBZ);
 create table CS_GY_MYHLSZB(HL_1, RQ, YXBZ, XYBZ);
-create table CS_GY_SSJMXZJMFDEDSLGX(JMFD, SSJMXZ_DM, YXBZ, XYBZ);
+create table CS_GY_SSJMXZJMFDEDSLGX(JMED, JMFD, JMSL, SSJMXZ_DM, YXBZ, XYBZ);
 create table CS_GY_XTCS(CSBM, CSZ, MRZ, YXBZ, XYBZ);
 create table CS_GY_ZQTZ(NSQX_DM, SYTS, YXQSRQ, YXZZRQ, YYYF, YXBZ, XYBZ);
 create table CS_SB_CBSPGLGSJQZSKMD(YXBZ, XYBZ);
@@ -16,7 +16,7 @@ create table CS_SB_CLPZJGDZB(CLPZH, YXBZ, XYBZ);
 create table CS_SB_CCSYHCX(CLXH, CXMLPC_DM, YXBZ, XYBZ);
 create table CS_SB_FSSR_TYSBZSBLPZB(YXQQ, YXQZ, ZSBL, ZSPM_DM, ZSXM_DM, YXBZ, XYBZ);
 create table CS_SB_FTC_MRQXGZ(JKQX_DM, NSQX_DM, NSRLX, SBQX_DM, SWJG_DM, YXQQ, YXQZ, ZSPM_DM, ZSXM_DM, YXBZ, XYBZ);
-create table CS_SB_HBSWRDLZTZZPZ(JSJSDWMC, SJZSPM_DM, TZCWXS, WRDLZ, ZSPMMC, ZSPM_DM, ZSZM_DM, YXBZ, XYBZ);
+create table CS_SB_HBSWRDLZTZZPZ(JSJSDWMC, SJZSPM_DM, TZCWXS, TZZJSF, WRDLZ, ZSPMMC, ZSPM_DM, ZSZM_DM, YXBZ, XYBZ);
 create table CS_SB_NCPKCL(YXBZ, XYBZ);
 create table CS_SB_SSJMXZGLPZB(SSJMXZ_DM, YXBZ, XYBZ);
 create table CS_SB_SSKCS(BZ, LJBZQ, SSKCS, SYSL, ZSXM_DM, YXBZ, XYBZ);
@@ -39,7 +39,7 @@ create table DM_GY_DZBZDSZL(DZBZDSZLMC, DZBZDSZL_DM, YXBZ, XYBZ);
 create table DM_GY_GJHDQ(DJZCLXMC, DJZCLX_DM, GDGLFLXMC, GDGLFLX_DM, GJHDQDM, GJHDQJC, GJHDQMC, GJHDQSZM_DM, GJHDQSZ_DM, GJHDQ_DM, HBMC, HBSZ_DM, SFZJLXMC, SFZJLX_DM, YXBZ, XYBZ);
 create table DM_GY_GXJSQYLX(GXJSQYLXMC, GXJSQYLX_DM, SJGXJSQYLX_DM, YXBZ, XYBZ);
 create table DM_GY_HB(GJHDQJC, GJHDQMC, GJHDQSZ_DM, HBDM, HBMC, HBSZ_DM, HB_DM, SSXDSDLX_DM, YXBZ, XYBZ);
-create table DM_GY_HY(DJZCLXMC, DJZCLX_DM, HYDM, HYMC, HY_DM, MLBZ, YXBZ, XYBZ);
+create table DM_GY_HY(DJZCLXMC, DJZCLX_DM, HYDM, HYMC, HY_DM, MLBZ, YXBZ, XYBZ, SJHY_DM);
 create table DM_GY_JDCRLNYZL(CCSYXZMC, CCSYXZ_DM, JDCRLNYZLMC, JDCRLNYZL_DM, ZSPMMC, YXBZ, XYBZ);
 create table DM_GY_JDXZ(JDXZMC, JDXZ_DM, XZQHSZ_DM, YXBZ, XYBZ);
 create table DM_GY_JKQX(JKQXMC, JKQX_DM, YXBZ, XYBZ);
@@ -58,7 +58,7 @@ create table DM_GY_SWSX(SSJMXZMC, SSJMXZ_DM, SWSXMC, SWSX_DM, YWLC_DM, YXQQ, YXQ
 create table DM_GY_XTCSBM(CSBM, CSZ, MRZ, XTCSBMMC, XTCSBM_DM, YXBZ, XYBZ);
 create table DM_GY_XZQH(GJHBJG_DM, SJXZQHSZ_DM, SSXZQMC, XZQHJC, XZQHMC, XZQHSZ_DM, XZQH_DM, XZQMC, YXBZ, XYBZ);
 create table DM_GY_YHHB(YHHBMC, YHHB_DM, YXBZ, XYBZ);
-create table DM_GY_ZSPM(JLDWMC, JLDW_DM, JMXZ, SJZSPM_DM, SSJMXZMC, SSJMXZ_DM, YXQQ, YXQZ, ZSPMMC, ZSPM_DM, ZSXMJC, ZSXMMC, ZSXM_DM, YXBZ, XYBZ);
+create table DM_GY_ZSPM(JLDWMC, JLDW_DM, JMXZ, SJZSPM_DM, SSJMXZMC, SSJMXZ_DM, YXQQ, YXQZ, ZSL, ZSPMMC, ZSPM_DM, ZSXMJC, ZSXMMC, ZSXM_DM, YXBZ, XYBZ);
 create table DM_GY_ZSXM(SKCLLX, SSJMXZMC, SSJMXZ_DM, ZSPMMC, ZSPM_DM, ZSXMJC, ZSXMMC, ZSXM_DM, YXBZ, XYBZ);
 create table DM_GY_ZSZM(HB, SJZSPM_DM, ZSPMMC, ZSPM_DM, ZSUUID, ZSZMMC, ZSZM_DM, YXBZ, XYBZ);
 create table DM_RD_YJFS(YJFSMC, YJFS_DM, YXBZ, XYBZ);
@@ -83,6 +83,10 @@ create table Xxfpb(ID, FPDM, FPHM, FPLB, XFSBH, GFSBH, GFNSRMC, KPRQ, JE, SE, SL
 create table Ycfpb(NSRSBH, FPDM, FPHM, FPLB, XFSBH, XFNSRMC, GFSBH, GFNSRMC, KPRQ, JE, SE, GXSJ, GXZTDM, SKSSQ, FPFXYXBZ, FXLXDM, FXCJRQ, YDCLJG);
 -- The reduction ratios (JMFD) that the surcharges schedule B40 reads for its three surcharges, one row per code it
 -- names; the ratio itself comes with a code-table update (none: no reduction).
-insert into CS_GY_SSJMXZJMFDEDSLGX(SSJMXZ_DM, YXBZ, XYBZ) values ('0061049901', 'Y', 'Y'), ('0007049901', 'Y', 'Y'), ('0099049901', 'Y', 'Y');
+-- The resource tax return (017's 061017006) reads its small-taxpayer reduction (0006049901) the same way.
+insert into CS_GY_SSJMXZJMFDEDSLGX(SSJMXZ_DM, YXBZ, XYBZ) values ('0061049901', 'Y', 'Y'), ('0007049901', 'Y', 'Y'), ('0099049901', 'Y', 'Y'), ('0006049901', 'Y', 'Y');
 -- The tax office of the training account, which its registration data names and the account page shows by its code.
 insert into DM_GY_SWJG(SWJG_DM, SWJGMC, YXBZ, XYBZ) values ('13101070000', '普陀区税务局', 'Y', 'Y');
+-- The industry of the training account (its registration's hyDm), which the annual income tax return's basic information
+-- form A000000 lists under its parent industry (SJHY_DM); the full list comes with a code-table update.
+insert into DM_GY_HY(HY_DM, HYMC, SJHY_DM, YXBZ, XYBZ) values ('5299', '其他未列明零售业', '529', 'Y', 'Y');

@@ -10,9 +10,9 @@ using FarPoint.Win.Spread.CellType;
 
 using eTax.Data.Report.DOM;
 using eTax.Data.Report.Helper;
-using eTax.Data.Register.DOM;
 using eTax.Library;
-using eTax.Data.Report.DOM.T961015_2022;
+using eTax.Data.Report.DOM.T961015_2021;
+using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.Helper.T961015;
 namespace eTax.TaxForm.T961015.T961015008.R061015035
 {
