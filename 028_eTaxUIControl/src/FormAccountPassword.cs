@@ -65,6 +65,10 @@ namespace eTax.UIControl
         public static bool ValidateCAPassword(IWin32Window owner, Account account, bool forceValidate)
         {
             AccountModel model = account.AccountModel;
+            // only the device types open their key with the user's password (AccountModel.CAPassword); the others'
+            // key opens with the password their type gives, which the user is not asked for
+            if (model.CAType != CALoadType.USB && model.CAType != CALoadType.SWWT && model.CAType != CALoadType.Challenge)
+                return ValidateCAPassword(model.CAKey, model.CAPassword, model.CAType, owner);
             string password = model.CAPassword;
             bool save = model.SaveKeyPassword == 1;
             if (forceValidate || string.IsNullOrEmpty(password) || !save)

@@ -210,7 +210,23 @@ namespace eTax.Tests.Gateway
             }
             account.SetToSendDraft = new List<DraftModel>(drafts);
             SaveReportRequest request = new SaveReportRequest(account);
-            Assert.True(AccountSession.Instance.Login(null, account, true).IsSuccess);
+            // with the identity check the home page joins to the login: an account with no device of its own is asked nothing
+            List<string> asked = new List<string>();
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) { asked.Add(form.Text); form.Close(); } };
+                close.Start();
+                AccountCA.Instance.OnValidateIdentity += eTax.UIControl.Identity.ValidateIdentity;
+                try
+                {
+                    Assert.True(AccountSession.Instance.Login(null, account, true).IsSuccess);
+                }
+                finally
+                {
+                    AccountCA.Instance.OnValidateIdentity -= eTax.UIControl.Identity.ValidateIdentity;
+                }
+            }
+            Assert.Empty(asked);
             request.SendRequest();
             Assert.Equal("0000", request.ReturnCode);
             ReportBusinessLogic.Instance.UpdateDBAfterSend(request.Sequence, "subject", drafts.Sum(d => d.Se));
