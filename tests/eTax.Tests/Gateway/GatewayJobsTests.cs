@@ -437,7 +437,9 @@ namespace eTax.Tests.Gateway
             Assert.True(query.IsSuccess, query.ReturnMessage);
             Assert.Contains("<yzzzsbhsxse>50000.00</yzzzsbhsxse>", GotDataDao.Instance.GetGotData(account.Id, "HXZG_SB_00789").FileXml);
 
-            Send(account, SaveZZ038(account, 80000m, 3002));
+            DraftModel corrected = SaveZZ038(account, 80000m, 3002);
+            Assert.Equal(string.Empty, openedWith);
+            Send(account, corrected);
             Assert.True(Receive(account).Success);
             Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
         }

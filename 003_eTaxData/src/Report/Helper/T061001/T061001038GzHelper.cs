@@ -30,6 +30,9 @@ namespace eTax.Data.Report.Helper.T061001
             ReportHelper helper = ReportHelper.GetHelperByInteralID(accountId, GetReportID());
             if (helper != null)
                 this.Clone(helper);
+            // opened from the correction list, outside the account's approval: its opening data is the return as filed,
+            // which the correction's query fetched
+            PeriodDataVerified = true;
         }
 
         public int GetReportID()
