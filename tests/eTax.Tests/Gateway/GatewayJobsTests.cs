@@ -530,6 +530,8 @@ namespace eTax.Tests.Gateway
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
                 register = ReportFactory.GetReport(7550, 0, DateTime.Today, DateTime.Today);
+                // it opens from 涉税事项 whenever a land is to be registered
+                Assert.True(register.ValidateLoad());
             }
             HXZGSB01684Request add = new HXZGSB01684Request();
             add.sbcxstdsyxxcjbvo = new eTax.Data.Register.SB.ZALRATOR.LandItem() { tdmc1 = "示例商贸仓库用地", zytdmj1 = "500", csqdsj = "2025-01-10",
