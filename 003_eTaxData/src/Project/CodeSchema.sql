@@ -7,7 +7,7 @@ create table CS_GY_GLB_ZSXM(YXBZ, XYBZ);
 create table CS_GY_GLB_ZSZM(FDSL, YXQQ, YXQZ, ZSZM_DM, YXBZ, XYBZ);
 create table CS_GY_JJR(JJRBZ, JJRQSRQ, JJRZZRQ, YYYF, YXBZ, XYBZ);
 create table CS_GY_MYHLSZB(HL_1, RQ, YXBZ, XYBZ);
-create table CS_GY_SSJMXZJMFDEDSLGX(JMFD, SSJMXZ_DM, YXBZ, XYBZ);
+create table CS_GY_SSJMXZJMFDEDSLGX(JMED, JMFD, JMSL, SSJMXZ_DM, YXBZ, XYBZ);
 create table CS_GY_XTCS(CSBM, CSZ, MRZ, YXBZ, XYBZ);
 create table CS_GY_ZQTZ(NSQX_DM, SYTS, YXQSRQ, YXZZRQ, YYYF, YXBZ, XYBZ);
 create table CS_SB_CBSPGLGSJQZSKMD(YXBZ, XYBZ);
@@ -16,7 +16,7 @@ create table CS_SB_CLPZJGDZB(CLPZH, YXBZ, XYBZ);
 create table CS_SB_CCSYHCX(CLXH, CXMLPC_DM, YXBZ, XYBZ);
 create table CS_SB_FSSR_TYSBZSBLPZB(YXQQ, YXQZ, ZSBL, ZSPM_DM, ZSXM_DM, YXBZ, XYBZ);
 create table CS_SB_FTC_MRQXGZ(JKQX_DM, NSQX_DM, NSRLX, SBQX_DM, SWJG_DM, YXQQ, YXQZ, ZSPM_DM, ZSXM_DM, YXBZ, XYBZ);
-create table CS_SB_HBSWRDLZTZZPZ(JSJSDWMC, SJZSPM_DM, TZCWXS, WRDLZ, ZSPMMC, ZSPM_DM, ZSZM_DM, YXBZ, XYBZ);
+create table CS_SB_HBSWRDLZTZZPZ(JSJSDWMC, SJZSPM_DM, TZCWXS, TZZJSF, WRDLZ, ZSPMMC, ZSPM_DM, ZSZM_DM, YXBZ, XYBZ);
 create table CS_SB_NCPKCL(YXBZ, XYBZ);
 create table CS_SB_SSJMXZGLPZB(SSJMXZ_DM, YXBZ, XYBZ);
 create table CS_SB_SSKCS(BZ, LJBZQ, SSKCS, SYSL, ZSXM_DM, YXBZ, XYBZ);
@@ -58,7 +58,7 @@ create table DM_GY_SWSX(SSJMXZMC, SSJMXZ_DM, SWSXMC, SWSX_DM, YWLC_DM, YXQQ, YXQ
 create table DM_GY_XTCSBM(CSBM, CSZ, MRZ, XTCSBMMC, XTCSBM_DM, YXBZ, XYBZ);
 create table DM_GY_XZQH(GJHBJG_DM, SJXZQHSZ_DM, SSXZQMC, XZQHJC, XZQHMC, XZQHSZ_DM, XZQH_DM, XZQMC, YXBZ, XYBZ);
 create table DM_GY_YHHB(YHHBMC, YHHB_DM, YXBZ, XYBZ);
-create table DM_GY_ZSPM(JLDWMC, JLDW_DM, JMXZ, SJZSPM_DM, SSJMXZMC, SSJMXZ_DM, YXQQ, YXQZ, ZSPMMC, ZSPM_DM, ZSXMJC, ZSXMMC, ZSXM_DM, YXBZ, XYBZ);
+create table DM_GY_ZSPM(JLDWMC, JLDW_DM, JMXZ, SJZSPM_DM, SSJMXZMC, SSJMXZ_DM, YXQQ, YXQZ, ZSL, ZSPMMC, ZSPM_DM, ZSXMJC, ZSXMMC, ZSXM_DM, YXBZ, XYBZ);
 create table DM_GY_ZSXM(SKCLLX, SSJMXZMC, SSJMXZ_DM, ZSPMMC, ZSPM_DM, ZSXMJC, ZSXMMC, ZSXM_DM, YXBZ, XYBZ);
 create table DM_GY_ZSZM(HB, SJZSPM_DM, ZSPMMC, ZSPM_DM, ZSUUID, ZSZMMC, ZSZM_DM, YXBZ, XYBZ);
 create table DM_RD_YJFS(YJFSMC, YJFS_DM, YXBZ, XYBZ);
@@ -90,3 +90,5 @@ insert into DM_GY_SWJG(SWJG_DM, SWJGMC, YXBZ, XYBZ) values ('13101070000', '普�
 -- The industry of the training account (its registration's hyDm), which the annual income tax return's basic information
 -- form A000000 lists under its parent industry (SJHY_DM); the full list comes with a code-table update.
 insert into DM_GY_HY(HY_DM, HYMC, SJHY_DM, YXBZ, XYBZ) values ('5299', '其他未列明零售业', '529', 'Y', 'Y');
+-- The land VAT items that the developers' prepayment return (017's 061017010) lists by these codes in its item column.
+insert into DM_GY_ZSPM(ZSPM_DM, ZSPMMC, ZSXM_DM, YXBZ, XYBZ) values ('101130201', '普通住宅', '10113', 'Y', 'Y'), ('101130202', '非普通住宅', '10113', 'Y', 'Y'), ('101130301', '其他类型房地产', '10113', 'Y', 'Y'), ('101130401', '旧房及建筑物', '10113', 'Y', 'Y');
