@@ -62,6 +62,54 @@ namespace eTax.Tests.Forms
             Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[22].qmyeQy);
         }
 
+        [Fact]
+        public void NonProfitStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7158, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008158", "061008159" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 47) and total liabilities and net assets (cell 87) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008158");
+            PluginForms.Type(balance, 47, 600m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B158资产期末数合计等于负债和净资产期末数总计");
+            PluginForms.Type(balance, 87, 600m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FeeRefundReport saved = (FeeRefundReport)report.Helper.ReportData;
+            Assert.Equal("600.00", saved.zcfzb.zcfzbmjfylGrid[21].qmyeZc);
+            Assert.Equal("600.00", saved.zcfzb.zcfzbmjfylGrid[19].qmyeQy);
+            PluginForms.Type(balance, 87, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(600m, balance.FindCell(87).Value);
+        }
+
+        [Fact]
+        public void LotteryStatementsSaveEachStatementAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7166, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008166", "061008167", "061008168", "061008169", "061008171" }, report.Helper.Returns.AllKeys);
+
+            // total assets (cell 21) and total liabilities and net assets (cell 50) at the period's end, the
+            // special-account funds' income this year (cell 1 of 061008171)
+            UserControlReturnBase balance = report.GetReturn("061008166");
+            PluginForms.Type(balance, 21, 900m);
+            PluginForms.Type(balance, 50, 900m);
+            PluginForms.Type(report.GetReturn("061008171"), 1, 40m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            ProductPriceAccountingReport saved = (ProductPriceAccountingReport)report.Helper.ReportData;
+            Assert.Equal("900.00", saved.cpjgZcfzbVO.czbzsrzcGrid[20].qmyeZc);
+            Assert.Equal("900.00", saved.cpjgZcfzbVO.czbzsrzcGrid[28].qmyeQy);
+            Assert.Equal("40.00", saved.cpjgCzzhhbzjsrzcbVO.cpjgCzzhhbzjsrzcbGrid[0].bns);
+            PluginForms.Type(balance, 50, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(900m, balance.FindCell(50).Value);
+        }
+
         /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
         static Dictionary<string, string> Registering(params string[] statementKinds)
         {

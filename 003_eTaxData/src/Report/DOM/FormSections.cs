@@ -129,27 +129,7 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class cpjgCpzjfpmxVO
-    {
-    }
-
-    public class cpjgCzzhhbzjsrzcbVO
-    {
-    }
-
-    public class cpjgFjjjbdxmVO
-    {
-    }
-
     public class cpjgSrzcnbVO
-    {
-    }
-
-    public class cpjgSrzcybVO
-    {
-    }
-
-    public class cpjgZcfzbVO
     {
     }
 
@@ -266,10 +246,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class xjllbmjfylVO
-    {
-    }
-
     public class ybqysyzqybdbVO
     {
     }
@@ -279,10 +255,6 @@ namespace eTax.Data.Report.DOM
         [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
         [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
         public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
-    }
-
-    public class ywhdbmjfylVO
-    {
     }
 
     public class yykjzdCzbzszqkbVO
@@ -302,10 +274,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class yykjzdZcfzbVO
-    {
-    }
-
-    public class zcfzbmjfylVO
     {
     }
 

@@ -257,7 +257,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
     //民间非营利组织资产负债表
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("mjfylzzywbw")]
     public class FeeRefundReport : taxDoc
     {
         /// <summary>
@@ -606,7 +606,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     }
 
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("Cpjgkjzdcwbbywbw")]
     public class ProductPriceAccountingReport : taxDoc
     {
         public cpjgZcfzbVO cpjgZcfzbVO;
