@@ -11,7 +11,7 @@ namespace eTax.TaxForm.T061008
 {
     /// <summary>
     /// 财务报表的简单表样（本插件中首次提交无表样文件的各表）：表头为纳税人及所属期，表体为一段或几段项目，
-    /// 每段各列一组连续的单元格（该段第 i 行在列的起始单元格 + i - 1）。保存时表格第 k 行放各段的第 k 行
+    /// 每段各列一组连续的单元格（该段第 i 行在列的起始单元格 + i - 1；不给起始单元格时为第 i 行第 c 列的单元格）。保存时表格第 k 行放各段的第 k 行
     /// （行次 ewbhxh、项目名称及各列字段），读入时反之。
     /// </summary>
     public class UserControlStatement : UserControlReturnBase
@@ -47,7 +47,8 @@ namespace eTax.TaxForm.T061008
         }
 
         /// <summary>
-        /// 加一段项目：nameField 为保存项目名称的字段，fields 为各列的字段，startCells 为各列第 1 行的单元格。
+        /// 加一段项目：nameField 为保存项目名称的字段，fields 为各列的字段，startCells 为各列第 1 行的单元格
+        /// （不给时按行列建单元格，FindCell(行, 列)）。
         /// </summary>
         protected void AddBlock(string nameField, string[] items, string[] fields, params int[] startCells)
         {
@@ -59,6 +60,8 @@ namespace eTax.TaxForm.T061008
             {
                 int left = 10 + ITEM_WIDTH + 40 + c * cellWidth;
                 AddLabel(captions[c], new Point(left, top - ROW_HEIGHT), cellWidth, panelBody);
+                if (startCells.Length == 0)
+                    continue;
                 DrawOneColumn column = new DrawOneColumn(new Point(left, top), startCells[c], items.Length, new List<int>());
                 column.CellWidth = cellWidth;
                 columns.Add(column);
@@ -68,7 +71,10 @@ namespace eTax.TaxForm.T061008
                 AddLabel(items[i], new Point(10, top + ROW_HEIGHT * i), ITEM_WIDTH, panelBody);
                 AddLabel((i + 1).ToString(), new Point(10 + ITEM_WIDTH, top + ROW_HEIGHT * i), 40, panelBody);
             }
-            CreateControls(columns);
+            if (startCells.Length == 0)
+                CreateControls(top, 10 + ITEM_WIDTH + 40, fields.Length, items.Length, 1, 1, cellWidth, ROW_HEIGHT);
+            else
+                CreateControls(columns);
             top += ROW_HEIGHT * (items.Length + 2);
             panelBody.Height = top;
         }
@@ -126,9 +132,14 @@ namespace eTax.TaxForm.T061008
                         continue;
                     for (int c = 0; c < block.Fields.Length; c++)
                     {
-                        int cell = block.StartCells[c] + k - 1;
+                        EditBox cell = Cell(block, k, c);
                         if (SetEditorValue(cell, Field(row, block.Fields[c]).ToDecimal()))
-                            CellValueChanged(cell);
+                        {
+                            if (block.StartCells.Length == 0)
+                                CellValueChanged(k, c + 1);
+                            else
+                                CellValueChanged(block.StartCells[c] + k - 1);
+                        }
                     }
                 }
             }
@@ -153,11 +164,16 @@ namespace eTax.TaxForm.T061008
                         continue;
                     SetField(row, block.NameField, block.Items[k - 1]);
                     for (int c = 0; c < block.Fields.Length; c++)
-                        SetField(row, block.Fields[c], FindCell(block.StartCells[c] + k - 1).Value.ToString());
+                        SetField(row, block.Fields[c], Cell(block, k, c).Value.ToString());
                 }
                 rows.Add(row);
             }
             return rows;
+        }
+
+        private EditBox Cell(Block block, int k, int c)
+        {
+            return block.StartCells.Length == 0 ? FindCell(k, c + 1) : FindCell(block.StartCells[c] + k - 1);
         }
 
         private static string Field(object row, string name)
@@ -172,5 +188,39 @@ namespace eTax.TaxForm.T061008
             if (field != null)
                 field.SetValue(row, value);
         }
+    }
+
+    /// <summary>
+    /// 金融企业财务决算报表各类（证券类 109、金融控股集团公司类 153）共有的表的项目及列。
+    /// </summary>
+    public static class FinancialStatementItems
+    {
+        /// <summary>税金及社保费缴纳情况表：第 6 行企业所得税及其第 7、8 行，第 15 行其他社会保险及其第 16、17 行。</summary>
+        public static readonly string[] Taxes = new string[]
+        {
+            "增值税", "营业税", "消费税", "城市维护建设税", "教育费附加", "企业所得税", "其中：上缴境内的所得税", "上缴境外的所得税",
+            "个人所得税", "其他税费", "基本养老保险费", "基本医疗保险费", "失业保险费", "住房公积金", "其他社会保险",
+            "其中：补充养老保险", "补充医疗保险", "合计"
+        };
+        public static readonly string[] TaxCaptions = new string[] { "年初未交数", "本年应交数", "本年已交数", "年末未交数" };
+        public static readonly string[] TaxFields = new string[] { "ncwjs", "bnyjs", "bnyijs", "nmwjs" };
+
+        /// <summary>所有者权益变动表。</summary>
+        public static readonly string[] Equity = new string[]
+        {
+            "上年年末余额", "会计政策变更", "前期差错更正", "本年年初余额", "本年增减变动金额", "净利润",
+            "直接计入所有者权益的利得和损失", "所有者投入和减少资本", "利润分配", "所有者权益内部结转", "本年年末余额"
+        };
+        public static readonly string[] EquityCaptions = new string[] { "实收资本", "资本公积", "减：库存股", "盈余公积", "一般风险准备", "未分配利润", "所有者权益合计" };
+        public static readonly string[] EquityFields = new string[] { "sszb", "zbgj", "kcg", "yygj", "ybfxzb", "wfplr", "syzqyhj" };
+
+        /// <summary>资产减值准备明细表：第 6 行固定资产减值准备合计，第 7 行其中房屋、建筑物。</summary>
+        public static readonly string[] Impairments = new string[]
+        {
+            "坏账准备", "短期投资跌价准备", "自营证券跌价准备", "长期投资减值准备", "委托贷款减值准备", "固定资产减值准备合计",
+            "其中：房屋、建筑物", "机器设备", "运输工具", "无形资产减值准备", "在建工程减值准备", "抵债资产减值准备", "合计"
+        };
+        public static readonly string[] ImpairmentCaptions = new string[] { "年初余额", "本年计提", "核销后收回", "冲销/卖出资产", "因资产价值回升转回数", "其他变化", "年末余额" };
+        public static readonly string[] ImpairmentFields = new string[] { "ncye", "bnjt", "hxhsh", "cxmczc", "zchs", "qtbh", "nmye" };
     }
 }

@@ -145,6 +145,47 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void FinancialHoldingStatementsListTheRegisteredStatementsCheckTheTaxesAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7153, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "05"));
+            Assert.Equal(new[] { "061008138", "061008139", "061008142" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // income tax paid in the country (row 7) may not exceed the income tax (row 6), in each column
+            UserControlReturnBase taxes = report.GetReturn("061008139");
+            PluginForms.Type(taxes, 7, 3, 50m);
+            const string exceeds = "本年已交数企业所得税大于等于本年已交数其中：上缴境内的所得税";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(taxes, 6, 3, 50m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(report.GetReturn("061008142"), 17, 1, 800m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            HoldingFinancialReport saved = (HoldingFinancialReport)report.Helper.ReportData;
+            Assert.Equal("50.00", saved.jrkgjtsjjsbfjnqkbVO.jrkgjtsjjsbfjnqkbGrid[6].bnyijs);
+            Assert.Equal("800.00", saved.jrkgjtzcfzbVO.jrkgjtzcfzbGrid[16].qmye);
+        }
+
+        [Fact]
+        public void SecuritiesImpairmentDetailChecksTheFixedAssetsAndSaves()
+        {
+            UserControlReportBase report = PluginForms.Open(7109, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "06"));
+            Assert.Equal(new[] { "061008116", "061008117" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // buildings (row 7) are part of the fixed assets' impairment (row 6)
+            UserControlReturnBase impairments = report.GetReturn("061008117");
+            PluginForms.Type(impairments, 7, 2, 30m);
+            const string exceeds = "固定资产减值准备合计本年计提应大于等于房屋、建筑物本年计提\n";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(impairments, 6, 2, 30m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("30.00", ((SecuritiesDetailReport)report.Helper.ReportData).syzqlzcjzzbmxbVO.syzqlzcjzzbmxbGrid[5].bnjt);
+        }
+
+        [Fact]
         public void CommercialBankStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

@@ -43,6 +43,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class syzqlqybVO
     {
+        [XmlArray("syzqlqybGrid"), XmlArrayItem("syzqlqybGridlb")]
+        public List<QybGridlbVO> syzqlqybGrid = new List<QybGridlbVO>();
     }
 
     /// <summary>
@@ -77,6 +79,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class syzqlzcjzzbmxbVO
     {
+        [XmlArray("syzqlzcjzzbmxbGrid"), XmlArrayItem("syzqlzcjzzbmxbGridlb")]
+        public List<ZcjzzbmxbGridlbVO> syzqlzcjzzbmxbGrid = new List<ZcjzzbmxbGridlbVO>();
     }
 
     /// <summary>
