@@ -209,7 +209,7 @@ namespace eTax.Tests.Forms
         public void SurveyAndDesignStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7192, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
-            Assert.Equal(new[] { "061008222", "061008224" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+            Assert.Equal(new[] { "061008222", "061008224", "061008225" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
 
             UserControlReturnBase balance = report.GetReturn("061008222");
             PluginForms.Type(balance, 31, 2, 700m);
@@ -217,11 +217,14 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
             PluginForms.Type(balance, 61, 2, 700m);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            // the net increase of working capital on the statement of changes in financial position
+            PluginForms.Type(report.GetReturn("061008225"), 28, 120m);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Kcsjqykjzdcwbbywbw saved = (Kcsjqykjzdcwbbywbw)report.Helper.ReportData;
             Assert.Equal("700.00", saved.zcfzbVO.KcsjqykjzdZcfzbGridlb[60].qms);
+            Assert.Equal("120.00", saved.cwzkbdbVO.KcsjqykjzdCwzkbdbGrid[27].je);
         }
 
         [Fact]

@@ -18,6 +18,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public SybVOVO sybVO;
         public KcsjqykjzdZcfzbVO zcfzbVO = new KcsjqykjzdZcfzbVO();
         public KcsjqykjzdLrfpbVO lrfpbVO = new KcsjqykjzdLrfpbVO();
+        public KcsjqykjzdCwzkbdbVO cwzkbdbVO;
     }
 
     public class Mhqykjhsbfcwbbywbw

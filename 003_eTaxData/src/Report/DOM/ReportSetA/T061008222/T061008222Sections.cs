@@ -54,4 +54,21 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         public KcsjqykjzdLrfpbGridlbVO[] KcsjqykjzdLrfpbGridlb;
     }
+
+    /// <summary>
+    /// 财务状况变动表（勘察设计企业）：金额一列（其 Excel 导出读 KcsjqykjzdCwzkbdbGrid 的 je）。
+    /// </summary>
+    public class KcsjqykjzdCwzkbdbVO
+    {
+        public NsrxxFormVO nsrxxForm = new NsrxxFormVO();
+        [XmlArray("KcsjqykjzdCwzkbdbGrid"), XmlArrayItem("KcsjqykjzdCwzkbdbGridlb")]
+        public List<KcsjqykjzdCwzkbdbGridlbVO> KcsjqykjzdCwzkbdbGrid = new List<KcsjqykjzdCwzkbdbGridlbVO>();
+    }
+
+    public class KcsjqykjzdCwzkbdbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string je;
+    }
 }
