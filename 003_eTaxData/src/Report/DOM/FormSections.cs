@@ -117,10 +117,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class Srzcbnbsyzxzfkjzdddw
-    {
-    }
-
     public class YykjzdfzVO
     {
     }
@@ -130,22 +126,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class cpjgSrzcnbVO
-    {
-    }
-
-    public class gdxxczbzsrzcVO
-    {
-    }
-
-    public class gdxxsrzcbnbVO
-    {
-    }
-
-    public class gdxxsrzcbybVO
-    {
-    }
-
-    public class gdxxzcfzbVO
     {
     }
 
@@ -177,36 +157,11 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class kxsydwkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class kxsydwkjzdczbzsrzcVO
-    {
-    }
-
-    public class kxsydwkjzdsrzcbnbVO
-    {
-    }
-
     public class nsrxxJhVO : eTax.Data.Protocol.Register.TaxpayerInfoData
     {
     }
 
     public class nyhzscyqybdbVO
-    {
-    }
-
-    public class qykjzzbxgslrbVO
-    {
-        public List<lrbGridlbVO> lrbGrid;
-    }
-
-    public class qykjzzbxgssyzqybdVO
-    {
-    }
-
-    public class qykjzzbxgsxjllbVO
     {
     }
 
@@ -233,22 +188,6 @@ namespace eTax.Data.Report.DOM
     /// <summary>个体工商户报表的纳税人信息</summary>
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
-
-    public class sysydwczbzsrzcVO
-    {
-    }
-
-    public class sysydwsrzcbnbVO
-    {
-    }
-
-    public class sysydwsrzcbybVO
-    {
-    }
-
-    public class ybqysyzqybdbVO
-    {
-    }
 
     public class yffyjjkcyhmxbForm
     {
@@ -332,11 +271,6 @@ namespace eTax.Data.Report.DOM
     public class hykjzdysjtLrfpbGridlbVO
     {
         public string bnljs;
-    }
-
-    public class lrbGridlbVO
-    {
-        public string bqje;
     }
 
 }
