@@ -62,6 +62,54 @@ namespace eTax.Tests.Forms
             Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[22].qmyeQy);
         }
 
+        [Fact]
+        public void NonProfitStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7158, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008158", "061008159" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 47) and total liabilities and net assets (cell 87) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008158");
+            PluginForms.Type(balance, 47, 600m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B158资产期末数合计等于负债和净资产期末数总计");
+            PluginForms.Type(balance, 87, 600m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FeeRefundReport saved = (FeeRefundReport)report.Helper.ReportData;
+            Assert.Equal("600.00", saved.zcfzb.zcfzbmjfylGrid[21].qmyeZc);
+            Assert.Equal("600.00", saved.zcfzb.zcfzbmjfylGrid[19].qmyeQy);
+            PluginForms.Type(balance, 87, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(600m, balance.FindCell(87).Value);
+        }
+
+        [Fact]
+        public void LotteryStatementsSaveEachStatementAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7166, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008166", "061008167", "061008168", "061008169", "061008171" }, report.Helper.Returns.AllKeys);
+
+            // total assets (cell 21) and total liabilities and net assets (cell 50) at the period's end, the
+            // special-account funds' income this year (cell 1 of 061008171)
+            UserControlReturnBase balance = report.GetReturn("061008166");
+            PluginForms.Type(balance, 21, 900m);
+            PluginForms.Type(balance, 50, 900m);
+            PluginForms.Type(report.GetReturn("061008171"), 1, 40m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            ProductPriceAccountingReport saved = (ProductPriceAccountingReport)report.Helper.ReportData;
+            Assert.Equal("900.00", saved.cpjgZcfzbVO.czbzsrzcGrid[20].qmyeZc);
+            Assert.Equal("900.00", saved.cpjgZcfzbVO.czbzsrzcGrid[28].qmyeQy);
+            Assert.Equal("40.00", saved.cpjgCzzhhbzjsrzcbVO.cpjgCzzhhbzjsrzcbGrid[0].bns);
+            PluginForms.Type(balance, 50, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(900m, balance.FindCell(50).Value);
+        }
+
         /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
         static Dictionary<string, string> Registering(params string[] statementKinds)
         {
@@ -97,6 +145,47 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void FinancialHoldingStatementsListTheRegisteredStatementsCheckTheTaxesAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7153, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "05"));
+            Assert.Equal(new[] { "061008138", "061008139", "061008142" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // income tax paid in the country (row 7) may not exceed the income tax (row 6), in each column
+            UserControlReturnBase taxes = report.GetReturn("061008139");
+            PluginForms.Type(taxes, 7, 3, 50m);
+            const string exceeds = "本年已交数企业所得税大于等于本年已交数其中：上缴境内的所得税";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(taxes, 6, 3, 50m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(report.GetReturn("061008142"), 17, 1, 800m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            HoldingFinancialReport saved = (HoldingFinancialReport)report.Helper.ReportData;
+            Assert.Equal("50.00", saved.jrkgjtsjjsbfjnqkbVO.jrkgjtsjjsbfjnqkbGrid[6].bnyijs);
+            Assert.Equal("800.00", saved.jrkgjtzcfzbVO.jrkgjtzcfzbGrid[16].qmye);
+        }
+
+        [Fact]
+        public void SecuritiesImpairmentDetailChecksTheFixedAssetsAndSaves()
+        {
+            UserControlReportBase report = PluginForms.Open(7109, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "06"));
+            Assert.Equal(new[] { "061008116", "061008117" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // buildings (row 7) are part of the fixed assets' impairment (row 6)
+            UserControlReturnBase impairments = report.GetReturn("061008117");
+            PluginForms.Type(impairments, 7, 2, 30m);
+            const string exceeds = "固定资产减值准备合计本年计提应大于等于房屋、建筑物本年计提\n";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(impairments, 6, 2, 30m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("30.00", ((SecuritiesDetailReport)report.Helper.ReportData).syzqlzcjzzbmxbVO.syzqlzcjzzbmxbGrid[5].bnjt);
+        }
+
+        [Fact]
         public void CommercialBankStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
@@ -120,7 +209,7 @@ namespace eTax.Tests.Forms
         public void SurveyAndDesignStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7192, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
-            Assert.Equal(new[] { "061008222", "061008224" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+            Assert.Equal(new[] { "061008222", "061008224", "061008225" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
 
             UserControlReturnBase balance = report.GetReturn("061008222");
             PluginForms.Type(balance, 31, 2, 700m);
@@ -128,11 +217,14 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
             PluginForms.Type(balance, 61, 2, 700m);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            // the net increase of working capital on the statement of changes in financial position
+            PluginForms.Type(report.GetReturn("061008225"), 28, 120m);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Kcsjqykjzdcwbbywbw saved = (Kcsjqykjzdcwbbywbw)report.Helper.ReportData;
             Assert.Equal("700.00", saved.zcfzbVO.KcsjqykjzdZcfzbGridlb[60].qms);
+            Assert.Equal("120.00", saved.cwzkbdbVO.KcsjqykjzdCwzkbdbGrid[27].je);
         }
 
         [Fact]

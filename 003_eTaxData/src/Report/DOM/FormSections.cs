@@ -125,27 +125,7 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class cpjgCpzjfpmxVO
-    {
-    }
-
-    public class cpjgCzzhhbzjsrzcbVO
-    {
-    }
-
-    public class cpjgFjjjbdxmVO
-    {
-    }
-
     public class cpjgSrzcnbVO
-    {
-    }
-
-    public class cpjgSrzcybVO
-    {
-    }
-
-    public class cpjgZcfzbVO
     {
     }
 
@@ -209,19 +189,11 @@ namespace eTax.Data.Report.DOM
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
 
-    public class xjllbmjfylVO
-    {
-    }
-
     public class yffyjjkcyhmxbForm
     {
         [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
         [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
         public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
-    }
-
-    public class ywhdbmjfylVO
-    {
     }
 
     public class yykjzdCzbzszqkbVO
@@ -241,10 +213,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class yykjzdZcfzbVO
-    {
-    }
-
-    public class zcfzbmjfylVO
     {
     }
 
