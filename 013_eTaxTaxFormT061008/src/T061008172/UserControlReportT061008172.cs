@@ -20,6 +20,7 @@ using DevExpress.XtraEditors.Repository;
 using eTax.Controller.Action;
 using DevExpress.XtraEditors;
 using eTax.Data.Report.Helper.T061008;
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061008.T061008172
 {
     public partial class UserControlReportT061008172 : UserControlReportBase

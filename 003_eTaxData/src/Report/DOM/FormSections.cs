@@ -133,10 +133,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class ZxxxkjzdfzVO
-    {
-    }
-
     public class cpjgCpzjfpmxVO
     {
     }
@@ -290,26 +286,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class yykjzdCzbzszqkbVO
-    {
-    }
-
-    public class yykjzdSrfyzbVO
-    {
-    }
-
-    public class yykjzdXjllbVO
-    {
-    }
-
-    public class yykjzdYlsrfymxbVO
-    {
-    }
-
-    public class yykjzdZcfzbVO
-    {
-    }
-
     public class zcfzbmjfylVO
     {
     }
@@ -339,22 +315,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class zdsyqyssxxybb01VO
-    {
-    }
-
-    public class zxxxkjzdcwbbczbzsrzcbVO
-    {
-    }
-
-    public class zxxxkjzdcwbbsrzcbnbVO
-    {
-    }
-
-    public class zxxxkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class zxxxkjzdcwbbzcfzbVO
     {
     }
 
