@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using eTax.Data.Report.DOM.T961008;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using eTax.TaxForm;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
@@ -28,6 +30,21 @@ namespace eTax.Tests.Forms
             FB208 saved = (FB208)report.Helper.ReportData;
             Assert.Equal("06", saved.Head.sbqx);
             Assert.Equal(new[] { "60.00", "0.00", "100.00" }, saved.Body.qhjtxxmxb.DataRows.Take(3).Select(r => r.bqje));
+        }
+
+        [Fact]
+        public void TheExportExemptionListWantsARowAndTotalsItsAmounts()
+        {
+            UserControlReportBase report = PluginForms.Open(7401, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal(new[] { "企业没有有效的电子商务出口企业零售出口货物免税明细信息，无需进行申报。" }, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            GridView rows = (GridView)report.GetReturn("961008010").GetGridView();
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "ckje", 120m);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "ckje", 30m);
+            Assert.Equal(150m, (decimal)report.GetReturn("961008010").GetType().GetProperty("Ckjehj").GetValue(report.GetReturn("961008010")));
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal(new[] { "120.00", "30.00" }, ((T961008010)report.Helper.ReportData).mxGrid.Select(r => r.ckje));
         }
 
         [Fact]
@@ -83,6 +100,26 @@ namespace eTax.Tests.Forms
             Assert.Equal("12", saved.FJ.FJ001.JLS);
             Assert.Equal("35.5", saved.FJ.FJ001.ZPJE);
             Assert.Single(report.Helper.Attachments);
+        }
+
+        /// <summary>
+        /// The invoice-file check reads the invoices of the KP part: a kind that names more rows than it holds is refused.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceFileCheckChecksTheInvoicesOfItsKPPart()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "fpmx" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<TYFP Ver=\"1.0\"><Head><NSRSBH>310106888888888</NSRSBH><NSRMC>培训演示企业</NSRMC><SCSJ>20240201 09:30:00</SCSJ>"
+                + "<SCFS>1</SCFS></Head><FPSY><KSSJ>20240101 00:00:00</KSSJ><JSSJ>20240131 23:59:59</JSSJ><JLS>2</JLS><ZPFS /><ZPJE /><FPFS /><TPFS />"
+                + "<TPJE /><YSFS /><JXFS /></FPSY><KP Ver=\"1.0\"><KPZL KPZLDM=\"21334\" RecNum=\"2\"><KPJL /></KPZL></KP></TYFP>");
+            try
+            {
+                Assert.Equal("“KPZL” 数据里包含“Row”行数与“RecNum”不一致", Selvoza.Qyd.SBSJCheck.CheckSBSJ.CheckSJeTax(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         static object Get(object target, string field)

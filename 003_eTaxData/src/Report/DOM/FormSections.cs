@@ -89,10 +89,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class MainAgencyInfoFormVO
-    {
-    }
-
     public class MjfylzzkjzdfzVO
     {
     }
@@ -118,10 +114,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class ReportHeaderVO
-    {
-    }
-
-    public class ScheduleGridItemVO
     {
     }
 
@@ -213,7 +205,7 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class nsrxxJhVO
+    public class nsrxxJhVO : eTax.Data.Protocol.Register.TaxpayerInfoData
     {
     }
 
@@ -280,6 +272,9 @@ namespace eTax.Data.Report.DOM
 
     public class yffyjjkcyhmxbForm
     {
+        [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
+        public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
     }
 
     public class ywhdbmjfylVO

@@ -13,6 +13,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string cjsyuuid;
         public string yxqq;
         public string yxqz;
+        public string fyxxuuid, fcyz, czwyz, czfcmj, jsbl;
+        /// <summary>
+        /// 从价计征的减免信息
+        /// </summary>
+        public eTax.Data.Protocol.Register.fcsjmxxGridlbVO[] fcsjmxxGrid;
     }
 
     /// <summary>
@@ -23,18 +28,37 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string czsyuuid;
         public string sbzjsszlqq;
         public string sbzjsszlqz;
+        /// <summary>
+        /// 出租方纳税人、承租方、出租面积、合同租金总收入与租期、申报租金收入
+        /// </summary>
+        public string czfdjxh, czfnsrmc, czfnsrsbh, czmj, htzjzsr, htydzlqq, htydzlqz, sbzjsr;
+        /// <summary>
+        /// 减免性质代码，多个以逗号分隔
+        /// </summary>
+        public string jmxzdmxx;
+        /// <summary>
+        /// 从租计征的减免信息
+        /// </summary>
+        public eTax.Data.Protocol.Register.fcsjmxxGridlbVO[] fcsjmxxGrid;
     }
 
     public class DJHbsjcxxcjbVO
     {
         public string sfcycycsfjsbz;
+        /// <summary>
+        /// 基础信息编号、主要污染物类别（多个）
+        /// </summary>
+        public string hbsjcxxuuid, zywrwlbsDm;
     }
 
     /// <summary>
     /// 城镇土地使用税税源（土地）登记信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01685Response
     {
+        [System.Xml.Serialization.XmlArray("sbcxstdsyxxcjbvoList")]
+        [System.Xml.Serialization.XmlArrayItem("sbcxstdsyxxcjbvoListlb")]
         public List<LandItem> SyxxList;
     }
 
@@ -49,14 +73,18 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 房产税源登记信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01701Response
     {
+        [System.Xml.Serialization.XmlArray("fwxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("fwxxGridlb")]
         public List<HouseItem> fwxxGrid;
     }
 
     /// <summary>
     /// 一处房产的明细
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01702Response
     {
         public FcssyxxcjbVO fcssyxxcjb;
@@ -65,8 +93,11 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 税源的减免信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01719Response
     {
+        [System.Xml.Serialization.XmlArray("jmxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("jmxxGridlb")]
         public List<DeductionItem> jmxxList;
     }
 
@@ -80,10 +111,18 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string yjmsje1;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 减免税土地面积、减免税房产原值、减免信息编号
+        /// </summary>
+        public string jmmj, jmsfcyz, uuid;
     }
 
+    /// <summary>
+    /// 固体废物的基础信息：基础信息编号、所在区划、街道乡镇、主管税务所、环保机关
+    /// </summary>
     public class HbsGtfwcjjcxxVO
     {
+        public string hbsjcxxuuid, xzqhszDm, jdxzDm, zgswskfjDm, gjhbjgDm;
     }
 
     public class LandItem
@@ -102,6 +141,13 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string xzqhszDm;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 纳税人类型、土地使用权人、土地使用证号、土地性质、用途、取得方式、街道乡镇、填表人与代理人证件、
+        /// 是否有不动产单元代码、不动产权证类型、转出时间、登记序号、登记注册类型、行业、纳税人识别号、填表日期、
+        /// 有效标志、受理人
+        /// </summary>
+        public string nsrlx, tdsyqrnsrsbh, tdsyqrmc, tdsyzbh, tdxzDm, tdytDm, tdqdfsDm, jdxzDm, tbr, dlrsfzjhm1,
+            sfyybdcdydm, bdcqzlx, czrsj, djxh, djzclxDm, hyDm, nsrsbh, tbrq, yxbz, slr;
     }
 
     /// <summary>
@@ -119,16 +165,29 @@ namespace eTax.Data.Register.SB.ZALRATOR
         public string syuuid, ysuuid, tddjDm, sl1, jmse, ssny, yjmsje1, yjmsje2, yjmsje3;
     }
 
-    public class LandTaxInfoVO
+    public class LandTaxInfoVO : System.ICloneable
     {
         public string ysuuid;
         public string yxqq;
         public string yxqz;
+        /// <summary>
+        /// 土地、变更标志（bgbm）、土地等级、单位税额、应税土地面积、征收品目、有效标志
+        /// </summary>
+        public string syuuid, bgbm, tddjDm, dwse, ystdmj, zspmDm, yxbz;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 
     public class FcssyxxcjbVO
     {
+        [System.Xml.Serialization.XmlArray("cjjzsymxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("cjjzsymxbGridlb")]
         public AdValoremTaxItem[] cjjzsymxbGrid;
+        [System.Xml.Serialization.XmlArray("czjzsymxbGrid")]
+        [System.Xml.Serialization.XmlArrayItem("czjzsymxbGridlb")]
         public RentalTaxItem[] czjzsymxbGrid;
     }
 
@@ -155,8 +214,25 @@ namespace eTax.Data.Register.SB.ZALRATOR
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01626Response : taxDoc { }
 
+    /// <summary>
+    /// 车船税的期初数据（HXZG_SB_01615）：本期应申报的车辆、船舶，一行一辆（艘）
+    /// </summary>
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB01615ResponseVO : taxDoc { }
+    public class HXZGSB01615ResponseVO : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("sbxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("sbxxGridlb")]
+        public List<SBCcssbxxVO> sbxxGrid;
+    }
+
+    /// <summary>
+    /// 车船税的一行申报信息：税源（车辆或船舶）、税源编号（车牌号码或船舶登记号）、征收品目、计税单位数量、单位税额、
+    /// 应纳税额、减免性质与减免税额、已缴税额、本期应补（退）税额
+    /// </summary>
+    public class SBCcssbxxVO
+    {
+        public string syuuid, sybh, zspmDm, jsyj, dwse, ynse, ssjmxzDm, jmse, yjse, bqybtse;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01616Response : taxDoc
@@ -213,8 +289,16 @@ namespace eTax.Data.Register.SB.ZALRATOR
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB00271Response : taxDoc { }
 
+    /// <summary>
+    /// 房产税的期初数据（HXZG_SB_00712）：本期应申报的房产
+    /// </summary>
     [System.Xml.Serialization.XmlRoot("taxML")]
-    public class HXZGSB00712Response : taxDoc { }
+    public class HXZGSB00712Response : taxDoc
+    {
+        [System.Xml.Serialization.XmlArray("fwxxGrid")]
+        [System.Xml.Serialization.XmlArrayItem("fwxxGridlb")]
+        public HouseItem[] fwxxGrid;
+    }
 
     [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB10048Response : taxDoc { }

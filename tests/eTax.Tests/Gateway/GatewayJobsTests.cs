@@ -1,0 +1,516 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using eTax.Controller;
+using eTax.Controller.BusinessLogic;
+using eTax.Data;
+using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
+using eTax.Library.UIControls;
+using eTax.UIControl.InitializationWizard;
+using eTax.UIControl.NewAccount;
+using eTax.Controller.Action;
+using eTax.Data.Protocol;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Protocol.T161001;
+using eTax.Data.Register.SB;
+using eTax.Data.Register.ZS;
+using eTax.Library.CA;
+using eTax.Library.IO;
+using eTax.Data.Report.Helper;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
+using GatewayStub;
+using Xunit;
+
+namespace eTax.Tests.Gateway
+{
+    /// <summary>
+    /// An ordinary account's jobs against the gateway stand-in (stubs/Gateway), started by each test on a copy of
+    /// its data folder: the taxpayer 91310115MA1GW00011 with its registration data.
+    /// </summary>
+    public class GatewayJobsTests : IDisposable
+    {
+        private const string Nsrsbh = "91310115MA1GW00011";
+        private readonly string data = Path.Combine(Path.GetTempPath(), "gateway" + Guid.NewGuid().ToString("N"));
+        private readonly GatewayStub.Gateway gateway;
+
+        public GatewayJobsTests()
+        {
+            Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GatewayData"), data);
+            gateway = new GatewayStub.Gateway(UserConfigManager.Instance.SeriviceProviderURL, data);
+            gateway.Start();
+        }
+
+        public void Dispose()
+        {
+            gateway.Stop();
+            Directory.Delete(data, true);
+        }
+
+        private static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from)) File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (string dir in Directory.GetDirectories(from)) Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
+        }
+
+        private static bool PumpUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        /// <summary>
+        /// The new-account wizard clicked through by a timer with the identity way given (its radio button), as the
+        /// account menu opens it; returns the account made, or null with the prompts it showed
+        /// </summary>
+        private static Account CreateInWizard(string way, string password, List<string> prompts, string nsrsbh = Nsrsbh)
+        {
+            FormAccount wizard = new FormAccount();
+            wizard.InitializeType = InitializeType.NewAccount;
+            wizard.Dzsbzhh = nsrsbh;
+            wizard.AccountName = "示例商贸";
+            wizard.CAPassword = password;
+            ((RadioButton)wizard.Controls.Find(way, true)[0]).Checked = true;
+            Timer driver = new Timer();
+            driver.Interval = 300;
+            DateTime end = DateTime.Now.AddMinutes(2);
+            driver.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in Application.OpenForms)
+                    if (open != wizard && open.Modal && !(open is FormProgressPrompt))
+                    {
+                        Control[] message = open.Controls.Find("labelMessage", true);
+                        prompts.Add(message.Length > 0 ? message[0].Text : open.Text);
+                        open.Close();
+                        return;
+                    }
+                if (prompts.Count > 0 || DateTime.Now > end)
+                {
+                    // after an error the wizard's 创建 is usable again
+                    if (prompts.Count > 0) prompts.Add(wizard.Controls.Find("buttonCreate", true)[0].Enabled ? "创建" : "-");
+                    wizard.Close();
+                    return;
+                }
+                foreach (string name in new string[] { "buttonCreate", "buttonNext" })
+                {
+                    Control[] found = wizard.Controls.Find(name, true);
+                    if (found.Length > 0 && found[0].Visible && found[0].Enabled)
+                    {
+                        wizard.BeginInvoke((MethodInvoker)((Button)found[0]).PerformClick);
+                        return;
+                    }
+                }
+            };
+            driver.Start();
+            try
+            {
+                if (wizard.ShowDialog() != DialogResult.OK) return null;
+                Account account = wizard.NewAccount;
+                AccountReader.Instance.DefaultGroup.Accounts[account.Id] = account;
+                return account;
+            }
+            finally
+            {
+                driver.Stop();
+            }
+        }
+
+        /// <summary>
+        /// A fresh account database with the taxpayer's account made in the wizard with the CA certificate
+        /// </summary>
+        private static Account NewAccount()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            List<string> prompts = new List<string>();
+            Account account = CreateInWizard("radioButtonCA", "123456", prompts);
+            Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            return account;
+        }
+
+        [Fact]
+        public void WizardCreatesTheAccountWithTheCACertificateAndDownloadsItsRegistrationData()
+        {
+            Account account = NewAccount();
+            Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
+            Assert.NotEqual(DateTime.MinValue, AccountBusinessLogic.Instance.GetRegistrationDataUpdateTime(account.Id, "HXZG_RD_00073"));
+            Assert.Contains(account.ReportList, r => r.EtaxID == "ZZ038");
+        }
+
+        [Fact]
+        public void WizardRefusesAWrongPasswordAndCreatesTheAccountWithTheRightOne()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            List<string> prompts = new List<string>();
+            Assert.Null(CreateInWizard("radioButtonNonEtax", "wrong", prompts));
+            Assert.Equal(new[] { "查询纳税人核定信息失败！密码不正确！", "创建" }, prompts.ToArray());
+
+            prompts.Clear();
+            Account account = CreateInWizard("radioButtonNonEtax", "gw123456", prompts);
+            Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+            Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
+        }
+
+        /// <summary>What the last form opened said against filling it in</summary>
+        private static string openedWith;
+
+        /// <summary>
+        /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
+        /// </summary>
+        private static DraftModel SaveZZ038(Account account, decimal sales, int id = 3, int monthsBack = 0)
+        {
+            // the code tables ZZ038 reads, as other tests may have left them
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" },
+                new[] { "0061049901", "0", "", "" }, new[] { "0007049901", "0", "", "" }, new[] { "0099049901", "0", "", "" });
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                DateTime begin = helper.BeginDate.AddMonths(-monthsBack);
+                report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
+            }
+            openedWith = report.Helper.EditErrorMessage;
+            PluginForms.Type(report.CurrentReturn, 1, 1, sales);
+            return PluginForms.Save(report);
+        }
+
+        /// <summary>
+        /// 发送 as FormSendSbbData sends an account's drafts: signed, logged in, sent, the sent record saved; returns the
+        /// sequence of the receipt
+        /// </summary>
+        private static string Send(Account account, params DraftModel[] drafts)
+        {
+            foreach (DraftModel draft in drafts)
+            {
+                ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, draft.SbxmId);
+                helper.CurrentAccount = account;
+                helper.Sign(draft.Id);
+            }
+            account.SetToSendDraft = new List<DraftModel>(drafts);
+            SaveReportRequest request = new SaveReportRequest(account);
+            Assert.True(AccountSession.Instance.Login(null, account, true).IsSuccess);
+            request.SendRequest();
+            Assert.Equal("0000", request.ReturnCode);
+            ReportBusinessLogic.Instance.UpdateDBAfterSend(request.Sequence, "subject", drafts.Sum(d => d.Se));
+            return request.Sequence;
+        }
+
+        [Fact]
+        public void ZZ038GetsItsOpeningDataFromTheGatewayAndIsSentWithItsTaxDue()
+        {
+            Account account = NewAccount();
+            QueryLastPeriodData opening = new QueryLastPeriodData(account, account.ReportList.Find(r => r.EtaxID == "ZZ038"));
+            opening.DoAction();
+            Assert.True(opening.Success);
+
+            DraftModel draft = SaveZZ038(account, 50000m);
+            Assert.Equal(1500m, draft.Se);
+            string sequence = Send(account, draft);
+            Assert.StartsWith("SB", sequence);
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            System.Xml.XmlElement filed = (System.Xml.XmlElement)records.SelectSingleNode("//return[@sbxh='" + sequence + "']");
+            Assert.Equal("ZZ038", filed.GetAttribute("sbbddm"));
+            Assert.Equal("1500.00", filed.GetAttribute("se"));
+        }
+
+        /// <summary>
+        /// 收取 as the home page receives: the results go to the inbox and the status rows; returns the one result
+        /// </summary>
+        private static ResultObject Receive(Account account)
+        {
+            QueryResult receive = new QueryResult(account);
+            receive.DoAction();
+            Assert.True(receive.IsSuccess);
+            InboxModel inbox = Assert.Single(receive.ResultList);
+            ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(inbox.Content), typeof(ClassHZ), string.Empty);
+            return Assert.Single(hz.ListResult);
+        }
+
+        [Fact]
+        public void ReceiveBringsTheReceiptOfASentReturnIntoTheInbox()
+        {
+            Account account = NewAccount();
+            string sequence = Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+            Assert.True(result.Success, result.Message);
+            Assert.Equal(sequence, result.ID);
+            Assert.Equal("ZZ038", result.SBBDDM);
+            Assert.Equal("1500.00", result.BalanceDue);
+            Assert.Equal(Status.Success, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(sequence, 3, 1).Status);
+
+            // the same period again is refused
+            Send(account, SaveZZ038(account, 1000m));
+            Assert.False(Receive(account).Success);
+        }
+
+        /// <summary>
+        /// 查询 → 申报情况查询 as its page queries a month: the returns filed and the taxes paid
+        /// </summary>
+        private static List<cwgzReturnVO> FilingStatus(Account account, DateTime month, out HXZGZS00031Response paid)
+        {
+            RegistrationDataReader.BeginQuerying();
+            try
+            {
+                QueryHistory2 filed = new QueryHistory2(account);
+                filed.SBRQQ = month;
+                filed.SBRQZ = month.AddMonths(1).AddDays(-1);
+                filed.DoAction();
+                Assert.True(filed.IsSuccess, filed.ReturnMessage);
+                QueryPayAction pay = new QueryPayAction(account);
+                pay.JSRQQ = filed.SBRQQ;
+                pay.JSRQZ = filed.SBRQZ;
+                pay.SaveResponseXml = true;
+                pay.DoAction();
+                paid = (HXZGZS00031Response)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(RegistrationDataReader.LoadXmlFromBuffer("HXZG_ZS_10033")),
+                    typeof(HXZGZS00031Response), "http://www.chinatax.gov.cn/dataspec/");
+                return ((HXZGSB00065Response)account.GetRegistrationDataTableData(typeof(HXZGSB00065Response))).cwgzReturnVO;
+            }
+            finally
+            {
+                RegistrationDataReader.EndQuerying();
+            }
+        }
+
+        [Fact]
+        public void FilingStatusQueryListsTheReturnsFiledAndTheTaxesPaid()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+            HXZGZS00031Response paid;
+            cwgzReturnVO filed = Assert.Single(FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid));
+            Assert.Equal(result.VoucherID, filed.pzxh);
+            Assert.Equal("32", filed.sbfsDm);
+            Assert.Equal("1500.00", filed.ybtse);
+            Assert.Empty(paid.ZSJksxxVO);
+
+            // the training account's page asks the gateway too
+            AccountModel demo = new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Nsrsbh = AccountReader.DemoAccountDzbszhh, Djxh = "10113101060000888888", Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx };
+            AccountDao.Instance.SaveAccount(demo);
+            AccountReader.Instance.LoadGroups();
+            Account training = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
+            Assert.Empty(FilingStatus(training, DateTime.Today, out paid));
+        }
+
+        private static List<NsrvqjxxVO> Unpaid(Account account)
+        {
+            RegistrationDataReader.BeginQuerying();
+            try
+            {
+                new QueryUnPay(account, false).DoAction();
+                return account.UnpaidTax ?? new List<NsrvqjxxVO>();
+            }
+            finally
+            {
+                RegistrationDataReader.EndQuerying();
+            }
+        }
+
+        [Fact]
+        public void PaysByAgreementAndByAPrintedVoucherWhichCanBeCancelled()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            Receive(account);
+            List<NsrvqjxxVO> unpaid = Unpaid(account);
+            Assert.Equal(new[] { "10101:1500.00", "10109:105.00" }, unpaid.Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+
+            // the VAT by the bank agreement
+            PayAction pay = new PayAction(account);
+            pay.BankAgreementID = "3101150000100001001";
+            pay.PayList = unpaid.Take(1).ToList();
+            pay.DoAction();
+            Assert.True(pay.IsSuccess, pay.ReturnMessage);
+            Assert.Equal(1500m, pay.PayModelList[0].Je);
+            Assert.Equal(new[] { "10109" }, Unpaid(account).Select(u => u.zsxmDm).ToArray());
+            HXZGZS00031Response paid;
+            FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid);
+            Assert.Equal(pay.PayModelList[0].Dzsph + ":1500", string.Join(",", paid.ZSJksxxVO.Select(p => p.dzsphm + ":" + p.sjse)));
+
+            // the surcharge by a printed voucher, listed among the bank's vouchers, then cancelled
+            PayByPrintAction print = new PayByPrintAction(account);
+            print.PayList = Unpaid(account);
+            print.DoAction();
+            Assert.True(print.IsSuccess, print.ReturnMessage);
+            PayModel voucher = Assert.Single(print.PayModelList);
+            Assert.Equal(105m, voucher.Je);
+            Assert.Empty(Unpaid(account));
+            QueryZS10106 printed = new QueryZS10106(account);
+            printed.DoAction();
+            Assert.Equal(voucher.Dzsph, Assert.Single(printed.listJksGridVo).dzsphm);
+
+            PayByPrintAction again = new PayByPrintAction(account);
+            again.PayList = print.PayList;
+            again.DoAction();
+            Assert.False(again.IsSuccess);
+            Assert.Contains("已开具缴款凭证", again.ReturnMessage);
+
+            CancelPayByPrint cancel = new CancelPayByPrint(account);
+            cancel.DZSPH = voucher.Dzsph;
+            cancel.DoAction();
+            Assert.True(cancel.IsSuccess, cancel.ReturnMessage);
+            Assert.Equal(new[] { "10109" }, Unpaid(account).Select(u => u.zsxmDm).ToArray());
+
+            // with the gateway gone the voucher's failure tells why
+            gateway.Stop();
+            PayByPrintAction offline = new PayByPrintAction(account);
+            offline.PayList = Unpaid(account);
+            offline.DoAction();
+            Assert.StartsWith("与服务器通讯失败", offline.ReturnMessage);
+        }
+
+        [Fact]
+        public void VoidsAReturnFiledAndReceived()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+
+            // the void list: the account's filed returns that the bureau's query wrote (sbfsDm 32)
+            StatusModel filed = StatusDao.Instance.GetStatus(result.VoucherID).Find(s => s.sbfsDm == "32" && s.Status == Status.Success);
+            Assert.NotNull(filed);
+            CancelHistory cancel = new CancelHistory(account);
+            cancel.Parameters = new System.Collections.Specialized.NameValueCollection() { { "pzxh", filed.Pzxh }, { "yzpzzlDm", "BDA0610611" },
+                { "sbrq", filed.SendTime.ToString("yyyy-MM-dd") } };
+            cancel.DoAction();
+            Assert.True(cancel.Canceled, cancel.ReturnMessage);
+            Assert.Empty(Unpaid(account));
+            Assert.Contains(StatusDao.Instance.GetStatus(result.VoucherID), s => s.Status == Status.Abandon || s.Status == Status.Void || s.Status == Status.Scrapped);
+        }
+
+        [Fact]
+        public void CorrectsAFiledReturnWithTheReturnAsFiledAsItsOpeningData()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            ResultObject result = Receive(account);
+
+            // the correction list offers the filed return, corrected by ZZ038's correction form (3002)
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            Assert.True(zz038.NeedModification(StatusDao.Instance.GetStatusList(account.Id, null, true)));
+            Assert.Equal(3002, zz038.ModificationHelperID);
+            ModificationAction query = ModificationAction.CreateAction(3002, account, false, zz038.BeginDate, zz038.EndDate);
+            query.BeginDate = zz038.BeginDate;
+            query.EndDate = zz038.EndDate;
+            query.SBNsrxxJhVO = new TaxpayerInfoData() { djxh = account.RegistedID, pzxh = result.VoucherID, skssqq = zz038.BeginDate.ToString("yyyy-MM-dd"),
+                skssqz = zz038.EndDate.ToString("yyyy-MM-dd"), yzpzzlDm = zz038.VoucherType, sbsxDm1 = "11" };
+            query.Initialize();
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            Assert.Contains("<yzzzsbhsxse>50000.00</yzzzsbhsxse>", GotDataDao.Instance.GetGotData(account.Id, "HXZG_SB_00789").FileXml);
+
+            Send(account, SaveZZ038(account, 80000m, 3002));
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+        }
+
+        [Fact]
+        public void FilesAnEarlierPeriodLateAfterTheCurrentOneWasFiled()
+        {
+            Account account = NewAccount();
+            Send(account, SaveZZ038(account, 50000m));
+            Assert.True(Receive(account).Success);
+            // the to-do list shows the current period filed
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            zz038.CheckStatus();
+            Assert.Equal("当期已申报", zz038.EditErrorMessage);
+
+            // 逾期补申报 opens the month before, which is not filed
+            DraftModel draft = SaveZZ038(account, 20000m, 3, 1);
+            Assert.Equal(string.Empty, openedWith);
+            Send(account, draft);
+            ResultObject late = Receive(account);
+            Assert.True(late.Success, late.Message);
+            Assert.Equal("600.00", late.BalanceDue);
+        }
+
+        [Fact]
+        public void ServiceProviderQueryGivesTheAccountItsOnlineCustomerService()
+        {
+            Account account = NewAccount();
+            Assert.Equal("04", AccountDao.Instance.GetAccountRow(account.Id).FWDWDM);
+            Assert.True(account.IsCanOnlineAsk);
+        }
+
+        [Fact]
+        public void PropertyAndBehaviourTaxSourcesAreQueriedAsCX003QueriesThem()
+        {
+            Account account = NewAccount();
+            // as FormCcxwsSyxx asks for each levy item, here stamp duty of the month filed now
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            HXZGSB10735Request request = new HXZGSB10735Request();
+            request.cxstysbNsrxx = new CxstysbNsrxx() { djxh = account.RegistedID, nsrsbh = account.TaxPayerInfo.nsrsbh, sbsxDm1 = "11",
+                skssqq = zz038.BeginDate.ToString("yyyy-MM-dd"), skssqz = zz038.EndDate.ToString("yyyy-MM-dd") };
+            request.sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10111", symxGrid = new List<eTax.Data.Protocol.T161001.symxGridlbVO>() } };
+            QueryBase query = new QueryBase(account);
+            query.DeserializeToObject = false;
+            query.SaveResponseXml = false;
+            HXZGSB10735Response sources = null;
+            query.OnGetXml += (xml, ns) => sources = (HXZGSB10735Response)XmlUtility.DeSerializeXml(xml, typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
+            query.DoAction(new List<taxDoc>() { request });
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            sbxxGridlbVO source = Assert.Single(sources.sbxxGrid);
+            Assert.Equal("30.00", source.ybtse);
+        }
+
+        [Fact]
+        public void FormWithItsOwnSubmitButtonIsSubmittedAndKeptInTheSubmissionRecords()
+        {
+            Account account = NewAccount();
+            // a draft of KJ002 (contract registration), which its 申报 button submits by itself
+            ReportHelper kj002 = ReportHelper.GetHelperByInteralID(account.Id, 6052);
+            kj002.CurrentAccount = account;
+            kj002.BeginDate = kj002.EndDate = DateTime.Today;
+            kj002.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><htbaxx><htbh>HT2026001</htbh></htbaxx></taxML>";
+            int draftId = ReportBusinessLogic.Instance.SaveReport(account, kj002, 0, 0m, string.Empty);
+            kj002.Sign(draftId);
+            SaveRegistrationDataRequest submit = new SaveRegistrationDataRequest(account);
+            submit.DraftId = draftId;
+            submit.SendRequest();
+            Assert.True(submit.Success, submit.ReturnMessage);
+            ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(submit.Sequence, "subject", draftId);
+
+            // the bureau keeps it, and the account its submission record
+            Assert.Contains("sbbddm=\"KJ002\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
+            SentModel sent = Assert.Single(SentDao.Instance.GetSentByAccountId(account.Id, null));
+            Assert.Equal(6052, Assert.Single(SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sent.Id)).SbxmId);
+        }
+
+        [Fact]
+        public void WizardRefusesAWrongCertificatePinWithTheDevicesReasonAndCreatesTheAccountWithTheIADevice()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            List<string> prompts = new List<string>();
+            Assert.Null(CreateInWizard("radioButtonCA", "000000", prompts));
+            Assert.StartsWith("证书初始化失败！\r\n证书密码错误", prompts[0]);
+
+            // the IA device holds the test certificate of 91310000TESTCA0001
+            prompts.Clear();
+            Account account = CreateInWizard("radioButtonIA", "123456", prompts, "91310000TESTCA0001");
+            Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+            Assert.Equal("10213101000000200001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
+            Assert.Equal("IA", account.AccountModel.MycaType);
+        }
+    }
+}
