@@ -8,6 +8,7 @@ using eTax.Data.Project;
 using eTax.Library.UIControls;
 using System;
 using eTax.Data.Report.Helper.T061008;
+using Form = System.Windows.Forms.Form;
 namespace eTax.TaxForm.T061008.T061008228
 {
     public partial class UserControlReportT061008228 : UserControlReportBase

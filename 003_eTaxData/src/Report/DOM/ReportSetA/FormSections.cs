@@ -4,10 +4,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
-    public class ChsydwkjzdZcfzbnbVO
-    {
-    }
-
     public class Jzcbdbsyzxzfkjzdddw
     {
     }
@@ -53,6 +49,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     public class Qykjzzddqycwbbywbw
     {
         public LrfpbVOVO lrfpbVO;
+        public QykjzzddqyXjllbVO xjllbVO;
     }
 
     public class Srfybybsyzxzfkjzdddw

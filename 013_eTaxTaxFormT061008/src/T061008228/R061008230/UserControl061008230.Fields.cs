@@ -1,0 +1,30 @@
+using eTax.Library.UIControls;
+using System.Windows.Forms;
+
+namespace eTax.TaxForm.T061008.T061008228.R061008230
+{
+    /// <summary>
+    /// The fields the designer parts create, and the constructor that runs them.
+    /// </summary>
+    public partial class UserControl061008230
+    {
+        private FarPoint.Win.Spread.FpSpread fpSpread1;
+        private FarPoint.Win.Spread.SheetView fpSpread1_Sheet1;
+        private EtaxLabel ssq;
+        private EtaxLabel nsrmc;
+        private EtaxLabel nsrsbh;
+        private EtaxLabel etaxLabel39;
+        private EtaxLabel etaxLabel40;
+        private Label label1;
+        private Label label38;
+
+        public UserControl061008230()
+        {
+            InitializeComponent();
+        }
+
+        private void fpSpread1_CellClick(object sender, FarPoint.Win.Spread.CellClickEventArgs e)
+        {
+        }
+    }
+}
