@@ -136,6 +136,28 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void PawnEnterpriseStatementsCheckTheBalanceSheetAndSaveTheProfit()
+        {
+            UserControlReportBase report = PluginForms.Open(7195, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008234", "061008235" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 16) and total liabilities and equity (row 37) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008234");
+            PluginForms.Type(balance, 16, 1, 600m);
+            const string unbalanced = "B234“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 37, 1, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(report.GetReturn("061008235"), 21, 2, 50m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Qykjzzddqycwbbywbw saved = (Qykjzzddqycwbbywbw)report.Helper.ReportData;
+            Assert.Equal("600.00", saved.zcfzbVO.qykjzzddqyZcfzbGridlb[36].qms);
+            Assert.Equal(50m, report.Helper.GetProfit(saved));
+        }
+
+        [Fact]
         public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
         {
             UserControlReportBase report = PluginForms.Open(7556, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

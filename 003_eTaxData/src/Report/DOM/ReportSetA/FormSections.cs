@@ -46,8 +46,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class Qykjzzddqycwbbywbw
+    [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Qykjzzddqycwbbywbw")]
+    public class Qykjzzddqycwbbywbw : taxDoc
     {
+        public QykjzzddqyZcfzbVO zcfzbVO;
         public LrfpbVOVO lrfpbVO;
         public QykjzzddqyXjllbVO xjllbVO;
     }
@@ -256,6 +258,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class LrfpbVOVO
     {
+        [System.Xml.Serialization.XmlArray("qykjzzddqyLrfpbGrid"), System.Xml.Serialization.XmlArrayItem("qykjzzddqyLrfpbGridlb")]
         public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
         public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb = new List<mhqykjhsbfLrfpbGridlblbVO>();
     }
@@ -362,6 +365,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class QykjzzddqyLrfpbGridlbVOlbVO
     {
+        public string ewbhxh;
+        public string bys;
         public string bnljs;
     }
 

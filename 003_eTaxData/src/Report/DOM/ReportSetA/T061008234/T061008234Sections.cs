@@ -19,4 +19,20 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string bnje;
         public string snje;
     }
+
+    /// <summary>
+    /// 资产负债表（适用执行企业会计准则的典当企业）
+    /// </summary>
+    public class QykjzzddqyZcfzbVO
+    {
+        [XmlArray("qykjzzddqyZcfzbGrid"), XmlArrayItem("qykjzzddqyZcfzbGridlb")]
+        public List<QykjzzddqyZcfzbGridlbVO> qykjzzddqyZcfzbGridlb = new List<QykjzzddqyZcfzbGridlbVO>();
+    }
+
+    public class QykjzzddqyZcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string qms;
+        public string ncs;
+    }
 }
