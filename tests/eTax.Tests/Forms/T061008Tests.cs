@@ -158,6 +158,27 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void SchoolStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7172, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008172", "061008173", "061008175" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 30) and total liabilities and net assets (cell 78) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008172");
+            PluginForms.Type(balance, 30, 900m);
+            const string unbalanced = "B172“资产总计”期末余额等于“负债和净资产总计”期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 78, 900m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            InformationAccountingReport saved = (InformationAccountingReport)report.Helper.ReportData;
+            Assert.Equal("900.00", saved.zcfzbVO.zcfzbxxGrid[13].qmyeZc);
+            Assert.Equal("900.00", saved.zcfzbVO.zcfzbxxGrid[23].qmyeQy);
+        }
+
+        [Fact]
         public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
         {
             UserControlReportBase report = PluginForms.Open(7556, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

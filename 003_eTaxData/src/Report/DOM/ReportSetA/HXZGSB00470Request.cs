@@ -533,7 +533,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
   
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("zxxxkjzdcwbsywbw")]
     public class InformationAccountingReport : taxDoc
      {
         /// <summary>

@@ -8,6 +8,22 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class zxxxkjzdcwbbzcfzbVO
     {
+        [XmlArrayItem("zcfzbxxGridlb")]
+        public List<zxxxkjzdcwbbzcfzbGridlbVO> zcfzbxxGrid = new List<zxxxkjzdcwbbzcfzbGridlbVO>();
+    }
+
+    /// <summary>
+    /// One row of the balance sheet: an asset line and a liability or net-asset line side by side.
+    /// </summary>
+    public class zxxxkjzdcwbbzcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string zcxmmc;
+        public string qmyeZc;
+        public string ncyeZc;
+        public string qyxmmc;
+        public string qmyeQy;
+        public string ncyeQy;
     }
 
     /// <summary>
@@ -15,6 +31,20 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class zxxxkjzdcwbbsrzcbybVO
     {
+        [XmlArrayItem("srzcbybGridlb")]
+        public List<zxxxkjzdcwbbsrzcbybGridlbVO> srzcbybGrid = new List<zxxxkjzdcwbbsrzcbybGridlbVO>();
+    }
+
+    /// <summary>
+    /// One row of the monthly income and expense statement: an income line and an expense line.
+    /// </summary>
+    public class zxxxkjzdcwbbsrzcbybGridlbVO
+    {
+        public string ewbhxh;
+        public string srbys;
+        public string srbnlj;
+        public string zcbys;
+        public string bnlj;
     }
 
     /// <summary>
