@@ -179,6 +179,26 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void HospitalStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7194, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008213", "061008214", "061008215", "061008216", "061008233" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 25, column 1) and total liabilities and net assets (row 26, column 3) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008233");
+            PluginForms.Type(balance, 25, 1, 400m);
+            const string unbalanced = "B233“资产总计”期末余额应等于“负债和净资产总计”期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 26, 3, 400m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BudgetFinancialReport saved = (BudgetFinancialReport)report.Helper.ReportData;
+            Assert.Equal("400.00", saved.BalanceSheet.yykjzdZcfzbGridlb[25 + 26 - 1].qmye);
+        }
+
+        [Fact]
         public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
         {
             UserControlReportBase report = PluginForms.Open(7556, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

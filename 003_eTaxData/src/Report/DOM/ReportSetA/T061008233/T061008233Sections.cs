@@ -8,6 +8,15 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class yykjzdZcfzbVO
     {
+        [XmlArray("yykjzdZcfzbGrid"), XmlArrayItem("yykjzdZcfzbGridlb")]
+        public List<yykjzdZcfzbGridlbVO> yykjzdZcfzbGridlb = new List<yykjzdZcfzbGridlbVO>();
+    }
+
+    public class yykjzdZcfzbGridlbVO
+    {
+        public string ewbhxh;
+        public string qmye;
+        public string ncye;
     }
 
     /// <summary>
@@ -15,6 +24,15 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class yykjzdSrfyzbVO
     {
+        [XmlArray("yykjzdSrfyzbGrid"), XmlArrayItem("yykjzdSrfyzbGridlb")]
+        public List<yykjzdSrfyzbGridlbVO> yykjzdSrfyzbGridlb = new List<yykjzdSrfyzbGridlbVO>();
+    }
+
+    public class yykjzdSrfyzbGridlbVO
+    {
+        public string ewbhxh;
+        public string bys;
+        public string bnljs;
     }
 
     /// <summary>
@@ -22,6 +40,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class yykjzdYlsrfymxbVO
     {
+        [XmlArray("yykjzdYlsrfymxbGrid"), XmlArrayItem("yykjzdYlsrfymxbGridlb")]
+        public List<yykjzdSrfyzbGridlbVO> yykjzdYlsrfymxbGridlb = new List<yykjzdSrfyzbGridlbVO>();
     }
 
     /// <summary>
@@ -29,7 +49,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class yykjzdXjllbVO
     {
-        [XmlArrayItem("yykjzdXjllbGridlblb")]
+        [XmlArray("yykjzdXjllbGrid"), XmlArrayItem("yykjzdXjllbGridlb")]
         public List<yykjzdXjllbGridlbVO> yykjzdXjllbGridlb = new List<yykjzdXjllbGridlbVO>();
     }
 
@@ -38,7 +58,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class yykjzdCzbzszqkbVO
     {
-        [XmlArrayItem("yykjzdCzbzszqkbGridlblb")]
+        [XmlArray("yykjzdCzbzszqkbGrid"), XmlArrayItem("yykjzdCzbzszqkbGridlb")]
         public List<yykjzdCzbzszqkbGridlbVO> yykjzdCzbzszqkbGridlb = new List<yykjzdCzbzszqkbGridlbVO>();
     }
 
