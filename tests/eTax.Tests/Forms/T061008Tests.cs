@@ -199,6 +199,26 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void PublicInstitutionStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7193, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008228", "061008230", "061008231", "061008232" }, report.Helper.Returns.AllKeys);
+
+            // the asset and the liability classes' totals (rows 33 and 64) at the year's start
+            UserControlReturnBase balance = report.GetReturn("061008228");
+            PluginForms.Type(balance, 33, 1, 700m);
+            const string unbalanced = "B228“资产部类合计”年初数应等于“负债部类合计”年初数。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 64, 1, 700m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            PublicInstitutionReport saved = (PublicInstitutionReport)report.Helper.ReportData;
+            Assert.Equal("700.00", saved.zcfzbybVO.chsydwkjzdZcfzbybGridlb[63].ncye);
+        }
+
+        [Fact]
         public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
         {
             UserControlReportBase report = PluginForms.Open(7556, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

@@ -238,10 +238,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class srzcbVO
-    {
-    }
-
     public class sycjtsyjsyfpbVO
     {
     }
@@ -282,10 +278,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class zcfzbmjfylVO
-    {
-    }
-
-    public class zcfzbybVO
     {
     }
 

@@ -21,6 +21,9 @@ namespace eTax.TaxForm.T061008.T061008228.R061008230
         public UserControl061008230()
         {
             InitializeComponent();
+            // the sheet as far as the designer fills it (229 cuts its sheet the same way)
+            this.fpSpread1.Sheets[0].RowCount = 12;
+            this.fpSpread1.Sheets[0].ColumnCount = 15;
         }
 
         private void fpSpread1_CellClick(object sender, FarPoint.Win.Spread.CellClickEventArgs e)

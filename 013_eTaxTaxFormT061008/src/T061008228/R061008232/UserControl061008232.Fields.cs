@@ -21,6 +21,9 @@ namespace eTax.TaxForm.T061008.T061008228.R061008232
         public UserControl061008232()
         {
             InitializeComponent();
+            // the sheet as far as the designer fills it (229 cuts its sheet the same way)
+            this.fpSpread1.Sheets[0].RowCount = 22;
+            this.fpSpread1.Sheets[0].ColumnCount = 15;
         }
     }
 }

@@ -19,4 +19,36 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncs;
         public string qms;
     }
+
+    /// <summary>
+    /// 资产负债表（月报表格式）
+    /// </summary>
+    public class zcfzbybVO
+    {
+        [XmlArray("chsydwkjzdZcfzbybGrid"), XmlArrayItem("chsydwkjzdZcfzbybGridlb")]
+        public List<zcfzbybGridlbVO> chsydwkjzdZcfzbybGridlb = new List<zcfzbybGridlbVO>();
+    }
+
+    public class zcfzbybGridlbVO
+    {
+        public string ewbhxh;
+        public string ncye;
+        public string qms;
+    }
+
+    /// <summary>
+    /// 收入支出表
+    /// </summary>
+    public class srzcbVO
+    {
+        [XmlArray("chsydwkjzdSrzcbGrid"), XmlArrayItem("chsydwkjzdSrzcbGridlb")]
+        public List<srzcbGridlbVO> chsydwkjzdSrzcbGridlb = new List<srzcbGridlbVO>();
+    }
+
+    public class srzcbGridlbVO
+    {
+        public string ewbhxh;
+        public string bys;
+        public string qms;
+    }
 }
