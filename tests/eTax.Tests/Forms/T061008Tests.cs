@@ -211,11 +211,15 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
             PluginForms.Type(balance, 64, 1, 700m);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            // the expense detail's sheet: 财政拨款支出 (sheet row 4), 基本工资 (column 2); 合计 (column 1) sums the row
+            report.GetReturn("061008230").SetSpreadValue(4, 2, 5m);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             PublicInstitutionReport saved = (PublicInstitutionReport)report.Helper.ReportData;
             Assert.Equal("700.00", saved.zcfzbybVO.chsydwkjzdZcfzbybGridlb[63].ncye);
+            Assert.Equal("5.00", saved.zcmxbVO.chsydwkjzdZcmxbGridlb[1].jbgz);
+            Assert.Equal("5.00", saved.zcmxbVO.chsydwkjzdZcmxbGridlb[1].hj);
         }
 
         [Fact]

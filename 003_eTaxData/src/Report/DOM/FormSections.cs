@@ -19,14 +19,6 @@ namespace eTax.Data.Report.DOM
         public List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO> bxzjgskjhsbfZcfzbGridlb = new List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO>();
     }
 
-    public class ChsydwkjzdJzcbdqkbVO
-    {
-    }
-
-    public class ChsydwkjzdZcmxbVO
-    {
-    }
-
     public class CpjgkjzdfzVO
     {
     }
