@@ -232,6 +232,100 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void GeneralEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7001, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03"));
+            Assert.Equal(new[] { "061008003", "061008005", "061008006" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 31) and total liabilities and equity (cell 67) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008005");
+            PluginForms.Type(balance, 31, 900m);
+            const string unbalanced = "B005“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 67, 900m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Type(report.GetReturn("061008006"), 60, 80m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BankEnterpriseAccountingReport saved = (BankEnterpriseAccountingReport)report.Helper.ReportData;
+            Assert.Contains(saved.ybqyzcfzbVO.ybqyzcfzbzbGrid, r => r.zcxmmc == "资产总计" && r.qmyeZc == "900.00");
+            Assert.Contains(saved.ybqylrbVO.ybqylrbGrid, r => r.hmc == "四、净利润(净亏损以“-”号填列)" && r.sqje1 == "80.00");
+            Assert.Equal(35, saved.ybqyxjllbVO.ybqyxjllbGrid.Count);
+        }
+
+        [Fact]
+        public void EnterpriseSystemStatementsCheckTheBalanceSheetCarryTheProfitAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7015, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03"));
+            Assert.Equal(new[] { "061008015", "061008016", "061008017" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 34) and total liabilities and equity (cell 66) at the year's start
+            UserControlReturnBase balance = report.GetReturn("061008015");
+            PluginForms.Type(balance, 34, 600m);
+            const string unbalanced = "B015第67行年初数应等于第135行年初数。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 66, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            // the year's net profit goes to the cash flow statement's reconciliation
+            PluginForms.Type(report.GetReturn("061008016"), 34, 250m);
+            Assert.Equal(250m, report.GetReturn("061008017").FindCell(34).Value);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            EnterpriseAccountingReport saved = (EnterpriseAccountingReport)report.Helper.ReportData;
+            Assert.Equal("250.00", saved.qykjzdcwbblrbVO.qykjzdcwbblrbxxGrid[15].bnljs);
+            Assert.Contains(saved.qykjzdcwbbzcfzbVO.bdxxGrid, r => r.ncsZc == "600.00");
+        }
+
+        [Fact]
+        public void InsuranceCompanyStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7009, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008009", "061008010" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 26) and total liabilities and equity (row 58) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008009");
+            PluginForms.Type(balance, 26, 1, 400m);
+            const string unbalanced = "B009“资产总计”期末余额应等于负债和所有者权益（或股东权益）总计期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 58, 1, 400m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            SubsidiaryAccountingReport saved = (SubsidiaryAccountingReport)report.Helper.ReportData;
+            Assert.Equal("400.00", saved.qykjzzbxgszcfzbVO.bdxxGrid[25].qmyeZc);
+            Assert.Equal("400.00", saved.qykjzzbxgszcfzbVO.bdxxGrid[31].qmyeQy);
+        }
+
+        [Fact]
+        public void PublicInstitutionStatementsSaveTheBalanceSheetAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7090, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008090", "061008091", "061008093" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 24) and total liabilities and net assets (cell 52), which its Mediator reads
+            UserControlReturnBase balance = report.GetReturn("061008090");
+            PluginForms.Type(balance, 24, 300m);
+            PluginForms.Type(balance, 52, 300m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            NonProfitInfoReport saved = (NonProfitInfoReport)report.Helper.ReportData;
+            Assert.Equal("300.00", saved.sysydwzcfzb.sysydwzcfzbGrid[20].qmyeZc);
+            Assert.Equal("300.00", saved.sysydwzcfzb.sysydwzcfzbGrid[27].qmyeQy);
+            PluginForms.Type(balance, 52, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(300m, balance.FindCell(52).Value);
+
+            // the income statement drops its grid's leading blank row on load and save alike
+            Assert.Equal(26, saved.sysydwsrzcbyb.sysydwsrzcbybGrid.Count);
+        }
+
+        [Fact]
         public void IndividualBusinessStatementsOpenWithTheRegisteredStatements()
         {
             // the helper reads the training account's accounting-system registration from the start folder

@@ -205,19 +205,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class qykjzzbxgslrbVO
-    {
-        public List<lrbGridlbVO> lrbGrid;
-    }
-
-    public class qykjzzbxgssyzqybdVO
-    {
-    }
-
-    public class qykjzzbxgsxjllbVO
-    {
-    }
-
     public partial class qyndglywwlbg2016_G000000
     {
     }
@@ -238,23 +225,7 @@ namespace eTax.Data.Report.DOM
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
 
-    public class sysydwczbzsrzcVO
-    {
-    }
-
-    public class sysydwsrzcbnbVO
-    {
-    }
-
-    public class sysydwsrzcbybVO
-    {
-    }
-
     public class xjllbmjfylVO
-    {
-    }
-
-    public class ybqysyzqybdbVO
     {
     }
 
@@ -308,11 +279,6 @@ namespace eTax.Data.Report.DOM
     public class hykjzdysjtLrfpbGridlbVO
     {
         public string bnljs;
-    }
-
-    public class lrbGridlbVO
-    {
-        public string bqje;
     }
 
 }
