@@ -228,6 +228,93 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void PawnEnterpriseStatementsCheckTheBalanceSheetAndSaveTheProfit()
+        {
+            UserControlReportBase report = PluginForms.Open(7195, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008234", "061008235" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 16) and total liabilities and equity (row 37) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008234");
+            PluginForms.Type(balance, 16, 1, 600m);
+            const string unbalanced = "B234“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 37, 1, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(report.GetReturn("061008235"), 21, 2, 50m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Qykjzzddqycwbbywbw saved = (Qykjzzddqycwbbywbw)report.Helper.ReportData;
+            Assert.Equal("600.00", saved.zcfzbVO.qykjzzddqyZcfzbGridlb[36].qms);
+            Assert.Equal(50m, report.Helper.GetProfit(saved));
+        }
+
+        [Fact]
+        public void SchoolStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7172, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008172", "061008173", "061008175" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 30) and total liabilities and net assets (cell 78) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008172");
+            PluginForms.Type(balance, 30, 900m);
+            const string unbalanced = "B172“资产总计”期末余额等于“负债和净资产总计”期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 78, 900m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            InformationAccountingReport saved = (InformationAccountingReport)report.Helper.ReportData;
+            Assert.Equal("900.00", saved.zcfzbVO.zcfzbxxGrid[13].qmyeZc);
+            Assert.Equal("900.00", saved.zcfzbVO.zcfzbxxGrid[23].qmyeQy);
+        }
+
+        [Fact]
+        public void HospitalStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7194, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008213", "061008214", "061008215", "061008216", "061008233" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 25, column 1) and total liabilities and net assets (row 26, column 3) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008233");
+            PluginForms.Type(balance, 25, 1, 400m);
+            const string unbalanced = "B233“资产总计”期末余额应等于“负债和净资产总计”期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 26, 3, 400m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BudgetFinancialReport saved = (BudgetFinancialReport)report.Helper.ReportData;
+            Assert.Equal("400.00", saved.BalanceSheet.yykjzdZcfzbGridlb[25 + 26 - 1].qmye);
+        }
+
+        [Fact]
+        public void PublicInstitutionStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7193, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008228", "061008230", "061008231", "061008232" }, report.Helper.Returns.AllKeys);
+
+            // the asset and the liability classes' totals (rows 33 and 64) at the year's start
+            UserControlReturnBase balance = report.GetReturn("061008228");
+            PluginForms.Type(balance, 33, 1, 700m);
+            const string unbalanced = "B228“资产部类合计”年初数应等于“负债部类合计”年初数。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 64, 1, 700m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            // the expense detail's sheet: 财政拨款支出 (sheet row 4), 基本工资 (column 2); 合计 (column 1) sums the row
+            report.GetReturn("061008230").SetSpreadValue(4, 2, 5m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            PublicInstitutionReport saved = (PublicInstitutionReport)report.Helper.ReportData;
+            Assert.Equal("700.00", saved.zcfzbybVO.chsydwkjzdZcfzbybGridlb[63].ncye);
+            Assert.Equal("5.00", saved.zcmxbVO.chsydwkjzdZcmxbGridlb[1].jbgz);
+            Assert.Equal("5.00", saved.zcmxbVO.chsydwkjzdZcmxbGridlb[1].hj);
+        }
+
+        [Fact]
         public void CivilAviationAnnualProfitDistributionSavesBothHalvesOfItsSheet()
         {
             UserControlReportBase report = PluginForms.Open(7556, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

@@ -19,14 +19,6 @@ namespace eTax.Data.Report.DOM
         public List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO> bxzjgskjhsbfZcfzbGridlb = new List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO>();
     }
 
-    public class ChsydwkjzdJzcbdqkbVO
-    {
-    }
-
-    public class ChsydwkjzdZcmxbVO
-    {
-    }
-
     public class CpjgkjzdfzVO
     {
     }
@@ -121,10 +113,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class ZxxxkjzdfzVO
-    {
-    }
-
     public class cpjgSrzcnbVO
     {
     }
@@ -177,10 +165,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class srzcbVO
-    {
-    }
-
     public class sycjtsyjsyfpbVO
     {
     }
@@ -194,30 +178,6 @@ namespace eTax.Data.Report.DOM
         [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
         [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
         public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
-    }
-
-    public class yykjzdCzbzszqkbVO
-    {
-    }
-
-    public class yykjzdSrfyzbVO
-    {
-    }
-
-    public class yykjzdXjllbVO
-    {
-    }
-
-    public class yykjzdYlsrfymxbVO
-    {
-    }
-
-    public class yykjzdZcfzbVO
-    {
-    }
-
-    public class zcfzbybVO
-    {
     }
 
     public class zdsyfdcqykfjyxxjb04VO
@@ -241,22 +201,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class zdsyqyssxxybb01VO
-    {
-    }
-
-    public class zxxxkjzdcwbbczbzsrzcbVO
-    {
-    }
-
-    public class zxxxkjzdcwbbsrzcbnbVO
-    {
-    }
-
-    public class zxxxkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class zxxxkjzdcwbbzcfzbVO
     {
     }
 

@@ -4,10 +4,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
-    public class ChsydwkjzdZcfzbnbVO
-    {
-    }
-
     [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
     public class Kcsjqykjzdcwbbywbw : taxDoc
     {
@@ -43,9 +39,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string skssqz;
     }
 
-    public class Qykjzzddqycwbbywbw
+    [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Qykjzzddqycwbbywbw")]
+    public class Qykjzzddqycwbbywbw : taxDoc
     {
+        public QykjzzddqyZcfzbVO zcfzbVO;
         public LrfpbVOVO lrfpbVO;
+        public QykjzzddqyXjllbVO xjllbVO;
     }
 
     public class SydwkjzdfzForm
@@ -211,6 +210,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class LrfpbVOVO
     {
+        [System.Xml.Serialization.XmlArray("qykjzzddqyLrfpbGrid"), System.Xml.Serialization.XmlArrayItem("qykjzzddqyLrfpbGridlb")]
         public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
         public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb = new List<mhqykjhsbfLrfpbGridlblbVO>();
     }
@@ -317,6 +317,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class QykjzzddqyLrfpbGridlbVOlbVO
     {
+        public string ewbhxh;
+        public string bys;
         public string bnljs;
     }
 
