@@ -62,6 +62,54 @@ namespace eTax.Tests.Forms
             Assert.Equal("500.00", saved.syxqyzcfzb.syxqyzcfzbGrid[22].qmyeQy);
         }
 
+        [Fact]
+        public void NonProfitStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7158, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008158", "061008159" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 47) and total liabilities and net assets (cell 87) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008158");
+            PluginForms.Type(balance, 47, 600m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B158资产期末数合计等于负债和净资产期末数总计");
+            PluginForms.Type(balance, 87, 600m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FeeRefundReport saved = (FeeRefundReport)report.Helper.ReportData;
+            Assert.Equal("600.00", saved.zcfzb.zcfzbmjfylGrid[21].qmyeZc);
+            Assert.Equal("600.00", saved.zcfzb.zcfzbmjfylGrid[19].qmyeQy);
+            PluginForms.Type(balance, 87, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(600m, balance.FindCell(87).Value);
+        }
+
+        [Fact]
+        public void LotteryStatementsSaveEachStatementAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7166, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008166", "061008167", "061008168", "061008169", "061008171" }, report.Helper.Returns.AllKeys);
+
+            // total assets (cell 21) and total liabilities and net assets (cell 50) at the period's end, the
+            // special-account funds' income this year (cell 1 of 061008171)
+            UserControlReturnBase balance = report.GetReturn("061008166");
+            PluginForms.Type(balance, 21, 900m);
+            PluginForms.Type(balance, 50, 900m);
+            PluginForms.Type(report.GetReturn("061008171"), 1, 40m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            ProductPriceAccountingReport saved = (ProductPriceAccountingReport)report.Helper.ReportData;
+            Assert.Equal("900.00", saved.cpjgZcfzbVO.czbzsrzcGrid[20].qmyeZc);
+            Assert.Equal("900.00", saved.cpjgZcfzbVO.czbzsrzcGrid[28].qmyeQy);
+            Assert.Equal("40.00", saved.cpjgCzzhhbzjsrzcbVO.cpjgCzzhhbzjsrzcbGrid[0].bns);
+            PluginForms.Type(balance, 50, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(900m, balance.FindCell(50).Value);
+        }
+
         /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
         static Dictionary<string, string> Registering(params string[] statementKinds)
         {
@@ -97,6 +145,47 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void FinancialHoldingStatementsListTheRegisteredStatementsCheckTheTaxesAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7153, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "05"));
+            Assert.Equal(new[] { "061008138", "061008139", "061008142" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // income tax paid in the country (row 7) may not exceed the income tax (row 6), in each column
+            UserControlReturnBase taxes = report.GetReturn("061008139");
+            PluginForms.Type(taxes, 7, 3, 50m);
+            const string exceeds = "本年已交数企业所得税大于等于本年已交数其中：上缴境内的所得税";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(taxes, 6, 3, 50m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(report.GetReturn("061008142"), 17, 1, 800m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            HoldingFinancialReport saved = (HoldingFinancialReport)report.Helper.ReportData;
+            Assert.Equal("50.00", saved.jrkgjtsjjsbfjnqkbVO.jrkgjtsjjsbfjnqkbGrid[6].bnyijs);
+            Assert.Equal("800.00", saved.jrkgjtzcfzbVO.jrkgjtzcfzbGrid[16].qmye);
+        }
+
+        [Fact]
+        public void SecuritiesImpairmentDetailChecksTheFixedAssetsAndSaves()
+        {
+            UserControlReportBase report = PluginForms.Open(7109, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "06"));
+            Assert.Equal(new[] { "061008116", "061008117" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // buildings (row 7) are part of the fixed assets' impairment (row 6)
+            UserControlReturnBase impairments = report.GetReturn("061008117");
+            PluginForms.Type(impairments, 7, 2, 30m);
+            const string exceeds = "固定资产减值准备合计本年计提应大于等于房屋、建筑物本年计提\n";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+            PluginForms.Type(impairments, 6, 2, 30m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == exceeds);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("30.00", ((SecuritiesDetailReport)report.Helper.ReportData).syzqlzcjzzbmxbVO.syzqlzcjzzbmxbGrid[5].bnjt);
+        }
+
+        [Fact]
         public void CommercialBankStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
@@ -120,7 +209,7 @@ namespace eTax.Tests.Forms
         public void SurveyAndDesignStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7192, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
-            Assert.Equal(new[] { "061008222", "061008224" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+            Assert.Equal(new[] { "061008222", "061008224", "061008225" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
 
             UserControlReturnBase balance = report.GetReturn("061008222");
             PluginForms.Type(balance, 31, 2, 700m);
@@ -128,11 +217,101 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
             PluginForms.Type(balance, 61, 2, 700m);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            // the net increase of working capital on the statement of changes in financial position
+            PluginForms.Type(report.GetReturn("061008225"), 28, 120m);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Kcsjqykjzdcwbbywbw saved = (Kcsjqykjzdcwbbywbw)report.Helper.ReportData;
             Assert.Equal("700.00", saved.zcfzbVO.KcsjqykjzdZcfzbGridlb[60].qms);
+            Assert.Equal("120.00", saved.cwzkbdbVO.KcsjqykjzdCwzkbdbGrid[27].je);
+        }
+
+        [Fact]
+        public void PawnEnterpriseStatementsCheckTheBalanceSheetAndSaveTheProfit()
+        {
+            UserControlReportBase report = PluginForms.Open(7195, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008234", "061008235" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 16) and total liabilities and equity (row 37) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008234");
+            PluginForms.Type(balance, 16, 1, 600m);
+            const string unbalanced = "B234“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 37, 1, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(report.GetReturn("061008235"), 21, 2, 50m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Qykjzzddqycwbbywbw saved = (Qykjzzddqycwbbywbw)report.Helper.ReportData;
+            Assert.Equal("600.00", saved.zcfzbVO.qykjzzddqyZcfzbGridlb[36].qms);
+            Assert.Equal(50m, report.Helper.GetProfit(saved));
+        }
+
+        [Fact]
+        public void SchoolStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7172, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008172", "061008173", "061008175" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 30) and total liabilities and net assets (cell 78) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008172");
+            PluginForms.Type(balance, 30, 900m);
+            const string unbalanced = "B172“资产总计”期末余额等于“负债和净资产总计”期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 78, 900m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            InformationAccountingReport saved = (InformationAccountingReport)report.Helper.ReportData;
+            Assert.Equal("900.00", saved.zcfzbVO.zcfzbxxGrid[13].qmyeZc);
+            Assert.Equal("900.00", saved.zcfzbVO.zcfzbxxGrid[23].qmyeQy);
+        }
+
+        [Fact]
+        public void HospitalStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7194, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008213", "061008214", "061008215", "061008216", "061008233" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 25, column 1) and total liabilities and net assets (row 26, column 3) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008233");
+            PluginForms.Type(balance, 25, 1, 400m);
+            const string unbalanced = "B233“资产总计”期末余额应等于“负债和净资产总计”期末余额";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 26, 3, 400m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BudgetFinancialReport saved = (BudgetFinancialReport)report.Helper.ReportData;
+            Assert.Equal("400.00", saved.BalanceSheet.yykjzdZcfzbGridlb[25 + 26 - 1].qmye);
+        }
+
+        [Fact]
+        public void PublicInstitutionStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7193, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008228", "061008230", "061008231", "061008232" }, report.Helper.Returns.AllKeys);
+
+            // the asset and the liability classes' totals (rows 33 and 64) at the year's start
+            UserControlReturnBase balance = report.GetReturn("061008228");
+            PluginForms.Type(balance, 33, 1, 700m);
+            const string unbalanced = "B228“资产部类合计”年初数应等于“负债部类合计”年初数。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 64, 1, 700m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            // the expense detail's sheet: 财政拨款支出 (sheet row 4), 基本工资 (column 2); 合计 (column 1) sums the row
+            report.GetReturn("061008230").SetSpreadValue(4, 2, 5m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            PublicInstitutionReport saved = (PublicInstitutionReport)report.Helper.ReportData;
+            Assert.Equal("700.00", saved.zcfzbybVO.chsydwkjzdZcfzbybGridlb[63].ncye);
+            Assert.Equal("5.00", saved.zcmxbVO.chsydwkjzdZcmxbGridlb[1].jbgz);
+            Assert.Equal("5.00", saved.zcmxbVO.chsydwkjzdZcmxbGridlb[1].hj);
         }
 
         [Fact]
@@ -142,6 +321,100 @@ namespace eTax.Tests.Forms
             Mhqykjhsbfcwbbywbw data = new Mhqykjhsbfcwbbywbw();
             report.GetReturn("061008247").Save(data);
             Assert.Equal(48, data.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count);
+        }
+
+        [Fact]
+        public void GeneralEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7001, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03"));
+            Assert.Equal(new[] { "061008003", "061008005", "061008006" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 31) and total liabilities and equity (cell 67) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008005");
+            PluginForms.Type(balance, 31, 900m);
+            const string unbalanced = "B005“资产总计”期末余额应等于“负债和所有者权益（或股东权益）总计”期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 67, 900m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            PluginForms.Type(report.GetReturn("061008006"), 60, 80m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            BankEnterpriseAccountingReport saved = (BankEnterpriseAccountingReport)report.Helper.ReportData;
+            Assert.Contains(saved.ybqyzcfzbVO.ybqyzcfzbzbGrid, r => r.zcxmmc == "资产总计" && r.qmyeZc == "900.00");
+            Assert.Contains(saved.ybqylrbVO.ybqylrbGrid, r => r.hmc == "四、净利润(净亏损以“-”号填列)" && r.sqje1 == "80.00");
+            Assert.Equal(35, saved.ybqyxjllbVO.ybqyxjllbGrid.Count);
+        }
+
+        [Fact]
+        public void EnterpriseSystemStatementsCheckTheBalanceSheetCarryTheProfitAndSave()
+        {
+            UserControlReportBase report = PluginForms.Open(7015, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03"));
+            Assert.Equal(new[] { "061008015", "061008016", "061008017" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 34) and total liabilities and equity (cell 66) at the year's start
+            UserControlReturnBase balance = report.GetReturn("061008015");
+            PluginForms.Type(balance, 34, 600m);
+            const string unbalanced = "B015第67行年初数应等于第135行年初数。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 66, 600m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            // the year's net profit goes to the cash flow statement's reconciliation
+            PluginForms.Type(report.GetReturn("061008016"), 34, 250m);
+            Assert.Equal(250m, report.GetReturn("061008017").FindCell(34).Value);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            EnterpriseAccountingReport saved = (EnterpriseAccountingReport)report.Helper.ReportData;
+            Assert.Equal("250.00", saved.qykjzdcwbblrbVO.qykjzdcwbblrbxxGrid[15].bnljs);
+            Assert.Contains(saved.qykjzdcwbbzcfzbVO.bdxxGrid, r => r.ncsZc == "600.00");
+        }
+
+        [Fact]
+        public void InsuranceCompanyStatementsCheckTheBalanceSheetAndSaveIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7009, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008009", "061008010" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (row 26) and total liabilities and equity (row 58) at the period's end
+            UserControlReturnBase balance = report.GetReturn("061008009");
+            PluginForms.Type(balance, 26, 1, 400m);
+            const string unbalanced = "B009“资产总计”期末余额应等于负债和所有者权益（或股东权益）总计期末余额。";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+            PluginForms.Type(balance, 58, 1, 400m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unbalanced);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            SubsidiaryAccountingReport saved = (SubsidiaryAccountingReport)report.Helper.ReportData;
+            Assert.Equal("400.00", saved.qykjzzbxgszcfzbVO.bdxxGrid[25].qmyeZc);
+            Assert.Equal("400.00", saved.qykjzzbxgszcfzbVO.bdxxGrid[31].qmyeQy);
+        }
+
+        [Fact]
+        public void PublicInstitutionStatementsSaveTheBalanceSheetAndReadItBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7090, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(new[] { "061008090", "061008091", "061008093" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // total assets (cell 24) and total liabilities and net assets (cell 52), which its Mediator reads
+            UserControlReturnBase balance = report.GetReturn("061008090");
+            PluginForms.Type(balance, 24, 300m);
+            PluginForms.Type(balance, 52, 300m);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            NonProfitInfoReport saved = (NonProfitInfoReport)report.Helper.ReportData;
+            Assert.Equal("300.00", saved.sysydwzcfzb.sysydwzcfzbGrid[20].qmyeZc);
+            Assert.Equal("300.00", saved.sysydwzcfzb.sysydwzcfzbGrid[27].qmyeQy);
+            PluginForms.Type(balance, 52, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(300m, balance.FindCell(52).Value);
+
+            // the income statement drops its grid's leading blank row on load and save alike
+            Assert.Equal(26, saved.sysydwsrzcbyb.sysydwsrzcbybGrid.Count);
         }
 
         [Fact]

@@ -73,7 +73,7 @@ namespace eTax.Tests.Gateway
         /// The new-account wizard clicked through by a timer with the identity way given (its radio button), as the
         /// account menu opens it; returns the account made, or null with the prompts it showed
         /// </summary>
-        private static Account CreateInWizard(string way, string password, List<string> prompts, string nsrsbh = Nsrsbh)
+        private static Account CreateInWizard(string way, string password, List<string> prompts, string nsrsbh = Nsrsbh, Func<System.Windows.Forms.Form, bool> answer = null)
         {
             FormAccount wizard = new FormAccount();
             wizard.InitializeType = InitializeType.NewAccount;
@@ -86,9 +86,11 @@ namespace eTax.Tests.Gateway
             DateTime end = DateTime.Now.AddMinutes(2);
             driver.Tick += delegate
             {
-                foreach (System.Windows.Forms.Form open in Application.OpenForms)
+                // the topmost dialog first (a message box over the SMS check)
+                foreach (System.Windows.Forms.Form open in Application.OpenForms.Cast<System.Windows.Forms.Form>().Reverse())
                     if (open != wizard && open.Modal && !(open is FormProgressPrompt))
                     {
+                        if (answer != null && answer(open)) return;
                         Control[] message = open.Controls.Find("labelMessage", true);
                         prompts.Add(message.Length > 0 ? message[0].Text : open.Text);
                         open.Close();
@@ -208,7 +210,23 @@ namespace eTax.Tests.Gateway
             }
             account.SetToSendDraft = new List<DraftModel>(drafts);
             SaveReportRequest request = new SaveReportRequest(account);
-            Assert.True(AccountSession.Instance.Login(null, account, true).IsSuccess);
+            // with the identity check the home page joins to the login: an account with no device of its own is asked nothing
+            List<string> asked = new List<string>();
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) { asked.Add(form.Text); form.Close(); } };
+                close.Start();
+                AccountCA.Instance.OnValidateIdentity += eTax.UIControl.Identity.ValidateIdentity;
+                try
+                {
+                    Assert.True(AccountSession.Instance.Login(null, account, true).IsSuccess);
+                }
+                finally
+                {
+                    AccountCA.Instance.OnValidateIdentity -= eTax.UIControl.Identity.ValidateIdentity;
+                }
+            }
+            Assert.Empty(asked);
             request.SendRequest();
             Assert.Equal("0000", request.ReturnCode);
             ReportBusinessLogic.Instance.UpdateDBAfterSend(request.Sequence, "subject", drafts.Sum(d => d.Se));
@@ -419,7 +437,9 @@ namespace eTax.Tests.Gateway
             Assert.True(query.IsSuccess, query.ReturnMessage);
             Assert.Contains("<yzzzsbhsxse>50000.00</yzzzsbhsxse>", GotDataDao.Instance.GetGotData(account.Id, "HXZG_SB_00789").FileXml);
 
-            Send(account, SaveZZ038(account, 80000m, 3002));
+            DraftModel corrected = SaveZZ038(account, 80000m, 3002);
+            Assert.Equal(string.Empty, openedWith);
+            Send(account, corrected);
             Assert.True(Receive(account).Success);
             Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
         }
@@ -493,7 +513,80 @@ namespace eTax.Tests.Gateway
             // the bureau keeps it, and the account its submission record
             Assert.Contains("sbbddm=\"KJ002\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
             SentModel sent = Assert.Single(SentDao.Instance.GetSentByAccountId(account.Id, null));
+            Assert.StartsWith("SX", sent.Sbxh);
             Assert.Equal(6052, Assert.Single(SentDetailDao.Instance.GetSentDetailBySentIdNoContent(sent.Id)).SbxmId);
+        }
+
+        [Fact]
+        public void TaxSourceRegisterSubmitsALandWhichTheBureauKeepsAndTheSubmissionRecordsList()
+        {
+            Account account = NewAccount();
+            // 涉税事项 → 城镇土地使用税税源明细表, 新增土地 as its dialog sends it through the register's Mediator
+            // opening it fetches the bureau's land list, which it has not yet, and tells that it did
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(7550).AssemblyName);
+            UserControlReportBase register;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                register = ReportFactory.GetReport(7550, 0, DateTime.Today, DateTime.Today);
+                // it opens from 涉税事项 whenever a land is to be registered
+                Assert.True(register.ValidateLoad());
+            }
+            HXZGSB01684Request add = new HXZGSB01684Request();
+            add.sbcxstdsyxxcjbvo = new eTax.Data.Register.SB.ZALRATOR.LandItem() { tdmc1 = "示例商贸仓库用地", zytdmj1 = "500", csqdsj = "2025-01-10",
+                yxqq = "2025-02-01", djxh = account.RegistedID, tbrq = "2026-01-05", yxbz = "Y" };
+            Assert.Equal(0, ((DevExpress.XtraGrid.Views.Grid.GridView)register.GetReturn("011035001").GetGridView()).DataRowCount);
+            object mediator = register.Mediator;
+            Assert.True((bool)mediator.GetType().GetMethod("SaveLandInfo").Invoke(mediator, new object[] { add }));
+            string syuuid = (string)mediator.GetType().GetField("SYUUID").GetValue(mediator);
+            Assert.Contains("syuuid=\"" + syuuid + "\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
+
+            // the register's refresh reads the land back from the bureau, and 提交记录 lists it
+            GotDataDao.Instance.DeleteGotData(account.Id, "HXZG_SB_01685");
+            Assert.True((bool)register.GetType().GetMethod("UpdateRegistrationData", new[] { typeof(string) }).Invoke(register, new object[] { syuuid }));
+            ListView records = (ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
+            ListViewItem land = Assert.Single(records.Items.Cast<ListViewItem>());
+            Assert.Equal(new[] { "2026-01-05", "城镇土地使用税税源：示例商贸仓库用地", "2025-02-01 至 9999-12-31" }, land.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
+        }
+
+        [Fact]
+        public void WizardCreatesTheAccountOfARealNameUserWithTheCodeTextedToAPhoneOfItsAuthorisedPerson()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            List<string> prompts = new List<string>();
+            List<string> phones = new List<string>();
+            // the SMS check lists the phones of the new account's authorised persons; the code is read where the bureau keeps it
+            Account account = CreateInWizard("radioButtonWT", "gw123456", prompts, Nsrsbh, form =>
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    form.Close();
+                    return true;
+                }
+                if (!(form is eTax.UIControl.SendHome.FormVerificationCode)) return false;
+                ComboBox list = (ComboBox)form.Controls.Find("comboBoxPhone", true)[0];
+                TextBox code = (TextBox)form.Controls.Find("textBoxCode", true)[0];
+                if (list.SelectedIndex < 0)
+                {
+                    phones.AddRange(list.Items.Cast<object>().Select(p => p.ToString()));
+                    list.SelectedIndex = 0;
+                    form.BeginInvoke((MethodInvoker)((Button)form.Controls.Find("buttonSend", true)[0]).PerformClick);
+                }
+                else if (code.Text.Length == 0)
+                {
+                    System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+                    records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+                    code.Text = ((System.Xml.XmlElement)records.SelectSingleNode("//sms[@phone='13800000001']")).GetAttribute("code");
+                    form.BeginInvoke((MethodInvoker)((Button)form.Controls.Find("buttonOK", true)[0]).PerformClick);
+                }
+                return true;
+            });
+            Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+            Assert.Equal(new[] { "王示例 13800000001", "王示例 02150000001" }, phones.ToArray());
+            Assert.Equal("王示例_13800000001_SMSJ_办税员", account.AccountModel.Phone);
+            Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
         }
 
         [Fact]

@@ -19,14 +19,6 @@ namespace eTax.Data.Report.DOM
         public List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO> bxzjgskjhsbfZcfzbGridlb = new List<ReportSetA.BxzjgskjhsbfZcfzbGridlbVO>();
     }
 
-    public class ChsydwkjzdJzcbdqkbVO
-    {
-    }
-
-    public class ChsydwkjzdZcmxbVO
-    {
-    }
-
     public class CpjgkjzdfzVO
     {
     }
@@ -117,59 +109,11 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class Srzcbnbsyzxzfkjzdddw
-    {
-    }
-
     public class YykjzdfzVO
     {
     }
 
-    public class ZxxxkjzdfzVO
-    {
-    }
-
-    public class cpjgCpzjfpmxVO
-    {
-    }
-
-    public class cpjgCzzhhbzjsrzcbVO
-    {
-    }
-
-    public class cpjgFjjjbdxmVO
-    {
-    }
-
     public class cpjgSrzcnbVO
-    {
-    }
-
-    public class cpjgSrzcybVO
-    {
-    }
-
-    public class cpjgZcfzbVO
-    {
-    }
-
-    public class gdxxczbzsrzcVO
-    {
-    }
-
-    public class gdxxsrzcbnbVO
-    {
-    }
-
-    public class gdxxsrzcbybVO
-    {
-    }
-
-    public class gdxxzcfzbVO
-    {
-    }
-
-    public class ghkjjfsjqkbVO
     {
     }
 
@@ -201,36 +145,11 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class kxsydwkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class kxsydwkjzdczbzsrzcVO
-    {
-    }
-
-    public class kxsydwkjzdsrzcbnbVO
-    {
-    }
-
     public class nsrxxJhVO : eTax.Data.Protocol.Register.TaxpayerInfoData
     {
     }
 
     public class nyhzscyqybdbVO
-    {
-    }
-
-    public class qykjzzbxgslrbVO
-    {
-        public List<lrbGridlbVO> lrbGrid;
-    }
-
-    public class qykjzzbxgssyzqybdVO
-    {
-    }
-
-    public class qykjzzbxgsxjllbVO
     {
     }
 
@@ -246,123 +165,19 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class srzcbVO
-    {
-    }
-
     public class sycjtsyjsyfpbVO
     {
     }
 
-    public class sycjtzcfzbVO
-    {
-    }
-
-    public class sygtgshlclrbxxFormVO
-    {
-        public string bnyssd;
-        public string grsdsse;
-        public string shlzfy;
-        public string zryqks;
-        public string nclclr;
-        public string nmlclr;
-    }
-
-    public class sygtgshyssdbxxFormVO
-    {
-        public string yysr;
-        public string yyzj;
-        public string yycb;
-        public string yyfy;
-        public string yywsz;
-        public string bnjysd;
-        public string ymbdyqndks;
-        public string bnyssd;
-    }
-
-    public class sygtgshzcfzbVO
-    {
-        public sygtgshnsrxxFormVO sygtgshnsrxxForm = new sygtgshnsrxxFormVO();
-        public List<sygtgshzcfzbGridlbVO> sygtgshzcfzbGridlb;
-    }
-
     /// <summary>个体工商户报表的纳税人信息</summary>
-    public class sygtgshnsrxxFormVO
-    {
-        public string nsrsbh;
-        public string nsrmc;
-        public string bsrq;
-        public string skssqq;
-        public string skssqz;
-    }
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
-    public class sygtgshzcfzbGridlbVO
-    {
-        public string ewbhxh;
-        public string zcxmmc;
-        public string qyxmmc;
-        public string zcje1;
-        public string fzqyje;
-    }
-
-    public class sysydwczbzsrzcVO
-    {
-    }
-
-    public class sysydwsrzcbnbVO
-    {
-    }
-
-    public class sysydwsrzcbybVO
-    {
-    }
-
-    public class xjllbmjfylVO
-    {
-    }
-
-    public class ybqysyzqybdbVO
-    {
-    }
 
     public class yffyjjkcyhmxbForm
     {
         [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
         [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
         public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
-    }
-
-    public class ywhdbmjfylVO
-    {
-    }
-
-    public class yykjzdCzbzszqkbVO
-    {
-    }
-
-    public class yykjzdSrfyzbVO
-    {
-    }
-
-    public class yykjzdXjllbVO
-    {
-    }
-
-    public class yykjzdYlsrfymxbVO
-    {
-    }
-
-    public class yykjzdZcfzbVO
-    {
-    }
-
-    public class zcfzbmjfylVO
-    {
-    }
-
-    public class zcfzbybVO
-    {
     }
 
     public class zdsyfdcqykfjyxxjb04VO
@@ -389,22 +204,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class zxxxkjzdcwbbczbzsrzcbVO
-    {
-    }
-
-    public class zxxxkjzdcwbbsrzcbnbVO
-    {
-    }
-
-    public class zxxxkjzdcwbbsrzcbybVO
-    {
-    }
-
-    public class zxxxkjzdcwbbzcfzbVO
-    {
-    }
-
     public class bxzjgskjhsbfLrbGridlblbVO
     {
         public string ewbhxh;
@@ -416,11 +215,6 @@ namespace eTax.Data.Report.DOM
     public class hykjzdysjtLrfpbGridlbVO
     {
         public string bnljs;
-    }
-
-    public class lrbGridlbVO
-    {
-        public string bqje;
     }
 
 }

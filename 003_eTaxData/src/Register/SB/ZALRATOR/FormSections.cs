@@ -67,6 +67,7 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// </summary>
     public class HXZGSB01688Response
     {
+        [System.Xml.Serialization.XmlArrayItem("ysxxlb")]
         public LandTaxInfoVO[] ysxx;
     }
 
