@@ -105,6 +105,10 @@ namespace eTax.Tests.Forms
         {
             CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
             CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC", "YWLC_DM" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "SWSX_DM", "JMZLX_DM", "YXQQ", "YXQZ" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
+            Assert.Contains(eTax.Data.Report.Helper.ReportList.GetSSSXReportList(), h => h.InternalID == 7550);
             UserControlReportBase land = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             UserControlReturnBase landList = land.GetReturn("011035001");
             Assert.Equal("培训企业厂区用地", ((DevExpress.XtraGrid.Views.Grid.GridView)landList.GetGridView()).GetRowCellValue(0, "tdmc1"));
@@ -115,6 +119,12 @@ namespace eTax.Tests.Forms
 
             UserControlReportBase house = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Equal("培训企业办公楼", ((DevExpress.XtraGrid.Views.Grid.GridView)house.GetReturn("011035002").GetGridView()).GetRowCellValue(0, "fcmc"));
+            UserControlReturnBase houses = house.GetReturn("011035002");
+            houses.GetType().GetMethod("Edit").Invoke(houses, new object[] { "FY0000000000000000000000000000001" });
+            var houseDetail = (UserControlReportBase)houses.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(houses);
+            Assert.Equal(1000000m, houseDetail.GetReturn("011035005").FindCell(1, 1).Value);
+            foreach (string id in new[] { "011035003", "011035006", "011035004", "011035000" })
+                Assert.NotNull(houseDetail.GetReturn(id));
             // the Excel export writes a house a row from row 4: its number in column 2, its name in column 4
             var workbook = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
             UserControlReturnBase houseList = house.GetReturn("011035002");
@@ -123,7 +133,7 @@ namespace eTax.Tests.Forms
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "T011035002.xlsx");
             workbook.SaveCopyAs(file);
             Assert.Equal("培训企业办公楼", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(3).GetCell(3).StringCellValue);
-            UserControlReportBase both = PluginForms.Open(7552, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReportBase both = PluginForms.Open(2006, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.NotNull(both.GetReturn("011035001"));
         }
         [Fact]
