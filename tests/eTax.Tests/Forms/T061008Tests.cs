@@ -97,6 +97,82 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void BankStatementsCheckTheEquityChangesAgainstTheBalanceSheetAndSaveThem()
+        {
+            UserControlReportBase report = PluginForms.Open(7106, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "04"));
+            Assert.Equal(new[] { "061008101", "061008106" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // paid-in capital at the year's end: the equity changes' line 20 (cell 172) and the balance sheet's cell 109
+            UserControlReturnBase equity = report.GetReturn("061008101");
+            PluginForms.Type(equity, 172, 500m);
+            const string unequal = "\n归属于母公司所有者权益实收资本（或股本）本年金额等于资产负责表中所有者权益下实收资本（或股本）年末数\n";
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unequal);
+            PluginForms.Type(report.GetReturn("061008106"), 109, 500m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == unequal);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal("500.00", ((BankFinancialReport)report.Helper.ReportData).syyhlqybVO.syyhlqybxxGrid[19].sszb);
+            PluginForms.Type(equity, 172, 0m);
+            equity.LoadReportData2UI();
+            Assert.Equal(500m, equity.FindCell(172).Value);
+        }
+
+        [Fact]
+        public void FinancialEnterpriseStatementsCalculateTheSecuritiesEquityChangesAndSaveThem()
+        {
+            // an account without a reporting-item code is offered the statements of every kind
+            UserControlReportBase report = PluginForms.Open(286, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Equal(16, report.Helper.Returns.Count);
+
+            // the year's opening balance (line 5) adds lines 1-4; the total (column 8) takes treasury stock (column 3) off
+            UserControlReturnBase equity = report.GetReturn("061008297");
+            PluginForms.Type(equity, 1, 1, 100m);
+            PluginForms.Type(equity, 3, 3, 30m);
+            Assert.Equal(70m, equity.FindCell(5, 8).Value);
+            // the bank balance sheet's first liability line (19), saved beside the first asset line
+            UserControlReturnBase balance = report.GetReturn("061008290");
+            PluginForms.Type(balance, 19, 900m);
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            FinanceInsuranceReport saved = (FinanceInsuranceReport)report.Helper.ReportData;
+            Assert.Equal("70.00", saved.sywzxxzzzqgssyzqybdb.sywzxxzzzqgssyzqybdbGrid[4].bnsyzqyhj);
+            PluginForms.Type(equity, 1, 1, 0m);
+            equity.LoadReportData2UI();
+            Assert.Equal(100m, equity.FindCell(1, 1).Value);
+            PluginForms.Type(balance, 19, 0m);
+            balance.LoadReportData2UI();
+            Assert.Equal(900m, balance.FindCell(19).Value);
+        }
+
+        [Fact]
+        public void OtherAccountingSystemStatementsCheckTheTradeUnionDetailsAndSaveThem()
+        {
+            // an account without a reporting-item code is offered the statements of every system
+            UserControlReportBase report = PluginForms.Open(312, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            Assert.Subset(new HashSet<string>(report.Helper.Returns.AllKeys), new HashSet<string> { "061008312", "061008313", "061008314", "061008321", "061008323", "061008324", "061008325" });
+
+            // a loan without its description fails the trade-union details' check
+            UserControlReturnBase details = report.GetReturn("061008314");
+            System.Data.DataTable loans = (System.Data.DataTable)details.GetGridViewList()[0].GridControl.DataSource;
+            loans.Rows.Add("借出款", null, 200m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B314中的【借出款】第“1”行的【具体内容】不能为空。");
+            loans.Rows[0]["jtnr"] = "职工借款";
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B314"));
+
+            // total assets at the year's start on the non-profit balance sheet (line 22, cell 25)
+            PluginForms.Type(report.GetReturn("061008324"), 25, 300m);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            OtherEnterpriseReport saved = (OtherEnterpriseReport)report.Helper.ReportData;
+            Assert.Equal("300.00", saved.zcfzb.zcfzbGrid[21].ncs);
+            loans.Rows.Clear();
+            details.LoadReportData2UI();
+            Assert.Equal("职工借款", loans.Rows[0]["jtnr"]);
+        }
+
+        [Fact]
         public void CommercialBankStatementsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));

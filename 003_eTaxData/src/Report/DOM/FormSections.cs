@@ -169,18 +169,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class ghkjsrzcbVO
-    {
-    }
-
-    public class ghkjwlkxmxbVO
-    {
-    }
-
-    public class ghkjzcfzbVO
-    {
-    }
-
     /// <summary>
     /// 居民企业参股外国企业信息报告表（每个外国企业一项）
     /// </summary>
@@ -213,10 +201,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class nyhzscyqybdbVO
-    {
-    }
-
     public class qykjzzbxgslrbVO
     {
         public List<lrbGridlbVO> lrbGrid;
@@ -246,10 +230,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class sycjtsyjsyfpbVO
-    {
-    }
-
     /// <summary>个体工商户报表的纳税人信息</summary>
 
     /// <summary>个体工商户资产负债表的一行：资产（zcje1）与负债和所有者权益（fzqyje）</summary>
@@ -266,10 +246,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class xjllbmjfylVO
-    {
-    }
-
     public class ybqysyzqybdbVO
     {
     }
@@ -279,10 +255,6 @@ namespace eTax.Data.Report.DOM
         [System.Xml.Serialization.XmlArray("yffyjjkcyhMxbGrid")]
         [System.Xml.Serialization.XmlArrayItem("yffyjjkcyhMxbGridlb")]
         public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
-    }
-
-    public class ywhdbmjfylVO
-    {
     }
 
     public class yykjzdCzbzszqkbVO
@@ -302,10 +274,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class yykjzdZcfzbVO
-    {
-    }
-
-    public class zcfzbmjfylVO
     {
     }
 

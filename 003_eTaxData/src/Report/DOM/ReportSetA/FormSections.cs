@@ -114,6 +114,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class Sywzxxzzzqgssyzqybdb
     {
+        [System.Xml.Serialization.XmlArrayItem("sywzxxzzzqgssyzqybdbGridlb")]
+        public List<SywzxxzzzqgssyzqybdbGridlbVO> sywzxxzzzqgssyzqybdbGrid = new List<SywzxxzzzqgssyzqybdbGridlbVO>();
     }
 
     public class Sywzxxzzzqgszcfzb
@@ -335,6 +337,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncyeZc;
         public string qmyeZc;
         public string zcxmmc;
+        public string ewbhxh;
+        public string qyxmmc;
+        public string ncyeQy;
+        public string qmyeQy;
     }
 
     public class sywzxxzzzqgszcfzbGridlbVO
@@ -342,6 +348,10 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string ncyeZc;
         public string qmyeZc;
         public string zcxmmc;
+        public string ewbhxh;
+        public string qyxmmc;
+        public string ncyeQy;
+        public string qmyeQy;
     }
 
     public class zcfzbzqgsGridlbVO

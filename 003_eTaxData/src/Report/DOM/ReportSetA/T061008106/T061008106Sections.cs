@@ -138,6 +138,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class syyhlqybVO
     {
+        [XmlArrayItem("syyhlqybxxGridlb")]
+        public List<syyhlqybGridlbVO> syyhlqybxxGrid = new List<syyhlqybGridlbVO>();
     }
 
     /// <summary>
@@ -145,6 +147,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class syyhlxjllbVO
     {
+        [XmlArrayItem("syyhlxjllbxxGridlb")]
+        public List<syyhlxjllbGridlbVO> syyhlxjllbxxGrid = new List<syyhlxjllbGridlbVO>();
     }
 
     /// <summary>
@@ -152,6 +156,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
     /// </summary>
     public class syyhlxtywlrbVO
     {
+        [XmlArrayItem("syyhlxtywlrbxxGridlb")]
+        public List<syyhlxjllbGridlbVO> syyhlxtywlrbxxGrid = new List<syyhlxjllbGridlbVO>();
     }
 
     /// <summary>
@@ -197,5 +203,34 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         [XmlArrayItem("syyhlzczlqkbxxGridlb")]
         public List<syyhlzczlqkbGridlbVO> syyhlzczlqkbxxGrid = new List<syyhlzczlqkbGridlbVO>() { new syyhlzczlqkbGridlbVO() };
+    }
+
+    /// <summary>
+    /// 所有者权益变动表（061008101）的一行：各权益项目的本年金额
+    /// </summary>
+    public class syyhlqybGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string sszb;
+        public string zbgj;
+        public string kcg;
+        public string yygj;
+        public string ybfxzb;
+        public string wfplr;
+        public string xj;
+        public string ssgdqy;
+        public string syzqyhj;
+    }
+
+    /// <summary>
+    /// 现金流量表（061008102）与信托业务利润表（061008103）的一行：本年数、上年数
+    /// </summary>
+    public class syyhlxjllbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string bns;
+        public string sns;
     }
 }

@@ -132,4 +132,29 @@ namespace eTax.Data.Report.DOM.ReportSetA
         [XmlArrayItem("sywzxxzzzqgsxjllbGridlb")]
         public List<SywzxxzzzqgsxjllbGridlbVO> sywzxxzzzqgsxjllbGrid = new List<SywzxxzzzqgsxjllbGridlbVO>();
     }
+
+    /// <summary>
+    /// 所有者权益变动表（证券公司，061008297）的一行：本年金额与上年金额各 8 列
+    /// </summary>
+    public class SywzxxzzzqgssyzqybdbGridlbVO
+    {
+        public string ewbhxh;
+        public string xmmc;
+        public string bnsszbhgb;
+        public string bnzbgj;
+        public string bnjkcg;
+        public string bnyygj;
+        public string bnybfxzb;
+        public string bnjyfxzb;
+        public string bnwfplr;
+        public string bnsyzqyhj;
+        public string snsszbhgb;
+        public string snzbgj;
+        public string snjkcg;
+        public string snyygj;
+        public string snybfxzb;
+        public string snjyfxzb;
+        public string snwfplr;
+        public string snsyzqyhj;
+    }
 }
