@@ -8,10 +8,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
     }
 
-    public class Jzcbdbsyzxzfkjzdddw
-    {
-    }
-
     [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
     public class Kcsjqykjzdcwbbywbw : taxDoc
     {
@@ -46,17 +42,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string skssqz;
     }
 
-    public class Qyjthbcwbbywbw
-    {
-    }
-
     public class Qykjzzddqycwbbywbw
     {
         public LrfpbVOVO lrfpbVO;
-    }
-
-    public class Srfybybsyzxzfkjzdddw
-    {
     }
 
     public class SydwkjzdfzForm
@@ -145,10 +133,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public List<SyyzxxzzjrqyzcfzbGridlbVO> syyzxxzzjrqyzcfzbGrid;
     }
 
-    public class Xjllbsyzxzfkjzdddw
-    {
-    }
-
     public class XqykjzzfzForm
     {
         public string bz11;
@@ -163,27 +147,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string sjgsdq;
     }
 
-    public class Zcfzbsyzxzfkjzddcpjg
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzdddw
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddgylchmp
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddjcylwsjg
-    {
-    }
-
-    public class kxsydwkjzdzcfzbVO
-    {
-        public string zcfzbdxxGridlb;
-    }
-
     public class lrb
     {
         public List<lrbzqgsGridlbVO> lrbzqgsGrid;
@@ -193,18 +156,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         [System.Xml.Serialization.XmlArrayItem("sybxlxjllbxxGridlb")]
         public List<sybxlxjllbGridlbVO> sybxlxjllbxxGrid = new List<sybxlxjllbGridlbVO>() { new sybxlxjllbGridlbVO() };
-    }
-
-    public class sycjtsyjsyfpb
-    {
-    }
-
-    public class sycjtzcfzb
-    {
-    }
-
-    public class sysydwzcfzb
-    {
     }
 
     public class syyhlsjjsbfjnqkbVO
