@@ -40,6 +40,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008314
                 GridControl grid = new GridControl();
                 GridView view = new GridView();
                 grid.MainView = view;
+                view.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
                 view.Columns.AddField("hmc").Caption = "科目";
                 view.Columns.AddField("jtnr").Caption = "具体内容";
                 view.Columns.AddField("je").Caption = "金额";
