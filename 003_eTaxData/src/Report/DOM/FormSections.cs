@@ -117,18 +117,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class ghkjsrzcbVO
-    {
-    }
-
-    public class ghkjwlkxmxbVO
-    {
-    }
-
-    public class ghkjzcfzbVO
-    {
-    }
-
     /// <summary>
     /// 居民企业参股外国企业信息报告表（每个外国企业一项）
     /// </summary>
@@ -149,10 +137,6 @@ namespace eTax.Data.Report.DOM
     {
     }
 
-    public class nyhzscyqybdbVO
-    {
-    }
-
     public partial class qyndglywwlbg2016_G000000
     {
     }
@@ -162,10 +146,6 @@ namespace eTax.Data.Report.DOM
     }
 
     public class sbJmxxVO
-    {
-    }
-
-    public class sycjtsyjsyfpbVO
     {
     }
 

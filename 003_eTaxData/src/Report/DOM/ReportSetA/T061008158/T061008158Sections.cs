@@ -11,6 +11,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public NsrxxFormVO nsrxxForm = new NsrxxFormVO();
         [XmlArray("zcfzbmjfylGrid"), XmlArrayItem("zcfzbmjfylGridlb")]
         public List<zcfzbmjfylGridlbVO> zcfzbmjfylGrid = new List<zcfzbmjfylGridlbVO>();
+        // 312 的 061008324 按行保存（年初数、期末数）
+        [XmlArrayItem("zcfzbGridlb")]
+        public List<qtkjzdzcfzbGridlbVO> zcfzbGrid = new List<qtkjzdzcfzbGridlbVO>();
     }
 
     public class zcfzbmjfylGridlbVO
@@ -32,6 +35,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public NsrxxFormVO nsrxxForm = new NsrxxFormVO();
         [XmlArray("ywhdbmjfylGrid"), XmlArrayItem("ywhdbmjfylGridlb")]
         public List<ywhdbmjfylGridlbVO> ywhdbmjfylGrid = new List<ywhdbmjfylGridlbVO>();
+        // 312 的 061008325 按行保存
+        [XmlArrayItem("ywhdbGridlb")]
+        public List<qtkjzdGridlbVO> ywhdbGrid = new List<qtkjzdGridlbVO>();
     }
 
     public class ywhdbmjfylGridlbVO
@@ -54,6 +60,9 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public NsrxxFormVO nsrxxForm = new NsrxxFormVO();
         [XmlArray("xjllbmjfylGrid"), XmlArrayItem("xjllbmjfylGridlb")]
         public List<xjllbmjfylGridlbVO> xjllbmjfylGrid = new List<xjllbmjfylGridlbVO>();
+        // 312 的 061008326 按行保存
+        [XmlArrayItem("xjllbGridlb")]
+        public List<qtkjzdGridlbVO> xjllbGrid = new List<qtkjzdGridlbVO>();
     }
 
     public class xjllbmjfylGridlbVO
