@@ -40,7 +40,7 @@ namespace GatewayStub
                 case "WSBS.TY.QMLDTSXZ": return SubmitMatters(request, taxpayer);
                 case "WSBS.TY.GETYZPZXH": return VoucherNumbers(request, taxpayer);
                 case "WSBS.TY.GETSBQK": return Answer(request, SentList(request.SubPackages[0], taxpayer));
-                case "WSBS.TY.CXZHSBCX": return Answer(request, string.Format("<CXZHSBCXResponse><djxh>{0}</djxh><rows /></CXZHSBCXResponse>", taxpayer.Djxh));
+                case "WSBS.TY.CXZHSBCX": return Answer(request, string.Format("<taxML><djxh>{0}</djxh><rows /></taxML>", taxpayer.Djxh));
                 case "WSBS.TY.CXNSRSMSQXX": return Phones(request, taxpayer);
                 case "WSBS.TY.FSDX": return SendCode(request, taxpayer);
                 case "WSBS.TY.YZDX": return CheckCode(request, taxpayer);

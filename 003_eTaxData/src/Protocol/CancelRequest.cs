@@ -94,7 +94,9 @@ namespace eTax.Data.Protocol
 
             XmlNode returnBzNode = contentDoc.DocumentElement.SelectSingleNode("eTax:SBSaveReturnVO/eTax:returnBz", contentNsmgr);
             string tempReturnBz = returnBzNode.InnerText;
-            TrigGetSubContentEvent(tempReturnBz, string.Empty);
+            // the bureau's reason, where it gives one (a refused void)
+            XmlNode messageNode = contentDoc.DocumentElement.SelectSingleNode("eTax:SBSaveReturnVO/eTax:returnMessage", contentNsmgr);
+            TrigGetSubContentEvent(tempReturnBz, messageNode == null ? string.Empty : messageNode.InnerText);
         }
     }
 }

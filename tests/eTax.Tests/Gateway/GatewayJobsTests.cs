@@ -415,6 +415,12 @@ namespace eTax.Tests.Gateway
             Assert.True(cancel.Canceled, cancel.ReturnMessage);
             Assert.Empty(Unpaid(account));
             Assert.Contains(StatusDao.Instance.GetStatus(result.VoucherID), s => s.Status == Status.Abandon || s.Status == Status.Void || s.Status == Status.Scrapped);
+
+            // voided again, the bureau refuses and the void page shows its reason
+            CancelHistory again = new CancelHistory(account);
+            again.Parameters = cancel.Parameters;
+            again.DoAction();
+            Assert.Equal("未找到可作废的申报", again.ReturnMessage);
         }
 
         [Fact]
