@@ -4,20 +4,13 @@ namespace eTax.Data.Report.DOM.ReportSetA
 {
     // 报文中的各节点（表单及其组成部分）；成员随使用它们的表单补上。
 
-    public class ChsydwkjzdZcfzbnbVO
-    {
-    }
-
-    public class Jzcbdbsyzxzfkjzdddw
-    {
-    }
-
     [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Kcsjqykjzdcwbbywbw")]
     public class Kcsjqykjzdcwbbywbw : taxDoc
     {
         public SybVOVO sybVO;
         public KcsjqykjzdZcfzbVO zcfzbVO = new KcsjqykjzdZcfzbVO();
         public KcsjqykjzdLrfpbVO lrfpbVO = new KcsjqykjzdLrfpbVO();
+        public KcsjqykjzdCwzkbdbVO cwzkbdbVO;
     }
 
     public class Mhqykjhsbfcwbbywbw
@@ -46,17 +39,12 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string skssqz;
     }
 
-    public class Qyjthbcwbbywbw
+    [System.Xml.Serialization.XmlRoot("taxML"), System.Xml.Serialization.XmlType("Qykjzzddqycwbbywbw")]
+    public class Qykjzzddqycwbbywbw : taxDoc
     {
-    }
-
-    public class Qykjzzddqycwbbywbw
-    {
+        public QykjzzddqyZcfzbVO zcfzbVO;
         public LrfpbVOVO lrfpbVO;
-    }
-
-    public class Srfybybsyzxzfkjzdddw
-    {
+        public QykjzzddqyXjllbVO xjllbVO;
     }
 
     public class SydwkjzdfzForm
@@ -143,10 +131,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public List<SyyzxxzzjrqyzcfzbGridlbVO> syyzxxzzjrqyzcfzbGrid;
     }
 
-    public class Xjllbsyzxzfkjzdddw
-    {
-    }
-
     public class XqykjzzfzForm
     {
         public string bz11;
@@ -161,27 +145,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
         public string sjgsdq;
     }
 
-    public class Zcfzbsyzxzfkjzddcpjg
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzdddw
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddgylchmp
-    {
-    }
-
-    public class Zcfzbsyzxzfkjzddjcylwsjg
-    {
-    }
-
-    public class kxsydwkjzdzcfzbVO
-    {
-        public string zcfzbdxxGridlb;
-    }
-
     public class lrb
     {
         public List<lrbzqgsGridlbVO> lrbzqgsGrid;
@@ -191,18 +154,6 @@ namespace eTax.Data.Report.DOM.ReportSetA
     {
         [System.Xml.Serialization.XmlArrayItem("sybxlxjllbxxGridlb")]
         public List<sybxlxjllbGridlbVO> sybxlxjllbxxGrid = new List<sybxlxjllbGridlbVO>() { new sybxlxjllbGridlbVO() };
-    }
-
-    public class sycjtsyjsyfpb
-    {
-    }
-
-    public class sycjtzcfzb
-    {
-    }
-
-    public class sysydwzcfzb
-    {
     }
 
     public class syyhlsjjsbfjnqkbVO
@@ -259,6 +210,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class LrfpbVOVO
     {
+        [System.Xml.Serialization.XmlArray("qykjzzddqyLrfpbGrid"), System.Xml.Serialization.XmlArrayItem("qykjzzddqyLrfpbGridlb")]
         public QykjzzddqyLrfpbGridlbVOlbVO[] QykjzzddqyLrfpbGridlbVO;
         public List<mhqykjhsbfLrfpbGridlblbVO> mhqykjhsbfLrfpbGridlb = new List<mhqykjhsbfLrfpbGridlblbVO>();
     }
@@ -365,6 +317,8 @@ namespace eTax.Data.Report.DOM.ReportSetA
 
     public class QykjzzddqyLrfpbGridlbVOlbVO
     {
+        public string ewbhxh;
+        public string bys;
         public string bnljs;
     }
 

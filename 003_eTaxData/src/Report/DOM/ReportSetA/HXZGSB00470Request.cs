@@ -109,7 +109,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("ybqykjzzcwbywbw")]
     public class BankEnterpriseAccountingReport : taxDoc
     {
         public QuarterlyBalanceSheetVO ybqyzcfzbVO;
@@ -257,7 +257,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
     //民间非营利组织资产负债表
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("mjfylzzywbw")]
     public class FeeRefundReport : taxDoc
     {
         /// <summary>
@@ -278,7 +278,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
     //事业单位(主表)
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("sydwzlbsyxxcjywbw")]
     public class NonProfitInfoReport : taxDoc
     {
         /// <summary>
@@ -533,7 +533,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
   
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("zxxxkjzdcwbsywbw")]
     public class InformationAccountingReport : taxDoc
      {
         /// <summary>
@@ -581,7 +581,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
         }
     }
     
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("kxsydwkjzdcwbbywbw")]
     public class PublicUnitAccountingReport : taxDoc
     {
         /// <summary>
@@ -606,7 +606,7 @@ namespace eTax.Data.Report.DOM.ReportSetA
     }
 
 
-    [XmlRoot("taxML")]
+    [XmlRoot("taxML"), XmlType("Cpjgkjzdcwbbywbw")]
     public class ProductPriceAccountingReport : taxDoc
     {
         public cpjgZcfzbVO cpjgZcfzbVO;
