@@ -43,7 +43,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
                 return;
             if (root.ywbw == null)
                 root.ywbw = new SBQysdsczzsNbbywbw();
-            SedmyhmxbForm form = new SedmyhmxbForm();
+            eTax.Data.Register.SB.T961015_2022.SedmyhmxbForm form = new eTax.Data.Register.SB.T961015_2022.SedmyhmxbForm();
             foreach (Tuple<int, int, string> cell in FieldCells())
                 SetStringByName(form, cell.Item3, cell.Item2 == 1 ? Report.ToString(GetSpreadValue(cell.Item1, cell.Item2))
                     : Report.Round(Report.ToDecimal(Report.ToString(GetSpreadValue(cell.Item1, cell.Item2)))).ToString("0.00"));

@@ -57,7 +57,7 @@ namespace eTax.Data.Report.DOM.CorporateTax2020
 
     public class sedmyhmxbywbw
     {
-        public eTax.Data.Register.SB.Form961015Year2021.SedmyhmxbForm sedmyhmxbForm;
+        public eTax.Data.Register.SB.T961015_2022.SedmyhmxbForm sedmyhmxbForm;
     }
 
     public class skwgqybgbxxVOForm
