@@ -7,8 +7,11 @@ using System.Windows.Forms;
 using System.Xml;
 using eTax.Data;
 using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.Register.SB.Form961015Year2021;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
+using eTax.Library.IO;
 using eTax.TaxForm;
 using Xunit;
 
@@ -19,8 +22,9 @@ namespace eTax.Tests.Forms
         /// <summary>
         /// Every catalogue row whose plug-in is built opens with the training account for the period its row
         /// in the to-do list offers (ReportFactory, as the main window opens 填写), shows each of its forms once,
-        /// checks and saves a draft. Left out: the plug-ins 013 (T061008) and 024-027 (T961015008), which are
-        /// being worked on elsewhere; the annual returns that the to-do list hides outside their filing window
+        /// checks and saves a draft, with a filing that registers the financial statements (013); the annual income
+        /// tax return (29) opens whatever the date, as its own tests open it, and its correction (3000) over a filed
+        /// return. Left out: the other annual returns that the to-do list hides outside their filing window
         /// (13 January to 31 May: 31 and 3007, the annual SD087); and the corrections 3006 and 3009, which open
         /// only from the correction list with the return as filed (sbNsrxxJhVO, Sb10744), a list that stays empty
         /// for the training account (README).
@@ -28,13 +32,13 @@ namespace eTax.Tests.Forms
         [Fact]
         public void EveryBuiltReturnOpensShowsItsFormsChecksAndSaves()
         {
-            string[] elsewhere = { "eTax.TaxForm.T061008.dll", "eTax.TaxForm.T961015.T961015008.dll" };
             List<XmlNode> rows = ReportList.ListXmlDocument.DocumentElement.SelectNodes("Items/Row").Cast<XmlNode>()
-                .Where(r => !elsewhere.Contains(r["dllpath"].InnerText) && r["id"].InnerText != "3006" && r["id"].InnerText != "3009"
+                .Where(r => r["id"].InnerText != "3006" && r["id"].InnerText != "3009"
                     && File.Exists(Path.Combine(Application.StartupPath, "..", "..", "..", "out", "RAC", r["dllpath"].InnerText))).ToList();
             foreach (string dll in rows.Select(r => r["dllpath"].InnerText).Distinct())
                 PluginForms.CopyPlugin(dll);
-            Account demo = PluginForms.TrainingAccount(null);
+            // the financial statements (013) are listed for an account whose filing registers them: all kinds, monthly
+            Account demo = PluginForms.TrainingAccount(T061008Tests.Registering("01", "02", "03", "04", "05", "06", "07"));
             List<string> failures = new List<string>();
             int id = 0;
             // prompts and dialogs on the way are closed as the user closes them; what the window's events throw is kept
@@ -60,7 +64,20 @@ namespace eTax.Tests.Forms
                     if ((helper is T061015142Helper || (helper is T061015087Helper && ((T061015087Helper)helper).isYear))
                         && !PeriodCalendarManager.isCurrentTimeAllowHsqjNdSb())
                         continue;
+                    // a financial statement (013) takes its period from the filing that registers it, as the list that offers it does
+                    if (helper is eTax.Data.Report.Helper.T061008.T061008Helper && helper.BeginDate.Year == 1)
+                    {
+                        ((eTax.Data.Report.Helper.T061008.T061008Helper)helper).StatementForm = demo.setCurrentFinancialStatements(helper.Now, helper.Now)[0];
+                        helper.UpdatePeriod(demo);
+                    }
                     DateTime[] period = helper.GetSSQ;
+                    // the annual return's correction (3000) opens over the return as filed, which the correction list stores
+                    if (id == 3000)
+                    {
+                        HXZGSB10085Response filed = new HXZGSB10085Response() { ywbw = new eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle() };
+                        filed.ywbw.A000000 = new eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd() { qyjcxxbForm = new eTax.Data.Report.DOM.CorporateTax2020.EnterpriseBasicInfoVo() { skssqq = period[0].ToString("yyyy-MM-dd"), skssqz = period[1].ToString("yyyy-MM-dd") } };
+                        GotDataDao.Instance.InsertOrUpdateGotData(demo.Id, "HXZG_SB_10085", XmlUtility.Serial(filed, "http://www.chinatax.gov.cn/dataspec/"));
+                    }
                     UserControlReportBase report = ReportFactory.GetReportByIdAndSSQ(id, period[0], period[1]);
                     // the tax sources (lx 4) and CX003 (39) open their dialog first, which wants the user's entries
                     // or a collected source (the training account has none): closed, it opens no return
@@ -101,6 +118,8 @@ namespace eTax.Tests.Forms
             }
             Application.ThreadException -= thrown;
             close.Dispose();
+            // the account's cached helpers keep the filing that registers the statements (013): later tests open without it
+            ReportHelper.GetAccountHelperList(demo.Id).Clear();
             Assert.True(failures.Count == 0, string.Join("\n\n", failures));
         }
     }

@@ -111,7 +111,7 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
-        static Dictionary<string, string> Registering(params string[] statementKinds)
+        internal static Dictionary<string, string> Registering(params string[] statementKinds)
         {
             const string ns = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\">";
             return new Dictionary<string, string>()
