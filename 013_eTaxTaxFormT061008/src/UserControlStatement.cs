@@ -47,7 +47,7 @@ namespace eTax.TaxForm.T061008
         }
 
         /// <summary>
-        /// 加一段项目：nameField 为保存项目名称的字段，fields 为各列的字段，startCells 为各列第 1 行的单元格
+        /// 加一段项目：nameField 为保存项目名称的字段（null 为不存名称），fields 为各列的字段，startCells 为各列第 1 行的单元格
         /// （不给时按行列建单元格，FindCell(行, 列)）。
         /// </summary>
         protected void AddBlock(string nameField, string[] items, string[] fields, params int[] startCells)
@@ -184,7 +184,7 @@ namespace eTax.TaxForm.T061008
 
         private static void SetField(object row, string name, string value)
         {
-            FieldInfo field = row.GetType().GetField(name);
+            FieldInfo field = name == null ? null : row.GetType().GetField(name);
             if (field != null)
                 field.SetValue(row, value);
         }

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using eTax.Data.Report.DOM.ReportSetA;
+using eTax.Library;
 using eTax.Library.UIControls;
 
 namespace eTax.TaxForm.T061008.T061008001
@@ -78,6 +80,65 @@ namespace eTax.TaxForm.T061008.T061008001
             nsrsbh.Text = "纳税人识别号/社会信用代码: " + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
             nsrmc.Text = "纳税人名称: " + helper.CurrentAccount.TaxPayerInfo.nsrmc;
             ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
+        }
+
+        private BankEnterpriseAccountingReport Root
+        {
+            get { return helper.ReportData as BankEnterpriseAccountingReport; }
+        }
+
+        /// <summary>
+        /// 061008001 与 005：第 ewbhxh 行放资产第 ewbhxh 项与负债和所有者权益第 ewbhxh 项。
+        /// </summary>
+        protected void LoadQuarterlyBalanceSheet()
+        {
+            if (Root == null || Root.ybqyzcfzbVO == null || Root.ybqyzcfzbVO.ybqyzcfzbzbGrid == null)
+                return;
+            foreach (QuarterlyBalanceSheetItemVO item in Root.ybqyzcfzbVO.ybqyzcfzbzbGrid)
+            {
+                int n;
+                if (!int.TryParse(item.ewbhxh, out n) || n < 1 || n > EquityRows)
+                    continue;
+                if (n <= AssetRows)
+                {
+                    AssetEnd(n).Value = Report.ToDecimal(item.qmyeZc);
+                    AssetBegin(n).Value = Report.ToDecimal(item.ncyeZc);
+                }
+                EquityEnd(n).Value = Report.ToDecimal(item.qmyeQy);
+                EquityBegin(n).Value = Report.ToDecimal(item.ncyeQy);
+            }
+        }
+
+        /// <summary>
+        /// 061008001 与 005 存入 ybqyzcfzbVO；项目名称取自横坐标 assetItemLeft、equityItemLeft 的标签。
+        /// </summary>
+        protected void SaveQuarterlyBalanceSheet(object sender, int assetItemLeft, int equityItemLeft)
+        {
+            BankEnterpriseAccountingReport report = sender as BankEnterpriseAccountingReport;
+            if (report == null)
+                return;
+            QuarterlyBalanceSheetVO vo = new QuarterlyBalanceSheetVO();
+            vo.nsrxxForm1.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+            vo.nsrxxForm1.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
+            vo.nsrxxForm1.zcfzbr = helper.Now.ToString("yyyy-MM-dd");
+            vo.nsrxxForm1.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
+            vo.nsrxxForm1.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
+            for (int n = 1; n <= EquityRows; n++)
+            {
+                QuarterlyBalanceSheetItemVO item = new QuarterlyBalanceSheetItemVO();
+                item.ewbhxh = n.ToString();
+                if (n <= AssetRows)
+                {
+                    item.zcxmmc = ItemName(assetItemLeft, true, n);
+                    item.qmyeZc = AssetEnd(n).Value.ToString();
+                    item.ncyeZc = AssetBegin(n).Value.ToString();
+                }
+                item.qyxmmc = ItemName(equityItemLeft, false, n);
+                item.qmyeQy = EquityEnd(n).Value.ToString();
+                item.ncyeQy = EquityBegin(n).Value.ToString();
+                vo.ybqyzcfzbzbGrid.Add(item);
+            }
+            report.ybqyzcfzbVO = vo;
         }
     }
 }

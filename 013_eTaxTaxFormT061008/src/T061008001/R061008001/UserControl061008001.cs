@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using eTax.Data.Report.DOM.ReportSetA;
-using eTax.Library;
 
 namespace eTax.TaxForm.T061008.T061008001.R061008001
 {
@@ -22,65 +20,19 @@ namespace eTax.TaxForm.T061008.T061008001.R061008001
                 new int[] { labelR1C2.Left, labelR1C3.Left, labelR1C5.Left, labelR1C6.Left }, labelR1C2.Width);
         }
 
-        private BankEnterpriseAccountingReport Root
-        {
-            get { return helper.ReportData as BankEnterpriseAccountingReport; }
-        }
-
         public override void LoadRegistrationData2UI()
         {
             ShowRegistration(nsrsbh, nsrmc, ssq);
         }
 
-        /// <summary>
-        /// 第 ewbhxh 行放资产第 ewbhxh 项与负债和所有者权益第 ewbhxh 项。
-        /// </summary>
         public override void LoadReportData2UI()
         {
-            if (Root == null || Root.ybqyzcfzbVO == null || Root.ybqyzcfzbVO.ybqyzcfzbzbGrid == null)
-                return;
-            foreach (QuarterlyBalanceSheetItemVO item in Root.ybqyzcfzbVO.ybqyzcfzbzbGrid)
-            {
-                int n;
-                if (!int.TryParse(item.ewbhxh, out n) || n < 1 || n > EquityRows)
-                    continue;
-                if (n <= AssetRows)
-                {
-                    AssetEnd(n).Value = Report.ToDecimal(item.qmyeZc);
-                    AssetBegin(n).Value = Report.ToDecimal(item.ncyeZc);
-                }
-                EquityEnd(n).Value = Report.ToDecimal(item.qmyeQy);
-                EquityBegin(n).Value = Report.ToDecimal(item.ncyeQy);
-            }
+            LoadQuarterlyBalanceSheet();
         }
 
         public override void Save(object sender)
         {
-            BankEnterpriseAccountingReport report = sender as BankEnterpriseAccountingReport;
-            if (report == null)
-                return;
-            QuarterlyBalanceSheetVO vo = new QuarterlyBalanceSheetVO();
-            vo.nsrxxForm1.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-            vo.nsrxxForm1.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            vo.nsrxxForm1.zcfzbr = helper.Now.ToString("yyyy-MM-dd");
-            vo.nsrxxForm1.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
-            vo.nsrxxForm1.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
-            for (int n = 1; n <= EquityRows; n++)
-            {
-                QuarterlyBalanceSheetItemVO item = new QuarterlyBalanceSheetItemVO();
-                item.ewbhxh = n.ToString();
-                if (n <= AssetRows)
-                {
-                    item.zcxmmc = ItemName(labelR1C1.Left, true, n);
-                    item.qmyeZc = AssetEnd(n).Value.ToString();
-                    item.ncyeZc = AssetBegin(n).Value.ToString();
-                }
-                item.qyxmmc = ItemName(labelR1C4.Left, false, n);
-                item.qmyeQy = EquityEnd(n).Value.ToString();
-                item.ncyeQy = EquityBegin(n).Value.ToString();
-                vo.ybqyzcfzbzbGrid.Add(item);
-            }
-            report.ybqyzcfzbVO = vo;
+            SaveQuarterlyBalanceSheet(sender, labelR1C1.Left, labelR1C4.Left);
         }
     }
 }

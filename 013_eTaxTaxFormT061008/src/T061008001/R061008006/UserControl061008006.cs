@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 using eTax.Library.UIControls;
@@ -13,9 +10,8 @@ namespace eTax.TaxForm.T061008.T061008001.R061008006
     /// 上期 40 营业收入、55 营业利润、58 利润总额、60 净利润、63 其他综合收益的税后净额、73 综合收益总额、74 与 75 每股收益）。
     /// 项目名称中 Mediator 按名称比较上年数据的各行，用其名称。
     /// </summary>
-    public class UserControl061008006 : UserControlReturnBase
+    public class UserControl061008006 : UserControlStatement
     {
-        private const int ROW_HEIGHT = 28;
         private const int CURRENT_START = 3;
         private const int PRIOR_START = 40;
 
@@ -32,48 +28,15 @@ namespace eTax.TaxForm.T061008.T061008001.R061008006
             "六、综合收益总额", "(一)基本每股收益", "(二)稀释每股收益"
         };
 
-        private EtaxLabel nsrsbh;
-        private EtaxLabel nsrmc;
-        private EtaxLabel ssq;
-
         public UserControl061008006()
+            : base("利润表（适用未执行新金融准则、新收入准则和新租赁准则的一般企业）", 120, "本期金额", "上期金额")
         {
-            AddLabel("利润表（适用未执行新金融准则、新收入准则和新租赁准则的一般企业）", new Point(10, 10), 600, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
-            AddLabel("项目", new Point(10, 0), 400, panelBody);
-            AddLabel("本期金额", new Point(410, 0), 120, panelBody);
-            AddLabel("上期金额", new Point(530, 0), 120, panelBody);
-            for (int i = 0; i < Items.Length; i++)
-                AddLabel(Items[i], new Point(10, ROW_HEIGHT * (i + 1)), 400, panelBody);
-            DrawOneColumn current = new DrawOneColumn(new Point(410, ROW_HEIGHT), CURRENT_START, Items.Length, new List<int>());
-            DrawOneColumn prior = new DrawOneColumn(new Point(530, ROW_HEIGHT), PRIOR_START, Items.Length, new List<int>());
-            current.CellWidth = prior.CellWidth = 120;
-            CreateControls(new List<DrawOneColumn>() { current, prior });
-            this.panelBody.Height = ROW_HEIGHT * (Items.Length + 2);
-        }
-
-        private EtaxLabel AddLabel(string text, Point location, int width, Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, ROW_HEIGHT);
-            parent.Controls.Add(label);
-            return label;
+            AddBlock("hmc", Items, new string[] { "bqje", "sqje1" }, CURRENT_START, PRIOR_START);
         }
 
         private BankEnterpriseAccountingReport Root
         {
             get { return helper.ReportData as BankEnterpriseAccountingReport; }
-        }
-
-        public override void LoadRegistrationData2UI()
-        {
-            this.nsrsbh.Text = "纳税人识别号/社会信用代码: " + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-            this.nsrmc.Text = "纳税人名称: " + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            this.ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
         /// <summary>
@@ -83,14 +46,7 @@ namespace eTax.TaxForm.T061008.T061008001.R061008006
         {
             if (Root == null || Root.ybqylrbVO == null || Root.ybqylrbVO.ybqylrbGrid == null)
                 return;
-            foreach (QuarterlyProfitItemVO item in Root.ybqylrbVO.ybqylrbGrid)
-            {
-                int n;
-                if (!int.TryParse(item.ewbhxh, out n) || n < 1 || n > Items.Length)
-                    continue;
-                FindCell(CURRENT_START + n - 1).Value = Report.ToDecimal(item.bqje);
-                FindCell(PRIOR_START + n - 1).Value = Report.ToDecimal(item.sqje1);
-            }
+            LoadRows(Root.ybqylrbVO.ybqylrbGrid);
         }
 
         public override void Save(object sender)
@@ -104,15 +60,7 @@ namespace eTax.TaxForm.T061008.T061008001.R061008006
             vo.nsrxxForm2.bsrq = helper.Now.ToString("yyyy-MM-dd");
             vo.nsrxxForm2.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
             vo.nsrxxForm2.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
-            for (int n = 1; n <= Items.Length; n++)
-            {
-                QuarterlyProfitItemVO item = new QuarterlyProfitItemVO();
-                item.ewbhxh = n.ToString();
-                item.hmc = Items[n - 1];
-                item.bqje = FindCell(CURRENT_START + n - 1).Value.ToString();
-                item.sqje1 = FindCell(PRIOR_START + n - 1).Value.ToString();
-                vo.ybqylrbGrid.Add(item);
-            }
+            vo.ybqylrbGrid.AddRange(SaveRows<QuarterlyProfitItemVO>());
             report.ybqylrbVO = vo;
         }
     }

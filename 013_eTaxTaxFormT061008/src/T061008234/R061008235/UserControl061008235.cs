@@ -1,4 +1,4 @@
-using System.Drawing;
+using System.Linq;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Data.Report.Helper.T061008;
 using eTax.Library;
@@ -10,38 +10,14 @@ namespace eTax.TaxForm.T061008.T061008234.R061008235
     /// 利润表（适用执行企业会计准则的典当企业）：第 1-21 行，第 1 列本月数、第 2 列本年累计数；
     /// 其助手以第 21 行的本年累计数为利润（GetProfit）。
     /// </summary>
-    public class UserControl061008235 : UserControlReturnBase
+    public class UserControl061008235 : UserControlStatement
     {
         private const int ROW_COUNT = 21;
-        private const int CELL_HEIGHT = 28;
-
-        private EtaxLabel nsrsbh;
-        private EtaxLabel nsrmc;
-        private EtaxLabel ssq;
 
         public UserControl061008235()
+            : base("利润表（适用执行企业会计准则的典当企业）", 140, "本月数", "本年累计数")
         {
-            AddLabel("利润表（适用执行企业会计准则的典当企业）", new Point(10, 10), 500, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
-            AddLabel("行次", new Point(10, 0), 60, panelBody);
-            AddLabel("本月数", new Point(70, 0), 140, panelBody);
-            AddLabel("本年累计数", new Point(210, 0), 140, panelBody);
-            for (int row = 1; row <= ROW_COUNT; row++)
-                AddLabel(row.ToString(), new Point(10, CELL_HEIGHT * row), 60, panelBody);
-            CreateControls(CELL_HEIGHT, 70, 2, ROW_COUNT, 1, 1, 140, CELL_HEIGHT);
-            this.panelBody.Height = CELL_HEIGHT * (ROW_COUNT + 2);
-        }
-
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, CELL_HEIGHT);
-            parent.Controls.Add(label);
-            return label;
+            AddBlock(null, new string[ROW_COUNT], new string[] { "bys", "bnljs" });
         }
 
         private T061008234Helper HD_Helper
@@ -61,29 +37,12 @@ namespace eTax.TaxForm.T061008.T061008234.R061008235
             }
         }
 
-        public override void LoadRegistrationData2UI()
-        {
-            if (helper.CurrentAccount != null && helper.CurrentAccount.TaxPayerInfo != null)
-            {
-                nsrsbh.Text = "纳税人识别号/社会信用代码: " + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-                nsrmc.Text = "纳税人名称: " + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            }
-            ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
-        }
-
         public override void LoadReportData2UI()
         {
             Qykjzzddqycwbbywbw root = Root;
             if (root == null || root.lrfpbVO == null || root.lrfpbVO.QykjzzddqyLrfpbGridlbVO == null)
                 return;
-            foreach (QykjzzddqyLrfpbGridlbVOlbVO item in root.lrfpbVO.QykjzzddqyLrfpbGridlbVO)
-            {
-                int row;
-                if (!int.TryParse(item.ewbhxh, out row) || row < 1 || row > ROW_COUNT)
-                    continue;
-                SetEditorValue(row, 1, item.bys.ToDecimal());
-                SetEditorValue(row, 2, item.bnljs.ToDecimal());
-            }
+            LoadRows(root.lrfpbVO.QykjzzddqyLrfpbGridlbVO);
         }
 
         public override void Save(object sender)
@@ -92,15 +51,7 @@ namespace eTax.TaxForm.T061008.T061008234.R061008235
             if (data == null)
                 return;
             data.lrfpbVO = new LrfpbVOVO();
-            data.lrfpbVO.QykjzzddqyLrfpbGridlbVO = new QykjzzddqyLrfpbGridlbVOlbVO[ROW_COUNT];
-            for (int row = 1; row <= ROW_COUNT; row++)
-            {
-                QykjzzddqyLrfpbGridlbVOlbVO item = new QykjzzddqyLrfpbGridlbVOlbVO();
-                item.ewbhxh = row.ToString();
-                item.bys = FindCell(row, 1).Value.ToString();
-                item.bnljs = FindCell(row, 2).Value.ToString();
-                data.lrfpbVO.QykjzzddqyLrfpbGridlbVO[row - 1] = item;
-            }
+            data.lrfpbVO.QykjzzddqyLrfpbGridlbVO = SaveRows<QykjzzddqyLrfpbGridlbVOlbVO>().ToArray();
         }
     }
 }
