@@ -11,25 +11,19 @@ namespace eTax.TaxForm.T061008
     /// 单元格编号由 CellNumber 给出（其 Validator、Calculator 读取的编号）。各行按 ewbhxh 存入报文的一个表格节点，
     /// 资产负债表的负债一侧（行次大于 SplitLine）与资产同在一行，存入第 (行次 - SplitLine) 行。
     /// </summary>
-    public abstract class LineStatementReturn : UserControlReturnBase
+    public abstract class LineStatementReturn : UserControlStatement
     {
         private readonly int lineCount;
         private readonly int columnCount;
         private readonly bool indexed;
-        private readonly EtaxLabel nsrmc;
-        private readonly EtaxLabel nsrsbh;
-        private readonly EtaxLabel ssq;
 
         /// <param name="indexed">单元格按一个编号命名（FindCell(index)），否则按行列（FindCell(row, 1)）。</param>
         protected LineStatementReturn(string title, string[] captions, int lineCount, bool indexed)
+            : base(title, 130, captions)
         {
             this.lineCount = lineCount;
             this.columnCount = captions.Length;
             this.indexed = indexed;
-            AddLabel(title, new Point(10, 10), 600, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
             AddLabel("行次", new Point(10, 0), 60, panelBody);
             for (int c = 0; c < columnCount; c++)
                 AddLabel(captions[c], new Point(80 + 130 * c, 0), 130, panelBody);
@@ -69,16 +63,6 @@ namespace eTax.TaxForm.T061008
             get { return lineCount; }
         }
 
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, 28);
-            parent.Controls.Add(label);
-            return label;
-        }
-
         private EditBox Cell(int number)
         {
             return indexed ? FindCell(number) : FindCell(number, 1);
@@ -96,13 +80,6 @@ namespace eTax.TaxForm.T061008
             added.SetStringByName("ewbhxh", ewbhxh);
             rows.Add(added);
             return added;
-        }
-
-        public override void LoadRegistrationData2UI()
-        {
-            nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            nsrsbh.Text = "纳税人识别号/社会信用代码：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-            ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
         public override void LoadReportData2UI()

@@ -79,7 +79,7 @@ namespace eTax.TaxForm.T061008
             panelBody.Height = top;
         }
 
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
+        protected EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
         {
             EtaxLabel label = new EtaxLabel();
             label.Text = text;

@@ -82,7 +82,7 @@ namespace eTax.TaxForm.T061008.T061008001
             ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
-        private BankEnterpriseAccountingReport Root
+        protected BankEnterpriseAccountingReport Root
         {
             get { return helper.ReportData as BankEnterpriseAccountingReport; }
         }

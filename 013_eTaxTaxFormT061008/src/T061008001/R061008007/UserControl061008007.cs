@@ -22,11 +22,6 @@ namespace eTax.TaxForm.T061008.T061008001.R061008007
                 new int[] { labelR1C2.Left, labelR1C3.Left, labelR1C5.Left, labelR1C6.Left }, labelR1C2.Width);
         }
 
-        private BankEnterpriseAccountingReport Root
-        {
-            get { return helper.ReportData as BankEnterpriseAccountingReport; }
-        }
-
         public override void LoadRegistrationData2UI()
         {
             ShowRegistration(nsrsbh, nsrmc, ssq);

@@ -1,3 +1,4 @@
+using System.Drawing;
 using eTax.Data.Report.DOM.ReportSetA;
 using eTax.Library;
 
@@ -7,7 +8,7 @@ namespace eTax.TaxForm.T061008.T061008009.R061008009
     /// 资产负债表（适用执行企业会计准则的保险公司）：第 1-26 行资产（26 资产总计），第 27-58 行负债和所有者权益
     /// （58 负债和所有者权益总计）；第 1 栏期末余额、第 2 栏年初余额，与其 Validator 与 Mediator 读的单元格一致。
     /// </summary>
-    public class UserControl061008009 : InsuranceStatementBase
+    public class UserControl061008009 : UserControlStatement
     {
         private const int ASSET_ROWS = 26;
 
@@ -24,10 +25,25 @@ namespace eTax.TaxForm.T061008.T061008009.R061008009
             "一般风险准备", "未分配利润", "所有者权益(或股东权益)合计", "负债和所有者权益(或股东权益)总计"
         };
 
+        private const int ROW_HEIGHT = 28;
+        private const int ITEM_WIDTH = 400;
+        private const int CELL_WIDTH = 120;
+
         public UserControl061008009()
+            : base("资产负债表（适用执行企业会计准则的保险公司）", CELL_WIDTH)
         {
-            DrawStatement("资产负债表（适用执行企业会计准则的保险公司）", new string[] { "期末余额", "年初余额" }, Items);
+            AddLabel("项目", new Point(10, 0), ITEM_WIDTH, panelBody);
+            AddLabel("期末余额", new Point(10 + ITEM_WIDTH, 0), CELL_WIDTH, panelBody);
+            AddLabel("年初余额", new Point(10 + ITEM_WIDTH + CELL_WIDTH, 0), CELL_WIDTH, panelBody);
+            for (int i = 0; i < Items.Length; i++)
+                AddLabel(Items[i], new Point(10, ROW_HEIGHT * (i + 1)), ITEM_WIDTH, panelBody);
+            this.panelBody.Height = ROW_HEIGHT * (Items.Length + 2);
             CreateControls(ROW_HEIGHT, 10 + ITEM_WIDTH, 2, Items.Length, 1, 1, CELL_WIDTH);
+        }
+
+        private SubsidiaryAccountingReport Root
+        {
+            get { return helper.ReportData as SubsidiaryAccountingReport; }
         }
 
         /// <summary>
@@ -58,7 +74,7 @@ namespace eTax.TaxForm.T061008.T061008009.R061008009
             if (report == null)
                 return;
             EnterpriseOtherBalanceSheetVO vo = new EnterpriseOtherBalanceSheetVO();
-            vo.nsrxxForm = NsrxxForm();
+            vo.nsrxxForm = Taxpayer();
             for (int n = 1; ASSET_ROWS + n <= Items.Length; n++)
             {
                 EnterpriseOtherBalanceSheetItemVO item = new EnterpriseOtherBalanceSheetItemVO();

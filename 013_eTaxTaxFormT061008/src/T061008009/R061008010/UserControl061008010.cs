@@ -1,14 +1,11 @@
-using System.Collections.Generic;
-using System.Drawing;
 using eTax.Data.Report.DOM.ReportSetA;
-using eTax.Library;
 
 namespace eTax.TaxForm.T061008.T061008009.R061008010
 {
     /// <summary>
     /// 利润表（适用执行企业会计准则的保险公司）：40 项，本期金额在单元格 3-42、上期金额在 43-82。
     /// </summary>
-    public class UserControl061008010 : InsuranceStatementBase
+    public class UserControl061008010 : UserControlStatement
     {
         private const int CURRENT_START = 3;
 
@@ -30,26 +27,21 @@ namespace eTax.TaxForm.T061008.T061008009.R061008010
         }
 
         public UserControl061008010()
+            : base("利润表（适用执行企业会计准则的保险公司）", 120, "本期金额", "上期金额")
         {
-            DrawStatement("利润表（适用执行企业会计准则的保险公司）", new string[] { "本期金额", "上期金额" }, Items);
-            DrawOneColumn current = new DrawOneColumn(new Point(10 + ITEM_WIDTH, ROW_HEIGHT), CURRENT_START, Items.Length, new List<int>());
-            DrawOneColumn prior = new DrawOneColumn(new Point(10 + ITEM_WIDTH + CELL_WIDTH, ROW_HEIGHT), PriorStart, Items.Length, new List<int>());
-            current.CellWidth = prior.CellWidth = CELL_WIDTH;
-            CreateControls(new List<DrawOneColumn>() { current, prior });
+            AddBlock("hmc", Items, new string[] { "bqje", "sqje" }, CURRENT_START, PriorStart);
+        }
+
+        private SubsidiaryAccountingReport Root
+        {
+            get { return helper.ReportData as SubsidiaryAccountingReport; }
         }
 
         public override void LoadReportData2UI()
         {
             if (Root == null || Root.qykjzzbxgslrbVO == null || Root.qykjzzbxgslrbVO.lrbGrid == null)
                 return;
-            foreach (lrbGridlbVO item in Root.qykjzzbxgslrbVO.lrbGrid)
-            {
-                int n;
-                if (!int.TryParse(item.ewbhxh, out n) || n < 1 || n > Items.Length)
-                    continue;
-                FindCell(CURRENT_START + n - 1).Value = Report.ToDecimal(item.bqje);
-                FindCell(PriorStart + n - 1).Value = Report.ToDecimal(item.sqje);
-            }
+            LoadRows(Root.qykjzzbxgslrbVO.lrbGrid);
         }
 
         public override void Save(object sender)
@@ -58,16 +50,8 @@ namespace eTax.TaxForm.T061008.T061008009.R061008010
             if (report == null)
                 return;
             qykjzzbxgslrbVO vo = new qykjzzbxgslrbVO();
-            vo.nsrxxForm = NsrxxForm();
-            for (int n = 1; n <= Items.Length; n++)
-            {
-                lrbGridlbVO item = new lrbGridlbVO();
-                item.ewbhxh = n.ToString();
-                item.hmc = Items[n - 1];
-                item.bqje = FindCell(CURRENT_START + n - 1).Value.ToString();
-                item.sqje = FindCell(PriorStart + n - 1).Value.ToString();
-                vo.lrbGrid.Add(item);
-            }
+            vo.nsrxxForm = Taxpayer();
+            vo.lrbGrid.AddRange(SaveRows<lrbGridlbVO>());
             report.qykjzzbxgslrbVO = vo;
         }
     }

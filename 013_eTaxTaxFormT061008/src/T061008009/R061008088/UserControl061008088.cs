@@ -1,5 +1,4 @@
 using eTax.Data.Report.DOM.ReportSetA;
-using eTax.Library;
 
 namespace eTax.TaxForm.T061008.T061008009.R061008088
 {
@@ -7,7 +6,7 @@ namespace eTax.TaxForm.T061008.T061008009.R061008088
     /// 所有者权益变动表（适用执行企业会计准则的保险公司，年报）：每行本年金额七栏（第 1-7 栏）与上年金额七栏（第 8-14 栏），
     /// 依次存入 bn* 与 sn* 各字段。
     /// </summary>
-    public class UserControl061008088 : InsuranceStatementBase
+    public class UserControl061008088 : UserControlStatement
     {
         private static readonly string[] Items = new string[]
         {
@@ -33,26 +32,29 @@ namespace eTax.TaxForm.T061008.T061008009.R061008088
         };
 
         public UserControl061008088()
+            : base("所有者权益变动表（适用执行企业会计准则的保险公司）", 120, Captions())
+        {
+            AddBlock("hmc", Items, Fields);
+        }
+
+        private static string[] Captions()
         {
             string[] captions = new string[Fields.Length];
             for (int i = 0; i < Fields.Length; i++)
                 captions[i] = (i < Columns.Length ? "本年" : "上年") + Columns[i % Columns.Length];
-            DrawStatement("所有者权益变动表（适用执行企业会计准则的保险公司）", captions, Items);
-            CreateControls(ROW_HEIGHT, 10 + ITEM_WIDTH, Fields.Length, Items.Length, 1, 1, CELL_WIDTH);
+            return captions;
+        }
+
+        private SubsidiaryAccountingReport Root
+        {
+            get { return helper.ReportData as SubsidiaryAccountingReport; }
         }
 
         public override void LoadReportData2UI()
         {
             if (Root == null || Root.qykjzzbxgssyzqybdVO == null || Root.qykjzzbxgssyzqybdVO.syzqybdbGrid == null)
                 return;
-            foreach (qykjzzbxgssyzqybdGridlbVO item in Root.qykjzzbxgssyzqybdVO.syzqybdbGrid)
-            {
-                int n;
-                if (!int.TryParse(item.ewbhxh, out n) || n < 1 || n > Items.Length)
-                    continue;
-                for (int c = 1; c <= Fields.Length; c++)
-                    FindCell(n, c).Value = Report.ToDecimal((string)typeof(qykjzzbxgssyzqybdGridlbVO).GetField(Fields[c - 1]).GetValue(item));
-            }
+            LoadRows(Root.qykjzzbxgssyzqybdVO.syzqybdbGrid);
         }
 
         public override void Save(object sender)
@@ -61,16 +63,8 @@ namespace eTax.TaxForm.T061008.T061008009.R061008088
             if (report == null)
                 return;
             qykjzzbxgssyzqybdVO vo = new qykjzzbxgssyzqybdVO();
-            vo.nsrxxForm = NsrxxForm();
-            for (int n = 1; n <= Items.Length; n++)
-            {
-                qykjzzbxgssyzqybdGridlbVO item = new qykjzzbxgssyzqybdGridlbVO();
-                item.ewbhxh = n.ToString();
-                item.hmc = Items[n - 1];
-                for (int c = 1; c <= Fields.Length; c++)
-                    typeof(qykjzzbxgssyzqybdGridlbVO).GetField(Fields[c - 1]).SetValue(item, FindCell(n, c).Value.ToString());
-                vo.syzqybdbGrid.Add(item);
-            }
+            vo.nsrxxForm = Taxpayer();
+            vo.syzqybdbGrid.AddRange(SaveRows<qykjzzbxgssyzqybdGridlbVO>());
             report.qykjzzbxgssyzqybdVO = vo;
         }
     }

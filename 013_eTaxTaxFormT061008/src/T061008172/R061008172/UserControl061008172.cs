@@ -11,7 +11,7 @@ namespace eTax.TaxForm.T061008.T061008172.R061008172
     /// （单元格 32-79），每行期末余额在偶数单元格、年初余额在其后的奇数单元格；其 Validator 与 Mediator
     /// 比较资产总计（30、31）与负债和净资产总计（78、79）。项目名称取自本族收入支出表年报所列的资产负债表项目。
     /// </summary>
-    public class UserControl061008172 : UserControlReturnBase
+    public class UserControl061008172 : UserControlStatement
     {
         private const int CELL_HEIGHT = 28;
         private const int FIRST_CELL = 4;
@@ -30,16 +30,9 @@ namespace eTax.TaxForm.T061008.T061008172.R061008172
             "1.事业结余", "2.经营结余△", "净资产合计", "负债和净资产总计"
         };
 
-        private EtaxLabel nsrsbh;
-        private EtaxLabel nsrmc;
-        private EtaxLabel ssq;
-
         public UserControl061008172()
+            : base("资产负债表（适用执行中小学校会计制度的单位）", 140)
         {
-            AddLabel("资产负债表（适用执行中小学校会计制度的单位）", new Point(10, 10), 500, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
             AddSide(Assets, 10, AssetCell(1), "资产");
             AddSide(Liabilities, 480, LiabilityCell(1), "负债和净资产");
             this.panelBody.Height = CELL_HEIGHT * (Liabilities.Length + 2);
@@ -59,16 +52,6 @@ namespace eTax.TaxForm.T061008.T061008172.R061008172
             }
         }
 
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, CELL_HEIGHT);
-            parent.Controls.Add(label);
-            return label;
-        }
-
         /// <summary>期末余额的单元格；年初余额在其后一格。</summary>
         private static int AssetCell(int line)
         {
@@ -83,16 +66,6 @@ namespace eTax.TaxForm.T061008.T061008172.R061008172
         private InformationAccountingReport Root
         {
             get { return helper.ReportData as InformationAccountingReport; }
-        }
-
-        public override void LoadRegistrationData2UI()
-        {
-            if (helper.CurrentAccount != null && helper.CurrentAccount.TaxPayerInfo != null)
-            {
-                nsrsbh.Text = "纳税人识别号/社会信用代码: " + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-                nsrmc.Text = "纳税人名称: " + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            }
-            ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
         public override void LoadReportData2UI()

@@ -10,23 +10,16 @@ namespace eTax.TaxForm.T061008.T061008172.R061008173
     /// 第 10 行收入总计），支出第 11-18 行（单元格 24-39，第 16 行小计、第 18 行支出总计），每行本月数在
     /// 偶数单元格、本年累计数在其后的奇数单元格，如其 Validator 所读。
     /// </summary>
-    public class UserControl061008173 : UserControlReturnBase
+    public class UserControl061008173 : UserControlStatement
     {
         private const int CELL_HEIGHT = 28;
         private const int FIRST_CELL = 4;
         private const int INCOME_LINES = 10;
         private const int LINES = 18;
 
-        private EtaxLabel nsrsbh;
-        private EtaxLabel nsrmc;
-        private EtaxLabel ssq;
-
         public UserControl061008173()
+            : base("收入支出表（适用执行中小学校会计制度的单位）", 140)
         {
-            AddLabel("收入支出表（适用执行中小学校会计制度的单位）", new Point(10, 10), 500, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
             AddLabel("行次", new Point(10, 0), 120, panelBody);
             AddLabel("本月数", new Point(130, 0), 140, panelBody);
             AddLabel("本年累计数", new Point(270, 0), 140, panelBody);
@@ -40,16 +33,6 @@ namespace eTax.TaxForm.T061008.T061008172.R061008173
             this.panelBody.Height = CELL_HEIGHT * (LINES + 2);
         }
 
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, CELL_HEIGHT);
-            parent.Controls.Add(label);
-            return label;
-        }
-
         /// <summary>本月数的单元格；本年累计数在其后一格。</summary>
         private static int Cell(int line)
         {
@@ -59,16 +42,6 @@ namespace eTax.TaxForm.T061008.T061008172.R061008173
         private InformationAccountingReport Root
         {
             get { return helper.ReportData as InformationAccountingReport; }
-        }
-
-        public override void LoadRegistrationData2UI()
-        {
-            if (helper.CurrentAccount != null && helper.CurrentAccount.TaxPayerInfo != null)
-            {
-                nsrsbh.Text = "纳税人识别号/社会信用代码: " + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-                nsrmc.Text = "纳税人名称: " + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            }
-            ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
         /// <summary>

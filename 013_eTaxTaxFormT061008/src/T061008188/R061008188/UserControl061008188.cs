@@ -11,7 +11,7 @@ namespace eTax.TaxForm.T061008.T061008188.R061008188
     /// 负债及所有者权益第 i 行年初数在 (i + 40, 1)、年末数在 (i + 60, 1)；第 20 行为资产总计和负债和所有者权益总计，
     /// 其 Validator 与 Mediator 读第 20、40、60、80 格。标题行（如“流动资产：”）无单元格。
     /// </summary>
-    public class UserControl061008188 : UserControlReturnBase
+    public class UserControl061008188 : UserControlStatement
     {
         private const int ROW_COUNT = 20;
 
@@ -32,16 +32,9 @@ namespace eTax.TaxForm.T061008.T061008188.R061008188
         private static readonly List<int> AssetHeads = new List<int>() { 1, 7, 11, 13 };
         private static readonly List<int> EquityHeads = new List<int>() { 1, 7, 12, 13, 14, 15 };
 
-        private EtaxLabel nsrsbh;
-        private EtaxLabel nsrmc;
-        private EtaxLabel ssq;
-
         public UserControl061008188()
+            : base("资产负债表（适用执行村集体经济组织会计制度的单位）", 140)
         {
-            AddLabel("资产负债表（适用执行村集体经济组织会计制度的单位）", new Point(10, 10), 600, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
             string[] heads = { "资产", "年初数", "年末数", "负债及所有者权益", "年初数", "年末数" };
             int[] lefts = { 10, 230, 330, 440, 660, 760 };
             for (int i = 0; i < heads.Length; i++)
@@ -64,26 +57,9 @@ namespace eTax.TaxForm.T061008.T061008188.R061008188
             this.panelBody.Height = 28 * (ROW_COUNT + 2);
         }
 
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, 28);
-            parent.Controls.Add(label);
-            return label;
-        }
-
         private ProjectAccountingReport Root
         {
             get { return helper.ReportData as ProjectAccountingReport; }
-        }
-
-        public override void LoadRegistrationData2UI()
-        {
-            this.nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            this.nsrsbh.Text = "纳税人识别号/社会信用代码：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-            this.ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
         public override void LoadReportData2UI()

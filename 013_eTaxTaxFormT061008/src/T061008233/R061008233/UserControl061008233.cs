@@ -10,23 +10,16 @@ namespace eTax.TaxForm.T061008.T061008233.R061008233
     /// 负债和净资产第 1-26 行（第 3、4 列）；其 Validator 与 Mediator 比较第 25 行资产总计与第 26 行负债和净资产总计。
     /// 保存时资产行为第 1-25 项，负债和净资产行接着为第 26-51 项。
     /// </summary>
-    public class UserControl061008233 : UserControlReturnBase
+    public class UserControl061008233 : UserControlStatement
     {
         private const int ASSET_ROWS = 25;
         private const int LIABILITY_ROWS = 26;
         private const int CELL_HEIGHT = 28;
         private const int CELL_WIDTH = 120;
 
-        private EtaxLabel nsrsbh;
-        private EtaxLabel nsrmc;
-        private EtaxLabel ssq;
-
         public UserControl061008233()
+            : base("资产负债表（适用执行医院会计制度的单位）", 140)
         {
-            AddLabel("资产负债表（适用执行医院会计制度的单位）", new Point(10, 10), 500, panelHead);
-            nsrsbh = AddLabel(string.Empty, new Point(10, 40), 400, panelHead);
-            nsrmc = AddLabel(string.Empty, new Point(420, 40), 400, panelHead);
-            ssq = AddLabel(string.Empty, new Point(10, 70), 500, panelHead);
             AddSide("资产", 10, ASSET_ROWS, 1);
             AddSide("负债和净资产", 380, LIABILITY_ROWS, 3);
             this.panelBody.Height = CELL_HEIGHT * (LIABILITY_ROWS + 2);
@@ -42,29 +35,9 @@ namespace eTax.TaxForm.T061008.T061008233.R061008233
             CreateControls(CELL_HEIGHT, left + 100, 2, rows, 1, firstColumn, CELL_WIDTH, CELL_HEIGHT);
         }
 
-        private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent)
-        {
-            EtaxLabel label = new EtaxLabel();
-            label.Text = text;
-            label.Location = location;
-            label.Size = new Size(width, CELL_HEIGHT);
-            parent.Controls.Add(label);
-            return label;
-        }
-
         private BudgetFinancialReport Root
         {
             get { return helper.ReportData as BudgetFinancialReport; }
-        }
-
-        public override void LoadRegistrationData2UI()
-        {
-            if (helper.CurrentAccount != null && helper.CurrentAccount.TaxPayerInfo != null)
-            {
-                nsrsbh.Text = "纳税人识别号/社会信用代码: " + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
-                nsrmc.Text = "纳税人名称: " + helper.CurrentAccount.TaxPayerInfo.nsrmc;
-            }
-            ssq.Text = "所属期起：" + helper.BeginDate.ToString("yyyy-MM-dd") + "     所属期止：" + helper.EndDate.ToString("yyyy-MM-dd");
         }
 
         public override void LoadReportData2UI()
