@@ -217,7 +217,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             {
                 this.checkBox203Bfgbfx.Checked = false;
             }
-            (mediator as Mediator).JwsddmfsChanged();
+            if (hadLoadedInitializeData)
+                (mediator as Mediator).JwsddmfsChanged();
         }
 
         private void checkBox203Bfgbfx_CheckedChanged(object sender, EventArgs e)
@@ -226,23 +227,30 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             {
                 this.checkBox203Fgbfx.Checked = false;
             }
-            (mediator as Mediator).JwsddmfsChanged();
+            if (hadLoadedInitializeData)
+                (mediator as Mediator).JwsddmfsChanged();
         }
 
         private void checkBox209130_CheckedChanged(object sender, EventArgs e)
         {
+            if (!hadLoadedInitializeData)
+                return;
             (mediator as Mediator).RjjcdlqylxChanged();
             (mediator as Mediator).JcdlscxmlxChanged();
         }
 
         private void checkBox20965_CheckedChanged(object sender, EventArgs e)
         {
+            if (!hadLoadedInitializeData)
+                return;
             (mediator as Mediator).RjjcdlqylxChanged();
             (mediator as Mediator).JcdlscxmlxChanged();
         }
 
         private void checkBox20928_CheckedChanged(object sender, EventArgs e)
         {
+            if (!hadLoadedInitializeData)
+                return;
             (mediator as Mediator).RjjcdlqylxChanged();
             (mediator as Mediator).JcdlscxmlxChanged();
         }
@@ -585,7 +593,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                     checkBox209130.Checked = false;
                     checkBox20928.Checked = false;
                 }
-                if (mediator != null)
+                if (mediator != null && hadLoadedInitializeData)
                     (mediator as Mediator).RjjcdlqylxChanged();
             }
         }

@@ -139,9 +139,11 @@ namespace eTax.Tests.Forms
             Assert.Equal("不分国（地区）不分项", credits.GetRowCellValue(0, "gjdq"));
             Assert.Equal(300m, Convert.ToDecimal(credits.GetRowCellValue(0, "jwsqsd")));
 
-            // the rows of both grids are in the draft and come back when it opens again
+            // the rows of both grids and A000000's answer are in the draft and come back when it opens again
             PluginForms.Save(report);
             UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            UserControlReturnBase reopenedBasic = draft.GetReturn("061015008");
+            Assert.True(((CheckBox)reopenedBasic.GetType().GetField("checkBox203Bfgbfx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reopenedBasic)).Checked);
             GridView reopened = (GridView)draft.GetReturn("061015044").GetGridView();
             Assert.Equal(new[] { 100m, 200m }, new[] { 0, 1 }.Select(i => Convert.ToDecimal(reopened.GetRowCellValue(i, "jwsqsd"))));
             Assert.Equal(300m, Convert.ToDecimal(((GridView)draft.GetReturn("061015043").GetGridView()).GetRowCellValue(0, "jwsqsd")));

@@ -218,6 +218,14 @@ namespace eTax.Data.Report.Helper.T961015
         }
 
         /// <summary>
+        /// 报表数据2：基础信息表（A000000）的各项，基础信息保存(10067)的请求
+        /// </summary>
+        public override Type ReportDataType2
+        {
+            get { return typeof(DOM.T961015_2021.HXZGSB10067Request); }
+        }
+
+        /// <summary>
         /// 上期数据：年度申报的初始化信息（HXZGSB10070Response，含纳税人其他信息中的总分机构类别）
         /// </summary>
         public override Type LastPeriodType
