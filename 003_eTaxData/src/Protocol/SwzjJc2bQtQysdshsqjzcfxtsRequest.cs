@@ -22,7 +22,7 @@ namespace eTax.Data.Protocol
         /// </summary>
         public string yxtbbdstr;
         public A000000Nd2018Ywbd A000000;
-        public AnnualIncomeTaxBusiness ywbw;
+        public eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle ywbw;
         public AnnualIncomeTaxSupplement qtbcxx;
 
         public override string ServiceName => "WSBS.TY.QTXXCXQQ";

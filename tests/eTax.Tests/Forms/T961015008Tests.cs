@@ -195,16 +195,23 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>
-        /// 更正申报（3000）在更正查询存下的已申报表（HXZG_SB_10085）上打开，草稿可保存
+        /// 更正申报（3000）在更正查询存下的已申报表（HXZG_SB_10085，2023年起为另一答复）上打开，草稿可保存
         /// </summary>
-        [Fact]
-        public void TheCorrectionOpensOverTheFiledReturnAndSavesItsDraft()
+        [Theory]
+        [InlineData(2021)]
+        [InlineData(2023)]
+        public void TheCorrectionOpensOverTheFiledReturnAndSavesItsDraft(int year)
         {
-            int accountId = Open(new DateTime(2021, 1, 1), new DateTime(2021, 12, 31)).Helper.CurrentAccount.Id;
-            HXZGSB10085Response filed = new HXZGSB10085Response() { ywbw = new SBQysdsczzsNbbywbw() };
-            filed.ywbw.A000000 = new eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd() { qyjcxxbForm = new eTax.Data.Report.DOM.CorporateTax2020.EnterpriseBasicInfoVo() { skssqq = "2021-01-01", skssqz = "2021-12-31", sshyDm = "5299" } };
+            DateTime begin = new DateTime(year, 1, 1), end = new DateTime(year, 12, 31);
+            int accountId = Open(begin, end).Helper.CurrentAccount.Id;
+            SBQysdsczzsNbbywbw ywbw = new SBQysdsczzsNbbywbw();
+            ywbw.A000000 = new eTax.Data.Report.DOM.ReturnForms.A000000Nd2018Ywbd() { qyjcxxbForm = new eTax.Data.Report.DOM.CorporateTax2020.EnterpriseBasicInfoVo() { skssqq = year + "-01-01", skssqz = year + "-12-31", sshyDm = "5299" } };
+            ywbw.zhrmghgqysdsndnssbbVO = new eTax.Data.Report.DOM.CorporateTax2020.CorporateIncomeTaxFormVo() { zhrmghgqysdsndnssbbVO = new eTax.Data.Report.DOM.CorporateTax2020.CorporateIncomeTaxReturnVo() { yysr = "500.00" } };
+            object filed = year < 2023 ? (object)new HXZGSB10085Response() { ywbw = ywbw } : new eTax.Data.Register.SB.SummaryReturns.HXZGSB10085Response() { ywbw = ywbw };
             GotDataDao.Instance.InsertOrUpdateGotData(accountId, "HXZG_SB_10085", XmlUtility.Serial(filed, "http://www.chinatax.gov.cn/dataspec/"));
-            UserControlReportBase report = ReportFactory.GetReport(3000, 0, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+            UserControlReportBase report = ReportFactory.GetReport(3000, 0, begin, end);
+            // the return as filed shows in the correction
+            Assert.Equal(500m, Convert.ToDecimal(report.GetReturn("061015009").GetSpreadValue(1, 1)));
             report.GetReturn("061015009").SetSpreadValue(1, 1, 1000m);
             Assert.Equal(3000, PluginForms.Save(report).SbxmId);
             report.Helper.LoadReportData();

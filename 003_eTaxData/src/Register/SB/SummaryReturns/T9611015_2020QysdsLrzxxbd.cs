@@ -317,7 +317,7 @@ namespace eTax.Data.Register.SB.SummaryReturns
         /// <summary>
         /// 业务包
         /// </summary>
-        public eTax.Data.Report.DOM.ReturnForms.AnnualIncomeTaxBusiness ywbw;
+        public eTax.Data.Report.DOM.ReturnForms2022.CorporateTaxAnnualBundle ywbw;
 
         /// <summary>
         /// 申报信息（跨地区经营汇总纳税适用）

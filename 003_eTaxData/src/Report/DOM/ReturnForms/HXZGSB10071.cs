@@ -18,13 +18,14 @@ namespace eTax.Data.Report.DOM.ReturnForms
     /// 企业所得税（A类）财政性资金申报表带报表
     /// </summary>
     [XmlRoot(ElementName = "taxML")]
-    public class HXZGSB10071Request : taxDoc
+    /// <remarks>主表（ywbw）在表单读写的 2021 版请求（T961015_2021.HXZGSB10071Request）中，与 2022 版一样</remarks>
+    public class HXZGSB10071Request : T961015_2021.HXZGSB10071Request
     {
         /// <summary>
         /// Business part of the save request, written under the ywbw element.
         /// </summary>
-        [XmlElement("ywbw")]
-        public AnnualIncomeTaxBusiness BusinessPart;
+        [XmlIgnore]
+        public ReturnForms2022.CorporateTaxAnnualBundle BusinessPart { get { return ywbw; } set { ywbw = value; } }
 
         /// <summary>
         /// Extra values sent alongside the return, written under qtbcxx.
@@ -33,10 +34,8 @@ namespace eTax.Data.Report.DOM.ReturnForms
         public AnnualIncomeTaxSupplement OtherSupplement;
 
         /// <summary>
-        /// 调用处对 BusinessPart、OtherSupplement 的叫法
+        /// 调用处对 OtherSupplement 的叫法
         /// </summary>
-        [XmlIgnore]
-        public AnnualIncomeTaxBusiness ywbw { get { return BusinessPart; } set { BusinessPart = value; } }
         [XmlIgnore]
         public AnnualIncomeTaxSupplement qtbcxx { get { return OtherSupplement; } set { OtherSupplement = value; } }
 
