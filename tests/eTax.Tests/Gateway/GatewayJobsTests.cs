@@ -168,6 +168,9 @@ namespace eTax.Tests.Gateway
         /// <summary>What the last form opened said against filling it in</summary>
         private static string openedWith;
 
+        /// <summary>The sales (row 1) the last form opened with</summary>
+        private static decimal openedSales;
+
         /// <summary>
         /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
         /// </summary>
@@ -192,6 +195,7 @@ namespace eTax.Tests.Gateway
                 report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
             }
             openedWith = report.Helper.EditErrorMessage;
+            openedSales = report.CurrentReturn.FindCell(1, 1).Value;
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
             return PluginForms.Save(report);
         }
@@ -445,6 +449,7 @@ namespace eTax.Tests.Gateway
 
             DraftModel corrected = SaveZZ038(account, 80000m, 3002);
             Assert.Equal(string.Empty, openedWith);
+            Assert.Equal(50000m, openedSales);
             Send(account, corrected);
             Assert.True(Receive(account).Success);
             Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());

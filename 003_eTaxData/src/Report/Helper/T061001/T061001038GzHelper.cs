@@ -1,4 +1,5 @@
 using eTax.Data.Protocol.Register;
+using eTax.Data.Register.SB.FormSet1038;
 
 namespace eTax.Data.Report.Helper.T061001
 {
@@ -33,6 +34,19 @@ namespace eTax.Data.Report.Helper.T061001
             // opened from the correction list, outside the account's approval: its opening data is the return as filed,
             // which the correction's query fetched
             PeriodDataVerified = true;
+        }
+
+        /// <summary>
+        /// 无草稿时，以更正查询（HXZG_SB_00789）返回的已申报表为报表数据
+        /// </summary>
+        public override void LoadReportData()
+        {
+            base.LoadReportData();
+            if (DraftId > 0)
+                return;
+            HXZGSB00789Response filed = CurrentAccount.GetRegistrationDataTableData(typeof(HXZGSB00789Response)) as HXZGSB00789Response;
+            if (filed != null && filed.zzssyyxgmnsrywbw != null)
+                ReportData = new eTax.Data.Report.DOM.T061001.HXZGSB00790Request() { zzssyyxgmnsrywbw = filed.zzssyyxgmnsrywbw };
         }
 
         public int GetReportID()
