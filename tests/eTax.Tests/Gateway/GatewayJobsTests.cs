@@ -148,6 +148,11 @@ namespace eTax.Tests.Gateway
             Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
             Assert.NotEqual(DateTime.MinValue, AccountBusinessLogic.Instance.GetRegistrationDataUpdateTime(account.Id, "HXZG_RD_00073"));
             Assert.Contains(account.ReportList, r => r.EtaxID == "ZZ038");
+
+            // the step 选择日常办理的涉税事项 lists the tax matters pushed to the account, ticked
+            UserControlAccountSSSX matters = new UserControlAccountSSSX();
+            matters.LoadReportItems(account, account.ReportList);
+            Assert.Equal(new[] { 2000, 2002 }, matters.GetSelectedIdList().ToArray());
         }
 
         [Fact]

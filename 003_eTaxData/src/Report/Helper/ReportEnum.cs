@@ -27,11 +27,14 @@ namespace eTax.Data.Report.Helper
         /// </summary>
         Report = Tax,
         /// <summary>
-        /// 涉税事项
+        /// 涉税事项：目录中 lx 3 的行（同 TypeQ）
         /// </summary>
-        SSSX = Exigence + 1,
-        Issue,
-        Twelve,
+        SSSX = Others,
+        /// <summary>
+        /// 税源采集的涉税事项：目录中 lx 4 的行（同 NotDraft）
+        /// </summary>
+        Issue = SWWT,
+        Twelve = Exigence + 1,
         TiDiao,
         Warning,
         /// <summary>
