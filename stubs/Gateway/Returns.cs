@@ -32,6 +32,7 @@ namespace GatewayStub
                 r.SetAttribute("gzsbbz", sub.Params["GZSBBZ"] ?? "N");
                 r.SetAttribute("se", Amount(TaxDue(sub, r)));
                 r.SetAttribute("sbrq", DateTime.Now.ToString("yyyy-MM-dd"));
+                r.SetAttribute("sbsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 foreach (string name in sub.Files.Keys)
                     File.WriteAllText(Path.Combine(folder, sbxh + "_" + sub.Id + "_" + Path.GetFileName(name)), sub.Files[name]);
                 reply.Add(sub.Id, null).Param("HZXH", sbxh);
@@ -153,7 +154,8 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// 申报查询（WSBS.TY.GETSBQK）：the returns sent with a filing date in sbrqq-sbrqz and their state
+        /// 申报查询（WSBS.TY.GETSBQK）：the returns sent with a filing date in sbrqq-sbrqz and their state; sbrq is the
+        /// time of filing, which the program keeps as the filing's time
         /// </summary>
         private string SentList(SubPackage sub, Taxpayer taxpayer)
         {
@@ -163,7 +165,7 @@ namespace GatewayStub
             {
                 if (string.Compare(r.GetAttribute("sbrq"), from) < 0 || (to.Length > 0 && string.Compare(r.GetAttribute("sbrq"), to) > 0)) continue;
                 string zt = r.GetAttribute("zt");
-                rows.Append("<row>").Append(Element("dzbszhh", taxpayer.Nsrsbh)).Append(Element("sbrq", r.GetAttribute("sbrq"))).Append(Element("sbxh", r.GetAttribute("sbxh")))
+                rows.Append("<row>").Append(Element("dzbszhh", taxpayer.Nsrsbh)).Append(Element("sbrq", r.GetAttribute("sbsj"))).Append(Element("sbxh", r.GetAttribute("sbxh")))
                     .Append(Element("sbzldm", r.GetAttribute("sbbddm"))).Append(Element("pzxh", r.GetAttribute("pzxh"))).Append(Element("pzzldm", r.GetAttribute("pzzlDm")))
                     .Append(Element("ssqq", r.GetAttribute("skssqq"))).Append(Element("ssqz", r.GetAttribute("skssqz"))).Append(Element("zfbz", zt == "V" ? "Y" : "N"))
                     .Append(Element("sbcgbz", zt == "Y" || zt == "G" ? "Y" : zt == "" ? string.Empty : "N")).Append(Element("ybtse", r.GetAttribute("se")))

@@ -325,6 +325,9 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Send(account, SaveZZ038(account, 50000m));
             ResultObject result = Receive(account);
+            // the status rows the home page syncs from the bureau's filings keep the time of filing
+            AccountBusinessLogic.Instance.QueryStatusData(account);
+            Assert.InRange(StatusDao.Instance.GetStatusList(account.Id, null, true).Single(s => s.SbxmId == 3).SendTime, DateTime.Now.AddMinutes(-5), DateTime.Now);
             HXZGZS00031Response paid;
             cwgzReturnVO filed = Assert.Single(FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid));
             Assert.Equal(result.VoucherID, filed.pzxh);
