@@ -37,14 +37,14 @@ namespace eTax.Data.Report.Helper.T061001
         }
 
         /// <summary>
-        /// 无草稿时，以更正查询（HXZG_SB_00789）返回的已申报表为报表数据
+        /// 无草稿时，以更正查询（HXZG_SB_00789）最近返回的已申报表为报表数据（不取账户缓存，每次更正各有其查询）
         /// </summary>
         public override void LoadReportData()
         {
             base.LoadReportData();
             if (DraftId > 0)
                 return;
-            HXZGSB00789Response filed = CurrentAccount.GetRegistrationDataTableData(typeof(HXZGSB00789Response)) as HXZGSB00789Response;
+            HXZGSB00789Response filed = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(CurrentAccount.Id, typeof(HXZGSB00789Response)) as HXZGSB00789Response;
             if (filed != null && filed.zzssyyxgmnsrywbw != null)
                 ReportData = new eTax.Data.Report.DOM.T061001.HXZGSB00790Request() { zzssyyxgmnsrywbw = filed.zzssyyxgmnsrywbw };
         }
