@@ -148,6 +148,11 @@ namespace eTax.Tests.Gateway
             Assert.Equal("10213101150000100001", AccountDao.Instance.GetAccountRow(account.Id).Djxh);
             Assert.NotEqual(DateTime.MinValue, AccountBusinessLogic.Instance.GetRegistrationDataUpdateTime(account.Id, "HXZG_RD_00073"));
             Assert.Contains(account.ReportList, r => r.EtaxID == "ZZ038");
+
+            // the step 选择日常办理的涉税事项 lists the tax matters pushed to the account, ticked
+            UserControlAccountSSSX matters = new UserControlAccountSSSX();
+            matters.LoadReportItems(account, account.ReportList);
+            Assert.Equal(new[] { 2000, 2002 }, matters.GetSelectedIdList().ToArray());
         }
 
         [Fact]
@@ -167,6 +172,9 @@ namespace eTax.Tests.Gateway
 
         /// <summary>What the last form opened said against filling it in</summary>
         private static string openedWith;
+
+        /// <summary>The sales (row 1) the last form opened with</summary>
+        private static decimal openedSales;
 
         /// <summary>
         /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
@@ -192,6 +200,7 @@ namespace eTax.Tests.Gateway
                 report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
             }
             openedWith = report.Helper.EditErrorMessage;
+            openedSales = report.CurrentReturn.FindCell(1, 1).Value;
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
             return PluginForms.Save(report);
         }
@@ -316,6 +325,9 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Send(account, SaveZZ038(account, 50000m));
             ResultObject result = Receive(account);
+            // the status rows the home page syncs from the bureau's filings keep the time of filing
+            AccountBusinessLogic.Instance.QueryStatusData(account);
+            Assert.InRange(StatusDao.Instance.GetStatusList(account.Id, null, true).Single(s => s.SbxmId == 3).SendTime, DateTime.Now.AddMinutes(-5), DateTime.Now);
             HXZGZS00031Response paid;
             cwgzReturnVO filed = Assert.Single(FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid));
             Assert.Equal(result.VoucherID, filed.pzxh);
@@ -445,6 +457,7 @@ namespace eTax.Tests.Gateway
 
             DraftModel corrected = SaveZZ038(account, 80000m, 3002);
             Assert.Equal(string.Empty, openedWith);
+            Assert.Equal(50000m, openedSales);
             Send(account, corrected);
             Assert.True(Receive(account).Success);
             Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
