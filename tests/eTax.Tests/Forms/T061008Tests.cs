@@ -110,6 +110,29 @@ namespace eTax.Tests.Forms
             Assert.Equal(900m, balance.FindCell(50).Value);
         }
 
+        [Fact]
+        public void KeyTaxSourceDataCheckTheVatIndicatorsAndSaveThem()
+        {
+            UserControlReportBase report = PluginForms.Open(7035, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03", "04", "05"));
+            Assert.Equal(new[] { "061008035", "061008036", "061008037", "061008038", "061008039" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
+
+            // the simplified-method tax (row 25) may be at most 6% of the simplified-method sales (row 3)
+            UserControlReturnBase vat = report.GetReturn("061008036");
+            PluginForms.Type(vat, 3, 1, 1000m);
+            PluginForms.Type(vat, 25, 1, 60.01m);
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("国内增值税指标.按简易征收办法计算的应纳税额2015年"));
+            PluginForms.Type(vat, 25, 1, 60m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("国内增值税指标"));
+
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            TaxReturnDocument saved = (TaxReturnDocument)report.Helper.ReportData;
+            Assert.Equal("60.00", saved.zdsysjcjywbw.zdsy01.zdsyGrid[24].bqs);
+            PluginForms.Type(vat, 25, 1, 0m);
+            vat.LoadReportData2UI();
+            Assert.Equal(60m, vat.FindCell(25, 1).Value);
+        }
+
         /// <summary>An accounting-system filing from 2020 on whose statements are filed monthly.</summary>
         static Dictionary<string, string> Registering(params string[] statementKinds)
         {

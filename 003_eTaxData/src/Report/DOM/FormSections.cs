@@ -160,27 +160,7 @@ namespace eTax.Data.Report.DOM
         public System.Collections.Generic.List<T961015_2021.yffyjjkcyhmxbGridlbVO> yffyjjkcyhMxbGrid;
     }
 
-    public class zdsyfdcqykfjyxxjb04VO
-    {
-    }
-
-    public class zdsygyqyzycpyssxx02VO
-    {
-    }
-
-    public class zdsyqycwxxjbb03VO
-    {
-    }
-
-    public class zdsyqyjbxxbVO
-    {
-    }
-
     public class zdsyqyjqdcwjjbb05VO
-    {
-    }
-
-    public class zdsyqyssxxybb01VO
     {
     }
 
