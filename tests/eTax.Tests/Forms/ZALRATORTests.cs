@@ -135,6 +135,9 @@ namespace eTax.Tests.Forms
             Assert.Equal("培训企业办公楼", new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0).GetRow(3).GetCell(3).StringCellValue);
             UserControlReportBase both = PluginForms.Open(2006, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.NotNull(both.GetReturn("011035001"));
+            // 提交记录 lists the land and the house with the day they were filed
+            var records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(both.Helper.CurrentAccount).Controls.Find("panelContent", true)[0].Controls[0];
+            Assert.Equal(new[] { "2016-01-15", "2016-01-15" }, records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.Text));
         }
         [Fact]
         public void VehicleTaxListsTheVehiclesDueAndWantsNoNegativeBalance()
@@ -240,8 +243,7 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("80.00", ((HXZGSB01841Request)report.Helper.ReportData).zyysbywbw.BDA0610887.BDA0610889.jklsmsyGrid[0].jsxsl);
         }
-        [Fact]
-        public void EnvironmentalTaxSourceWithAPermitWantsItsPeriodAndKeepsItsDraft()
+        static void EnvironmentalTaxSourceCodeTables()
         {
             CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "SJXZQHSZ_DM", "XZQHJC" });
             CodeTables.Create("DM_GY_JDXZ", new[] { "JDXZ_DM", "JDXZMC", "XZQHSZ_DM" });
@@ -249,6 +251,12 @@ namespace eTax.Tests.Forms
             CodeTables.Create("DM_DJ_GJHBJG", new[] { "GJHBJG_DM", "GJHBJGMC", "SJHBJG_DM" });
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "SJZSPM_DM" });
             CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC", "ZSPM_DM" });
+        }
+
+        [Fact]
+        public void EnvironmentalTaxSourceWithAPermitWantsItsPeriodAndKeepsItsDraft()
+        {
+            EnvironmentalTaxSourceCodeTables();
             UserControlReportBase report = PluginForms.Open(7558, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             foreach (string id in new[] { "061017020", "061017021", "061017022", "061017023" })
                 Assert.NotNull(report.GetReturn(id));
@@ -258,6 +266,20 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("PWXK001", ((draftmodel)report.Helper.ReportData).HXZGDJ00844Request.HjbhsdjxxVO.HjbhsSyxxGridlb[0].pwxkzbh);
+        }
+        /// <summary>
+        /// 涉税事项 opens the environmental tax source registration, which no approval of the training account's lists
+        /// </summary>
+        [Fact]
+        public void EnvironmentalTaxSourceRegistrationOpensFromTheTaxMattersPage()
+        {
+            EnvironmentalTaxSourceCodeTables();
+            using (System.Windows.Forms.Timer close = new System.Windows.Forms.Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                Assert.True(PluginForms.Open(7558, DateTime.Today, DateTime.Today).ValidateLoad());
+            }
         }
     }
 }

@@ -227,6 +227,10 @@ namespace eTax.Data.Report.Helper
                 helper.IsCanMultiReport = true;
             if (descNode["fbbbz"] != null && descNode["fbbbz"].InnerText == "1")
                 helper.IsNoMustReport = true;
+            // a tax matter (lx 3, 4) is filled from 涉税事项 or a return's source link, outside the approvals that
+            // verify a return's period data
+            if (helper.Type == ReportType.SSSX || helper.Type == ReportType.NotDraft)
+                helper.PeriodDataVerified = true;
 
             helper.AssemblyName=descNode["dllpath"]==null?string.Empty:descNode["dllpath"].InnerText;
 
