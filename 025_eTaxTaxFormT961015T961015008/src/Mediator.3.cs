@@ -552,6 +552,9 @@ namespace eTax.TaxForm.T961015.T961015008
                     }
                 }
             }
+            // the relief of the item chosen (-1, 0) is computed from A100000 as when its line 23 changes
+            if (changedRow == -1 && ChangedColumn == 0)
+                CalculateFpSpread(GetReturn("061015009"), 23, 1);
             // A change in column 3 triggers the copy, but the value copied comes from column 1.
             if (changedRow == 3 && ChangedColumn == 3)
                 GetReturn("061015040").SetSpreadValue(29, 3, Report.ToDecimal(GetReturn("061015039").GetSpreadValue(3, 1)));

@@ -111,8 +111,9 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             else
                 zfjglx.Text = "100|非跨地区经营企业";
             // The registered capital is divided by 10000 before it is shown, so 5000000 displays
-            // as 500.
-            FindCell(1, 1).Value = Report.ToDecimal(helper.CurrentAccount.TaxPayerInfo.zczb) / 10000;
+            // as 500. A saved return keeps its own total assets.
+            if (Root == null)
+                FindCell(1, 1).Value = Report.ToDecimal(helper.CurrentAccount.TaxPayerInfo.zczb) / 10000;
 
             FindComboboxEditByRow(9).Value = HSQJHelper.kjzzDm;
             // The value from the return is taken only when none is set yet, so an existing value

@@ -105,12 +105,16 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>
-        /// 表间校验：应纳税所得额、资产与人数符合小型微利企业条件时，基础信息表109项应选“是”
+        /// 基础信息表带红星的104从业人数、109小型微利企业未填时校验指出；表间校验：应纳税所得额、资产与人数符合小型微利企业条件时，
+        /// 基础信息表109项应选“是”
         /// </summary>
         [Fact]
         public void TheCheckFindsASmallEnterpriseThatSaysItIsNot()
         {
             UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            string[] unanswered = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.Contains("A000000表从业人数必须大于0！", unanswered);
+            Assert.Contains("A000000表“109小型微利企业”类型必须选择！", unanswered);
             ChooseSchedules(report, false);
             report.GetReturn("061015010").SetSpreadValue(1, 1, 1000000m);
             string prompt = "您单位填报的数据符合小型微利企业条件，《企业所得税年度纳税申报基础信息表》（A000000）“109小型微利企业”应选择“是”";
@@ -118,6 +122,23 @@ namespace eTax.Tests.Forms
 
             ChooseSchedules(report, true);
             Assert.DoesNotContain(prompt, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
+
+        /// <summary>
+        /// 小型微利企业在A107040选“01”减免税项目后，减免税额按已填的应纳税所得额算出，校验不再提示未享受优惠
+        /// </summary>
+        [Fact]
+        public void TheSmallEnterpriseReliefIsComputedWhenItsItemIsChosen()
+        {
+            UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            ChooseSchedules(report, true);
+            UserControlReturnBase main = report.GetReturn("061015009");
+            main.SetSpreadValue(1, 1, 1000000m);
+            main.SetSpreadValue(2, 1, 760000m);
+            Assert.Equal(240000m, Convert.ToDecimal(main.GetSpreadValue(23, 1)));
+            report.GetReturn("061015039").SetSpreadValue(-1, 0, "01");
+            Assert.Equal(48000m, Convert.ToDecimal(report.GetReturn("061015039").GetSpreadValue(1, 1)));
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt), p => p.Contains("未享受减免税优惠"));
         }
 
         /// <summary>
@@ -131,6 +152,8 @@ namespace eTax.Tests.Forms
             Button edit = (Button)basic.GetType().GetField("button1").GetValue(basic);
             edit.PerformClick();
             ((CheckBox)basic.GetType().GetField("checkBox203Bfgbfx", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(basic)).Checked = true;
+            PluginForms.Type(basic, 1, 1, 500m);
+            PluginForms.Type(basic, 2, 1, 20m);
             edit.PerformClick();
             GridView adjusted = (GridView)report.GetReturn("061015044").GetGridView();
             adjusted.SetRowCellValue(GridControl.NewItemRowHandle, "jwsqsd", 100m);
@@ -144,6 +167,7 @@ namespace eTax.Tests.Forms
             UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
             UserControlReturnBase reopenedBasic = draft.GetReturn("061015008");
             Assert.True(((CheckBox)reopenedBasic.GetType().GetField("checkBox203Bfgbfx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reopenedBasic)).Checked);
+            Assert.Equal(new[] { 500m, 20m }, new[] { reopenedBasic.FindCell(1, 1).Value, reopenedBasic.FindCell(2, 1).Value });
             GridView reopened = (GridView)draft.GetReturn("061015044").GetGridView();
             Assert.Equal(new[] { 100m, 200m }, new[] { 0, 1 }.Select(i => Convert.ToDecimal(reopened.GetRowCellValue(i, "jwsqsd"))));
             Assert.Equal(300m, Convert.ToDecimal(((GridView)draft.GetReturn("061015043").GetGridView()).GetRowCellValue(0, "jwsqsd")));
