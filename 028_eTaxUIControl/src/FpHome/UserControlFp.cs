@@ -1026,6 +1026,13 @@ namespace eTax.UIControl.FpHome
             gridView3 = gridControl3.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
             gridView3.CustomRowCellEdit += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(gridView1_CustomRowCellEdit);
             panel6.Controls.Add(gridControl3);
+            // each column's caption is its data item's name in XT_SJXM
+            foreach (GridView view in new GridView[] { gridView1, gridView2, gridView3 })
+            {
+                view.PopulateColumns();
+                foreach (DataRow item in XT_SJXM.Select("TABNAME = '" + ((DataTable)view.GridControl.DataSource).TableName + "'"))
+                    view.Columns[item["COLNAME"].ToString()].Caption = item["SJXMMC"].ToString();
+            }
         }
 
         /// <summary>

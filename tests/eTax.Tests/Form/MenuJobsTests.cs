@@ -17,7 +17,7 @@ namespace eTax.Tests.Form
 {
     /// <summary>
     /// Jobs of the 账户 and 设置 menus, through their dialogs: the protection password, backup and restore, reading
-    /// history data.
+    /// history data; the invoice query.
     /// </summary>
     public class MenuJobsTests
     {
@@ -129,6 +129,17 @@ namespace eTax.Tests.Form
                 RegistryTool.RegistrySet(datebase.Instance.RegistryPath, datebase.Instance.RegistryKeyHistoryDbFile, "");
                 File.Delete(history);
             }
+        }
+
+        /// <summary>
+        /// 发票查询 shows each column of the invoices under its caption.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceQueryShowsItsColumnsUnderTheirCaptions()
+        {
+            Control page = new eTax.UIControl.FpHome.UserControlFp(eTax.Tests.Forms.PluginForms.TrainingAccount(null));
+            DevExpress.XtraGrid.Views.Grid.GridView purchases = (DevExpress.XtraGrid.Views.Grid.GridView)page.GetType().GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+            Assert.Equal("发票代码", purchases.Columns["FPDM"].Caption);
         }
     }
 }
