@@ -39,17 +39,17 @@ namespace eTax.UIControl.ZqrlHome
             {
                 // Equality counts as still open, so the exact deadline moment still shows a
                 // countdown.
-                if (now.CompareTo(monthPeriodCalendar.SBQXZ) <= 0)
+                if (now.CompareTo(monthPeriodCalendar.DueDateEnd) <= 0)
                 {
                     // Math.Ceiling rounds a partial day up, so 2.4 days left shows as 3. When now
-                    // is past SBQXZ the designer text "申报日期已过" stays.
-                    labelDJS.Text = string.Format("距离征期结束还有{0}天", Math.Ceiling((monthPeriodCalendar.SBQXZ - now).TotalDays));
+                    // is past the end of SBQXZ's day the designer text "申报日期已过" stays.
+                    labelDJS.Text = string.Format("距离征期结束还有{0}天", Math.Ceiling((monthPeriodCalendar.DueDateEnd - now).TotalDays));
                 }
               }
             else if ((monthPeriodCalendar.SBQXQ.Month < now.Month)
-                    && (now.CompareTo(monthPeriodCalendar.SBQXZ) < 0))
+                    && (now.CompareTo(monthPeriodCalendar.DueDateEnd) < 0))
             {
-                labelDJS.Text = string.Format("距离征期结束还有{0}天", Math.Ceiling((monthPeriodCalendar.SBQXZ - now).TotalDays));
+                labelDJS.Text = string.Format("距离征期结束还有{0}天", Math.Ceiling((monthPeriodCalendar.DueDateEnd - now).TotalDays));
             }
             else if(monthPeriodCalendar.SBQXQ.Month > now.Month)
                 labelDJS.Text = "征期尚未开始";

@@ -16,8 +16,8 @@ using WinForm = System.Windows.Forms.Form;
 namespace eTax.Tests.Form
 {
     /// <summary>
-    /// Jobs of the 账户 and 设置 menus, through their dialogs: the protection password, backup and restore, reading
-    /// history data; the invoice query.
+    /// Jobs of the 账户, 设置 and 查询 menus, through their dialogs: the protection password, backup and restore, reading
+    /// history data; the filing calendar and the invoice query.
     /// </summary>
     public class MenuJobsTests
     {
@@ -129,6 +129,17 @@ namespace eTax.Tests.Form
                 RegistryTool.RegistrySet(datebase.Instance.RegistryPath, datebase.Instance.RegistryKeyHistoryDbFile, "");
                 File.Delete(history);
             }
+        }
+
+        /// <summary>
+        /// 查询 → 征期日历 on the filing period's last day counts down its last day, not 申报日期已过.
+        /// </summary>
+        [Fact]
+        public void TheFilingCalendarCountsTheDeadlineDayAsOpen()
+        {
+            ClassPeriodCalendar month = new ClassPeriodCalendar() { SBQXQ = DateTime.Today.AddDays(1 - DateTime.Today.Day), SBQXZ = DateTime.Today };
+            Control page = new eTax.UIControl.ZqrlHome.UserControlZqrlPage(month, null);
+            Assert.Equal("距离征期结束还有1天", page.Controls.Find("labelDJS", true)[0].Text);
         }
 
         /// <summary>
