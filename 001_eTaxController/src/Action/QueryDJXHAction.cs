@@ -34,7 +34,7 @@ namespace eTax.Controller.Action
                 = new eTax.Data.Protocol.DJXHQueryRequest();
             djxhRequest.EtaxUser = QueryEtaxUser;
             djxhRequest.TaxPayerID = TaxPayerID;
-            if (!QueryEtaxUser)
+            if (!QueryEtaxUser || Password != null)
             {
                 djxhRequest.Password = Encrypt.MD5(Password);
                 djxhRequest.DJXH=null;
@@ -63,6 +63,12 @@ namespace eTax.Controller.Action
                         ReturnMessage = "密码不正确！";
                     }
                 }
+            }
+            // an e-filer's password (the real-name way) is checked alike
+            else if (Password != null && IsSuccess && string.Compare(djxhRequest.Matched, "1", true) != 0)
+            {
+                IsSuccess = false;
+                ReturnMessage = "密码不正确！";
             }
         }
     }

@@ -415,9 +415,9 @@ namespace eTax.Controller.BusinessLogic
             QueryDJXHAction queryDjxhAction = new QueryDJXHAction(account);
             queryDjxhAction.TaxPayerID = account.TaxPayerID;
             queryDjxhAction.QueryEtaxUser = account.EtaxUser;
-            // A password is sent only for accounts that are not eTax users.
-            if (!account.EtaxUser)
-                queryDjxhAction.Password = account.WTPassword;
+            // A password is sent for accounts that are not eTax users and for the real-name way,
+            // which the wizard gives one.
+            queryDjxhAction.Password = account.WTPassword;
 
             queryDjxhAction.DoAction();
 

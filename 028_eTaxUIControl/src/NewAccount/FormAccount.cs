@@ -701,7 +701,9 @@ namespace eTax.UIControl.NewAccount
                             caLoadType = resultCaType;
 
                         //严格判断IA和手工录入的纳税人识别号/统一社会信用代码是否一致
-                        if (resultCaType == CALoadType.IA)
+                        // With no IA device there is nothing to compare; the certificate check
+                        // below then refuses with the device's reason, as for the other ways.
+                        if (resultCaType == CALoadType.IA && IA.IsReady())
                         {
                             IA.Open();
                             var allCert = IA.GetIAInfos();
@@ -777,8 +779,8 @@ namespace eTax.UIControl.NewAccount
                     this.NewAccount.Dzbszhh = dzsbzhh;
                     this.NewAccount.EtaxUser = this.userControlAccountJBXX1.CreateEtaxAccount;
                     this.NewAccount.AccountName = this.userControlAccountJBXX1.AccountName;
-                    if (!userControlAccountJBXX1.CreateEtaxAccount)
-                        this.NewAccount.WTPassword = userControlAccountJBXX1.CAzssymm;
+                    // the non-e-filer's and the real-name user's (实名) password, which the ID lookup checks
+                    this.NewAccount.WTPassword = !userControlAccountJBXX1.CreateEtaxAccount || controlIdentityType.LoginBySWWT ? userControlAccountJBXX1.CAzssymm : null;
 
                     account.KeyPassword = this.userControlAccountJBXX1.CAzssymm;
                     account.MycaType = caLoadType.ToString("G");
@@ -931,13 +933,14 @@ namespace eTax.UIControl.NewAccount
         {
             // Abandoning the wizard deletes the account folder named by Dzsbzhh, ignoring any file
             // error, ends the registration query session and drops the login. Nothing is done when
-            // Dzsbzhh is empty.
+            // Dzsbzhh is empty. The training account's folder holds its shipped data (HD) and stays,
+            // as AccountReader.DeleteAccount keeps it.
             if (!string.IsNullOrEmpty(Dzsbzhh))
             {
                 try
                 {
                     string dirPath = Path.Combine(AccountReader.Instance.GetDefaultGroupDirectory(), Dzsbzhh);
-                    if (Directory.Exists(dirPath))
+                    if (Directory.Exists(dirPath) && Dzsbzhh != AccountReader.DemoAccountDzbszhh)
                         Directory.Delete(dirPath, true);
                 }
                 catch { }

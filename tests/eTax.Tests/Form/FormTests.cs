@@ -46,10 +46,13 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
-        /// Makes the demo account as the first start does: the modal wizard is clicked through by a timer.
+        /// Makes the demo account as the first start does: the modal wizard is clicked through by a timer (or closed
+        /// with the button given).
         /// </summary>
-        private static Account CreateDemoAccount()
+        private static Account CreateDemoAccount(params string[] buttons)
         {
+            if (buttons.Length == 0)
+                buttons = new string[] { "buttonCreate", "buttonNext" };
             Timer driver = new Timer();
             driver.Interval = 200;
             driver.Tick += delegate
@@ -57,7 +60,7 @@ namespace eTax.Tests.Form
                 System.Windows.Forms.Form wizard = Application.OpenForms["FormAccount"];
                 if (wizard == null)
                     return;
-                foreach (string name in new string[] { "buttonCreate", "buttonNext" })
+                foreach (string name in buttons)
                 {
                     Control[] found = wizard.Controls.Find(name, true);
                     if (found.Length > 0 && found[0].Visible && found[0].Enabled)
@@ -98,6 +101,10 @@ namespace eTax.Tests.Form
             AccountModel old = AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh);
             if (old != null)
                 AccountDao.Instance.DeleteAccount(old.Id);
+
+            // closing the wizard with ✕ makes no account and keeps the training account's shipped data
+            Assert.Null(CreateDemoAccount("stateButtonClose"));
+            Assert.True(Directory.Exists(Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD")));
 
             Account demo = CreateDemoAccount();
             try

@@ -576,6 +576,10 @@ namespace eTax.Tests.Gateway
             AccountReader.Instance.LoadGroups();
             List<string> prompts = new List<string>();
             List<string> phones = new List<string>();
+            // a wrong password of the taxpayer's password login is refused, as for the 介质 way
+            Assert.Null(CreateInWizard("radioButtonWT", "wrongpw1", prompts));
+            Assert.Equal(new[] { "查询纳税人核定信息失败！密码不正确！", "创建" }, prompts.ToArray());
+            prompts.Clear();
             // the SMS check lists the phones of the new account's authorised persons; the code is read where the bureau keeps it
             Account account = CreateInWizard("radioButtonWT", "gw123456", prompts, Nsrsbh, form =>
             {
@@ -616,6 +620,20 @@ namespace eTax.Tests.Gateway
             List<string> prompts = new List<string>();
             Assert.Null(CreateInWizard("radioButtonCA", "000000", prompts));
             Assert.StartsWith("证书初始化失败！\r\n证书密码错误", prompts[0]);
+
+            // with the IA device unplugged (its stand-in finds no certificate) the certificate check refuses as for CA
+            prompts.Clear();
+            string device = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CADevice", "TestDevice.pfx");
+            File.Move(device, device + ".unplugged");
+            try
+            {
+                Assert.Null(CreateInWizard("radioButtonIA", "123456", prompts, "91310000TESTCA0001"));
+            }
+            finally
+            {
+                File.Move(device + ".unplugged", device);
+            }
+            Assert.Equal(new[] { "证书初始化失败！\r\n未检测到证书设备(0x80000003)", "创建" }, prompts.ToArray());
 
             // the IA device holds the test certificate of 91310000TESTCA0001
             prompts.Clear();
