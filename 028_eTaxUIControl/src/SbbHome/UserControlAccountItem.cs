@@ -422,7 +422,7 @@ namespace eTax.UIControl.SbbHome
         /// <summary>
         /// 打开（展开）设了保护密码的账户时先输入保护密码，输对一次后本次运行不再询问
         /// </summary>
-        private bool CanOpen()
+        internal bool CanOpen()
         {
             if (!_account.AccountModel.PasswordProtect || _opened)
                 return true;
@@ -463,8 +463,9 @@ namespace eTax.UIControl.SbbHome
             if (this.Height != this.orginalHeight)
                 this.IsExpandAll = true;
             // The page switch is raised only when the header is not already selected, so clicking
-            // it again does not reopen the same page.
-            if(!this.panelTop.IsSelected)
+            // it again does not reopen the same page, and only when the account opened (a protected
+            // one with its password).
+            if(!this.panelTop.IsSelected && this.IsExpandAll)
                 this.TriggerSwitchSbbPageEvent(SbbPageType.Default);
         }
         //账户标题栏鼠标双击方法

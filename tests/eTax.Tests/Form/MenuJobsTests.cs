@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -60,6 +61,48 @@ namespace eTax.Tests.Form
                     arrowClick.Invoke(item, new object[] { null, EventArgs.Empty });
                     answer.Stop();
                     Assert.Equal(password == "k9", item.IsExpandAll);
+                }
+            }
+        }
+
+        private static readonly List<Account> opened = new List<Account>();
+
+        private static void Opened(Account account, SbbPageType page)
+        {
+            opened.Add(account);
+        }
+
+        /// <summary>
+        /// Neither the start nor a click on its header makes a protected account the current one without its password.
+        /// </summary>
+        [Fact]
+        public void AProtectedAccountBecomesCurrentOnlyWithItsPassword()
+        {
+            Account account = eTax.Tests.Forms.PluginForms.TrainingAccount(null);
+            account.AccountModel.PasswordProtect = true;
+            account.AccountModel.ProtectPassword = "k9";
+            // the account tree of the home page, with its handler of the account opened
+            UserControlAccountTree tree = (UserControlAccountTree)Activator.CreateInstance(typeof(UserControlAccountTree), true);
+            EventInfo selected = typeof(UserControlAccountTree).GetEvent("OnSelectedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+            selected.GetAddMethod(true).Invoke(tree, new object[] { Delegate.CreateDelegate(selected.EventHandlerType, typeof(MenuJobsTests).GetMethod("Opened", BindingFlags.NonPublic | BindingFlags.Static)) });
+            opened.Clear();
+            using (tree)
+            {
+                UserControlAccountItem item = tree.AddNewAccount(account, false, false);
+                MethodInfo headerClick = typeof(UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (string password in new[] { "k8", "k9" })
+                {
+                    Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => box.Text = password), "确定", "OK");
+                    try
+                    {
+                        headerClick.Invoke(item, new object[] { null, EventArgs.Empty });
+                        tree.SelectedFirstAccountItem();
+                    }
+                    finally
+                    {
+                        answer.Stop();
+                    }
+                    Assert.Equal(password == "k9" ? 2 : 0, opened.Count(a => a == account));
                 }
             }
         }
