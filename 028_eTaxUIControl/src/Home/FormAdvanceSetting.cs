@@ -134,11 +134,11 @@ namespace eTax.UIControl.Home
         }
 
         /// <summary>
-        /// ExAllUsers is the fallback when neither of the other two buttons is checked.
+        /// With no button checked (the program folder, which has none) the store type stays as it is.
         /// </summary>
         private DataFileStoreType GetNewStoreType()
         {
-            DataFileStoreType newStoreType = DataFileStoreType.ExAllUsers;
+            DataFileStoreType newStoreType = radioButtonExAllUsers.Checked ? DataFileStoreType.ExAllUsers : storeType;
 
             if (radioButtonMyDocument.Checked) newStoreType = DataFileStoreType.MyDocument;
             else if (radioButtonOther.Checked) newStoreType = DataFileStoreType.Other;
@@ -205,7 +205,9 @@ namespace eTax.UIControl.Home
                 DateTime nowTime= eTax.Data.Project.ProjectInstance.Instance.Now;
 
                 // The copy comes before the note and the config change, so if it throws the saved
-                // directory is left as it was. An existing file at the target is overwritten.
+                // directory is left as it was. An existing file at the target is overwritten; the
+                // folder is made first, as DataPath makes it.
+                Directory.CreateDirectory(newPath);
                 File.Copy(eTax.Data.Project.ProjectInstance.DataBasePath, newFile, true);
 
                 //记录移位的情况
@@ -603,7 +605,6 @@ namespace eTax.UIControl.Home
             // 
             this.radioButtonMyDocument.AutoSize = true;
             this.radioButtonMyDocument.BaseColor = System.Drawing.Color.FromArgb(51, 161, 224);
-            this.radioButtonMyDocument.Checked = true;
             this.radioButtonMyDocument.Location = new System.Drawing.Point(43, 33);
             this.radioButtonMyDocument.Name = "radioButtonMyDocument";
             this.radioButtonMyDocument.Size = new System.Drawing.Size(107, 16);

@@ -108,6 +108,48 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
+        /// 网络设置 → 确定: with nothing changed the data stays in the program folder; moved to another folder that
+        /// does not exist yet, the database is copied into it.
+        /// </summary>
+        [Fact]
+        public void DataFolderSettingMovesTheDataOnlyWhenChanged()
+        {
+            string config = Path.Combine(Application.StartupPath, "Config", "UserConfig.xml");
+            byte[] saved = File.ReadAllBytes(config);
+            string directory = UserConfigManager.Instance.DataFileDirectory;
+            string folder = Path.Combine(Path.GetTempPath(), "data" + DateTime.Now.Ticks);
+            string note = Path.Combine(eTax.Data.Project.ProjectInstance.DataPath, "数据移位说明.txt");
+            MethodInfo ok = typeof(FormAdvanceSetting).GetMethod("stateButtonOk_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            Timer answer = Answer(form => { }, "OK");
+            try
+            {
+                using (FormAdvanceSetting dialog = new FormAdvanceSetting())
+                {
+                    Assert.False(((RadioButton)dialog.Controls.Find("radioButtonMyDocument", true)[0]).Checked);
+                    ok.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
+                    Assert.Equal(directory, UserConfigManager.Instance.DataFileDirectory);
+                }
+                using (FormAdvanceSetting dialog = new FormAdvanceSetting())
+                {
+                    ((RadioButton)dialog.Controls.Find("radioButtonOther", true)[0]).Checked = true;
+                    dialog.Controls.Find("textBoxAddress", true)[0].Text = folder;
+                    ok.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                    Assert.True(File.Exists(Path.Combine(folder, eTax.Data.Project.ProjectInstance.DataBaseName)));
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                UserConfigManager.Instance.DataFileDirectory = directory;
+                File.WriteAllBytes(config, saved);
+                File.Delete(note);
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
         /// 数据备份, then deleting the account, then 数据恢复 from that backup: the account is there again.
         /// </summary>
         [Fact]
