@@ -1540,22 +1540,24 @@ namespace eTax.Controller.BusinessLogic
                     }
                     else
                     {
-                        // A changed CRC copies the old row to history before it is overwritten.
-                        // Here the row is overwritten even when the CRC is unchanged, which
-                        // refreshes UpdateTime. SaveAccount and UpdateAccount write only on a
-                        // change.
+                        // A changed CRC copies the old row to history before it is overwritten,
+                        // and only a change is counted. Here the row is overwritten even when the
+                        // CRC is unchanged, which refreshes UpdateTime. SaveAccount and
+                        // UpdateAccount write only on a change.
                         if (!gotData.FileCRC.Equals(gdm.FileCRC))
                         {
                             gotData.InsertTime = ProjectInstance.Instance.Now;
                             GotDataDao.Instance.SaveNewGotDataHistory(gotData,transaction);
+                            updateNum++;
                         }
+                        else
+                            unUpdateNum++;
                         gotData.FileCRC = gdm.FileCRC;
                         gotData.FileXml = gdm.FileXml;
                         gotData.UpdateTime = ProjectInstance.Instance.Now;
                         gotData.SKSSQQ = gdm.SKSSQQ;
                         gotData.SKSSQZ = gdm.SKSSQZ;
                         GotDataDao.Instance.UpdateGotData(gotData,transaction);
-                        updateNum++;
                     }
                 }
                 //为了兼容历史版本，处理下纳税人名称

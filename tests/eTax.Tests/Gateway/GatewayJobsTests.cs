@@ -156,6 +156,20 @@ namespace eTax.Tests.Gateway
         }
 
         [Fact]
+        public void UpdatingTheRegistrationDataCountsOnlyWhatChanged()
+        {
+            // 更新核定 with nothing changed at the bureau
+            Account account = NewAccount();
+            account.TaxPayerID = account.Dzbszhh;
+            List<QueryLastPeriodData> failed;
+            Assert.True(AccountBusinessLogic.Instance.QueryRegistrationData(null, account, out failed).IsSuccess);
+            int changed, unchanged;
+            AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account, out changed, out unchanged);
+            Assert.Equal(0, changed);
+            Assert.NotEqual(0, unchanged);
+        }
+
+        [Fact]
         public void WizardRefusesAWrongPasswordAndCreatesTheAccountWithTheRightOne()
         {
             AccountDatabase.Fresh();
