@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -61,6 +62,90 @@ namespace eTax.Tests.Form
                     answer.Stop();
                     Assert.Equal(password == "k9", item.IsExpandAll);
                 }
+            }
+        }
+
+        private static readonly List<Account> opened = new List<Account>();
+
+        private static void Opened(Account account, SbbPageType page)
+        {
+            opened.Add(account);
+        }
+
+        /// <summary>
+        /// Neither the start nor a click on its header makes a protected account the current one without its password.
+        /// </summary>
+        [Fact]
+        public void AProtectedAccountBecomesCurrentOnlyWithItsPassword()
+        {
+            Account account = eTax.Tests.Forms.PluginForms.TrainingAccount(null);
+            account.AccountModel.PasswordProtect = true;
+            account.AccountModel.ProtectPassword = "k9";
+            // the account tree of the home page, with its handler of the account opened
+            UserControlAccountTree tree = (UserControlAccountTree)Activator.CreateInstance(typeof(UserControlAccountTree), true);
+            EventInfo selected = typeof(UserControlAccountTree).GetEvent("OnSelectedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+            selected.GetAddMethod(true).Invoke(tree, new object[] { Delegate.CreateDelegate(selected.EventHandlerType, typeof(MenuJobsTests).GetMethod("Opened", BindingFlags.NonPublic | BindingFlags.Static)) });
+            opened.Clear();
+            using (tree)
+            {
+                UserControlAccountItem item = tree.AddNewAccount(account, false, false);
+                MethodInfo headerClick = typeof(UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (string password in new[] { "k8", "k9" })
+                {
+                    Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => box.Text = password), "确定", "OK");
+                    try
+                    {
+                        headerClick.Invoke(item, new object[] { null, EventArgs.Empty });
+                        tree.SelectedFirstAccountItem();
+                    }
+                    finally
+                    {
+                        answer.Stop();
+                    }
+                    Assert.Equal(password == "k9" ? 2 : 0, opened.Count(a => a == account));
+                }
+            }
+        }
+
+        /// <summary>
+        /// 网络设置 → 确定: with nothing changed the data stays in the program folder; moved to another folder that
+        /// does not exist yet, the database is copied into it.
+        /// </summary>
+        [Fact]
+        public void DataFolderSettingMovesTheDataOnlyWhenChanged()
+        {
+            string config = Path.Combine(Application.StartupPath, "Config", "UserConfig.xml");
+            byte[] saved = File.ReadAllBytes(config);
+            string directory = UserConfigManager.Instance.DataFileDirectory;
+            string folder = Path.Combine(Path.GetTempPath(), "data" + DateTime.Now.Ticks);
+            string note = Path.Combine(eTax.Data.Project.ProjectInstance.DataPath, "数据移位说明.txt");
+            MethodInfo ok = typeof(FormAdvanceSetting).GetMethod("stateButtonOk_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            Timer answer = Answer(form => { }, "OK");
+            try
+            {
+                using (FormAdvanceSetting dialog = new FormAdvanceSetting())
+                {
+                    Assert.False(((RadioButton)dialog.Controls.Find("radioButtonMyDocument", true)[0]).Checked);
+                    ok.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
+                    Assert.Equal(directory, UserConfigManager.Instance.DataFileDirectory);
+                }
+                using (FormAdvanceSetting dialog = new FormAdvanceSetting())
+                {
+                    ((RadioButton)dialog.Controls.Find("radioButtonOther", true)[0]).Checked = true;
+                    dialog.Controls.Find("textBoxAddress", true)[0].Text = folder;
+                    ok.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                    Assert.True(File.Exists(Path.Combine(folder, eTax.Data.Project.ProjectInstance.DataBaseName)));
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                UserConfigManager.Instance.DataFileDirectory = directory;
+                File.WriteAllBytes(config, saved);
+                File.Delete(note);
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
         }
 
