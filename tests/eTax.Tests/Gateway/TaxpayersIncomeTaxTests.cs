@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using eTax.Controller;
+using eTax.Controller.BusinessLogic;
+using eTax.Data.Account;
+using eTax.Data.Report.Helper;
+using Xunit;
+
+namespace eTax.Tests.Gateway
+{
+    /// <summary>
+    /// The gateway's enterprise income tax payers: the resident 91310115MA1GW00011 on actual profit and the resident
+    /// 91310115MA1GW00033 assessed on a taxable income rate
+    /// </summary>
+    public partial class GatewayJobsTests
+    {
+        [Fact]
+        public void EachIncomeTaxPayerMadeInTheWizardIsOfferedItsReturnsWithTheirOpeningData()
+        {
+            // the taxpayer and the returns its to-do list offers for filling; SD087's opening data has no query outside ZH001 (README)
+            foreach (string[] taxpayer in new[] { new[] { Nsrsbh, "SD003" }, new[] { "91310115MA1GW00033", "SD087" } })
+            {
+                AccountDatabase.Fresh();
+                AccountReader.Instance.LoadGroups();
+                List<string> prompts = new List<string>();
+                Account account = CreateInWizard("radioButtonCA", "123456", prompts, taxpayer[0]);
+                Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
+                eTax.Controller.Controller.Instance.CurrentAccount = account;
+                List<ReportHelper> toDo;
+                ReportBusinessLogic.Instance.GetToBeDoneReport(account, out toDo);
+                for (int i = 1; i < taxpayer.Length; i++)
+                {
+                    ReportHelper helper = toDo.Find(r => r.EtaxID == taxpayer[i]);
+                    Assert.True(helper != null && helper.Editable, taxpayer[0] + " " + taxpayer[i]);
+                    helper.UpdateAccountData();
+                    Assert.True(helper.LastPeriodData != null || taxpayer[i] == "SD087", taxpayer[i]);
+                }
+            }
+        }
+    }
+}
