@@ -248,7 +248,7 @@ namespace eTax.Tests.Forms
         {
             CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "XZQHJC", "SJXZQHSZ_DM" }, new[] { "310101", "黄浦区", "1", "310000" });
             DateTime begin = new DateTime(2024, 1, 1), end = new DateTime(2024, 3, 31);
-            UserControlReportBase report = OpenClosingDialogs(7210, begin, end);
+            UserControlReportBase report = OpenClosingDialogs(34, begin, end);
             Assert.Equal(new[] { "061015110", "061015111", "061015112", "061015113" }, report.Helper.Returns.AllKeys);
             // the treaty form (B13) left out, as the form selection leaves it out
             report.listTaxItemConfigBDModel = new List<TaxItemConfigBDModel>() { new TaxItemConfigBDModel() { Bddm = "B13", Xsbz = false } };
@@ -267,7 +267,7 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("F100表，减：享受协定待遇减免税额大于0"));
 
             PluginForms.Save(report);
-            UserControlReportBase reopened = ReportFactory.GetReport(7210, report.Helper.DraftId, begin, end);
+            UserControlReportBase reopened = ReportFactory.GetReport(34, report.Helper.DraftId, begin, end);
             Assert.Equal(150m, reopened.GetReturn("061015110").FindCell(16, 1).Value);
 
             // the tool bar's export (outside production) writes the return's request
@@ -281,7 +281,7 @@ namespace eTax.Tests.Forms
         {
             CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "XZQHJC", "SJXZQHSZ_DM" }, new[] { "310101", "黄浦区", "1", "310000" });
             DateTime begin = new DateTime(2023, 1, 1), end = new DateTime(2023, 12, 31);
-            UserControlReportBase report = OpenClosingDialogs(7214, begin, end);
+            UserControlReportBase report = OpenClosingDialogs(35, begin, end);
             report.listTaxItemConfigBDModel = new List<TaxItemConfigBDModel>() { new TaxItemConfigBDModel() { Bddm = "B13", Xsbz = false } };
             UserControlReturnBase main = report.GetReturn("061015114");
 
@@ -305,7 +305,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
 
             PluginForms.Save(report);
-            UserControlReportBase reopened = ReportFactory.GetReport(7214, report.Helper.DraftId, begin, end);
+            UserControlReportBase reopened = ReportFactory.GetReport(35, report.Helper.DraftId, begin, end);
             Assert.Equal(new[] { "Example Holdings Ltd", "250.00" }, new[] { reopened.GetReturn("061015114").FindCell(1, 1).Text, reopened.GetReturn("061015114").FindCell(24, 1).Value.ToString() });
         }
 

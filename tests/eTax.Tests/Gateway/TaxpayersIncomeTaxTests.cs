@@ -8,8 +8,9 @@ using Xunit;
 namespace eTax.Tests.Gateway
 {
     /// <summary>
-    /// The gateway's enterprise income tax payers: the resident 91310115MA1GW00011 on actual profit and the resident
-    /// 91310115MA1GW00033 assessed on a taxable income rate
+    /// The gateway's enterprise income tax payers: the resident 91310115MA1GW00011 on actual profit, the resident
+    /// 91310115MA1GW00033 assessed on a taxable income rate and the non-resident enterprise 91310000MA1GW00044 (its
+    /// establishment on actual profit)
     /// </summary>
     public partial class GatewayJobsTests
     {
@@ -17,7 +18,7 @@ namespace eTax.Tests.Gateway
         public void EachIncomeTaxPayerMadeInTheWizardIsOfferedItsReturnsWithTheirOpeningData()
         {
             // the taxpayer and the returns its to-do list offers for filling; SD087's opening data has no query outside ZH001 (README)
-            foreach (string[] taxpayer in new[] { new[] { Nsrsbh, "SD003" }, new[] { "91310115MA1GW00033", "SD087" } })
+            foreach (string[] taxpayer in new[] { new[] { Nsrsbh, "SD003" }, new[] { "91310115MA1GW00033", "SD087" }, new[] { "91310000MA1GW00044", "SD110", "SD114" } })
             {
                 AccountDatabase.Fresh();
                 AccountReader.Instance.LoadGroups();
