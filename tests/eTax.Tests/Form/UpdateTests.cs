@@ -167,6 +167,63 @@ namespace eTax.Tests.Form
         }
 
         [Fact]
+        public void AfterTheCodeTableUpdateTheAddLandDialogOffersDistrictsStreetsAndOfficesAndSaves()
+        {
+            Clean();
+            string folder;
+            UpdateServer server = Serve(out folder, true);
+            try
+            {
+                Update();
+            }
+            finally
+            {
+                server.Stop();
+                Clean();
+                Directory.Delete(folder, true);
+            }
+            // the code tables the code libraries keep (as other tests left them) are read anew, as at a start after the update
+            ForgetCodeTables();
+
+            // 涉税事项 → SY001 → 新增土地, district 普陀区: its streets and tax offices, and 保存 takes them
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC", "YWLC_DM" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "SWSX_DM", "JMZLX_DM", "YXQQ", "YXQZ" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
+            UserControlReportBase land = PluginForms.Open(7550, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            eTax.Controller.Controller.Instance.ContainerPanel = new Panel();
+            // the dialog's combos by row: 行政区划 61, 街乡 62, 主管税务所 72
+            Type dialogType = land.GetType().Assembly.GetType("eTax.TaxForm.ZALRATOR.T011035001.R011035000.Form011035000");
+            using (System.Windows.Forms.Form dialog = (System.Windows.Forms.Form)Activator.CreateInstance(dialogType, land, land.Helper, land.Mediator, new Hashtable(), null, null))
+            {
+                dialog.Show();
+                UserControlReturnBase control = dialog.Controls.OfType<UserControlReturnBase>().Single();
+                control.FindComboboxEditByRow(61).Value = "310107";
+                Assert.Equal(new[] { "曹杨新村街道", "长风新村街道" }, Names(control, 62, "JDXZMC"));
+                Assert.Equal(new[] { "普陀区税务局第一税务所" }, Names(control, 72, "SWJGMC"));
+                eTax.Data.Protocol.Register.HXZGSB01684Request request = new eTax.Data.Protocol.Register.HXZGSB01684Request();
+                control.Save(request);
+                Assert.Equal(new[] { "310107", "310107005" }, new[] { request.sbcxstdsyxxcjbvo.xzqhszDm, request.sbcxstdsyxxcjbvo.jdxzDm });
+            }
+            ForgetCodeTables();
+        }
+
+        private static void ForgetCodeTables()
+        {
+            foreach (Type library in new[] { typeof(eTax.Data.Report.Helper.CodeLibrary), typeof(eTax.Data.Report.Helper.ZALRATOR.CodeLibrary061017) })
+                foreach (FieldInfo table in library.GetFields(BindingFlags.NonPublic | BindingFlags.Static))
+                    if (table.GetValue(null) is IDictionary)
+                        ((IDictionary)table.GetValue(null)).Clear();
+                    else
+                        table.SetValue(null, null);
+        }
+
+        private static string[] Names(UserControlReturnBase control, int comboIndex, string nameColumn)
+        {
+            return ((System.Data.DataView)control.FindComboboxEditByRow(comboIndex).ComboBox.DataSource).Cast<System.Data.DataRowView>()
+                .Select(r => r[nameColumn].ToString()).ToArray();
+        }
+
+        [Fact]
         public void WithTheServerStoppedTheUpdateGoesOnAndSaysTheServerCannotBeReached()
         {
             Clean();
