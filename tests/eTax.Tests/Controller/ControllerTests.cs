@@ -206,8 +206,8 @@ namespace eTax.Tests.Controller
             Assert.Equal("第三方企业", company.nsrmc);
             Assert.Equal("310000000000011", company.dzbszhh);
 
-            // the account's form ZH001 (36) in the period that the package names, as the to-do list sets an approved form
-            ReportHelper form = ReportHelper.GetHelperByInteralID(id, 36);
+            // the account's form ZH001 (4001) in the period that the package names, as the to-do list sets an approved form
+            ReportHelper form = ReportHelper.GetHelperByInteralID(id, 4001);
             form.BeginDate = new DateTime(2024, 1, 1);
             form.EndDate = new DateTime(2024, 1, 31);
             string xml = Path.Combine(Path.GetTempPath(), "sj" + DateTime.Now.Ticks + ".xml");
@@ -253,7 +253,7 @@ namespace eTax.Tests.Controller
                 AccountReader.Instance.LoadGroups();
                 Account demo = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
                 Assert.True(demo.IsPeiXunAccount);
-                ReportHelper helper = ReportHelper.GetHelperByInteralID(demo.Id, 36, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+                ReportHelper helper = ReportHelper.GetHelperByInteralID(demo.Id, 4001, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
                 helper.DataFileXml = "<taxML xmlns=\"" + Ns + "\"></taxML>";
                 ReportBusinessLogic.Instance.SaveReport(demo, helper, 0, 120m, null);
                 demo.SetToSendDraft = ReportBusinessLogic.Instance.GetDraftList(demo);

@@ -12,7 +12,7 @@ using Xunit;
 namespace eTax.Tests.Forms
 {
     /// <summary>
-    /// The combined return ZH001 (id 36) with the training account: its minor-tax sheets come from the
+    /// The combined return ZH001 (id 4001) with the training account: its minor-tax sheets come from the
     /// sources the bureau holds (answered locally).
     /// </summary>
     public class T161001ZhTests
@@ -24,7 +24,7 @@ namespace eTax.Tests.Forms
             {
                 user.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt)) form.Close(); };
                 user.Start();
-                return draftId == 0 ? PluginForms.Open(36, month, month.AddMonths(1).AddDays(-1)) : ReportFactory.GetReport(36, draftId, month, month.AddMonths(1).AddDays(-1));
+                return draftId == 0 ? PluginForms.Open(4001, month, month.AddMonths(1).AddDays(-1)) : ReportFactory.GetReport(4001, draftId, month, month.AddMonths(1).AddDays(-1));
             }
         }
 
