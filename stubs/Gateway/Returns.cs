@@ -221,7 +221,7 @@ namespace GatewayStub
         /// <summary>
         /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
         /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
-        /// returns) or the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
+        /// returns, stamp duty for the stamp duty return) or the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
         /// the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
         /// </summary>
         private static decimal TaxDue(SubPackage sub, XmlElement record)
@@ -256,7 +256,7 @@ namespace GatewayStub
             {
                 XmlElement item = record.OwnerDocument.CreateElement("item");
                 string sbbddm = sub.Params["Sbbddm"] ?? string.Empty;
-                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : string.Empty);
+                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : sbbddm.StartsWith("YH") ? "10111" : string.Empty);
                 item.SetAttribute("zspmDm", string.Empty);
                 item.SetAttribute("ybtse", Amount(own));
                 record.PrependChild(item);

@@ -1294,6 +1294,8 @@ namespace eTax.Controller.BusinessLogic
                     model.Status = Status.Success;
                     model.Xh = 1;
                     model.Pzxh = vo.pzxh;
+                    // the bureau's list gives no filing sequence
+                    model.Sbxh = string.Empty;
 
                     model.Se = vo.ybtse.ToDecimal();
                     // A new G3 record starts with the full reported amount as unpaid.

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
@@ -23,6 +25,8 @@ using eTax.Library.IO;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
 using eTax.Tests.Forms;
+using eTax.UIControl.SbbHome;
+using eTax.UIControl.SbzfHome;
 using GatewayStub;
 using Xunit;
 
@@ -206,6 +210,25 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
+        /// A YH018 (stamp duty) draft of the period the account files now, with a purchase contract of that amount (0.03%),
+        /// saved as the form's tool bar saves it
+        /// </summary>
+        private static DraftModel SaveYH018(Account account, decimal amount)
+        {
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "YH018");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
+            }
+            PluginForms.Type(report.GetReturn("061017018"), 1, 1, amount);
+            return PluginForms.Save(report);
+        }
+
+        /// <summary>
         /// 发送 as FormSendSbbData sends an account's drafts: signed, logged in, sent, the sent record saved; returns the
         /// sequence of the receipt
         /// </summary>
@@ -289,6 +312,34 @@ namespace eTax.Tests.Gateway
             // the same period again is refused
             Send(account, SaveZZ038(account, 1000m));
             Assert.False(Receive(account).Success);
+        }
+
+        [Fact]
+        public void StampDutyIsSentWithItsVoucherTypeAndOwedUnderItsLevyItem()
+        {
+            Account account = NewAccount();
+            // the tool bar's 应补（退）税额, which the draft and the send dialog keep
+            DraftModel draft = SaveYH018(account, 500000m);
+            Assert.Equal(150m, draft.Se);
+            Send(account, draft);
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10111:150.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            // the bureau's filing is synced onto the return's own status row
+            Assert.Equal(46, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
+        }
+
+        [Fact]
+        public void CompletionPageOpensWithAStatusRowTheBureausFilingListMade()
+        {
+            Account account = NewAccount();
+            // FS143, which the catalogue gives no voucher type, matches no local status row in the bureau's filing list
+            ReportHelper fs143 = ReportHelper.GetHelperByInteralID(account.Id, 20);
+            fs143.CurrentAccount = account;
+            fs143.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\" />";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, fs143, 0, 0m, string.Empty)));
+            Receive(account);
+            Assert.Equal(2, StatusDao.Instance.GetStatusList(account.Id, null, false).Count);
+            new UserControlCompletionPage(account).Dispose();
         }
 
         /// <summary>

@@ -149,6 +149,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
                 item.bqybtse = FindCell(row, 10).Value.ToString("0.00");
                 root.yhssbGrid.Add(item);
             }
+            ParentReport.BalanceDue = FindCell(15, 10).Value;
         }
     }
 }
