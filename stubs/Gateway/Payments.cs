@@ -36,13 +36,21 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// What is paid of one tax item (voucher number, detail number): its payments and a printed voucher not cancelled
+        /// What is paid of one tax item (voucher number, detail number): its payments, and for a correction what was
+        /// paid of the same levy item of the return it corrected (gzpzxh)
         /// </summary>
         private static decimal Paid(Taxpayer taxpayer, string pzxh, string mxxh)
         {
             decimal paid = 0m;
             foreach (XmlElement p in taxpayer.List("payment"))
                 if (p.GetAttribute("yzpzxh") == pzxh && p.GetAttribute("yzpzmxxh") == mxxh) paid += Amount(p.GetAttribute("sjse"));
+            XmlElement r = taxpayer.List("return").Find(x => x.GetAttribute("pzxh") == pzxh && x.HasAttribute("gzpzxh"));
+            int i;
+            if (r == null || !int.TryParse(mxxh, out i) || i < 1 || i > r.GetElementsByTagName("item").Count) return paid;
+            string zsxmDm = ((XmlElement)r.GetElementsByTagName("item")[i - 1]).GetAttribute("zsxmDm"), gzpzxh = r.GetAttribute("gzpzxh");
+            XmlNodeList earlier = taxpayer.List("return").Find(x => x.GetAttribute("pzxh") == gzpzxh).GetElementsByTagName("item");
+            for (int n = 1; n <= earlier.Count; n++)
+                if (((XmlElement)earlier[n - 1]).GetAttribute("zsxmDm") == zsxmDm) paid += Paid(taxpayer, gzpzxh, n.ToString());
             return paid;
         }
 

@@ -61,7 +61,11 @@ namespace GatewayStub
                 r.SetAttribute("zt", accepted ? "Y" : "N");
                 if (accepted)
                 {
-                    if (filed != null) filed.SetAttribute("zt", "G");
+                    if (filed != null)
+                    {
+                        filed.SetAttribute("zt", "G");
+                        r.SetAttribute("gzpzxh", filed.GetAttribute("pzxh"));
+                    }
                     r.SetAttribute("pzxh", taxpayer.NextNumber("10"));
                 }
                 string content = string.Format("<sbsjbcResponse xmlns=\"{0}\"><SBSaveReturnVO><returnBz>{1}</returnBz><returnMessage>{2}</returnMessage><pzxh>{3}</pzxh><ybtse>{4}</ybtse></SBSaveReturnVO></sbsjbcResponse>",
@@ -137,8 +141,9 @@ namespace GatewayStub
             SubPackage sub = request.SubPackages[0];
             string pzxh = sub.Value("pzxh");
             XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && r.GetAttribute("pzxh") == pzxh);
-            bool paid = taxpayer.List("payment").Exists(p => p.GetAttribute("yzpzxh") == pzxh)
-                || taxpayer.List("voucher").Exists(v => v.GetAttribute("zt") == "Y" && v.InnerXml.Contains("\"" + pzxh + "\""));
+            decimal paidOf = 0m;
+            for (int n = 1; filed != null && n <= filed.GetElementsByTagName("item").Count; n++) paidOf += Paid(taxpayer, pzxh, n.ToString());
+            bool paid = paidOf > 0m || taxpayer.List("voucher").Exists(v => v.GetAttribute("zt") == "Y" && v.InnerXml.Contains("\"" + pzxh + "\""));
             bool voided = filed != null && !paid;
             if (voided)
             {

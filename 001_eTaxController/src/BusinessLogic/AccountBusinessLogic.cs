@@ -1210,12 +1210,15 @@ namespace eTax.Controller.BusinessLogic
                             status = Status.Scrapped;
                     }
 
-                    model2.Status = status;
-                    // The filing number, form ID and month are moved over only when the record has
-                    // no voucher yet or the same one. Month takes the first six digits of sbrq
-                    // with dashes removed (yyyy-MM-dd becomes yyyyMM).
+                    // The state, the voucher of a filing, the filing number, form ID and month are moved
+                    // over only when the record has no voucher yet or the same one: a record that holds a
+                    // later voucher (the correction's) keeps its state. Month takes the first six digits
+                    // of sbrq with dashes removed (yyyy-MM-dd becomes yyyyMM).
                     if (string.IsNullOrEmpty(model2.Pzxh) || model2.Pzxh == item.pzxh)
                     {
+                        model2.Status = status;
+                        if (status == Status.Success)
+                            model2.Pzxh = item.pzxh;
                         model2.Sbxh = item.sbxh;
                         model2.SbxmId = iId;
                         model2.Month = item.sbrq.Replace("-", string.Empty).Substring(0, 6);

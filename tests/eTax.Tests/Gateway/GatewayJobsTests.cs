@@ -492,6 +492,11 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Send(account, SaveZZ038(account, 50000m));
             ResultObject result = Receive(account);
+            PayAction pay = new PayAction(account);
+            pay.BankAgreementID = "3101150000100001001";
+            pay.PayList = Unpaid(account).Take(1).ToList();
+            pay.DoAction();
+            Assert.True(pay.IsSuccess, pay.ReturnMessage);
 
             // the correction list offers the filed return, corrected by ZZ038's correction form (3002)
             ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
@@ -510,8 +515,33 @@ namespace eTax.Tests.Gateway
             Assert.Equal(string.Empty, openedWith);
             Assert.Equal(50000m, openedSales);
             Send(account, corrected);
-            Assert.True(Receive(account).Success);
-            Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            ResultObject correction = Receive(account);
+            Assert.True(correction.Success);
+            // owed is the corrected tax less what was paid of the return it corrects; the period stays filed
+            Assert.Equal(new[] { "10101:900.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            zz038.CheckStatus();
+            Assert.Equal("当期已申报", zz038.EditErrorMessage);
+
+            // 申报作废 offers the correction by its voucher, which the bureau does not void, as tax of it is paid
+            Assert.Equal(new[] { correction.VoucherID }, VoidList(account));
+            CancelHistory cancel = new CancelHistory(account);
+            cancel.Parameters = new System.Collections.Specialized.NameValueCollection() { { "pzxh", correction.VoucherID }, { "yzpzzlDm", "BDA0610611" },
+                { "sbrq", DateTime.Today.ToString("yyyy-MM-dd") } };
+            cancel.DoAction();
+            Assert.Equal("已有缴款，不能作废", cancel.ReturnMessage);
+        }
+
+        /// <summary>
+        /// 申报作废's list as its page lists the account's filed returns: their voucher numbers
+        /// </summary>
+        private static string[] VoidList(Account account)
+        {
+            using (UserControlSbzfNewQuery page = new UserControlSbzfNewQuery())
+            {
+                typeof(UserControlSbzfNewQuery).GetMethod("buttonSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
+                DataTable rows = (DataTable)typeof(UserControlSbzfNewQuery).GetField("DataTableSBZF", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                return rows.Rows.Cast<DataRow>().Select(r => (string)r["YZPZXH"]).ToArray();
+            }
         }
 
         [Fact]
