@@ -110,6 +110,25 @@ namespace GatewayStub
         }
 
         /// <summary>
+        /// 财产和行为税的更正查询（HXZGSB10744Request）：the return in force of that voucher number as the bureau holds it, a
+        /// row per tax item (levy item, tax source, tax owed)
+        /// </summary>
+        private static string FiledItems(SubPackage sub, Taxpayer taxpayer)
+        {
+            string pzxh = sub.Value("pzxh");
+            XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && r.GetAttribute("pzxh") == pzxh);
+            if (filed == null) return null;
+            string sbuuid = filed.GetAttribute("sbxh") + "-" + filed.GetAttribute("xh"), period = Element("skssqq", filed.GetAttribute("skssqq")) + Element("skssqz", filed.GetAttribute("skssqz"));
+            System.Text.StringBuilder rows = new System.Text.StringBuilder();
+            foreach (XmlElement item in filed.GetElementsByTagName("item"))
+                rows.Append("<sbxxGridlb>").Append(Element("zsxmDm", item.GetAttribute("zsxmDm"))).Append(Element("zspmDm", item.GetAttribute("zspmDm"))).Append(period)
+                    .Append(Element("ybtse", item.GetAttribute("ybtse"))).Append(Element("syuuid", item.GetAttribute("syuuid"))).Append(Element("pzxh", pzxh))
+                    .Append(Element("sbuuid", sbuuid)).Append("</sbxxGridlb>");
+            return string.Format("<taxML xmlns=\"{0}\"><cxstysbnsrxx>{1}</cxstysbnsrxx><sbxxGrid>{2}</sbxxGrid></taxML>", Ns,
+                Element("djxh", taxpayer.Djxh) + Element("nsrsbh", taxpayer.Nsrsbh) + period + Element("cxstysbuuid", sbuuid) + Element("pzxh", pzxh), rows);
+        }
+
+        /// <summary>
         /// 涉税事项 and the forms that submit themselves (WSBS.TY.YWCL with the form's code, and the reason and
         /// deferral services): the bureau keeps each submission and accepts it (ReturnCode Y, its number HZXH)
         /// </summary>

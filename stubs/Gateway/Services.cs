@@ -100,6 +100,7 @@ namespace GatewayStub
                 case "HXZG_ZS_10106": return VoucherList(taxpayer);
             }
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
+            if (sub.XsdNo == "HXZGSB10744Request") return FiledItems(sub, taxpayer);
             if (sub.XsdNo == "HXZG_SB_10735") return TaxSources(sub, taxpayer);
             return Register(sub, taxpayer) ?? taxpayer.Registration(sub.XsdNo);
         }

@@ -322,10 +322,21 @@ namespace eTax.Tests.Gateway
             DraftModel draft = SaveYH018(account, 500000m);
             Assert.Equal(150m, draft.Se);
             Send(account, draft);
-            Assert.True(Receive(account).Success);
+            ResultObject result = Receive(account);
+            Assert.True(result.Success);
             Assert.Equal(new[] { "10111:150.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             // the bureau's filing is synced onto the return's own status row
             Assert.Equal(46, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
+
+            // 更正 queries it by its voucher number (3009) and opens its correction over the return as filed
+            ModificationAction query = ModificationAction.CreateAction(3009, account, result.VoucherID);
+            query.Initialize();
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            ReportHelper correction = ReportHelper.GetHelperByInteralID(account.Id, 3009, DateTime.MinValue, DateTime.MaxValue);
+            correction.CurrentAccount = account;
+            Assert.Equal("10111:150.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
+            PluginForms.CopyPlugin(correction.AssemblyName);
+            Assert.Equal(3009, ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue).Helper.InternalID);
         }
 
         [Fact]
