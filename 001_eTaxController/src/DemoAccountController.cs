@@ -4,6 +4,9 @@ using System.IO;
 using System.Xml;
 using System.Windows.Forms;
 using eTax.Data.Protocol;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Register.ZS;
+using eTax.Library;
 using eTax.Data.DbDataModel;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Project;
@@ -274,6 +277,8 @@ namespace eTax.Controller
                                         status.Status = jgdm == "0000" ?
                                             eTax.Data.DbDataModel.Status.成功申报 :
                                             eTax.Data.DbDataModel.Status.作废;
+                                        // filed online, as the bureau's query marks a filing
+                                        status.sbfsDm = StatusModel.Etax;
                                         StatusDao.Instance.UpdateStatusById(status);
                                     }
 
@@ -478,9 +483,7 @@ namespace eTax.Controller
                 {
                     foreach (eTax.Data.DbDataModel.PayDetailModel detail in payInfo.ListPayDetail)
                     {
-                        // The values are put into the XPath unquoted, so they are compared as
-                        // numbers.
-                        string xpath = string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = {0} and ab:yzpzmxxh = {1}]", detail.Pzxh, detail.Mxxh);
+                        string xpath = string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = '{0}' and ab:yzpzmxxh = '{1}']", detail.Pzxh, detail.Mxxh);
                         XmlNode detailNode = xmlDoc.SelectSingleNode(xpath, nsMgr);
                         if (detailNode != null)
                         {
@@ -544,10 +547,10 @@ namespace eTax.Controller
                 XmlNode forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
                 if (forms != null && forms.HasChildNodes)
                 {
-                    // The item is matched by voucher number and levy item, compared as numbers,
-                    // and every instalment line under that voucher with that levy item is a
-                    // candidate; only the first match is removed.
-                    xpath = string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = {0} and ab:zsxmDm = {1}]", pzxh, zsxmDm);
+                    // The item is matched by voucher number and levy item, and every instalment
+                    // line under that voucher with that levy item is a candidate; only the first
+                    // match is removed.
+                    xpath = string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = '{0}' and ab:zsxmDm = '{1}']", pzxh, zsxmDm);
                     XmlNode detailNode = xmlDoc.SelectSingleNode(xpath, nsMgr);
                     if (detailNode != null)
                     {
@@ -558,6 +561,113 @@ namespace eTax.Controller
 
                 xmlDoc.Save(fileXmlPath);
             }
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟开具银行端缴款凭证：所选税款移出未缴列表（HD 的 HXZG_ZS_00377），记入银行端缴款凭证列表
+        /// （HD 的 HXZG_ZS_10106，每行带着移出的未缴项，作废时放回）；没有可开具的税款时返回 null
+        /// </summary>
+        public static PayModel PrintVoucher(Account account, List<NsrvqjxxVO> payList)
+        {
+            string hdPath = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            XmlDocument unpaid = new XmlDocument();
+            unpaid.Load(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
+            XmlDocument vouchers = LoadVouchers(hdPath);
+            XmlNamespaceManager nsMgr = new XmlNamespaceManager(unpaid.NameTable);
+            nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+            PayModel voucher = new PayModel() { Dzsph = "3" + ProjectInstance.Instance.Now.ToString("yyyyMMddHHmmssfff"), AccountId = account.Id,
+                PayTime = ProjectInstance.Instance.Now, DeadLine = ProjectInstance.Instance.Now.Date.AddDays(15), PayMethod = PayMethods.Print, Kkfhdm = "000",
+                ListPayDetail = new List<PayDetailModel>() };
+            foreach (NsrvqjxxVO vo in payList)
+            {
+                XmlNode item = unpaid.SelectSingleNode(string.Format("/ab:taxML/ab:nsrwqjxxGrid/ab:nsrwqjxxGridlb[ab:yzpzxh = '{0}' and ab:yzpzmxxh = '{1}']", vo.yzpzxh, vo.yzpzmxxh), nsMgr);
+                if (item == null)
+                    continue;
+                item.ParentNode.RemoveChild(item);
+                PayDetailModel detail = new PayDetailModel() { Dzsph = voucher.Dzsph, Pzxh = vo.yzpzxh, Mxxh = (voucher.ListPayDetail.Count + 1).ToString(),
+                    Je = eTax.Library.Report.ToDecimal(vo.ybtse), ZsxmDm = vo.zsxmDm, ZspmDm = vo.zspmDm, Ssqs = DateTimeConvert.ParseString(vo.skssqq), Ssqz = DateTimeConvert.ParseString(vo.skssqz) };
+                voucher.ListPayDetail.Add(detail);
+                voucher.Je += detail.Je;
+                XmlNode row = vouchers.DocumentElement.FirstChild.AppendChild(vouchers.CreateElement("JksGridb", vouchers.DocumentElement.NamespaceURI));
+                foreach (string[] field in new string[][] { new[] { "dzsphm", voucher.Dzsph }, new[] { "dzspmxxh", detail.Mxxh }, new[] { "yzpzxh", vo.yzpzxh },
+                    new[] { "zsxmDm", vo.zsxmDm }, new[] { "skssqq", vo.skssqq }, new[] { "skssqz", vo.skssqz }, new[] { "sjje", vo.ybtse },
+                    new[] { "kjrq", voucher.PayTime.ToString("yyyy-MM-dd") }, new[] { "yjkqx", voucher.DeadLine.ToString("yyyy-MM-dd") } })
+                    row.AppendChild(vouchers.CreateElement(field[0], vouchers.DocumentElement.NamespaceURI)).InnerText = field[1];
+                row.AppendChild(vouchers.ImportNode(item, true));
+            }
+            if (voucher.ListPayDetail.Count == 0)
+                return null;
+            unpaid.Save(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
+            vouchers.Save(Path.Combine(hdPath, "HXZG_ZS_10106.xml"));
+            return voucher;
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟查询银行端缴款凭证（HXZG_ZS_10106），没有时为 null
+        /// </summary>
+        public static List<JksGridVO> QueryVouchers()
+        {
+            HXZGZS10106Response response = XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(LoadVouchers(Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD")).OuterXml),
+                typeof(HXZGZS10106Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGZS10106Response;
+            return response != null && response.listJks != null && response.listJks.Count > 0 ? response.listJks : null;
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟作废银行端缴款凭证：其税款放回未缴列表；没有该凭证时返回 false
+        /// </summary>
+        public static bool CancelVoucher(string dzsph)
+        {
+            string hdPath = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            XmlDocument unpaid = new XmlDocument();
+            unpaid.Load(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
+            XmlDocument vouchers = LoadVouchers(hdPath);
+            XmlNamespaceManager nsMgr = new XmlNamespaceManager(vouchers.NameTable);
+            nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+            XmlNodeList rows = vouchers.SelectNodes(string.Format("/ab:taxML/ab:jksGridVo/ab:JksGridb[ab:dzsphm = '{0}']", dzsph), nsMgr);
+            foreach (XmlNode row in rows)
+            {
+                unpaid.DocumentElement["nsrwqjxxGrid"].AppendChild(unpaid.ImportNode(row["nsrwqjxxGridlb"], true));
+                row.ParentNode.RemoveChild(row);
+            }
+            unpaid.Save(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
+            vouchers.Save(Path.Combine(hdPath, "HXZG_ZS_10106.xml"));
+            return rows.Count > 0;
+        }
+
+        private static XmlDocument LoadVouchers(string hdPath)
+        {
+            XmlDocument vouchers = new XmlDocument();
+            if (File.Exists(Path.Combine(hdPath, "HXZG_ZS_10106.xml")))
+                vouchers.Load(Path.Combine(hdPath, "HXZG_ZS_10106.xml"));
+            else
+                vouchers.LoadXml("<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><jksGridVo /></taxML>");
+            return vouchers;
+        }
+
+        /// <summary>
+        /// 在Demo账套中模拟更正查询（HXZG_SB_00789）：期初数据（HD 的 HXZG_SB_00044）加上该凭证序号的已申报表中期初数据
+        /// 没有的部分，放入下载缓冲；没有该申报时返回 false
+        /// </summary>
+        public static bool QueryFiledReturn(Account account, string pzxh)
+        {
+            StatusModel status = StatusDao.Instance.GetStatus(pzxh).Find(s => s.AccountId == account.Id);
+            SentDetailModel sent = status == null ? null : SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
+            if (sent == null)
+                return false;
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD"), "HXZG_SB_00044.xml"));
+            XmlDocument filed = new XmlDocument();
+            filed.LoadXml(sent.Content);
+            foreach (XmlNode part in filed.DocumentElement.ChildNodes)
+                if (part is XmlElement && doc.DocumentElement[part.LocalName, part.NamespaceURI] == null)
+                    doc.DocumentElement.AppendChild(doc.ImportNode(part, true));
+            GotDataModel data = new GotDataModel();
+            data.XsdNo = "HXZG_SB_00789";
+            data.FileXml = doc.OuterXml;
+            data.FileCRC = CRCUtility.GetXmlCRC(data.FileXml);
+            data.UpdateTime = ProjectInstance.Instance.Now;
+            Package.DataBuffer.Add(data);
+            return true;
         }
 
         /// <summary>

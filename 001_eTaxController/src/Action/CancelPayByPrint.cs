@@ -18,6 +18,12 @@ namespace eTax.Controller.Action
 
         public void DoAction()
         {
+            // 培训账户的缴款凭证由 DemoAccountController 在本地作废
+            if (account.IsPeiXunAccount)
+            {
+                Request_OnGetSubContent(DemoAccountController.CancelVoucher(DZSPH) ? "Y" : "N", "缴款凭证" + DZSPH + "不存在或已作废");
+                return;
+            }
             Package package = new Package(account);
 
             package.BusinessObjects = new List<eTax.Data.taxDoc>();

@@ -40,6 +40,15 @@ namespace eTax.Controller.Action
 
         public override void DoAction()
         {
+            // 培训账户的缴款凭证由 DemoAccountController 在本地开具
+            if (account.IsPeiXunAccount)
+            {
+                PayModel voucher = DemoAccountController.PrintVoucher(account, PayList);
+                PayModelList = voucher == null ? new List<PayModel>() : new List<PayModel>() { voucher };
+                ReturnCode = voucher == null ? "N" : "0000";
+                ReturnMessage = voucher == null ? "所选税款已缴清或已开具缴款凭证" : string.Empty;
+                return;
+            }
             eTax.Data.Protocol.Package package = new Data.Protocol.Package(account);
             objectList = new List<Data.taxDoc>();
             package.BusinessObjects = objectList;

@@ -33,6 +33,14 @@ namespace eTax.Controller.Action
             bool sender = RegistrationDataReader.BeginQuerying();
             try
             {
+                // 培训账户的更正查询由 DemoAccountController 在本地应答：期初数据与所更正的已申报表
+                if (account.IsPeiXunAccount)
+                {
+                    bool found = DemoAccountController.QueryFiledReturn(account, this.TaxpayerInfoVO.pzxh);
+                    this.Request10000_OnGetSubContent(found ? "Y" : "N", found ? string.Empty : "未查询到数据（HXZG_SB_00789）");
+                }
+                else
+                {
                 HXZGSB00789Request request = new HXZGSB00789Request();
                 request.sbNsrxxJhVO = this.TaxpayerInfoVO;
                 request.BeginDate = this.BeginDate;
@@ -43,6 +51,7 @@ namespace eTax.Controller.Action
                 package.BusinessObjects.Add(request);
                 package.OnGetSubContent += new GetResponseDelegate(this.Request10000_OnGetSubContent);
                 package.SendRequest();
+                }
             }
             finally
             {

@@ -28,6 +28,13 @@ namespace eTax.Controller.Action
 
         public void DoAction()
         {
+            // 培训账户的缴款凭证在本地（DemoAccountController）
+            if (account.IsPeiXunAccount)
+            {
+                listJksGridVo = DemoAccountController.QueryVouchers();
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
             Package package = new Package(account);
             package.BusinessObjects = new List<taxDoc>();
 

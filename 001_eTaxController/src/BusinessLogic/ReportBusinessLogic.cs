@@ -335,7 +335,7 @@ namespace eTax.Controller.BusinessLogic
             return GuideLampDao.Instance.GetGuideLampByAccountIdAndSbny(account.Id, account.CurrentMonth.ToString("yyyyMM"));
         }
 
-        private void SetGuideLamp(int accountId, string sbny, Action<GuideLampModel> set)
+        private void SetGuideLamp(int accountId, string sbny, Action<GuideLampModel> set, SQLiteTransaction transaction = null)
         {
             GuideLampModel lamp = GuideLampDao.Instance.GetGuideLampByAccountIdAndSbny(accountId, sbny);
             if (lamp == null)
@@ -344,12 +344,12 @@ namespace eTax.Controller.BusinessLogic
                 lamp.AccountId = accountId;
                 lamp.Sbny = sbny;
                 set(lamp);
-                GuideLampDao.Instance.SaveNewGuideLamp(lamp);
+                GuideLampDao.Instance.SaveNewGuideLamp(lamp, transaction);
             }
             else
             {
                 set(lamp);
-                GuideLampDao.Instance.UpdateGuideLamp(lamp);
+                GuideLampDao.Instance.UpdateGuideLamp(lamp, transaction);
             }
             DataChangedListener.Instance.NotifyGuideLampChanged(this, accountId);
         }
@@ -640,7 +640,7 @@ namespace eTax.Controller.BusinessLogic
         public void SavePayRecord(PayModel payInfo, SQLiteTransaction transaction)
         {
             PayDao.Instance.SaveNewPayTransaction(payInfo, transaction);
-            SetGuideLamp(payInfo.AccountId, payInfo.PayTime.ToString("yyyyMM"), lamp => lamp.PayOff = true);
+            SetGuideLamp(payInfo.AccountId, payInfo.PayTime.ToString("yyyyMM"), lamp => lamp.PayOff = true, transaction);
         }
 
         /// <summary>

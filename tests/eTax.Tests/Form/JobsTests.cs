@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
+using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Controller.BusinessLogic;
@@ -12,6 +14,8 @@ using eTax.Data.Protocol;
 using eTax.Data.Register.ZS;
 using eTax.Library.CA;
 using eTax.Library.IO;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
 using Xunit;
 
 namespace eTax.Tests.Form
@@ -39,9 +43,17 @@ namespace eTax.Tests.Form
             eTax.Controller.Controller.Instance.CurrentAccount = demo;
             Assert.NotEqual(DateTime.MinValue, AccountBusinessLogic.Instance.GetRegistrationDataUpdateTime(demo.Id, "HXZG_RD_00073"));
 
-            demo.SetToSendDraft = new List<DraftModel>() { new DraftModel() { AccountId = demo.Id, SbxmId = 3, Se = 100m, Content = "<taxML />",
-                Tbrq = DateTime.Today, Ssqs = new DateTime(2026, 11, 1), Ssqz = new DateTime(2026, 11, 30) } };
-            ReportBusinessLogic.Instance.UpdateDBAfterSend("20261201000001", "subject", 100m);
+            return SendAndReceive(demo, new DraftModel() { AccountId = demo.Id, SbxmId = 3, Se = 100m, Content = "<taxML />",
+                Tbrq = DateTime.Today, Ssqs = new DateTime(2026, 11, 1), Ssqz = new DateTime(2026, 11, 30) });
+        }
+
+        /// <summary>
+        /// A draft of ZZ038 sent by the training account and its result received; returns the result.
+        /// </summary>
+        private static ResultObject SendAndReceive(Account demo, DraftModel draft)
+        {
+            demo.SetToSendDraft = new List<DraftModel>() { draft };
+            ReportBusinessLogic.Instance.UpdateDBAfterSend(Guid.NewGuid().ToString("N"), "subject", draft.Se);
 
             QueryResult receive = new QueryResult(demo);
             receive.DoAction();
@@ -67,14 +79,52 @@ namespace eTax.Tests.Form
         {
             Account demo;
             ResultObject result = SendAndReceive(out demo);
-            NsrvqjxxVO unpaid = Unpaid(demo).Find(u => u.yzpzxh == result.VoucherID);
+            // an earlier month received after it: their 24-digit voucher numbers differ in the last digits only
+            System.Threading.Thread.Sleep(20);
+            ResultObject late = SendAndReceive(demo, new DraftModel() { AccountId = demo.Id, SbxmId = 3, Se = 50m, Content = "<taxML />",
+                Tbrq = DateTime.Today, Ssqs = new DateTime(2026, 10, 1), Ssqz = new DateTime(2026, 10, 31) });
             PayAction pay = new PayAction(demo);
-            pay.PayList = new List<NsrvqjxxVO>() { unpaid };
+            pay.PayList = new List<NsrvqjxxVO>() { Unpaid(demo).Find(u => u.yzpzxh == late.VoucherID) };
             pay.DoAction();
             Assert.True(pay.IsSuccess);
-            Assert.Equal(100m, pay.PayModelList[0].Je);
+            Assert.Equal(50m, pay.PayModelList[0].Je);
+            // the pay page keeps the payment, which lights the month's pay lamp in the same transaction
+            ReportBusinessLogic.Instance.SavePayRecord(pay.PayModelList[0]);
+            Assert.True(GuideLampDao.Instance.GetGuideLampByAccountIdAndSbny(demo.Id, DateTime.Now.ToString("yyyyMM")).PayOff);
 
+            List<NsrvqjxxVO> unpaid = Unpaid(demo);
+            Assert.DoesNotContain(unpaid, u => u.yzpzxh == late.VoucherID);
+            Assert.Contains(unpaid, u => u.yzpzxh == result.VoucherID);
+        }
+
+        [Fact]
+        public void TrainingAccountPrintsAVoucherWhichTheBankListCancels()
+        {
+            Account demo;
+            ResultObject result = SendAndReceive(out demo);
+            PayByPrintAction print = new PayByPrintAction(demo);
+            print.PayList = Unpaid(demo).FindAll(u => u.yzpzxh == result.VoucherID);
+            print.DoAction();
+            Assert.True(print.IsSuccess, print.ReturnMessage);
+            PayModel voucher = Assert.Single(print.PayModelList);
+            Assert.Equal(100m, voucher.Je);
             Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
+
+            // 银行端缴款记录 lists it; printed again, it is refused
+            QueryZS10106 printed = new QueryZS10106(demo);
+            printed.DoAction();
+            Assert.Contains(printed.listJksGridVo, j => j.dzsphm == voucher.Dzsph && j.yzpzxh == result.VoucherID);
+            PayByPrintAction again = new PayByPrintAction(demo);
+            again.PayList = print.PayList;
+            again.DoAction();
+            Assert.Contains("已开具缴款凭证", again.ReturnMessage);
+
+            // its cancel puts the tax back among the unpaid
+            CancelPayByPrint cancel = new CancelPayByPrint(demo);
+            cancel.DZSPH = voucher.Dzsph;
+            cancel.DoAction();
+            Assert.True(cancel.IsSuccess, cancel.ReturnMessage);
+            Assert.Contains(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
         }
 
         /// <summary>
@@ -103,6 +153,8 @@ namespace eTax.Tests.Form
         {
             Account demo;
             ResultObject result = SendAndReceive(out demo);
+            // 申报作废 lists it
+            Assert.Equal(new[] { result.VoucherID }, eTax.Tests.Gateway.GatewayJobsTests.VoidList(demo));
             CancelHistory cancel = new CancelHistory(demo);
             cancel.Parameters = new NameValueCollection() { { "pzxh", result.VoucherID }, { "yzpzzlDm", "BDA0610611" } };
             cancel.DoAction();
@@ -110,6 +162,29 @@ namespace eTax.Tests.Form
             Assert.True(cancel.Canceled);
             Assert.Equal(Status.Void, Assert.Single(StatusDao.Instance.GetStatus(result.VoucherID)).Status);
             Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
+        }
+
+        [Fact]
+        public void TrainingAccountCorrectsItsFiledReturnFromTheReturnAsFiled()
+        {
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                PluginForms.Type(report.CurrentReturn, 1, 1, 50000m);
+                Account demo = report.Helper.CurrentAccount;
+                ResultObject result = SendAndReceive(demo, PluginForms.Save(report));
+
+                // 更正 as the correction list opens it: the query, then the correction form
+                ModificationAction query = ModificationAction.CreateAction(3002, demo, false, report.Helper.BeginDate, report.Helper.EndDate);
+                query.SBNsrxxJhVO = new eTax.Data.Protocol.Register.TaxpayerInfoData() { pzxh = result.VoucherID };
+                query.Initialize();
+                Assert.True(query.IsSuccess, query.ReturnMessage);
+                report = ReportFactory.GetReport(3002, 0, report.Helper.BeginDate, report.Helper.EndDate);
+            }
+            Assert.Equal(50000m, report.CurrentReturn.FindCell(1, 1).Value);
         }
     }
 }

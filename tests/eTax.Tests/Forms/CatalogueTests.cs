@@ -26,8 +26,7 @@ namespace eTax.Tests.Forms
         /// tax return (29) opens whatever the date, as its own tests open it, and its correction (3000) over a filed
         /// return. Left out: the other annual returns that the to-do list hides outside their filing window
         /// (13 January to 31 May: 31 and 3007, the annual SD087); and the corrections 3006 and 3009, which open
-        /// only from the correction list with the return as filed (sbNsrxxJhVO, Sb10744), a list that stays empty
-        /// for the training account (README).
+        /// only from the correction list with the return as filed (sbNsrxxJhVO, Sb10744).
         /// </summary>
         [Fact]
         public void EveryBuiltReturnOpensShowsItsFormsChecksAndSaves()

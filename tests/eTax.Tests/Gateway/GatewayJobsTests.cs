@@ -545,7 +545,7 @@ namespace eTax.Tests.Gateway
         /// <summary>
         /// 申报作废's list as its page lists the account's filed returns: their voucher numbers
         /// </summary>
-        private static string[] VoidList(Account account)
+        internal static string[] VoidList(Account account)
         {
             using (UserControlSbzfNewQuery page = new UserControlSbzfNewQuery())
             {
