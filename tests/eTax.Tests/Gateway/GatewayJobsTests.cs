@@ -336,7 +336,12 @@ namespace eTax.Tests.Gateway
             correction.CurrentAccount = account;
             Assert.Equal("10111:150.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
             PluginForms.CopyPlugin(correction.AssemblyName);
-            Assert.Equal(3009, ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue).Helper.InternalID);
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                Assert.True(ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue).ValidateLoad());
+            }
         }
 
         [Fact]

@@ -8,6 +8,13 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001002GzHelper : T161001002Helper
     {
+        public T161001002GzHelper()
+        {
+            // opened from the correction list, outside the account's approval: its opening data is the return as filed,
+            // which the correction's query fetched
+            PeriodDataVerified = true;
+        }
+
         /// <summary>
         /// 更正申报查询（QuerySB10744）取得的原申报数据：该查询把结果存入账户的登记信息（HXZG_SB_10744）
         /// </summary>
