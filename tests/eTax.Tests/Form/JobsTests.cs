@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using eTax.Controller;
@@ -24,8 +25,20 @@ namespace eTax.Tests.Form
     /// The training account's jobs after a send, answered locally by DemoAccountController: the results
     /// received into the inbox, the unpaid tax and its deduction, voiding the return.
     /// </summary>
-    public class JobsTests
+    public class JobsTests : IDisposable
     {
+        private static readonly string hd = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+        private readonly byte[] shipped = File.ReadAllBytes(Path.Combine(hd, "HXZG_ZS_00377.xml"));
+
+        /// <summary>
+        /// The training account's unpaid list as it ships, and no vouchers, after each job.
+        /// </summary>
+        public void Dispose()
+        {
+            File.WriteAllBytes(Path.Combine(hd, "HXZG_ZS_00377.xml"), shipped);
+            File.Delete(Path.Combine(hd, "HXZG_ZS_10106.xml"));
+        }
+
         /// <summary>
         /// The training account with its registration data, after ZZ038 (id 3) was sent with 100 of tax and its
         /// result received; returns the result.
