@@ -61,7 +61,11 @@ namespace GatewayStub
                 r.SetAttribute("zt", accepted ? "Y" : "N");
                 if (accepted)
                 {
-                    if (filed != null) filed.SetAttribute("zt", "G");
+                    if (filed != null)
+                    {
+                        filed.SetAttribute("zt", "G");
+                        r.SetAttribute("gzpzxh", filed.GetAttribute("pzxh"));
+                    }
                     r.SetAttribute("pzxh", taxpayer.NextNumber("10"));
                 }
                 string content = string.Format("<sbsjbcResponse xmlns=\"{0}\"><SBSaveReturnVO><returnBz>{1}</returnBz><returnMessage>{2}</returnMessage><pzxh>{3}</pzxh><ybtse>{4}</ybtse></SBSaveReturnVO></sbsjbcResponse>",
@@ -106,6 +110,25 @@ namespace GatewayStub
         }
 
         /// <summary>
+        /// 财产和行为税的更正查询（HXZGSB10744Request）：the return in force of that voucher number as the bureau holds it, a
+        /// row per tax item (levy item, tax source, tax owed)
+        /// </summary>
+        private static string FiledItems(SubPackage sub, Taxpayer taxpayer)
+        {
+            string pzxh = sub.Value("pzxh");
+            XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && r.GetAttribute("pzxh") == pzxh);
+            if (filed == null) return null;
+            string sbuuid = filed.GetAttribute("sbxh") + "-" + filed.GetAttribute("xh"), period = Element("skssqq", filed.GetAttribute("skssqq")) + Element("skssqz", filed.GetAttribute("skssqz"));
+            System.Text.StringBuilder rows = new System.Text.StringBuilder();
+            foreach (XmlElement item in filed.GetElementsByTagName("item"))
+                rows.Append("<sbxxGridlb>").Append(Element("zsxmDm", item.GetAttribute("zsxmDm"))).Append(Element("zspmDm", item.GetAttribute("zspmDm"))).Append(period)
+                    .Append(Element("ybtse", item.GetAttribute("ybtse"))).Append(Element("syuuid", item.GetAttribute("syuuid"))).Append(Element("pzxh", pzxh))
+                    .Append(Element("sbuuid", sbuuid)).Append("</sbxxGridlb>");
+            return string.Format("<taxML xmlns=\"{0}\"><cxstysbnsrxx>{1}</cxstysbnsrxx><sbxxGrid>{2}</sbxxGrid></taxML>", Ns,
+                Element("djxh", taxpayer.Djxh) + Element("nsrsbh", taxpayer.Nsrsbh) + period + Element("cxstysbuuid", sbuuid) + Element("pzxh", pzxh), rows);
+        }
+
+        /// <summary>
         /// 涉税事项 and the forms that submit themselves (WSBS.TY.YWCL with the form's code, and the reason and
         /// deferral services): the bureau keeps each submission and accepts it (ReturnCode Y, its number HZXH)
         /// </summary>
@@ -137,8 +160,9 @@ namespace GatewayStub
             SubPackage sub = request.SubPackages[0];
             string pzxh = sub.Value("pzxh");
             XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && r.GetAttribute("pzxh") == pzxh);
-            bool paid = taxpayer.List("payment").Exists(p => p.GetAttribute("yzpzxh") == pzxh)
-                || taxpayer.List("voucher").Exists(v => v.GetAttribute("zt") == "Y" && v.InnerXml.Contains("\"" + pzxh + "\""));
+            decimal paidOf = 0m;
+            for (int n = 1; filed != null && n <= filed.GetElementsByTagName("item").Count; n++) paidOf += Paid(taxpayer, pzxh, n.ToString());
+            bool paid = paidOf > 0m || taxpayer.List("voucher").Exists(v => v.GetAttribute("zt") == "Y" && v.InnerXml.Contains("\"" + pzxh + "\""));
             bool voided = filed != null && !paid;
             if (voided)
             {
@@ -221,7 +245,7 @@ namespace GatewayStub
         /// <summary>
         /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
         /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
-        /// returns) or the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
+        /// returns, stamp duty for the stamp duty return) or the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
         /// the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
         /// </summary>
         private static decimal TaxDue(SubPackage sub, XmlElement record)
@@ -256,7 +280,7 @@ namespace GatewayStub
             {
                 XmlElement item = record.OwnerDocument.CreateElement("item");
                 string sbbddm = sub.Params["Sbbddm"] ?? string.Empty;
-                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : string.Empty);
+                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : sbbddm.StartsWith("YH") ? "10111" : string.Empty);
                 item.SetAttribute("zspmDm", string.Empty);
                 item.SetAttribute("ybtse", Amount(own));
                 record.PrependChild(item);

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
@@ -23,6 +25,8 @@ using eTax.Library.IO;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
 using eTax.Tests.Forms;
+using eTax.UIControl.SbbHome;
+using eTax.UIControl.SbzfHome;
 using GatewayStub;
 using Xunit;
 
@@ -220,6 +224,25 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
+        /// A YH018 (stamp duty) draft of the period the account files now, with a purchase contract of that amount (0.03%),
+        /// saved as the form's tool bar saves it
+        /// </summary>
+        private static DraftModel SaveYH018(Account account, decimal amount)
+        {
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "YH018");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
+            }
+            PluginForms.Type(report.GetReturn("061017018"), 1, 1, amount);
+            return PluginForms.Save(report);
+        }
+
+        /// <summary>
         /// 发送 as FormSendSbbData sends an account's drafts: signed, logged in, sent, the sent record saved; returns the
         /// sequence of the receipt
         /// </summary>
@@ -303,6 +326,50 @@ namespace eTax.Tests.Gateway
             // the same period again is refused
             Send(account, SaveZZ038(account, 1000m));
             Assert.False(Receive(account).Success);
+        }
+
+        [Fact]
+        public void StampDutyIsSentWithItsVoucherTypeAndOwedUnderItsLevyItem()
+        {
+            Account account = NewAccount();
+            // the tool bar's 应补（退）税额, which the draft and the send dialog keep
+            DraftModel draft = SaveYH018(account, 500000m);
+            Assert.Equal(150m, draft.Se);
+            Send(account, draft);
+            ResultObject result = Receive(account);
+            Assert.True(result.Success);
+            Assert.Equal(new[] { "10111:150.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            // the bureau's filing is synced onto the return's own status row
+            Assert.Equal(46, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
+
+            // 更正 queries it by its voucher number (3009) and opens its correction over the return as filed
+            ModificationAction query = ModificationAction.CreateAction(3009, account, result.VoucherID);
+            query.Initialize();
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            ReportHelper correction = ReportHelper.GetHelperByInteralID(account.Id, 3009, DateTime.MinValue, DateTime.MaxValue);
+            correction.CurrentAccount = account;
+            Assert.Equal("10111:150.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
+            PluginForms.CopyPlugin(correction.AssemblyName);
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                Assert.True(ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue).ValidateLoad());
+            }
+        }
+
+        [Fact]
+        public void CompletionPageOpensWithAStatusRowTheBureausFilingListMade()
+        {
+            Account account = NewAccount();
+            // FS143, which the catalogue gives no voucher type, matches no local status row in the bureau's filing list
+            ReportHelper fs143 = ReportHelper.GetHelperByInteralID(account.Id, 20);
+            fs143.CurrentAccount = account;
+            fs143.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\" />";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, fs143, 0, 0m, string.Empty)));
+            Receive(account);
+            Assert.Equal(2, StatusDao.Instance.GetStatusList(account.Id, null, false).Count);
+            new UserControlCompletionPage(account).Dispose();
         }
 
         /// <summary>
@@ -455,6 +522,11 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Send(account, SaveZZ038(account, 50000m));
             ResultObject result = Receive(account);
+            PayAction pay = new PayAction(account);
+            pay.BankAgreementID = "3101150000100001001";
+            pay.PayList = Unpaid(account).Take(1).ToList();
+            pay.DoAction();
+            Assert.True(pay.IsSuccess, pay.ReturnMessage);
 
             // the correction list offers the filed return, corrected by ZZ038's correction form (3002)
             ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
@@ -473,8 +545,33 @@ namespace eTax.Tests.Gateway
             Assert.Equal(string.Empty, openedWith);
             Assert.Equal(50000m, openedSales);
             Send(account, corrected);
-            Assert.True(Receive(account).Success);
-            Assert.Equal(new[] { "10101:2400.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            ResultObject correction = Receive(account);
+            Assert.True(correction.Success);
+            // owed is the corrected tax less what was paid of the return it corrects; the period stays filed
+            Assert.Equal(new[] { "10101:900.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            zz038.CheckStatus();
+            Assert.Equal("当期已申报", zz038.EditErrorMessage);
+
+            // 申报作废 offers the correction by its voucher, which the bureau does not void, as tax of it is paid
+            Assert.Equal(new[] { correction.VoucherID }, VoidList(account));
+            CancelHistory cancel = new CancelHistory(account);
+            cancel.Parameters = new System.Collections.Specialized.NameValueCollection() { { "pzxh", correction.VoucherID }, { "yzpzzlDm", "BDA0610611" },
+                { "sbrq", DateTime.Today.ToString("yyyy-MM-dd") } };
+            cancel.DoAction();
+            Assert.Equal("已有缴款，不能作废", cancel.ReturnMessage);
+        }
+
+        /// <summary>
+        /// 申报作废's list as its page lists the account's filed returns: their voucher numbers
+        /// </summary>
+        internal static string[] VoidList(Account account)
+        {
+            using (UserControlSbzfNewQuery page = new UserControlSbzfNewQuery())
+            {
+                typeof(UserControlSbzfNewQuery).GetMethod("buttonSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
+                DataTable rows = (DataTable)typeof(UserControlSbzfNewQuery).GetField("DataTableSBZF", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                return rows.Rows.Cast<DataRow>().Select(r => (string)r["YZPZXH"]).ToArray();
+            }
         }
 
         [Fact]
