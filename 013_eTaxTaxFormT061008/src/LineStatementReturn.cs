@@ -42,6 +42,7 @@ namespace eTax.TaxForm.T061008
                         CreateControls(location.Y, location.X, 1, 1, number, 1, 130, 28);
                 }
             }
+            this.Height = 28 * (lineCount + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = 28 * (lineCount + 2);
         }
 

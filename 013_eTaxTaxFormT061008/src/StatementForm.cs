@@ -59,6 +59,7 @@ namespace eTax.TaxForm.T061008
                 cells.ForEach(one => one.CellWidth = CELL_WIDTH);
                 CreateControls(cells);
             }
+            this.Height = ROW_HEIGHT * (items.Length + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = ROW_HEIGHT * (items.Length + 2);
         }
 

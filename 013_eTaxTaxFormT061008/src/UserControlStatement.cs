@@ -76,6 +76,7 @@ namespace eTax.TaxForm.T061008
             else
                 CreateControls(columns);
             top += ROW_HEIGHT * (items.Length + 2);
+            Height = top + panelHead.Height + panelFoot.Height + 2;
             panelBody.Height = top;
         }
 

@@ -43,17 +43,26 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
-        public void SmallEnterpriseStatementsCheckTheBalanceSheetAndSaveIt()
+        public void SmallEnterpriseStatementsAddUpTheirTotalsCheckTheBalanceSheetAndSaveIt()
         {
             UserControlReportBase report = PluginForms.Open(7019, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
             Assert.Equal(new[] { "061008019", "061008020", "061008021" }, report.Helper.Returns.AllKeys.OrderBy(k => k));
 
-            // total assets (line 30) and total liabilities and equity (line 53) at the period's end
+            // total assets (line 30) and total liabilities and equity (line 53) at the period's end add up their lines
             UserControlReturnBase balance = report.GetReturn("061008019");
-            PluginForms.Type(balance, 30 + 55, 500m);
+            PluginForms.Type(balance, 1 + 55, 500m);
+            Assert.Equal(500m, balance.FindCell(30 + 55).Value);
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "B019第30行期末余额应等于第53行期末余额。");
-            PluginForms.Type(balance, 53 + 55, 500m);
+            PluginForms.Type(balance, 31 + 55, 500m);
+            Assert.Equal(500m, balance.FindCell(53 + 55).Value);
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            // the profit statement's operating, total and net profit (lines 21, 30, 32) of the month
+            UserControlReturnBase profit = report.GetReturn("061008020");
+            PluginForms.Type(profit, 1 + 34, 10000m);
+            PluginForms.Type(profit, 2 + 34, 6000m);
+            PluginForms.Type(profit, 31 + 34, 1000m);
+            Assert.Equal(4000m, profit.FindCell(21 + 34).Value);
+            Assert.Equal(3000m, profit.FindCell(32 + 34).Value);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();

@@ -37,6 +37,7 @@ namespace eTax.TaxForm.T061008.T061008009.R061008009
             AddLabel("年初余额", new Point(10 + ITEM_WIDTH + CELL_WIDTH, 0), CELL_WIDTH, panelBody);
             for (int i = 0; i < Items.Length; i++)
                 AddLabel(Items[i], new Point(10, ROW_HEIGHT * (i + 1)), ITEM_WIDTH, panelBody);
+            this.Height = ROW_HEIGHT * (Items.Length + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = ROW_HEIGHT * (Items.Length + 2);
             CreateControls(ROW_HEIGHT, 10 + ITEM_WIDTH, 2, Items.Length, 1, 1, CELL_WIDTH);
         }

@@ -56,7 +56,18 @@ namespace eTax.TaxForm.T061008.T061008019.R061008019
             DrawOneColumn ncye = new DrawOneColumn(new Point(470, 28), NCYE_START, ROW_COUNT, new List<int>());
             qmye.CellWidth = ncye.CellWidth = 120;
             CreateControls(new List<DrawOneColumn>() { qmye, ncye });
+            this.Height = 28 * (ROW_COUNT + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = 28 * (ROW_COUNT + 2);
+        }
+
+        /// <summary>
+        /// 合计、总计行及固定资产账面价值，由 Logic.xml 的公式计算
+        /// </summary>
+        private static readonly List<int> SumRows = new List<int>() { 15, 20, 29, 30, 41, 46, 47, 52, 53 };
+
+        public override bool ReadOnlyCell(int index)
+        {
+            return SumRows.Contains(index - NCYE_START + 1) || SumRows.Contains(index - QMYE_START + 1);
         }
 
         private EtaxLabel AddLabel(string text, Point location, int width, System.Windows.Forms.Panel parent = null)

@@ -35,6 +35,7 @@ namespace eTax.TaxForm.T061008.T061008172.R061008172
         {
             AddSide(Assets, 10, AssetCell(1), "资产");
             AddSide(Liabilities, 480, LiabilityCell(1), "负债和净资产");
+            this.Height = CELL_HEIGHT * (Liabilities.Length + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = CELL_HEIGHT * (Liabilities.Length + 2);
         }
 

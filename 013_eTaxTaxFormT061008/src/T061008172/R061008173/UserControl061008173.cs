@@ -30,6 +30,7 @@ namespace eTax.TaxForm.T061008.T061008172.R061008173
                 CreateCell(new Point(130, top), new Size(140, CELL_HEIGHT), Cell(line));
                 CreateCell(new Point(270, top), new Size(140, CELL_HEIGHT), Cell(line) + 1);
             }
+            this.Height = CELL_HEIGHT * (LINES + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = CELL_HEIGHT * (LINES + 2);
         }
 

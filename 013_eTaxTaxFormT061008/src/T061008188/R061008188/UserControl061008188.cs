@@ -54,6 +54,7 @@ namespace eTax.TaxForm.T061008.T061008188.R061008188
                     CreateControls(28 * i, 760, 1, 1, i + 60, 1, 100, 28);
                 }
             }
+            this.Height = 28 * (ROW_COUNT + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = 28 * (ROW_COUNT + 2);
         }
 

@@ -22,6 +22,7 @@ namespace eTax.TaxForm.T061008.T061008233.R061008233
         {
             AddSide("资产", 10, ASSET_ROWS, 1);
             AddSide("负债和净资产", 380, LIABILITY_ROWS, 3);
+            this.Height = CELL_HEIGHT * (LIABILITY_ROWS + 2) + this.panelHead.Height + this.panelFoot.Height + 2;
             this.panelBody.Height = CELL_HEIGHT * (LIABILITY_ROWS + 2);
         }
 

@@ -50,6 +50,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008314
                 panelBody.Controls.Add(grid);
                 RegisterGridView(view);
             }
+            Height = Kinds.Length * (GRID_HEIGHT + 28) + panelHead.Height + panelFoot.Height + 2;
             panelBody.Height = Kinds.Length * (GRID_HEIGHT + 28);
         }
 
