@@ -478,6 +478,12 @@ namespace eTax.Controller
             HXZGSB01616Response response = new HXZGSB01616Response() { ccssbywbw = new Ccssbywbw() { ccqkdjb = registered } };
             Directory.CreateDirectory(Path.GetDirectoryName(VehiclePath()));
             File.WriteAllBytes(VehiclePath(), XmlUtility.Serial2Binary(response, Dataspec));
+            // the account's registration data, loaded from the HD folder, takes the vehicles registered now
+            if (account != null)
+            {
+                eTax.Data.DbAccessDao.GotDataDao.Instance.InsertOrUpdateGotData(account.Id, VehicleFile, File.ReadAllText(VehiclePath()));
+                account.ClearRegistration(typeof(HXZGSB01616Response));
+            }
             return true;
         }
 

@@ -51,12 +51,12 @@ namespace eTax.Tests.Forms
             }
         }
 
-        /// <summary>Runs a step of the user's; the prompts it shows are closed as the user closes them.</summary>
+        /// <summary>Runs a step of the user's; the prompts it shows are closed as the user closes them (a progress prompt closes itself).</summary>
         static void ClosingPrompts(Action step)
         {
             using (Timer close = new Timer() { Interval = 200 })
             {
-                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt)) form.Close(); };
                 close.Start();
                 step();
             }
@@ -200,10 +200,8 @@ namespace eTax.Tests.Forms
                 rows.SetRowCellValue(0, "zspmDm", "101140101");
                 rows.SetRowCellValue(0, "clfprqhzcdjrq", new DateTime(Month.Year, 1, 1));
                 PluginForms.Save(report);
-                // the commit's work (the tool bar runs it behind a progress prompt): send the registration, mark the draft written
-                var work = new System.ComponentModel.DoWorkEventArgs(null);
-                report.GetType().GetMethod("BackgroundWorkerCommit_DoWork", Private).Invoke(report, new object[] { null, work });
-                Assert.Equal("提交成功！", work.Result);
+                // the tool bar's commit runs behind a progress prompt, which ends when the registration is sent; the result is shown
+                Commit(report);
                 Assert.Contains("<clsbdh>VIN0002</clsbdh>", File.ReadAllText(registered));
 
                 // the bureau's answer for CX003's vehicle tax: the vehicle for the year, 480 a year
@@ -219,9 +217,9 @@ namespace eTax.Tests.Forms
                 Assert.Equal(480m, eTax.Library.Report.ToDecimal(vehicle.ynse));
 
                 // opened again, the return lists the vehicle among the registered ones
-                UserControlReportBase again = OpenSource(2000, "none", "none", false);
-                var helper = (eTax.Data.Report.Helper.T161001.T161001301Helper)again.Helper;
-                Assert.Contains(helper.Cl, c => c.clsbdh == "VIN0002");
+                UserControlReportBase again = ReportFactory.GetReport(2000, 0, Month, Month.AddMonths(1).AddDays(-1));
+                DataTable shown = (DataTable)again.CurrentReturn.GetType().GetField("DataTableCCS").GetValue(again.CurrentReturn);
+                Assert.Contains(shown.Rows.Cast<DataRow>(), r => Convert.ToString(r["clsbdh"]) == "VIN0002");
             }
             finally
             {

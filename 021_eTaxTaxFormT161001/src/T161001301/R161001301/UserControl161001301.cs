@@ -23,6 +23,18 @@ namespace eTax.TaxForm.T161001.T161001301.R161001301
         private GridControl gridControl1;
         public GridView GridView1;
 
+        /// <summary>
+        /// 表头：车辆明细表（061017016）的栏名，及校验所称的登记栏名；其余为登记的内部字段，不显示
+        /// </summary>
+        private static readonly Dictionary<string, string> Captions = new Dictionary<string, string>()
+        {
+            { "clpzh", "车辆号码" }, { "clsbdh", "车辆识别代码（车架号）" }, { "zspmDm", "车辆类型" }, { "ppxh", "品牌型号" },
+            { "fdjhm", "发动机号" }, { "clfprqhzcdjrq", "车辆发票日期或注册登记日期" }, { "syxz", "使用性质" },
+            { "jdcrlnyzlDm", "燃料种类" }, { "pql", "排（气）量" }, { "hdzkrs", "核定载客" }, { "zbzl", "整备质量" },
+            { "ssswjgDm", "所属税务机关" }, { "xzqhszDm", "行政区划" }, { "jdxzDm", "车辆所处街乡" }, { "sbqxDm", "申报期限" },
+            { "jkqxDm", "缴纳期限" }, { "nsqxDm", "纳税期" }
+        };
+
         public UserControl161001301()
         {
             InitializeComponent();
@@ -31,6 +43,12 @@ namespace eTax.TaxForm.T161001.T161001301.R161001301
             DataTableCCS.Columns["clfprqhzcdjrq"].DataType = typeof(DateTime);
             gridControl1.DataSource = DataTableCCS;
             GridView1.PopulateColumns();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in GridView1.Columns)
+            {
+                string caption;
+                column.Visible = Captions.TryGetValue(column.FieldName, out caption);
+                column.Caption = caption ?? column.FieldName;
+            }
             RegisterGridView(GridView1);
         }
 

@@ -13,6 +13,14 @@ namespace eTax.Library.UIControls
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            // Disposed in its own modal loop, the prompt is hidden, which ends the loop, and disposed when ShowDialog
+            // returns: Mono ends the loop of a disposed form only on a quit message, which a message box shown next takes
+            if (disposing && Modal)
+            {
+                disposeAfterDialog = true;
+                Hide();
+                return;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

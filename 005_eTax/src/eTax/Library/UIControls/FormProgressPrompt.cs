@@ -14,6 +14,7 @@ namespace eTax.Library.UIControls
         private int milliSeconds;
         private bool isCanClickContentClose = true;
         private bool isAutoClose = false;
+        private bool disposeAfterDialog = false;
 
         /// <summary>
         /// Dwm阴影窗体的阴影边距。
@@ -84,7 +85,11 @@ namespace eTax.Library.UIControls
             if (isAutoClose)
                 StartAutoClose();
             if (!this.Visible)
+            {
                 ShowDialog();
+                if (disposeAfterDialog)
+                    Dispose();
+            }
         }
 
         /// <summary>
