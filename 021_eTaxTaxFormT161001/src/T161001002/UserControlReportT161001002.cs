@@ -384,6 +384,9 @@ namespace eTax.TaxForm.T161001.T161001002
                         QueryExtendInfo action = new QueryExtendInfo(eTax_CX_HIS.CurrentAccount);
                         action.SpecialHelper = eTax_CX_HIS;
                         action.DoAction();
+                        // as 161001001's LoasSymxInfo: the registration data takes the answer, and querying ends
+                        Controller.BusinessLogic.AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false, false);
+                        RegistrationDataReader.EndQuerying();
                     }
                     else if (zsxmDm == "10121")
                     {

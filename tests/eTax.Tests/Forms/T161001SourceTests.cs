@@ -68,6 +68,29 @@ namespace eTax.Tests.Forms
             ClosingPrompts(() => typeof(UserControlReportBase).GetMethod("Commit", Private, null, Type.EmptyTypes, null).Invoke(report, null));
         }
 
+        /// <summary>CX003 as the user goes on from its source dialog with the sources it lists for a tax chosen.</summary>
+        static UserControlReportBase OpenCX003(string zsxmDm)
+        {
+            using (Timer user = new Timer() { Interval = 200 })
+            {
+                user.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (form.GetType().Name == "FormCcxwsSyxx")
+                        {
+                            var listed = (Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionaryZsxmAndSymx", Private).GetValue(form);
+                            if (!listed.ContainsKey(zsxmDm)) continue;
+                            ((Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionarySelectedZsxmAndSymx", Private).GetValue(form))[zsxmDm] = listed[zsxmDm];
+                            form.GetType().GetMethod("buttonNext_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                        }
+                        else if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt))
+                            form.Close();
+                };
+                user.Start();
+                return PluginForms.Open(39, Month, Month.AddMonths(1).AddDays(-1));
+            }
+        }
+
         /// <summary>The sources the bureau (the training account's local answer) lists for a tax in the month.</summary>
         static List<sbxxGridlbVO> Sources(string zsxmDm)
         {
@@ -220,6 +243,11 @@ namespace eTax.Tests.Forms
                 UserControlReportBase again = ReportFactory.GetReport(2000, 0, Month, Month.AddMonths(1).AddDays(-1));
                 DataTable shown = (DataTable)again.CurrentReturn.GetType().GetField("DataTableCCS").GetValue(again.CurrentReturn);
                 Assert.Contains(shown.Rows.Cast<DataRow>(), r => Convert.ToString(r["clsbdh"]) == "VIN0002");
+
+                // CX003 with its vehicle tax chosen goes on to its return
+                UserControlReportBase cx003 = OpenCX003("10114");
+                DataTable taxes = (DataTable)cx003.CurrentReturn.GetType().GetField("DataTableZH").GetValue(cx003.CurrentReturn);
+                Assert.Equal(480m, Convert.ToDecimal(taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10114")["ynse"]));
             }
             finally
             {
@@ -278,26 +306,7 @@ namespace eTax.Tests.Forms
             Commit(report);
 
             // CX003's source dialog lists the stamp tax with the source just saved; chosen, it fills B03
-            UserControlReportBase cx003;
-            using (Timer user = new Timer() { Interval = 200 })
-            {
-                user.Tick += (s, e) =>
-                {
-                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
-                        if (form.GetType().Name == "FormCcxwsSyxx")
-                        {
-                            var listed = (Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionaryZsxmAndSymx", Private).GetValue(form);
-                            if (!listed.ContainsKey("10111")) continue;
-                            ((Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionarySelectedZsxmAndSymx", Private).GetValue(form))["10111"] = listed["10111"];
-                            form.GetType().GetMethod("buttonNext_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
-                        }
-                        else if (form.Modal)
-                            form.Close();
-                };
-                user.Start();
-                cx003 = PluginForms.Open(39, Month, Month.AddMonths(1).AddDays(-1));
-            }
-            UserControlReturnBase main = cx003.CurrentReturn;
+            UserControlReturnBase main = OpenCX003("10111").CurrentReturn;
             DataTable taxes = (DataTable)main.GetType().GetField("DataTableZH").GetValue(main);
             DataRow stamp = taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10111");
             Assert.Equal(100m, Convert.ToDecimal(stamp["ynse"]));

@@ -139,7 +139,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void VehicleTaxListsTheVehiclesDueAndWantsNoNegativeBalance()
         {
-            UserControlReportBase report = PluginForms.Open(7553, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            UserControlReportBase report = PluginForms.Open(45, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
             BandedGridView grid = (BandedGridView)report.GetReturn("061017015").GetGridView();
             Assert.Equal("沪A00001", grid.GetRowCellValue(0, "sybh"));
             Assert.Equal(360m, Convert.ToDecimal(grid.GetRowCellValue(0, "bqybtse")));
