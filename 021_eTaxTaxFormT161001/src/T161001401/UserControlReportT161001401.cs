@@ -44,6 +44,11 @@ namespace eTax.TaxForm.T161001.T161001401
             return base.LoadForeForms();
         }
 
+        protected override bool IsCommitVisible()
+        {
+            return true;
+        }
+
         /// <summary>
         /// 校验通过后由当前表提交
         /// </summary>

@@ -145,19 +145,27 @@ namespace eTax.Tests.Forms
         [Fact]
         public void EnvironmentalTaxSourceAndItsMonthlyTaxAreSavedAndComeBack()
         {
+            CodeTables.Create("CS_SB_HBSWRDLZTZZPZ", new[] { "ZSPM_DM", "WRDLZ" }, new[] { "101211101", "0.95" });
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "ZSXM_DM" }, new[] { "101211101", "1.2", "2018-01-01", "10121" });
             UserControlReportBase report = OpenSource(2002, "none", "none");
-            // B401: one outlet; B406: its tax of the first month
+            // B401: one outlet; saved, the draft keeps it beside the other sheets' parts
             UserControlReturnBase b401 = report.GetReturn("161001401");
             DataTable outlets = (DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(b401);
             outlets.Rows.Add("HB001", "DW001", "PFK01", "排放口1", "PWXK01", "A", "", "二氧化硫", "", "1");
+            int draft = PluginForms.Save(report).Id;
+            UserControlReportBase reopened = ReportFactory.GetReport(2002, draft, Month, Month.AddMonths(1).AddDays(-1));
+            Assert.Equal("PFK01", ((DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(reopened.GetReturn("161001401"))).Rows[0]["pfkbh"]);
             ClosingPrompts(b401.commit);
+            // B406: its tax of the first month, monitored: 1000 (10⁴ m³) of waste gas at 95 mg/m³ is 950 kg, 1000 equivalents at 1.2
             UserControlReturnBase b406 = report.GetReturn("161001406");
-            DataTable air = (DataTable)b406.GetType().GetField("datatable_dqswrGrid").GetValue(b406);
-            DataRow row = air.NewRow();
-            row["syuuid"] = "HB001"; row["hgbhssybh"] = "DW001"; row["yf"] = Month.Month.ToString(); row["zspmDm"] = "101211101"; row["ynse"] = "120"; row["jmse"] = "0"; row["yjse"] = "0";
-            air.Rows.Add(row);
+            GridView air = ((GridView[])b406.GetType().GetField("gridViews", Private).GetValue(b406))[0];
+            air.SetRowCellValue(GridControl.NewItemRowHandle, "syuuid", "HB001");
+            foreach (string[] cell in new[] { new[] { "hgbhssybh", "DW001" }, new[] { "yf", Month.Month.ToString() }, new[] { "zywrwlbDm", "A" }, new[] { "wrwpfljsffDm", "1" },
+                new[] { "zspmDm", "101211101" }, new[] { "pfl", "1000" }, new[] { "scldz", "95" }, new[] { "jmse", "0" }, new[] { "yjse", "0" } })
+                air.SetRowCellValue(0, cell[0], cell[1]);
+            Assert.Equal(1200m, Convert.ToDecimal(air.GetRowCellValue(0, "ynse")));
             ClosingPrompts(b406.commit);
-            Assert.Equal(120m, Convert.ToDecimal(Sources("10121").Single().ynse));
+            Assert.Equal(1200m, Convert.ToDecimal(Sources("10121").Single().ynse));
             // opened again, B401 shows the outlet the bureau now holds
             UserControlReportBase again = OpenSource(2002, "none", "none", false);
             Assert.Equal("HB001", ((DataTable)again.GetReturn("161001401").GetType().GetField("dataTableHbsSycjJcxx").GetValue(again.GetReturn("161001401"))).Rows[0]["syuuid"]);

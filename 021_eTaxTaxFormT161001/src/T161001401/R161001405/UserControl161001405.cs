@@ -274,9 +274,9 @@ namespace eTax.TaxForm.T161001.T161001401.R161001405
         {
             eTax.Data.Protocol.T161001.HXZGSB10749Request reportVo = sender as eTax.Data.Protocol.T161001.HXZGSB10749Request;
             reportVo.djxh = helper.CurrentAccount.RegistedID;             //登记序号
-            // The request body is built fresh on every call, so nothing from an earlier submit
-            // carries over.
-            reportVo.hjbhssyxxqzcjYwbw = new HjbhssyxxqzcjYwbw();
+            // The request body is made when there is none: a draft holds the other sheets' parts in it.
+            if (reportVo.hjbhssyxxqzcjYwbw == null)
+                reportVo.hjbhssyxxqzcjYwbw = new HjbhssyxxqzcjYwbw();
             reportVo.hjbhssyxxqzcjYwbw.pwxscjbVO = new PwxscjbVO();
             reportVo.hjbhssyxxqzcjYwbw.pwxscjbVO.pwxscjbGrid = new List<Pwxscjb>();
             if (dataTableHbsPwxs.Rows.Count > 0)

@@ -42,6 +42,37 @@ namespace eTax.TaxForm.T161001.T161001401.R161001406
                 gridViews[i].PopulateColumns();
                 RegisterGridView(gridViews[i]);
             }
+            gridViews[0].CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(Dqswr_CellValueChanged);
+        }
+
+        /// <summary>
+        /// 大气、水污染：污染物（征收品目）定污染当量值（CS_SB_HBSWRDLZTZZPZ，如B类申报表）；监测（计算方法 1、2）的污染物排放量为
+        /// 废气排放量（万标立方米）× 实测浓度 / 100、废水排放量（吨）× 实测浓度 / 1000 千克；应纳税额 = 排放量 / 污染当量值 × 单位税额
+        /// （CS_GY_GLB_ZSPM 的 SL_1，如A类申报表）。写入的值再触发本事件，逐级算下去
+        /// </summary>
+        private void Dqswr_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            GridView view = sender as GridView;
+            int row = e.RowHandle;
+            string zspmDm = Report.ToString(view.GetRowCellValue(row, "zspmDm")).Replace("'", "''");
+            if (e.Column.FieldName == "zspmDm")
+            {
+                DataRow[] dlz = datebase.Instance.GetDataTable("CS_SB_HBSWRDLZTZZPZ").Tables["CS_SB_HBSWRDLZTZZPZ"].Select("ZSPM_DM = '" + zspmDm + "'");
+                view.SetRowCellValue(row, "wrdlz", dlz.Length > 0 ? Report.ToString(dlz[0]["WRDLZ"]) : "");
+            }
+            string method = Report.ToString(view.GetRowCellValue(row, "wrwpfljsffDm"));
+            if ((e.Column.FieldName == "pfl" || e.Column.FieldName == "scldz" || e.Column.FieldName == "wrwpfljsffDm") && (method == "1" || method == "2"))
+            {
+                decimal unit = "W".Equals(Report.ToString(view.GetRowCellValue(row, "zywrwlbDm"))) ? 1000m : 100m;
+                view.SetRowCellValue(row, "wrwpfl", Report.ToString((Report.ToDecimal(view.GetRowCellValue(row, "pfl")) * Report.ToDecimal(view.GetRowCellValue(row, "scldz")) / unit).Round()));
+            }
+            if (e.Column.FieldName == "wrwpfl" || e.Column.FieldName == "wrdlz" || e.Column.FieldName == "zspmDm")
+            {
+                decimal wrdlz = Report.ToDecimal(view.GetRowCellValue(row, "wrdlz"));
+                DataRow[] rate = datebase.Instance.GetDataTable("CS_GY_GLB_ZSPM").Tables["CS_GY_GLB_ZSPM"].Select("ZSPM_DM = '" + zspmDm + "'", "YXQQ desc");
+                if (wrdlz != 0 && rate.Length > 0)
+                    view.SetRowCellValue(row, "ynse", Report.ToString((Report.ToDecimal(view.GetRowCellValue(row, "wrwpfl")) / wrdlz * Report.ToDecimal(rate[0]["SL_1"])).Round()));
+            }
         }
 
         /// <summary>

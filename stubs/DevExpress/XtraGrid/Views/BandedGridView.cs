@@ -118,6 +118,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal override GridViewAppearances CreateAppearances() { return new BandedGridViewAppearances(this); }
 
         public GridBandCollection Bands { get; private set; }
+
+        /// <summary>A populated column goes under the first band, made when the view has none: the view shows its bands' columns.</summary>
+        internal override void OnColumnPopulated(GridColumn column)
+        {
+            GridBand band = Bands.Count == 0 ? Bands.Add(new GridBand()) : Bands[0];
+            while (band.HasChildren) band = band.Children[0];
+            band.Columns.Add((BandedGridColumn)column);
+        }
         public int BandPanelRowHeight { get; set; }
         public new BandedGridColumnCollection Columns { get { return (BandedGridColumnCollection)base.Columns; } }
         public new BandedGridOptionsView OptionsView { get { return (BandedGridOptionsView)base.OptionsView; } }

@@ -173,8 +173,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 c.FieldName = pd.Name; c.Caption = pd.Name; c.Name = "col" + pd.Name;
                 columns.Add(c);
                 c.VisibleIndex = i++;
+                OnColumnPopulated(c);
             }
         }
+
+        /// <summary>A column PopulateColumns made (a banded view puts it under a band).</summary>
+        internal virtual void OnColumnPopulated(GridColumn column) { }
 
         void Rebuild()
         {
