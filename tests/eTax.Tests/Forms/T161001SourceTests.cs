@@ -51,12 +51,12 @@ namespace eTax.Tests.Forms
             }
         }
 
-        /// <summary>Runs a step of the user's; the prompts it shows are closed as the user closes them.</summary>
+        /// <summary>Runs a step of the user's; the prompts it shows are closed as the user closes them (a progress prompt closes itself).</summary>
         static void ClosingPrompts(Action step)
         {
             using (Timer close = new Timer() { Interval = 200 })
             {
-                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt)) form.Close(); };
                 close.Start();
                 step();
             }
@@ -66,6 +66,29 @@ namespace eTax.Tests.Forms
         static void Commit(UserControlReportBase report)
         {
             ClosingPrompts(() => typeof(UserControlReportBase).GetMethod("Commit", Private, null, Type.EmptyTypes, null).Invoke(report, null));
+        }
+
+        /// <summary>CX003 as the user goes on from its source dialog with the sources it lists for a tax chosen.</summary>
+        static UserControlReportBase OpenCX003(string zsxmDm)
+        {
+            using (Timer user = new Timer() { Interval = 200 })
+            {
+                user.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (form.GetType().Name == "FormCcxwsSyxx")
+                        {
+                            var listed = (Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionaryZsxmAndSymx", Private).GetValue(form);
+                            if (!listed.ContainsKey(zsxmDm)) continue;
+                            ((Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionarySelectedZsxmAndSymx", Private).GetValue(form))[zsxmDm] = listed[zsxmDm];
+                            form.GetType().GetMethod("buttonNext_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                        }
+                        else if (form.Modal && !(form is eTax.Library.UIControls.FormProgressPrompt))
+                            form.Close();
+                };
+                user.Start();
+                return PluginForms.Open(39, Month, Month.AddMonths(1).AddDays(-1));
+            }
         }
 
         /// <summary>The sources the bureau (the training account's local answer) lists for a tax in the month.</summary>
@@ -122,19 +145,27 @@ namespace eTax.Tests.Forms
         [Fact]
         public void EnvironmentalTaxSourceAndItsMonthlyTaxAreSavedAndComeBack()
         {
+            CodeTables.Create("CS_SB_HBSWRDLZTZZPZ", new[] { "ZSPM_DM", "WRDLZ" }, new[] { "101211101", "0.95" });
+            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "ZSXM_DM" }, new[] { "101211101", "1.2", "2018-01-01", "10121" });
             UserControlReportBase report = OpenSource(2002, "none", "none");
-            // B401: one outlet; B406: its tax of the first month
+            // B401: one outlet; saved, the draft keeps it beside the other sheets' parts
             UserControlReturnBase b401 = report.GetReturn("161001401");
             DataTable outlets = (DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(b401);
             outlets.Rows.Add("HB001", "DW001", "PFK01", "排放口1", "PWXK01", "A", "", "二氧化硫", "", "1");
+            int draft = PluginForms.Save(report).Id;
+            UserControlReportBase reopened = ReportFactory.GetReport(2002, draft, Month, Month.AddMonths(1).AddDays(-1));
+            Assert.Equal("PFK01", ((DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(reopened.GetReturn("161001401"))).Rows[0]["pfkbh"]);
             ClosingPrompts(b401.commit);
+            // B406: its tax of the first month, monitored: 1000 (10⁴ m³) of waste gas at 95 mg/m³ is 950 kg, 1000 equivalents at 1.2
             UserControlReturnBase b406 = report.GetReturn("161001406");
-            DataTable air = (DataTable)b406.GetType().GetField("datatable_dqswrGrid").GetValue(b406);
-            DataRow row = air.NewRow();
-            row["syuuid"] = "HB001"; row["hgbhssybh"] = "DW001"; row["yf"] = Month.Month.ToString(); row["zspmDm"] = "101211101"; row["ynse"] = "120"; row["jmse"] = "0"; row["yjse"] = "0";
-            air.Rows.Add(row);
+            GridView air = ((GridView[])b406.GetType().GetField("gridViews", Private).GetValue(b406))[0];
+            air.SetRowCellValue(GridControl.NewItemRowHandle, "syuuid", "HB001");
+            foreach (string[] cell in new[] { new[] { "hgbhssybh", "DW001" }, new[] { "yf", Month.Month.ToString() }, new[] { "zywrwlbDm", "A" }, new[] { "wrwpfljsffDm", "1" },
+                new[] { "zspmDm", "101211101" }, new[] { "pfl", "1000" }, new[] { "scldz", "95" }, new[] { "jmse", "0" }, new[] { "yjse", "0" } })
+                air.SetRowCellValue(0, cell[0], cell[1]);
+            Assert.Equal(1200m, Convert.ToDecimal(air.GetRowCellValue(0, "ynse")));
             ClosingPrompts(b406.commit);
-            Assert.Equal(120m, Convert.ToDecimal(Sources("10121").Single().ynse));
+            Assert.Equal(1200m, Convert.ToDecimal(Sources("10121").Single().ynse));
             // opened again, B401 shows the outlet the bureau now holds
             UserControlReportBase again = OpenSource(2002, "none", "none", false);
             Assert.Equal("HB001", ((DataTable)again.GetReturn("161001401").GetType().GetField("dataTableHbsSycjJcxx").GetValue(again.GetReturn("161001401"))).Rows[0]["syuuid"]);
@@ -200,10 +231,8 @@ namespace eTax.Tests.Forms
                 rows.SetRowCellValue(0, "zspmDm", "101140101");
                 rows.SetRowCellValue(0, "clfprqhzcdjrq", new DateTime(Month.Year, 1, 1));
                 PluginForms.Save(report);
-                // the commit's work (the tool bar runs it behind a progress prompt): send the registration, mark the draft written
-                var work = new System.ComponentModel.DoWorkEventArgs(null);
-                report.GetType().GetMethod("BackgroundWorkerCommit_DoWork", Private).Invoke(report, new object[] { null, work });
-                Assert.Equal("提交成功！", work.Result);
+                // the tool bar's commit runs behind a progress prompt, which ends when the registration is sent; the result is shown
+                Commit(report);
                 Assert.Contains("<clsbdh>VIN0002</clsbdh>", File.ReadAllText(registered));
 
                 // the bureau's answer for CX003's vehicle tax: the vehicle for the year, 480 a year
@@ -219,9 +248,14 @@ namespace eTax.Tests.Forms
                 Assert.Equal(480m, eTax.Library.Report.ToDecimal(vehicle.ynse));
 
                 // opened again, the return lists the vehicle among the registered ones
-                UserControlReportBase again = OpenSource(2000, "none", "none", false);
-                var helper = (eTax.Data.Report.Helper.T161001.T161001301Helper)again.Helper;
-                Assert.Contains(helper.Cl, c => c.clsbdh == "VIN0002");
+                UserControlReportBase again = ReportFactory.GetReport(2000, 0, Month, Month.AddMonths(1).AddDays(-1));
+                DataTable shown = (DataTable)again.CurrentReturn.GetType().GetField("DataTableCCS").GetValue(again.CurrentReturn);
+                Assert.Contains(shown.Rows.Cast<DataRow>(), r => Convert.ToString(r["clsbdh"]) == "VIN0002");
+
+                // CX003 with its vehicle tax chosen goes on to its return
+                UserControlReportBase cx003 = OpenCX003("10114");
+                DataTable taxes = (DataTable)cx003.CurrentReturn.GetType().GetField("DataTableZH").GetValue(cx003.CurrentReturn);
+                Assert.Equal(480m, Convert.ToDecimal(taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10114")["ynse"]));
             }
             finally
             {
@@ -280,26 +314,7 @@ namespace eTax.Tests.Forms
             Commit(report);
 
             // CX003's source dialog lists the stamp tax with the source just saved; chosen, it fills B03
-            UserControlReportBase cx003;
-            using (Timer user = new Timer() { Interval = 200 })
-            {
-                user.Tick += (s, e) =>
-                {
-                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
-                        if (form.GetType().Name == "FormCcxwsSyxx")
-                        {
-                            var listed = (Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionaryZsxmAndSymx", Private).GetValue(form);
-                            if (!listed.ContainsKey("10111")) continue;
-                            ((Dictionary<string, HXZGSB10735Response>)form.GetType().GetField("dictionarySelectedZsxmAndSymx", Private).GetValue(form))["10111"] = listed["10111"];
-                            form.GetType().GetMethod("buttonNext_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
-                        }
-                        else if (form.Modal)
-                            form.Close();
-                };
-                user.Start();
-                cx003 = PluginForms.Open(39, Month, Month.AddMonths(1).AddDays(-1));
-            }
-            UserControlReturnBase main = cx003.CurrentReturn;
+            UserControlReturnBase main = OpenCX003("10111").CurrentReturn;
             DataTable taxes = (DataTable)main.GetType().GetField("DataTableZH").GetValue(main);
             DataRow stamp = taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10111");
             Assert.Equal(100m, Convert.ToDecimal(stamp["ynse"]));
