@@ -280,7 +280,7 @@ namespace eTax.Data
                     if (xsdNo.Equals("HXZG_SB_10108"))
                     {
                         HXZGSB10108Request sbRequest = this as HXZGSB10108Request;
-                        if (sbRequest.isYear || sbRequest.sbjmqysdshdzsyjdsbjcsjcxVO.sfyjdndsbDm == "1")
+                        if (sbRequest != null && (sbRequest.isYear || sbRequest.sbjmqysdshdzsyjdsbjcsjcxVO.sfyjdndsbDm == "1"))
                         {
                             xsdNo = "HXZG_SB_10108_ND";
                         }

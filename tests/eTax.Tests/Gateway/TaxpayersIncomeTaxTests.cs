@@ -17,7 +17,7 @@ namespace eTax.Tests.Gateway
         [Fact]
         public void EachIncomeTaxPayerMadeInTheWizardIsOfferedItsReturnsWithTheirOpeningData()
         {
-            // the taxpayer and the returns its to-do list offers for filling; SD087's opening data has no query outside ZH001 (README)
+            // the taxpayer and the returns its to-do list offers for filling
             foreach (string[] taxpayer in new[] { new[] { Nsrsbh, "SD003" }, new[] { "91310115MA1GW00033", "SD087" }, new[] { "91310000MA1GW00044", "SD110", "SD114" } })
             {
                 AccountDatabase.Fresh();
@@ -33,7 +33,7 @@ namespace eTax.Tests.Gateway
                     ReportHelper helper = toDo.Find(r => r.EtaxID == taxpayer[i]);
                     Assert.True(helper != null && helper.Editable, taxpayer[0] + " " + taxpayer[i]);
                     helper.UpdateAccountData();
-                    Assert.True(helper.LastPeriodData != null || taxpayer[i] == "SD087", taxpayer[i]);
+                    Assert.True(helper.LastPeriodData != null, taxpayer[i]);
                 }
             }
         }
