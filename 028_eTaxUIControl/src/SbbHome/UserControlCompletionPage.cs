@@ -72,6 +72,12 @@ namespace eTax.UIControl.SbbHome
                     // thread that owns them.
                     this.BeginInvoke(new ThreadStart(delegate { DataChangedListener_OnStatusDataChanged(sbxh, accountId); }));
                 }
+                else if (this._account.GetStatusMonthByYear(this.userControlDatePickYear1.GetSelectedYear).Count != this.panelBody.Controls.Count)
+                {
+                    // a month with its first filing since the page was built: its items are built again
+                    this.LoadStatusItems(this.userControlDatePickYear1.GetSelectedYear);
+                    this.ShowFirstStatusItem();
+                }
                 else 
                 {
                     for (int i = 0; i < this.panelBody.Controls.Count; i++) 

@@ -135,7 +135,7 @@ namespace eTax.UIControl.TaxAgency
             {
                 
                 List<DraftModel> draft = new List<DraftModel>();
-                List<DraftModel> listDraftModel = ReportBusinessLogic.Instance.GetDraftList();
+                List<DraftModel> listDraftModel = ReportBusinessLogic.Instance.GetDraftList(account);
                 decimal hjse = 0;
                 int i = 0;
                 foreach (DraftModel item in listDraftModel)

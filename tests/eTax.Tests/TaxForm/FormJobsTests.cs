@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Controller.Action;
 using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Protocol;
 using eTax.Library.IO;
@@ -81,10 +82,20 @@ namespace eTax.Tests.TaxForm
             // the print script of every return goes with the draft, not only that of the return shown, each with its head
             Assert.Equal(4, eTax.Data.DbAccessDao.DraftPdfDao.Insatnce.GetDraftPdfs(draft.Id).Count(p => p.PrePdf.Contains("<Header>") && p.PrePdf.Contains("<Body>")));
 
+            // another account of the group, with no draft, is not listed with the training account's
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "91310115MA1GW00011", Nsrsbh = "91310115MA1GW00011", Name = "示例商贸", Nsrmc = "上海示例商贸有限公司" });
+            AccountReader.Instance.LoadGroups();
+            // 完成情况, built while nothing was filed, lists the month once the return is sent
+            eTax.UIControl.SbbHome.UserControlCompletionPage completion = new eTax.UIControl.SbbHome.UserControlCompletionPage(account);
+            Assert.NotEqual(IntPtr.Zero, completion.Handle);
+            Control completed = completion.Controls.Find("panelBody", true)[0];
+            Assert.Equal(0, completed.Controls.Count);
             FormSendSbbData send = new FormSendSbbData();
             send.Show();
             try
             {
+                System.Data.DataTable listed = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)send.Controls.Find("gridControlAccReports", true)[0]).DataSource;
+                Assert.Equal(new object[] { account.Id }, listed.Rows.Cast<System.Data.DataRow>().Select(r => r["accountId"]).ToArray());
                 ((Button)send.Controls.Find("stateButtonSend", true)[0]).PerformClick();
                 Pump(() => SentDetailCount(account) > 0 && account.GetToSendDraft().Count == 0);
             }
@@ -93,6 +104,8 @@ namespace eTax.Tests.TaxForm
                 send.Close();
             }
             Assert.Equal(1, SentDetailCount(account));
+            Pump(() => completed.Controls.Count > 0);
+            Assert.IsType<eTax.UIControl.SbbHome.UserControlCompletionItem>(Assert.Single(completed.Controls.Cast<Control>()));
 
             // receiving adds the payable item to the training account's shipped data
             string unpaid = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD", "HXZG_ZS_00377.xml");
