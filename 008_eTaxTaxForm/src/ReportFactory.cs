@@ -140,8 +140,17 @@ namespace eTax.TaxForm
 
                 helper.BeginDate = beginDate;
                 helper.EndDate = endDate;
-                // one helper serves every period of these forms: its filed state is that of the period opened
+                // one helper serves every period of these forms: its filed state is that of the period opened;
+                // closed, the form sets it back to the account's period, which the to-do list shows again
                 helper.CheckStatus();
+                UserControlReportBase opened = GetReport(helper, draftId);
+                if (opened != null)
+                    opened.OnBackBtnClicked += delegate
+                    {
+                        helper.UpdateAccountBaseInfo();
+                        Controller.DataChangedListener.Instance.NotifyCanFillReportChanged(helper.CurrentAccount.Id);
+                    };
+                return opened;
             }
 
             if (helper is T061008Helper && !(helper as T061008Helper).isYear())

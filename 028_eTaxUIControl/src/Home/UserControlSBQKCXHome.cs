@@ -106,14 +106,15 @@ namespace eTax.UIControl.Home
 
         private void SetWJSE()
         {
-            HXZGZS00377Response response = currentAccount.GetRegistrationDataTableData(typeof(HXZGZS00377Response)) as HXZGZS00377Response;
+            // the unpaid list last queried (UnpaidTax), not the registration data cached when the account was made
+            List<NsrvqjxxVO> unpaid = currentAccount.UnpaidTax;
             // Sums ybtse over all outstanding records. For example, 100.5 and 20 display as
             // "未缴税额：120.5". No response or an empty list shows 0.
             decimal wjse = 0;
-            if (response != null
-                     && response.nsrwqjxxGrid.Count > 0)
+            if (unpaid != null
+                     && unpaid.Count > 0)
             {
-                foreach (NsrvqjxxVO nsrwqjxxVO in response.nsrwqjxxGrid)
+                foreach (NsrvqjxxVO nsrwqjxxVO in unpaid)
                     wjse += (Report.ToDecimal(nsrwqjxxVO.ybtse));
             }
 

@@ -176,6 +176,9 @@ namespace eTax.Tests.Gateway
         /// <summary>The sales (row 1) the last form opened with</summary>
         private static decimal openedSales;
 
+        /// <summary>The last form opened</summary>
+        private static UserControlReportBase opened;
+
         /// <summary>
         /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
         /// </summary>
@@ -199,6 +202,7 @@ namespace eTax.Tests.Gateway
                 DateTime begin = helper.BeginDate.AddMonths(-monthsBack);
                 report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
             }
+            opened = report;
             openedWith = report.Helper.EditErrorMessage;
             openedSales = report.CurrentReturn.FindCell(1, 1).Value;
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
@@ -325,6 +329,8 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Send(account, SaveZZ038(account, 50000m));
             ResultObject result = Receive(account);
+            // the page shows what is unpaid now, not the list cached when the account was made
+            Assert.Equal("未缴税额：1605.00", new eTax.UIControl.Home.UserControlSBQKCXHome().Controls.Find("labelWJSE", true)[0].Text);
             // the status rows the home page syncs from the bureau's filings keep the time of filing
             AccountBusinessLogic.Instance.QueryStatusData(account);
             Assert.InRange(StatusDao.Instance.GetStatusList(account.Id, null, true).Single(s => s.SbxmId == 3).SendTime, DateTime.Now.AddMinutes(-5), DateTime.Now);
@@ -473,6 +479,7 @@ namespace eTax.Tests.Gateway
             ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
             zz038.CheckStatus();
             Assert.Equal("当期已申报", zz038.EditErrorMessage);
+            DateTime current = zz038.BeginDate;
 
             // 逾期补申报 opens the month before, which is not filed
             DraftModel draft = SaveZZ038(account, 20000m, 3, 1);
@@ -481,6 +488,11 @@ namespace eTax.Tests.Gateway
             ResultObject late = Receive(account);
             Assert.True(late.Success, late.Message);
             Assert.Equal("600.00", late.BalanceDue);
+
+            // 返回 from the late return sets ZZ038 back to the period filed now, as the to-do list shows it
+            typeof(UserControlReportBase).GetMethod("Back", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(opened, null);
+            Assert.Equal(current, zz038.BeginDate);
+            Assert.Equal("当期已申报", zz038.EditErrorMessage);
         }
 
         [Fact]
