@@ -126,27 +126,39 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// 服务器推送的消息（eTax.Data.Listener.Message 的 XML）：软件升级通知放入接收队列。
-        /// 气泡提示不在推送中，由接收方生成。
+        /// 服务器推送的消息（eTax.Data.Listener.Message 的 XML）：软件升级通知放入接收队列；通知存为账户的消息
+        /// （通知中心列出），再放入接收队列。气泡提示不在推送中，由接收方生成。
         /// </summary>
         private void XmppService_OnRecvXmppDataPackage(DataPackageType dataType, object data)
         {
             if (dataType != DataPackageType.RecvNotifyMessage)
                 return;
-            string text = ((KeyValuePair<eTax.XmppCore.Data.JID, string>)data).Value;
+            KeyValuePair<eTax.XmppCore.Data.JID, string> received = (KeyValuePair<eTax.XmppCore.Data.JID, string>)data;
+            string text = received.Value;
             if (!text.StartsWith("<"))
                 return;
             try
             {
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(text);
-                XmlNode body = doc.SelectSingleNode(string.Format("/message[@type='{0}']/soft-update", eTax.Data.Listener.MessageType.SoftUpdate));
-                if (body != null)
+                eTax.Data.Listener.Message message = (eTax.Data.Listener.Message)XmlUtility.DeSerializeXml(Encoding.UTF8.GetBytes(text), typeof(eTax.Data.Listener.Message));
+                if (message == null)
+                    return;
+                if (message.type == eTax.Data.Listener.MessageType.SoftUpdate && message.SoftUpdateBody != null)
+                    PushReceiveData(message.SoftUpdateBody);
+                else if (message.type == eTax.Data.Listener.MessageType.Notification && message.NotificationBody != null)
                 {
-                    XmlAttributeOverrides overrides = new XmlAttributeOverrides();
-                    overrides.Add(typeof(SoftUpdate), "bubbleNotification", new XmlAttributes() { XmlIgnore = true });
-                    XmlSerializer serializer = new XmlSerializer(typeof(SoftUpdate), overrides, null, new XmlRootAttribute("soft-update"), null);
-                    PushReceiveData(serializer.Deserialize(new XmlNodeReader(body)));
+                    Notification notification = message.NotificationBody;
+                    AccountModel account = eTax.Data.DbAccessDao.AccountDao.Instance.GetAccountByDzsbzhh(notification.dzsbzhh);
+                    if (account == null)
+                        return;
+                    MessageModel notice = new MessageModel();
+                    notice.AccountId = account.Id;
+                    notice.Subject = notification.subject;
+                    notice.Abstract = notification.@abstract;
+                    notice.Body = notification.content;
+                    notice.CreateTime = DateTimeConvert.ParseString(notification.createtime, DateTime.Now);
+                    notice.FromJid = received.Key.ToString();
+                    if (eTax.Data.DbAccessDao.MessageDao.Instance.SaveNewMessage(notice))
+                        PushReceiveData(notice);
                 }
             }
             catch (Exception ex)

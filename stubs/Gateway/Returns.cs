@@ -75,6 +75,7 @@ namespace GatewayStub
                 string content = string.Format("<taxML xmlns=\"{0}\"><SBSaveReturnVO><returnBz>1</returnBz></SBSaveReturnVO></taxML>", Ns);
                 reply.Add(int.Parse(v.GetAttribute("xh")), content).Param("HZXH", v.GetAttribute("sbxh")).Param("Sbbddm", v.GetAttribute("sbbddm")).Param("HZSCRQ", v.GetAttribute("hzsj"));
             }
+            Notices(reply, taxpayer);
             return reply;
         }
 

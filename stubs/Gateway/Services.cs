@@ -44,6 +44,7 @@ namespace GatewayStub
                 case "WSBS.TY.CXNSRSMSQXX": return Phones(request, taxpayer);
                 case "WSBS.TY.FSDX": return SendCode(request, taxpayer);
                 case "WSBS.TY.YZDX": return CheckCode(request, taxpayer);
+                case "WSBS.TZ.GXFKBZ": return ConfirmNotice(request, taxpayer);
                 case "WSBS.SB.CXFWDWBM": return Answer(request, "<CXFWDWBM>" + Element("FWDWBM", taxpayer.Setting("fwdwDm")) + "</CXFWDWBM>");
             }
             string fwid = request.SubPackages.Count > 0 ? request.SubPackages[0].Fwid : string.Empty;

@@ -1,9 +1,12 @@
 // Stand-in for the XMPP server of the online customer service and the push messages (not available here): a small
 // plain-XMPP server (no TLS) on this machine. It answers a stream, SASL PLAIN (any user with a non-empty password
 // signs in: the sign-in service is not rebuilt), resource binding, and relays <message> stanzas to the bare JID they
-// are sent to, holding them until that user signs in. Start: mono XmppServer.exe [port], default 127.0.0.1:5239.
+// are sent to, holding them until that user signs in. The bureau's push messages to a user are the data of its
+// data folder (XmppData/<user>.xml, beside it): each is sent once, when the user signs in.
+// Start: mono XmppServer.exe [port] [data folder], default 127.0.0.1:5239.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Security;
@@ -18,15 +21,18 @@ namespace XmppServerStub
         private readonly TcpListener _listener;
         private readonly Dictionary<string, List<Session>> _online = new Dictionary<string, List<Session>>();
         private readonly Dictionary<string, List<string>> _offline = new Dictionary<string, List<string>>();
+        private readonly string _dataFolder;
 
-        public XmppServer(int port)
+        public XmppServer(int port, string dataFolder = null)
         {
             _listener = new TcpListener(IPAddress.Loopback, port);
+            _dataFolder = dataFolder;
         }
 
         public static void Main(string[] args)
         {
-            XmppServer server = new XmppServer(args.Length > 0 ? int.Parse(args[0]) : 5239);
+            XmppServer server = new XmppServer(args.Length > 0 ? int.Parse(args[0]) : 5239,
+                args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XmppData"));
             server.Start();
             Console.WriteLine("XMPP stand-in on 127.0.0.1:{0}", ((IPEndPoint)server._listener.LocalEndpoint).Port);
             Thread.Sleep(Timeout.Infinite);
@@ -83,6 +89,30 @@ namespace XmppServerStub
             }
             if (held != null)
                 foreach (string stanza in held) s.Write(stanza);
+            Push(s);
+        }
+
+        /// <summary>
+        /// The push messages of the data folder to a user who signs in (XmppData/<user>.xml: the messages as the
+        /// program's eTax.Data.Listener.Message declares them) not yet sent, each as a chat line from the server's
+        /// address, then marked sent (pushed) in the file
+        /// </summary>
+        private void Push(Session s)
+        {
+            string file = _dataFolder == null ? null : Path.Combine(_dataFolder, s.Bare.Substring(0, s.Bare.IndexOf('@')) + ".xml");
+            if (file == null || !File.Exists(file)) return;
+            lock (_offline)
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.Load(file);
+                foreach (XmlElement message in doc.DocumentElement.SelectNodes("message[not(@pushed)]"))
+                {
+                    s.Write(string.Format("<message from='{0}' to='{1}' type='chat'><body>{2}</body></message>", SecurityElement.Escape(s.Bare.Substring(s.Bare.IndexOf('@') + 1)),
+                        SecurityElement.Escape(s.Full), SecurityElement.Escape(message.OuterXml)));
+                    message.SetAttribute("pushed", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                }
+                doc.Save(file);
+            }
         }
 
         private void Offline(Session s)

@@ -120,9 +120,11 @@ namespace eTax.Data.Listener
 
     public class LevyRemind
     {
+        [XmlIgnore]
         public Account.Account Account;
         public string content;
         public int Id;
+        [XmlIgnore]
         public BubbleNotification bubbleNotification;
     }
 
@@ -158,6 +160,7 @@ namespace eTax.Data.Listener
         public static int GetRemindEventTypeId { get { return _reminEventdTypeId; } }
 
         public string version;
+        [XmlIgnore]
         public BubbleNotification bubbleNotification;
 
         private int _remindEventId;
@@ -183,6 +186,7 @@ namespace eTax.Data.Listener
         public string url;
         public string comment;
         public string updatetime;
+        [XmlIgnore]
         public BubbleNotification bubbleNotification;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -8,6 +9,8 @@ using eTax.Controller;
 using eTax.Controller.TE.Messenger;
 using eTax.Data;
 using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
 using SoftUpdate = eTax.Data.Listener.SoftUpdate;
 using eTax.Data.Project;
 using eTax.OnlineCall;
@@ -20,7 +23,8 @@ namespace eTax.Tests.Chat
     /// <summary>
     /// The online customer chat: the chat window signs in to the XMPP server (the stand-in on this machine),
     /// sends the user's line to the service, shows the service's answer and keeps both in the message record;
-    /// the monitor signs the accounts in and hands a pushed software update to its subscribers.
+    /// the monitor signs the accounts in and hands a pushed software update to its subscribers and keeps a pushed
+    /// notice for the notification centre.
     /// </summary>
     public class ChatTests
     {
@@ -119,6 +123,38 @@ namespace eTax.Tests.Chat
                 MonitorController.Instance.OnRecvSoftUpdateNotify -= handler;
                 bureau.Logout();
                 server.Stop();
+            }
+        }
+
+        [Fact]
+        public void PushedNotice_OfTheServersDataIsKeptForTheNotificationCentreOnce()
+        {
+            // the server pushes the notices of its data folder to the account that signs in
+            string data = Path.Combine(Path.GetTempPath(), "xmpp" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XmppData")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            AccountDatabase.Fresh();
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "91310115MA1GW00011", Nsrsbh = "91310115MA1GW00011", Name = "示例商贸", Nsrmc = "上海示例商贸有限公司" });
+            XmppServerStub.XmppServer server = new XmppServerStub.XmppServer(5239, data);
+            server.Start();
+            Account account = new Account();
+            account.Dzbszhh = "91310115MA1GW00011";
+            try
+            {
+                MonitorController.Instance.Start();
+                MonitorController.Instance.LoginXmpp(new List<Account> { account });
+                Assert.True(PumpUntil(() => MessageDao.Instance.GetAllMessages().Count > 0));
+                MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
+                Assert.Equal(new[] { "增值税小规模纳税人减免政策提醒", "2026-12-02 10:00" }, new[] { notice.Subject, notice.CreateTime.ToString("yyyy-MM-dd HH:mm") });
+                UserControl centre = new eTax.UIControl.Home.UserControlNotificationCenterHome();
+                Assert.Equal(notice.Id, centre.Controls.Find("panelNotify", true)[0].Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Single().Message.Id);
+                Assert.Contains("pushed=", File.ReadAllText(Path.Combine(data, "91310115MA1GW00011.xml")));
+            }
+            finally
+            {
+                server.Stop();
+                Directory.Delete(data, true);
             }
         }
     }

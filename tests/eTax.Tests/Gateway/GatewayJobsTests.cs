@@ -266,14 +266,15 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
-        /// 收取 as the home page receives: the results go to the inbox and the status rows; returns the one result
+        /// 收取 as the home page receives: the results go to the inbox and the status rows (a notice comes beside them,
+        /// TypeId 6); returns the one result
         /// </summary>
         private static ResultObject Receive(Account account)
         {
             QueryResult receive = new QueryResult(account);
             receive.DoAction();
             Assert.True(receive.IsSuccess);
-            InboxModel inbox = Assert.Single(receive.ResultList);
+            InboxModel inbox = Assert.Single(receive.ResultList, i => i.TypeId != 6);
             ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(inbox.Content), typeof(ClassHZ), string.Empty);
             return Assert.Single(hz.ListResult);
         }
@@ -289,10 +290,18 @@ namespace eTax.Tests.Gateway
             Assert.Equal("ZZ038", result.SBBDDM);
             Assert.Equal("1500.00", result.BalanceDue);
             Assert.Equal(Status.Success, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(sequence, 3, 1).Status);
+            // the tax office's notice comes with it into the notification centre, once, and its reading is confirmed
+            MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
+            Assert.Equal(new[] { "关于做好2026年12月征期纳税申报工作的通知", "13101150000", "TZ20261201000001" }, new[] { notice.Subject, notice.FromJid, notice.XmppId });
+            TZGXFKBZAction read = new TZGXFKBZAction(account);
+            read.HZXH = notice.XmppId;
+            read.DoAction();
+            Assert.True(read.IsSuccess, read.ReturnMessage);
 
             // the same period again is refused
             Send(account, SaveZZ038(account, 1000m));
             Assert.False(Receive(account).Success);
+            Assert.Single(MessageDao.Instance.GetAllMessages());
         }
 
         /// <summary>
