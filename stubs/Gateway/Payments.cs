@@ -47,7 +47,8 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// 未缴清税费（HXZG_ZS_00377）：each tax item of the accepted returns in force less what is paid of it
+        /// 未缴清税费（HXZG_ZS_00377）：each tax item of the accepted returns in force less what is paid of it; of a return
+        /// sent with the deferral chosen (hjbz Y, 延缓3个月缴纳) the items are deferred (czlxDm HJ), due three months later
         /// </summary>
         private string UnpaidList(Taxpayer taxpayer)
         {
@@ -65,7 +66,8 @@ namespace GatewayStub
                     list.Append("<nsrwqjxxGridlb>").Append(Element("skssqq", r.GetAttribute("skssqq"))).Append(Element("skssqz", r.GetAttribute("skssqz")))
                         .Append(Element("ybtse", Amount(owed))).Append(Element("yzpzmxxh", mxxh.ToString())).Append(Element("yzpzxh", r.GetAttribute("pzxh")))
                         .Append(Element("yzpzzlDm", r.GetAttribute("pzzlDm"))).Append(Element("zsuuid", r.GetAttribute("pzxh") + mxxh.ToString("D2")))
-                        .Append(Element("jkqx", new DateTime(end.Year, end.Month, 1).AddMonths(2).AddDays(-1).ToString("yyyy-MM-dd")))
+                        .Append(Element("jkqx", new DateTime(end.Year, end.Month, 1).AddMonths(r.GetAttribute("hjbz") == "Y" ? 5 : 2).AddDays(-1).ToString("yyyy-MM-dd")))
+                        .Append(Element("czlxDm", r.GetAttribute("hjbz") == "Y" ? "HJ" : string.Empty))
                         .Append(Element("nssbrq", r.GetAttribute("sbrq"))).Append(Element("zsxmDm", item.GetAttribute("zsxmDm")))
                         .Append(Element("zspmDm", item.GetAttribute("zspmDm"))).Append(Element("yjse", "0.00")).Append(Element("znjLrExt", "0.00"))
                         .Append("</nsrwqjxxGridlb>");

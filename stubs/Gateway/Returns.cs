@@ -30,6 +30,7 @@ namespace GatewayStub
                 r.SetAttribute("skssqq", sub.Params["sssqQ"] ?? string.Empty);
                 r.SetAttribute("skssqz", sub.Params["sssqZ"] ?? string.Empty);
                 r.SetAttribute("gzsbbz", sub.Params["GZSBBZ"] ?? "N");
+                r.SetAttribute("hjbz", sub.Params["hjbz"] ?? string.Empty);
                 r.SetAttribute("se", Amount(TaxDue(sub, r)));
                 r.SetAttribute("sbrq", DateTime.Now.ToString("yyyy-MM-dd"));
                 r.SetAttribute("sbsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));

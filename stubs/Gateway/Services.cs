@@ -36,7 +36,6 @@ namespace GatewayStub
                 case "WSBS.SB.SBBCZF": return Void(request, taxpayer);
                 case "WSBS.TY.QYSDSBCFQYY":
                 case "WSBS.TY.BCQYSDSNDSBFQYHYY":
-                case "WSBS.TY.SAVETQJKLY":
                 case "WSBS.TY.QMLDTSXZ": return SubmitMatters(request, taxpayer);
                 case "WSBS.TY.GETYZPZXH": return VoucherNumbers(request, taxpayer);
                 case "WSBS.TY.GETSBQK": return Answer(request, SentList(request.SubPackages[0], taxpayer));
@@ -45,6 +44,8 @@ namespace GatewayStub
                 case "WSBS.TY.FSDX": return SendCode(request, taxpayer);
                 case "WSBS.TY.YZDX": return CheckCode(request, taxpayer);
                 case "WSBS.TZ.GXFKBZ": return ConfirmNotice(request, taxpayer);
+                case "WSBS.TY.SAVETQJKLY": return AdvanceReasons(request, taxpayer);
+                case "WSBS.TY.HSQJKTSXX": return SettlementTips(request, taxpayer);
                 case "WSBS.SB.CXFWDWBM": return Answer(request, "<CXFWDWBM>" + Element("FWDWBM", taxpayer.Setting("fwdwDm")) + "</CXFWDWBM>");
             }
             string fwid = request.SubPackages.Count > 0 ? request.SubPackages[0].Fwid : string.Empty;
@@ -54,6 +55,7 @@ namespace GatewayStub
                     case "SWZJ.HXZG.ZS.DYYHDJKPZ": return PrintVouchers(request, taxpayer);
                     case "SWZJ.HXZG.ZS.YHDJSPZCLJK": return CancelVoucher(request, taxpayer);
                     default:
+                        if (request.SubPackages[0].XsdNo == "HXZG_ZS_10365") return AdvanceReasons(request, taxpayer);
                         if (request.SubPackages[0].Params["Sbbddm"] != null) return SubmitMatters(request, taxpayer);
                         break;
                 }
@@ -97,6 +99,7 @@ namespace GatewayStub
                 case "HXZG_SB_00065": return FiledList(sub, taxpayer);
                 case "HXZG_ZS_00377": return UnpaidList(taxpayer);
                 case "HXZG_ZS_10033": return PaidList(sub, taxpayer);
+                case "HXZG_ZS_10383": return RefundCheck(taxpayer);
                 case "HXZGZS10106Request":
                 case "HXZG_ZS_10106": return VoucherList(taxpayer);
             }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 using eTax.Controller.Action;
 using eTax.Data.Account;
+using eTax.Data.Register.ZS;
 using eTax.UIControl.JkHome;
 
 namespace eTax.UIControl.Home
@@ -133,11 +135,15 @@ namespace eTax.UIControl.Home
         /// </summary>
         private void PayByAgreement()
         {
+            string tqjkly;
+            if (!AskAdvanceReason(out tqjkly))
+                return;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
                 PayAction action = new PayAction(_account);
                 action.BankAgreementID = _ucConfirm.SelectedSfxyxx.sfxyh;
+                action.TqjkLy = tqjkly;
                 action.PayList = _ucSelectJkxm.SelectedItems;
                 action.DoAction();
                 if (action.IsSuccess && action.PayModelList != null && action.PayModelList.Count > 0)
@@ -164,10 +170,14 @@ namespace eTax.UIControl.Home
         /// </summary>
         private void PayByPrint()
         {
+            string tqjkly;
+            if (!AskAdvanceReason(out tqjkly))
+                return;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
                 PayByPrintAction action = new PayByPrintAction(_account);
+                action.TqjkLy = tqjkly;
                 action.PayList = _ucSelectJkxm.SelectedItems;
                 action.DoAction();
                 if (action.IsSuccess && action.PayModelList != null && action.PayModelList.Count > 0)
@@ -189,6 +199,25 @@ namespace eTax.UIControl.Home
             {
                 Cursor.Current = Cursors.Default;
             }
+        }
+
+        /// <summary>
+        /// 缓缴的税费（HJ）在缴款期限所在月之前缴纳：先填提前缴款理由（报送局端，缴款后随扣款报送核心征管）；
+        /// 返回则不缴款
+        /// </summary>
+        private bool AskAdvanceReason(out string tqjkly)
+        {
+            tqjkly = string.Empty;
+            List<NsrvqjxxVO> early = _ucSelectJkxm.SelectedItems.FindAll(v => "HJ".Equals(v.czlxDm)
+                && eTax.Library.DateTimeConvert.ParseString(v.jkqx).ToString("yyyyMM") != eTax.Data.Project.ProjectInstance.Instance.Now.ToString("yyyyMM"));
+            if (early.Count == 0)
+                return true;
+            eTax.TaxForm.AdvanceReasonForm form = new eTax.TaxForm.AdvanceReasonForm(_account);
+            if (form.ShowDialog(this.FindForm()) != DialogResult.OK)
+                return false;
+            new SaveTqjklyCj2JD(_account).DoAction(early, form.GetTqjklyText, form.AdvanceReasonDetail, form.GetLxr, form.GetLxfs);
+            tqjkly = form.GetTqjklyText;
+            return true;
         }
 
         private void userControlHomeTitleJk_OnBackClicked(object sender, EventArgs e)

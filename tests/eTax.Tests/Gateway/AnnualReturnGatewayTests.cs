@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using eTax.Controller.Action;
+using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
@@ -112,6 +113,20 @@ namespace eTax.Tests.Gateway
             Send(account, SaveAnnual(3000, 1200000m, 600000m));
             Assert.True(Receive(account).Success);
             Assert.Equal(new[] { "10104:150000.00" }, Unpaid(account).Where(u => u.zsxmDm == "10104").Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+        }
+
+        [Fact]
+        public void AnAnnualReturnRefundingTaxPaidOverBringsTheSettlementPromptAfterReceiving()
+        {
+            Account account = NewAccount();
+            // a return whose A100000 declares 50000 of the year's tax to be refunded (本年应补（退）所得税额)
+            ReportHelper annual = account.ReportList.Find(r => r.InternalID == 29);
+            annual.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><zbGrid><zbGridlbVO><bnybtSdse>-50000.00</bnybtSdse></zbGridlbVO></zbGrid></taxML>";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, annual, 0, -50000m, string.Empty)));
+            Assert.True(Receive(account).Success);
+            eTax.UIControl.Receive.FormHsqjTssq prompt = new eTax.UIControl.Receive.FormHsqjTssq(account, QueryTaxpayerTips.ResponseXml, true);
+            System.Data.DataTable years = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)prompt.Controls.Find("gridControlKtsxx", true)[0]).DataSource;
+            Assert.Equal(new object[] { annual.BeginDate.Year.ToString(), 50000m }, Assert.Single(years.Rows.Cast<System.Data.DataRow>()).ItemArray.Take(2).ToArray());
         }
     }
 }

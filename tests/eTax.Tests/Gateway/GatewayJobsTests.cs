@@ -426,6 +426,51 @@ namespace eTax.Tests.Gateway
         }
 
         [Fact]
+        public void PayingDeferredTaxBeforeItsDeadlineAsksTheReasonWhichGoesToTheBureauWithThePayment()
+        {
+            Account account = NewAccount();
+            // the return sent with the deferral chosen (hjbz Y): its taxes are deferred (HJ), due three months later
+            DraftModel draft = SaveZZ038(account, 50000m);
+            account.SetToSendZzySfeHj = new List<ClassZzySfeHjInfo> { new ClassZzySfeHjInfo { DraftId = draft.Id, Sbbdm = "ZZ038", Hjbz = "Y", Ssqs = draft.Ssqs, Ssqz = draft.Ssqz } };
+            Send(account, draft);
+            Receive(account);
+            Assert.Equal(new[] { "HJ", "HJ" }, Unpaid(account).Select(u => u.czlxDm).ToArray());
+
+            // 缴款 by a printed voucher asks the reason first, which goes to the tax office and with the voucher
+            eTax.UIControl.Home.UserControlJkHome page = new eTax.UIControl.Home.UserControlJkHome();
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.MethodInfo next = page.GetType().GetMethod("buttonNext_Click", own);
+            next.Invoke(page, new object[] { null, EventArgs.Empty });
+            object methods = page.GetType().GetField("_ucMethod", own).GetValue(page);
+            foreach (string method in new[] { "methodBankAgreement", "methodPrint" })
+            {
+                object choice = methods.GetType().GetField(method, own).GetValue(methods);
+                choice.GetType().GetProperty("IsSelected").SetValue(choice, method == "methodPrint");
+            }
+            using (Timer answer = new Timer() { Interval = 200 })
+            {
+                answer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (form is AdvanceReasonForm && form.Visible)
+                        {
+                            ((ComboBox)form.Controls.Find("comboBoxTqjkLy", true)[0]).SelectedIndex = 2;
+                            form.Controls.Find("textBoxLxr", true)[0].Text = "王示例";
+                            form.Controls.Find("textBoxLxfs", true)[0].Text = "13800000001";
+                            form.GetType().GetMethod("stateButtonOK_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+                        }
+                };
+                answer.Start();
+                next.Invoke(page, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Empty(Unpaid(account));
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            Assert.Equal(new[] { "WSBS.TY.SAVETQJKLY 资金安排", "WSBS.TY.YWCL 资金安排" }, records.SelectNodes("//matter").Cast<System.Xml.XmlElement>()
+                .Select(m => m.GetAttribute("service") + " " + m.GetAttribute("tqjkly")).ToArray());
+        }
+
+        [Fact]
         public void VoidsAReturnFiledAndReceived()
         {
             Account account = NewAccount();
@@ -502,6 +547,23 @@ namespace eTax.Tests.Gateway
             typeof(UserControlReportBase).GetMethod("Back", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(opened, null);
             Assert.Equal(current, zz038.BeginDate);
             Assert.Equal("当期已申报", zz038.EditErrorMessage);
+        }
+
+        [Fact]
+        public void AVatReturnWithCreditLeftAtTheEndOfThePeriodIsFoundForTheRefundAfterReceiving()
+        {
+            Account account = NewAccount();
+            // a general VAT return (ZZ005) of last month declaring 8000 of credit left at its end (期末留抵税额)
+            ReportHelper zz005 = ReportHelper.GetHelperByInteralID(account.Id, 1);
+            zz005.CurrentAccount = account;
+            zz005.BeginDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            zz005.EndDate = zz005.BeginDate.AddMonths(1).AddDays(-1);
+            zz005.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><zbGrid><zbGridlbVO><ewblxh>1</ewblxh><qmldse>8000.00</qmldse></zbGridlbVO></zbGrid></taxML>";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, zz005, 0, 0m, string.Empty)));
+            ResultObject result = Receive(account);
+            Assert.True(result.Success, result.Message);
+            FhZzsQmldtsInfo refund = Assert.Single(QueryResult.ZZSQMLDTSList);
+            Assert.Equal(new[] { zz005.BeginDate.ToString("yyyy-MM-dd"), result.ID }, new[] { refund.ssqq, refund.sbxh });
         }
 
         [Fact]
