@@ -27,6 +27,7 @@ namespace eTax.UIControl.Home
             InitializeComponent();
             this.IsCanBack = true;
             MonitorController.Instance.OnReceiveWebpageUpdate += new MonitorController.ReceiveWebpageUpdateHandler(MonitorController_OnReceiveWebpageUpdate);
+            MonitorController.Instance.OnReceiveMessage += new MonitorController.ReceiveMessageHandler(MonitorController_OnReceiveMessage);
             this.LoadNotifyMessage();
         }
 
@@ -301,6 +302,14 @@ namespace eTax.UIControl.Home
             // deleted items are all picked up.
             this.Clear();
             this.LoadNotifyMessage();      
+        }
+
+        /// <summary>
+        /// 收到通知（收取的通知公告、推送的通知）：与收到网页更新一样重新加载
+        /// </summary>
+        private void MonitorController_OnReceiveMessage(MessageModel message)
+        {
+            this.MonitorController_OnReceiveWebpageUpdate(null);
         }
 
         /// <summary>

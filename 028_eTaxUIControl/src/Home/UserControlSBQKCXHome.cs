@@ -214,6 +214,10 @@ namespace eTax.UIControl.Home
             p.SaveResponseXml = true;
             p.DoAction();
 
+            // 未缴税额 as the unpaid list is now
+            new QueryUnPay(currentAccount, false).DoAction();
+            BeginInvoke(new System.Threading.ThreadStart(SetWJSE));
+
             HXZGSB00065Response response6565 = currentAccount.GetRegistrationDataTableData(typeof(HXZGSB00065Response)) as HXZGSB00065Response;
 
             string Xml = Data.Account.RegistrationDataReader.LoadXmlFromBuffer("HXZG_ZS_10033");

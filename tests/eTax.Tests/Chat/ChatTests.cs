@@ -140,15 +140,18 @@ namespace eTax.Tests.Chat
             server.Start();
             Account account = new Account();
             account.Dzbszhh = "91310115MA1GW00011";
+            // the notification centre, open before, lists it when it comes
+            UserControl centre = new eTax.UIControl.Home.UserControlNotificationCenterHome();
+            Assert.NotEqual(IntPtr.Zero, centre.Handle);
+            Control listed = centre.Controls.Find("panelNotify", true)[0];
             try
             {
                 MonitorController.Instance.Start();
                 MonitorController.Instance.LoginXmpp(new List<Account> { account });
-                Assert.True(PumpUntil(() => MessageDao.Instance.GetAllMessages().Count > 0));
+                Assert.True(PumpUntil(() => listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Any()));
                 MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
                 Assert.Equal(new[] { "增值税小规模纳税人减免政策提醒", "2026-12-02 10:00" }, new[] { notice.Subject, notice.CreateTime.ToString("yyyy-MM-dd HH:mm") });
-                UserControl centre = new eTax.UIControl.Home.UserControlNotificationCenterHome();
-                Assert.Equal(notice.Id, centre.Controls.Find("panelNotify", true)[0].Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Single().Message.Id);
+                Assert.Equal(notice.Id, listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Single().Message.Id);
                 Assert.Contains("pushed=", File.ReadAllText(Path.Combine(data, "91310115MA1GW00011.xml")));
             }
             finally
