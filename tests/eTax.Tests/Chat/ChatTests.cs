@@ -39,6 +39,16 @@ namespace eTax.Tests.Chat
             return condition();
         }
 
+        private static bool monitorStarted;
+
+        /// <summary>The monitor's workers, started once, as the main window starts them</summary>
+        private static void StartMonitor()
+        {
+            if (!monitorStarted)
+                MonitorController.Instance.Start();
+            monitorStarted = true;
+        }
+
         [Fact]
         public void ChatWindow_ExchangesMessagesWithTheServiceAndRecordsThem()
         {
@@ -109,7 +119,7 @@ namespace eTax.Tests.Chat
             bureau.OnRecvXmppDataPackage += delegate(DataPackageType type, object data) { if (type == DataPackageType.LoginSuccess) signedIn.Set(); };
             try
             {
-                MonitorController.Instance.Start();
+                StartMonitor();
                 MonitorController.Instance.LoginXmpp(new List<Account> { account });
                 bureau.Login();
                 Assert.True(signedIn.WaitOne(20000));
@@ -146,7 +156,7 @@ namespace eTax.Tests.Chat
             Control listed = centre.Controls.Find("panelNotify", true)[0];
             try
             {
-                MonitorController.Instance.Start();
+                StartMonitor();
                 MonitorController.Instance.LoginXmpp(new List<Account> { account });
                 Assert.True(PumpUntil(() => listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Any()));
                 MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
