@@ -30,6 +30,7 @@ namespace GatewayStub
                 r.SetAttribute("skssqq", sub.Params["sssqQ"] ?? string.Empty);
                 r.SetAttribute("skssqz", sub.Params["sssqZ"] ?? string.Empty);
                 r.SetAttribute("gzsbbz", sub.Params["GZSBBZ"] ?? "N");
+                r.SetAttribute("hjbz", sub.Params["hjbz"] ?? string.Empty);
                 r.SetAttribute("se", Amount(TaxDue(sub, r)));
                 r.SetAttribute("sbrq", DateTime.Now.ToString("yyyy-MM-dd"));
                 r.SetAttribute("sbsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -79,6 +80,7 @@ namespace GatewayStub
                 string content = string.Format("<taxML xmlns=\"{0}\"><SBSaveReturnVO><returnBz>1</returnBz></SBSaveReturnVO></taxML>", Ns);
                 reply.Add(int.Parse(v.GetAttribute("xh")), content).Param("HZXH", v.GetAttribute("sbxh")).Param("Sbbddm", v.GetAttribute("sbbddm")).Param("HZSCRQ", v.GetAttribute("hzsj"));
             }
+            Notices(reply, taxpayer);
             return reply;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -8,6 +9,8 @@ using eTax.Controller;
 using eTax.Controller.TE.Messenger;
 using eTax.Data;
 using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
 using SoftUpdate = eTax.Data.Listener.SoftUpdate;
 using eTax.Data.Project;
 using eTax.OnlineCall;
@@ -20,7 +23,8 @@ namespace eTax.Tests.Chat
     /// <summary>
     /// The online customer chat: the chat window signs in to the XMPP server (the stand-in on this machine),
     /// sends the user's line to the service, shows the service's answer and keeps both in the message record;
-    /// the monitor signs the accounts in and hands a pushed software update to its subscribers.
+    /// the monitor signs the accounts in and hands a pushed software update to its subscribers and keeps a pushed
+    /// notice for the notification centre.
     /// </summary>
     public class ChatTests
     {
@@ -33,6 +37,16 @@ namespace eTax.Tests.Chat
                 Thread.Sleep(20);
             }
             return condition();
+        }
+
+        private static bool monitorStarted;
+
+        /// <summary>The monitor's workers, started once, as the main window starts them</summary>
+        private static void StartMonitor()
+        {
+            if (!monitorStarted)
+                MonitorController.Instance.Start();
+            monitorStarted = true;
         }
 
         [Fact]
@@ -105,7 +119,7 @@ namespace eTax.Tests.Chat
             bureau.OnRecvXmppDataPackage += delegate(DataPackageType type, object data) { if (type == DataPackageType.LoginSuccess) signedIn.Set(); };
             try
             {
-                MonitorController.Instance.Start();
+                StartMonitor();
                 MonitorController.Instance.LoginXmpp(new List<Account> { account });
                 bureau.Login();
                 Assert.True(signedIn.WaitOne(20000));
@@ -119,6 +133,41 @@ namespace eTax.Tests.Chat
                 MonitorController.Instance.OnRecvSoftUpdateNotify -= handler;
                 bureau.Logout();
                 server.Stop();
+            }
+        }
+
+        [Fact]
+        public void PushedNotice_OfTheServersDataIsKeptForTheNotificationCentreOnce()
+        {
+            // the server pushes the notices of its data folder to the account that signs in
+            string data = Path.Combine(Path.GetTempPath(), "xmpp" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XmppData")))
+                File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            AccountDatabase.Fresh();
+            AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "91310115MA1GW00011", Nsrsbh = "91310115MA1GW00011", Name = "示例商贸", Nsrmc = "上海示例商贸有限公司" });
+            XmppServerStub.XmppServer server = new XmppServerStub.XmppServer(5239, data);
+            server.Start();
+            Account account = new Account();
+            account.Dzbszhh = "91310115MA1GW00011";
+            // the notification centre, open before, lists it when it comes
+            UserControl centre = new eTax.UIControl.Home.UserControlNotificationCenterHome();
+            Assert.NotEqual(IntPtr.Zero, centre.Handle);
+            Control listed = centre.Controls.Find("panelNotify", true)[0];
+            try
+            {
+                StartMonitor();
+                MonitorController.Instance.LoginXmpp(new List<Account> { account });
+                Assert.True(PumpUntil(() => listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Any()));
+                MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
+                Assert.Equal(new[] { "增值税小规模纳税人减免政策提醒", "2026-12-02 10:00" }, new[] { notice.Subject, notice.CreateTime.ToString("yyyy-MM-dd HH:mm") });
+                Assert.Equal(notice.Id, listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Single().Message.Id);
+                Assert.Contains("pushed=", File.ReadAllText(Path.Combine(data, "91310115MA1GW00011.xml")));
+            }
+            finally
+            {
+                server.Stop();
+                Directory.Delete(data, true);
             }
         }
     }

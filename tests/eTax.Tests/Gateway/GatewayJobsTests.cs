@@ -194,6 +194,9 @@ namespace eTax.Tests.Gateway
         /// <summary>The sales (row 1) the last form opened with</summary>
         private static decimal openedSales;
 
+        /// <summary>The last form opened</summary>
+        private static UserControlReportBase opened;
+
         /// <summary>
         /// A ZZ038 draft (or of its correction, id 3002) of the period the account files now, with its sales (3%), saved as the form's tool bar saves it
         /// </summary>
@@ -217,6 +220,7 @@ namespace eTax.Tests.Gateway
                 DateTime begin = helper.BeginDate.AddMonths(-monthsBack);
                 report = ReportFactory.GetReport(id, 0, begin, begin.AddMonths(1).AddDays(-1));
             }
+            opened = report;
             openedWith = report.Helper.EditErrorMessage;
             openedSales = report.CurrentReturn.FindCell(1, 1).Value;
             PluginForms.Type(report.CurrentReturn, 1, 1, sales);
@@ -299,14 +303,15 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
-        /// 收取 as the home page receives: the results go to the inbox and the status rows; returns the one result
+        /// 收取 as the home page receives: the results go to the inbox and the status rows (a notice comes beside them,
+        /// TypeId 6); returns the one result
         /// </summary>
         private static ResultObject Receive(Account account)
         {
             QueryResult receive = new QueryResult(account);
             receive.DoAction();
             Assert.True(receive.IsSuccess);
-            InboxModel inbox = Assert.Single(receive.ResultList);
+            InboxModel inbox = Assert.Single(receive.ResultList, i => i.TypeId != 6);
             ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(inbox.Content), typeof(ClassHZ), string.Empty);
             return Assert.Single(hz.ListResult);
         }
@@ -322,10 +327,18 @@ namespace eTax.Tests.Gateway
             Assert.Equal("ZZ038", result.SBBDDM);
             Assert.Equal("1500.00", result.BalanceDue);
             Assert.Equal(Status.Success, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(sequence, 3, 1).Status);
+            // the tax office's notice comes with it into the notification centre, once, and its reading is confirmed
+            MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
+            Assert.Equal(new[] { "关于做好2026年12月征期纳税申报工作的通知", "13101150000", "TZ20261201000001" }, new[] { notice.Subject, notice.FromJid, notice.XmppId });
+            TZGXFKBZAction read = new TZGXFKBZAction(account);
+            read.HZXH = notice.XmppId;
+            read.DoAction();
+            Assert.True(read.IsSuccess, read.ReturnMessage);
 
             // the same period again is refused
             Send(account, SaveZZ038(account, 1000m));
             Assert.False(Receive(account).Success);
+            Assert.Single(MessageDao.Instance.GetAllMessages());
         }
 
         [Fact]
@@ -406,6 +419,8 @@ namespace eTax.Tests.Gateway
             Account account = NewAccount();
             Send(account, SaveZZ038(account, 50000m));
             ResultObject result = Receive(account);
+            // the page shows what is unpaid now, not the list cached when the account was made
+            Assert.Equal("未缴税额：1605.00", new eTax.UIControl.Home.UserControlSBQKCXHome().Controls.Find("labelWJSE", true)[0].Text);
             // the status rows the home page syncs from the bureau's filings keep the time of filing
             AccountBusinessLogic.Instance.QueryStatusData(account);
             Assert.InRange(StatusDao.Instance.GetStatusList(account.Id, null, true).Single(s => s.SbxmId == 3).SendTime, DateTime.Now.AddMinutes(-5), DateTime.Now);
@@ -489,6 +504,51 @@ namespace eTax.Tests.Gateway
             offline.PayList = Unpaid(account);
             offline.DoAction();
             Assert.StartsWith("与服务器通讯失败", offline.ReturnMessage);
+        }
+
+        [Fact]
+        public void PayingDeferredTaxBeforeItsDeadlineAsksTheReasonWhichGoesToTheBureauWithThePayment()
+        {
+            Account account = NewAccount();
+            // the return sent with the deferral chosen (hjbz Y): its taxes are deferred (HJ), due three months later
+            DraftModel draft = SaveZZ038(account, 50000m);
+            account.SetToSendZzySfeHj = new List<ClassZzySfeHjInfo> { new ClassZzySfeHjInfo { DraftId = draft.Id, Sbbdm = "ZZ038", Hjbz = "Y", Ssqs = draft.Ssqs, Ssqz = draft.Ssqz } };
+            Send(account, draft);
+            Receive(account);
+            Assert.Equal(new[] { "HJ", "HJ" }, Unpaid(account).Select(u => u.czlxDm).ToArray());
+
+            // 缴款 by a printed voucher asks the reason first, which goes to the tax office and with the voucher
+            eTax.UIControl.Home.UserControlJkHome page = new eTax.UIControl.Home.UserControlJkHome();
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.MethodInfo next = page.GetType().GetMethod("buttonNext_Click", own);
+            next.Invoke(page, new object[] { null, EventArgs.Empty });
+            object methods = page.GetType().GetField("_ucMethod", own).GetValue(page);
+            foreach (string method in new[] { "methodBankAgreement", "methodPrint" })
+            {
+                object choice = methods.GetType().GetField(method, own).GetValue(methods);
+                choice.GetType().GetProperty("IsSelected").SetValue(choice, method == "methodPrint");
+            }
+            using (Timer answer = new Timer() { Interval = 200 })
+            {
+                answer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (form is AdvanceReasonForm && form.Visible)
+                        {
+                            ((ComboBox)form.Controls.Find("comboBoxTqjkLy", true)[0]).SelectedIndex = 2;
+                            form.Controls.Find("textBoxLxr", true)[0].Text = "王示例";
+                            form.Controls.Find("textBoxLxfs", true)[0].Text = "13800000001";
+                            form.GetType().GetMethod("stateButtonOK_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+                        }
+                };
+                answer.Start();
+                next.Invoke(page, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Empty(Unpaid(account));
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            Assert.Equal(new[] { "WSBS.TY.SAVETQJKLY 资金安排", "WSBS.TY.YWCL 资金安排" }, records.SelectNodes("//matter").Cast<System.Xml.XmlElement>()
+                .Select(m => m.GetAttribute("service") + " " + m.GetAttribute("tqjkly")).ToArray());
         }
 
         [Fact]
@@ -584,6 +644,7 @@ namespace eTax.Tests.Gateway
             ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
             zz038.CheckStatus();
             Assert.Equal("当期已申报", zz038.EditErrorMessage);
+            DateTime current = zz038.BeginDate;
 
             // 逾期补申报 opens the month before, which is not filed
             DraftModel draft = SaveZZ038(account, 20000m, 3, 1);
@@ -592,6 +653,28 @@ namespace eTax.Tests.Gateway
             ResultObject late = Receive(account);
             Assert.True(late.Success, late.Message);
             Assert.Equal("600.00", late.BalanceDue);
+
+            // 返回 from the late return sets ZZ038 back to the period filed now, as the to-do list shows it
+            typeof(UserControlReportBase).GetMethod("Back", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(opened, null);
+            Assert.Equal(current, zz038.BeginDate);
+            Assert.Equal("当期已申报", zz038.EditErrorMessage);
+        }
+
+        [Fact]
+        public void AVatReturnWithCreditLeftAtTheEndOfThePeriodIsFoundForTheRefundAfterReceiving()
+        {
+            Account account = NewAccount();
+            // a general VAT return (ZZ005) of last month declaring 8000 of credit left at its end (期末留抵税额)
+            ReportHelper zz005 = ReportHelper.GetHelperByInteralID(account.Id, 1);
+            zz005.CurrentAccount = account;
+            zz005.BeginDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            zz005.EndDate = zz005.BeginDate.AddMonths(1).AddDays(-1);
+            zz005.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><zbGrid><zbGridlbVO><ewblxh>1</ewblxh><qmldse>8000.00</qmldse></zbGridlbVO></zbGrid></taxML>";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, zz005, 0, 0m, string.Empty)));
+            ResultObject result = Receive(account);
+            Assert.True(result.Success, result.Message);
+            FhZzsQmldtsInfo refund = Assert.Single(QueryResult.ZZSQMLDTSList);
+            Assert.Equal(new[] { zz005.BeginDate.ToString("yyyy-MM-dd"), result.ID }, new[] { refund.ssqq, refund.sbxh });
         }
 
         [Fact]
