@@ -107,6 +107,10 @@ namespace eTax.UIControl.Home
             // Selection happens after the handler is attached, so the first account's page loads
             // through UCAccountTree_OnSelectedChanged.
             UCAccountTree.SelectedFirstAccountItem();
+            // No account opened (there is none yet, or each is protected and its password was
+            // refused): the menus that need one are not offered until one opens.
+            if (_controller.CurrentAccount == null)
+                userControlToolBarMain.RefreshMenu(null);
 
             // Inside this fixed window the combined return is suspended: only a warning is shown
             // and the opt-in prompt is skipped. The strict comparisons exclude both boundary

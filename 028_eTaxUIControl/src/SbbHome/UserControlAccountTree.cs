@@ -145,20 +145,22 @@ namespace eTax.UIControl.SbbHome
             if (OnSelectedChanged != null)
             {
                 UserControlAccountItem item = null;
+                bool opened = false;
                 // Scans from the top item down and stops at the first account with a non-empty
                 // Djxh that opens (a protected one only with its password, as when it is
                 // expanded). If none does, item is left as the child at index 0, or null when that
-                // child is not an account item.
+                // child is not an account item; its password is asked only if the scan did not
+                // ask it already.
                 for (int i = panelContent.Controls.Count - 1; i >= 0; i--)//从最后一个控件向上查找是否有用户控制器,如果带了用户名并有登录记录id则跳出循环选中该账户,没有选中第一个
                 {
                     item = panelContent.Controls[i] as UserControlAccountItem;
-                    if (item != null && !String.IsNullOrEmpty(item.Account.AccountModel.Djxh) && item.CanOpen())
+                    if (item != null && !String.IsNullOrEmpty(item.Account.AccountModel.Djxh) && (opened = item.CanOpen()))
                     {
                         break;
                     }
                 }
 
-                if (item != null && item.CanOpen())
+                if (item != null && (opened || String.IsNullOrEmpty(item.Account.AccountModel.Djxh) && item.CanOpen()))
                 {
                     item.SetItemSelected(SbbPageType.Default);
                     // For a single account the item is expanded and the page opens at DWC instead

@@ -108,6 +108,38 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
+        /// At the start with every account protected and its password refused no account is current: the password is
+        /// asked once, and the menus that need an account (账户检查 ...) are not offered until one opens.
+        /// </summary>
+        [Fact]
+        public void WithEveryPasswordRefusedAtTheStartTheMenusThatNeedAnAccountAreNotOffered()
+        {
+            Account account = eTax.Tests.Forms.PluginForms.TrainingAccount(null);
+            account.AccountModel.PasswordProtect = true;
+            account.AccountModel.ProtectPassword = "k9";
+            account.AccountModel.Djxh = account.TaxPayerInfo.djxh;
+            eTax.Controller.Controller.Instance.CurrentAccount = null;
+            // the home page's start, when its window shows, with the account in its tree
+            UserControlSBBHome home = UserControlSBBHome.Instance;
+            UserControlAccountTree.Instance.AddNewAccount(account, false, false);
+            int asked = 0;
+            Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => { asked++; box.Text = "k8"; }), "确定", "OK");
+            try
+            {
+                typeof(UserControlSBBHome).GetMethod("_ownerForm_Shown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(home, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                answer.Stop();
+                UserControlAccountTree.Instance.DeleteAccount(account.Id);
+            }
+            Assert.Equal(1, asked);
+            Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+            MenuStrip menus = (MenuStrip)home.Controls.Find("menuStripMain", true)[0];
+            Assert.False(menus.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Text == "账户检查").Enabled);
+        }
+
+        /// <summary>
         /// 网络设置 → 确定: with nothing changed the data stays in the program folder; moved to another folder that
         /// does not exist yet, the database is copied into it.
         /// </summary>
