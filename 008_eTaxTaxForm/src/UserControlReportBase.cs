@@ -271,7 +271,9 @@ namespace eTax.TaxForm
                 userControlReturnList1.ListTaxItemConfigBD = listTaxItemConfigBDModel;
             if (labelTitle != null)
                 labelTitle.Text = helper.Caption;
-            BalanceDue = balanceDue;
+            // a draft opens with the amount its save computed, as the returns compute it only when saving
+            DraftModel draft = helper.DraftId > 0 ? DraftDao.Instance.GetDraftOneRow(helper.DraftId) : null;
+            BalanceDue = draft == null ? balanceDue : draft.Se;
             userControlReportToolBarMain.ShowToolbarCommit = !ShowPDF && IsCommitVisible();
             if (setCommitTextToFp())
                 userControlReportToolBarMain.setCommitText();

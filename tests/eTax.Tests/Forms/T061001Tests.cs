@@ -40,6 +40,9 @@ namespace eTax.Tests.Forms
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal("ZZ038", draft.Sbxmdm);
             Assert.Equal(2100m, draft.Se);
+
+            // reopened from 草稿箱, its 应补（退）税额 is the draft's, as saved
+            Assert.Equal(2100m, ReportFactory.GetReport(3, draft.Id, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)).BalanceDue);
         }
     }
 }
