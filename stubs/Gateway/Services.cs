@@ -17,6 +17,7 @@ namespace GatewayStub
         {
             "WSBS.TY.CXNSRXX", "WSBS.TY.QTXXCXQQ", "WSBS.SB.CXSBQCXX", "WSBS.SB.SFXYCX", "WSBS.ZS.CXWQJXX",
             "WSBS.SB.CXNSRRDZG", "WSBS.SB.CXSFZRDXX", "WSBS.TY.CXSFSDWLPTQY", "WSBS.TY.CXKJBAZD",
+            "WSBS.FP.TYJDFPLGCX",
         };
 
         private Reply Dispatch(Request request, Taxpayer taxpayer)

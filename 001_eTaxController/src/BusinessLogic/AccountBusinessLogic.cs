@@ -287,6 +287,7 @@ namespace eTax.Controller.BusinessLogic
             new QueryRd00725Action(account).DoAction();
             new CXSFSDWLPTQYAction(account).DoAction();
             new QueryNsrKJBAZD(account).DoAction();
+            new QueryInvoice(account).DoAction();
             QueryEnterpriseTaxData(account);
             if (OnQueryRegistrationOtherDataSpeed != null)
                 OnQueryRegistrationOtherDataSpeed.Invoke(10, EventArgs.Empty);

@@ -157,6 +157,11 @@ namespace eTax.Tests.Gateway
             UserControlAccountSSSX matters = new UserControlAccountSSSX();
             matters.LoadReportItems(account, account.ReportList);
             Assert.Equal(new[] { 2000, 2002 }, matters.GetSelectedIdList().ToArray());
+
+            // its invoice stock comes with the registration data: FP001 lists its invoice kinds
+            PluginForms.CopyPlugin("eTax.TaxForm.T961008.dll");
+            Assert.NotNull(ReportFactory.GetReport(1001, 0, account.CurrentMonth, account.CurrentMonth.AddMonths(1).AddDays(-1)));
+            Assert.Equal(new[] { "04" }, eTax.Data.Report.Helper.T961008.T961008001Helper.alFpzlmc.Cast<string>());
         }
 
         [Fact]
