@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using eTax.Data.Report.DOM.ReportSetB;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -66,6 +68,30 @@ namespace eTax.Tests.Forms
             Assert.Equal("3.00", Assert.Single(saved.dkdjmxGrid).sdkdjdsdjse);
             Assert.Equal("1000.00", Assert.Single(saved.jmsmxGrid).jsyj);
             Assert.Equal("10.00", saved.tdmxGrid[0].BQYNSE);
+        }
+
+        [Fact]
+        public void WithholdingReturnListsTheReliefsOfADetailRowsLevyItem()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" }, new[] { "0009129906", "其他", "2020-01-01", "2099-12-31" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" }, new[] { "SXA031900001", "印花税减征" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" }, new[] { "10111", "0009129906", "SXA031900001" });
+            UserControlReportBase report;
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                report = PluginForms.Open(64, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            }
+            UserControlReturnBase form007 = report.GetReturn("061005007");
+            GridView detail = (GridView)form007.GetGridView();
+            detail.SetRowCellValue(GridControl.NewItemRowHandle, "zsxmDm", "10111");
+            detail.FocusedRowHandle = 0;
+            // the focused row's relief cell takes the list of its levy item's reliefs as the grid shows it
+            detail.GetRowCellDisplayText(0, detail.Columns["ssjmxzDm"]);
+            object list = form007.GetType().GetField("List1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form007);
+            DataTable reliefs = (DataTable)list.GetType().GetField("dataTableSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
+            Assert.Equal("0009129906", reliefs.Rows[1]["SSJMXZ_DM"]);
         }
 
         [Fact]
