@@ -4,7 +4,11 @@ using eTax.Controller;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
+using eTax.Data.Report.Helper.T061013;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
 using Xunit;
 
 namespace eTax.Tests.Gateway
@@ -34,6 +38,39 @@ namespace eTax.Tests.Gateway
             foreach (string xsdNo in openingData)
                 Assert.NotNull(GotDataDao.Instance.GetGotData(account.Id, xsdNo));
             // the account's cached helpers keep the filing that registers the statements (013): later tests' accounts take its id
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
+        /// 91310115MA1GW00022's consumption tax returns by item open with their opening data (HXZG_SB_00001) and take the
+        /// tax of its goods (their sales, or refined oil's litres, at the rate registered or the form's) into the total tax
+        /// and the tax to pay, which the draft keeps
+        /// </summary>
+        [Fact]
+        public void ItsConsumptionTaxReturnsByItemOpenWithTheirOpeningDataAndAddUpTheTaxOfItsGoods()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00022");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            List<ReportHelper> toDo;
+            ReportBusinessLogic.Instance.GetToBeDoneReport(account, out toDo);
+            // catalogue id, the cell typed and its figure, the goods' tax, the total tax, the tax to pay
+            foreach (int[] c in new[] { new[] { 10, 1, 3, 100000, 1, 4, 9, 4, 12, 4, 1000 }, new[] { 11, 1, 3, 100000, 1, 4, 5, 4, 8, 4, 56000 },
+                new[] { 12, 1, 3, 100000, 1, 4, 7, 4, 10, 4, 20000 }, new[] { 13, 1, 3, 100000, 1, 4, 2, 4, 4, 4, 11000 },
+                new[] { 14, 2, 2, 1000, 2, 3, 8, 3, 13, 3, 1200 }, new[] { 16, 1, 3, 100000, 1, 4, 3, 4, 6, 4, 4000 }, new[] { 17, 1, 3, 100000, 1, 4, 1, 4, 4, 4, 4000 } })
+            {
+                ReportHelper helper = toDo.Find(r => r.InternalID == c[0]);
+                PluginForms.CopyPlugin(helper.AssemblyName);
+                UserControlReportBase report = ReportFactory.GetReport(c[0], 0, helper.BeginDate, helper.EndDate);
+                Assert.NotNull(((T061013005Helper)report.Helper).ZB);
+                UserControlReturnBase main = report.GetReturn(report.Helper.Returns.AllKeys[0]);
+                PluginForms.Type(main, c[1], c[2], c[3]);
+                for (int i = 4; i < 10; i += 2)
+                    Assert.True(c[10] == main.FindCell(c[i], c[i + 1]).Value, c[0] + ": R" + c[i] + "C" + c[i + 1] + " " + main.FindCell(c[i], c[i + 1]).Value);
+                DraftModel draft = PluginForms.Save(report);
+                Assert.Equal(c[10], ReportFactory.GetReport(c[0], draft.Id, helper.BeginDate, helper.EndDate).GetReturn(main.ID).FindCell(c[6], c[7]).Value);
+            }
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
     }

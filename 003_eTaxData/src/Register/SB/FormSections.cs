@@ -14,10 +14,6 @@ namespace eTax.Data.Register.SB
     {
     }
 
-    public class bqzykcsejsbqtGridlbVO
-    {
-    }
-
     public class fhbxzctzdynstzmxbFormVO
     {
     }

@@ -88,6 +88,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013005
             nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
             sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
             initZspm();
+            for (int i = 0; i < zspmdm.Count; i++)
+                SetEditorValue(Array.IndexOf(zspmdmAll, zspmdm[i]) + 1, 1, Report.ToDecimal(zspmxl[i]));
         }
 
         public override void LoadReportData2UI()
@@ -105,6 +107,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013005
                     SetEditorValue(row, 2, Report.ToDecimal(item.xssl));
                     SetEditorValue(row, 3, Report.ToDecimal(item.xse));
                     SetEditorValue(row, 4, Report.ToDecimal(item.ynse));
+                    SetEditorValue(5, 4, FindCell(5, 4).Value + Report.ToDecimal(item.ynse));
                 }
             if (section.sbsjxxForm1 != null)
             {
@@ -165,6 +168,12 @@ namespace eTax.TaxForm.T061013.T061013005.R061013005
         public override bool BalanceDueCell(int row, int column)
         {
             return row == 8 && column == 4;
+        }
+
+        /// <summary>The computed cells: read-only, as a computed cell passes a value written into it on to what reads it.</summary>
+        public override bool ReadOnlyCell(int row, int column)
+        {
+            return column == 4 && (row <= 5 || row == 8);
         }
     }
 }

@@ -88,6 +88,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013010
             nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
             sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
             initZspm();
+            for (int i = 0; i < zspmdm.Count; i++)
+                SetEditorValue(Array.IndexOf(zspmdmAll, zspmdm[i]) + 1, 1, Report.ToDecimal(zspmxl[i]));
         }
 
         public override void LoadReportData2UI()
@@ -105,6 +107,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013010
                     SetEditorValue(row, 2, Report.ToDecimal(item.xssl));
                     SetEditorValue(row, 3, Report.ToDecimal(item.xse));
                     SetEditorValue(row, 4, Report.ToDecimal(item.ynse));
+                    SetEditorValue(7, 4, FindCell(7, 4).Value + Report.ToDecimal(item.ynse));
                 }
             if (section.sbsjxxForm3 != null)
             {

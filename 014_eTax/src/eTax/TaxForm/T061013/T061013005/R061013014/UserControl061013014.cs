@@ -108,6 +108,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013014
                         continue;
                     SetEditorValue(row, 2, Report.ToDecimal(item.xssl));
                     SetEditorValue(row, 3, Report.ToDecimal(item.ynse));
+                    SetEditorValue(8, 3, FindCell(8, 3).Value + Report.ToDecimal(item.ynse));
                 }
             if (section.sbsjxxForm4 != null)
             {
@@ -171,6 +172,12 @@ namespace eTax.TaxForm.T061013.T061013005.R061013014
         public override bool BalanceDueCell(int row, int column)
         {
             return row == 13 && column == 3;
+        }
+
+        /// <summary>The computed cells: read-only, as a computed cell passes a value written into it on to what reads it.</summary>
+        public override bool ReadOnlyCell(int row, int column)
+        {
+            return column == 3 && row <= 8;
         }
     }
 }

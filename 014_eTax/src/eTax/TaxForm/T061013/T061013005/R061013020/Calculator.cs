@@ -35,6 +35,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013020
                     // the rate lookup within the eight entries.
                     if (changedRow <= 8)
                         CalculatorYnse(changedRow);
+                    CalculateR9C4();
                     break;
             }
         }

@@ -105,6 +105,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013020
                     SetEditorValue(row, 2, Report.ToDecimal(item.xssl));
                     SetEditorValue(row, 3, Report.ToDecimal(item.xse));
                     SetEditorValue(row, 4, Report.ToDecimal(item.ynse));
+                    SetEditorValue(9, 4, FindCell(9, 4).Value + Report.ToDecimal(item.ynse));
                 }
             if (section.sbsjxxForm5 != null)
             {
@@ -163,6 +164,12 @@ namespace eTax.TaxForm.T061013.T061013005.R061013020
         public override bool BalanceDueCell(int row, int column)
         {
             return row == 12 && column == 4;
+        }
+
+        /// <summary>The computed cells: read-only, as a computed cell passes a value written into it on to what reads it.</summary>
+        public override bool ReadOnlyCell(int row, int column)
+        {
+            return column == 4 && row <= 9;
         }
     }
 }
