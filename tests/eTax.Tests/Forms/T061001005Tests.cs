@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -19,7 +20,9 @@ namespace eTax.Tests.Forms
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                report = PluginForms.Open(1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                // the opening data's other information, which the Mediator and the schedules' totals read
+                report = PluginForms.Open(1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new Dictionary<string, string>()
+                    { { "HXZG_SB_00040", "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><sbZzsybnsrqtxxVO><zzsmdse>0</zzsmdse><jzjtBz>N</jzjtBz></sbZzsybnsrqtxxVO></taxML>" } });
             }
             // input tax transferred out (rows 9, 10) may not exceed the input tax of rows 1 and 4 of schedule 2
             UserControlReturnBase input = report.GetReturn("061001007");

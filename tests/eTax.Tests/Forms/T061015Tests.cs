@@ -22,7 +22,7 @@ namespace eTax.Tests.Forms
             return ClosingDialogs(() => PluginForms.Open(internalID, begin, end));
         }
 
-        static UserControlReportBase ClosingDialogs(Func<UserControlReportBase> open)
+        internal static UserControlReportBase ClosingDialogs(Func<UserControlReportBase> open)
         {
             using (Timer close = new Timer() { Interval = 200 })
             {

@@ -79,6 +79,19 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
             get { return "增值税及附加税费申报表（一般纳税人适用）"; }
         }
 
+        /// <summary>
+        /// 第13栏上期留抵税额取期初数据的其他信息：一般项目本月数、本年累计，即征即退项目本月数
+        /// </summary>
+        public override void LoadRegistrationData2UI()
+        {
+            if (ZZSHelper.QT != null)
+            {
+                FindCell(13, 1).Value = Report.ToDecimal(ZZSHelper.QT.sqldsebys);
+                FindCell(13, 2).Value = Report.ToDecimal(ZZSHelper.QT.sqldsebnlj);
+                FindCell(13, 3).Value = Report.ToDecimal(ZZSHelper.QT.sqldsejzjtbys);
+            }
+        }
+
         public override void LoadReportData2UI()
         {
             VatReturnBase root = helper.ReportData as VatReturnBase;
