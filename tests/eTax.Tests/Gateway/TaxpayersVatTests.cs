@@ -71,6 +71,9 @@ namespace eTax.Tests.Gateway
                 DraftModel draft = PluginForms.Save(report);
                 Assert.Equal(c[10], ReportFactory.GetReport(c[0], draft.Id, helper.BeginDate, helper.EndDate).GetReturn(main.ID).FindCell(c[6], c[7]).Value);
             }
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
         [Fact]
         public void TheGeneralPayersVatReturnFillsItsMainFormFromTheSchedulesTotalsAndTheOpeningData()
         {
