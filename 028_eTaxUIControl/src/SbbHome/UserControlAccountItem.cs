@@ -420,21 +420,26 @@ namespace eTax.UIControl.SbbHome
         #endregion
 
         /// <summary>
-        /// 打开（展开）设了保护密码的账户时先输入保护密码，输对一次后本次运行不再询问
+        /// 打开（展开）设了保护密码的账户时先输入保护密码，输对一次后本次运行不再询问（涉税事项的账户树也用它）
         /// </summary>
         internal bool CanOpen()
         {
-            if (!_account.AccountModel.PasswordProtect || _opened)
+            return CanOpen(_account, this.FindForm());
+        }
+        internal static bool CanOpen(Account account, IWin32Window owner)
+        {
+            if (!account.AccountModel.PasswordProtect || _opened.Contains(account))
                 return true;
             FormUsePasswordProtect form = new FormUsePasswordProtect(1);
-            if (form.ShowDialog(this.FindForm()) != DialogResult.OK)
+            if (form.ShowDialog(owner) != DialogResult.OK)
                 return false;
-            _opened = form.GetPassword == _account.AccountModel.ProtectPassword;
-            if (!_opened)
+            if (form.GetPassword == account.AccountModel.ProtectPassword)
+                _opened.Add(account);
+            else
                 MessageBox.Show("保护密码不正确。", "eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            return _opened;
+            return _opened.Contains(account);
         }
-        private bool _opened;
+        private static readonly List<Account> _opened = new List<Account>();
 
         #region =============== 事件处理方法
         // 触发切换页面的事件

@@ -51,8 +51,9 @@ namespace eTax.UIControl.SssxHome
                 if (value == true)
                 {
                     // Both branches act only on a real state change, so setting the current value
-                    // again leaves the arrow image and badge untouched.
-                    if (this.Height != orginalHeight)
+                    // again leaves the arrow image and badge untouched. A protected account opens
+                    // only with its password, as in the declaration home's tree.
+                    if (this.Height != orginalHeight && SbbHome.UserControlAccountItem.CanOpen(_account, this.FindForm()))
                     {
                         this.Height = orginalHeight;
                         // When expanded, the header badge is hidden. When collapsed, it is shown
@@ -191,8 +192,9 @@ namespace eTax.UIControl.SssxHome
                 this.IsExpandAll = true;
 
             // The page switch is raised only when the header is not already selected, so repeated
-            // clicks do not reopen the same page.
-            if (panelTop.IsSelected == false)
+            // clicks do not reopen the same page, and only when the account opened (a protected
+            // one with its password).
+            if (panelTop.IsSelected == false && this.IsExpandAll)
                 TriggerSwitchSssxPageEvent(SssxPageType.Default);
         }
 

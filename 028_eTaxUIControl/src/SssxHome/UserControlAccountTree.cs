@@ -226,18 +226,20 @@ namespace eTax.UIControl.SssxHome
                 if (this.OnSelectedChanged != null)
                 {
                     UserControlAccountItem current = null;
+                    bool opened = false;
                     // Takes the first row from the name-first end whose AccountModel.Djxh is
-                    // non-empty. If none qualifies, current is left at index 0 and is still
-                    // selected.
+                    // non-empty and that opens (a protected one only with its password, as in the
+                    // declaration home's tree). If none qualifies, current is left at index 0 and is
+                    // selected if it opens; its password is asked only if the scan did not ask it.
                     for (int j = list.Count - 1; j >= 0; j--)
                     {
                         current = this.panelContent.Controls[j] as UserControlAccountItem;
-                        if (current != null && !string.IsNullOrEmpty(current.Account.AccountModel.Djxh))
+                        if (current != null && !string.IsNullOrEmpty(current.Account.AccountModel.Djxh) && (opened = SbbHome.UserControlAccountItem.CanOpen(current.Account, this.FindForm())))
                         {
                             break;
                         }
                     }
-                    if (current != null)
+                    if (current != null && (opened || string.IsNullOrEmpty(current.Account.AccountModel.Djxh) && SbbHome.UserControlAccountItem.CanOpen(current.Account, this.FindForm())))
                     {
                         current.SetItemSelected(SssxPageType.Default);
                         // A lone account goes straight to its SX page. SelecteOnePage clears the

@@ -108,6 +108,44 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
+        /// 涉税事项's account tree too: neither its start nor its header makes a protected account the current one without
+        /// its password; opened there with it, the account opens in the home page's tree unasked.
+        /// </summary>
+        [Fact]
+        public void TheTaxMattersTreeMakesAProtectedAccountCurrentOnlyWithItsPassword()
+        {
+            Account account = eTax.Tests.Forms.PluginForms.TrainingAccount(null);
+            account.AccountModel.PasswordProtect = true;
+            account.AccountModel.ProtectPassword = "k9";
+            eTax.Controller.Controller.Instance.CurrentAccount = null;
+            int asked = 0;
+            string password = "k8";
+            Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => { asked++; box.Text = password; }), "确定", "OK");
+            try
+            {
+                // the page's start with a wrong password, then its header with the right one
+                typeof(UserControlSssxHome).GetMethod("LoadUIAccountTree", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlSssxHome.Instance, null);
+                Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+                password = "k9";
+                typeof(eTax.UIControl.SssxHome.UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(eTax.UIControl.SssxHome.UserControlAccountTree.Instance.GetCurrentAccountItem(account.Id), new object[] { null, EventArgs.Empty });
+                Assert.Same(account, eTax.Controller.Controller.Instance.CurrentAccount);
+                // the home page's tree opens it unasked
+                UserControlAccountTree tree = (UserControlAccountTree)Activator.CreateInstance(typeof(UserControlAccountTree), true);
+                EventInfo selected = typeof(UserControlAccountTree).GetEvent("OnSelectedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+                selected.GetAddMethod(true).Invoke(tree, new object[] { Delegate.CreateDelegate(selected.EventHandlerType, typeof(MenuJobsTests).GetMethod("Opened", BindingFlags.NonPublic | BindingFlags.Static)) });
+                opened.Clear();
+                typeof(UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree.AddNewAccount(account, false, false), new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { account }, opened);
+            }
+            finally
+            {
+                answer.Stop();
+                eTax.UIControl.SssxHome.UserControlAccountTree.Instance.DeleteAccount(account.Id);
+            }
+            Assert.Equal(2, asked);
+        }
+
+        /// <summary>
         /// At the start with every account protected and its password refused no account is current: the password is
         /// asked once, and the menus that need an account (账户检查 ...) are not offered until one opens.
         /// </summary>
