@@ -178,7 +178,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(300m, report.GetReturn(target).FindCell(targetRow, targetColumn).Value);
 
             GridView fj = Grid(report.GetReturn("061013FJ"), "GridView1");
-            fj.SetRowCellValue(0, "jmse", 5m);
+            fj.SetRowCellValue(0, "jmse", 100m);
             Assert.Contains("BFJ第1减免税额不能大于本期应纳税额！", Prompts(report));
             fj.SetRowCellValue(0, "jmse", 0m);
             Assert.DoesNotContain("BFJ第1减免税额不能大于本期应纳税额！", Prompts(report));

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
@@ -44,7 +45,7 @@ namespace eTax.Tests.Gateway
         /// <summary>
         /// 91310115MA1GW00022's consumption tax returns by item open with their opening data (HXZG_SB_00001) and take the
         /// tax of its goods (their sales, or refined oil's litres, at the rate registered or the form's) into the total tax
-        /// and the tax to pay, which the draft keeps
+        /// and the tax to pay, which the draft keeps, and the surcharges on it
         /// </summary>
         [Fact]
         public void ItsConsumptionTaxReturnsByItemOpenWithTheirOpeningDataAndAddUpTheTaxOfItsGoods()
@@ -68,6 +69,12 @@ namespace eTax.Tests.Gateway
                 PluginForms.Type(main, c[1], c[2], c[3]);
                 for (int i = 4; i < 10; i += 2)
                     Assert.True(c[10] == main.FindCell(c[i], c[i + 1]).Value, c[0] + ": R" + c[i] + "C" + c[i + 1] + " " + main.FindCell(c[i], c[i + 1]).Value);
+                // the surcharges sheet's rows (地方教育 2%, 教育 3%, 城建 7%) on that tax: their tax and what is left to pay
+                UserControlReturnBase fj = report.GetReturn("061013FJ");
+                GridView surcharges = (GridView)fj.GetType().GetProperty("GridView1").GetValue(fj);
+                for (int i = 0; i < 3; i++)
+                    foreach (string field in new[] { "ynse", "bqybtse" })
+                        Assert.True(c[10] * new[] { 0.02m, 0.03m, 0.07m }[i] == (decimal)surcharges.GetRowCellValue(i, field), c[0] + ": " + field + " " + surcharges.GetRowCellValue(i, field));
                 DraftModel draft = PluginForms.Save(report);
                 Assert.Equal(c[10], ReportFactory.GetReport(c[0], draft.Id, helper.BeginDate, helper.EndDate).GetReturn(main.ID).FindCell(c[6], c[7]).Value);
             }
