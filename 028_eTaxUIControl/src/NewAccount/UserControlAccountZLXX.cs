@@ -48,7 +48,9 @@ namespace eTax.UIControl.NewAccount
                 for (int i = 0; i < reportList.Count; i++)
                 {
                     ReportHelper report = reportList[i];
-                    if (report.Type == ReportType.信息表)
+                    // One row a form, as the rows give their ids: the previous year's annual statements
+                    // (ReportApprover.Approve061008) share the id of the period's.
+                    if (report.Type == ReportType.信息表 && reportList.FindIndex(h => h.InternalID == report.InternalID) == i)
                     {
                         DataRow row = DataTableZLXX.NewRow();
 

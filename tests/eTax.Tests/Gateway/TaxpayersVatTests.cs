@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
@@ -9,6 +11,7 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061013;
 using eTax.TaxForm;
+using eTax.UIControl.NewAccount;
 using eTax.Tests.Forms;
 using Xunit;
 
@@ -32,6 +35,11 @@ namespace eTax.Tests.Gateway
             Account account = CreateInWizard("radioButtonCA", "123456", prompts, nsrsbh);
             Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
             eTax.Controller.Controller.Instance.CurrentAccount = account;
+            // the wizard's 资料与信息 step lists each form once (ZL019 has this period's and last year's annual statements)
+            UserControlAccountZLXX information = new UserControlAccountZLXX();
+            information.LoadReportItem(account.ReportList);
+            DataRow[] rows = ((DataTable)((GridControl)information.Controls.Find("gridControlZlxx", true)[0]).DataSource).Select();
+            Assert.Equal(rows.Select(r => r["id"]).Distinct().Count(), rows.Length);
 
             List<ReportHelper> toDo;
             ReportBusinessLogic.Instance.GetToBeDoneReport(account, out toDo);
