@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
@@ -8,6 +11,7 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061013;
 using eTax.TaxForm;
+using eTax.UIControl.NewAccount;
 using eTax.Tests.Forms;
 using Xunit;
 
@@ -31,6 +35,11 @@ namespace eTax.Tests.Gateway
             Account account = CreateInWizard("radioButtonCA", "123456", prompts, nsrsbh);
             Assert.Equal(string.Empty, string.Join("|", prompts.ToArray()));
             eTax.Controller.Controller.Instance.CurrentAccount = account;
+            // the wizard's 资料与信息 step lists each form once (ZL019 has this period's and last year's annual statements)
+            UserControlAccountZLXX information = new UserControlAccountZLXX();
+            information.LoadReportItem(account.ReportList);
+            DataRow[] rows = ((DataTable)((GridControl)information.Controls.Find("gridControlZlxx", true)[0]).DataSource).Select();
+            Assert.Equal(rows.Select(r => r["id"]).Distinct().Count(), rows.Length);
 
             List<ReportHelper> toDo;
             ReportBusinessLogic.Instance.GetToBeDoneReport(account, out toDo);
@@ -44,7 +53,7 @@ namespace eTax.Tests.Gateway
         /// <summary>
         /// 91310115MA1GW00022's consumption tax returns by item open with their opening data (HXZG_SB_00001) and take the
         /// tax of its goods (their sales, or refined oil's litres, at the rate registered or the form's) into the total tax
-        /// and the tax to pay, which the draft keeps
+        /// and the tax to pay, which the draft keeps, and the surcharges on it
         /// </summary>
         [Fact]
         public void ItsConsumptionTaxReturnsByItemOpenWithTheirOpeningDataAndAddUpTheTaxOfItsGoods()
@@ -68,6 +77,12 @@ namespace eTax.Tests.Gateway
                 PluginForms.Type(main, c[1], c[2], c[3]);
                 for (int i = 4; i < 10; i += 2)
                     Assert.True(c[10] == main.FindCell(c[i], c[i + 1]).Value, c[0] + ": R" + c[i] + "C" + c[i + 1] + " " + main.FindCell(c[i], c[i + 1]).Value);
+                // the surcharges sheet's rows (地方教育 2%, 教育 3%, 城建 7%) on that tax: their tax and what is left to pay
+                UserControlReturnBase fj = report.GetReturn("061013FJ");
+                GridView surcharges = (GridView)fj.GetType().GetProperty("GridView1").GetValue(fj);
+                for (int i = 0; i < 3; i++)
+                    foreach (string field in new[] { "ynse", "bqybtse" })
+                        Assert.True(c[10] * new[] { 0.02m, 0.03m, 0.07m }[i] == (decimal)surcharges.GetRowCellValue(i, field), c[0] + ": " + field + " " + surcharges.GetRowCellValue(i, field));
                 DraftModel draft = PluginForms.Save(report);
                 Assert.Equal(c[10], ReportFactory.GetReport(c[0], draft.Id, helper.BeginDate, helper.EndDate).GetReturn(main.ID).FindCell(c[6], c[7]).Value);
             }
