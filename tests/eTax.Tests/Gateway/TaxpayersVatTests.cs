@@ -52,8 +52,8 @@ namespace eTax.Tests.Gateway
 
         /// <summary>
         /// 91310115MA1GW00022's consumption tax returns by item open with their opening data (HXZG_SB_00001) and take the
-        /// tax of its goods (their sales, or refined oil's litres, at the rate registered or the form's) into the total tax
-        /// and the tax to pay, which the draft keeps, and the surcharges on it
+        /// tax of its goods (their sales, or refined oil's litres, at the rate registered or the form's; other goods' rows
+        /// added in a grid) into the total tax and the tax to pay, which the draft keeps, and the surcharges on it
         /// </summary>
         [Fact]
         public void ItsConsumptionTaxReturnsByItemOpenWithTheirOpeningDataAndAddUpTheTaxOfItsGoods()
@@ -86,6 +86,25 @@ namespace eTax.Tests.Gateway
                 DraftModel draft = PluginForms.Save(report);
                 Assert.Equal(c[10], ReportFactory.GetReport(c[0], draft.Id, helper.BeginDate, helper.EndDate).GetReturn(main.ID).FindCell(c[6], c[7]).Value);
             }
+
+            // other goods (15) are rows of a grid: the good chosen in its new-item row takes its registered rate (金银首饰 5%)
+            // in that row, whose sales then give its tax and the tax to pay (R8C5)
+            ReportHelper other = toDo.Find(r => r.InternalID == 15);
+            UserControlReportBase otherReport = ReportFactory.GetReport(15, 0, other.BeginDate, other.EndDate);
+            UserControlReturnBase otherMain = otherReport.GetReturn("061013023");
+            GridView goods = (GridView)otherMain.GetType().GetProperty("GridView1").GetValue(otherMain);
+            goods.FocusedRowHandle = GridControl.NewItemRowHandle;
+            goods.FocusedColumn = goods.Columns["zspmDm"];
+            goods.ShowEditor();
+            ((System.Windows.Forms.ComboBox)goods.ActiveEditor.Controls[0]).SelectedIndex = 0;
+            goods.CloseEditor();
+            goods.SetRowCellValue(0, "xse", 100000m);
+            Assert.Equal(new object[] { 1, 0.05m, 5000m }, new object[] { goods.DataRowCount, goods.GetRowCellValue(0, "sl1"), goods.GetRowCellValue(0, "ynse") });
+            Assert.Equal(5000m, otherMain.FindCell(8, 5).Value);
+            DraftModel otherDraft = PluginForms.Save(otherReport);
+            Assert.Equal(5000m, otherDraft.Se);
+            GridView reopened = (GridView)otherMain.GetType().GetProperty("GridView1").GetValue(ReportFactory.GetReport(15, otherDraft.Id, other.BeginDate, other.EndDate).GetReturn("061013023"));
+            Assert.Equal(5000m, reopened.GetRowCellValue(0, "ynse"));
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 

@@ -679,9 +679,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnEditorChanged(object sender, EventArgs e)
         {
             if (sender != editor) return;
-            RaiseCellValueChanging(editRow, editColumn, editor.EditValue);
             // choices (lookups, check boxes, popups, dates) take effect at once; typed text when the editor closes
-            if (editor.GetType() != typeof(TextEdit) && editor.GetType() != typeof(ButtonEdit)) PostEditor();
+            bool choice = editor.GetType() != typeof(TextEdit) && editor.GetType() != typeof(ButtonEdit);
+            // a choice in the new-item row starts its row first: the change's handlers, which may write more cells of
+            // the row by the handle it gives, then reach the row that takes the choice, as the one row being added
+            if (choice && editRow == GridControl.NewItemRowHandle) editRow = AddNewRowCore();
+            RaiseCellValueChanging(editRow, editColumn, editor.EditValue);
+            if (choice) PostEditor();
         }
 
         void OnEditorLeave(object sender, EventArgs e)
