@@ -108,8 +108,12 @@ namespace eTax.Tests.Gateway
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 
+        /// <summary>
+        /// 91310115MA1GW00022's ZZ005: the main form takes its sales, output and input tax from the schedules and its credit
+        /// from the opening data, and computes from them the tax and the tax to pay, which the tool bar and the draft show
+        /// </summary>
         [Fact]
-        public void TheGeneralPayersVatReturnFillsItsMainFormFromTheSchedulesTotalsAndTheOpeningData()
+        public void TheGeneralPayersVatReturnFillsItsMainFormFromTheSchedulesAndTheOpeningDataAndComputesItsTax()
         {
             AccountDatabase.Fresh();
             AccountReader.Instance.LoadGroups();
@@ -120,19 +124,28 @@ namespace eTax.Tests.Gateway
             PluginForms.CopyPlugin(helper.AssemblyName);
             UserControlReportBase report = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate));
             UserControlReturnBase main = report.GetReturn("061001005");
-            // 上期留抵税额 (row 13) is the opening data's credit carried forward
-            Assert.Equal(5000m, main.FindCell(13, 1).Value);
+            // 上期留抵税额 (row 13) is the opening data's credit carried forward, deductible (17) and left (20) while nothing is typed
+            Assert.Equal(new[] { 5000m, 5000m, 5000m }, new[] { 13, 17, 20 }.Select(r => main.FindCell(r, 1).Value));
 
             // 13% sales in schedule 1 add up in its total columns 9 and 10 (9=1+3+5+7, 10=2+4+6+8), which the main form's
             // sales (row 1) and output tax (row 11) read; input tax in schedule 2 adds up in its row 12 (12=1+4+11), main row 12
             PluginForms.Type(report.GetReturn("061001006"), 1, 1, 100000m);
             PluginForms.Type(report.GetReturn("061001007"), 2, 3, 9000m);
             Assert.Equal(new[] { 100000m, 13000m, 9000m }, new[] { main.FindCell(1, 1).Value, main.FindCell(11, 1).Value, main.FindCell(12, 1).Value });
+            // 17 = 12+13-14-15+16 (input tax and credit: 14,000) is deducted up to the output tax (18), 19 = 11-18 is the
+            // tax, 20 = 17-18 the credit left; the tax to pay (34 = 24-28-29, 24 = 19+21-23) goes to the tool bar
+            Assert.Equal(new[] { 14000m, 13000m, 0m, 1000m, 0m }, new[] { 17, 18, 19, 20, 34 }.Select(r => main.FindCell(r, 1).Value));
+            PluginForms.Type(report.GetReturn("061001007"), 2, 3, 5000m);
+            Assert.Equal(new[] { 10000m, 10000m, 3000m, 0m, 3000m, 3000m }, new[] { 17, 18, 19, 20, 24, 34 }.Select(r => main.FindCell(r, 1).Value));
+            Assert.Equal(3000m, report.BalanceDue);
             Assert.Empty(PluginForms.Check(report).Items);
-            int draftId = PluginForms.Save(report).Id;
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal(3000m, draft.Se);
 
-            UserControlReportBase reopened = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(helper.InternalID, draftId, helper.BeginDate, helper.EndDate));
+            UserControlReportBase reopened = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(helper.InternalID, draft.Id, helper.BeginDate, helper.EndDate));
             Assert.Equal(100000m, reopened.GetReturn("061001005").FindCell(1, 1).Value);
+            Assert.Equal(3000m, reopened.GetReturn("061001005").FindCell(34, 1).Value);
+            Assert.Equal(3000m, reopened.BalanceDue);
             Assert.Equal(100000m, reopened.GetReturn("061001006").FindCell(1, 9).Value);
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.DOM.VatReturnForms;
@@ -37,6 +38,13 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
             "期初未缴查补税额", "本期入库查补税额", "期末未缴查补税额", "城市维护建设税本期应补（退）税额", "教育费附加本期应补（退）费额",
             "地方教育附加本期应补（退）费额"
         };
+
+        /// <summary>
+        /// 算出的栏次（中介者从附列资料、表内逻辑 Logic.xml 按栏次关系算出）：一般项目与即征即退项目本月数的，只一般项目本月数的；
+        /// 另有第18栏一般项目本年累计
+        /// </summary>
+        private static readonly int[] ComputedRow = { 1, 5, 11, 17, 18, 19, 20, 21, 24, 27, 32, 33, 34 };
+        private static readonly int[] ComputedRowOfColumn1 = { 4, 7, 8, 12, 14, 16, 23, 38, 39, 40, 41 };
 
         private const int TableTop = 80, TableLeft = 320, CellW = 140, CellH = 24;
 
@@ -80,7 +88,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
         }
 
         /// <summary>
-        /// 第13栏上期留抵税额取期初数据的其他信息：一般项目本月数、本年累计，即征即退项目本月数
+        /// 第13栏上期留抵税额取期初数据的其他信息：一般项目本月数、本年累计，即征即退项目本月数；读取它的栏次随之计算
         /// </summary>
         public override void LoadRegistrationData2UI()
         {
@@ -89,7 +97,17 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
                 FindCell(13, 1).Value = Report.ToDecimal(ZZSHelper.QT.sqldsebys);
                 FindCell(13, 2).Value = Report.ToDecimal(ZZSHelper.QT.sqldsebnlj);
                 FindCell(13, 3).Value = Report.ToDecimal(ZZSHelper.QT.sqldsejzjtbys);
+                CellValueChanged(13, 1);
+                CellValueChanged(13, 3);
             }
+        }
+
+        /// <summary>计算的栏次只读：只读单元格的值一改变，读取它的栏次随之计算</summary>
+        public override bool ReadOnlyCell(int row, int column)
+        {
+            if (column == 2)
+                return row == 18;
+            return (column == 1 || column == 3) && Array.IndexOf(ComputedRow, row) >= 0 || column == 1 && Array.IndexOf(ComputedRowOfColumn1, row) >= 0;
         }
 
         public override void LoadReportData2UI()
