@@ -413,6 +413,10 @@ namespace eTax.UIControl.Home
         {
             if (result)
             {
+                // The tree opens the next account as at the start: the first that opens, or none
+                // (then no page shows and no account is current).
+                panelContent.Controls.Clear();
+                _controller.CurrentAccount = null;
                 UCAccountTree.DeleteAccount(accountId);
                 _dictionaryDefaultPage.Remove(accountId);
                 _dictionaryDraftPage.Remove(accountId);
@@ -430,6 +434,8 @@ namespace eTax.UIControl.Home
                 {
                     bool onlyOneAccount = count == 1;
                     WhenOnlyOneAccount(onlyOneAccount);
+                    if (_controller.CurrentAccount == null)
+                        userControlToolBarMain.RefreshMenu(null);
                 }
                 else
                 {

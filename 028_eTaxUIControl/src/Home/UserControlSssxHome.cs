@@ -225,6 +225,8 @@ namespace eTax.UIControl.Home
         {
             if (result)
             {
+                // No page shows when no account opens next.
+                panelContent.Controls.Clear();
                 UCAccountTree.DeleteAccount(accountId);
                 // Removes every cached page of the deleted account, so none stays reachable
                 // through its Id.

@@ -173,7 +173,7 @@ namespace eTax.UIControl.SbbHome
                     }
                     else
                     {
-                        OnSelectedChanged(item.Account, SbbPageType.Default);
+                        UserControlAccountItem_OnSwitchSbbPage(item, SbbPageType.Default);
                     }
                 }
             }
@@ -395,12 +395,8 @@ namespace eTax.UIControl.SbbHome
 
             if (GetAccountCount > 0)
             {
-                // After a delete, the child at index 0 is selected and OnSelectedChanged fires for
-                // it.
-                UserControlAccountItem item0 = panelContent.Controls[0] as UserControlAccountItem;
-                UserControlAccountItem_OnSwitchSbbPage(item0, SbbPageType.Default);
-
-                WhenOnlyOneAccount(panelContent.Controls.Count == 1);
+                // After a delete, the first account that opens is selected, as at the start.
+                SelectedFirstAccountItem();
             }
             else
             {

@@ -88,9 +88,9 @@ namespace eTax.UIControl.SssxHome
         }
 
         /// <summary>
-        /// Removes the first row found for accountId, scanning from the end. Afterwards the row at
-        /// index 0 is selected on its default page, or the back panel is repainted when no rows
-        /// remain.
+        /// Removes the first row found for accountId, scanning from the end. Afterwards the first
+        /// account that opens is selected, as at the start, or the back panel is repainted when no
+        /// rows remain.
         /// </summary>
         public void DeleteAccount(int accountId)
         {
@@ -105,8 +105,7 @@ namespace eTax.UIControl.SssxHome
             }
             if (this.GetAccountCount > 0)
             {
-                UserControlAccountItem item2 = this.panelContent.Controls[0] as UserControlAccountItem;
-                this.AccItem_OnSwitchSssxPage(item2, SssxPageType.Default);
+                this.SelectFirstAccountItem();
             }
             else
             {
@@ -222,37 +221,46 @@ namespace eTax.UIControl.SssxHome
                         this.AddNewAccount(account, false);
                     }
                 }
-                // With no listener attached, no row is selected at all.
-                if (this.OnSelectedChanged != null)
+                this.SelectFirstAccountItem();
+            }
+        }
+
+        /// <summary>
+        /// Selects the first account that opens, at the start and after a delete; none when none
+        /// opens.
+        /// </summary>
+        private void SelectFirstAccountItem()
+        {
+            // With no listener attached, no row is selected at all.
+            if (this.OnSelectedChanged != null)
+            {
+                UserControlAccountItem current = null;
+                bool opened = false;
+                // Takes the first row from the name-first end whose AccountModel.Djxh is
+                // non-empty and that opens (a protected one only with its password, as in the
+                // declaration home's tree). If none qualifies, current is left at index 0 and is
+                // selected if it opens; its password is asked only if the scan did not ask it.
+                for (int j = this.panelContent.Controls.Count - 1; j >= 0; j--)
                 {
-                    UserControlAccountItem current = null;
-                    bool opened = false;
-                    // Takes the first row from the name-first end whose AccountModel.Djxh is
-                    // non-empty and that opens (a protected one only with its password, as in the
-                    // declaration home's tree). If none qualifies, current is left at index 0 and is
-                    // selected if it opens; its password is asked only if the scan did not ask it.
-                    for (int j = list.Count - 1; j >= 0; j--)
+                    current = this.panelContent.Controls[j] as UserControlAccountItem;
+                    if (current != null && !string.IsNullOrEmpty(current.Account.AccountModel.Djxh) && (opened = SbbHome.UserControlAccountItem.CanOpen(current.Account, this.FindForm())))
                     {
-                        current = this.panelContent.Controls[j] as UserControlAccountItem;
-                        if (current != null && !string.IsNullOrEmpty(current.Account.AccountModel.Djxh) && (opened = SbbHome.UserControlAccountItem.CanOpen(current.Account, this.FindForm())))
-                        {
-                            break;
-                        }
+                        break;
                     }
-                    if (current != null && (opened || string.IsNullOrEmpty(current.Account.AccountModel.Djxh) && SbbHome.UserControlAccountItem.CanOpen(current.Account, this.FindForm())))
+                }
+                if (current != null && (opened || string.IsNullOrEmpty(current.Account.AccountModel.Djxh) && SbbHome.UserControlAccountItem.CanOpen(current.Account, this.FindForm())))
+                {
+                    current.SetItemSelected(SssxPageType.Default);
+                    // A lone account goes straight to its SX page. SelecteOnePage clears the
+                    // Default highlight set just above.
+                    if (this.panelContent.Controls.Count == 1)
                     {
-                        current.SetItemSelected(SssxPageType.Default);
-                        // A lone account goes straight to its SX page. SelecteOnePage clears the
-                        // Default highlight set just above.
-                        if (list.Count == 1)
-                        {
-                            this.SelecteOnePage(current.Account.Id, SssxPageType.SX);
-                            OnSelectedChanged(current.Account, SssxPageType.SX);
-                        }
-                        else
-                        {
-                            OnSelectedChanged(current.Account, SssxPageType.Default);
-                        }
+                        this.SelecteOnePage(current.Account.Id, SssxPageType.SX);
+                        OnSelectedChanged(current.Account, SssxPageType.SX);
+                    }
+                    else
+                    {
+                        this.AccItem_OnSwitchSssxPage(current, SssxPageType.Default);
                     }
                 }
             }

@@ -178,6 +178,52 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
+        /// After 删除账户 the next account opens as at the start: a protected one only with its password, in both account
+        /// trees; refused, no account is current and the menus that need one are not offered.
+        /// </summary>
+        [Fact]
+        public void AfterADeleteAProtectedAccountIsNotMadeCurrentWithoutItsPassword()
+        {
+            Account deleted = eTax.Tests.Forms.PluginForms.TrainingAccount(null);
+            deleted.AccountModel.Djxh = deleted.TaxPayerInfo.djxh;
+            Account next = new Account() { Id = -14, Dzbszhh = "310000000000014", AccountName = "保护" };
+            next.AccountModel = new AccountModel() { Dzbszhh = "310000000000014", Name = "保护", Djxh = "10000000000000014", PasswordProtect = true, ProtectPassword = "k9" };
+            eTax.Controller.Controller.Instance.CurrentAccount = null;
+            UserControlSBBHome home = UserControlSBBHome.Instance;
+            int asked = 0;
+            Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => { asked++; box.Text = "k8"; }), "确定", "OK");
+            try
+            {
+                // the home page's start with no account and 涉税事项's with the one to delete; the protected account added on
+                // top of both trees and the one to delete opened in the home page's
+                typeof(UserControlSBBHome).GetMethod("_ownerForm_Shown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(home, new object[] { null, EventArgs.Empty });
+                typeof(UserControlSssxHome).GetMethod("LoadUIAccountTree", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlSssxHome.Instance, null);
+                eTax.UIControl.SssxHome.UserControlAccountTree.Instance.AddNewAccount(next, false);
+                UserControlAccountTree.Instance.AddNewAccount(deleted, false, false);
+                UserControlAccountTree.Instance.AddNewAccount(next, false, false);
+                typeof(UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlAccountTree.Instance.GetCurrentAccountItem(deleted.Id), new object[] { null, EventArgs.Empty });
+                Assert.Same(deleted, eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.Equal(0, asked);
+                // both home pages hear of the delete, as after 删除账户; each tree asks the password once
+                foreach (UserControlHomeBase page in new UserControlHomeBase[] { home, UserControlSssxHome.Instance })
+                    typeof(UserControlHomeBase).GetMethod("WhenDeleteAccountResult", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { true, deleted.Id });
+            }
+            finally
+            {
+                foreach (Account account in new[] { next, deleted })
+                {
+                    UserControlAccountTree.Instance.DeleteAccount(account.Id);
+                    eTax.UIControl.SssxHome.UserControlAccountTree.Instance.DeleteAccount(account.Id);
+                }
+                answer.Stop();
+            }
+            Assert.Equal(2, asked);
+            Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+            MenuStrip menus = (MenuStrip)home.Controls.Find("menuStripMain", true)[0];
+            Assert.False(menus.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Text == "账户检查").Enabled);
+        }
+
+        /// <summary>
         /// 网络设置 → 确定: with nothing changed the data stays in the program folder; moved to another folder that
         /// does not exist yet, the database is copied into it.
         /// </summary>
