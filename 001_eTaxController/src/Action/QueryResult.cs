@@ -86,6 +86,8 @@ namespace eTax.Controller.Action
                 ResultList = DemoAccountController.QueryResult(account);
                 Count = ResultList.Count;
                 IsSuccess = true;
+                // the receipts changed the returns' states, which UpdateStatus tells for the other accounts
+                DataChangedListener.Instance.NotifyStatusChanged(string.Empty, account.Id);
                 return;
             }
             QueryTaxpayerTips.ResponseXml = string.Empty;

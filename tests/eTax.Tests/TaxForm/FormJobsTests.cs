@@ -123,6 +123,9 @@ namespace eTax.Tests.TaxForm
             ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(Encoding.UTF8.GetBytes(receipt.Content), typeof(ClassHZ), string.Empty);
             Assert.Equal("ZZ038", hz.ListResult.Single().SBBDDM);
             Assert.True(hz.ListResult[0].Success);
+            // and 完成情况's row of the return shows its result
+            System.Data.DataTable rows = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)completed.Controls.Find("gridControlSbxm", true)[0]).DataSource;
+            Assert.Equal("申报成功", rows.Rows.Cast<System.Data.DataRow>().Single()["ZT"]);
 
             // The sent return is browsed as the PDFs of its returns' print scripts, as the main window opens it
             SentModel sent = eTax.Data.DbAccessDao.SentDao.Instance.GetSentByAccountId(account.Id, null).Single();
