@@ -414,7 +414,7 @@ namespace eTax.UIControl.Home
             if (result)
             {
                 // The tree opens the next account as at the start: the first that opens, or none
-                // (then no page shows and no account is current).
+                // (then no page shows, no account is current and the title names none).
                 panelContent.Controls.Clear();
                 _controller.CurrentAccount = null;
                 UCAccountTree.DeleteAccount(accountId);
@@ -435,7 +435,11 @@ namespace eTax.UIControl.Home
                     bool onlyOneAccount = count == 1;
                     WhenOnlyOneAccount(onlyOneAccount);
                     if (_controller.CurrentAccount == null)
+                    {
                         userControlToolBarMain.RefreshMenu(null);
+                        if (OnSelectedAccountChanged != null)
+                            OnSelectedAccountChanged(null, EventArgs.Empty);
+                    }
                 }
                 else
                 {

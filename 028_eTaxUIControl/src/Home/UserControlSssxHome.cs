@@ -115,6 +115,10 @@ namespace eTax.UIControl.Home
             splitContainer1.Panel1.Controls.Add(UCAccountTree);
 
             UCAccountTree.LoadAccount(accounts);
+            // No account opened (each is protected and its password was refused): the menus that
+            // need one are not offered until one opens, as on the declaration home page.
+            if (_controller.CurrentAccount == null)
+                ucToolBar.RefreshMenu(null);
         }
 
         /// <summary>
@@ -192,6 +196,7 @@ namespace eTax.UIControl.Home
                 _controller.CurrentAccount = account;
                 currentChenged = true;
             }
+            ucToolBar.RefreshMenu(account);
 
             //载入页面
             panelContent.Controls.Clear();
@@ -225,9 +230,12 @@ namespace eTax.UIControl.Home
         {
             if (result)
             {
-                // No page shows when no account opens next.
+                // No page shows and the menus that need an account are not offered when no
+                // account opens next.
                 panelContent.Controls.Clear();
                 UCAccountTree.DeleteAccount(accountId);
+                if (_controller.CurrentAccount == null)
+                    ucToolBar.RefreshMenu(null);
                 // Removes every cached page of the deleted account, so none stays reachable
                 // through its Id.
                 _dictionaryDefaultPage.Remove(accountId);

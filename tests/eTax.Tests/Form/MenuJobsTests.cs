@@ -72,6 +72,13 @@ namespace eTax.Tests.Form
             opened.Add(account);
         }
 
+        /// <summary>Whether a home page's tool bar offers 账户检查.</summary>
+        private static bool AccountCheckOffered(Control home)
+        {
+            MenuStrip menus = (MenuStrip)home.Controls.Find("menuStripMain", true)[0];
+            return menus.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Text == "账户检查").Enabled;
+        }
+
         /// <summary>
         /// Neither the start nor a click on its header makes a protected account the current one without its password.
         /// </summary>
@@ -109,7 +116,8 @@ namespace eTax.Tests.Form
 
         /// <summary>
         /// 涉税事项's account tree too: neither its start nor its header makes a protected account the current one without
-        /// its password; opened there with it, the account opens in the home page's tree unasked.
+        /// its password (its menus that need an account wait until one opens); opened there with it, the account opens in
+        /// the home page's tree unasked.
         /// </summary>
         [Fact]
         public void TheTaxMattersTreeMakesAProtectedAccountCurrentOnlyWithItsPassword()
@@ -126,9 +134,11 @@ namespace eTax.Tests.Form
                 // the page's start with a wrong password, then its header with the right one
                 typeof(UserControlSssxHome).GetMethod("LoadUIAccountTree", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlSssxHome.Instance, null);
                 Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.False(AccountCheckOffered(UserControlSssxHome.Instance));
                 password = "k9";
                 typeof(eTax.UIControl.SssxHome.UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(eTax.UIControl.SssxHome.UserControlAccountTree.Instance.GetCurrentAccountItem(account.Id), new object[] { null, EventArgs.Empty });
                 Assert.Same(account, eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.True(AccountCheckOffered(UserControlSssxHome.Instance));
                 // the home page's tree opens it unasked
                 UserControlAccountTree tree = (UserControlAccountTree)Activator.CreateInstance(typeof(UserControlAccountTree), true);
                 EventInfo selected = typeof(UserControlAccountTree).GetEvent("OnSelectedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -179,7 +189,7 @@ namespace eTax.Tests.Form
 
         /// <summary>
         /// After 删除账户 the next account opens as at the start: a protected one only with its password, in both account
-        /// trees; refused, no account is current and the menus that need one are not offered.
+        /// trees; refused, no account is current, the title names none and the menus that need one are not offered.
         /// </summary>
         [Fact]
         public void AfterADeleteAProtectedAccountIsNotMadeCurrentWithoutItsPassword()
@@ -192,6 +202,10 @@ namespace eTax.Tests.Form
             UserControlSBBHome home = UserControlSBBHome.Instance;
             int asked = 0;
             Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => { asked++; box.Text = "k8"; }), "确定", "OK");
+            // the account the window's title names
+            object titled = null;
+            EventHandler title = (sender, e) => titled = sender;
+            home.OnSelectedAccountChanged += title;
             try
             {
                 // the home page's start with no account and 涉税事项's with the one to delete; the protected account added on
@@ -203,6 +217,7 @@ namespace eTax.Tests.Form
                 UserControlAccountTree.Instance.AddNewAccount(next, false, false);
                 typeof(UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlAccountTree.Instance.GetCurrentAccountItem(deleted.Id), new object[] { null, EventArgs.Empty });
                 Assert.Same(deleted, eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.Same(deleted, titled);
                 Assert.Equal(0, asked);
                 // both home pages hear of the delete, as after 删除账户; each tree asks the password once
                 foreach (UserControlHomeBase page in new UserControlHomeBase[] { home, UserControlSssxHome.Instance })
@@ -216,11 +231,13 @@ namespace eTax.Tests.Form
                     eTax.UIControl.SssxHome.UserControlAccountTree.Instance.DeleteAccount(account.Id);
                 }
                 answer.Stop();
+                home.OnSelectedAccountChanged -= title;
             }
             Assert.Equal(2, asked);
             Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
-            MenuStrip menus = (MenuStrip)home.Controls.Find("menuStripMain", true)[0];
-            Assert.False(menus.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Text == "账户检查").Enabled);
+            Assert.Null(titled);
+            Assert.False(AccountCheckOffered(home));
+            Assert.False(AccountCheckOffered(UserControlSssxHome.Instance));
         }
 
         /// <summary>
