@@ -413,6 +413,10 @@ namespace eTax.UIControl.Home
         {
             if (result)
             {
+                // The tree opens the next account as at the start: the first that opens, or none
+                // (then no page shows, no account is current and the title names none).
+                panelContent.Controls.Clear();
+                _controller.CurrentAccount = null;
                 UCAccountTree.DeleteAccount(accountId);
                 _dictionaryDefaultPage.Remove(accountId);
                 _dictionaryDraftPage.Remove(accountId);
@@ -430,6 +434,12 @@ namespace eTax.UIControl.Home
                 {
                     bool onlyOneAccount = count == 1;
                     WhenOnlyOneAccount(onlyOneAccount);
+                    if (_controller.CurrentAccount == null)
+                    {
+                        userControlToolBarMain.RefreshMenu(null);
+                        if (OnSelectedAccountChanged != null)
+                            OnSelectedAccountChanged(null, EventArgs.Empty);
+                    }
                 }
                 else
                 {

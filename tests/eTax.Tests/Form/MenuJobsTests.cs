@@ -72,6 +72,13 @@ namespace eTax.Tests.Form
             opened.Add(account);
         }
 
+        /// <summary>Whether a home page's tool bar offers 账户检查.</summary>
+        private static bool AccountCheckOffered(Control home)
+        {
+            MenuStrip menus = (MenuStrip)home.Controls.Find("menuStripMain", true)[0];
+            return menus.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Text == "账户检查").Enabled;
+        }
+
         /// <summary>
         /// Neither the start nor a click on its header makes a protected account the current one without its password.
         /// </summary>
@@ -109,7 +116,8 @@ namespace eTax.Tests.Form
 
         /// <summary>
         /// 涉税事项's account tree too: neither its start nor its header makes a protected account the current one without
-        /// its password; opened there with it, the account opens in the home page's tree unasked.
+        /// its password (its menus that need an account wait until one opens); opened there with it, the account opens in
+        /// the home page's tree unasked.
         /// </summary>
         [Fact]
         public void TheTaxMattersTreeMakesAProtectedAccountCurrentOnlyWithItsPassword()
@@ -126,9 +134,11 @@ namespace eTax.Tests.Form
                 // the page's start with a wrong password, then its header with the right one
                 typeof(UserControlSssxHome).GetMethod("LoadUIAccountTree", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlSssxHome.Instance, null);
                 Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.False(AccountCheckOffered(UserControlSssxHome.Instance));
                 password = "k9";
                 typeof(eTax.UIControl.SssxHome.UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(eTax.UIControl.SssxHome.UserControlAccountTree.Instance.GetCurrentAccountItem(account.Id), new object[] { null, EventArgs.Empty });
                 Assert.Same(account, eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.True(AccountCheckOffered(UserControlSssxHome.Instance));
                 // the home page's tree opens it unasked
                 UserControlAccountTree tree = (UserControlAccountTree)Activator.CreateInstance(typeof(UserControlAccountTree), true);
                 EventInfo selected = typeof(UserControlAccountTree).GetEvent("OnSelectedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -175,6 +185,59 @@ namespace eTax.Tests.Form
             Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
             MenuStrip menus = (MenuStrip)home.Controls.Find("menuStripMain", true)[0];
             Assert.False(menus.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripItem>()).Single(i => i.Text == "账户检查").Enabled);
+        }
+
+        /// <summary>
+        /// After 删除账户 the next account opens as at the start: a protected one only with its password, in both account
+        /// trees; refused, no account is current, the title names none and the menus that need one are not offered.
+        /// </summary>
+        [Fact]
+        public void AfterADeleteAProtectedAccountIsNotMadeCurrentWithoutItsPassword()
+        {
+            Account deleted = eTax.Tests.Forms.PluginForms.TrainingAccount(null);
+            deleted.AccountModel.Djxh = deleted.TaxPayerInfo.djxh;
+            Account next = new Account() { Id = -14, Dzbszhh = "310000000000014", AccountName = "保护" };
+            next.AccountModel = new AccountModel() { Dzbszhh = "310000000000014", Name = "保护", Djxh = "10000000000000014", PasswordProtect = true, ProtectPassword = "k9" };
+            eTax.Controller.Controller.Instance.CurrentAccount = null;
+            UserControlSBBHome home = UserControlSBBHome.Instance;
+            int asked = 0;
+            Timer answer = Answer(form => Array.ForEach(form.Controls.Find("textBoxPassword", true), box => { asked++; box.Text = "k8"; }), "确定", "OK");
+            // the account the window's title names
+            object titled = null;
+            EventHandler title = (sender, e) => titled = sender;
+            home.OnSelectedAccountChanged += title;
+            try
+            {
+                // the home page's start with no account and 涉税事项's with the one to delete; the protected account added on
+                // top of both trees and the one to delete opened in the home page's
+                typeof(UserControlSBBHome).GetMethod("_ownerForm_Shown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(home, new object[] { null, EventArgs.Empty });
+                typeof(UserControlSssxHome).GetMethod("LoadUIAccountTree", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlSssxHome.Instance, null);
+                eTax.UIControl.SssxHome.UserControlAccountTree.Instance.AddNewAccount(next, false);
+                UserControlAccountTree.Instance.AddNewAccount(deleted, false, false);
+                UserControlAccountTree.Instance.AddNewAccount(next, false, false);
+                typeof(UserControlAccountItem).GetMethod("panelTop_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UserControlAccountTree.Instance.GetCurrentAccountItem(deleted.Id), new object[] { null, EventArgs.Empty });
+                Assert.Same(deleted, eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.Same(deleted, titled);
+                Assert.Equal(0, asked);
+                // both home pages hear of the delete, as after 删除账户; each tree asks the password once
+                foreach (UserControlHomeBase page in new UserControlHomeBase[] { home, UserControlSssxHome.Instance })
+                    typeof(UserControlHomeBase).GetMethod("WhenDeleteAccountResult", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { true, deleted.Id });
+            }
+            finally
+            {
+                foreach (Account account in new[] { next, deleted })
+                {
+                    UserControlAccountTree.Instance.DeleteAccount(account.Id);
+                    eTax.UIControl.SssxHome.UserControlAccountTree.Instance.DeleteAccount(account.Id);
+                }
+                answer.Stop();
+                home.OnSelectedAccountChanged -= title;
+            }
+            Assert.Equal(2, asked);
+            Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+            Assert.Null(titled);
+            Assert.False(AccountCheckOffered(home));
+            Assert.False(AccountCheckOffered(UserControlSssxHome.Instance));
         }
 
         /// <summary>
