@@ -569,12 +569,9 @@ namespace eTax.Controller
         /// </summary>
         public static PayModel PrintVoucher(Account account, List<NsrvqjxxVO> payList)
         {
-            string hdPath = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
-            XmlDocument unpaid = new XmlDocument();
-            unpaid.Load(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
-            XmlDocument vouchers = LoadVouchers(hdPath);
-            XmlNamespaceManager nsMgr = new XmlNamespaceManager(unpaid.NameTable);
-            nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+            XmlDocument unpaid, vouchers;
+            XmlNamespaceManager nsMgr;
+            string hdPath = LoadVoucherData(out unpaid, out vouchers, out nsMgr);
             PayModel voucher = new PayModel() { Dzsph = "3" + ProjectInstance.Instance.Now.ToString("yyyyMMddHHmmssfff"), AccountId = account.Id,
                 PayTime = ProjectInstance.Instance.Now, DeadLine = ProjectInstance.Instance.Now.Date.AddDays(15), PayMethod = PayMethods.Print, Kkfhdm = "000",
                 ListPayDetail = new List<PayDetailModel>() };
@@ -597,8 +594,7 @@ namespace eTax.Controller
             }
             if (voucher.ListPayDetail.Count == 0)
                 return null;
-            unpaid.Save(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
-            vouchers.Save(Path.Combine(hdPath, "HXZG_ZS_10106.xml"));
+            SaveVoucherData(hdPath, unpaid, vouchers);
             return voucher;
         }
 
@@ -617,21 +613,37 @@ namespace eTax.Controller
         /// </summary>
         public static bool CancelVoucher(string dzsph)
         {
-            string hdPath = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
-            XmlDocument unpaid = new XmlDocument();
-            unpaid.Load(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
-            XmlDocument vouchers = LoadVouchers(hdPath);
-            XmlNamespaceManager nsMgr = new XmlNamespaceManager(vouchers.NameTable);
-            nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+            XmlDocument unpaid, vouchers;
+            XmlNamespaceManager nsMgr;
+            string hdPath = LoadVoucherData(out unpaid, out vouchers, out nsMgr);
             XmlNodeList rows = vouchers.SelectNodes(string.Format("/ab:taxML/ab:jksGridVo/ab:JksGridb[ab:dzsphm = '{0}']", dzsph), nsMgr);
             foreach (XmlNode row in rows)
             {
                 unpaid.DocumentElement["nsrwqjxxGrid"].AppendChild(unpaid.ImportNode(row["nsrwqjxxGridlb"], true));
                 row.ParentNode.RemoveChild(row);
             }
+            SaveVoucherData(hdPath, unpaid, vouchers);
+            return rows.Count > 0;
+        }
+
+        /// <summary>
+        /// Demo账套 HD 中的未缴列表（HXZG_ZS_00377）与银行端缴款凭证列表（HXZG_ZS_10106），返回 HD 的路径
+        /// </summary>
+        private static string LoadVoucherData(out XmlDocument unpaid, out XmlDocument vouchers, out XmlNamespaceManager nsMgr)
+        {
+            string hdPath = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            unpaid = new XmlDocument();
+            unpaid.Load(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
+            vouchers = LoadVouchers(hdPath);
+            nsMgr = new XmlNamespaceManager(unpaid.NameTable);
+            nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+            return hdPath;
+        }
+
+        private static void SaveVoucherData(string hdPath, XmlDocument unpaid, XmlDocument vouchers)
+        {
             unpaid.Save(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
             vouchers.Save(Path.Combine(hdPath, "HXZG_ZS_10106.xml"));
-            return rows.Count > 0;
         }
 
         private static XmlDocument LoadVouchers(string hdPath)

@@ -41,16 +41,16 @@ namespace eTax.Controller.Action
                 }
                 else
                 {
-                HXZGSB00789Request request = new HXZGSB00789Request();
-                request.sbNsrxxJhVO = this.TaxpayerInfoVO;
-                request.BeginDate = this.BeginDate;
-                request.EndDate = this.EndDate;
+                    HXZGSB00789Request request = new HXZGSB00789Request();
+                    request.sbNsrxxJhVO = this.TaxpayerInfoVO;
+                    request.BeginDate = this.BeginDate;
+                    request.EndDate = this.EndDate;
 
-                Package package = new Package(account);
-                package.BusinessObjects = new List<taxDoc>();
-                package.BusinessObjects.Add(request);
-                package.OnGetSubContent += new GetResponseDelegate(this.Request10000_OnGetSubContent);
-                package.SendRequest();
+                    Package package = new Package(account);
+                    package.BusinessObjects = new List<taxDoc>();
+                    package.BusinessObjects.Add(request);
+                    package.OnGetSubContent += new GetResponseDelegate(this.Request10000_OnGetSubContent);
+                    package.SendRequest();
                 }
             }
             finally

@@ -426,6 +426,7 @@ namespace eTax.UIControl.SbbHome
         {
             return CanOpen(_account, this.FindForm());
         }
+
         internal static bool CanOpen(Account account, IWin32Window owner)
         {
             if (!account.AccountModel.PasswordProtect || _opened.Contains(account))
