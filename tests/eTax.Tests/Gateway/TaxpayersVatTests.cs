@@ -105,6 +105,14 @@ namespace eTax.Tests.Gateway
             Assert.Equal(5000m, otherDraft.Se);
             GridView reopened = (GridView)otherMain.GetType().GetProperty("GridView1").GetValue(ReportFactory.GetReport(15, otherDraft.Id, other.BeginDate, other.EndDate).GetReturn("061013023"));
             Assert.Equal(5000m, reopened.GetRowCellValue(0, "ynse"));
+            // sent, it opens from 已发件 as the main window browses it: its returns as PDFs, under its tool bar
+            Send(account, otherDraft);
+            SentDetailModel sent = SentDetailDao.Instance.GetSentDetailBySentIdNoContent(SentDao.Instance.GetSentByAccountId(account.Id, null).Single().Id).Single();
+            UserControlReportBase browsed = ReportFactory.CreateReport(sent.SbxmId);
+            browsed.ShowPDF = true;
+            browsed.Helper.LoadPDFReturns(sent.Id);
+            browsed.LoadUIControls();
+            Assert.Equal(otherReport.Helper.Returns.Count, browsed.Helper.Returns.Count);
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 

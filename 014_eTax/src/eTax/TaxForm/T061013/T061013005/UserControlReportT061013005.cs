@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -42,9 +42,7 @@ namespace eTax.TaxForm.T061013.T061013005
         //取得報表輔助工具
         private eTax.Data.Report.Helper.T061013.T061013005Helper QYSDSHelper
         {
-            // Throws NullReferenceException when GetReturn yields null or a control other than
-            // UserControl061013005.
-            get { return (GetReturn("061013005") as eTax.TaxForm.T061013.T061013005.R061013005.UserControl061013005).helper as eTax.Data.Report.Helper.T061013.T061013005Helper; }
+            get { return Helper as eTax.Data.Report.Helper.T061013.T061013005Helper; }
         }
         #endregion
         #region 繼承
