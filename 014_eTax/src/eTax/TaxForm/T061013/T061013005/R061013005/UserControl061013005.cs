@@ -41,8 +41,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013005
             nsrmc.Size = new Size(500, 24);
             sksssj.Location = new Point(500, 0);
             sksssj.Size = new Size(400, 24);
-            panelBody.Controls.Add(nsrmc);
-            panelBody.Controls.Add(sksssj);
+            panelHead.Controls.Add(nsrmc);
+            panelHead.Controls.Add(sksssj);
             for (int j = 0; j < ColumnCaption.Length; j++)
                 panelBody.Controls.Add(new EtaxLabel() { Text = ColumnCaption[j], Location = new Point(260 + j * 130, 4), Size = new Size(130, 24) });
             for (int i = 0; i < RowCaption.Length; i++)

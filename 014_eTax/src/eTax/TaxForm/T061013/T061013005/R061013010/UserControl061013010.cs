@@ -22,10 +22,10 @@ namespace eTax.TaxForm.T061013.T061013005.R061013010
         public static List<string> zspmmc = new List<string>();
         public static List<string> zspmxl = new List<string>();
 
-        public string[] zspmdmAll = { "101020201", "101020202", "101020203", "101020204", "101020205", "101020206" };
-        public string[] zspmmcAll = { "粮食白酒", "薯类白酒", "啤酒（甲类）", "啤酒（乙类）", "黄酒", "其他酒" };
+        public string[] zspmdmAll = { "101020201", "101020202", "101020206", "101020207", "101020205", "101020299" };
+        public string[] zspmmcAll = { "粮食白酒（从价计算）", "粮食白酒（从量计算）", "啤酒（3000元/吨以上）", "啤酒（3000元/吨以下）", "黄酒", "其他酒" };
         private string[] RowCaption = { "白酒（从价）", "白酒（从量）", "啤酒（甲类）", "啤酒（乙类）", "黄酒", "其他酒", "应纳税额合计", "本期准予抵减税额 / 本期减（免）税额", "期初未缴税额 / 本期缴纳前期应纳税额", "本期预缴税额 / 本期应补（退）税额" };
-        private string[] ColumnCaption = { "比例税率", "销售数量", "销售额", "应纳税额" };
+        private string[] ColumnCaption = { "适用税率", "销售数量", "销售额", "应纳税额" };
         private EtaxLabel nsrmc = new EtaxLabel();
         private EtaxLabel sksssj = new EtaxLabel();
 
@@ -41,8 +41,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013010
             nsrmc.Size = new Size(500, 24);
             sksssj.Location = new Point(500, 0);
             sksssj.Size = new Size(400, 24);
-            panelBody.Controls.Add(nsrmc);
-            panelBody.Controls.Add(sksssj);
+            panelHead.Controls.Add(nsrmc);
+            panelHead.Controls.Add(sksssj);
             for (int j = 0; j < ColumnCaption.Length; j++)
                 panelBody.Controls.Add(new EtaxLabel() { Text = ColumnCaption[j], Location = new Point(260 + j * 130, 4), Size = new Size(130, 24) });
             for (int i = 0; i < RowCaption.Length; i++)
