@@ -123,6 +123,28 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
+        /// 91310115MA1GW0022A's ZZ038 (a fixed quota, under the threshold): its quota (lines 15 and 17) from the opening data;
+        /// sales under the threshold, moved into line 10 as its checks ask, are exempt in lines 9 and 19 as in 20, and pass them
+        /// </summary>
+        [Fact]
+        public void TheFixedQuotaPayersVatReturnShowsItsQuotaAndExemptsSalesUnderTheThreshold()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW0022A");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            Assert.Equal(2400m, SaveZZ038(account, 80000m).Se);
+            // the form's cells by line: 15 and 17 are its rows 12 and 14, 9 and 10 rows 6 and 7, 19 and 20 rows 16 and 17
+            UserControlReturnBase main = opened.CurrentReturn;
+            Assert.Equal(new[] { 60000m, 1800m }, new[] { 12, 14 }.Select(r => main.FindCell(r, 1).Value));
+            PluginForms.Type(main, 1, 1, 0m);
+            PluginForms.Type(main, 7, 1, 80000m);
+            Assert.Equal(new[] { 80000m, 2400m, 2400m }, new[] { 6, 16, 17 }.Select(r => main.FindCell(r, 1).Value));
+            Assert.Empty(PluginForms.Check(opened).Items);
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
         /// 91310115MA1GW00022's ZZ005: the main form takes its sales, output and input tax from the schedules and its credit
         /// from the opening data, and computes from them the tax and the tax to pay, which the tool bar and the draft show
         /// </summary>
