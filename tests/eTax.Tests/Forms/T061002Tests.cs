@@ -18,6 +18,8 @@ namespace eTax.Tests.Forms
             UserControlReportBase report = PluginForms.Open(88, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             GridView rows = (GridView)((GridControl)report.GetReturn("061002005").panelBody.Controls[0]).MainView;
             rows.SetRowCellValue(GridControl.NewItemRowHandle, "jsyj", 100m);
+            // the fee is 3% of its basis
+            Assert.Equal(3m, rows.GetRowCellValue(0, "bqynse"));
             rows.SetRowCellValue(0, "hdjsyj", 200m);
             rows.SetRowCellValue(0, "bqynse", 5m);
             rows.SetRowCellValue(0, "jmse", 10m);
@@ -30,7 +32,8 @@ namespace eTax.Tests.Forms
             rows.SetRowCellValue(0, "jmse", 5m);
             rows.SetRowCellValue(0, "jmxz", "0099129999");
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
-            PluginForms.Save(report);
+            // the tool bar's 应补（退）税额, which the draft keeps, is the fee less its relief
+            Assert.Equal(4m, PluginForms.Save(report).Se);
             report.Helper.LoadReportData();
             SBSbxxTjVO saved = Assert.Single(((eTax.Data.Report.DOM.T061002.T061002005)report.Helper.ReportData).sbxxGrid);
             Assert.Equal("300.00", saved.jsyj);

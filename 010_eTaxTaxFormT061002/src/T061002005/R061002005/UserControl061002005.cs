@@ -87,6 +87,7 @@ namespace eTax.TaxForm.T061002.T061002005.R061002005
             if (root == null)
                 return;
             root.sbxxGrid.Clear();
+            decimal balanceDue = 0m;
             foreach (DataRow row in table.Rows)
             {
                 if (row.RowState == DataRowState.Deleted)
@@ -95,7 +96,9 @@ namespace eTax.TaxForm.T061002.T061002005.R061002005
                 foreach (string name in ColumnName)
                     eTax.Library.Report.SetStringByName(item, name, row);
                 root.sbxxGrid.Add(item);
+                balanceDue += eTax.Library.Report.ToDecimal(row["bqynse"]) - eTax.Library.Report.ToDecimal(row["jmse"]);
             }
+            ParentReport.BalanceDue = balanceDue;
         }
     }
 }
