@@ -112,6 +112,8 @@ namespace eTax.TaxForm.T161001.T161001001
         public override void LoadUIControls()
         {
             base.LoadUIControls();
+            // 各子报表的表单显示配置，表单选择从中读、向其写
+            dictionaryTaxItemConfigBDModel = new Dictionary<string, List<Data.DbDataModel.TaxItemConfigBDModel>>();
             //合并根报表的所有子模块的Calculate方法
             if (Helper.ListChildReportHelper != null && Helper.ListChildReportHelper.Count > 0)
             {
@@ -119,12 +121,14 @@ namespace eTax.TaxForm.T161001.T161001001
                 // on first display already include every attached sub-form.
                 foreach (ReportHelper r in Helper.ListChildReportHelper)
                 {
+                    dictionaryTaxItemConfigBDModel[r.EtaxID] = Data.DbAccessDao.TaxItemConfigBDDao.Instance.GetTaxItemConfigBD(account.Id, r.InternalID);
                     // Child helpers with no return yet are skipped rather than failing the whole
                     // load.
                     if (GetReturn(r.ID) != null)
                         GetReturn(r.ID).MediatorCalculateAll();
                 }
             }
+            ((UserControlZHReturnList)userControlReturnList1).DictionaryTaxItemConfigBD = dictionaryTaxItemConfigBDModel;
         }
         #endregion
 

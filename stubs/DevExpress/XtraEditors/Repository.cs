@@ -255,8 +255,9 @@ namespace DevExpress.XtraEditors.Repository
             if (Same(value, ValueUnchecked)) return CheckState.Unchecked;
             if (AllowGrayed && Same(value, ValueGrayed)) return CheckState.Indeterminate;
             if (value is bool) return (bool)value ? CheckState.Checked : CheckState.Unchecked;
+            // null is the grayed value unless another is set
             if (value == null || value is DBNull)
-                return NullStyle == StyleIndeterminate.Checked ? CheckState.Checked : NullStyle == StyleIndeterminate.Grayed ? CheckState.Indeterminate : CheckState.Unchecked;
+                return NullStyle == StyleIndeterminate.Checked ? CheckState.Checked : NullStyle == StyleIndeterminate.Grayed || (AllowGrayed && ValueGrayed == null) ? CheckState.Indeterminate : CheckState.Unchecked;
             return CheckState.Unchecked;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using eTax.Controller;
 using eTax.Data.DbDataModel;
@@ -54,6 +55,20 @@ namespace eTax.Tests.Forms
             Assert.Equal("ZH001", draft.Sbxmdm);
             Assert.Contains("<zsxmDm>10111</zsxmDm>", draft.Content);
             Assert.Equal(100m, Open(draft.Id, month).GetReturn("161001001").FindCell(57, 1).Value);
+        }
+
+        [Fact]
+        public void FormSelectionOfTheCombinedReturnIsConfirmed()
+        {
+            UserControlReportBase report = Open(0, new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1));
+            using (Timer user = new Timer() { Interval = 300 })
+            {
+                // the user's 确定
+                user.Tick += (s, e) => { foreach (FormBDSelect form in Application.OpenForms.OfType<FormBDSelect>().ToList()) typeof(FormBDSelect).GetMethod("stateButtonOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }); };
+                user.Start();
+                ((ToolStrip)report.userControlReportToolBarMain.Controls[0]).Items["BDXZ"].PerformClick();
+            }
+            Assert.NotNull(report.CurrentReturn);
         }
     }
 }
