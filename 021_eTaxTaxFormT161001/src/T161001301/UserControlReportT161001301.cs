@@ -43,6 +43,8 @@ namespace eTax.TaxForm.T161001.T161001301
             return true;
         }
 
+        public override bool ShowToolbarDelete { get { return true; } }
+
         /// <summary>
         /// Creates a fresh prompt each run, since both completed handlers dispose it and set it to
         /// null.

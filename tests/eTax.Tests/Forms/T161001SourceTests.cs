@@ -215,6 +215,17 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void TwoNewVehiclesPassTheCheckAndTheToolBarOffersToDeleteRows()
+        {
+            UserControlReportBase report = OpenSource(2000, "none", "none");
+            GridView rows = (GridView)report.CurrentReturn.GetType().GetField("GridView1").GetValue(report.CurrentReturn);
+            foreach (string vin in new[] { "VIN0003", "VIN0004" }) rows.SetRowCellValue(GridControl.NewItemRowHandle, "clsbdh", vin);
+            Assert.Equal(2, rows.DataRowCount);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.Contains("UUID"));
+            Assert.True(((ToolStrip)report.userControlReportToolBarMain.Controls[0]).Items["DeleteRow"].Available);
+        }
+
+        [Fact]
         public void VehicleCommittedFromItsReturnIsRegisteredAndFillsTheListOfCX003()
         {
             string registered = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "HD", "HXZG_SB_01616.xml");

@@ -57,8 +57,8 @@ namespace eTax.TaxForm.T161001.T161001301.R161001301
                 var xzqhszDm = GridView.GetRowCellValue(i, "xzqhszDm").ToString();
 
                 // The first occurrence of a uuid is kept. Each later repeat is reported under its
-                // own 1-based row number.
-                if (uuids.Contains(uuid))
+                // own 1-based row number. A new vehicle has none until the bureau registers it.
+                if (uuid.Length > 0 && uuids.Contains(uuid))
                     list_return.Add("B01中第" + (i + 1) + "行“车辆情况UUID”重复，请删行重新填写！");
                 else
                     uuids.Add(uuid);
