@@ -1,6 +1,6 @@
-// Part of the gateway stand-in: the tax-source registers of land (城镇土地使用税) and houses (房产税). The bureau keeps
-// each land, house and their tax information as the program sends them (records.xml, element source) and answers the
-// registers' queries from them.
+// Part of the gateway stand-in: the tax-source registers of land (城镇土地使用税), houses (房产税) and vehicles and vessels
+// (车船税). The bureau keeps each land, house, vehicle and vessel and their tax information as the program sends them
+// (records.xml, element source) and answers the registers' queries from them.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -56,8 +56,51 @@ namespace GatewayStub
                     foreach (XmlNode relief in sub.Doc.SelectNodes("//*[local-name()='fcsjmxxGridlbVO']")) Keep(taxpayer, "relief", "uuid", uuid, relief);
                     return Wrap(Element(byValue ? "cjsyuuid" : "czsyuuid", uuid));
                 case "HXZG_SB_01716": return Wrap(Remove(sub, taxpayer, "house", "fyxxuuid"));
+                case "HXZG_SB_01616": return Wrap("<ccssbywbw><ccqkdjb>" + Rows(taxpayer, "vehicle", null, "clqkxxGridlb") + Rows(taxpayer, "vessel", null, "cbqkxxGridlb") + "</ccqkdjb></ccssbywbw>");
+                case "HXZG_SB_01617":
+                    // 车船税税源采集: the vehicles and vessels added, changed and deleted
+                    foreach (string[] k in new[] { new[] { "vehicle", "clqkuuid", "Clqkxx" }, new[] { "vessel", "cbqkuuid", "Cbqkxx" } })
+                    {
+                        foreach (XmlNode sent in sub.Doc.SelectNodes("//*[local-name()='Insert" + k[2] + "Grid' or local-name()='Update" + k[2] + "Grid']/*")) Keep(taxpayer, k[0], k[1], null, sent);
+                        foreach (XmlNode gone in sub.Doc.SelectNodes("//*[local-name()='Delete" + k[2] + "Grid']/*/*[local-name()='" + k[1] + "']"))
+                        {
+                            XmlElement source = Find(taxpayer, k[0], gone.InnerText);
+                            if (source != null) source.ParentNode.RemoveChild(source);
+                        }
+                    }
+                    return Wrap(string.Empty);
             }
             return null;
+        }
+
+        /// <summary>
+        /// 车船税的税源（HXZG_SB_10735 of 10114）: a row for each registered vehicle or vessel in the period asked; its
+        /// tax is the yearly unit tax its item is registered with (HXZG_RD_00073) × 1 (a vessel: its net tonnage) × the
+        /// months of the period from its purchase or registration to its removal / 12
+        /// </summary>
+        private static string VehicleSources(Taxpayer taxpayer, string from, string to)
+        {
+            XmlDocument rd = new XmlDocumentLoader(taxpayer.Registration("HXZG_RD_00073")).Doc;
+            StringBuilder rows = new StringBuilder();
+            foreach (XmlElement s in taxpayer.List("source"))
+            {
+                bool vessel = s.GetAttribute("kind") == "vessel";
+                if (!vessel && s.GetAttribute("kind") != "vehicle") continue;
+                DateTime start = DateTime.Parse(from), end = DateTime.Parse(to), bought, removed;
+                string since = vessel ? (s.HasAttribute("qdsyqrq") ? s.GetAttribute("qdsyqrq") : s.GetAttribute("fzrq")) : s.GetAttribute("clfprqhzcdjrq");
+                if (DateTime.TryParse(since, out bought) && bought > start) start = new DateTime(bought.Year, bought.Month, 1);
+                if (DateTime.TryParse(s.GetAttribute("zxrq"), out removed) && removed < end) end = removed;
+                if (start > end) continue;
+                string zspmDm = s.GetAttribute("zspmDm");
+                XmlNode rate = rd.SelectSingleNode("//*[local-name()='sfzrdxxGridlb'][*[local-name()='zspmDm']='" + zspmDm + "']/*[local-name()='slhdwse']");
+                decimal dwse = rate == null ? 0m : Amount(rate.InnerText), jsyj = vessel && Amount(s.GetAttribute("zjzl")) != 0m ? Amount(s.GetAttribute("zjzl")) : 1m;
+                decimal ynse = Math.Round(dwse * jsyj * ((end.Year - start.Year) * 12 + end.Month - start.Month + 1) / 12m, 2, MidpointRounding.AwayFromZero);
+                rows.Append("<sbxxGridlb>").Append(Element("zsxmDm", "10114")).Append(Element("zspmDm", zspmDm)).Append(Element("skssqq", from)).Append(Element("skssqz", to))
+                    .Append(Element("jsyj", jsyj.ToString(System.Globalization.CultureInfo.InvariantCulture))).Append(Element("sl1", rate == null ? "0" : rate.InnerText))
+                    .Append(Element("ynse", Amount(ynse))).Append(Element("jmse", "0.00")).Append(Element("yjse", "0.00")).Append(Element("ybtse", Amount(ynse)))
+                    .Append(Element("syuuid", s.GetAttribute("uuid"))).Append(Element("uuid", s.GetAttribute("uuid"))).Append("</sbxxGridlb>");
+            }
+            return rows.ToString();
         }
 
         private const string OpenEnd = "9999-12-31";
@@ -125,11 +168,19 @@ namespace GatewayStub
         /// </summary>
         private static string List(Taxpayer taxpayer, string kind, string parent, string grid)
         {
+            return "<" + grid + ">" + Rows(taxpayer, kind, parent, grid + "lb") + "</" + grid + ">";
+        }
+
+        /// <summary>
+        /// The sources of that kind (of that parent), each as an element row
+        /// </summary>
+        private static string Rows(Taxpayer taxpayer, string kind, string parent, string row)
+        {
             StringBuilder rows = new StringBuilder();
             foreach (XmlElement s in taxpayer.List("source"))
                 if (s.GetAttribute("kind") == kind && (parent == null || s.GetAttribute("parent") == parent))
-                    rows.Append("<" + grid + "lb>" + Fields(s) + "</" + grid + "lb>");
-            return "<" + grid + ">" + rows + "</" + grid + ">";
+                    rows.Append("<" + row + ">" + Fields(s) + "</" + row + ">");
+            return rows.ToString();
         }
 
         /// <summary>

@@ -148,6 +148,7 @@ namespace GatewayStub
                 m.SetAttribute("skssqq", sub.Params["sssqQ"] ?? sub.Value("ssqq"));
                 m.SetAttribute("skssqz", sub.Params["sssqZ"] ?? sub.Value("ssqz"));
                 m.SetAttribute("tjrq", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                Register(sub, taxpayer);
                 reply.Add(sub.Id, null).Param("ReturnCode", "Y").Param("ReturnMsg", "提交成功").Param("HZXH", sxxh);
             }
             return reply;
@@ -212,14 +213,15 @@ namespace GatewayStub
 
         /// <summary>
         /// 财产和行为税税源（HXZG_SB_10735）：the taxpayer's tax sources of the levy items asked for whose period lies in
-        /// skssqq-skssqz, less those a return in force has filed
+        /// skssqq-skssqz (with its registered vehicles and vessels), less those a return in force has filed
         /// </summary>
         private static string TaxSources(SubPackage sub, Taxpayer taxpayer)
         {
-            XmlDocument doc = new XmlDocumentLoader(taxpayer.Registration("HXZG_SB_10735")).Doc;
+            XmlDocument doc = new XmlDocumentLoader(taxpayer.Registration("HXZG_SB_10735") ?? Wrap("<sbxxGrid />")).Doc;
             List<string> asked = new List<string>();
             foreach (XmlNode node in sub.Doc.SelectNodes("//*[local-name()='sbxxGridlb']/*[local-name()='zsxmDm']")) asked.Add(node.InnerText);
             string from = sub.Value("skssqq"), to = sub.Value("skssqz");
+            if (asked.Contains("10114")) doc.SelectSingleNode("//*[local-name()='sbxxGrid']").InnerXml += VehicleSources(taxpayer, from, to);
             List<XmlNode> rows = new List<XmlNode>();
             foreach (XmlNode row in doc.SelectNodes("//*[local-name()='sbxxGridlb']")) rows.Add(row);
             foreach (XmlNode row in rows)

@@ -68,8 +68,8 @@ namespace eTax.Tests.Forms
             ClosingPrompts(() => typeof(UserControlReportBase).GetMethod("Commit", Private, null, Type.EmptyTypes, null).Invoke(report, null));
         }
 
-        /// <summary>CX003 as the user goes on from its source dialog with the sources it lists for a tax chosen.</summary>
-        static UserControlReportBase OpenCX003(string zsxmDm)
+        /// <summary>CX003 as the user goes on from its source dialog with the sources it lists for a tax chosen (opened for the training account, or as given).</summary>
+        internal static UserControlReportBase OpenCX003(string zsxmDm, Func<UserControlReportBase> open = null)
         {
             using (Timer user = new Timer() { Interval = 200 })
             {
@@ -87,7 +87,7 @@ namespace eTax.Tests.Forms
                             form.Close();
                 };
                 user.Start();
-                return PluginForms.Open(39, Month, Month.AddMonths(1).AddDays(-1));
+                return open != null ? open() : PluginForms.Open(39, Month, Month.AddMonths(1).AddDays(-1));
             }
         }
 

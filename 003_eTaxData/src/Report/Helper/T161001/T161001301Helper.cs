@@ -12,6 +12,20 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001301Helper : ReportHelper
     {
+        public T161001301Helper()
+        {
+            // vehicles are registered whenever they come, more than once in a period too
+            IsCanMultiReport = true;
+        }
+
+        /// <summary>
+        /// 打开前总是向税务机关查询已登记的车船（HXZG_SB_01616）；培训账户的车船在本地登记，随登记数据载入
+        /// </summary>
+        public override bool NeedUpdateRegistrationData(Account.Account account)
+        {
+            return !account.IsPeiXunAccount;
+        }
+
         public override void UpdateAccountData()
         {
             base.UpdateAccountData();
