@@ -247,8 +247,9 @@ namespace GatewayStub
         /// <summary>
         /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
         /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
-        /// returns, stamp duty for the stamp duty return) or the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax), and each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse), as the surcharges and
-        /// the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
+        /// returns, stamp duty for the stamp duty return), the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax),
+        /// SD087's 实际应补（退）所得税额 (sjybtsdseLj) or SD110's 应补（退）所得税额 (ybtsdse), and each row that names its levy item (zsxmDm) with its
+        /// 应补（退）税额 (ybtse, or bqybtse as the consumption tax's surcharges sheet names it), as the surcharges and the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
         /// </summary>
         private static decimal TaxDue(SubPackage sub, XmlElement record)
         {
@@ -258,14 +259,14 @@ namespace GatewayStub
                 foreach (XmlNode node in sub.Doc.SelectNodes("//*"))
                 {
                     XmlNode row = node.ParentNode;
-                    if ((node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null) || node.LocalName == "bnybtSdse")
+                    if ((node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null) || node.LocalName == "bnybtSdse" || node.LocalName == "sjybtsdseLj" || node.LocalName == "ybtsdse")
                     {
                         XmlNode name = Child(row, "lmc");
                         if (name != null && !name.InnerText.Contains("本期")) continue;
                         own += Amount(node.InnerText);
                         hasOwn = true;
                     }
-                    else if (node.LocalName == "ybtse" && Child(row, "zsxmDm") != null && Amount(node.InnerText) != 0m)
+                    else if ((node.LocalName == "ybtse" || node.LocalName == "bqybtse") && Child(row, "zsxmDm") != null && Amount(node.InnerText) != 0m)
                     {
                         XmlElement item = record.OwnerDocument.CreateElement("item");
                         item.SetAttribute("zsxmDm", Child(row, "zsxmDm").InnerText);
@@ -282,7 +283,7 @@ namespace GatewayStub
             {
                 XmlElement item = record.OwnerDocument.CreateElement("item");
                 string sbbddm = sub.Params["Sbbddm"] ?? string.Empty;
-                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : sbbddm.StartsWith("YH") ? "10111" : string.Empty);
+                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : sbbddm.StartsWith("YH") ? "10111" : sbbddm.StartsWith("XF") ? "10102" : string.Empty);
                 item.SetAttribute("zspmDm", string.Empty);
                 item.SetAttribute("ybtse", Amount(own));
                 record.PrependChild(item);

@@ -145,6 +145,10 @@ namespace eTax.Tests.Form
             pay.ListPayDetail = new System.Collections.Generic.List<PayDetailModel>() { new PayDetailModel() { ZsxmDm = "10109", Ssqs = DateTime.Today, Ssqz = DateTime.Today } };
             ListView detail = (ListView)new UserControlJKDZSPH(new Account(), pay).Controls.Find("listViewDetail", true)[0];
             Assert.Equal("城市维护建设税", detail.Items[0].Text);
+            // 申报情况查询's 项目: the voucher types of the catalogue's returns by name
+            System.Data.DataTable types = datebase.Instance.GetDataTable("DM_GY_DZBZDSZL").Tables["DM_GY_DZBZDSZL"];
+            Assert.Empty(eTax.Data.Report.Helper.ReportList.ListXmlDocument.SelectNodes("//Row[lx<3 and pzzl_dm!='']/pzzl_dm").Cast<System.Xml.XmlNode>()
+                .Where(c => types.Select("DZBZDSZL_DM = '" + c.InnerText + "'").Length == 0).Select(c => c.InnerText));
 
             // B40 of the training account's ZZ038: its surcharges by name (the other tables it reads as the update leaves them)
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });

@@ -109,6 +109,30 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
+        /// 91310115MA1GW00022's XF010 (酒类, 白酒 at 20%) sent and received: the bureau keeps it under its voucher type, and owes its
+        /// consumption tax and the surcharges its surcharges sheet computes on it (地方教育 2%, 教育 3%, 城建 7%)
+        /// </summary>
+        [Fact]
+        public void AConsumptionTaxReturnByItemIsSentWithItsVoucherTypeAndItsSurchargesAreOwed()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00022");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            ReportHelper helper = account.ReportList.Find(r => r.InternalID == 12);
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report = ReportFactory.GetReport(12, 0, helper.BeginDate, helper.EndDate);
+            PluginForms.Type(report.GetReturn(report.Helper.Returns.AllKeys[0]), 1, 3, 100000m);
+            Send(account, PluginForms.Save(report));
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10102:20000.00", "30216:400.00", "30203:600.00", "10109:1400.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(System.IO.Path.Combine(data, "91310115MA1GW00022", "records.xml"));
+            Assert.Equal("BDA0619004", ((System.Xml.XmlElement)records.SelectSingleNode("//return")).GetAttribute("pzzlDm"));
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
         /// 91310115MA1GW00022's ZZ005: the main form takes its sales, output and input tax from the schedules and its credit
         /// from the opening data, and computes from them the tax and the tax to pay, which the tool bar and the draft show
         /// </summary>
