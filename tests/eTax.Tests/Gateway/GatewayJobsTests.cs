@@ -380,13 +380,14 @@ namespace eTax.Tests.Gateway
         public void CompletionPageOpensWithAStatusRowTheBureausFilingListMade()
         {
             Account account = NewAccount();
-            // FS143, which the catalogue gives no voucher type, matches no local status row in the bureau's filing list
-            ReportHelper fs143 = ReportHelper.GetHelperByInteralID(account.Id, 20);
-            fs143.CurrentAccount = account;
-            fs143.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\" />";
-            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, fs143, 0, 0m, string.Empty)));
+            // CX003, which the catalogue gives no voucher type, is in the bureau's filing list with none, which names no form:
+            // the return keeps its own status row alone (no other form's row is made of it)
+            ReportHelper cx003 = ReportHelper.GetHelperByInteralID(account.Id, 39);
+            cx003.CurrentAccount = account;
+            cx003.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\" />";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, cx003, 0, 0m, string.Empty)));
             Receive(account);
-            Assert.Equal(2, StatusDao.Instance.GetStatusList(account.Id, null, false).Count);
+            Assert.Equal(39, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
             new UserControlCompletionPage(account).Dispose();
         }
 

@@ -605,6 +605,9 @@ namespace eTax.Data.Report.Helper
         public static List<int> GetReportIDList(string pzzldm, string zsxmdm)
         {
             List<int> idList = new List<int>();
+            // an empty voucher type names no form (every catalogue row without one would match it)
+            if (string.IsNullOrEmpty(pzzldm))
+                return idList;
 
             //以下为07调整pzzldm而QT_XSD_10中没有做调整
             //原来所得税，改成居民，01表是10110， 添加一行
