@@ -14,8 +14,8 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// 已申报记录（HXZG_SB_00065）：the accepted returns in force, by filing date (sbrq1-sbrq2) or by voucher type
-        /// and period, each with the levy item of its first tax item; filed online (sbfsDm 32)
+        /// 已申报记录（HXZG_SB_00065）：the accepted returns not voided (those corrected since too), by filing date (sbrq1-sbrq2)
+        /// or by voucher type and period, each with the levy item of its first tax item; filed online (sbfsDm 32)
         /// </summary>
         private string FiledList(SubPackage sub, Taxpayer taxpayer)
         {
@@ -23,7 +23,7 @@ namespace GatewayStub
             StringBuilder list = new StringBuilder();
             foreach (XmlElement r in taxpayer.List("return"))
             {
-                if (r.GetAttribute("zt") != "Y") continue;
+                if (r.GetAttribute("zt") != "Y" && r.GetAttribute("zt") != "G") continue;
                 if (yzpzzlDm.Length > 0 && (r.GetAttribute("pzzlDm") != yzpzzlDm || r.GetAttribute("skssqq") != sub.Value("skssqq") || r.GetAttribute("skssqz") != sub.Value("skssqz"))) continue;
                 if (yzpzzlDm.Length == 0 && (string.Compare(r.GetAttribute("sbrq"), sbrq1) < 0 || string.Compare(r.GetAttribute("sbrq"), sbrq2) > 0)) continue;
                 XmlElement item = r["item"];

@@ -1281,6 +1281,10 @@ namespace eTax.Controller.BusinessLogic
                 }
                 if (model == null && (!helper.IsCanMultiReport || helper.Type != ReportType.Report))
                     model = StatusDao.Instance.GetStatusBySsq(account.AccountModel.Id, helper.InternalID, skssqq, skssqz, transaction);
+                // as in the bureau query's sync, a Report form's row of the period holding another voucher is another
+                // filing (the return a correction corrects), not merged with this one
+                if (model != null && helper.Type == ReportType.Report && !string.IsNullOrEmpty(model.Pzxh) && !string.IsNullOrEmpty(vo.pzxh) && model.Pzxh != vo.pzxh)
+                    model = null;
                 if (model == null && helper.EnableModification)
                     model = StatusDao.Instance.GetStatusBySsq(account.AccountModel.Id, helper.ModificationHelperID, skssqq, skssqz, transaction);
 
@@ -1348,9 +1352,9 @@ namespace eTax.Controller.BusinessLogic
                     StatusDao.Instance.UpdateStatusById(model, transaction);
                 }
 
-                // 3.删除多余报表记录
+                // 3.删除多余报表记录 (of the row's own form: a correction's row leaves the return it corrects)
                 if (helper.Type == ReportType.Report && !helper.IsCanMultiReport)
-                    StatusDao.Instance.DeleteStatus(account.AccountModel.Id, iId, skssqq, skssqz, model.Id, transaction);
+                    StatusDao.Instance.DeleteStatus(account.AccountModel.Id, model.SbxmId, skssqq, skssqz, model.Id, transaction);
             }
 
             // Months back to 12 are scanned. Monthly records sent by the bureau whose voucher no

@@ -613,6 +613,9 @@ namespace eTax.Tests.Gateway
             Send(account, corrected);
             ResultObject correction = Receive(account);
             Assert.True(correction.Success);
+            // the status rows synced from the bureau's filings: the return corrected keeps its voucher, the correction has its own row (3002)
+            Assert.Equal(new[] { "3:" + result.VoucherID, "3002:" + correction.VoucherID },
+                StatusDao.Instance.GetStatusList(account.Id, null, false).Select(s => s.SbxmId + ":" + s.Pzxh).OrderBy(s => s).ToArray());
             // owed is the corrected tax less what was paid of the return it corrects; the period stays filed
             Assert.Equal(new[] { "10101:900.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             zz038.CheckStatus();
