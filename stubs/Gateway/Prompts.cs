@@ -40,6 +40,22 @@ namespace GatewayStub
         }
 
         /// <summary>
+        /// 留抵退税原因采集确认单（HXZGSB11077Request by WSBS.TY.YWCL, FWID SWZJ.HXZG.SB.BCLDTSYYCJQRD）, what the refund prompt after 收取
+        /// saves: kept as a matter with the period, the reason chosen (yyxx, zbsqtsyy) and the contact, and accepted
+        /// </summary>
+        private static Reply RefundReasons(Request request, Taxpayer taxpayer)
+        {
+            SubPackage sub = request.SubPackages[0];
+            XmlElement m = taxpayer.Add("matter");
+            m.SetAttribute("sxxh", taxpayer.NextNumber("SX"));
+            m.SetAttribute("service", request.ServiceId);
+            m.SetAttribute("fwid", sub.Fwid);
+            foreach (string name in new[] { "skssqq", "skssqz", "yyxx", "zbsqtsyy", "lxr", "lxfs", "tbr" }) m.SetAttribute(name, sub.Value(name));
+            m.SetAttribute("tjrq", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            return Answer(request, string.Format("<taxML xmlns=\"{0}\"><returnBz>Y</returnBz></taxML>", Ns));
+        }
+
+        /// <summary>
         /// 提前缴款理由 of deferred tax paid early, to the tax office (WSBS.TY.SAVETQJKLY) and with the payment (HXZG_ZS_10365
         /// by WSBS.TY.YWCL): kept as a matter with the reason and the voucher numbers, answered as each caller reads it
         /// (CODE true; sfcgbz Y)

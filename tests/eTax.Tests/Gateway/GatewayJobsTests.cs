@@ -684,6 +684,15 @@ namespace eTax.Tests.Gateway
             Assert.True(result.Success, result.Message);
             FhZzsQmldtsInfo refund = Assert.Single(QueryResult.ZZSQMLDTSList);
             Assert.Equal(new[] { zz005.BeginDate.ToString("yyyy-MM-dd"), result.ID }, new[] { refund.ssqq, refund.sbxh });
+
+            // the prompt's 确定 saves the reason chosen (暂不申请退税: 资金较为充裕), which the bureau keeps
+            SaveLdtsyycjqrd save = new SaveLdtsyycjqrd(account);
+            save.DoAction(new eTax.Data.Register.SB.T061001005.LdtsyycjqrdVO() { djxh = account.RegistedID, sbuuid = refund.sbuuid, skssqq = refund.ssqq,
+                skssqz = refund.ssqz, yyxx = "0200", zbsqtsyy = "0223", lxr = "李四", lxfs = "13800000000", tbr = "王五" });
+            Assert.True(save.IsSuccess, save.ReturnMessage);
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            Assert.Equal("0223", ((System.Xml.XmlElement)records.SelectSingleNode("//matter")).GetAttribute("zbsqtsyy"));
         }
 
         [Fact]
