@@ -108,7 +108,9 @@ namespace GatewayStub
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
             if (sub.XsdNo == "HXZGSB10744Request") return FiledItems(sub, taxpayer);
             if (sub.XsdNo == "HXZG_SB_10735") return TaxSources(sub, taxpayer);
-            return Register(sub, taxpayer) ?? taxpayer.Registration(sub.XsdNo);
+            // a request without the taxML root names its message by its class (HXZGSB10070Request: HXZG_SB_10070)
+            string xsdNo = sub.XsdNo.StartsWith("HXZGSB") && sub.XsdNo.Length >= 11 ? "HXZG_SB_" + sub.XsdNo.Substring(6, 5) : sub.XsdNo;
+            return Register(sub, taxpayer) ?? taxpayer.Registration(xsdNo);
         }
 
         #region 登录

@@ -25,9 +25,9 @@ namespace eTax.Tests.Gateway
 
         /// <summary>
         /// A draft of the annual return (or its correction): the schedules chosen in A000000, the income and costs typed into
-        /// A101010 and A102010, which the Mediator carries into A100000
+        /// A101010 and A102010, which the Mediator carries into A100000, and the tax of the year paid (its line 32)
         /// </summary>
-        private static DraftModel SaveAnnual(int id, decimal income, decimal costs)
+        private static DraftModel SaveAnnual(int id, decimal income, decimal costs, decimal paid = 0m)
         {
             CodeTables.Create("DM_GY_HY", new[] { "HY_DM", "HYMC", "SJHY_DM" }, new[] { "5299", "其他未列明零售业", "529" });
             PluginForms.CopyPlugin(ReportList.CreateReportHelper(id).AssemblyName);
@@ -35,6 +35,8 @@ namespace eTax.Tests.Gateway
             T961015008Tests.ChooseSchedules(report, false);
             report.GetReturn("061015010").SetSpreadValue(1, 1, income);
             report.GetReturn("061015012").SetSpreadValue(1, 1, costs);
+            if (paid != 0m)
+                T061015Tests.ClosingDialogs(() => { report.GetReturn("061015009").SetSpreadValue(32, 1, paid); return report; });
             return PluginForms.Save(report);
         }
 
@@ -74,7 +76,7 @@ namespace eTax.Tests.Gateway
 
             DraftModel draft = SaveAnnual(29, 1000000m, 600000m);
             Assert.Equal(100000m, draft.Se);
-            // the draft opens again with its figures, and no error (the taxpayer has no prior-year answer HXZG_SB_00857)
+            // the draft opens again with its figures, and no error (no prior-year answer: HXZG_SB_10070 is fetched in the filing window)
             System.Collections.Generic.List<string> prompts = new System.Collections.Generic.List<string>();
             UserControlReportBase again = OpenAnnual(29, draft.Id, prompts);
             Assert.Equal(600000m, Convert.ToDecimal(again.GetReturn("061015009").GetSpreadValue(2, 1)));
@@ -119,14 +121,25 @@ namespace eTax.Tests.Gateway
         public void AnAnnualReturnRefundingTaxPaidOverBringsTheSettlementPromptAfterReceiving()
         {
             Account account = NewAccount();
-            // a return whose A100000 declares 50000 of the year's tax to be refunded (本年应补（退）所得税额)
-            ReportHelper annual = account.ReportList.Find(r => r.InternalID == 29);
-            annual.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><zbGrid><zbGridlbVO><bnybtSdse>-50000.00</bnybtSdse></zbGridlbVO></zbGrid></taxML>";
-            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, annual, 0, -50000m, string.Empty)));
+            // the year's prepayments (100000) come with the return's opening data (HXZG_SB_10070), fetched in the filing window
+            RegistrationDataReader.BeginQuerying();
+            try
+            {
+                new QuerySB10070Action(account).DoAction();
+                AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account, false);
+            }
+            finally
+            {
+                RegistrationDataReader.EndQuerying();
+            }
+            // A100000's tax of the year (50000) less the tax paid of it (line 32, up to the prepayments) is refunded
+            DraftModel draft = SaveAnnual(29, 800000m, 600000m, 100000m);
+            Assert.Equal(-50000m, draft.Se);
+            Send(account, draft);
             Assert.True(Receive(account).Success);
             eTax.UIControl.Receive.FormHsqjTssq prompt = new eTax.UIControl.Receive.FormHsqjTssq(account, QueryTaxpayerTips.ResponseXml, true);
             System.Data.DataTable years = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)prompt.Controls.Find("gridControlKtsxx", true)[0]).DataSource;
-            Assert.Equal(new object[] { annual.BeginDate.Year.ToString(), 50000m }, Assert.Single(years.Rows.Cast<System.Data.DataRow>()).ItemArray.Take(2).ToArray());
+            Assert.Equal(new object[] { AnnualBegin.Year.ToString(), 50000m }, Assert.Single(years.Rows.Cast<System.Data.DataRow>()).ItemArray.Take(2).ToArray());
         }
     }
 }

@@ -243,11 +243,12 @@ namespace eTax.Data.Report.Helper.T961015
         }
 
         /// <summary>
-        /// 上年度的申报信息（HXZGSB00857Response），没有时为空
+        /// 上年度的申报信息（HXZGSB00857Response，含预缴信息）：年度申报的初始化信息（HXZGSB10070Response），没有时为空
+        /// （没有查询以 HXZG_SB_00857 存下它）
         /// </summary>
         public object Root857_2022
         {
-            get { return CurrentAccount.GetRegistrationDataTableData(typeof(eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)); }
+            get { return CurrentAccount.GetRegistrationDataTableData(LastPeriodType); }
         }
 
         /// <summary>
