@@ -576,9 +576,11 @@ namespace eTax.Controller.BusinessLogic
 
             if (queryHistoryAction.IsSuccess && queryHistoryAction.Sucess)
             {
-                // This assumes the history response is the first entry in the shared buffer.
-                GotDataModel gdm = Package.DataBuffer[0];
-                RegistrationDataReader.UpdateDb(gdm, account);
+                // the history response, found by its message number: in a session opened earlier (更新核定) the
+                // buffer holds the registration data before it, which is stored and compared later
+                GotDataModel gdm = Package.DataBuffer.Find(g => string.Compare(g.XsdNo, queryHistoryAction.XsdNo, true) == 0);
+                if (gdm != null)
+                    RegistrationDataReader.UpdateDb(gdm, account);
             }
             else
             {

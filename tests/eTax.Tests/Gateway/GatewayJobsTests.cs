@@ -176,6 +176,13 @@ namespace eTax.Tests.Gateway
             AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account, out changed, out unchanged);
             Assert.Equal(0, changed);
             Assert.NotEqual(0, unchanged);
+
+            // the registered name changed at the bureau (the taxpayer record HXZG_DJ_00004, the first answer) counts as a change
+            string record = Path.Combine(data, Nsrsbh, "HXZG_DJ_00004.xml");
+            File.WriteAllText(record, File.ReadAllText(record).Replace("上海示例商贸有限公司", "上海示例新商贸有限公司"));
+            Assert.True(AccountBusinessLogic.Instance.QueryRegistrationData(null, account, out failed).IsSuccess);
+            AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account, out changed, out unchanged);
+            Assert.Equal(1, changed);
         }
 
         [Fact]
