@@ -176,6 +176,13 @@ namespace eTax.Tests.Gateway
             AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account, out changed, out unchanged);
             Assert.Equal(0, changed);
             Assert.NotEqual(0, unchanged);
+
+            // the registered name changed at the bureau (the taxpayer record HXZG_DJ_00004, the first answer) counts as a change
+            string record = Path.Combine(data, Nsrsbh, "HXZG_DJ_00004.xml");
+            File.WriteAllText(record, File.ReadAllText(record).Replace("上海示例商贸有限公司", "上海示例新商贸有限公司"));
+            Assert.True(AccountBusinessLogic.Instance.QueryRegistrationData(null, account, out failed).IsSuccess);
+            AccountBusinessLogic.Instance.UpdateAccountRegistrationData(account, out changed, out unchanged);
+            Assert.Equal(1, changed);
         }
 
         [Fact]
@@ -380,13 +387,14 @@ namespace eTax.Tests.Gateway
         public void CompletionPageOpensWithAStatusRowTheBureausFilingListMade()
         {
             Account account = NewAccount();
-            // FS143, which the catalogue gives no voucher type, matches no local status row in the bureau's filing list
-            ReportHelper fs143 = ReportHelper.GetHelperByInteralID(account.Id, 20);
-            fs143.CurrentAccount = account;
-            fs143.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\" />";
-            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, fs143, 0, 0m, string.Empty)));
+            // CX003, which the catalogue gives no voucher type, is in the bureau's filing list with none, which names no form:
+            // the return keeps its own status row alone (no other form's row is made of it)
+            ReportHelper cx003 = ReportHelper.GetHelperByInteralID(account.Id, 39);
+            cx003.CurrentAccount = account;
+            cx003.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\" />";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, cx003, 0, 0m, string.Empty)));
             Receive(account);
-            Assert.Equal(2, StatusDao.Instance.GetStatusList(account.Id, null, false).Count);
+            Assert.Equal(39, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
             new UserControlCompletionPage(account).Dispose();
         }
 
@@ -612,6 +620,9 @@ namespace eTax.Tests.Gateway
             Send(account, corrected);
             ResultObject correction = Receive(account);
             Assert.True(correction.Success);
+            // the status rows synced from the bureau's filings: the return corrected keeps its voucher, the correction has its own row (3002)
+            Assert.Equal(new[] { "3:" + result.VoucherID, "3002:" + correction.VoucherID },
+                StatusDao.Instance.GetStatusList(account.Id, null, false).Select(s => s.SbxmId + ":" + s.Pzxh).OrderBy(s => s).ToArray());
             // owed is the corrected tax less what was paid of the return it corrects; the period stays filed
             Assert.Equal(new[] { "10101:900.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             zz038.CheckStatus();
@@ -680,6 +691,15 @@ namespace eTax.Tests.Gateway
             Assert.True(result.Success, result.Message);
             FhZzsQmldtsInfo refund = Assert.Single(QueryResult.ZZSQMLDTSList);
             Assert.Equal(new[] { zz005.BeginDate.ToString("yyyy-MM-dd"), result.ID }, new[] { refund.ssqq, refund.sbxh });
+
+            // the prompt's 确定 saves the reason chosen (暂不申请退税: 资金较为充裕), which the bureau keeps
+            SaveLdtsyycjqrd save = new SaveLdtsyycjqrd(account);
+            save.DoAction(new eTax.Data.Register.SB.T061001005.LdtsyycjqrdVO() { djxh = account.RegistedID, sbuuid = refund.sbuuid, skssqq = refund.ssqq,
+                skssqz = refund.ssqz, yyxx = "0200", zbsqtsyy = "0223", lxr = "李四", lxfs = "13800000000", tbr = "王五" });
+            Assert.True(save.IsSuccess, save.ReturnMessage);
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
+            Assert.Equal("0223", ((System.Xml.XmlElement)records.SelectSingleNode("//matter")).GetAttribute("zbsqtsyy"));
         }
 
         [Fact]
