@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Windows.Forms;
 using eTax.Data.Protocol;
@@ -295,12 +296,14 @@ namespace eTax.Controller
                                     hz.ListResult.Add(new ResultObject() { Success = jgdm == "0000", ID = nsrsbh, SBBDDM = helper.EtaxID, Index = xh,
                                         VoucherID = sentDetail.Pzxh, BalanceDue = sentDetail.Se.ToString(), Message = xn.SelectSingleNode("MSG").InnerText });
 
-                                    // Only successful tax-type reports become payable items, and
-                                    // only when the HD file existed; with no file, forms is null
-                                    // and CreateWjxx cannot append to it.
-                                    if (jgdm == "0000" && helper.Type == ReportType.Tax)
+                                    // Only successful tax-type reports and corrections become payable
+                                    // items, and only when the HD file existed; with no file, forms is
+                                    // null and CreateWjxx cannot append to it. A correction owes its
+                                    // tax less what was paid of the return it replaces.
+                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification ? ReplaceFiled(forms, demoAccount, helper, status) : 0m);
+                                    if (jgdm == "0000" && (helper.Type == ReportType.Tax || helper.Type == ReportType.Modification) && owed > 0m)
                                     {
-                                        CreateWjxx(xmlDoc, forms, yzpzxh, 1, sentDetail.Se.ToString("n2"), helper.TaxTypeCode,
+                                        CreateWjxx(xmlDoc, forms, yzpzxh, 1, owed.ToString("n2"), helper.TaxTypeCode,
                                             sentDetail.Ssqs, sentDetail.Ssqz, sent.SendTime);
                                     }
                                 }
@@ -318,6 +321,27 @@ namespace eTax.Controller
             }
 
             return list;
+        }
+
+        /// <summary>
+        /// A correction replaces the return in force of its form and period (the original, or an earlier correction):
+        /// that return's payable items leave the unpaid list; returns what was paid of it
+        /// </summary>
+        private static decimal ReplaceFiled(XmlNode forms, Account account, ReportHelper helper, StatusModel correction)
+        {
+            StatusModel filed = correction == null ? null : StatusDao.Instance.GetStatusList(account.Id, null, false).FindLast(s => s.Id != correction.Id
+                && (s.SbxmId == helper.ReportID || s.SbxmId == helper.InternalID) && s.Ssqs == correction.Ssqs && s.Ssqz == correction.Ssqz
+                && s.Status != eTax.Data.DbDataModel.Status.Abandon && !string.IsNullOrEmpty(s.Pzxh));
+            if (filed == null)
+                return 0m;
+            decimal unpaid = 0m;
+            foreach (XmlNode item in new List<XmlNode>(forms.ChildNodes.Cast<XmlNode>()))
+                if (item["yzpzxh"] != null && item["yzpzxh"].InnerText == filed.Pzxh)
+                {
+                    unpaid += eTax.Library.Report.ToDecimal(item["ybtse"].InnerText) - eTax.Library.Report.ToDecimal(item["yjse"].InnerText);
+                    forms.RemoveChild(item);
+                }
+            return filed.Se - unpaid;
         }
 
         private static void CreateWjxx(XmlDocument xmlDoc, XmlNode root,

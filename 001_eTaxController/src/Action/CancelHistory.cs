@@ -34,6 +34,8 @@ namespace eTax.Controller.Action
                 DemoAccountController.Cancel(Parameters["pzxh"], Parameters["yzpzzlDm"], Data.Report.Helper.ReportList.GetReportZSXMDM(Parameters["yzpzzlDm"]));
                 Request_OnGetSubContent("1", string.Empty);
                 ReturnCode = SUCCESS_CODE;
+                // 完成情况, the home page and 待完成 follow the void as after the bureau's
+                AccountBusinessLogic.Instance.RefreshStatus(account);
                 return;
             }
             request = new CancelRequest(account, Parameters);

@@ -86,8 +86,8 @@ namespace eTax.Controller.Action
                 ResultList = DemoAccountController.QueryResult(account);
                 Count = ResultList.Count;
                 IsSuccess = true;
-                // the receipts changed the returns' states, which UpdateStatus tells for the other accounts
-                DataChangedListener.Instance.NotifyStatusChanged(string.Empty, account.Id);
+                // the receipts changed the returns' states and the unpaid tax, which the other accounts' 收取 refreshes
+                BusinessLogic.AccountBusinessLogic.Instance.RefreshStatus(account);
                 return;
             }
             QueryTaxpayerTips.ResponseXml = string.Empty;

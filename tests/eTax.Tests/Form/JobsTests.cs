@@ -168,6 +168,8 @@ namespace eTax.Tests.Form
             ResultObject result = SendAndReceive(out demo);
             // 申报作废 lists it
             Assert.Equal(new[] { result.VoucherID }, eTax.Tests.Gateway.GatewayJobsTests.VoidList(demo));
+            // the home page's 「您有未缴税款」 reads the unpaid balance, which 收取 and the void refresh
+            Assert.Equal(100m, ReportBusinessLogic.Instance.GetNonPayAmount(demo.Id));
             CancelHistory cancel = new CancelHistory(demo);
             cancel.Parameters = new NameValueCollection() { { "pzxh", result.VoucherID }, { "yzpzzlDm", "BDA0610611" } };
             cancel.DoAction();
@@ -175,20 +177,23 @@ namespace eTax.Tests.Form
             Assert.True(cancel.Canceled);
             Assert.Equal(Status.Void, Assert.Single(StatusDao.Instance.GetStatus(result.VoucherID)).Status);
             Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
+            Assert.Equal(0m, ReportBusinessLogic.Instance.GetNonPayAmount(demo.Id));
         }
 
         [Fact]
         public void TrainingAccountCorrectsItsFiledReturnFromTheReturnAsFiled()
         {
             UserControlReportBase report;
+            Account demo;
+            ResultObject result;
             using (Timer close = new Timer() { Interval = 200 })
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
                 report = PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
                 PluginForms.Type(report.CurrentReturn, 1, 1, 50000m);
-                Account demo = report.Helper.CurrentAccount;
-                ResultObject result = SendAndReceive(demo, PluginForms.Save(report));
+                demo = report.Helper.CurrentAccount;
+                result = SendAndReceive(demo, PluginForms.Save(report));
 
                 // 更正 as the correction list opens it: the query, then the correction form
                 ModificationAction query = ModificationAction.CreateAction(3002, demo, false, report.Helper.BeginDate, report.Helper.EndDate);
@@ -198,6 +203,14 @@ namespace eTax.Tests.Form
                 report = ReportFactory.GetReport(3002, 0, report.Helper.BeginDate, report.Helper.EndDate);
             }
             Assert.Equal(50000m, report.CurrentReturn.FindCell(1, 1).Value);
+
+            // changed and received, the corrected tax is owed in place of the original's, as the receipt page says
+            PluginForms.Type(report.CurrentReturn, 1, 1, 60000m);
+            ResultObject corrected = SendAndReceive(demo, PluginForms.Save(report));
+            eTax.UIControl.Receive.UserControlSuccess page = new eTax.UIControl.Receive.UserControlSuccess();
+            page.CreateControl();
+            Assert.Equal("￥1800.00", page.Controls.Find("labelTax", true)[0].Text);
+            Assert.Equal(new[] { corrected.VoucherID + ":1,800.00" }, Unpaid(demo).Select(u => u.yzpzxh + ":" + u.ybtse));
         }
     }
 }
