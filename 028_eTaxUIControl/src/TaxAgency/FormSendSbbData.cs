@@ -37,6 +37,10 @@ namespace eTax.UIControl.TaxAgency
         private Dictionary<int, List<DraftModel>> dictionaryAccountDraft = new Dictionary<int, List<DraftModel>>();
         private Dictionary<int, Account> dictionaryAllAccount = new Dictionary<int, Account>();
         private Account currentAccount = null;
+        /// <summary>
+        /// 打开时的当前账户：每户发送时设为当前账户，发送后复原（收取等用当前账户）
+        /// </summary>
+        private readonly Account shownAccount = Controller.Controller.Instance.CurrentAccount;
         private FormProgressPrompt formPrompt;
         private BackgroundWorker sendBackGroundWorker;
         private string sendSequence = string.Empty;
@@ -361,6 +365,7 @@ namespace eTax.UIControl.TaxAgency
                 DataRow[] rows = dataTableAccountInfo.Select(string.Format("accountId = {0}", currentAccount.Id));
                 rows[0]["fsjg"] = "失败";
                 SetTableFooter();
+                Controller.Controller.Instance.CurrentAccount = shownAccount;
             }
             else if (result is SaveReportRequest)
             {
@@ -396,6 +401,7 @@ namespace eTax.UIControl.TaxAgency
             // Hjse holds the total taken from the current account's row when that account was
             // started.
             ReportBusinessLogic.Instance.UpdateDBAfterSend(sendSequence, "subject", Hjse);
+            Controller.Controller.Instance.CurrentAccount = shownAccount;
 
             _isInSaving = false;
             // The account leaves the queue only after its DB update. isStop is checked here, so

@@ -85,6 +85,9 @@ namespace eTax.Tests.TaxForm
             // another account of the group, with no draft, is not listed with the training account's
             AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "91310115MA1GW00011", Nsrsbh = "91310115MA1GW00011", Name = "示例商贸", Nsrmc = "上海示例商贸有限公司" });
             AccountReader.Instance.LoadGroups();
+            // shown when 发送 is pressed, it stays current after the sends, for 收取
+            Account shown = AccountReader.Instance.DefaultGroup.Accounts.Values.Single(a => a.Dzbszhh == "91310115MA1GW00011");
+            eTax.Controller.Controller.Instance.CurrentAccount = shown;
             // 完成情况, built while nothing was filed, lists the month once the return is sent
             eTax.UIControl.SbbHome.UserControlCompletionPage completion = new eTax.UIControl.SbbHome.UserControlCompletionPage(account);
             Assert.NotEqual(IntPtr.Zero, completion.Handle);
@@ -104,6 +107,8 @@ namespace eTax.Tests.TaxForm
                 send.Close();
             }
             Assert.Equal(1, SentDetailCount(account));
+            Assert.Same(shown, eTax.Controller.Controller.Instance.CurrentAccount);
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
             Pump(() => completed.Controls.Count > 0);
             Assert.IsType<eTax.UIControl.SbbHome.UserControlCompletionItem>(Assert.Single(completed.Controls.Cast<Control>()));
 
