@@ -31,7 +31,7 @@ namespace GatewayStub
                 r.SetAttribute("skssqz", sub.Params["sssqZ"] ?? string.Empty);
                 r.SetAttribute("gzsbbz", sub.Params["GZSBBZ"] ?? "N");
                 r.SetAttribute("hjbz", sub.Params["hjbz"] ?? string.Empty);
-                r.SetAttribute("se", Amount(TaxDue(sub, r)));
+                r.SetAttribute("se", Amount(TaxDue(sub, r) + SourcesDue(sub, taxpayer, r)));
                 r.SetAttribute("sbrq", DateTime.Now.ToString("yyyy-MM-dd"));
                 r.SetAttribute("sbsj", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 foreach (string name in sub.Files.Keys)
@@ -54,6 +54,8 @@ namespace GatewayStub
                 if (r.HasAttribute("hzsj")) continue;
                 bool correction = r.GetAttribute("gzsbbz") == "Y";
                 XmlElement filed = Filed(taxpayer, r.GetAttribute("sbbddm"), r.GetAttribute("skssqq"), r.GetAttribute("skssqz"));
+                // a correction of the property and behaviour taxes corrects the return whose voucher number it names (stamp duty's YH018)
+                if (filed == null && correction) filed = taxpayer.List("return").Find(f => f.GetAttribute("zt") == "Y" && f.GetAttribute("pzxh") == r.GetAttribute("gzpzxh"));
                 string message = "申报成功";
                 if (filed != null && !correction) message = "当期已申报，不能重复申报";
                 else if (filed == null && correction) message = "未找到可更正的申报";

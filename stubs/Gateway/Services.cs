@@ -106,7 +106,7 @@ namespace GatewayStub
             }
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
             if (sub.XsdNo == "HXZGSB10744Request") return FiledItems(sub, taxpayer);
-            if (sub.XsdNo == "HXZG_SB_10735") return TaxSources(sub, taxpayer);
+            if (sub.XsdNo == "HXZG_SB_10735") return sub.Value("scenceCs") == "cwgzbz" ? FiledSources(sub, taxpayer) : TaxSources(sub, taxpayer);
             return Register(sub, taxpayer) ?? taxpayer.Registration(sub.XsdNo);
         }
 

@@ -372,8 +372,19 @@ namespace eTax.Tests.Gateway
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
                 close.Start();
-                Assert.True(ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue).ValidateLoad());
+                UserControlReportBase corrected = ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue);
+                Assert.True(corrected.ValidateLoad());
+                // its row is the stamp duty as filed, not a source the bureau registered
+                object sheet = corrected.GetReturn("161001003");
+                DataRow row = Assert.Single(((DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet)).Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 500000m, 150m }, new[] { row["jsyj"], row["ybtse"] });
+                draft = PluginForms.Save(corrected);
             }
+            // sent as its correction, which takes the return's place: what is owed is its tax less what was paid of the return
+            Send(account, draft);
+            ResultObject received = Receive(account);
+            Assert.True(received.Success, received.Message);
+            Assert.Equal(new[] { received.VoucherID + ":150.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
         }
 
         [Fact]

@@ -692,8 +692,9 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                             if (t != null && t.sbxxGrid != null && t.sbxxGrid.Count > 0)
                             {
                                 // tempSb is created once per period key and each row overwrites
-                                // its fields. The entry added holds the values of the last row.
-                                sbxxGridlbVO tempSb = new sbxxGridlbVO();
+                                // its fields. The entry added holds the values of the last row and
+                                // the sources of every row, each as its syuuid (as the new return's).
+                                sbxxGridlbVO tempSb = new sbxxGridlbVO() { symxGrid = new List<symxGridlbVO>() };
                                 foreach (var sb in t.sbxxGrid)
                                 {
                                     tempSb.zsxmDm = sb.zsxmDm;
@@ -703,7 +704,7 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                                     // Sb10744.sbxxGrid, whatever the row.
                                     tempSb.pzxh = (CcsHelper as T161001002GzHelper).Sb10744.sbxxGrid[0].pzxh;
                                     tempSb.sbuuid = (CcsHelper as T161001002GzHelper).Sb10744.sbxxGrid[0].sbuuid;
-                                    tempSb.symxGrid = sb.symxGrid;
+                                    tempSb.symxGrid.AddRange(sb.symxGrid != null && sb.symxGrid.Count > 0 ? sb.symxGrid : new List<symxGridlbVO> { new symxGridlbVO { syuuid = sb.syuuid } });
                                 }
                                 req.sbxxGrid.Add(tempSb);
                             }

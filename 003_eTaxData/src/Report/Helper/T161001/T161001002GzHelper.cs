@@ -6,7 +6,7 @@ namespace eTax.Data.Report.Helper.T161001
     /// <summary>
     /// T161001002 报表更正申报（3009）的帮助类
     /// </summary>
-    public class T161001002GzHelper : T161001002Helper
+    public class T161001002GzHelper : T161001002Helper, IRevisable
     {
         public T161001002GzHelper()
         {
@@ -29,6 +29,21 @@ namespace eTax.Data.Report.Helper.T161001
         public override Type ReportDataType
         {
             get { return typeof(HXZGSB10745Request); }
+        }
+
+        /// <summary>
+        /// 从被更正报表（与本表申报表代码相同的报表）复制报表设置
+        /// </summary>
+        public void CloneHelper(int accountId)
+        {
+            ReportHelper helper = ReportHelper.GetHelperByInteralID(accountId, GetReportID());
+            if (helper != null)
+                this.Clone(helper);
+        }
+
+        public int GetReportID()
+        {
+            return ReportList.GetGzReportIdByReportId(InternalID);
         }
     }
 }

@@ -1,0 +1,91 @@
+// Part of the gateway stand-in: the tax sources that property and behaviour tax returns declare, and their corrections.
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Xml;
+
+namespace GatewayStub
+{
+    public partial class Gateway
+    {
+        /// <summary>
+        /// 更正的税源（HXZG_SB_10735 with scenceCs cwgzbz）：the tax sources of the return in force of that voucher number, as filed
+        /// </summary>
+        private static string FiledSources(SubPackage sub, Taxpayer taxpayer)
+        {
+            XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("zt") == "Y" && r.GetAttribute("pzxh") == sub.Value("pzxh"));
+            StringBuilder rows = new StringBuilder();
+            if (filed != null)
+                foreach (XmlNode row in Sources(taxpayer, filed)) rows.Append(row.OuterXml);
+            return string.Format("<taxML xmlns=\"{0}\"><sbxxGrid>{1}</sbxxGrid><jmxxGrid /></taxML>", Ns, rows);
+        }
+
+        /// <summary>
+        /// The tax sources a return declares, as rows of HXZG_SB_10735: each document with an amount of a stamp duty return
+        /// (yhssbGrid) is a source of its own (its voucher number and row; item 1011101 and the row), and a property and
+        /// behaviour tax return declares the sources it names (symxGrid): registered ones, or those of the return it corrects
+        /// </summary>
+        private static List<XmlNode> Sources(Taxpayer taxpayer, XmlElement filed)
+        {
+            List<XmlNode> sources = new List<XmlNode>();
+            string[] files = Directory.GetFiles(Path.Combine(taxpayer.Folder, "SB"), filed.GetAttribute("sbxh") + "_" + filed.GetAttribute("xh") + "_*.xml");
+            if (files.Length == 0) return sources;
+            XmlDocument sent = new XmlDocumentLoader(File.ReadAllText(files[0])).Doc;
+            foreach (XmlNode row in sent.SelectNodes("//*[local-name()='yhssbGridlb']"))
+            {
+                if (Amount(Text(row, "jsje")) == 0m) continue;
+                string id = filed.GetAttribute("pzxh") + "-" + Text(row, "hc");
+                sources.Add(new XmlDocumentLoader(string.Format("<sbxxGridlb xmlns=\"{0}\">{1}</sbxxGridlb>", Ns, Element("zsxmDm", "10111")
+                    + Element("zspmDm", "1011101" + Text(row, "hc").PadLeft(2, '0')) + Element("skssqq", filed.GetAttribute("skssqq"))
+                    + Element("skssqz", filed.GetAttribute("skssqz")) + Element("jsyj", Text(row, "jsje")) + Element("sl1", Text(row, "sl1"))
+                    + Element("ynse", Text(row, "bqynse")) + Element("jmse", Text(row, "jmse")) + Element("yjse", Text(row, "bqyjse"))
+                    + Element("ybtse", Text(row, "bqybtse")) + Element("syuuid", id) + Element("uuid", id))).Doc.DocumentElement);
+            }
+            foreach (XmlNode named in sent.SelectNodes("//*[local-name()='symxGridlb']/*[local-name()='syuuid']"))
+            {
+                XmlNode source = Source(taxpayer, filed.GetAttribute("gzpzxh"), named.InnerText);
+                if (source != null) sources.Add(source);
+            }
+            return sources;
+        }
+
+        /// <summary>
+        /// A tax source by its id: a registered one, or one of those the return of that voucher number declares
+        /// </summary>
+        private static XmlNode Source(Taxpayer taxpayer, string pzxh, string syuuid)
+        {
+            foreach (XmlNode row in new XmlDocumentLoader(taxpayer.Registration("HXZG_SB_10735")).Doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
+                if (Text(row, "syuuid") == syuuid) return row;
+            XmlElement corrected = taxpayer.List("return").Find(r => pzxh.Length > 0 && r.GetAttribute("pzxh") == pzxh);
+            return corrected == null ? null : Sources(taxpayer, corrected).Find(s => Text(s, "syuuid") == syuuid);
+        }
+
+        /// <summary>
+        /// The tax due of the sources a property and behaviour tax return names (symxGrid), put on the record as its items
+        /// (a correction names the voucher number of the return it corrects, gzpzxh)
+        /// </summary>
+        private static decimal SourcesDue(SubPackage sub, Taxpayer taxpayer, XmlElement record)
+        {
+            decimal due = 0m;
+            if (sub.Doc == null) return due;
+            if (sub.Params["GZSBBZ"] == "Y" && sub.Value("pzxh").Length > 0) record.SetAttribute("gzpzxh", sub.Value("pzxh"));
+            foreach (XmlNode named in sub.Doc.SelectNodes("//*[local-name()='symxGridlb']/*[local-name()='syuuid']"))
+            {
+                XmlNode source = Source(taxpayer, record.GetAttribute("gzpzxh"), named.InnerText);
+                if (source == null) continue;
+                XmlElement item = record.OwnerDocument.CreateElement("item");
+                foreach (string name in new[] { "zsxmDm", "zspmDm", "syuuid" }) item.SetAttribute(name, Text(source, name));
+                item.SetAttribute("ybtse", Amount(Amount(Text(source, "ybtse"))));
+                record.AppendChild(item);
+                due += Amount(Text(source, "ybtse"));
+            }
+            return due;
+        }
+
+        private static string Text(XmlNode row, string localName)
+        {
+            XmlNode child = Child(row, localName);
+            return child == null ? string.Empty : child.InnerText;
+        }
+    }
+}
