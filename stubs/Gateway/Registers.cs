@@ -1,5 +1,6 @@
-// Part of the gateway stand-in: the tax-source registers of land (城镇土地使用税) and houses (房产税). The bureau keeps
-// each land, house and their tax information as the program sends them (records.xml, element source) and answers the
+// Part of the gateway stand-in: the tax-source registers of land (城镇土地使用税) and houses (房产税), and the
+// environmental tax source (环境保护税). The bureau keeps each land, house and their tax information, and the
+// taxpayer's one environmental source, as the program sends them (records.xml, element source) and answers the
 // registers' queries from them.
 using System;
 using System.Collections.Generic;
@@ -56,8 +57,35 @@ namespace GatewayStub
                     foreach (XmlNode relief in sub.Doc.SelectNodes("//*[local-name()='fcsjmxxGridlbVO']")) Keep(taxpayer, "relief", "uuid", uuid, relief);
                     return Wrap(Element(byValue ? "cjsyuuid" : "czsyuuid", uuid));
                 case "HXZG_SB_01716": return Wrap(Remove(sub, taxpayer, "house", "fyxxuuid"));
+                case "HXZG_SB_10748":
+                    XmlElement environment = taxpayer.List("source").Find(s => s.GetAttribute("kind") == "environment");
+                    return environment == null ? null : Wrap("<hjbhssyxxqzcjYwbw>" + environment.InnerXml + "</hjbhssyxxqzcjYwbw>");
             }
             return null;
+        }
+
+        /// <summary>
+        /// 环境保护税税源采集（HXZG_SB_10749）：each sheet sends its part of the taxpayer's one environmental source, which
+        /// replaces that part of the kept one
+        /// </summary>
+        private static Reply EnvironmentalSource(Request request, Taxpayer taxpayer)
+        {
+            SubPackage sub = request.SubPackages[0];
+            XmlElement kept = taxpayer.List("source").Find(s => s.GetAttribute("kind") == "environment");
+            if (kept == null)
+            {
+                kept = taxpayer.Add("source");
+                kept.SetAttribute("kind", "environment");
+            }
+            foreach (XmlNode part in First(sub, "hjbhssyxxqzcjYwbw").ChildNodes)
+            {
+                if (!(part is XmlElement)) continue;
+                foreach (XmlNode old in kept.SelectNodes("*[local-name()='" + part.LocalName + "']")) kept.RemoveChild(old);
+                kept.AppendChild(kept.OwnerDocument.ImportNode(part, true));
+            }
+            Reply reply = Reply.Ok();
+            reply.Add(sub.Id, null).Param("ReturnCode", "Y").Param("ReturnMsg", "提交成功");
+            return reply;
         }
 
         private const string OpenEnd = "9999-12-31";

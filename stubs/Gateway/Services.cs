@@ -57,6 +57,7 @@ namespace GatewayStub
                     case "SWZJ.HXZG.ZS.YHDJSPZCLJK": return CancelVoucher(request, taxpayer);
                     default:
                         if (request.SubPackages[0].XsdNo == "HXZG_ZS_10365") return AdvanceReasons(request, taxpayer);
+                        if (request.SubPackages[0].XsdNo == "HXZG_SB_10749") return EnvironmentalSource(request, taxpayer);
                         if (request.SubPackages[0].Params["Sbbddm"] != null) return SubmitMatters(request, taxpayer);
                         break;
                 }

@@ -44,11 +44,12 @@ namespace eTax.Controller.BusinessLogic
         #region 草稿
 
         /// <summary>
-        /// 当前账户本申报月的申报表草稿（不含涉税事项）
+        /// 当前账户本申报月的草稿，含待完成里的涉税事项的（打开一张表时按表找它的草稿）
         /// </summary>
         public List<DraftModel> GetDraftList()
         {
-            return GetDraftList(Controller.Instance.CurrentAccount);
+            Account account = Controller.Instance.CurrentAccount;
+            return account == null ? new List<DraftModel>() : ReadDrafts(account.Id, account.CurrentMonth.ToString("yyyyMM"), null);
         }
 
         /// <summary>
@@ -90,7 +91,7 @@ namespace eTax.Controller.BusinessLogic
             }
         }
 
-        private static List<DraftModel> ReadDrafts(int accountId, string month, bool sssx)
+        private static List<DraftModel> ReadDrafts(int accountId, string month, bool? sssx)
         {
             List<DraftModel> list = new List<DraftModel>();
             List<ReportHelper> sssxList = ReportList.GetSSSXReportList();
@@ -103,7 +104,7 @@ namespace eTax.Controller.BusinessLogic
                 if (draft == null)
                     continue;
                 bool isSssx = sssxList.Exists(h => h.InternalID == draft.SbxmId);
-                if (isSssx == sssx)
+                if (sssx == null || isSssx == sssx)
                     list.Add(draft);
             }
             return list;

@@ -1,10 +1,13 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061014;
+using eTax.TaxForm;
+using eTax.Tests.Forms;
 using Xunit;
 
 namespace eTax.Tests.Gateway
@@ -34,6 +37,34 @@ namespace eTax.Tests.Gateway
             Assert.Contains(account.ReportList, r => r.EtaxID == "ZH001" && r.IsNoMustReport);
             T061014143Helper fee = (T061014143Helper)account.ReportList.Find(r => r.EtaxID == "FS143");
             Assert.Equal("30158", Assert.Single(fee.ZSXMPM.Rows.Cast<System.Data.DataRow>())["zsxmDm"]);
+        }
+
+        /// <summary>
+        /// SY401 from 待完成: its draft is what 待完成 opens again, and 申报 of its outlet is kept by the bureau, from which the
+        /// form opened anew shows it (issue 35.4)
+        /// </summary>
+        [Fact]
+        public void TheEnvironmentalTaxSourceOfThePropertyTaxpayerKeepsItsDraftInTheToDoListAndIsSubmitted()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "SY401");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate));
+            UserControlReturnBase b401 = report.GetReturn("161001401");
+            System.Data.DataTable outlets = (System.Data.DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(b401);
+            outlets.Rows.Add("HB001", "DW001", "PFK01", "排放口1", "PWXK01", "A", "", "二氧化硫", "", "1");
+            int draft = PluginForms.Save(report).Id;
+
+            // 待完成 finds a form's draft among these by its id and period
+            Assert.Contains(ReportBusinessLogic.Instance.GetDraftList(), d => d.Id == draft && d.SbxmId == 2002 && d.Ssqs == helper.BeginDate && d.Ssqz == helper.EndDate);
+
+            T061015Tests.ClosingDialogs(() => { b401.commit(); return report; });
+            Assert.Contains("<pfkbh>PFK01</pfkbh>", File.ReadAllText(Path.Combine(data, "91310115MA1GW00055", "records.xml")));
+            UserControlReturnBase again = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate)).GetReturn("161001401");
+            Assert.Equal("HB001", ((System.Data.DataTable)again.GetType().GetField("dataTableHbsSycjJcxx").GetValue(again)).Rows[0]["syuuid"]);
         }
     }
 }
