@@ -37,6 +37,11 @@ namespace eTax.Controller.Action
 
         public string hbsjcxxuuid;
 
+        /// <summary>
+        /// 提交成功时税务端给出的事项序号
+        /// </summary>
+        public string Sequence;
+
         //取给定的所有报备信息
         public QueryHBBAAction(Account account,
                                 HXZGDJ00844Request HXZGDJ00844Request,
@@ -161,6 +166,7 @@ namespace eTax.Controller.Action
             // lines overwrite them with the package's final result.
             this.ReturnCode = package.ReturnCode;
             this.ReturnMessage = package.ReturnMessage;
+            this.Sequence = package.Sequence;
             // A package code of 1007 also counts as success, on top of whatever IsSuccess already
             // reports.
             this.IsSuccess = this.IsSuccess || package.ReturnCode == "1007";

@@ -81,8 +81,16 @@ namespace eTax.Data.Protocol
             return contentNode;
         }
 
+        /// <summary>
+        /// 税务端给出的事项序号（HZXH）
+        /// </summary>
+        public string Sequence = string.Empty;
+
         public override bool DeserializeResponseXml(XmlDocument reponseXmlDoc, XmlNamespaceManager nsmgr)
         {
+            // as SaveRegistrationDataRequest reads it
+            XmlNode sequence = reponseXmlDoc.DocumentElement.SelectSingleNode("eTax:businessContent/eTax:subPackage/eTax:paramList[eTax:name='HZXH']/eTax:value", nsmgr);
+            if (sequence != null) Sequence = sequence.InnerText;
             return base.DeserializeResponseXml(reponseXmlDoc, nsmgr);
         }
     }

@@ -66,5 +66,29 @@ namespace eTax.Tests.Gateway
             UserControlReturnBase again = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate)).GetReturn("161001401");
             Assert.Equal("HB001", ((System.Data.DataTable)again.GetType().GetField("dataTableHbsSycjJcxx").GetValue(again)).Rows[0]["syuuid"]);
         }
+
+        /// <summary>
+        /// CX019 (涉税事项) as loaded from the registration passes its own check; 申报 sends it with its main pollutant
+        /// category, and 提交记录 lists it (issue 35.5)
+        /// </summary>
+        [Fact]
+        public void TheEnvironmentalTaxSourceRegistrationOfThePropertyTaxpayerPassesItsCheckAndIsListedOnceSubmitted()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(7558).AssemblyName);
+            UserControlReportBase report = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(7558, 0, System.DateTime.Today, System.DateTime.Today));
+            Assert.Empty(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            Assert.Equal("A", ((DevExpress.XtraEditors.GridLookUpEdit)report.GetReturn("061017019").GetType().GetField("gridLookUpEdit1").GetValue(report.GetReturn("061017019")))
+                .Controls.OfType<System.Windows.Forms.ComboBox>().Single().Text);
+            T061015Tests.ClosingDialogs(() => { report.GetReturn("061017019").commit(); return report; });
+            System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
+            Assert.Equal(ReportList.GetReportName(7558), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single().SubItems[1].Text);
+            eTax.Data.DbDataModel.SentModel sent = eTax.Data.DbAccessDao.SentDao.Instance.GetSentByAccountId(account.Id, null).Single();
+            Assert.StartsWith("SX", sent.Sbxh);
+            Assert.Contains("<zywrwlbsDm>A</zywrwlbsDm>", eTax.Data.DbAccessDao.SentDetailDao.Instance.GetSentDetailBySentId(sent.Id).Single().Content);
+        }
     }
 }

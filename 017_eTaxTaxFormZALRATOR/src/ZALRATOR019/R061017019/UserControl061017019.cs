@@ -13,7 +13,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017019
     /// <summary>
     /// 061017019 环境保护税税源基础信息采集表：主要污染物类别（gridLookUpEdit1，多个以逗号分隔：A 大气、W 水、S 固体废物、N 噪声）、
     /// 是否取得排污许可证（comboBoxPWXK），一行一个税源（排放口）；新填时取已登记的税源（HXZG_DJ_00818），
-    /// 保存在草稿的 HXZGDJ00844Request 中，提交时发出（QueryHBBAAction），成功后各采集表刷新税源编号
+    /// 保存在草稿的 HXZGDJ00844Request 中，提交时先保存再发出（QueryHBBAAction），成功后记入提交记录，各采集表刷新税源编号
     /// </summary>
     public class UserControl061017019 : UserControlGridReturn
     {
@@ -27,6 +27,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017019
             panelHead.Height = 140;
             panelHead.Controls.Add(new EtaxLabel() { Text = "主要污染物类别", Location = new Point(20, 80), Size = new Size(120, 24) });
             gridLookUpEdit1.SetBounds(140, 80, 200, 24);
+            // the categories and their combinations, as 161001401 offers them
+            gridLookUpEdit1.Properties.DataSource = new[] { "W", "A", "S", "N", "W,A", "W,A,S", "W,A,S,N" };
             panelHead.Controls.Add(new EtaxLabel() { Text = "是否取得排污许可证", Location = new Point(380, 80), Size = new Size(140, 24) });
             comboBoxPWXK.Items.AddRange(new object[] { "是", "否" });
             comboBoxPWXK.SelectedIndex = 1;
@@ -106,10 +108,12 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017019
 
         public override void commit()
         {
+            ParentReport.Save();
             QueryHBBAAction action = new QueryHBBAAction(helper.CurrentAccount, CreateRequest());
             action.DoAction();
             if (action.IsSuccess)
             {
+                eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(action.Sequence, "subject", helper.DraftId, eTax.Data.DbDataModel.Status.Written);
                 ShowResultForm(ParentReport, "提交成功");
                 (mediator as Mediator).refreashSybh(hbsjcxxuuid);
             }
