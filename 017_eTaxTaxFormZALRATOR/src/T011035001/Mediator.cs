@@ -370,6 +370,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035001
                         Report.SetObjectByName(land, field.Name, value);
                     }
                 }
+                // a new land's number is the one the answer gives
+                land.syuuid = uuidNode.InnerText;
                 if (myMasterHelper != null)
                 {
                     myMasterHelper.LoadLandInfo(land);

@@ -80,7 +80,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
         /// <summary>
         /// The callback only acts when the response holds syuuid. It updates the cached entry with
         /// that syuuid, or appends a new one. The field values come from the request's
-        /// sbcxstdsyxxcjbvo, and only SYUUID is taken from the response.
+        /// sbcxstdsyxxcjbvo, and the syuuid (also SYUUID) from the response.
         /// </summary>
         private void Action_OnGetXml(byte[] xmlBytes, XmlNamespaceManager nsmgr)
         {
@@ -100,6 +100,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
                         Library.Report.SetObjectByName(vo, fieldInfo.Name, val);
                     }
                 }
+                vo.syuuid = uuidNode.InnerText;
                 // The entry is loaded before a new one is appended and the list is persisted.
                 myMasterHelper.LoadLandInfo(vo);
                 if (isnew) myMasterHelper.SB1685.SyxxList.Add(vo);

@@ -760,12 +760,30 @@ namespace eTax.Tests.Gateway
             string syuuid = (string)mediator.GetType().GetField("SYUUID").GetValue(mediator);
             Assert.Contains("syuuid=\"" + syuuid + "\"", File.ReadAllText(Path.Combine(data, Nsrsbh, "records.xml")));
 
-            // the register's refresh reads the land back from the bureau, and 提交记录 lists it
+            // the register's refresh reads the land back from the bureau, and lists it once; 提交记录 lists it
             GotDataDao.Instance.DeleteGotData(account.Id, "HXZG_SB_01685");
             Assert.True((bool)register.GetType().GetMethod("UpdateRegistrationData", new[] { typeof(string) }).Invoke(register, new object[] { syuuid }));
+            UserControlReturnBase lands = register.GetReturn("011035001");
+            lands.LoadRegistrationData2UI();
+            Assert.Equal(syuuid, ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetGridView()).GetRowCellValue(0, "ID"));
+            Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetGridView()).DataRowCount);
+            // its tax information: the grade chosen gives its tax per m² (issue 35.6)
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "YXQQ", "DWSE" }, new[] { "31011502", "二级土地", "2019-01-01", "24" });
+            FieldInfo grades = typeof(eTax.Data.Report.Helper.ZALRATOR.CodeLibrary061017).GetField("landDivision", BindingFlags.NonPublic | BindingFlags.Static);
+            grades.SetValue(null, null);
+            eTax.Controller.Controller.Instance.ContainerPanel = new Panel();
+            lands.GetType().GetMethod("Edit").Invoke(lands, new object[] { syuuid });
+            UserControlReturnBase taxInfo = eTax.Controller.Controller.Instance.ContainerPanel.Controls.OfType<UserControlReportBase>().Single().GetReturn("011035003");
+            taxInfo.FindComboboxEditByRow(22).ComboBox.SelectedValue = "31011502";
+            Assert.Equal(24m, taxInfo.FindCell(3, 1).Value);
+            // submitted, the bureau's tax information of the land reads back into its list
+            T061015Tests.ClosingDialogs(() => { taxInfo.commit(); return register; });
+            Assert.Equal(24m, Convert.ToDecimal(((DevExpress.XtraGrid.Views.Grid.GridView)taxInfo.GetGridView()).GetRowCellValue(0, "dwse")));
+            grades.SetValue(null, null);
             ListView records = (ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
             ListViewItem land = Assert.Single(records.Items.Cast<ListViewItem>());
             Assert.Equal(new[] { "2026-01-05", "城镇土地使用税税源：示例商贸仓库用地", "2025-02-01 至 9999-12-31" }, land.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 
         [Fact]

@@ -65,6 +65,7 @@ namespace eTax.Tests.Gateway
             Assert.Contains("<pfkbh>PFK01</pfkbh>", File.ReadAllText(Path.Combine(data, "91310115MA1GW00055", "records.xml")));
             UserControlReturnBase again = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate)).GetReturn("161001401");
             Assert.Equal("HB001", ((System.Data.DataTable)again.GetType().GetField("dataTableHbsSycjJcxx").GetValue(again)).Rows[0]["syuuid"]);
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 
         /// <summary>
@@ -89,6 +90,7 @@ namespace eTax.Tests.Gateway
             eTax.Data.DbDataModel.SentModel sent = eTax.Data.DbAccessDao.SentDao.Instance.GetSentByAccountId(account.Id, null).Single();
             Assert.StartsWith("SX", sent.Sbxh);
             Assert.Contains("<zywrwlbsDm>A</zywrwlbsDm>", eTax.Data.DbAccessDao.SentDetailDao.Instance.GetSentDetailBySentId(sent.Id).Single().Content);
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
     }
 }

@@ -65,6 +65,7 @@ namespace eTax.Data.Register.SB.ZALRATOR
     /// <summary>
     /// 一块土地的应税信息
     /// </summary>
+    [System.Xml.Serialization.XmlRoot("taxML")]
     public class HXZGSB01688Response
     {
         [System.Xml.Serialization.XmlArrayItem("ysxxlb")]

@@ -67,7 +67,6 @@ namespace eTax.Data.Report.Helper.ZALRATOR
         /// </summary>
         public void LoadLandInfo(LandItem item)
         {
-            // as T011035003Helper: a land just added has no syuuid in the list yet (the Mediators copy the request's)
             DataRow[] existRows = dataSource.Select("ID='" + item.syuuid + "'");
             DataRow row = existRows.Length > 0 ? existRows[0] : dataSource.NewRow();
             foreach (DataColumn column in dataSource.Columns)
