@@ -410,7 +410,8 @@ namespace DevExpress.XtraEditors
 
         internal override Control GetPopupContent()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono's month calendar draws no days at the default font size (its day cells are shorter than their text)
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(Font.FontFamily, 12f) };
             if (EditValue is DateTime) cal.SetDate((DateTime)EditValue);
             cal.DateSelected += delegate { SetUserValue(cal.SelectionStart.Date, true); ClosePopup(); };
             return cal;

@@ -203,6 +203,15 @@ namespace eTax.Tests.Form
                 eTax.Data.Protocol.Register.HXZGSB01684Request request = new eTax.Data.Protocol.Register.HXZGSB01684Request();
                 control.Save(request);
                 Assert.Equal(new[] { "310107", "310107005" }, new[] { request.sbcxstdsyxxcjbvo.xzqhszDm, request.sbcxstdsyxxcjbvo.jdxzDm });
+                // 保存 with 土地取得时间 left empty is refused before anything is sent (issue 35.7)
+                string prompt = null;
+                using (Timer close = new Timer() { Interval = 200 })
+                {
+                    close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) { prompt = form.Controls.Find("labelMessage", true)[0].Text; form.Close(); } };
+                    close.Start();
+                    dialogType.GetMethod("Submit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { DialogResult.Yes });
+                }
+                Assert.Equal("土地取得时间不能为空！", prompt);
             }
             ForgetCodeTables();
         }

@@ -172,6 +172,9 @@ namespace eTax.Tests.Library
                 picker.Value = new DateTime(0);
                 Assert.True(picker.IsEmpty);
                 Assert.Equal(DateTime.MinValue, picker.Value);
+                // its calendar opened shows a date, which it takes (Mono raises no CloseUp)
+                typeof(System.Windows.Forms.DateTimePicker).GetMethod("OnDropDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(picker, new object[] { EventArgs.Empty });
+                Assert.False(picker.IsEmpty);
                 picker.Value = new DateTime(2019, 1, 1);
                 Assert.False(picker.IsEmpty);
                 Assert.Equal("yyyy-MM-dd", picker.CustomFormat);

@@ -50,6 +50,12 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035000
 
         private void Submit(DialogResult result)
         {
+            // an empty picker reads DateTime.MinValue: the land's liability would start in year 1
+            if (control.CSQDSJ == DateTime.MinValue)
+            {
+                new FormErrorPrompt("土地取得时间不能为空！", null).ShowDialog(this);
+                return;
+            }
             HXZGSB01684Request request = new HXZGSB01684Request();
             control.Save(request);
             T011035001.Mediator landMediator = mediator as T011035001.Mediator;

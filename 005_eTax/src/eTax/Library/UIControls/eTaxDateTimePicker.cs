@@ -5,13 +5,28 @@ namespace eTax.Library.UIControls
 {
     /// <summary>
     /// 可为空的日期控件：Value 设为早于 MinDate 的日期（如 DateTime.MinValue）时显示为空，
-    /// 此时 Value 读出 DateTime.MinValue；用户选了日期后按 CustomFormat（为空白时 yyyy-MM-dd）显示
+    /// 此时 Value 读出 DateTime.MinValue；用户打开日历或改了日期后按 CustomFormat（为空白时 yyyy-MM-dd）显示
     /// </summary>
     public class eTaxDateTimePicker : DateTimePicker
     {
         private bool isEmpty = false;
         private string displayFormat = "yyyy-MM-dd";
         private bool settingValue = false;
+
+        public eTaxDateTimePicker()
+        {
+            // Mono's drop-down calendar draws no days at the default font size (its day cells are shorter than their text)
+            CalendarFont = new System.Drawing.Font(Font.FontFamily, 12f);
+            // 用户打开日历选日期（即使与原值相同）即不再为空；Mono 关上日历时不发出 CloseUp，打开时只发出 DropDown 事件
+            DropDown += (sender, e) =>
+            {
+                if (isEmpty)
+                {
+                    SetEmpty(false);
+                    OnValueChanged(EventArgs.Empty);
+                }
+            };
+        }
 
         /// <summary>
         /// 是否没有日期
@@ -81,17 +96,8 @@ namespace eTax.Library.UIControls
             {
                 base.CustomFormat = displayFormat;
             }
-        }
-
-        protected override void OnCloseUp(EventArgs eventargs)
-        {
-            // 用户从日历中选了日期（即使与原值相同）即不再为空
-            if (isEmpty)
-            {
-                SetEmpty(false);
-                OnValueChanged(EventArgs.Empty);
-            }
-            base.OnCloseUp(eventargs);
+            // Mono draws a new format only when asked
+            Invalidate();
         }
 
         protected override void OnValueChanged(EventArgs eventargs)
