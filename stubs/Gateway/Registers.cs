@@ -1,6 +1,7 @@
 // Part of the gateway stand-in: the tax-source registers of land (城镇土地使用税), houses (房产税) and vehicles and vessels
-// (车船税). The bureau keeps each land, house, vehicle and vessel and their tax information as the program sends them
-// (records.xml, element source) and answers the registers' queries from them.
+// (车船税), and the environmental tax source (环境保护税). The bureau keeps each land, house, vehicle and vessel and their
+// tax information, and the taxpayer's one environmental source, as the program sends them (records.xml, element source)
+// and answers the registers' queries from them.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -69,6 +70,9 @@ namespace GatewayStub
                         }
                     }
                     return Wrap(string.Empty);
+                case "HXZG_SB_10748":
+                    XmlElement environment = taxpayer.List("source").Find(s => s.GetAttribute("kind") == "environment");
+                    return environment == null ? null : Wrap("<hjbhssyxxqzcjYwbw>" + environment.InnerXml + "</hjbhssyxxqzcjYwbw>");
             }
             return null;
         }
@@ -101,6 +105,30 @@ namespace GatewayStub
                     .Append(Element("syuuid", s.GetAttribute("uuid"))).Append(Element("uuid", s.GetAttribute("uuid"))).Append("</sbxxGridlb>");
             }
             return rows.ToString();
+        }
+
+        /// <summary>
+        /// 环境保护税税源采集（HXZG_SB_10749）：each sheet sends its part of the taxpayer's one environmental source, which
+        /// replaces that part of the kept one
+        /// </summary>
+        private static Reply EnvironmentalSource(Request request, Taxpayer taxpayer)
+        {
+            SubPackage sub = request.SubPackages[0];
+            XmlElement kept = taxpayer.List("source").Find(s => s.GetAttribute("kind") == "environment");
+            if (kept == null)
+            {
+                kept = taxpayer.Add("source");
+                kept.SetAttribute("kind", "environment");
+            }
+            foreach (XmlNode part in First(sub, "hjbhssyxxqzcjYwbw").ChildNodes)
+            {
+                if (!(part is XmlElement)) continue;
+                foreach (XmlNode old in kept.SelectNodes("*[local-name()='" + part.LocalName + "']")) kept.RemoveChild(old);
+                kept.AppendChild(kept.OwnerDocument.ImportNode(part, true));
+            }
+            Reply reply = Reply.Ok();
+            reply.Add(sub.Id, null).Param("ReturnCode", "Y").Param("ReturnMsg", "提交成功");
+            return reply;
         }
 
         private const string OpenEnd = "9999-12-31";

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -74,6 +75,60 @@ namespace eTax.Tests.Gateway
             UserControlReturnBase main = T161001SourceTests.OpenCX003("10114", () => ReportFactory.GetReport(39, 0, month, month.AddMonths(1).AddDays(-1))).CurrentReturn;
             DataTable taxes = (DataTable)main.GetType().GetField("DataTableZH").GetValue(main);
             Assert.Equal(420m, Convert.ToDecimal(taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10114")["ynse"]));
+        }
+
+        /// <summary>
+        /// SY401 from 待完成: its draft is what 待完成 opens again, and 申报 of its outlet is kept by the bureau, from which the
+        /// form opened anew shows it (issue 35.4)
+        /// </summary>
+        [Fact]
+        public void TheEnvironmentalTaxSourceOfThePropertyTaxpayerKeepsItsDraftInTheToDoListAndIsSubmitted()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "SY401");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate));
+            UserControlReturnBase b401 = report.GetReturn("161001401");
+            System.Data.DataTable outlets = (System.Data.DataTable)b401.GetType().GetField("dataTableHbsSycjJcxx").GetValue(b401);
+            outlets.Rows.Add("HB001", "DW001", "PFK01", "排放口1", "PWXK01", "A", "", "二氧化硫", "", "1");
+            int draft = PluginForms.Save(report).Id;
+
+            // 待完成 finds a form's draft among these by its id and period
+            Assert.Contains(ReportBusinessLogic.Instance.GetDraftList(), d => d.Id == draft && d.SbxmId == 2002 && d.Ssqs == helper.BeginDate && d.Ssqz == helper.EndDate);
+
+            T061015Tests.ClosingDialogs(() => { b401.commit(); return report; });
+            Assert.Contains("<pfkbh>PFK01</pfkbh>", File.ReadAllText(Path.Combine(data, "91310115MA1GW00055", "records.xml")));
+            UserControlReturnBase again = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate)).GetReturn("161001401");
+            Assert.Equal("HB001", ((System.Data.DataTable)again.GetType().GetField("dataTableHbsSycjJcxx").GetValue(again)).Rows[0]["syuuid"]);
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
+        /// CX019 (涉税事项) as loaded from the registration passes its own check; 申报 sends it with its main pollutant
+        /// category, and 提交记录 lists it (issue 35.5)
+        /// </summary>
+        [Fact]
+        public void TheEnvironmentalTaxSourceRegistrationOfThePropertyTaxpayerPassesItsCheckAndIsListedOnceSubmitted()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(7558).AssemblyName);
+            UserControlReportBase report = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(7558, 0, System.DateTime.Today, System.DateTime.Today));
+            Assert.Empty(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            Assert.Equal("A", ((DevExpress.XtraEditors.GridLookUpEdit)report.GetReturn("061017019").GetType().GetField("gridLookUpEdit1").GetValue(report.GetReturn("061017019")))
+                .Controls.OfType<System.Windows.Forms.ComboBox>().Single().Text);
+            T061015Tests.ClosingDialogs(() => { report.GetReturn("061017019").commit(); return report; });
+            System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
+            Assert.Equal(ReportList.GetReportName(7558), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single().SubItems[1].Text);
+            eTax.Data.DbDataModel.SentModel sent = eTax.Data.DbAccessDao.SentDao.Instance.GetSentByAccountId(account.Id, null).Single();
+            Assert.StartsWith("SX", sent.Sbxh);
+            Assert.Contains("<zywrwlbsDm>A</zywrwlbsDm>", eTax.Data.DbAccessDao.SentDetailDao.Instance.GetSentDetailBySentId(sent.Id).Single().Content);
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
     }
 }
