@@ -150,7 +150,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(-40m, Convert.ToDecimal(grid.GetRowCellValue(0, "bqybtse")));
             Assert.Contains("第1本期应补退税额应大于等于0！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
             grid.SetRowCellValue(0, "jsyj", 2m);
-            PluginForms.Save(report);
+            Assert.Equal(320m, PluginForms.Save(report).Se);
             report.Helper.LoadReportData();
             Assert.Equal("320.00", ((HXZGSB01614RequestVO)report.Helper.ReportData).sbxxGrid[0].bqybtse);
         }
@@ -185,7 +185,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(70m, Convert.ToDecimal(reliefs.GetRowCellValue(0, "bqjmse")));
             reliefs.SetRowCellValue(0, "bqjmse", 30m);
             Assert.Equal(670m, Convert.ToDecimal(byValue.GetRowCellValue(0, "bqybtse")));
-            PluginForms.Save(report);
+            Assert.Equal(670m, PluginForms.Save(report).Se);
             report.Helper.LoadReportData();
             FcsnssbbRequest saved = (FcsnssbbRequest)report.Helper.ReportData;
             Assert.Equal("670.00", saved.cjjzGrid[0].bqybtse);
@@ -202,7 +202,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(0.4m, tax.FindCell(8, 1).Value);
             Assert.Equal(130m, tax.FindCell(13, 1).Value);
             Assert.Contains("B24“项目名称”不能为空！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
-            PluginForms.Save(report);
+            Assert.Equal(130m, PluginForms.Save(report).Se);
             report.Helper.LoadReportData();
             Assert.Equal("130.00", ((HXZGSB01713Request)report.Helper.ReportData).tdzzssbcsfdcqshwpxssyywbw.tdzzssbcsfdcqshwpxssy.tdzzssbcsfdcqshwpxssybd.TransferSalesInfo.ybtdzzssePtzz);
         }
@@ -223,7 +223,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(52.63m, Convert.ToDecimal(air.GetRowCellValue(0, "wrdls")));
             BandedGridView tax = (BandedGridView)report.GetReturn("061017026").GetGridView();
             Assert.Equal(63.16m, Convert.ToDecimal(tax.GetRowCellValue(0, "ynse")));
-            PluginForms.Save(report);
+            Assert.Equal(63.16m, PluginForms.Save(report).Se);
             report.Helper.LoadReportData();
             Assert.Equal("63.16", ((HXZGSB10047Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);
         }

@@ -96,6 +96,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012.R061017012
                 return;
             root.cjjzGrid = SaveRows<SBFcssbxxVO>(table);
             root.czjzGrid = SaveRows<SBFcssbxxVO>(DataTableFCSNSSBB2);
+            ParentReport.BalanceDue = eTax.Library.Report.ToDecimal(table.Compute("SUM(bqybtse)", "TRUE").ToString())
+                + eTax.Library.Report.ToDecimal(DataTableFCSNSSBB2.Compute("SUM(bqybtse)", "TRUE").ToString());
         }
     }
 }

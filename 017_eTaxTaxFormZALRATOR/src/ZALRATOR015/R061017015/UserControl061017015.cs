@@ -62,8 +62,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR015.R061017015
         public override void Save(object sender)
         {
             HXZGSB01614RequestVO root = sender as HXZGSB01614RequestVO;
-            if (root != null)
-                root.sbxxGrid = SaveRows<SBCcssbxxVO>();
+            if (root == null)
+                return;
+            root.sbxxGrid = SaveRows<SBCcssbxxVO>();
+            ParentReport.BalanceDue = eTax.Library.Report.ToDecimal(table.Compute("SUM(bqybtse)", "TRUE").ToString());
         }
     }
 }

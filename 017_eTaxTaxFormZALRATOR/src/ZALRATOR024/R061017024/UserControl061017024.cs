@@ -216,6 +216,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017024
                         eTax.Library.Report.SetStringByName(detail.TransferSalesInfo, name, FindCell(row, column).Value.ToString(row >= 7 && row <= 9 ? "0.####" : "0.00"));
                 }
             root.tdzzssbcsfdcqshwpxssyywbw.tdzzssbcsfdcqshwpxssy.tdzzssbcsfdcqshwpxssybd = detail;
+            ParentReport.BalanceDue = FindCell(13, 4).Value;
         }
     }
 }

@@ -65,6 +65,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017026
             root.ywbw.hbssbForm.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
             root.ywbw.hbssbForm.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
             root.ywbw.sbskxxGridlb = SaveRows<ReturnItemAVO>();
+            ParentReport.BalanceDue = eTax.Library.Report.ToDecimal(table.Compute("SUM(ybtse)", "TRUE").ToString());
         }
     }
 }
