@@ -35,6 +35,10 @@ namespace eTax.Tests.Gateway
                     helper.UpdateAccountData();
                     Assert.True(helper.LastPeriodData != null, taxpayer[i]);
                 }
+                // the assessed return is offered for the last quarter, as its income tax item's 纳税期限 (08) gives it
+                if (taxpayer[1] == "SD087")
+                    Assert.Equal(new[] { TaxPeriod.GetPeriod(TaxPeriod.QuarterBase, account.CurrentMonth) },
+                        toDo.FindAll(r => r.EtaxID == "SD087").ConvertAll(r => new[] { r.BeginDate, r.EndDate }));
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using eTax.Data.Register.RD;
 using eTax.Data.Register.SB.T061015.T061015087;
 using eTax.Data.Register.SB.T061015087;
 using eTax.Data.Register.ZS;
@@ -30,6 +31,17 @@ namespace eTax.Data.Report.Helper.T061015
         public bool isYear
         {
             get { return PeriodType == TaxPeriod.YearBase; }
+        }
+
+        /// <summary>
+        /// 税款所属期：按企业所得税认定的纳税期限（按季时为上一季度），如查询核定信息时所取
+        /// </summary>
+        public override void UpdatePeriod(Account.Account account)
+        {
+            base.UpdatePeriod(account);
+            foreach (RDSfzrdxxbVO taxInfo in account.VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
+                if (taxInfo.zsxmDm == "10104" && taxInfo.zsdlfsDm == "0" && TaxPeriod.GetPeriod(this, taxInfo, account.CurrentMonth))
+                    break;
         }
 
         public override Type ReportDataType
