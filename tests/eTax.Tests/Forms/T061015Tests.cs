@@ -284,6 +284,9 @@ namespace eTax.Tests.Forms
             UserControlReportBase report = OpenClosingDialogs(35, begin, end);
             report.listTaxItemConfigBDModel = new List<TaxItemConfigBDModel>() { new TaxItemConfigBDModel() { Bddm = "B13", Xsbz = false } };
             UserControlReturnBase main = report.GetReturn("061015114");
+            // its head names the return, the taxpayer and the period, and its rows their line and item
+            Assert.Equal(new[] { "中华人民共和国非居民企业所得税年度纳税申报表", "税款所属期：2023-01-01至2023-12-31", "34", "本年应补（退）所得税额" },
+                new[] { main.panelHead.Controls[0].Text, main.panelHead.Controls[2].Text, main.CellContainer.Controls["labelR24C1"].Text, main.CellContainer.Controls["labelR24C2"].Text });
 
             // 250 tax (row 22) less 0 prepaid: 250 to pay (row 24); the allocation form takes 25% directly, 25% centrally and the rest for the establishments
             PluginForms.Type(main, 22, 1, 250m);
