@@ -126,6 +126,9 @@ namespace eTax.Tests.Gateway
             UserControlReturnBase main = report.GetReturn("061001005");
             // 上期留抵税额 (row 13) is the opening data's credit carried forward, deductible (17) and left (20) while nothing is typed
             Assert.Equal(new[] { 5000m, 5000m, 5000m }, new[] { 13, 17, 20 }.Select(r => main.FindCell(r, 1).Value));
+            // its 41 rows stand in the body between the head and the foot; the year to date (column 2) is the opening data's
+            Assert.True(main.panelBody.Height >= main.FindCell(41, 1).Parent.Bottom, main.panelBody.Height + " < " + main.FindCell(41, 1).Parent.Bottom);
+            Assert.Equal(1200000m, main.FindCell(1, 2).Value);
 
             // 13% sales in schedule 1 add up in its total columns 9 and 10 (9=1+3+5+7, 10=2+4+6+8), which the main form's
             // sales (row 1) and output tax (row 11) read; input tax in schedule 2 adds up in its row 12 (12=1+4+11), main row 12
@@ -138,6 +141,8 @@ namespace eTax.Tests.Gateway
             PluginForms.Type(report.GetReturn("061001007"), 2, 3, 5000m);
             Assert.Equal(new[] { 10000m, 10000m, 3000m, 0m, 3000m, 3000m }, new[] { 17, 18, 19, 20, 24, 34 }.Select(r => main.FindCell(r, 1).Value));
             Assert.Equal(3000m, report.BalanceDue);
+            // the year to date of sales, output and input tax and the tax: October's figures and this month's
+            Assert.Equal(new[] { 1300000m, 169000m, 135000m, 24000m }, new[] { 1, 11, 12, 19 }.Select(r => main.FindCell(r, 2).Value));
             Assert.Empty(PluginForms.Check(report).Items);
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal(3000m, draft.Se);
@@ -145,6 +150,7 @@ namespace eTax.Tests.Gateway
             UserControlReportBase reopened = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(helper.InternalID, draft.Id, helper.BeginDate, helper.EndDate));
             Assert.Equal(100000m, reopened.GetReturn("061001005").FindCell(1, 1).Value);
             Assert.Equal(3000m, reopened.GetReturn("061001005").FindCell(34, 1).Value);
+            Assert.Equal(24000m, reopened.GetReturn("061001005").FindCell(19, 2).Value);
             Assert.Equal(3000m, reopened.BalanceDue);
             Assert.Equal(100000m, reopened.GetReturn("061001006").FindCell(1, 9).Value);
             ReportHelper.GetAccountHelperList(account.Id).Clear();

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using eTax.Data.Register.SB.T061001005;
 using eTax.Data.Report.DOM.T061001;
 using eTax.Data.Report.DOM.VatReturnForms;
 using eTax.Data.Report.Helper.T061001;
@@ -41,10 +42,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
 
         /// <summary>
         /// 算出的栏次（中介者从附列资料、表内逻辑 Logic.xml 按栏次关系算出）：一般项目与即征即退项目本月数的，只一般项目本月数的；
-        /// 另有第18栏一般项目本年累计
+        /// 另有第18栏一般项目本年累计（中介者按上期留抵的本年累计算出）与下面余额以外栏次的本年累计
         /// </summary>
         private static readonly int[] ComputedRow = { 1, 5, 11, 17, 18, 19, 20, 21, 24, 27, 32, 33, 34 };
         private static readonly int[] ComputedRowOfColumn1 = { 4, 7, 8, 12, 14, 16, 23, 38, 39, 40, 41 };
+
+        /// <summary>
+        /// 余额的栏次（留抵、应抵扣合计、未缴、欠缴、查补余额）与第18栏，其本年累计不是各月之和；其余栏次的本年累计为期初数据上期的
+        /// 本年累计（ewblxh 2、4）加本月数
+        /// </summary>
+        private static readonly int[] BalanceRow = { 13, 17, 18, 20, 25, 32, 33, 36, 38 };
 
         private const int TableTop = 80, TableLeft = 320, CellW = 140, CellH = 24;
 
@@ -57,7 +64,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
                 AddLabel((i + 1) + "  " + RowCaption[i], 8, TableTop + i * CellH, TableLeft - 8);
             CreateControls(TableTop, TableLeft, 4, RowName.Length, 1, 1, CellW, CellH);
             AddLabel(Title, TableLeft, 16, 4 * CellW);
-            Size size = new Size(TableLeft + 4 * CellW + 40, TableTop + RowName.Length * CellH + 40);
+            Size size = new Size(TableLeft + 4 * CellW + 40, panelHead.Height + TableTop + RowName.Length * CellH + 40 + panelFoot.Height);
             panelContent.Size = size;
             base.Size = new Size(size.Width + 2, size.Height + 2);
         }
@@ -100,13 +107,37 @@ namespace eTax.TaxForm.T061001.T061001005.R061001005
                 CellValueChanged(13, 1);
                 CellValueChanged(13, 3);
             }
+            for (int i = 1; i <= RowName.Length; i++)
+            {
+                SetYearToDate(i, 1);
+                SetYearToDate(i, 3);
+            }
+        }
+
+        public override void CellValueChanged(int row, int column)
+        {
+            base.CellValueChanged(row, column);
+            SetYearToDate(row, column);
+        }
+
+        /// <summary>本月数（第1、3列）改变后，本年累计（第2、4列）为上期的本年累计加本月数；一月从本月数起算</summary>
+        private void SetYearToDate(int row, int column)
+        {
+            if (column != 1 && column != 3 || Array.IndexOf(BalanceRow, row) >= 0)
+                return;
+            decimal value = FindCell(row, column).Value;
+            if (ZZSHelper.Root != null && ZZSHelper.Root.sbZzsybnsrqcsxxGridlb != null && helper.BeginDate.Month != 1)
+                foreach (SBZzsybnsrqcsxxVO qc in ZZSHelper.Root.sbZzsybnsrqcsxxGridlb)
+                    if (Report.ToInt(qc.ewblxh) == column + 1)
+                        value += Report.ToDecimal(Report.GetStringByName(qc, RowName[row - 1]));
+            SetEditorValue(row, column + 1, value);
         }
 
         /// <summary>计算的栏次只读：只读单元格的值一改变，读取它的栏次随之计算</summary>
         public override bool ReadOnlyCell(int row, int column)
         {
-            if (column == 2)
-                return row == 18;
+            if (column == 2 || column == 4)
+                return Array.IndexOf(BalanceRow, row) < 0 || row == 18 && column == 2;
             return (column == 1 || column == 3) && Array.IndexOf(ComputedRow, row) >= 0 || column == 1 && Array.IndexOf(ComputedRowOfColumn1, row) >= 0;
         }
 
