@@ -317,7 +317,6 @@ namespace DevExpress.XtraEditors
     public class LookUpEditBase : PopupBaseEdit
     {
         IList filled;
-        int filledCount = -1;
         internal LookUpEditBase(RepositoryItem properties) : base(properties)
         {
             Combo.DropDown += delegate { FillItems(); };
@@ -325,7 +324,7 @@ namespace DevExpress.XtraEditors
             {
                 if (Updating) return;
                 var item = Combo.SelectedItem as Entry;
-                SetUserValue(item == null ? null : RepositoryItemLookUpEditBase.GetField(item.Row, Properties.ValueMember));
+                SetUserValue(item == null ? null : item.Value);
             };
         }
         internal override Control CreateInner() { return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }; }
@@ -336,20 +335,23 @@ namespace DevExpress.XtraEditors
 
         sealed class Entry
         {
-            public object Row; public string Text;
+            public object Row, Value; public string Text;
             public override string ToString() { return Text; }
         }
 
         void FillItems()
         {
             IList rows = Properties.GetRows();
-            if (rows == filled && (rows == null || rows.Count == filledCount)) return;
-            filled = rows; filledCount = rows == null ? -1 : rows.Count;
+            // the list fills again when its rows are others (a table cleared and filled again keeps its view and count)
+            bool same = rows == filled && (rows == null || rows.Count == Combo.Items.Count);
+            for (int i = 0; same && rows != null && i < rows.Count; i++) same = ((Entry)Combo.Items[i]).Row == rows[i];
+            if (same) return;
+            filled = rows;
             Updating = true;
             Combo.Items.Clear();
             if (rows != null)
                 foreach (object row in rows)
-                    Combo.Items.Add(new Entry { Row = row, Text = Convert.ToString(RepositoryItemLookUpEditBase.GetField(row, Properties.DisplayMember)) });
+                    Combo.Items.Add(new Entry { Row = row, Value = RepositoryItemLookUpEditBase.GetField(row, Properties.ValueMember), Text = Convert.ToString(RepositoryItemLookUpEditBase.GetField(row, Properties.DisplayMember)) });
             Updating = false;
             UpdateInner();
         }

@@ -71,11 +71,12 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
-        public void WithholdingReturnListsTheReliefsOfADetailRowsLevyItem()
+        public void WithholdingReturnTakesADetailRowsItemFromItsListAndListsTheReliefsOfItsLevyItem()
         {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101014001", "其他货物", "10101" });
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" }, new[] { "0009129906", "其他", "2020-01-01", "2099-12-31" });
             CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" }, new[] { "SXA031900001", "印花税减征" });
-            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" }, new[] { "10111", "0009129906", "SXA031900001" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" }, new[] { "10101", "0009129906", "SXA031900001" });
             UserControlReportBase report;
             using (Timer close = new Timer() { Interval = 200 })
             {
@@ -85,10 +86,23 @@ namespace eTax.Tests.Forms
             }
             UserControlReturnBase form007 = report.GetReturn("061005007");
             GridView detail = (GridView)form007.GetGridView();
-            detail.SetRowCellValue(GridControl.NewItemRowHandle, "zsxmDm", "10111");
+            detail.SetRowCellValue(GridControl.NewItemRowHandle, "zsxmDm", "10101");
             detail.FocusedRowHandle = 0;
-            // the focused row's relief cell takes the list of its levy item's reliefs as the grid shows it
-            detail.GetRowCellDisplayText(0, detail.Columns["ssjmxzDm"]);
+            // the item is chosen from the list of the levy item's registered items, which the grid fills anew whenever it
+            // shows the levy item's cell
+            detail.GetRowCellDisplayText(0, detail.Columns["zsxmDm"]);
+            detail.FocusedColumn = detail.Columns["zspmDm"];
+            detail.ShowEditor();
+            ((DevExpress.XtraEditors.PopupBaseEdit)detail.ActiveEditor).ShowPopup();
+            detail.GetRowCellDisplayText(0, detail.Columns["zsxmDm"]);
+            ((ComboBox)detail.ActiveEditor.Controls[0]).SelectedIndex = 0;
+            detail.CloseEditor();
+            Assert.Equal("101014001", detail.GetRowCellValue(0, "zspmDm"));
+            // the focused row's relief cell pops up the list of its levy item's reliefs from its button
+            detail.FocusedColumn = detail.Columns["ssjmxzDm"];
+            detail.ShowEditor();
+            ((DevExpress.XtraEditors.PopupBaseEdit)detail.ActiveEditor).ShowPopup();
+            Assert.True(((DevExpress.XtraEditors.PopupBaseEdit)detail.ActiveEditor).IsPopupOpen);
             object list = form007.GetType().GetField("List1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form007);
             DataTable reliefs = (DataTable)list.GetType().GetField("dataTableSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list);
             Assert.Equal("0009129906", reliefs.Rows[1]["SSJMXZ_DM"]);

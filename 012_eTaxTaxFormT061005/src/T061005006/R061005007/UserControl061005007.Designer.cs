@@ -12,6 +12,7 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
         private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit1;
+        private DevExpress.XtraEditors.PopupContainerControl popupContainerControl1;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn phjmse;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn phjmxzDm;
 
@@ -56,6 +57,15 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
             this.repositoryItemLookUpEdit2.DisplayMember = "ZSPMMC";
             this.repositoryItemLookUpEdit2.EditValueChanged += new System.EventHandler(this.repositoryItemLookUpEdit2_EditValueChanged);
             // 
+            // repositoryItemPopupContainerEdit1: 减免性质, the relief list (List1) in popupContainerControl1 pops up from its button
+            // 
+            this.popupContainerControl1 = new DevExpress.XtraEditors.PopupContainerControl();
+            this.popupContainerControl1.Size = this.List1.Size;
+            this.popupContainerControl1.Controls.Add(this.List1);
+            this.repositoryItemPopupContainerEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemPopupContainerEdit1.PopupControl = this.popupContainerControl1;
+            // 
             // bandedGridView1: the columns of DataTableDKDJ, in its order
             // 
             GridRows.AddColumns(this.bandedGridView1, this.DataTableDKDJ, ColumnCaptions);
@@ -77,6 +87,7 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
             this.gridControl1.Height = 320;
             this.gridControl1.DataSource = this.DataTableDKDJ;
             this.panelBody.Controls.Add(this.gridControl1);
+            this.panelBody.Controls.Add(this.popupContainerControl1);
             // 
             // UserControl061005007
             // 
