@@ -107,6 +107,9 @@ namespace GatewayStub
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
             if (sub.XsdNo == "HXZGSB10744Request") return FiledItems(sub, taxpayer);
             if (sub.XsdNo == "HXZG_SB_10735") return TaxSources(sub, taxpayer);
+            // the registration of another taxpayer (one it withholds from), by the number asked: <message>_<number>.xml
+            string other = sub.XsdNo == "HXZG_DJ_00004" ? sub.Value("nsrsbh") : string.Empty;
+            if (other.Length > 0 && other != taxpayer.Nsrsbh && other != request.Nsrsbh) return taxpayer.Registration(sub.XsdNo + "_" + other);
             return Register(sub, taxpayer) ?? taxpayer.Registration(sub.XsdNo);
         }
 

@@ -46,6 +46,6 @@ create table webpage_saved(id integer primary key autoincrement, web_url varchar
 create table remind_event(id integer primary key autoincrement, account_id int, remind_type_id int, trigger_time datetime, read_time datetime);
 create table cancel(id integer primary key autoincrement, account_id int, cancel_time datetime, pzxh varchar(100), sbxm_id int, sbrq datetime, se decimal, sbxh varchar(100), mc varchar(200));
 create table customs_result_confirm(id integer primary key autoincrement, account_id int, nsrsbh varchar(50), month varchar(10), count int, confirm_date datetime);
-create table djxh_cache(nsrsbh varchar(50), zjlxdm varchar(20), zjhm varchar(50), djxh varchar(50), nsrmc varchar(200));
+create table djxh_cache(nsrsbh varchar(50), zjlxdm varchar(20), zjhm varchar(50), djxh varchar(50), nsrmc varchar(200), djzclx_dm varchar(20), hy_dm varchar(20));
 create table guide_lamp(account_id int, month varchar(10), write_off int, send_off int, get_off int, pay_off int);
 create table pagesetup(taxitem_id int, bddm varchar(50), setup_xml text);

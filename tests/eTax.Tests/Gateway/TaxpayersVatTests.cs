@@ -155,5 +155,27 @@ namespace eTax.Tests.Gateway
             Assert.Equal(100000m, reopened.GetReturn("061001006").FindCell(1, 9).Value);
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
+
+        /// <summary>
+        /// 91310115MA1GW00022's KJ008: its 48 columns keep their widths (the grid scrolls sideways), and the number of the
+        /// person whose vehicle tax it collects, typed in a row, names the person's registration, which the check wants
+        /// </summary>
+        [Fact]
+        public void ItsVehicleTaxReturnTakesTheRegistrationOfTheWithheldPersonByTheNumberTyped()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00022");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "KJ008");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
+            GridView rows = (GridView)report.GetReturn("061005008").GetGridView();
+            Assert.Equal(rows.Columns["bkjNsrsbh"].Width, rows.Columns["bkjNsrsbh"].VisibleWidth);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "bkjNsrsbh", "310101199001011234");
+            Assert.Equal(new object[] { "张三", "10113101150000200001" }, new[] { rows.GetRowCellValue(0, "bdkdjdsdjnsrmc"), rows.GetDataRow(0)["bkjdjxh"] });
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.Contains("被扣缴登记序号不存在"));
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
     }
 }

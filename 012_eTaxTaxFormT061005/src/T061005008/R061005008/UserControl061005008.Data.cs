@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading;
+using eTax.Controller.BusinessLogic;
 using eTax.Data;
+using eTax.Data.DbDataModel;
 using eTax.Data.Report.DOM.T061005;
 using eTax.Library;
 
@@ -126,6 +128,14 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
         private void bandedGridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             string name = e.Column.FieldName;
+            if (e.RowHandle >= 0 && name == "bkjNsrsbh")
+            {
+                // 被扣缴登记序号与名称：按识别号查询被扣缴纳税人的登记信息，如导入时的 GetDjxh
+                DjxhCacheModel djxhInfo = ReportBusinessLogic.Instance.GetDjxhAndNsrmcByNsrsbh(FindForm(), helper.CurrentAccount, Report.ToString(e.Value));
+                bandedGridView1.GetDataRow(e.RowHandle)["bkjdjxh"] = djxhInfo == null ? (object)DBNull.Value : djxhInfo.Djxh;
+                if (djxhInfo != null && !string.IsNullOrEmpty(djxhInfo.Nsrmc))
+                    bandedGridView1.SetRowCellValue(e.RowHandle, "bdkdjdsdjnsrmc", djxhInfo.Nsrmc);
+            }
             if (e.RowHandle < 0 || (name != "jsdwsl" && name != "syslhdwse" && name != "nyjyf" && name != "yjmse" && name != "yjmse2" && name != "bjwnse" && name != "znj"))
                 return;
             decimal ydkdjdsdjse = Report.Round(Cell(e.RowHandle, "jsdwsl") * Cell(e.RowHandle, "syslhdwse") * Cell(e.RowHandle, "nyjyf") / 12m, 2);

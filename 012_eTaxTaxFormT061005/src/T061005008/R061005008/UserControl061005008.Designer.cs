@@ -41,9 +41,11 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
                 column.FieldName = this.DataTableCCSDKDJ.Columns[i].ColumnName;
                 column.Caption = i < Captions.Length ? Captions[i] : column.FieldName;
                 column.Visible = true;
+                column.Width = 14 * column.Caption.Length + 16;
                 band.Columns.Add(column);
                 this.bandedGridView1.Columns.Add(column);
             }
+            this.bandedGridView1.OptionsView.ColumnAutoWidth = false;
             this.bandedGridView1.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.bandedGridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.bandedGridView1_CellValueChanged);
             // 
