@@ -109,6 +109,9 @@ namespace GatewayStub
             if (CorrectionOpeningData.ContainsKey(sub.XsdNo)) return CorrectionData(sub, taxpayer);
             if (sub.XsdNo == "HXZGSB10744Request") return FiledItems(sub, taxpayer);
             if (sub.XsdNo == "HXZG_SB_10735") return sub.Value("scenceCs") == "cwgzbz" ? FiledSources(sub, taxpayer) : TaxSources(sub, taxpayer);
+            // the registration of another taxpayer (one it withholds from), by the number asked: <message>_<number>.xml
+            string other = sub.XsdNo == "HXZG_DJ_00004" ? sub.Value("nsrsbh") : string.Empty;
+            if (other.Length > 0 && other != taxpayer.Nsrsbh && other != request.Nsrsbh) return taxpayer.Registration(sub.XsdNo + "_" + other);
             // a request without the taxML root names its message by its class (HXZGSB10070Request: HXZG_SB_10070)
             string xsdNo = sub.XsdNo.StartsWith("HXZGSB") && sub.XsdNo.Length >= 11 ? "HXZG_SB_" + sub.XsdNo.Substring(6, 5) : sub.XsdNo;
             return Register(sub, taxpayer) ?? taxpayer.Registration(xsdNo);
