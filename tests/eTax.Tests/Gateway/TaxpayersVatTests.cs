@@ -87,11 +87,19 @@ namespace eTax.Tests.Gateway
                 Assert.Equal(c[10], ReportFactory.GetReport(c[0], draft.Id, helper.BeginDate, helper.EndDate).GetReturn(main.ID).FindCell(c[6], c[7]).Value);
             }
 
-            // 酒类 (12) taxes 白酒 on its weight too (从量: its registered 0.5 a 500 g), into the total tax
+            // 酒类 (12) taxes 白酒 on its weight too (从量: its registered 0.5 a 500 g), into the total tax; beside its sales
+            // (从价), the surcharges sheet holds each part's rows, so its surcharges (城建 7%) are on the whole tax, also as saved
             ReportHelper liquor = toDo.Find(r => r.InternalID == 12);
-            UserControlReturnBase liquorMain = ReportFactory.GetReport(12, 0, liquor.BeginDate, liquor.EndDate).GetReturn("061013010");
-            PluginForms.Type(liquorMain, 2, 2, 40000m);
-            Assert.Equal(new[] { 0.5m, 20000m, 20000m }, new[] { liquorMain.FindCell(2, 1).Value, liquorMain.FindCell(2, 4).Value, liquorMain.FindCell(7, 4).Value });
+            UserControlReportBase liquorReport = ReportFactory.GetReport(12, 0, liquor.BeginDate, liquor.EndDate);
+            UserControlReturnBase liquorMain = liquorReport.GetReturn("061013010");
+            PluginForms.Type(liquorMain, 2, 2, 1000m);
+            PluginForms.Type(liquorMain, 1, 3, 100000m);
+            Assert.Equal(new[] { 0.5m, 500m, 20500m }, new[] { liquorMain.FindCell(2, 1).Value, liquorMain.FindCell(2, 4).Value, liquorMain.FindCell(7, 4).Value });
+            foreach (UserControlReportBase r in new[] { liquorReport, ReportFactory.GetReport(12, PluginForms.Save(liquorReport).Id, liquor.BeginDate, liquor.EndDate) })
+            {
+                GridView fjs = (GridView)r.GetReturn("061013FJ").GetType().GetProperty("GridView1").GetValue(r.GetReturn("061013FJ"));
+                Assert.Equal(1435m, Enumerable.Range(0, fjs.DataRowCount).Where(i => (string)fjs.GetRowCellValue(i, "zsxmDm") == "10109").Sum(i => (decimal)fjs.GetRowCellValue(i, "bqybtse")));
+            }
 
             // other goods (15) are rows of a grid: the good chosen in its new-item row takes its registered rate (金银首饰 5%)
             // in that row, whose sales then give its tax and the tax to pay (R8C5)

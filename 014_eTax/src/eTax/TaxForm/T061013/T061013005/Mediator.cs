@@ -1357,8 +1357,8 @@ namespace eTax.TaxForm.T061013.T061013005
         /// Writes one surcharge base into the three surcharge rows of item index, rows index*3 to
         /// index*3+2. The base is A less A's share of B, with the share set by C: A = 400, B = 100,
         /// C = 1000 gives 400 - 100*400/1000 = 360. C = 0 gives 0 rather than dividing by zero, and
-        /// a negative result is raised to 0. GridViewFJ must not be null, so callers first check
-        /// that 061013FJ is loaded.
+        /// a negative result is raised to 0. The sheet is given the item's rows when it holds fewer.
+        /// GridViewFJ must not be null, so callers first check that 061013FJ is loaded.
         /// </summary>
         public void addFJ(int index, decimal A, decimal B, decimal C)
         {
@@ -1366,6 +1366,8 @@ namespace eTax.TaxForm.T061013.T061013005
             if (C == 0) jsyj = 0;
             else jsyj = A - (B * A) / C;
             if (jsyj < 0) jsyj = 0;
+            while (GridViewFJ.DataRowCount < index * 3 + 3)
+                UserControl_FJS.add_newItem(GridViewFJ.DataRowCount / 3, new R061013FJ.fjs_Item());
             for (int i = 0; i < 3; i++)
             {
                 GridViewFJ.SetRowCellValue(index * 3 + i, "jsyj", jsyj);

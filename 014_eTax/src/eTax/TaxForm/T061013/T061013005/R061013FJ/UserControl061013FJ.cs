@@ -56,9 +56,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013FJ
         /// <summary>Adds the three surcharge rows of an item after the rows of the items before it.</summary>
         public void add_newItem(int index, fjs_Item newItem)
         {
-            if (index > item.Count)
-                index = item.Count;
-            item.Insert(index, newItem);
+            item.Insert(Math.Min(index, item.Count), newItem);
             for (int j = 0; j < newItem.zsxmdm.Length; j++)
             {
                 DataRow row = DataTable1.NewRow();
