@@ -62,6 +62,24 @@ namespace eTax.Tests.Form
             return form;
         }
 
+        /// <summary>The code tables of the update server's stand-in, merged by the update as at a start.</summary>
+        internal static void UpdateCodeTables()
+        {
+            Clean();
+            string folder;
+            UpdateServer server = Serve(out folder, true);
+            try
+            {
+                Update();
+            }
+            finally
+            {
+                server.Stop();
+                Clean();
+                Directory.Delete(folder, true);
+            }
+        }
+
         private static string Message(FormUpdateExcute form)
         {
             return form.Controls.Find("labelMessage", true)[0].Text;

@@ -235,6 +235,56 @@ namespace eTax.Tests.Gateway
             rows.SetRowCellValue(GridControl.NewItemRowHandle, "bkjNsrsbh", "310101199001011234");
             Assert.Equal(new object[] { "张三", "10113101150000200001" }, new[] { rows.GetRowCellValue(0, "bdkdjdsdjnsrmc"), rows.GetDataRow(0)["bkjdjxh"] });
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.Contains("被扣缴登记序号不存在"));
+            // the tool bar and the draft take the tax the rows collect
+            rows.SetRowCellValue(0, "jsdwsl", 1m);
+            rows.SetRowCellValue(0, "syslhdwse", 360m);
+            rows.SetRowCellValue(0, "nyjyf", 12m);
+            Assert.Equal(360m, PluginForms.Save(report).Se);
+            Assert.Equal(360m, report.BalanceDue);
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
+        /// 91310115MA1GW00022's KJ006 after the code-table update: its 23 columns keep their widths, a row of the VAT it
+        /// withholds takes a VAT relief from the relief list, the relief typed wants its item and is taken off the tax
+        /// withheld, which the tool bar shows; the row is B06's row, and the checks pass
+        /// </summary>
+        [Fact]
+        public void ItsVatWithholdingReturnTakesAReliefOfTheCodeTablesAndPassesItsChecks()
+        {
+            eTax.Tests.Form.UpdateTests.UpdateCodeTables();
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00022");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "KJ006");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate));
+            GridView rows = (GridView)report.GetReturn("061005007").GetGridView();
+            Assert.Equal(rows.Columns["jsyj"].Width, rows.Columns["jsyj"].VisibleWidth);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "zsxmDm", "10101");
+            foreach (KeyValuePair<string, object> cell in new Dictionary<string, object> { { "zspmDm", "101010101" }, { "bkjNsrsbh", "310101199001011234" },
+                { "bdkdjdsdjnsrmc", "张三" }, { "jsyj", 10000m }, { "syslhdwse", 0.13m } })
+                rows.SetRowCellValue(0, cell.Key, cell.Value);
+            rows.FocusedRowHandle = 0;
+            rows.FocusedColumn = rows.Columns["ssjmxzDm"];
+            rows.ShowEditor();
+            DevExpress.XtraEditors.PopupContainerEdit relief = (DevExpress.XtraEditors.PopupContainerEdit)rows.ActiveEditor;
+            relief.ShowPopup();
+            GridControl list = (GridControl)relief.Properties.PopupControl.Controls.Find("gridControl1", true)[0];
+            GridView reliefs = (GridView)list.MainView;
+            reliefs.FocusedRowHandle = Enumerable.Range(0, reliefs.DataRowCount).Single(r => "0001103232".Equals(reliefs.GetRowCellValue(r, "SSJMXZ_DM")));
+            typeof(System.Windows.Forms.Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { System.EventArgs.Empty });
+            rows.CloseEditor();
+            Assert.Equal("0001103232|SXA031910002", rows.GetRowCellValue(0, "ssjmxzDm"));
+            Assert.Equal("宣传文化增值税优惠", rows.GetRowCellDisplayText(0, rows.Columns["ssjmxzDm"]));
+            rows.SetRowCellValue(0, "yjmse", 300m);
+            Assert.Equal(1000m, rows.GetRowCellValue(0, "sdkdjdsdjse"));
+            Assert.Contains("第1行应减免税项目为空，不能录入减免税额", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            rows.SetRowCellValue(0, "yjmsxm", "图书批发");
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
+            Assert.Equal(1000m, PluginForms.Save(report).Se);
+            Assert.Equal(300m, ((GridView)report.GetReturn("061005006").GetGridView()).GetRowCellValue(0, "yjmse"));
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
     }

@@ -75,6 +75,7 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
             root.skssqq = dateTimePicker1.Value.ToString("yyyy-MM-dd");
             root.skssqz = dateTimePicker2.Value.ToString("yyyy-MM-dd");
             root.dkdjmxGrid = GridRows.Save<DkdjmxVO>(DataTableDKDJ);
+            ParentReport.BalanceDue = Report.ToDecimal(DataTableDKDJ.Compute("SUM(sdkdjdsdjse)", "TRUE").ToString());
         }
 
         /// <summary>

@@ -66,9 +66,12 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryItemPopupContainerEdit1.PopupControl = this.popupContainerControl1;
             // 
-            // bandedGridView1: the columns of DataTableDKDJ, in its order
+            // bandedGridView1: the columns of DataTableDKDJ, in its order, each as wide as its caption (the grid scrolls sideways)
             // 
             GridRows.AddColumns(this.bandedGridView1, this.DataTableDKDJ, ColumnCaptions);
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in this.bandedGridView1.Columns)
+                column.Width = 14 * column.Caption.Length + 16;
+            this.bandedGridView1.OptionsView.ColumnAutoWidth = false;
             this.bandedGridView1.Columns["zsxmDm"].ColumnEdit = this.repositoryItemLookUpEdit1;
             this.bandedGridView1.Columns["zspmDm"].ColumnEdit = this.repositoryItemLookUpEdit2;
             this.phjmse = (DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn)this.bandedGridView1.Columns["phjmse"];

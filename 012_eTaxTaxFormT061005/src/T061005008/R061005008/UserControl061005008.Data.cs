@@ -123,6 +123,7 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
                         Report.SetStringByName(item, column.ColumnName, row);
                 root.ccsdsdjGrid.Add(item);
             }
+            ParentReport.BalanceDue = Report.ToDecimal(DataTableCCSDKDJ.Compute("SUM(sjjnskznjhj)", "TRUE").ToString());
         }
 
         private void bandedGridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
