@@ -147,6 +147,9 @@ namespace eTax.TaxForm.T061027.T061027004
             for (int i = 0; i < RowName.Length; i++)
                 for (int j = 0; j < CollumName.Length; j++)
                     eTax.Library.Report.SetStringByName(form, RowName[i] + CollumName[j], FindCell(i + 1, j + 1).Value.ToString());
+            ParentReport.BalanceDue = 0m;
+            for (int j = 0; j < CollumName.Length; j++)
+                ParentReport.BalanceDue += FindCell(27, j + 1).Value - FindCell(28, j + 1).Value;
         }
     }
 }

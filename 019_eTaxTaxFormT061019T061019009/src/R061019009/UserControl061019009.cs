@@ -71,6 +71,7 @@ namespace eTax.TaxForm.T061019.T061019009.R061019009
             for (int j = 0; j < CollumName.Length; j++)
                 eTax.Library.Report.SetStringByName(calc, CollumName[j], FindCell(1, j + 1).Value.ToString());
             root.fqdqdzcpcljjsb2015VO.fqdqdzcpcljjsbyjjejs = calc;
+            ParentReport.BalanceDue = FindCell(1, 6).Value;
         }
 
         /// <summary>第6、7列由计算器写入</summary>

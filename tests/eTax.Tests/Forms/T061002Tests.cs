@@ -57,7 +57,7 @@ namespace eTax.Tests.Forms
                 PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
             rows.SetRowCellValue(0, "yjse", 0m);
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
-            PluginForms.Save(report);
+            Assert.Equal(30m, PluginForms.Save(report).Se);
             report.Helper.LoadReportData();
             SBHzsbSbxxVO saved = Assert.Single(((eTax.Data.Report.DOM.T061002.T061002006)report.Helper.ReportData).sbxxGrid);
             Assert.Equal("30.00", saved.ybtse);

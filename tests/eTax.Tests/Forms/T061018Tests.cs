@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using eTax.Data.Report.DOM.T061018;
 using eTax.TaxForm;
 using Xunit;
@@ -26,6 +28,18 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("1000.00", ((HXZGSB00049Request)report.Helper.ReportData).whsyjsfsbygzbdxxVO.whsyjsfsbbygz.SbsjxxForm.yzsrjceBys);
+        }
+
+        [Fact]
+        public void WithheldCulturalFeePutsItsRowsFeeToPayInTheDraft()
+        {
+            UserControlReportBase report = PluginForms.Open(6186, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            GridView rows = (GridView)((GridControl)report.GetReturn("061018006").panelBody.Controls[0]).MainView;
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "jsyj", 1000m);
+            rows.SetRowCellValue(0, "fl", 3m);
+            rows.SetRowCellValue(0, "jmfe", 5m);
+            // the tool bar's 应补（退）税额, which the draft keeps, is the rows' fee to pay
+            Assert.Equal(25m, PluginForms.Save(report).Se);
         }
     }
 }

@@ -24,6 +24,9 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("250.00", ((HXZGSB01769Request)report.Helper.ReportData).fqdqdzcpcljjsb2015VO.fqdqdzcpcljjsbyjjejs.bqjzxqje);
+            // the tool bar's 应补（退）税额, which the draft keeps, is 本期应缴金额
+            PluginForms.Type(fund, 1, 4, 100m);
+            Assert.Equal(750m, PluginForms.Save(report).Se);
         }
     }
 }

@@ -34,6 +34,10 @@ namespace eTax.Tests.Forms
             tdzzsqssbb saved = ((T061027)report.Helper.ReportData).dzzsqssbywbw.tdzzsqssbb;
             Assert.Equal("80.00", saved.jmsePtzz);
             Assert.Equal("12.50", saved.ysrxgmjmxsbb.fptzzmj3);
+            // the tool bar's 应补（退）税额, which the draft keeps, is the tax less its relief
+            PluginForms.Type(main, 28, 1, 20m);
+            PluginForms.Type(main, 27, 3, 10m);
+            Assert.Equal(40m, PluginForms.Save(report).Se);
         }
     }
 }

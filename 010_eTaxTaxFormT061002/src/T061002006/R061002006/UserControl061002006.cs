@@ -167,6 +167,7 @@ namespace eTax.TaxForm.T061002.T061002006.R061002006
                     eTax.Library.Report.SetStringByName(item, name, row);
                 root.sbxxGrid.Add(item);
             }
+            ParentReport.BalanceDue = eTax.Library.Report.ToDecimal(table.Compute("SUM(ybtse)", "TRUE").ToString());
         }
     }
 }

@@ -290,6 +290,7 @@ namespace eTax.TaxForm.T061018.T061018006.R061018006
 
             // One entry per table row, so an empty table saves an empty array.
             HlWgssr.whsyjsfsbb.whsyjsfsbbGridlb = new whsyjsfsbbGridlb[dt1.Rows.Count];
+            decimal balanceDue = 0m;
             for (int i = 0; i < dt1.Rows.Count; i++)
             {
                 HlWgssr.whsyjsfsbb.whsyjsfsbbGridlb[i] = new whsyjsfsbbGridlb();
@@ -299,8 +300,10 @@ namespace eTax.TaxForm.T061018.T061018006.R061018006
                 {
                     SetStringByName(HlWgssr.whsyjsfsbb.whsyjsfsbbGridlb[i], name, dt1.Rows[i]);
                 }
+                balanceDue += eTax.Library.Report.ToDecimal(dt1.Rows[i]["bqybtfe"].ToString());
             }
             Root.whsyjsfsbxx = HlWgssr;
+            ParentReport.BalanceDue = balanceDue;
         }
 
         #region 重载方法
