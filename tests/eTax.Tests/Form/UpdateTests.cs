@@ -209,13 +209,22 @@ namespace eTax.Tests.Form
                 Assert.Equal(new[] { "310107", "310107005" }, new[] { request.sbcxstdsyxxcjbvo.xzqhszDm, request.sbcxstdsyxxcjbvo.jdxzDm });
                 // 保存 with 土地取得时间 left empty is refused before anything is sent (issue 35.7)
                 string prompt = null;
-                using (Timer close = new Timer() { Interval = 200 })
+                Action submit = () =>
                 {
-                    close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) { prompt = form.Controls.Find("labelMessage", true)[0].Text; form.Close(); } };
-                    close.Start();
-                    dialogType.GetMethod("Submit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { DialogResult.Yes });
-                }
+                    using (Timer close = new Timer() { Interval = 200 })
+                    {
+                        close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) { prompt = form.Controls.Find("labelMessage", true)[0].Text; form.Close(); } };
+                        close.Start();
+                        dialogType.GetMethod("Submit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { DialogResult.Yes });
+                    }
+                };
+                submit();
                 Assert.Equal("土地取得时间不能为空！", prompt);
+                // and with a required list left empty (the street): it read the empty choice and ended the program
+                ((eTax.Library.UIControls.eTaxDateTimePicker)control.GetType().GetField("dateTimePickerCSQDSJ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).Value = new DateTime(2026, 10, 8);
+                control.FindComboboxEditByRow(62).Value = null;
+                submit();
+                Assert.Equal("土地坐落地址（所处街乡）不能为空！", prompt);
             }
             ForgetCodeTables();
         }

@@ -799,7 +799,7 @@ namespace eTax.Tests.Gateway
             Assert.Equal(syuuid, ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetGridView()).GetRowCellValue(0, "ID"));
             Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetGridView()).DataRowCount);
             // its tax information: the grade chosen gives its tax per m² (issue 35.6)
-            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "YXQQ", "DWSE" }, new[] { "31011502", "二级土地", "2019-01-01", "24" });
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "YXQQ", "DWSE" }, new[] { "31011501", "一级土地", "2019-01-01", "30" }, new[] { "31011502", "二级土地", "2019-01-01", "24" });
             FieldInfo grades = typeof(eTax.Data.Report.Helper.ZALRATOR.CodeLibrary061017).GetField("landDivision", BindingFlags.NonPublic | BindingFlags.Static);
             grades.SetValue(null, null);
             eTax.Controller.Controller.Instance.ContainerPanel = new Panel();
@@ -810,6 +810,8 @@ namespace eTax.Tests.Gateway
             // submitted, the bureau's tax information of the land reads back into its list
             T061015Tests.ClosingDialogs(() => { taxInfo.commit(); return register; });
             Assert.Equal(24m, Convert.ToDecimal(((DevExpress.XtraGrid.Views.Grid.GridView)taxInfo.GetGridView()).GetRowCellValue(0, "dwse")));
+            // and the editors above the list show that row, not the first grade the refreshed grade list selects
+            Assert.Equal(new object[] { "31011502", 24m }, new object[] { taxInfo.FindComboboxEditByRow(22).Value, taxInfo.FindCell(3, 1).Value });
             grades.SetValue(null, null);
             ListView records = (ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
             ListViewItem land = Assert.Single(records.Items.Cast<ListViewItem>());

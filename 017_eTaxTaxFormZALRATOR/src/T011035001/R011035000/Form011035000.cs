@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Data.Protocol.Register;
@@ -17,6 +18,19 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035000
     {
         private readonly UserControl011035000 control = new UserControl011035000();
         private readonly MediatorBase mediator;
+
+        /// <summary>
+        /// 必填（红星）的下拉框，按行号：Save 读取每个的值
+        /// </summary>
+        private static readonly Dictionary<int, string> RequiredLists = new Dictionary<int, string>
+        {
+            { UserControl011035000.LandUseIndex, "土地用途" },
+            { UserControl011035000.LandGettingWayIndex, "土地取得方式" },
+            { UserControl011035000.AdministrativeDivisionIndex, "土地坐落地址（行政区划）" },
+            { UserControl011035000.TownshipIndex, "土地坐落地址（所处街乡）" },
+            { UserControl011035000.LandOwnerIndex, "土地性质" },
+            { UserControl011035000.LandTaxPayerTypesIndex, "纳税人类型" }
+        };
 
         /// <summary>
         /// 报送成功后税务端给出的土地编号（syuuid）
@@ -56,6 +70,12 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035000
                 new FormErrorPrompt("土地取得时间不能为空！", null).ShowDialog(this);
                 return;
             }
+            foreach (KeyValuePair<int, string> list in RequiredLists)
+                if (control.FindComboboxEditByRow(list.Key).Value == null)
+                {
+                    new FormErrorPrompt(list.Value + "不能为空！", null).ShowDialog(this);
+                    return;
+                }
             HXZGSB01684Request request = new HXZGSB01684Request();
             control.Save(request);
             T011035001.Mediator landMediator = mediator as T011035001.Mediator;
