@@ -381,8 +381,9 @@ namespace eTax.UIControl.Home
             CreateNewAccount(initializeType);
         }
         /// <summary>
-        /// newAcc is null when creation did not complete. For the first account the panels are
-        /// revealed and it is selected explicitly, since no tree selection event has happened yet.
+        /// newAcc is null when creation did not complete. An account made current (none was: the
+        /// first, or after a delete that opened none) reveals the panels and is selected
+        /// explicitly, since no tree selection event has happened for it.
         /// </summary>
         protected override void WhenCreatNewAccountRessult(Account newAcc)
         {
@@ -390,7 +391,7 @@ namespace eTax.UIControl.Home
             {
                 UCAccountTree.AddNewAccount(newAcc, true, true);
                 //如果是第一个，则是隐藏的菜单状态必须改变
-                if (UCAccountTree.GetAccountCount == 1)
+                if (_controller.CurrentAccount == newAcc)
                 {
                     WhenIsHasAccount(true);
                     UCAccountTree_OnSelectedChanged(newAcc, SbbPageType.Default);
@@ -448,6 +449,10 @@ namespace eTax.UIControl.Home
                     WhenIsHasAccount(false);
                     _controller.CurrentAccount = null;
                 }
+                // None opened: the next account opened (a new one is current before its
+                // selection) is switched to as at the start.
+                if (_controller.CurrentAccount == null)
+                    firstAccountSelectChanged = true;
             }
         }
 

@@ -222,6 +222,12 @@ namespace eTax.UIControl.Home
             if (newAcc != null)
             {
                 UCAccountTree.AddNewAccount(newAcc, true);
+                // made current (none was open): its row and page open, with the menus it needs
+                if (_controller.CurrentAccount == newAcc)
+                {
+                    UCAccountTree.SelecteOnePage(newAcc.Id, SssxPageType.Default);
+                    UCAccountTree_OnSelectedChanged(newAcc, SssxPageType.Default);
+                }
             }
 
         }

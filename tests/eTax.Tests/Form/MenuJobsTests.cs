@@ -189,7 +189,8 @@ namespace eTax.Tests.Form
 
         /// <summary>
         /// After 删除账户 the next account opens as at the start: a protected one only with its password, in both account
-        /// trees; refused, no account is current, the title names none and the menus that need one are not offered.
+        /// trees; refused, no account is current, the title names none and the menus that need one are not offered
+        /// until a new account opens.
         /// </summary>
         [Fact]
         public void AfterADeleteAProtectedAccountIsNotMadeCurrentWithoutItsPassword()
@@ -222,10 +223,23 @@ namespace eTax.Tests.Form
                 // both home pages hear of the delete, as after 删除账户; each tree asks the password once
                 foreach (UserControlHomeBase page in new UserControlHomeBase[] { home, UserControlSssxHome.Instance })
                     typeof(UserControlHomeBase).GetMethod("WhenDeleteAccountResult", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { true, deleted.Id });
+                Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
+                Assert.Null(titled);
+                Assert.False(AccountCheckOffered(home));
+                Assert.False(AccountCheckOffered(UserControlSssxHome.Instance));
+                // an account made then with the wizard (the training account again) is current, as none is
+                // (CreateNewAccount), and opens in both trees: the title names it and both offer its menus
+                eTax.Controller.Controller.Instance.CurrentAccount = deleted;
+                foreach (UserControlHomeBase page in new UserControlHomeBase[] { home, UserControlSssxHome.Instance })
+                    typeof(UserControlHomeBase).GetMethod("WhenCreatNewAccountRessult", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { deleted });
+                Assert.Same(deleted, titled);
+                Assert.True(AccountCheckOffered(home));
+                Assert.True(AccountCheckOffered(UserControlSssxHome.Instance));
+                Assert.Equal(2, asked);
             }
             finally
             {
-                foreach (Account account in new[] { next, deleted })
+                foreach (Account account in new[] { deleted, next })
                 {
                     UserControlAccountTree.Instance.DeleteAccount(account.Id);
                     eTax.UIControl.SssxHome.UserControlAccountTree.Instance.DeleteAccount(account.Id);
@@ -233,11 +247,7 @@ namespace eTax.Tests.Form
                 answer.Stop();
                 home.OnSelectedAccountChanged -= title;
             }
-            Assert.Equal(2, asked);
-            Assert.Null(eTax.Controller.Controller.Instance.CurrentAccount);
-            Assert.Null(titled);
-            Assert.False(AccountCheckOffered(home));
-            Assert.False(AccountCheckOffered(UserControlSssxHome.Instance));
+            eTax.Controller.Controller.Instance.CurrentAccount = null;
         }
 
         /// <summary>
