@@ -43,7 +43,7 @@ namespace eTax.Controller
             { typeof(HXZGSB10750Request), "10113" },
         };
 
-        private static readonly Type[] SourceQueries = { typeof(HXZGSB10735Request), typeof(HXZGSB11053Request), typeof(HXZGSB11052Request),
+        private static readonly Type[] SourceQueries = { typeof(HXZGSB10735Request), typeof(HXZGSB11053Request), typeof(HXZGSB11052Request), typeof(HXZGSB11051Request),
             typeof(HXZGSB11054Request), typeof(HXZGSB11049Request), typeof(HXZGSB10782Request), typeof(HXZGSB10805Request), typeof(HXZGSB10806Request),
             typeof(HXZGSB10748Request), typeof(HXZGSB10812Request), typeof(HXZGSB10729Request), typeof(HXZGSB10797Request), typeof(HXZGSB10799Request),
             typeof(HXZGSB10842Request) };
@@ -159,8 +159,20 @@ namespace eTax.Controller
                     HXZGSB11050Request saved = source.Request as HXZGSB11050Request;
                     response.nsrxxVO = new YhscjNsrxx() { djxh = account.RegistedID, skssqq = saved.nsrxxFormVO.skssqq, skssqz = saved.nsrxxFormVO.skssqz, sbsxDm1 = "11" };
                     response.acsbGrid = saved.cjxxGrid;
+                    if (response.acsbGrid != null) response.acsbGrid.ForEach(item => item.zbuuid = source.Uuid);
                 }
                 answer = response;
+            }
+            else if (request is HXZGSB11051Request)
+            {
+                // 错误更正：修改的税源（主表 uuid）换上改过的明细
+                HXZGSB11051Request update = request as HXZGSB11051Request;
+                Source source = LoadSources(account, "10111").Find(s => s.Uuid == update.zbuuid);
+                if (source != null)
+                {
+                    (source.Request as HXZGSB11050Request).cjxxGrid = update.updateCjxxGrid;
+                    SaveSource(account, "10111", source.Uuid, source.Request);
+                }
             }
             else if (request is HXZGSB11054Request)
             {

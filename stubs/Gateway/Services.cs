@@ -110,7 +110,7 @@ namespace GatewayStub
             if (sub.XsdNo == "HXZG_SB_10735") return sub.Value("scenceCs") == "cwgzbz" ? FiledSources(sub, taxpayer) : TaxSources(sub, taxpayer);
             // a request without the taxML root names its message by its class (HXZGSB10070Request: HXZG_SB_10070)
             string xsdNo = sub.XsdNo.StartsWith("HXZGSB") && sub.XsdNo.Length >= 11 ? "HXZG_SB_" + sub.XsdNo.Substring(6, 5) : sub.XsdNo;
-            return Register(sub, taxpayer) ?? taxpayer.Registration(xsdNo);
+            return Register(sub, taxpayer) ?? StampSources(sub, taxpayer) ?? taxpayer.Registration(xsdNo);
         }
 
         #region 登录

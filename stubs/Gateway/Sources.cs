@@ -35,11 +35,22 @@ namespace GatewayStub
             {
                 if (Amount(Text(row, "jsje")) == 0m) continue;
                 string id = filed.GetAttribute("pzxh") + "-" + Text(row, "hc");
+                // as its error correction (11051) changed it
+                XmlElement changed = Find(taxpayer, "stamp", id);
+                string jsyj = Text(row, "jsje"), sl1 = Text(row, "sl1"), ynse = Text(row, "bqynse"), jmse = Text(row, "jmse"), ybtse = Text(row, "bqybtse");
+                if (changed != null)
+                {
+                    jsyj = changed.GetAttribute("jsjehjs");
+                    sl1 = changed.GetAttribute("sl1");
+                    ynse = changed.GetAttribute("ynse");
+                    jmse = changed.GetAttribute("jmse");
+                    ybtse = Amount(Amount(ynse) - Amount(jmse) - Amount(Text(row, "bqyjse")));
+                }
                 sources.Add(new XmlDocumentLoader(string.Format("<sbxxGridlb xmlns=\"{0}\">{1}</sbxxGridlb>", Ns, Element("zsxmDm", "10111")
                     + Element("zspmDm", "1011101" + Text(row, "hc").PadLeft(2, '0')) + Element("skssqq", filed.GetAttribute("skssqq"))
-                    + Element("skssqz", filed.GetAttribute("skssqz")) + Element("jsyj", Text(row, "jsje")) + Element("sl1", Text(row, "sl1"))
-                    + Element("ynse", Text(row, "bqynse")) + Element("jmse", Text(row, "jmse")) + Element("yjse", Text(row, "bqyjse"))
-                    + Element("ybtse", Text(row, "bqybtse")) + Element("syuuid", id) + Element("uuid", id))).Doc.DocumentElement);
+                    + Element("skssqz", filed.GetAttribute("skssqz")) + Element("jsyj", jsyj) + Element("sl1", sl1)
+                    + Element("ynse", ynse) + Element("jmse", jmse) + Element("yjse", Text(row, "bqyjse"))
+                    + Element("ybtse", ybtse) + Element("syuuid", id) + Element("uuid", id))).Doc.DocumentElement);
             }
             foreach (XmlNode named in sent.SelectNodes("//*[local-name()='symxGridlb']/*[local-name()='syuuid']"))
             {
@@ -47,6 +58,42 @@ namespace GatewayStub
                 if (source != null) sources.Add(source);
             }
             return sources;
+        }
+
+        /// <summary>
+        /// 印花税税源采集 (SY005) of the stamp duty returns filed (YH018): each return is a collection under its voucher number,
+        /// its documents with an amount its rows (as Sources gives them); the collections of a period (HXZG_SB_11053), the rows
+        /// of one (11052) and their error correction (11051), kept as sources of kind stamp, which the rows then read
+        /// </summary>
+        private static string StampSources(SubPackage sub, Taxpayer taxpayer)
+        {
+            StringBuilder rows = new StringBuilder();
+            switch (sub.XsdNo)
+            {
+                case "HXZG_SB_11053":
+                    foreach (XmlElement r in taxpayer.List("return"))
+                        if (r.GetAttribute("sbbddm") == "YH018" && (r.GetAttribute("zt") == "Y" || r.GetAttribute("zt") == "G")
+                            && string.Compare(r.GetAttribute("skssqq"), sub.Value("skssqz")) <= 0 && string.Compare(r.GetAttribute("skssqz"), sub.Value("skssqq")) >= 0)
+                            rows.Append("<btxxGridlb>").Append(Element("uuid", r.GetAttribute("pzxh"))).Append(Element("skssqq", r.GetAttribute("skssqq")))
+                                .Append(Element("skssqz", r.GetAttribute("skssqz"))).Append(Element("ysbbz", "Y")).Append(Element("sbsxDm1", "11"))
+                                .Append(Element("djxh", taxpayer.Djxh)).Append("</btxxGridlb>");
+                    return Wrap("<btxxGrid>" + rows + "</btxxGrid>");
+                case "HXZG_SB_11052":
+                    XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("sbbddm") == "YH018" && r.GetAttribute("pzxh") == sub.Value("uuid"));
+                    if (filed == null) return null;
+                    foreach (XmlNode s in Sources(taxpayer, filed))
+                        rows.Append("<acsbGridlb>").Append(Element("uuid", Text(s, "syuuid"))).Append(Element("zbuuid", filed.GetAttribute("pzxh")))
+                            .Append(Element("zspmDm", Text(s, "zspmDm"))).Append(Element("skssqq", Text(s, "skssqq"))).Append(Element("skssqz", Text(s, "skssqz")))
+                            .Append(Element("sbqxlx", "00")).Append(Element("ynspzsllsrq", Text(s, "skssqz"))).Append(Element("yspzsl", "1")).Append(Element("jsjehjs", Text(s, "jsyj"))).Append(Element("sl1", Text(s, "sl1")))
+                            .Append(Element("ynse", Text(s, "ynse"))).Append(Element("jmse", Text(s, "jmse"))).Append("</acsbGridlb>");
+                    // typed, as SY005 tells the answer of 11052 from that of 10770 by its type
+                    return string.Format("<taxML xmlns=\"{0}\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"HXZGSB11052Response\"><nsrxxVO>{1}</nsrxxVO><acsbGrid>{2}</acsbGrid></taxML>",
+                        Ns, Element("djxh", taxpayer.Djxh) + Element("skssqq", filed.GetAttribute("skssqq")) + Element("skssqz", filed.GetAttribute("skssqz")) + Element("sbsxDm1", "11"), rows);
+                case "HXZG_SB_11051":
+                    foreach (XmlNode row in sub.Doc.SelectNodes("//*[local-name()='updateCjxxGridlb']")) Keep(taxpayer, "stamp", "uuid", Leaf(row, "zbuuid"), row);
+                    return Wrap(string.Empty);
+            }
+            return null;
         }
 
         /// <summary>

@@ -366,6 +366,40 @@ namespace eTax.Tests.Gateway
             Assert.Equal(new[] { "10111:150.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             // the bureau's filing is synced onto the return's own status row
             Assert.Equal(46, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
+            PayAction pay = new PayAction(account) { BankAgreementID = "3101150000100001001", PayList = Unpaid(account) };
+            pay.DoAction();
+            Assert.True(pay.IsSuccess, pay.ReturnMessage);
+
+            // 印花税税源采集 (2004) lists the return's documents (查询), 修改 opens them; the contract becomes 800,000, 提交 corrects it (11051)
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110101", "购销合同", "10111" });
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(2004).AssemblyName);
+            using (Timer user = new Timer() { Interval = 200 })
+            {
+                int step = 0;
+                user.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        if (form.GetType().Name == "StampTaxCollectionForm")
+                        {
+                            if (step++ == 0) form.GetType().GetMethod("queryButton_Click", own).Invoke(form, new object[] { null, EventArgs.Empty });
+                            else if (step < 100 && ((DataTable)form.GetType().GetField("dataTableYhsSyxx", own).GetValue(form)).Rows.Count == 1)
+                            {
+                                var edit = (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)form.GetType().GetField("repositoryItemButtonEdit1", own).GetValue(form);
+                                form.GetType().GetMethod("repositoryItemButtonEdit1_ButtonPressed", own).Invoke(form, new object[] { edit, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(edit.Buttons[1]) });
+                                step = 100;
+                            }
+                        }
+                        else if (form.Modal && !(form is FormProgressPrompt)) form.Close();
+                };
+                user.Start();
+                UserControlReportBase stamp = ReportFactory.GetReport(2004, 0, DateTime.MinValue, DateTime.MaxValue);
+                var rows = (DevExpress.XtraGrid.Views.Grid.GridView)stamp.CurrentReturn.GetType().GetField("bandedGridView1").GetValue(stamp.CurrentReturn);
+                Assert.Equal(500000m, Convert.ToDecimal(rows.GetRowCellValue(0, "jsjehjs")));
+                rows.SetRowCellValue(0, "jsjehjs", 800000m);
+                Assert.Equal(240m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
+                typeof(UserControlReportBase).GetMethod("Commit", own, null, Type.EmptyTypes, null).Invoke(stamp, null);
+            }
 
             // 更正 queries it by its voucher number (3009) and opens its correction over the return as filed
             ModificationAction query = ModificationAction.CreateAction(3009, account, result.VoucherID);
@@ -381,17 +415,17 @@ namespace eTax.Tests.Gateway
                 close.Start();
                 UserControlReportBase corrected = ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue);
                 Assert.True(corrected.ValidateLoad());
-                // its row is the stamp duty as filed, not a source the bureau registered
+                // its row is the stamp duty as corrected in its source, not a source the bureau registered
                 object sheet = corrected.GetReturn("161001003");
                 DataRow row = Assert.Single(((DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet)).Rows.Cast<DataRow>());
-                Assert.Equal(new object[] { 500000m, 150m }, new[] { row["jsyj"], row["ybtse"] });
+                Assert.Equal(new object[] { 800000m, 240m }, new[] { row["jsyj"], row["ybtse"] });
                 draft = PluginForms.Save(corrected);
             }
             // sent as its correction, which takes the return's place: what is owed is its tax less what was paid of the return
             Send(account, draft);
             ResultObject received = Receive(account);
             Assert.True(received.Success, received.Message);
-            Assert.Equal(new[] { received.VoucherID + ":150.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
+            Assert.Equal(new[] { received.VoucherID + ":90.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
         }
 
         [Fact]

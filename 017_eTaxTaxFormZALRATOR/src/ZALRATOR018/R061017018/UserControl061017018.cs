@@ -94,6 +94,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
                     SetCellReadOnly();
                     CellValueChanged(deductionRow, 7);
                 };
+                // 税率到万分之一以下（0.00005），不按金额的两位小数
+                FindCell(row, 4).DecimalRound = 5;
                 FindCell(row, 4).Value = Rates[row - 1];
             }
             if (Root == null)

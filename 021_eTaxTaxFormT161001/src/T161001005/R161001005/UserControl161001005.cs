@@ -141,6 +141,8 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                 DataRow row = table.NewRow();
                 foreach (DataColumn column in table.Columns)
                 {
+                    // 已缴税额（yjse）是表上加的列，税源节点没有
+                    if (typeof(Yhshbcjxxb).GetField(column.ColumnName) == null) continue;
                     string value = Report.GetStringByName(item, column.ColumnName);
                     if (string.IsNullOrEmpty(value)) continue;
                     if (column.DataType == typeof(DateTime))
@@ -238,7 +240,16 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
         {
             Mediator mediator = this.mediator as Mediator;
             bool success;
-            if (IsNew)
+            if (IsNew && YhsHelper.SourceType == T161001005Helper.SourceType_Update)
+            {
+                // 修改已采集的税源：错误更正（11051），改其明细（各带税源的主表 uuid）
+                HXZGSB11051Request request = new HXZGSB11051Request();
+                request.nsrxxFormVO = NsrxxForm();
+                request.updateCjxxGrid = Read(dataTableYspz);
+                request.zbuuid = request.updateCjxxGrid.Count > 0 ? request.updateCjxxGrid[0].zbuuid : string.Empty;
+                success = mediator.UpdateYhssycjNew(request);
+            }
+            else if (IsNew)
             {
                 HXZGSB11050Request request = new HXZGSB11050Request();
                 Save(request);
