@@ -182,7 +182,8 @@ namespace eTax.TaxForm
         public virtual string ToolbarCustom5Caption { get { return string.Empty; } }
         public virtual bool ShowExportExcel { get { return false; } }
         protected virtual bool ShowExportXml { get { return false; } }
-        protected virtual bool IsCommitVisible() { return false; }
+        /// <summary>提交：税源采集（目录 lx 4）以提交报送税源，其报表只在查看时隐藏它</summary>
+        protected virtual bool IsCommitVisible() { return helper != null && helper.Type == ReportType.SWWT; }
         /// <summary>只审核当前表单</summary>
         protected virtual bool OnlyCheckCurrentReturn { get { return false; } }
         /// <summary>期初数据表单的类型</summary>

@@ -145,6 +145,8 @@ namespace DevExpress.XtraEditors
                 var btn = new EditorButtonControl(eb) { Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 18 : 40), Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, TabStop = false };
                 btn.Click += delegate { OnButtonClick(eb); };
                 Controls.Add(btn);
+                // docked before those added later: the first button outermost, as the grid paints the cell
+                btn.BringToFront();
             }
             if (t != null) t.BringToFront();
         }

@@ -398,6 +398,7 @@ namespace eTax.Tests.Gateway
                 Assert.Equal(500000m, Convert.ToDecimal(rows.GetRowCellValue(0, "jsjehjs")));
                 rows.SetRowCellValue(0, "jsjehjs", 800000m);
                 Assert.Equal(240m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
+                Assert.True((bool)typeof(UserControlReportBase).GetMethod("IsCommitVisible", own).Invoke(stamp, null));
                 typeof(UserControlReportBase).GetMethod("Commit", own, null, Type.EmptyTypes, null).Invoke(stamp, null);
             }
 

@@ -96,6 +96,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
                 };
                 // 税率到万分之一以下（0.00005），不按金额的两位小数
                 FindCell(row, 4).DecimalRound = 5;
+                FindCell(row, 4).DecimalFormat = "0.#####";
                 FindCell(row, 4).Value = Rates[row - 1];
             }
             if (Root == null)
