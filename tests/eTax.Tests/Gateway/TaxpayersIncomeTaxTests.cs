@@ -38,11 +38,10 @@ namespace eTax.Tests.Gateway
                     Assert.True(helper != null && helper.Editable, taxpayer[0] + " " + taxpayer[i]);
                     helper.UpdateAccountData();
                     Assert.True(helper.LastPeriodData != null, taxpayer[i]);
+                    // a prepayment is offered for the last quarter, as its income tax item's 纳税期限 (08) gives it, the annual return for the year before
+                    Assert.Equal(TaxPeriod.GetPeriod(taxpayer[i] == "SD114" ? TaxPeriod.YearBase : TaxPeriod.QuarterBase, account.CurrentMonth),
+                        new[] { helper.BeginDate, helper.EndDate });
                 }
-                // the assessed return is offered for the last quarter, as its income tax item's 纳税期限 (08) gives it
-                if (taxpayer[1] == "SD087")
-                    Assert.Equal(new[] { TaxPeriod.GetPeriod(TaxPeriod.QuarterBase, account.CurrentMonth) },
-                        toDo.FindAll(r => r.EtaxID == "SD087").ConvertAll(r => new[] { r.BeginDate, r.EndDate }));
             }
         }
 

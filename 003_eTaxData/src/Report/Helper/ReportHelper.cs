@@ -1426,6 +1426,15 @@ namespace eTax.Data.Report.Helper
             }
         }
         /// <summary>
+        /// 更新按税费种认定的纳税期限的所属期（按季时为上一季度）：本表征收项目自行申报（zsdlfsDm 0）的认定
+        /// </summary>
+        protected void UpdateTaxInfoPeriod(Account.Account account)
+        {
+            foreach (RDSfzrdxxbVO taxInfo in account.VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
+                if (IsValidTaxInfo(taxInfo) && taxInfo.zsdlfsDm == "0" && TaxPeriod.GetPeriod(this, taxInfo, account.CurrentMonth))
+                    break;
+        }
+        /// <summary>
         /// 更新税款所属期
         /// </summary>
         public virtual void UpdatePeriod()

@@ -28,6 +28,15 @@ namespace eTax.Data.Report.Helper.T061015
                 Returns.Add("061015086", "企业所得税汇总纳税分支机构所得税分配表");
         }
 
+        /// <summary>
+        /// 税款所属期：按企业所得税认定的纳税期限（按季时为上一季度）
+        /// </summary>
+        public override void UpdatePeriod(Account.Account account)
+        {
+            base.UpdatePeriod(account);
+            UpdateTaxInfoPeriod(account);
+        }
+
         public override Type ReportDataType
         {
             get { return typeof(HXZGSB10868Request); }

@@ -1,5 +1,4 @@
 using System;
-using eTax.Data.Register.RD;
 using eTax.Data.Register.SB.T061015.T061015087;
 using eTax.Data.Register.SB.T061015087;
 using eTax.Data.Register.ZS;
@@ -39,9 +38,7 @@ namespace eTax.Data.Report.Helper.T061015
         public override void UpdatePeriod(Account.Account account)
         {
             base.UpdatePeriod(account);
-            foreach (RDSfzrdxxbVO taxInfo in account.VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
-                if (taxInfo.zsxmDm == "10104" && taxInfo.zsdlfsDm == "0" && TaxPeriod.GetPeriod(this, taxInfo, account.CurrentMonth))
-                    break;
+            UpdateTaxInfoPeriod(account);
         }
 
         public override Type ReportDataType

@@ -26,6 +26,15 @@ namespace eTax.Data.Report.Helper.T061015
             get { return new List<string>() { "B10" }; }
         }
 
+        /// <summary>
+        /// 税款所属期：按企业所得税认定的纳税期限（按季时为上一季度）
+        /// </summary>
+        public override void UpdatePeriod(Account.Account account)
+        {
+            base.UpdatePeriod(account);
+            UpdateTaxInfoPeriod(account);
+        }
+
         public override Type ReportDataType
         {
             get { return typeof(HXZGSB10570Request); }

@@ -37,6 +37,15 @@ namespace eTax.Data.Report.Helper.T061015
             return returnID == "061015113" ? "061015110" : base.GetParentID(returnID);
         }
 
+        /// <summary>
+        /// 税款所属期：按年，申报日历中本年可申报的上一年度
+        /// </summary>
+        public override void UpdatePeriod(Account.Account account)
+        {
+            base.UpdatePeriod(account);
+            UpdateYearBasePeriod();
+        }
+
         public override Type ReportDataType
         {
             get { return typeof(HXZGSB10580Request); }
