@@ -227,22 +227,32 @@ namespace eTax.Tests.Form
                 Assert.Equal(new[] { "310107", "310107005" }, new[] { request.sbcxstdsyxxcjbvo.xzqhszDm, request.sbcxstdsyxxcjbvo.jdxzDm });
                 // 保存 with 土地取得时间 left empty is refused before anything is sent (issue 35.7)
                 string prompt = null;
-                Action submit = () =>
+                Action<System.Windows.Forms.Form> submit = d =>
                 {
                     using (Timer close = new Timer() { Interval = 200 })
                     {
                         close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList()) { prompt = form.Controls.Find("labelMessage", true)[0].Text; form.Close(); } };
                         close.Start();
-                        dialogType.GetMethod("Submit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { DialogResult.Yes });
+                        d.GetType().GetMethod("Submit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { DialogResult.Yes });
                     }
                 };
-                submit();
+                submit(dialog);
                 Assert.Equal("土地取得时间不能为空！", prompt);
                 // and with a required list left empty (the street): it read the empty choice and ended the program
                 ((eTax.Library.UIControls.eTaxDateTimePicker)control.GetType().GetField("dateTimePickerCSQDSJ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control)).Value = new DateTime(2026, 10, 8);
                 control.FindComboboxEditByRow(62).Value = null;
-                submit();
+                submit(dialog);
                 Assert.Equal("土地坐落地址（所处街乡）不能为空！", prompt);
+                // SY003's 新增房产 with its street and 房产取得时间 left empty: Save read the empty choice and ended the program
+                UserControlReportBase house = PluginForms.Open(2006, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                using (System.Windows.Forms.Form houseDialog = (System.Windows.Forms.Form)Activator.CreateInstance(dialogType.Assembly.GetType("eTax.TaxForm.ZALRATOR.T011035002.R011035000.Form011035000"), house, house.Helper, house.Mediator, new Hashtable(), null, null))
+                {
+                    houseDialog.Show();
+                    houseDialog.Controls.OfType<UserControlReturnBase>().Single().FindComboboxEditByRow(52).Value = null;
+                    submit(houseDialog);
+                    Assert.Contains("房屋坐落地址（所处街乡）不能为空", prompt);
+                    Assert.Contains("房产取得时间不能为空", prompt);
+                }
             }
             ForgetCodeTables();
         }

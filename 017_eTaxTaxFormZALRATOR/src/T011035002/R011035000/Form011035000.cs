@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using eTax.Data.Protocol.Register;
@@ -50,6 +51,14 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
 
         private void Submit(DialogResult result)
         {
+            // the house's own checks (the red-starred lists Save reads, 房产取得时间...) before it is sent,
+            // from either register (SY003's helper names no validator for it)
+            List<string> errors = new Validator() { UserControlReturn = control }.Validate();
+            if (errors.Count > 0)
+            {
+                new FormErrorPrompt(string.Join(Environment.NewLine, errors), null).ShowDialog(this);
+                return;
+            }
             HXZGSB01700 request = new HXZGSB01700();
             control.Save(request);
             T011035002.Mediator landMediator = mediator as T011035002.Mediator;
