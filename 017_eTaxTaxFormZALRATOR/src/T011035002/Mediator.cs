@@ -49,14 +49,13 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
             }
         }
         /// <summary>
-        /// 第二个界面的Helper
+        /// 第二个界面的Helper（列表界面的 Helper 没有，为 null）
         /// </summary>
-        /// <remarks>如果第二个界面没有初始化，下面的属性将出现空指针异常</remarks>
         private eTax.Data.Report.Helper.ZALRATOR.T011035003Helper myBaseHelper
         {
             get
             {
-                return myDetailHelper.BaseHelper;
+                return myDetailHelper != null ? myDetailHelper.BaseHelper : null;
             }
         }
 
