@@ -125,6 +125,9 @@ namespace eTax.Tests.Forms
             Assert.Equal(1000000m, houseDetail.GetReturn("011035005").FindCell(1, 1).Value);
             foreach (string id in new[] { "011035003", "011035006", "011035004", "011035000" })
                 Assert.NotNull(houseDetail.GetReturn(id));
+            // the tax information by value and by rent show their editors below their heads, above their feet
+            foreach (string id in new[] { "011035005", "011035006" })
+                Assert.All(houseDetail.GetReturn(id).panelBody.Controls.Cast<System.Windows.Forms.Control>(), c => Assert.InRange(c.Bottom, 0, houseDetail.GetReturn(id).panelBody.Height));
             // the Excel export writes a house a row from row 4: its number in column 2, its name in column 4
             var workbook = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add(Microsoft.Office.Interop.Excel.XlWBATemplate.xlWBATWorksheet);
             UserControlReturnBase houseList = house.GetReturn("011035002");

@@ -29,7 +29,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035005
             dateTimePickerEndDate.SetBounds(340, 80, 140, 24);
             panelBody.Controls.Add(dateTimePickerBeginDate);
             panelBody.Controls.Add(dateTimePickerEndDate);
-            Size = new Size(760, 200);
+            Size = new Size(760, 400);
         }
 
         private T011035002DetailHelper myHelper

@@ -39,7 +39,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035006
                 pickers[i].ValueChanged += (s, e) => ((DateTimePicker)s).CustomFormat = "yyyy-MM-dd";
                 panelBody.Controls.Add(pickers[i]);
             }
-            Size = new Size(760, 200);
+            Size = new Size(760, 400);
         }
 
         private T011035002DetailHelper myHelper
