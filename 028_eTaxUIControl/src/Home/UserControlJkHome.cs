@@ -150,6 +150,8 @@ namespace eTax.UIControl.Home
                 {
                     // 缴款记录
                     Controller.BusinessLogic.ReportBusinessLogic.Instance.SavePayRecord(action.PayModelList[0]);
+                    // 发送状态改变, as the agency's payment does: the home pages and the receipt page show what is unpaid now
+                    Controller.DataChangedListener.Instance.NotifyStatusChanged(string.Empty, _account.Id);
                     ShowResult(true, string.Format("缴款成功。\r\n\r\n电子税票号：{0}    金额：{1:N2} 元", action.PayModelList[0].Dzsph, action.PayModelList[0].Je));
                 }
                 else

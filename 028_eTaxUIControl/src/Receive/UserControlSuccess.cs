@@ -227,28 +227,11 @@ namespace eTax.UIControl.Receive
                 buttonPay.Location = new Point(buttonPay.Location.X, buttonPay.Location.Y - gridControlHzxx.Height);
             }
 
-            if (account.UnpaidTax != null && account.UnpaidTax.Count > 0)
-            {
-                foreach (NsrvqjxxVO nsrvqjxxVO in account.UnpaidTax)
-                {
-                    unPay += Report.ToDecimal(nsrvqjxxVO.ybtse);
-                }
-            }
-            // 如果已经完成缴款操作了，则不显示账户信息
-            if (unPay != 0)
-            {
-                // The designer text of labelTax must contain the {0} placeholder. Any non-zero
-                // total, including a negative one, is shown.
-                labelTax.Text = string.Format(labelTax.Text, unPay);
-            }
-            else
-            {
-                labelTaxName.Visible = labelTax.Visible = false;
-
-                // buttonPay_Click branches on the same unPay test, so the button text and its
-                // action stay in step.
-                buttonPay.Text = "返回";
-            }
+            taxFormat = labelTax.Text;
+            ShowUnpaid();
+            // a payment made from here (缴款) tells the status change; the page shows what is unpaid after it
+            Controller.DataChangedListener.Instance.OnStatusDataChanged += DataChangedListener_OnStatusDataChanged;
+            Disposed += delegate { Controller.DataChangedListener.Instance.OnStatusDataChanged -= DataChangedListener_OnStatusDataChanged; };
 
             // The panel shows only if the designer left it visible and some form qualifies for
             // rating.
@@ -359,6 +342,48 @@ namespace eTax.UIControl.Receive
         }
 
         #region 缴款
+
+        private string taxFormat;
+
+        /// <summary>
+        /// 当前未缴税额: the account's unpaid list summed
+        /// </summary>
+        private void ShowUnpaid()
+        {
+            unPay = 0;
+            if (account.UnpaidTax != null && account.UnpaidTax.Count > 0)
+            {
+                foreach (NsrvqjxxVO nsrvqjxxVO in account.UnpaidTax)
+                {
+                    unPay += Report.ToDecimal(nsrvqjxxVO.ybtse);
+                }
+            }
+            // 如果已经完成缴款操作了，则不显示账户信息
+            if (unPay != 0)
+            {
+                // The designer text of labelTax must contain the {0} placeholder. Any non-zero
+                // total, including a negative one, is shown.
+                labelTax.Text = string.Format(taxFormat, unPay);
+            }
+            else
+            {
+                labelTaxName.Visible = labelTax.Visible = false;
+
+                // buttonPay_Click branches on the same unPay test, so the button text and its
+                // action stay in step.
+                buttonPay.Text = "返回";
+            }
+        }
+
+        private void DataChangedListener_OnStatusDataChanged(string sbxh, int accountId)
+        {
+            if (account == null || accountId != account.Id)
+                return;
+            if (InvokeRequired)
+                BeginInvoke(new ThreadStart(() => DataChangedListener_OnStatusDataChanged(sbxh, accountId)));
+            else
+                ShowUnpaid();
+        }
 
         /// <summary>
         /// 缴款按钮点击

@@ -25,6 +25,7 @@ using eTax.Library.IO;
 using eTax.Data.Report.Helper;
 using eTax.TaxForm;
 using eTax.Tests.Forms;
+using eTax.UIControl.Home;
 using eTax.UIControl.SbbHome;
 using eTax.UIControl.SbzfHome;
 using GatewayStub;
@@ -366,13 +367,30 @@ namespace eTax.Tests.Gateway
             Assert.Equal(new[] { "10111:150.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             // the bureau's filing is synced onto the return's own status row
             Assert.Equal(46, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
-            PayAction pay = new PayAction(account) { BankAgreementID = "3101150000100001001", PayList = Unpaid(account) };
-            pay.DoAction();
-            Assert.True(pay.IsSuccess, pay.ReturnMessage);
+            // 缴款 from the receipt page by the agreement: the page, like the home page's 「您有未缴税款」, hears the payment
+            eTax.UIControl.Receive.UserControlSuccess receipt = new eTax.UIControl.Receive.UserControlSuccess();
+            receipt.CreateControl();
+            Assert.Equal("￥150.00", receipt.Controls.Find("labelTax", true)[0].Text);
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (System.Windows.Forms.Form window = new System.Windows.Forms.Form())
+            {
+                UserControlJkHome pay = new UserControlJkHome();
+                window.Controls.Add(pay);
+                window.Show();
+                // the tax ticked, 通过三方协议账号缴纳税款, the agreement once listed, 缴款
+                foreach (JkSubPageType step in new[] { JkSubPageType.SelectJKXM, JkSubPageType.SelectPaymentMethod, JkSubPageType.SelectSfxy, JkSubPageType.ConfirmJKXX })
+                {
+                    Assert.True(PumpUntil(() => pay.GetJkSubPageType == step && (step != JkSubPageType.SelectSfxy
+                        || ((eTax.UIControl.JkHome.UserControlSelectSfxy)pay.GetType().GetField("_ucSfxy", own).GetValue(pay)).SfxyCount > 0)));
+                    pay.GetType().GetMethod("buttonNext_Click", own).Invoke(pay, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal(JkSubPageType.Success, pay.GetJkSubPageType);
+            }
+            Assert.Equal("返回", receipt.Controls.Find("buttonPay", true)[0].Text);
+            receipt.Dispose();
 
             // 印花税税源采集 (2004) lists the return's documents (查询), 修改 opens them; the contract becomes 800,000, 提交 corrects it (11051)
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110101", "购销合同", "10111" });
-            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
             PluginForms.CopyPlugin(ReportList.CreateReportHelper(2004).AssemblyName);
             using (Timer user = new Timer() { Interval = 200 })
             {
