@@ -115,7 +115,11 @@ namespace eTax.TaxForm.ZALRATOR.T011035002
                 eTax.Controller.BusinessLogic.AccountBusinessLogic.Instance.UpdateAccountRegistrationData(eTax.Controller.Controller.Instance.CurrentAccount, false);
                 //刷新Helper相关节点
                 if (myDetailHelper != null)
+                {
                     myDetailHelper.SB1702 = null;
+                    // the entries shown are chosen again from the refreshed detail, as when the detail opens
+                    myDetailHelper.UpdateAccountData();
+                }
             }
             eTax.Data.Account.RegistrationDataReader.EndQuerying();
             return queryAction.IsSuccess;

@@ -870,10 +870,19 @@ namespace eTax.Tests.Gateway
             ListViewItem land = Assert.Single(records.Items.Cast<ListViewItem>());
             Assert.Equal(new[] { "2026-01-05", "城镇土地使用税税源：示例商贸仓库用地", "2025-02-01 至 9999-12-31" }, land.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(i => i.Text).ToArray());
             // 房产税税源明细表's 新增房屋 sends through its register's Mediator too, which takes the house the bureau answers
-            object houses = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(7551, 0, DateTime.Today, DateTime.Today)).Mediator;
+            UserControlReportBase houseRegister = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(7551, 0, DateTime.Today, DateTime.Today));
+            object houses = houseRegister.Mediator;
             HXZGSB01700 house = new HXZGSB01700() { fyxxForm = new fyxxForm() { fcmc = "示例商贸办公楼", djxh = account.RegistedID, csqdsj = "2025-01-10", yxbz = "Y" } };
             Assert.True((bool)houses.GetType().GetMethod("SaveRealEstateInfo").Invoke(houses, new object[] { house }));
-            Assert.NotEmpty((string)houses.GetType().GetField("SYUUID").GetValue(houses));
+            string fyxxuuid = (string)houses.GetType().GetField("SYUUID").GetValue(houses);
+            Assert.NotEmpty(fyxxuuid);
+            // its tax information by value, submitted, shows what the bureau keeps
+            UserControlReturnBase houseList = houseRegister.GetReturn("011035002");
+            houseList.GetType().GetMethod("Edit").Invoke(houseList, new object[] { fyxxuuid });
+            UserControlReturnBase byValue = ((UserControlReportBase)houseList.GetType().GetField("currentControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(houseList)).GetReturn("011035005");
+            byValue.FindCell(1, 1).Value = 1000000m;
+            T061015Tests.ClosingDialogs(() => { byValue.commit(); return register; });
+            Assert.Equal(1000000m, byValue.FindCell(1, 1).Value);
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 
