@@ -265,6 +265,7 @@ namespace eTax.TaxForm
             if (zhList != null)
             {
                 zhList.OnCheckedReturnChanged += WhenReturnCheckedChanged;
+                zhList.OnReturnSycjClicked += WhenReturnSycjClicked;
                 zhList.OnRefreshCxsSyxxClicked += ZhList_OnRefreshCxsSyxxClicked;
             }
             userControlReturnList1.SetReportList(helper);
@@ -445,6 +446,12 @@ namespace eTax.TaxForm
         protected virtual bool WhenReturnCheckedChanged(string returnId, bool isChecked)
         {
             return true;
+        }
+
+        /// <summary>综合申报：税源采集</summary>
+        protected virtual bool WhenReturnSycjClicked(string returnId)
+        {
+            return false;
         }
 
         /// <summary>综合申报：刷新税源信息</summary>

@@ -522,6 +522,19 @@ namespace eTax.TaxForm.T161001.T161001001
                 return true;
             }
         }
+
+        /// <summary>
+        /// A row's 税源采集 opens the tax-source return of its tax, as CX003's source list opens it
+        /// (FormCcxwsSyxx); the deed tax has none there.
+        /// </summary>
+        protected override bool WhenReturnSycjClicked(string returnId)
+        {
+            int id;
+            if (!new Dictionary<string, int> { { "10111", 2004 }, { "10110", 2006 }, { "10112", 2006 }, { "10114", 2000 }, { "10113", 2005 }, { "10121", 2002 }, { "10107", 2008 }, { "10118", 2009 } }
+                .TryGetValue((Helper as T161001001Helper).GetZsxmDmWithReturnId(returnId), out id))
+                return false;
+            return eTax.Controller.Controller.Instance.NewReport(id, eTax.Data.Project.ProjectInstance.Instance.Now, eTax.Data.Project.ProjectInstance.Instance.Now);
+        }
         #endregion
     }
 }

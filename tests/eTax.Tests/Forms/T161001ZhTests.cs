@@ -48,6 +48,18 @@ namespace eTax.Tests.Forms
             UserControlReturnBase b01 = report.GetReturn("161001001");
             Assert.Equal(100m, b01.FindCell(57, 1).Value);
             Assert.Equal(50m, b01.FindCell(60, 1).Value);
+            // the stamp-tax row's 税源采集, confirmed, opens the stamp-tax source return (2004), as CX003's link does
+            List<int> opened = new List<int>();
+            NewReportDelegate open = (id, from, to) => { opened.Add(id); return true; };
+            eTax.Controller.Controller.Instance.OnNewReport += open;
+            using (Timer yes = new Timer() { Interval = 300 })
+            {
+                yes.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.DialogResult = DialogResult.Yes; };
+                yes.Start();
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report.userControlReturnList1.Controls["statePanel161001014"].Controls["linkLabel161001014"], new object[] { EventArgs.Empty });
+            }
+            eTax.Controller.Controller.Instance.OnNewReport -= open;
+            Assert.Equal(new[] { 2004 }, opened);
             // the minor-tax sheets and B01 pass (the VAT return the account also files is checked on its own)
             string[] vat = { "B38", "B39", "B40", "B44" };
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error && !vat.Any(b => i.Prompt.StartsWith(b)));
