@@ -605,11 +605,13 @@ namespace eTax.Controller.Action
             {
                 class_hz.ListResult.Add(result);
             }
-            //修改本地状态
+            //修改本地状态 (under the form of that code it was sent as: a correction, as ZZ038's 3002 or CX003's 3009, has its own)
             int reportId = ReportList.GetReportIdBySbbddm(result.SBBDDM);
 
-            StatusModel status = StatusDao.Instance.GetStatus(account.Id, reportId
-                , result.ID, result.Index, transaction);
+            StatusModel status = null;
+            foreach (int id in ReportList.GetReportIdListBySbbddm(result.SBBDDM))
+                if (status == null && (status = StatusDao.Instance.GetStatus(account.Id, id, result.ID, result.Index, transaction)) != null)
+                    reportId = id;
 
             if (null != status)
             {

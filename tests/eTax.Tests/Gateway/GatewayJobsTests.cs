@@ -445,6 +445,8 @@ namespace eTax.Tests.Gateway
             ResultObject received = Receive(account);
             Assert.True(received.Success, received.Message);
             Assert.Equal(new[] { received.VoucherID + ":90.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
+            // its status row (3009) takes its voucher number, as ZZ038's correction's
+            Assert.Equal(received.VoucherID, StatusDao.Instance.GetStatus(account.Id, 3009, received.VoucherID, null).Pzxh);
         }
 
         [Fact]
