@@ -414,6 +414,8 @@ namespace eTax.Tests.Gateway
                 UserControlReportBase stamp = ReportFactory.GetReport(2004, 0, DateTime.MinValue, DateTime.MaxValue);
                 var rows = (DevExpress.XtraGrid.Views.Grid.GridView)stamp.CurrentReturn.GetType().GetField("bandedGridView1").GetValue(stamp.CurrentReturn);
                 Assert.Equal(500000m, Convert.ToDecimal(rows.GetRowCellValue(0, "jsjehjs")));
+                // its columns are captioned as its checks name them; the source's own fields (uuid...) are not shown
+                Assert.Equal(new[] { "计税金额", "" }, new[] { rows.Columns["jsjehjs"].Caption, rows.Columns["uuid"].Visible ? "uuid" : "" });
                 rows.SetRowCellValue(0, "jsjehjs", 800000m);
                 Assert.Equal(240m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
                 Assert.True((bool)typeof(UserControlReportBase).GetMethod("IsCommitVisible", own).Invoke(stamp, null));

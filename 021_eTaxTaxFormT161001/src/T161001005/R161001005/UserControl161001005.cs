@@ -52,11 +52,26 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
             gridView1.PopulateColumns();
             gridView2.PopulateColumns();
             bandedGridView1.PopulateColumns();
+            foreach (GridView view in new GridView[] { gridView1, gridView2, bandedGridView1 })
+                foreach (DevExpress.XtraGrid.Columns.GridColumn column in view.Columns)
+                {
+                    string caption;
+                    column.Visible = Captions.TryGetValue(column.FieldName, out caption);
+                    column.Caption = caption ?? column.Caption;
+                }
             RegisterGridView(bandedGridView1);
             bandedGridView1.CellValueChanged += new CellValueChangedEventHandler(Detail_CellValueChanged);
             gridView1.CellValueChanged += new CellValueChangedEventHandler(Detail_CellValueChanged);
             gridView2.CellValueChanged += new CellValueChangedEventHandler(Detail_CellValueChanged);
         }
+
+        /// <summary>
+        /// 明细的列，以其检查（Validator）所称的名称；税源节点的其余字段（uuid、录入人、作废标志等）不显示
+        /// </summary>
+        private static readonly Dictionary<string, string> Captions = new Dictionary<string, string> { { "ynspzbh", "应税凭证编号" },
+            { "yspzmc", "应税凭证名称" }, { "sbqxlx", "申报期限类型" }, { "yspzsl", "应税凭证数量" }, { "zspmDm", "税目" }, { "zszmDm", "子目" },
+            { "skssqq", "税款所属期起" }, { "skssqz", "税款所属期止" }, { "ynspzsllsrq", "应纳税凭证书立日期" }, { "jsjehjs", "计税金额" },
+            { "sl1", "税率" }, { "ynse", "应纳税额" }, { "ssjmxzDm", "减免性质代码和项目名称" }, { "jmse", "减免税额" }, { "yjse", "已缴税额" } };
 
         /// <summary>
         /// 明细表：税源节点的字段，所属期与书立日期为日期，金额与税率为数值
