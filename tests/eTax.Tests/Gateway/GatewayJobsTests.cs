@@ -414,6 +414,8 @@ namespace eTax.Tests.Gateway
                 UserControlReportBase stamp = ReportFactory.GetReport(2004, 0, DateTime.MinValue, DateTime.MaxValue);
                 var rows = (DevExpress.XtraGrid.Views.Grid.GridView)stamp.CurrentReturn.GetType().GetField("bandedGridView1").GetValue(stamp.CurrentReturn);
                 Assert.Equal(500000m, Convert.ToDecimal(rows.GetRowCellValue(0, "jsjehjs")));
+                // its columns are captioned as its checks name them; the source's own fields (uuid...) are not shown
+                Assert.Equal(new[] { "计税金额", "" }, new[] { rows.Columns["jsjehjs"].Caption, rows.Columns["uuid"].Visible ? "uuid" : "" });
                 rows.SetRowCellValue(0, "jsjehjs", 800000m);
                 Assert.Equal(240m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
                 Assert.True((bool)typeof(UserControlReportBase).GetMethod("IsCommitVisible", own).Invoke(stamp, null));
@@ -445,6 +447,8 @@ namespace eTax.Tests.Gateway
             ResultObject received = Receive(account);
             Assert.True(received.Success, received.Message);
             Assert.Equal(new[] { received.VoucherID + ":90.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
+            // its status row (3009) takes its voucher number, as ZZ038's correction's
+            Assert.Equal(received.VoucherID, StatusDao.Instance.GetStatus(account.Id, 3009, received.VoucherID, null).Pzxh);
         }
 
         [Fact]
