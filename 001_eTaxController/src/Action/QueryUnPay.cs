@@ -114,7 +114,9 @@ namespace eTax.Controller.Action
             currentPaymentQueryAction.JSRQZ = new DateTime(ProjectInstance.Instance.Now.AddMonths(1).Year, ProjectInstance.Instance.Now.AddMonths(1).Month, 1);
             currentPaymentQueryAction.DoAction();
 
-            List<StatusModel> statuses = StatusDao.Instance.GetStatusList(account.AccountModel.Id, transaction, true);
+            // every filed row, the paid ones too: the bureau-status sync before this sets a paid row back to 申报成功, and a
+            // row found paid again (nothing owed) is 完成缴款 once more, as a paid row owing again is set back to unpaid
+            List<StatusModel> statuses = StatusDao.Instance.GetStatusList(account.AccountModel.Id, transaction, false);
             foreach (StatusModel statusModel in statuses)
             {
                 // A status without pzxh cannot be matched to tax records and is skipped.

@@ -661,9 +661,13 @@ namespace eTax.Tests.Gateway
             ResultObject result = Receive(account);
             PayAction pay = new PayAction(account);
             pay.BankAgreementID = "3101150000100001001";
-            pay.PayList = Unpaid(account).Take(1).ToList();
+            pay.PayList = Unpaid(account);
             pay.DoAction();
             Assert.True(pay.IsSuccess, pay.ReturnMessage);
+            // the paid return is 完成缴款, and stays so through the next bureau-status sync
+            AccountBusinessLogic.Instance.RefreshStatus(account);
+            AccountBusinessLogic.Instance.RefreshStatus(account);
+            Assert.Equal(Status.Finished, StatusDao.Instance.GetStatus(account.Id, 3, result.VoucherID, null).Status);
 
             // the correction list offers the filed return, corrected by ZZ038's correction form (3002)
             ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
@@ -688,7 +692,7 @@ namespace eTax.Tests.Gateway
             Assert.Equal(new[] { "3:" + result.VoucherID, "3002:" + correction.VoucherID },
                 StatusDao.Instance.GetStatusList(account.Id, null, false).Select(s => s.SbxmId + ":" + s.Pzxh).OrderBy(s => s).ToArray());
             // owed is the corrected tax less what was paid of the return it corrects; the period stays filed
-            Assert.Equal(new[] { "10101:900.00", "10109:168.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            Assert.Equal(new[] { "10101:900.00", "10109:63.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             zz038.CheckStatus();
             Assert.Equal("当期已申报", zz038.EditErrorMessage);
 
