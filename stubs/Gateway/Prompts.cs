@@ -56,6 +56,21 @@ namespace GatewayStub
         }
 
         /// <summary>
+        /// 暂不办理退抵税（HXZGZS10376Request by WSBS.TY.YWCL, FWID SWZJ.HXZG.ZS.BCSLZBBLTSTZS）, what the 汇算清缴 refund prompt after
+        /// 收取 saves when every year is put off: kept as a matter with its tax office, and accepted
+        /// </summary>
+        private static Reply PostponedRefunds(Request request, Taxpayer taxpayer)
+        {
+            XmlElement m = taxpayer.Add("matter");
+            m.SetAttribute("sxxh", taxpayer.NextNumber("SX"));
+            m.SetAttribute("service", request.ServiceId);
+            m.SetAttribute("fwid", request.SubPackages[0].Fwid);
+            m.SetAttribute("swjgDm", request.SubPackages[0].Value("swjgDm"));
+            m.SetAttribute("tjrq", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            return Answer(request, string.Format("<taxML xmlns=\"{0}\"><returnBz>Y</returnBz></taxML>", Ns));
+        }
+
+        /// <summary>
         /// 提前缴款理由 of deferred tax paid early, to the tax office (WSBS.TY.SAVETQJKLY) and with the payment (HXZG_ZS_10365
         /// by WSBS.TY.YWCL): kept as a matter with the reason and the voucher numbers, answered as each caller reads it
         /// (CODE true; sfcgbz Y)

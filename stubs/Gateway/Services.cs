@@ -55,6 +55,7 @@ namespace GatewayStub
                 {
                     case "SWZJ.HXZG.ZS.DYYHDJKPZ": return PrintVouchers(request, taxpayer);
                     case "SWZJ.HXZG.ZS.YHDJSPZCLJK": return CancelVoucher(request, taxpayer);
+                    case "SWZJ.HXZG.ZS.BCSLZBBLTSTZS": return PostponedRefunds(request, taxpayer);
                     default:
                         if (request.SubPackages[0].XsdNo == "HXZG_ZS_10365") return AdvanceReasons(request, taxpayer);
                         if (request.SubPackages[0].XsdNo == "HXZGSB11077Request") return RefundReasons(request, taxpayer);

@@ -140,6 +140,11 @@ namespace eTax.Tests.Gateway
             eTax.UIControl.Receive.FormHsqjTssq prompt = new eTax.UIControl.Receive.FormHsqjTssq(account, QueryTaxpayerTips.ResponseXml, true);
             System.Data.DataTable years = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)prompt.Controls.Find("gridControlKtsxx", true)[0]).DataSource;
             Assert.Equal(new object[] { AnnualBegin.Year.ToString(), 50000m }, Assert.Single(years.Rows.Cast<System.Data.DataRow>()).ItemArray.Take(2).ToArray());
+            // 确定 with the year put off (暂不办理): the bureau accepts it, and its notice (closed here) follows
+            years.Rows[0]["zbbl"] = true;
+            T061015Tests.ClosingDialogs(() => { typeof(eTax.UIControl.Receive.FormHsqjTssq).GetMethod("stateButtonOK_Click", System.Reflection.BindingFlags.NonPublic
+                | System.Reflection.BindingFlags.Instance).Invoke(prompt, new object[] { null, EventArgs.Empty }); return null; });
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, prompt.DialogResult);
         }
     }
 }
