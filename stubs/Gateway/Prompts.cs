@@ -40,32 +40,19 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// 留抵退税原因采集确认单（HXZGSB11077Request by WSBS.TY.YWCL, FWID SWZJ.HXZG.SB.BCLDTSYYCJQRD）, what the refund prompt after 收取
-        /// saves: kept as a matter with the period, the reason chosen (yyxx, zbsqtsyy) and the contact, and accepted
+        /// What a prompt after 收取 saves by WSBS.TY.YWCL, kept as a matter with the fields named, and accepted: the 留抵退税
+        /// prompt's 原因采集确认单 (HXZGSB11077Request, FWID SWZJ.HXZG.SB.BCLDTSYYCJQRD: the period, the reason chosen (yyxx,
+        /// zbsqtsyy) and the contact) and the 汇算清缴 prompt's 暂不办理退抵税 (HXZGZS10376Request, FWID SWZJ.HXZG.ZS.BCSLZBBLTSTZS:
+        /// its tax office)
         /// </summary>
-        private static Reply RefundReasons(Request request, Taxpayer taxpayer)
+        private static Reply KeptMatter(Request request, Taxpayer taxpayer, params string[] names)
         {
             SubPackage sub = request.SubPackages[0];
             XmlElement m = taxpayer.Add("matter");
             m.SetAttribute("sxxh", taxpayer.NextNumber("SX"));
             m.SetAttribute("service", request.ServiceId);
             m.SetAttribute("fwid", sub.Fwid);
-            foreach (string name in new[] { "skssqq", "skssqz", "yyxx", "zbsqtsyy", "lxr", "lxfs", "tbr" }) m.SetAttribute(name, sub.Value(name));
-            m.SetAttribute("tjrq", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-            return Answer(request, string.Format("<taxML xmlns=\"{0}\"><returnBz>Y</returnBz></taxML>", Ns));
-        }
-
-        /// <summary>
-        /// 暂不办理退抵税（HXZGZS10376Request by WSBS.TY.YWCL, FWID SWZJ.HXZG.ZS.BCSLZBBLTSTZS）, what the 汇算清缴 refund prompt after
-        /// 收取 saves when every year is put off: kept as a matter with its tax office, and accepted
-        /// </summary>
-        private static Reply PostponedRefunds(Request request, Taxpayer taxpayer)
-        {
-            XmlElement m = taxpayer.Add("matter");
-            m.SetAttribute("sxxh", taxpayer.NextNumber("SX"));
-            m.SetAttribute("service", request.ServiceId);
-            m.SetAttribute("fwid", request.SubPackages[0].Fwid);
-            m.SetAttribute("swjgDm", request.SubPackages[0].Value("swjgDm"));
+            foreach (string name in names) m.SetAttribute(name, sub.Value(name));
             m.SetAttribute("tjrq", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             return Answer(request, string.Format("<taxML xmlns=\"{0}\"><returnBz>Y</returnBz></taxML>", Ns));
         }

@@ -55,10 +55,10 @@ namespace GatewayStub
                 {
                     case "SWZJ.HXZG.ZS.DYYHDJKPZ": return PrintVouchers(request, taxpayer);
                     case "SWZJ.HXZG.ZS.YHDJSPZCLJK": return CancelVoucher(request, taxpayer);
-                    case "SWZJ.HXZG.ZS.BCSLZBBLTSTZS": return PostponedRefunds(request, taxpayer);
+                    case "SWZJ.HXZG.ZS.BCSLZBBLTSTZS": return KeptMatter(request, taxpayer, "swjgDm");
                     default:
                         if (request.SubPackages[0].XsdNo == "HXZG_ZS_10365") return AdvanceReasons(request, taxpayer);
-                        if (request.SubPackages[0].XsdNo == "HXZGSB11077Request") return RefundReasons(request, taxpayer);
+                        if (request.SubPackages[0].XsdNo == "HXZGSB11077Request") return KeptMatter(request, taxpayer, "skssqq", "skssqz", "yyxx", "zbsqtsyy", "lxr", "lxfs", "tbr");
                         if (request.SubPackages[0].XsdNo == "HXZG_SB_10749") return EnvironmentalSource(request, taxpayer);
                         if (request.SubPackages[0].Params["Sbbddm"] != null) return SubmitMatters(request, taxpayer);
                         break;
