@@ -252,8 +252,11 @@ namespace GatewayStub
         /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
         /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
         /// returns, stamp duty for the stamp duty return), the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax),
-        /// SD087's 实际应补（退）所得税额 (sjybtsdseLj) or SD110's 应补（退）所得税额 (ybtsdse), and each row that names its levy item (zsxmDm) with its
-        /// 应补（退）税额 (ybtse, or bqybtse as the consumption tax's surcharges sheet names it), as the surcharges and the property and behaviour taxes do. The return's tax due is its own tax, or the items' sum when it has none.
+        /// SD087's 实际应补（退）所得税额 (sjybtsdseLj) or SD110's 应补（退）所得税额 (ybtsdse), WH005's 本期应纳税额 (bqynse of its rows, which name a
+        /// 减免性质代码 jmxz) less their 减免税额 (jmse, culture fee 30217), KJ008's 实际缴纳税款滞纳金合计 (sjjnskznjhj, vehicle tax 10114 collected), and
+        /// each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse, or bqybtse as the consumption tax's surcharges sheet names it), as
+        /// the surcharges and the property and behaviour taxes do, or with its 实际代扣代缴税额 (sdkdjdsdjse) as KJ006's rows do (not its relief sheet's,
+        /// jmsmxGridlb, which repeat the rows they relieve). The return's tax due is its own tax, or the items' sum when it has none.
         /// </summary>
         private static decimal TaxDue(SubPackage sub, XmlElement record)
         {
@@ -263,14 +266,16 @@ namespace GatewayStub
                 foreach (XmlNode node in sub.Doc.SelectNodes("//*"))
                 {
                     XmlNode row = node.ParentNode;
-                    if ((node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null) || node.LocalName == "bnybtSdse" || node.LocalName == "sjybtsdseLj" || node.LocalName == "ybtsdse")
+                    if ((node.LocalName == "bqybtse" && Child(row, "zsxmDm") == null) || node.LocalName == "bnybtSdse" || node.LocalName == "sjybtsdseLj" || node.LocalName == "ybtsdse"
+                        || node.LocalName == "sjjnskznjhj" || (node.LocalName == "bqynse" && Child(row, "jmxz") != null))
                     {
                         XmlNode name = Child(row, "lmc");
                         if (name != null && !name.InnerText.Contains("本期")) continue;
-                        own += Amount(node.InnerText);
+                        own += Amount(node.InnerText) - (node.LocalName == "bqynse" ? Amount(Text(row, "jmse")) : 0m);
                         hasOwn = true;
                     }
-                    else if ((node.LocalName == "ybtse" || node.LocalName == "bqybtse") && Child(row, "zsxmDm") != null && Amount(node.InnerText) != 0m)
+                    else if ((node.LocalName == "ybtse" || node.LocalName == "bqybtse" || (node.LocalName == "sdkdjdsdjse" && row.LocalName == "dkdjmxGridlb"))
+                        && Child(row, "zsxmDm") != null && Amount(node.InnerText) != 0m)
                     {
                         XmlElement item = record.OwnerDocument.CreateElement("item");
                         item.SetAttribute("zsxmDm", Child(row, "zsxmDm").InnerText);
@@ -287,7 +292,8 @@ namespace GatewayStub
             {
                 XmlElement item = record.OwnerDocument.CreateElement("item");
                 string sbbddm = sub.Params["Sbbddm"] ?? string.Empty;
-                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : sbbddm.StartsWith("YH") ? "10111" : sbbddm.StartsWith("XF") ? "10102" : string.Empty);
+                item.SetAttribute("zsxmDm", sbbddm.StartsWith("ZZ") ? "10101" : sbbddm.StartsWith("SD") ? "10104" : sbbddm.StartsWith("YH") ? "10111" : sbbddm.StartsWith("XF") ? "10102"
+                    : sbbddm.StartsWith("WH") ? "30217" : sbbddm == "KJ008" ? "10114" : string.Empty);
                 item.SetAttribute("zspmDm", string.Empty);
                 item.SetAttribute("ybtse", Amount(own));
                 record.PrependChild(item);

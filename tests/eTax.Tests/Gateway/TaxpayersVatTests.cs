@@ -153,6 +153,27 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
+        /// 91310115MA1GW0022A's WH005 sent and received: the fee its rows declare (本期应纳税额, 3% of the basis) is owed
+        /// under the culture fee's levy item (30217)
+        /// </summary>
+        [Fact]
+        public void TheCultureFeeReturnIsOwedTheFeeItsRowsDeclare()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW0022A");
+            eTax.Controller.Controller.Instance.CurrentAccount = account;
+            ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "WH005");
+            PluginForms.CopyPlugin(helper.AssemblyName);
+            UserControlReportBase report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
+            ((GridView)report.GetReturn("061002005").GetGridView()).SetRowCellValue(GridControl.NewItemRowHandle, "jsyj", 50000m);
+            Send(account, PluginForms.Save(report));
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "30217:1500.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
         /// 91310115MA1GW00022's XF010 (酒类, 白酒 at 20%) sent and received: the bureau keeps it under its voucher type, and owes its
         /// consumption tax and the surcharges its surcharges sheet computes on it (地方教育 2%, 教育 3%, 城建 7%)
         /// </summary>
@@ -247,8 +268,13 @@ namespace eTax.Tests.Gateway
             rows.SetRowCellValue(0, "jsdwsl", 1m);
             rows.SetRowCellValue(0, "syslhdwse", 360m);
             rows.SetRowCellValue(0, "nyjyf", 12m);
-            Assert.Equal(360m, PluginForms.Save(report).Se);
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal(360m, draft.Se);
             Assert.Equal(360m, report.BalanceDue);
+            // sent and received, the tax it collects is owed as vehicle tax (10114)
+            Send(account, draft);
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10114:360.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 
@@ -291,8 +317,13 @@ namespace eTax.Tests.Gateway
             Assert.Contains("第1行应减免税项目为空，不能录入减免税额", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
             rows.SetRowCellValue(0, "yjmsxm", "图书批发");
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
-            Assert.Equal(1000m, PluginForms.Save(report).Se);
+            DraftModel draft = PluginForms.Save(report);
+            Assert.Equal(1000m, draft.Se);
             Assert.Equal(300m, ((GridView)report.GetReturn("061005006").GetGridView()).GetRowCellValue(0, "yjmse"));
+            // sent and received, the tax withheld is owed under its row's levy item, once (B06 repeats the row it relieves)
+            Send(account, draft);
+            Assert.True(Receive(account).Success);
+            Assert.Equal(new[] { "10101:1000.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
     }
