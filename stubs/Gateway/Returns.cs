@@ -256,7 +256,7 @@ namespace GatewayStub
         /// 减免性质代码 jmxz) less their 减免税额 (jmse, culture fee 30217), KJ008's 实际缴纳税款滞纳金合计 (sjjnskznjhj, vehicle tax 10114 collected), and
         /// each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse, or bqybtse as the consumption tax's surcharges sheet names it), as
         /// the surcharges and the property and behaviour taxes do, or with its 实际代扣代缴税额 (sdkdjdsdjse) as KJ006's rows do (not its relief sheet's,
-        /// jmsmxGridlb, which repeat the rows they relieve). The return's tax due is its own tax, or the items' sum when it has none.
+        /// jmsmxGridlb, which repeat the rows they relieve). The return's tax due is all its items: its own tax with its surcharges, as the unpaid list owes it.
         /// </summary>
         private static decimal TaxDue(SubPackage sub, XmlElement record)
         {
@@ -298,7 +298,7 @@ namespace GatewayStub
                 item.SetAttribute("ybtse", Amount(own));
                 record.PrependChild(item);
             }
-            return hasOwn ? own : items;
+            return own + items;
         }
 
         private static XmlNode Child(XmlNode node, string localName)

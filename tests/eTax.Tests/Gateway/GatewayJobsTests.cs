@@ -312,7 +312,7 @@ namespace eTax.Tests.Gateway
             records.Load(Path.Combine(data, Nsrsbh, "records.xml"));
             System.Xml.XmlElement filed = (System.Xml.XmlElement)records.SelectSingleNode("//return[@sbxh='" + sequence + "']");
             Assert.Equal("ZZ038", filed.GetAttribute("sbbddm"));
-            Assert.Equal("1500.00", filed.GetAttribute("se"));
+            Assert.Equal("1605.00", filed.GetAttribute("se"));
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace eTax.Tests.Gateway
             Assert.True(result.Success, result.Message);
             Assert.Equal(sequence, result.ID);
             Assert.Equal("ZZ038", result.SBBDDM);
-            Assert.Equal("1500.00", result.BalanceDue);
+            Assert.Equal("1605.00", result.BalanceDue);
             Assert.Equal(Status.Success, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(sequence, 3, 1).Status);
             // the tax office's notice comes with it into the notification centre, once, and its reading is confirmed
             MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
@@ -502,14 +502,17 @@ namespace eTax.Tests.Gateway
             ResultObject result = Receive(account);
             // the page shows what is unpaid now, not the list cached when the account was made
             Assert.Equal("未缴税额：1605.00", new eTax.UIControl.Home.UserControlSBQKCXHome().Controls.Find("labelWJSE", true)[0].Text);
-            // the status rows the home page syncs from the bureau's filings keep the time of filing
+            // the status rows the home page syncs from the bureau's filings keep the time of filing, and the tax with its
+            // surcharges (完成情况's 税额(含附税)), as what is unpaid
             AccountBusinessLogic.Instance.QueryStatusData(account);
-            Assert.InRange(StatusDao.Instance.GetStatusList(account.Id, null, true).Single(s => s.SbxmId == 3).SendTime, DateTime.Now.AddMinutes(-5), DateTime.Now);
+            StatusModel status = StatusDao.Instance.GetStatusList(account.Id, null, true).Single(s => s.SbxmId == 3);
+            Assert.InRange(status.SendTime, DateTime.Now.AddMinutes(-5), DateTime.Now);
+            Assert.Equal(1605m, status.Se);
             HXZGZS00031Response paid;
             cwgzReturnVO filed = Assert.Single(FilingStatus(account, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), out paid));
             Assert.Equal(result.VoucherID, filed.pzxh);
             Assert.Equal("32", filed.sbfsDm);
-            Assert.Equal("1500.00", filed.ybtse);
+            Assert.Equal("1605.00", filed.ybtse);
             Assert.Empty(paid.ZSJksxxVO);
 
             // the training account's page asks the gateway too
@@ -740,7 +743,7 @@ namespace eTax.Tests.Gateway
             Send(account, draft);
             ResultObject late = Receive(account);
             Assert.True(late.Success, late.Message);
-            Assert.Equal("600.00", late.BalanceDue);
+            Assert.Equal("642.00", late.BalanceDue);
 
             // 返回 from the late return sets ZZ038 back to the period filed now, as the to-do list shows it
             typeof(UserControlReportBase).GetMethod("Back", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(opened, null);
