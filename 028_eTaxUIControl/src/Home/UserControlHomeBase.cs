@@ -516,9 +516,8 @@ namespace eTax.UIControl.Home
             }
             else
             {
-                // Unrecognised errors are rethrown wrapped, with operationMsg as the message and
-                // the original as inner exception.
-                throw new Exception(operationMsg, ex);
+                // Other errors (a failed action's message among them) are shown after operationMsg.
+                new FormErrorPrompt(operationMsg + ex.Message, owner).ShowDialog();
             }
         }
 

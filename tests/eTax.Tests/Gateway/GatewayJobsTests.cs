@@ -187,6 +187,33 @@ namespace eTax.Tests.Gateway
         }
 
         [Fact]
+        public void UpdatingTheRegistrationDataWithTheGatewayGoneSaysWhyAsTheWizardDoes()
+        {
+            NewAccount();
+            gateway.Stop();
+            string said = null;
+            using (Timer close = new Timer() { Interval = 200 })
+            using (System.Windows.Forms.Form host = new System.Windows.Forms.Form())
+            {
+                close.Tick += delegate
+                {
+                    foreach (FormErrorPrompt prompt in Application.OpenForms.OfType<FormErrorPrompt>().ToList())
+                    {
+                        said = prompt.Controls.Find("labelMessage", true)[0].Text;
+                        prompt.Close();
+                    }
+                };
+                close.Start();
+                UserControlZhxxHome home = new UserControlZhxxHome(ZhxxHomeShowType.All);
+                host.Controls.Add(home);
+                host.Show();
+                typeof(UserControlZhxxHome).GetMethod("pictureBoxRefresh_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(home, new object[] { null, EventArgs.Empty });
+                Assert.True(PumpUntil(() => said != null));
+            }
+            Assert.StartsWith("更新核定失败！与服务器通讯失败：", said);
+        }
+
+        [Fact]
         public void WizardRefusesAWrongPasswordAndCreatesTheAccountWithTheRightOne()
         {
             AccountDatabase.Fresh();
