@@ -31,7 +31,10 @@ namespace eTax.UIControl.InitializationWizard
         private void buttonOK_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(textBoxFile.Text))
+            {
+                MessageBox.Show(this, "请选择备份文件。", "eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
+            }
             try
             {
                 Cursor.Current = Cursors.WaitCursor;

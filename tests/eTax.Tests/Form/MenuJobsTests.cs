@@ -325,6 +325,24 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
+        /// 数据备份 with the path emptied says what 数据恢复 says and stays open.
+        /// </summary>
+        [Fact]
+        public void BackupWithNoFileAsksForOne()
+        {
+            string said = null;
+            Timer answer = Answer(form => said = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form), "OK");
+            using (FormDataBackup dialog = new FormDataBackup())
+            {
+                dialog.Controls.Find("textBoxFile", true)[0].Text = "";
+                typeof(FormDataBackup).GetMethod("buttonOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                answer.Stop();
+                Assert.Equal("请选择备份文件。", said);
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
+            }
+        }
+
+        /// <summary>
         /// 历史数据读取: 确定 closes the dialog, then the program restarts, and the next start opens the chosen
         /// account database read-only.
         /// </summary>
