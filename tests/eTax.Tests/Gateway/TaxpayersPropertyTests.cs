@@ -101,6 +101,10 @@ namespace eTax.Tests.Gateway
 
             T061015Tests.ClosingDialogs(() => { b401.commit(); return report; });
             Assert.Contains("<pfkbh>PFK01</pfkbh>", File.ReadAllText(Path.Combine(data, "91310115MA1GW00055", "records.xml")));
+            // 申报 is listed in 提交记录 and its draft leaves 草稿箱 (issue 39.6)
+            Assert.DoesNotContain(ReportBusinessLogic.Instance.GetDraftList(), d => d.Id == draft);
+            System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
+            Assert.Equal(ReportList.GetReportName(2002), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single().SubItems[1].Text);
             UserControlReturnBase again = T061015Tests.ClosingDialogs(() => ReportFactory.GetReport(2002, 0, helper.BeginDate, helper.EndDate)).GetReturn("161001401");
             Assert.Equal("HB001", ((System.Data.DataTable)again.GetType().GetField("dataTableHbsSycjJcxx").GetValue(again)).Rows[0]["syuuid"]);
             ReportHelper.GetAccountHelperList(account.Id).Clear();

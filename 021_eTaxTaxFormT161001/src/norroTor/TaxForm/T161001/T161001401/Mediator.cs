@@ -41,6 +41,9 @@ namespace eTax.TaxForm.T161001.T161001401
 
             ErrorMessage = actionQuery.ReturnMessage;
 
+            // as SY301 records its submission: listed in 提交记录, its draft removed
+            if (actionQuery.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return actionQuery.IsSuccess;
         }
 
