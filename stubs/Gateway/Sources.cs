@@ -54,7 +54,7 @@ namespace GatewayStub
             }
             foreach (XmlNode named in sent.SelectNodes("//*[local-name()='symxGridlb']/*[local-name()='syuuid']"))
             {
-                XmlNode source = Source(taxpayer, filed.GetAttribute("gzpzxh"), named.InnerText);
+                XmlNode source = Source(taxpayer, filed.GetAttribute("gzpzxh"), named);
                 if (source != null) sources.Add(source);
             }
             return sources;
@@ -97,12 +97,18 @@ namespace GatewayStub
         }
 
         /// <summary>
-        /// A tax source by its id: a registered one, or one of those the return of that voucher number declares
+        /// A tax source by the id a return names: a registered one, a vehicle or vessel registered (车船税税源采集) for the
+        /// period of the row naming it, or one of those the return of that voucher number declares
         /// </summary>
-        private static XmlNode Source(Taxpayer taxpayer, string pzxh, string syuuid)
+        private static XmlNode Source(Taxpayer taxpayer, string pzxh, XmlNode named)
         {
+            string syuuid = named.InnerText;
             foreach (XmlNode row in new XmlDocumentLoader(taxpayer.Registration("HXZG_SB_10735")).Doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
                 if (Text(row, "syuuid") == syuuid) return row;
+            XmlNode declared = named.SelectSingleNode("ancestor::*[local-name()='sbxxGridlb']");
+            if (Text(declared, "zsxmDm") == "10114")
+                foreach (XmlNode row in new XmlDocumentLoader(Wrap("<sbxxGrid>" + VehicleSources(taxpayer, Text(declared, "skssqq"), Text(declared, "skssqz")) + "</sbxxGrid>")).Doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
+                    if (Text(row, "syuuid") == syuuid) return row;
             XmlElement corrected = taxpayer.List("return").Find(r => pzxh.Length > 0 && r.GetAttribute("pzxh") == pzxh);
             return corrected == null ? null : Sources(taxpayer, corrected).Find(s => Text(s, "syuuid") == syuuid);
         }
@@ -118,7 +124,7 @@ namespace GatewayStub
             if (sub.Params["GZSBBZ"] == "Y" && sub.Value("pzxh").Length > 0) record.SetAttribute("gzpzxh", sub.Value("pzxh"));
             foreach (XmlNode named in sub.Doc.SelectNodes("//*[local-name()='symxGridlb']/*[local-name()='syuuid']"))
             {
-                XmlNode source = Source(taxpayer, record.GetAttribute("gzpzxh"), named.InnerText);
+                XmlNode source = Source(taxpayer, record.GetAttribute("gzpzxh"), named);
                 if (source == null) continue;
                 XmlElement item = record.OwnerDocument.CreateElement("item");
                 foreach (string name in new[] { "zsxmDm", "zspmDm", "syuuid" }) item.SetAttribute(name, Text(source, name));

@@ -70,11 +70,23 @@ namespace eTax.Tests.Gateway
                 DataTable shown = (DataTable)report.CurrentReturn.GetType().GetField("DataTableCCS").GetValue(report.CurrentReturn);
                 Assert.Equal("LVIN0000000000001", Assert.Single(shown.Rows.Cast<DataRow>())["clsbdh"]);
             }
-            // CX003 with its vehicle tax: the registered unit tax of 420 a year
+            // CX003 with its vehicle tax, in an account made anew that never opened SY301: the registered unit tax of 420 a
+            // year, its B99 row showing the vehicle, owed once sent (issue 39.3)
+            ReportHelper.GetAccountHelperList(eTax.Controller.Controller.Instance.CurrentAccount.Id).Clear();
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = eTax.Controller.Controller.Instance.CurrentAccount = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
             DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
-            UserControlReturnBase main = T161001SourceTests.OpenCX003("10114", () => ReportFactory.GetReport(39, 0, month, month.AddMonths(1).AddDays(-1))).CurrentReturn;
-            DataTable taxes = (DataTable)main.GetType().GetField("DataTableZH").GetValue(main);
+            UserControlReportBase cx003 = T161001SourceTests.OpenCX003("10114", () => ReportFactory.GetReport(39, 0, month, month.AddMonths(1).AddDays(-1)));
+            DataTable taxes = (DataTable)cx003.CurrentReturn.GetType().GetField("DataTableZH").GetValue(cx003.CurrentReturn);
             Assert.Equal(420m, Convert.ToDecimal(taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10114")["ynse"]));
+            DataRow vehicle = ((DataTable)cx003.GetReturn("161001099").GetType().GetField("DataTableCCS").GetValue(cx003.GetReturn("161001099"))).Rows.Cast<DataRow>().Single();
+            Assert.Equal("车辆 LVIN0000000000001", vehicle["sy"] + " " + vehicle["clcbsbdm"]);
+            string sequence = Send(account, PluginForms.Save(cx003));
+            System.Xml.XmlDocument records = new System.Xml.XmlDocument();
+            records.Load(Path.Combine(data, "91310115MA1GW00055", "records.xml"));
+            Assert.Equal("420.00", ((System.Xml.XmlElement)records.SelectSingleNode("//return[@sbxh='" + sequence + "']")).GetAttribute("se"));
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
         }
 
         /// <summary>
