@@ -502,6 +502,7 @@ namespace eTax.Controller
         /// <summary>
         /// 车船税的税源申报信息：所属期内每辆车、每艘船一行；年单位税额取自 CS_GY_GLB_ZSPM 的 SL_1（代码表无其行时为 0），
         /// 应纳税额 = 单位税额 × 计税单位（车辆 1，船舶取净吨位）× 所属期内的月数（自购置或登记当月起）/ 12
+        /// 税源（syuuid）以车辆识别代号（船舶识别号）标明，CX003 的附列资料按它在车船情况登记中找到车船
         /// </summary>
         private static List<sbxxGridlbVO> VehicleRows(Account account, string q, string z)
         {
@@ -511,10 +512,10 @@ namespace eTax.Controller
             DateTime end = string.IsNullOrEmpty(z) ? new DateTime(start.Year, 12, 31) : (DateTime)Report.toDateTime(z);
             List<KeyValuePair<string, object[]>> items = new List<KeyValuePair<string, object[]>>();
             foreach (DJClqkxxVO c in registered.clqkxxGridlb)
-                items.Add(new KeyValuePair<string, object[]>(c.clqkuuid, new object[] { c.zspmDm, c.zszmDm, c.clfprqhzcdjrq, c.zxrq, "1" }));
+                items.Add(new KeyValuePair<string, object[]>(c.clqkuuid, new object[] { c.zspmDm, c.zszmDm, c.clfprqhzcdjrq, c.zxrq, "1", c.clsbdh }));
             foreach (DJCbqkxxVO c in registered.cbqkxxGridlb)
                 items.Add(new KeyValuePair<string, object[]>(c.cbqkuuid, new object[] { c.zspmDm, c.zszmDm, string.IsNullOrEmpty(c.qdsyqrq) ? c.fzrq : c.qdsyqrq, c.zxrq,
-                    Report.ToDecimal(c.zjzl) != 0 ? c.zjzl : "1" }));
+                    Report.ToDecimal(c.zjzl) != 0 ? c.zjzl : "1", c.cbsbh }));
             foreach (KeyValuePair<string, object[]> item in items)
             {
                 string zspmDm = item.Value[0] as string;
@@ -530,8 +531,8 @@ namespace eTax.Controller
                 decimal ynse = Math.Round(dwse * jsyj * months / 12m, 2, MidpointRounding.AwayFromZero);
                 rows.Add(new sbxxGridlbVO() { zsxmDm = "10114", zspmDm = zspmDm, zszmDm = item.Value[1] as string, skssqq = start.ToString("yyyy-MM-dd"),
                     skssqz = end.ToString("yyyy-MM-dd"), jsyj = Report.ToString(jsyj), sl1 = Report.ToString(dwse), ynse = Report.ToString(ynse), jmse = "0",
-                    yjse = "0", ybtse = Report.ToString(ynse), syuuid = item.Key, uuid = item.Key,
-                    symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = item.Key } } });
+                    yjse = "0", ybtse = Report.ToString(ynse), syuuid = item.Value[5] as string, uuid = item.Key,
+                    symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = item.Value[5] as string } } });
             }
             return rows;
         }

@@ -80,7 +80,8 @@ namespace GatewayStub
         /// <summary>
         /// 车船税的税源（HXZG_SB_10735 of 10114）: a row for each registered vehicle or vessel in the period asked; its
         /// tax is the yearly unit tax its item is registered with (HXZG_RD_00073) × 1 (a vessel: its net tonnage) × the
-        /// months of the period from its purchase or registration to its removal / 12
+        /// months of the period from its purchase or registration to its removal / 12; the source is named (syuuid) by the
+        /// vehicle's identification number (clsbdh), a vessel's (cbsbh), by which CX003's B99 finds it in the register
         /// </summary>
         private static string VehicleSources(Taxpayer taxpayer, string from, string to)
         {
@@ -102,7 +103,7 @@ namespace GatewayStub
                 rows.Append("<sbxxGridlb>").Append(Element("zsxmDm", "10114")).Append(Element("zspmDm", zspmDm)).Append(Element("skssqq", from)).Append(Element("skssqz", to))
                     .Append(Element("jsyj", jsyj.ToString(System.Globalization.CultureInfo.InvariantCulture))).Append(Element("sl1", rate == null ? "0" : rate.InnerText))
                     .Append(Element("ynse", Amount(ynse))).Append(Element("jmse", "0.00")).Append(Element("yjse", "0.00")).Append(Element("ybtse", Amount(ynse)))
-                    .Append(Element("syuuid", s.GetAttribute("uuid"))).Append(Element("uuid", s.GetAttribute("uuid"))).Append("</sbxxGridlb>");
+                    .Append(Element("syuuid", s.GetAttribute(vessel ? "cbsbh" : "clsbdh"))).Append(Element("uuid", s.GetAttribute("uuid"))).Append("</sbxxGridlb>");
             }
             return rows.ToString();
         }

@@ -178,14 +178,14 @@ namespace eTax.TaxForm.T161001.T161001002.R161001099
                         {
                             // Vehicle and vessel details come from the current account's
                             // registration data, not from the parent report. A vehicle is matched
-                            // by clqkuuid and a vessel by cbqkuuid, both against syuuid.
+                            // by clsbdh and a vessel by cbsbh, both against syuuid.
                             HXZGSB01616Response AccountCcs = Controller.Controller.Instance.CurrentAccount.GetRegistrationDataTableData(typeof(HXZGSB01616Response)) as HXZGSB01616Response;
                             foreach (sbxxGridlbVO sbxx in responses.sbxxGrid)
                             {
                                 //车辆
-                                DJClqkxxVO djclqxxGridlbbody = AccountCcs.ccssbywbw.ccqkdjb.clqkxxGridlb.Find((c) => c.clqkuuid == sbxx.syuuid);
+                                DJClqkxxVO djclqxxGridlbbody = AccountCcs.ccssbywbw.ccqkdjb.clqkxxGridlb.Find((c) => c.clsbdh == sbxx.syuuid);
                                 //船舶
-                                DJCbqkxxVO cbqkxxbody = AccountCcs.ccssbywbw.ccqkdjb.cbqkxxGridlb.Find((c) => c.cbqkuuid == sbxx.syuuid);
+                                DJCbqkxxVO cbqkxxbody = AccountCcs.ccssbywbw.ccqkdjb.cbqkxxGridlb.Find((c) => c.cbsbh == sbxx.syuuid);
 
                                 DataRow row = this.DataTableCCS.NewRow();
                                 row["syuuid"] = sbxx.syuuid;
