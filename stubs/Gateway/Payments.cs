@@ -37,7 +37,8 @@ namespace GatewayStub
 
         /// <summary>
         /// What is paid of one tax item (voucher number, detail number): its payments, and for a correction what was
-        /// paid of the same levy item of the return it corrected (gzpzxh)
+        /// paid of the same levy item of the return it corrected (gzpzxh), less what the correction's earlier items of
+        /// that levy item take of it, so it is counted once
         /// </summary>
         private static decimal Paid(Taxpayer taxpayer, string pzxh, string mxxh)
         {
@@ -47,11 +48,15 @@ namespace GatewayStub
             XmlElement r = taxpayer.List("return").Find(x => x.GetAttribute("pzxh") == pzxh && x.HasAttribute("gzpzxh"));
             int i;
             if (r == null || !int.TryParse(mxxh, out i) || i < 1 || i > r.GetElementsByTagName("item").Count) return paid;
-            string zsxmDm = ((XmlElement)r.GetElementsByTagName("item")[i - 1]).GetAttribute("zsxmDm"), gzpzxh = r.GetAttribute("gzpzxh");
+            XmlNodeList items = r.GetElementsByTagName("item");
+            string zsxmDm = ((XmlElement)items[i - 1]).GetAttribute("zsxmDm"), gzpzxh = r.GetAttribute("gzpzxh");
             XmlNodeList earlier = taxpayer.List("return").Find(x => x.GetAttribute("pzxh") == gzpzxh).GetElementsByTagName("item");
+            decimal prior = 0m;
             for (int n = 1; n <= earlier.Count; n++)
-                if (((XmlElement)earlier[n - 1]).GetAttribute("zsxmDm") == zsxmDm) paid += Paid(taxpayer, gzpzxh, n.ToString());
-            return paid;
+                if (((XmlElement)earlier[n - 1]).GetAttribute("zsxmDm") == zsxmDm) prior += Paid(taxpayer, gzpzxh, n.ToString());
+            for (int n = 1; n < i; n++)
+                if (((XmlElement)items[n - 1]).GetAttribute("zsxmDm") == zsxmDm) prior -= Math.Min(prior, Amount(((XmlElement)items[n - 1]).GetAttribute("ybtse")));
+            return paid + prior;
         }
 
         /// <summary>

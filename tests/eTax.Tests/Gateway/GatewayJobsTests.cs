@@ -241,10 +241,10 @@ namespace eTax.Tests.Gateway
         }
 
         /// <summary>
-        /// A YH018 (stamp duty) draft of the period the account files now, with a purchase contract of that amount (0.03%),
+        /// A YH018 (stamp duty) draft of the period the account files now, with a purchase contract of that amount (0.03%) and a lease contract (0.1%),
         /// saved as the form's tool bar saves it
         /// </summary>
-        private static DraftModel SaveYH018(Account account, decimal amount)
+        private static DraftModel SaveYH018(Account account, decimal amount, decimal lease = 0m)
         {
             ReportHelper helper = account.ReportList.Find(r => r.EtaxID == "YH018");
             PluginForms.CopyPlugin(helper.AssemblyName);
@@ -256,6 +256,7 @@ namespace eTax.Tests.Gateway
                 report = ReportFactory.GetReport(helper.InternalID, 0, helper.BeginDate, helper.EndDate);
             }
             PluginForms.Type(report.GetReturn("061017018"), 1, 1, amount);
+            if (lease != 0m) PluginForms.Type(report.GetReturn("061017018"), 5, 1, lease);
             return PluginForms.Save(report);
         }
 
@@ -359,18 +360,19 @@ namespace eTax.Tests.Gateway
         {
             Account account = NewAccount();
             // the tool bar's 应补（退）税额, which the draft and the send dialog keep
-            DraftModel draft = SaveYH018(account, 500000m);
-            Assert.Equal(150m, draft.Se);
+            // two documents: 购销合同 and 财产租赁合同, both of the levy item 10111
+            DraftModel draft = SaveYH018(account, 500000m, 100000m);
+            Assert.Equal(250m, draft.Se);
             Send(account, draft);
             ResultObject result = Receive(account);
             Assert.True(result.Success);
-            Assert.Equal(new[] { "10111:150.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+            Assert.Equal(new[] { "10111:250.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
             // the bureau's filing is synced onto the return's own status row
             Assert.Equal(46, Assert.Single(StatusDao.Instance.GetStatusList(account.Id, null, false)).SbxmId);
             // 缴款 from the receipt page by the agreement: the page, like the home page's 「您有未缴税款」, hears the payment
             eTax.UIControl.Receive.UserControlSuccess receipt = new eTax.UIControl.Receive.UserControlSuccess();
             receipt.CreateControl();
-            Assert.Equal("￥150.00", receipt.Controls.Find("labelTax", true)[0].Text);
+            Assert.Equal("￥250.00", receipt.Controls.Find("labelTax", true)[0].Text);
             BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
             using (System.Windows.Forms.Form window = new System.Windows.Forms.Form())
             {
@@ -390,7 +392,7 @@ namespace eTax.Tests.Gateway
             receipt.Dispose();
 
             // 印花税税源采集 (2004) lists the return's documents (查询), 修改 opens them; the contract becomes 800,000, 提交 corrects it (11051)
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110101", "购销合同", "10111" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110101", "购销合同", "10111" }, new[] { "101110105", "租赁合同", "10111" });
             PluginForms.CopyPlugin(ReportList.CreateReportHelper(2004).AssemblyName);
             using (Timer user = new Timer() { Interval = 200 })
             {
@@ -428,7 +430,7 @@ namespace eTax.Tests.Gateway
             Assert.True(query.IsSuccess, query.ReturnMessage);
             ReportHelper correction = ReportHelper.GetHelperByInteralID(account.Id, 3009, DateTime.MinValue, DateTime.MaxValue);
             correction.CurrentAccount = account;
-            Assert.Equal("10111:150.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
+            Assert.Equal("10111:250.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
             PluginForms.CopyPlugin(correction.AssemblyName);
             using (Timer close = new Timer() { Interval = 200 })
             {
@@ -436,13 +438,14 @@ namespace eTax.Tests.Gateway
                 close.Start();
                 UserControlReportBase corrected = ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue);
                 Assert.True(corrected.ValidateLoad());
-                // its row is the stamp duty as corrected in its source, not a source the bureau registered
+                // its rows are the stamp duty as corrected in its source, not a source the bureau registered
                 object sheet = corrected.GetReturn("161001003");
-                DataRow row = Assert.Single(((DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet)).Rows.Cast<DataRow>());
-                Assert.Equal(new object[] { 800000m, 240m }, new[] { row["jsyj"], row["ybtse"] });
+                DataTable zh = (DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet);
+                Assert.Equal(new object[] { 800000m, 240m, 100000m, 100m }, zh.Rows.Cast<DataRow>().SelectMany(r => new[] { r["jsyj"], r["ybtse"] }));
                 draft = PluginForms.Save(corrected);
             }
-            // sent as its correction, which takes the return's place: what is owed is its tax less what was paid of the return
+            // sent as its correction, which takes the return's place: what is owed is its tax less what was paid of the return,
+            // counted once over its two items of 10111 (340 - 250)
             Send(account, draft);
             ResultObject received = Receive(account);
             Assert.True(received.Success, received.Message);
