@@ -146,6 +146,13 @@ namespace eTax.Controller.Action
         /// </summary>
         public void DoAction()
         {
+            // 培训账户的登记数据由 DemoAccountController 在本地读出（如 QueryLastPeriodData）
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.LoadRegistrationData(account);
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
             // When a SpecialHelper is set, only that report is queried; otherwise several history
             // requests are sent together.
             CommonQueryRequest cr = new CommonQueryRequest(account, CommonQueryType.QueryHistoryReport);

@@ -267,6 +267,12 @@ namespace eTax.Tests.Forms
                 UserControlReportBase cx003 = OpenCX003("10114");
                 DataTable taxes = (DataTable)cx003.CurrentReturn.GetType().GetField("DataTableZH").GetValue(cx003.CurrentReturn);
                 Assert.Equal(480m, Convert.ToDecimal(taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10114")["ynse"]));
+                // its B99 shows the vehicle registered here, which CX003's query of the registered vehicles reads locally, not from a server
+                DataRow shownInB99 = ((DataTable)cx003.GetReturn("161001099").GetType().GetField("DataTableCCS").GetValue(cx003.GetReturn("161001099"))).Rows.Cast<DataRow>().Single();
+                Assert.Equal("车辆 VIN0002", shownInB99["sy"] + " " + shownInB99["clcbsbdm"]);
+                eTax.Controller.Action.QueryExtendInfo extendInfo = new eTax.Controller.Action.QueryExtendInfo(report.Helper.CurrentAccount);
+                extendInfo.DoAction();
+                Assert.Equal("0000", extendInfo.ReturnCode);
             }
             finally
             {
