@@ -251,7 +251,7 @@ namespace GatewayStub
         /// <summary>
         /// The tax due that a return's own content declares, put on the record as its items (item: zsxmDm, zspmDm,
         /// ybtse): the form's own tax, the sum of 本期应补（退）税额 (bqybtse) of its current-period rows (VAT for the VAT
-        /// returns, stamp duty for the stamp duty return), the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax),
+        /// returns, stamp duty for the stamp duty return; not ZZ005's 本年累计 columns, zbGridlbVO with ewblxh 2 or 4), the annual income tax return's 本年应补（退）所得税额 (bnybtSdse, corporate income tax),
         /// SD087's 实际应补（退）所得税额 (sjybtsdseLj) or SD110's 应补（退）所得税额 (ybtsdse), WH005's 本期应纳税额 (bqynse of its rows, which name a
         /// 减免性质代码 jmxz) less their 减免税额 (jmse, culture fee 30217), KJ008's 实际缴纳税款滞纳金合计 (sjjnskznjhj, vehicle tax 10114 collected), and
         /// each row that names its levy item (zsxmDm) with its 应补（退）税额 (ybtse, or bqybtse as the consumption tax's surcharges sheet names it), as
@@ -270,7 +270,7 @@ namespace GatewayStub
                         || node.LocalName == "sjjnskznjhj" || (node.LocalName == "bqynse" && Child(row, "jmxz") != null))
                     {
                         XmlNode name = Child(row, "lmc");
-                        if (name != null && !name.InnerText.Contains("本期")) continue;
+                        if ((name != null && !name.InnerText.Contains("本期")) || (row.LocalName == "zbGridlbVO" && (Text(row, "ewblxh") == "2" || Text(row, "ewblxh") == "4"))) continue;
                         own += Amount(node.InnerText) - (node.LocalName == "bqynse" ? Amount(Text(row, "jmse")) : 0m);
                         hasOwn = true;
                     }

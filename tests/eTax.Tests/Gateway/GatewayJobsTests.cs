@@ -808,6 +808,22 @@ namespace eTax.Tests.Gateway
         }
 
         [Fact]
+        public void AGeneralVatReturnOwesTheMonthsTaxNotTheYearToDateToo()
+        {
+            Account account = NewAccount();
+            // ZZ005's main sheet: this month's column (ewblxh 1) and the year to date (2), each with 3500 to pay
+            ReportHelper zz005 = ReportHelper.GetHelperByInteralID(account.Id, 1);
+            zz005.CurrentAccount = account;
+            zz005.BeginDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            zz005.EndDate = zz005.BeginDate.AddMonths(1).AddDays(-1);
+            zz005.DataFileXml = "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><zbGrid><zbGridlbVO><ewblxh>1</ewblxh><bqybtse>3500.00</bqybtse></zbGridlbVO>"
+                + "<zbGridlbVO><ewblxh>2</ewblxh><bqybtse>3500.00</bqybtse></zbGridlbVO></zbGrid></taxML>";
+            Send(account, DraftDao.Instance.GetDraftOneRow(ReportBusinessLogic.Instance.SaveReport(account, zz005, 0, 3500m, string.Empty)));
+            Assert.Equal("3500.00", Receive(account).BalanceDue);
+            Assert.Equal(new[] { "10101:3500.00" }, Unpaid(account).Select(u => u.zsxmDm + ":" + u.ybtse).ToArray());
+        }
+
+        [Fact]
         public void ServiceProviderQueryGivesTheAccountItsOnlineCustomerService()
         {
             Account account = NewAccount();
