@@ -3,13 +3,17 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Xml;
 using eTax.Data;
 using eTax.Data.Account;
+using eTax.Data.DbAccessDao;
+using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Protocol.T161001;
 using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Data.Report.DOM.ZALRATOR;
+using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Library.IO;
 using symxGridlbVO = eTax.Data.Protocol.T161001.symxGridlbVO;
@@ -294,7 +298,8 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// 所属期内一个征收项目的税源申报信息：每个税源明细一行，应补（退）税额 = 应纳税额 - 减免税额 - 已缴税额
+        /// 所属期内一个征收项目的税源申报信息：每个税源明细一行，应补（退）税额 = 应纳税额 - 减免税额 - 已缴税额；
+        /// 所属期内已由有效的申报申报过的税源不再列出，如税局
         /// </summary>
         private static HXZGSB10735Response Sources10735(Account account, HXZGSB10735Request request)
         {
@@ -321,7 +326,38 @@ namespace eTax.Controller
                             response.sbxxGrid.Add(row);
                         }
             }
+            List<sbxxGridlbVO> filed = FiledSources(account);
+            response.sbxxGrid.RemoveAll(row => filed.Exists(f => f.syuuid == row.syuuid && Overlaps(f.skssqq, f.skssqz, q, z)));
             return response;
+        }
+
+        /// <summary>
+        /// 有效的申报（已受理，未作废，未被更正；更正申报取代其表单、所属期先前的申报，如 ReplaceFiled）申报的税源：
+        /// 发送的申报表中每个税源一行，带其所属期
+        /// </summary>
+        private static List<sbxxGridlbVO> FiledSources(Account account)
+        {
+            List<StatusModel> inForce = new List<StatusModel>();
+            foreach (StatusModel status in StatusDao.Instance.GetStatusList(account.Id, null, false))
+                if (status.Status != Status.Abandon && !string.IsNullOrEmpty(status.Pzxh))
+                {
+                    ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, status.SbxmId);
+                    inForce.RemoveAll(s => (s.SbxmId == helper.ReportID || s.SbxmId == helper.InternalID) && s.Ssqs == status.Ssqs && s.Ssqz == status.Ssqz);
+                    inForce.Add(status);
+                }
+            List<sbxxGridlbVO> filed = new List<sbxxGridlbVO>();
+            foreach (StatusModel status in inForce)
+            {
+                SentDetailModel sent = SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
+                if (sent == null || !sent.Content.Contains("symxGridlb")) continue;
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(sent.Content);
+                foreach (XmlNode row in doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
+                    foreach (XmlNode syuuid in row.SelectNodes("*[local-name()='symxGrid']/*/*[local-name()='syuuid']"))
+                        filed.Add(new sbxxGridlbVO() { syuuid = syuuid.InnerText, skssqq = XmlUtility.DereializeElement(row, "*[local-name()='skssqq']"),
+                            skssqz = XmlUtility.DereializeElement(row, "*[local-name()='skssqz']") });
+            }
+            return filed;
         }
 
         /// <summary>

@@ -230,6 +230,8 @@ namespace eTax.Tests.Forms
         {
             string registered = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "HD", "HXZG_SB_01616.xml");
             if (File.Exists(registered)) File.Delete(registered);
+            string unpaid = Path.Combine(Path.GetDirectoryName(registered), "HXZG_ZS_00377.xml");
+            byte[] shipped = File.ReadAllBytes(unpaid);
             CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "ZSXM_DM" },
                 new[] { "101110105", "0.001", "2000-01-01", "10111" }, new[] { "101140101", "480", "2000-01-01", "10114" });
             try
@@ -273,10 +275,19 @@ namespace eTax.Tests.Forms
                 eTax.Controller.Action.QueryExtendInfo extendInfo = new eTax.Controller.Action.QueryExtendInfo(report.Helper.CurrentAccount);
                 extendInfo.DoAction();
                 Assert.Equal("0000", extendInfo.ReturnCode);
+
+                // once CX003 is sent and received, the vehicle it filed for the year is offered no more (issue 42.3)
+                eTax.Data.DbDataModel.DraftModel draft = PluginForms.Save(cx003);
+                report.Helper.CurrentAccount.SetToSendDraft = new List<eTax.Data.DbDataModel.DraftModel>() { draft };
+                eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSend(Guid.NewGuid().ToString("N"), "subject", draft.Se);
+                new eTax.Controller.Action.QueryResult(report.Helper.CurrentAccount).DoAction();
+                answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
+                Assert.Empty(((HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/")).sbxxGrid);
             }
             finally
             {
                 if (File.Exists(registered)) File.Delete(registered);
+                File.WriteAllBytes(unpaid, shipped);
             }
         }
 
