@@ -326,7 +326,7 @@ namespace eTax.Controller
                             response.sbxxGrid.Add(row);
                         }
             }
-            List<sbxxGridlbVO> filed = FiledSources(account);
+            List<sbxxGridlbVO> filed = SourcesInForce(account);
             response.sbxxGrid.RemoveAll(row => filed.Exists(f => f.syuuid == row.syuuid && Overlaps(f.skssqq, f.skssqz, q, z)));
             return response;
         }
@@ -335,7 +335,7 @@ namespace eTax.Controller
         /// 有效的申报（已受理，未作废，未被更正；更正申报取代其表单、所属期先前的申报，如 ReplaceFiled）申报的税源：
         /// 发送的申报表中每个税源一行，带其所属期
         /// </summary>
-        private static List<sbxxGridlbVO> FiledSources(Account account)
+        private static List<sbxxGridlbVO> SourcesInForce(Account account)
         {
             List<StatusModel> inForce = new List<StatusModel>();
             foreach (StatusModel status in StatusDao.Instance.GetStatusList(account.Id, null, false))
