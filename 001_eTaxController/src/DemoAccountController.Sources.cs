@@ -140,6 +140,9 @@ namespace eTax.Controller
             string zsxmDm;
             if (SourceRequests.TryGetValue(request.GetType(), out zsxmDm))
                 answer = SaveSourceRequest(account, zsxmDm, request);
+            else if (request is HXZGSB10735Request && (request as HXZGSB10735Request).cxstysbNsrxx != null && (request as HXZGSB10735Request).cxstysbNsrxx.scenceCs == "cwgzbz")
+                // 更正的税源：所更正的已申报表申报的各税源
+                answer = new HXZGSB10735Response() { sbxxGrid = FiledSources(account, (request as HXZGSB10735Request).cxstysbNsrxx.pzxh) };
             else if (request is HXZGSB10735Request)
                 answer = Sources10735(account, request as HXZGSB10735Request);
             else if (request is HXZGSB11053Request)
@@ -151,6 +154,15 @@ namespace eTax.Controller
                     nsrxxFormVO form = (source.Request as HXZGSB11050Request).nsrxxFormVO;
                     if (form != null && Overlaps(form.skssqq, form.skssqz, query.skssqq, query.skssqz))
                         response.btxxGrid.Add(new YhscjBtxx() { uuid = source.Uuid, skssqq = form.skssqq, skssqz = form.skssqz, ysbbz = "N", sbsxDm1 = "11", djxh = account.RegistedID });
+                }
+                // 已申报的印花税申报表（YH018）：一份申报一次采集，其凭证序号为采集的 uuid
+                foreach (StatusModel status in StatusDao.Instance.GetStatusList(account.Id, null, false))
+                {
+                    ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, status.SbxmId);
+                    string skssqq = status.Ssqs.ToString("yyyy-MM-dd"), skssqz = status.Ssqz.ToString("yyyy-MM-dd");
+                    if (helper != null && helper.EtaxID == "YH018" && helper.Type == ReportType.Tax && status.Status != Status.Abandon && !string.IsNullOrEmpty(status.Pzxh)
+                        && Overlaps(skssqq, skssqz, query.skssqq, query.skssqz))
+                        response.btxxGrid.Add(new YhscjBtxx() { uuid = status.Pzxh, skssqq = skssqq, skssqz = skssqz, ysbbz = "Y", sbsxDm1 = "11", djxh = account.RegistedID });
                 }
                 answer = response;
             }
@@ -165,6 +177,14 @@ namespace eTax.Controller
                     response.acsbGrid = saved.cjxxGrid;
                     if (response.acsbGrid != null) response.acsbGrid.ForEach(item => item.zbuuid = source.Uuid);
                 }
+                else
+                {
+                    // 已申报的印花税申报表：其有计税金额的各应税凭证（如 FiledSources）
+                    List<sbxxGridlbVO> filed = FiledSources(account, (request as HXZGSB11052Request).uuid);
+                    response.nsrxxVO = new YhscjNsrxx() { djxh = account.RegistedID, skssqq = filed.Count > 0 ? filed[0].skssqq : null, skssqz = filed.Count > 0 ? filed[0].skssqz : null, sbsxDm1 = "11" };
+                    response.acsbGrid = filed.ConvertAll(f => new Yhshbcjxxb() { uuid = f.syuuid, zbuuid = f.pzxh, zspmDm = f.zspmDm, skssqq = f.skssqq, skssqz = f.skssqz,
+                        sbqxlx = "00", ynspzsllsrq = f.skssqz, yspzsl = "1", jsjehjs = f.jsyj, sl1 = f.sl1, ynse = f.ynse, jmse = f.jmse });
+                }
                 answer = response;
             }
             else if (request is HXZGSB11051Request)
@@ -177,6 +197,9 @@ namespace eTax.Controller
                     (source.Request as HXZGSB11050Request).cjxxGrid = update.updateCjxxGrid;
                     SaveSource(account, "10111", source.Uuid, source.Request);
                 }
+                else
+                    // 已申报的印花税申报表的错误更正：存下，其税源（FiledSources）按此改
+                    SaveSource(account, "YH018", update.zbuuid, update);
             }
             else if (request is HXZGSB11054Request)
             {
@@ -332,23 +355,24 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// 有效的申报（已受理，未作废，未被更正；更正申报取代其表单、所属期先前的申报，如 ReplaceFiled）申报的税源：
+        /// 有效的申报（已受理，未作废，未被更正；更正申报取代其所更正的申报，如 ReplaceFiled）申报的税源：
         /// 发送的申报表中每个税源一行，带其所属期
         /// </summary>
         private static List<sbxxGridlbVO> SourcesInForce(Account account)
         {
-            List<StatusModel> inForce = new List<StatusModel>();
+            Dictionary<StatusModel, SentDetailModel> inForce = new Dictionary<StatusModel, SentDetailModel>();
             foreach (StatusModel status in StatusDao.Instance.GetStatusList(account.Id, null, false))
                 if (status.Status != Status.Abandon && !string.IsNullOrEmpty(status.Pzxh))
                 {
                     ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, status.SbxmId);
-                    inForce.RemoveAll(s => (s.SbxmId == helper.ReportID || s.SbxmId == helper.InternalID) && s.Ssqs == status.Ssqs && s.Ssqz == status.Ssqz);
-                    inForce.Add(status);
+                    SentDetailModel content = SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
+                    foreach (StatusModel replaced in inForce.Keys.Where(s => Replaces(helper, status, content == null ? null : content.Content, s)).ToList())
+                        inForce.Remove(replaced);
+                    inForce.Add(status, content);
                 }
             List<sbxxGridlbVO> filed = new List<sbxxGridlbVO>();
-            foreach (StatusModel status in inForce)
+            foreach (SentDetailModel sent in inForce.Values)
             {
-                SentDetailModel sent = SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
                 if (sent == null || !sent.Content.Contains("symxGridlb")) continue;
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(sent.Content);
@@ -358,6 +382,63 @@ namespace eTax.Controller
                             skssqz = XmlUtility.DereializeElement(row, "*[local-name()='skssqz']") });
             }
             return filed;
+        }
+
+        /// <summary>
+        /// 已申报的印花税申报表（该凭证序号）申报的税源：有计税金额的每个应税凭证（行次）一个，税目 1011101 加行次，
+        /// 税源编号为凭证序号加行次；经错误更正（11051）改过的，按改后的计税金额、税率、应纳、减免税额，
+        /// 应补（退）税额 = 应纳税额 - 减免税额 - 已缴税额
+        /// </summary>
+        public static List<sbxxGridlbVO> FiledSources(Account account, string pzxh)
+        {
+            List<sbxxGridlbVO> rows = new List<sbxxGridlbVO>();
+            StatusModel status = StatusDao.Instance.GetStatus(pzxh).Find(s => s.AccountId == account.Id && s.Status != Status.Abandon);
+            SentDetailModel sent = status == null ? null : SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
+            if (sent == null || !sent.Content.Contains("yhssbGridlb"))
+                return rows;
+            Source changed = LoadSources(account, "YH018").Find(s => s.Uuid == pzxh);
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(sent.Content);
+            foreach (XmlNode row in doc.SelectNodes("//*[local-name()='yhssbGridlb']"))
+            {
+                Func<string, string> field = name => XmlUtility.DereializeElement(row, "*[local-name()='" + name + "']");
+                if (Report.ToDecimal(field("jsje")) == 0m) continue;
+                string id = pzxh + "-" + field("hc");
+                sbxxGridlbVO source = new sbxxGridlbVO() { zsxmDm = "10111", zspmDm = "1011101" + field("hc").PadLeft(2, '0'), skssqq = status.Ssqs.ToString("yyyy-MM-dd"),
+                    skssqz = status.Ssqz.ToString("yyyy-MM-dd"), jsyj = field("jsje"), sl1 = field("sl1"), ynse = field("bqynse"), jmse = field("jmse"), yjse = field("bqyjse"),
+                    syuuid = id, uuid = id, pzxh = pzxh, sbuuid = status.Sbxh + "-" + status.Xh, symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = id } } };
+                Yhshbcjxxb update = changed == null ? null : ((changed.Request as HXZGSB11051Request).updateCjxxGrid ?? new List<Yhshbcjxxb>()).Find(u => u.uuid == id);
+                if (update != null)
+                {
+                    source.jsyj = update.jsjehjs;
+                    source.sl1 = update.sl1;
+                    source.ynse = update.ynse;
+                    source.jmse = update.jmse;
+                }
+                source.ybtse = Report.ToString(Report.ToDecimal(source.ynse) - Report.ToDecimal(source.jmse) - Report.ToDecimal(source.yjse));
+                rows.Add(source);
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// 在本地应答培训账户的更正查询（HXZG_SB_10744）：该凭证序号的已申报表申报的税源（FiledSources），放入下载缓冲；
+        /// 没有时返回 false
+        /// </summary>
+        public static bool QueryFiledItems(Account account, string pzxh)
+        {
+            List<sbxxGridlbVO> rows = FiledSources(account, pzxh);
+            if (rows.Count == 0)
+                return false;
+            HXZGSB10744Response response = new HXZGSB10744Response() { sbxxGrid = rows, cxstysbNsrxx = new CxstysbNsrxx() { djxh = account.RegistedID,
+                nsrsbh = account.TaxPayerInfo.nsrsbh, skssqq = rows[0].skssqq, skssqz = rows[0].skssqz, cxstysbuuid = rows[0].sbuuid, pzxh = pzxh } };
+            GotDataModel data = new GotDataModel();
+            data.XsdNo = "HXZG_SB_10744";
+            data.FileXml = XmlUtility.Serial(response, Dataspec);
+            data.FileCRC = CRCUtility.GetXmlCRC(data.FileXml);
+            data.UpdateTime = ProjectInstance.Instance.Now;
+            eTax.Data.Protocol.Package.DataBuffer.Add(data);
+            return true;
         }
 
         /// <summary>

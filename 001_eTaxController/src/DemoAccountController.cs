@@ -299,11 +299,14 @@ namespace eTax.Controller
                                     // Only successful tax-type reports and corrections become payable
                                     // items, and only when the HD file existed; with no file, forms is
                                     // null and CreateWjxx cannot append to it. A correction owes its
-                                    // tax less what was paid of the return it replaces.
-                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification ? ReplaceFiled(forms, demoAccount, helper, status) : 0m);
+                                    // tax less what was paid of the return it replaces, under that return's levy item where its own
+                                    // form names none (3009).
+                                    StatusModel replaced = null;
+                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification ? ReplaceFiled(forms, demoAccount, helper, status, sentDetail.Content, out replaced) : 0m);
+                                    string zsxmDm = string.IsNullOrEmpty(helper.TaxTypeCode) && replaced != null ? ReportHelper.GetHelperByInteralID(demoAccount.Id, replaced.SbxmId).TaxTypeCode : helper.TaxTypeCode;
                                     if (jgdm == "0000" && (helper.Type == ReportType.Tax || helper.Type == ReportType.Modification) && owed > 0m)
                                     {
-                                        CreateWjxx(xmlDoc, forms, yzpzxh, 1, owed.ToString("n2"), helper.TaxTypeCode,
+                                        CreateWjxx(xmlDoc, forms, yzpzxh, 1, owed.ToString("n2"), zsxmDm,
                                             sentDetail.Ssqs, sentDetail.Ssqz, sent.SendTime);
                                     }
                                 }
@@ -324,14 +327,14 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// A correction replaces the return in force of its form and period (the original, or an earlier correction):
-        /// that return's payable items leave the unpaid list; returns what was paid of it
+        /// A correction replaces the return in force of its form and period (the original, or an earlier correction), or the
+        /// return of the voucher number its content names (sbxxGridlb pzxh, as a property and behaviour tax correction names the
+        /// return it corrects): that return's payable items leave the unpaid list; returns what was paid of it
         /// </summary>
-        private static decimal ReplaceFiled(XmlNode forms, Account account, ReportHelper helper, StatusModel correction)
+        private static decimal ReplaceFiled(XmlNode forms, Account account, ReportHelper helper, StatusModel correction, string content, out StatusModel filed)
         {
-            StatusModel filed = correction == null ? null : StatusDao.Instance.GetStatusList(account.Id, null, false).FindLast(s => s.Id != correction.Id
-                && (s.SbxmId == helper.ReportID || s.SbxmId == helper.InternalID) && s.Ssqs == correction.Ssqs && s.Ssqz == correction.Ssqz
-                && s.Status != eTax.Data.DbDataModel.Status.Abandon && !string.IsNullOrEmpty(s.Pzxh));
+            filed = correction == null ? null : StatusDao.Instance.GetStatusList(account.Id, null, false).FindLast(s => s.Id != correction.Id
+                && Replaces(helper, correction, content, s) && s.Status != eTax.Data.DbDataModel.Status.Abandon && !string.IsNullOrEmpty(s.Pzxh));
             if (filed == null)
                 return 0m;
             decimal unpaid = 0m;
@@ -342,6 +345,23 @@ namespace eTax.Controller
                     forms.RemoveChild(item);
                 }
             return filed.Se - unpaid;
+        }
+
+        /// <summary>
+        /// Whether a return (its form's helper, status row and content sent) takes the place of an earlier filing: the return
+        /// of the voucher number a correction's content names, else one of its form and period
+        /// </summary>
+        private static bool Replaces(ReportHelper helper, StatusModel later, string content, StatusModel earlier)
+        {
+            XmlNode named = null;
+            if (helper.Type == ReportType.Modification && !string.IsNullOrEmpty(content) && content.Contains("sbxxGridlb"))
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(content);
+                named = doc.SelectSingleNode("//*[local-name()='sbxxGridlb']/*[local-name()='pzxh'][text()]");
+            }
+            return named != null ? earlier.Pzxh == named.InnerText
+                : (earlier.SbxmId == helper.ReportID || earlier.SbxmId == helper.InternalID) && earlier.Ssqs == later.Ssqs && earlier.Ssqz == later.Ssqz;
         }
 
         private static void CreateWjxx(XmlDocument xmlDoc, XmlNode root,

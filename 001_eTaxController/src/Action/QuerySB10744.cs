@@ -36,17 +36,26 @@ namespace eTax.Controller.Action
                 // BeginQuerying's result is ignored here, so EndQuerying always runs, even when
                 // this call did not open the read.
                 RegistrationDataReader.BeginQuerying();
-                HXZGSB10744Request request = new HXZGSB10744Request();
-                // The request carries one pzxh, the one given to the constructor.
-                request.pzxhGrid = new List<string>();
-                request.pzxhGrid.Add(pzxh);
-                request.XsdNo = "HXZG_SB_10744";
+                // 培训账户的更正查询由 DemoAccountController 在本地应答：所更正的已申报表申报的税源
+                if (account.IsPeiXunAccount)
+                {
+                    bool found = DemoAccountController.QueryFiledItems(account, pzxh);
+                    Request10744_OnGetSubContent(found ? "Y" : "N", found ? string.Empty : "未查询到数据（HXZGSB10744Request）");
+                }
+                else
+                {
+                    HXZGSB10744Request request = new HXZGSB10744Request();
+                    // The request carries one pzxh, the one given to the constructor.
+                    request.pzxhGrid = new List<string>();
+                    request.pzxhGrid.Add(pzxh);
+                    request.XsdNo = "HXZG_SB_10744";
                
-                Package package = new Package(account);
-                package.BusinessObjects = new List<taxDoc>();
-                package.BusinessObjects.Add(request);
-                package.OnGetSubContent += new GetResponseDelegate(Request10744_OnGetSubContent);
-                package.SendRequest();
+                    Package package = new Package(account);
+                    package.BusinessObjects = new List<taxDoc>();
+                    package.BusinessObjects.Add(request);
+                    package.OnGetSubContent += new GetResponseDelegate(Request10744_OnGetSubContent);
+                    package.SendRequest();
+                }
             }
             finally
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,7 +13,9 @@ using eTax.Data.Account;
 using eTax.Data.DbAccessDao;
 using eTax.Data.DbDataModel;
 using eTax.Data.Protocol;
+using eTax.Data.Protocol.T161001;
 using eTax.Data.Register.ZS;
+using eTax.Data.Report.Helper;
 using eTax.Library.CA;
 using eTax.Library.IO;
 using eTax.TaxForm;
@@ -37,6 +40,8 @@ namespace eTax.Tests.Form
         {
             File.WriteAllBytes(Path.Combine(hd, "HXZG_ZS_00377.xml"), shipped);
             File.Delete(Path.Combine(hd, "HXZG_ZS_10106.xml"));
+            foreach (string corrected in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(hd), "SY"), "YH018_*"))
+                File.Delete(corrected);
         }
 
         /// <summary>
@@ -61,7 +66,7 @@ namespace eTax.Tests.Form
         }
 
         /// <summary>
-        /// A draft of ZZ038 sent by the training account and its result received; returns the result.
+        /// A draft sent by the training account and its result received; returns the result.
         /// </summary>
         private static ResultObject SendAndReceive(Account demo, DraftModel draft)
         {
@@ -74,7 +79,7 @@ namespace eTax.Tests.Form
             ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(inbox.Content), typeof(ClassHZ), string.Empty);
             ResultObject result = Assert.Single(hz.ListResult);
             Assert.True(result.Success);
-            Assert.Equal("ZZ038", result.SBBDDM);
+            Assert.Equal(ReportHelper.GetHelperByInteralID(demo.Id, draft.SbxmId).EtaxID, result.SBBDDM);
             return result;
         }
 
@@ -211,6 +216,58 @@ namespace eTax.Tests.Form
             page.CreateControl();
             Assert.Equal("￥1800.00", page.Controls.Find("labelTax", true)[0].Text);
             Assert.Equal(new[] { corrected.VoucherID + ":1,800.00" }, Unpaid(demo).Select(u => u.yzpzxh + ":" + u.ybtse));
+        }
+
+        /// <summary>
+        /// A YH018 filed and paid (500,000 of purchase contracts at 0.03%, 100,000 of leases at 0.1%: 250), its purchase
+        /// contracts corrected to 800,000 in SY005 (11051), then 更正 on its row (3009): the correction opens with its
+        /// documents as corrected and owes 340 less the 250 paid, under stamp duty.
+        /// </summary>
+        [Fact]
+        public void TrainingAccountCorrectsItsStampDutyFromTheReturnAsFiled()
+        {
+            Account demo = PluginForms.TrainingAccount(null);
+            ReportHelper stamp = demo.ReportList.Find(r => r.EtaxID == "YH018" && r.Type == ReportType.Tax);
+            PluginForms.CopyPlugin(stamp.AssemblyName);
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(3009).AssemblyName);
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                UserControlReportBase report = ReportFactory.GetReport(stamp.InternalID, 0, stamp.BeginDate, stamp.EndDate);
+                PluginForms.Type(report.GetReturn("061017018"), 1, 1, 500000m);
+                PluginForms.Type(report.GetReturn("061017018"), 5, 1, 100000m);
+                ResultObject filed = SendAndReceive(demo, PluginForms.Save(report));
+                PayAction pay = new PayAction(demo);
+                pay.PayList = Unpaid(demo).FindAll(u => u.yzpzxh == filed.VoucherID);
+                pay.DoAction();
+                Assert.Equal(250m, pay.PayModelList.Sum(p => p.Je));
+
+                // SY005 lists the return as filed and corrects its purchase contracts
+                QueryBase query = new QueryBase(demo);
+                List<string> answers = new List<string>();
+                query.OnGetXml += (xml, ns) => answers.Add(XmlUtility.UTF8.GetString(xml));
+                query.DoAction(new List<taxDoc>() { new HXZGSB11053Request() { skssqq = stamp.BeginDate.ToString("yyyy-MM-dd"), skssqz = stamp.EndDate.ToString("yyyy-MM-dd") },
+                    new HXZGSB11052Request() { uuid = filed.VoucherID } });
+                HXZGSB11053Response collections = (HXZGSB11053Response)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(answers[0]), typeof(HXZGSB11053Response), "http://www.chinatax.gov.cn/dataspec/");
+                Assert.Contains(collections.btxxGrid, c => c.uuid == filed.VoucherID && c.ysbbz == "Y");
+                List<Yhshbcjxxb> documents = ((HXZGSB11052Response)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(answers[1]), typeof(HXZGSB11052Response), "http://www.chinatax.gov.cn/dataspec/")).acsbGrid;
+                Assert.Equal(new[] { "500000.00", "100000.00" }, documents.Select(d => d.jsjehjs));
+                documents[0].jsjehjs = "800000";
+                documents[0].ynse = "240";
+                query.DoAction(new List<taxDoc>() { new HXZGSB11051Request() { zbuuid = filed.VoucherID, updateCjxxGrid = documents } });
+
+                ModificationAction correct = ModificationAction.CreateAction(3009, demo, filed.VoucherID);
+                correct.Initialize();
+                Assert.True(correct.IsSuccess, correct.ReturnMessage);
+                report = ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue);
+                Assert.True(report.ValidateLoad());
+                object sheet = report.GetReturn("161001003");
+                DataTable zh = (DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet);
+                Assert.Equal(new object[] { 800000m, 240m, 100000m, 100m }, zh.Rows.Cast<DataRow>().SelectMany(r => new[] { r["jsyj"], r["ybtse"] }));
+                ResultObject corrected = SendAndReceive(demo, PluginForms.Save(report));
+                Assert.Equal(new[] { corrected.VoucherID + ":10111:90.00" }, Unpaid(demo).Select(u => u.yzpzxh + ":" + u.zsxmDm + ":" + u.ybtse));
+            }
         }
     }
 }
