@@ -141,8 +141,8 @@ namespace eTax.Tests.Controller
             HXZGDJ00004Response taxpayer = Read<HXZGDJ00004Response>(hd, "HXZG_DJ_00004");
             Assert.Equal(AccountReader.DemoAccountDzbszhh, Assert.Single(taxpayer.nsrxxGridlb).nsrsbh);
             RDSfzrdxxbVO[] taxTypes = Read<HXZGRD00073Response>(hd, "HXZG_RD_00073").sfzrdxxGrid;
-            RDSfzrdxxbVO vat = Assert.Single(taxTypes, t => t.zfsbz == "0");
-            Assert.Equal("10101", vat.zsxmDm);
+            RDSfzrdxxbVO vat = Assert.Single(taxTypes, t => t.zsxmDm == "10101");
+            Assert.Equal("0", vat.zfsbz);
             // the surcharges (city maintenance tax, education surcharge, local education surcharge) hang on the VAT
             Assert.Equal(new[] { "10109", "30203", "30216" }, taxTypes.Where(t => t.rdzsuuid == vat.rdpzuuid).Select(t => t.zsxmDm));
             Assert.True(eTax.Library.Report.IsYxqValid(vat.rdyxqq, vat.rdyxqz, DateTime.Today, DateTime.Today));

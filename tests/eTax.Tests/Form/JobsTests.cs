@@ -40,8 +40,6 @@ namespace eTax.Tests.Form
         {
             File.WriteAllBytes(Path.Combine(hd, "HXZG_ZS_00377.xml"), shipped);
             File.Delete(Path.Combine(hd, "HXZG_ZS_10106.xml"));
-            foreach (string corrected in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(hd), "SY"), "YH018_*"))
-                File.Delete(corrected);
         }
 
         /// <summary>
@@ -227,6 +225,8 @@ namespace eTax.Tests.Form
         public void TrainingAccountCorrectsItsStampDutyFromTheReturnAsFiled()
         {
             Account demo = PluginForms.TrainingAccount(null);
+            string sources = Path.Combine(Path.GetDirectoryName(hd), "SY");
+            if (Directory.Exists(sources)) Directory.Delete(sources, true);
             ReportHelper stamp = demo.ReportList.Find(r => r.EtaxID == "YH018" && r.Type == ReportType.Tax);
             PluginForms.CopyPlugin(stamp.AssemblyName);
             PluginForms.CopyPlugin(ReportList.CreateReportHelper(3009).AssemblyName);
@@ -243,19 +243,10 @@ namespace eTax.Tests.Form
                 pay.DoAction();
                 Assert.Equal(250m, pay.PayModelList.Sum(p => p.Je));
 
-                // SY005 lists the return as filed and corrects its purchase contracts
-                QueryBase query = new QueryBase(demo);
-                List<string> answers = new List<string>();
-                query.OnGetXml += (xml, ns) => answers.Add(XmlUtility.UTF8.GetString(xml));
-                query.DoAction(new List<taxDoc>() { new HXZGSB11053Request() { skssqq = stamp.BeginDate.ToString("yyyy-MM-dd"), skssqz = stamp.EndDate.ToString("yyyy-MM-dd") },
-                    new HXZGSB11052Request() { uuid = filed.VoucherID } });
-                HXZGSB11053Response collections = (HXZGSB11053Response)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(answers[0]), typeof(HXZGSB11053Response), "http://www.chinatax.gov.cn/dataspec/");
-                Assert.Contains(collections.btxxGrid, c => c.uuid == filed.VoucherID && c.ysbbz == "Y");
-                List<Yhshbcjxxb> documents = ((HXZGSB11052Response)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(answers[1]), typeof(HXZGSB11052Response), "http://www.chinatax.gov.cn/dataspec/")).acsbGrid;
-                Assert.Equal(new[] { "500000.00", "100000.00" }, documents.Select(d => d.jsjehjs));
-                documents[0].jsjehjs = "800000";
-                documents[0].ynse = "240";
-                query.DoAction(new List<taxDoc>() { new HXZGSB11051Request() { zbuuid = filed.VoucherID, updateCjxxGrid = documents } });
+                // SY005 lists the return as filed (its only collection) and corrects its purchase contracts
+                close.Stop();
+                eTax.Tests.Gateway.GatewayJobsTests.CorrectPurchaseContractsInSY005();
+                close.Start();
 
                 ModificationAction correct = ModificationAction.CreateAction(3009, demo, filed.VoucherID);
                 correct.Initialize();

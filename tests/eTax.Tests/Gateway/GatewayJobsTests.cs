@@ -418,7 +418,45 @@ namespace eTax.Tests.Gateway
             Assert.Equal("返回", receipt.Controls.Find("buttonPay", true)[0].Text);
             receipt.Dispose();
 
-            // 印花税税源采集 (2004) lists the return's documents (查询), 修改 opens them; the contract becomes 800,000, 提交 corrects it (11051)
+            CorrectPurchaseContractsInSY005();
+
+            // 更正 queries it by its voucher number (3009) and opens its correction over the return as filed
+            ModificationAction query = ModificationAction.CreateAction(3009, account, result.VoucherID);
+            query.Initialize();
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            ReportHelper correction = ReportHelper.GetHelperByInteralID(account.Id, 3009, DateTime.MinValue, DateTime.MaxValue);
+            correction.CurrentAccount = account;
+            Assert.Equal("10111:250.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
+            PluginForms.CopyPlugin(correction.AssemblyName);
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                UserControlReportBase corrected = ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue);
+                Assert.True(corrected.ValidateLoad());
+                // its rows are the stamp duty as corrected in its source, not a source the bureau registered
+                object sheet = corrected.GetReturn("161001003");
+                DataTable zh = (DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet);
+                Assert.Equal(new object[] { 800000m, 240m, 100000m, 100m }, zh.Rows.Cast<DataRow>().SelectMany(r => new[] { r["jsyj"], r["ybtse"] }));
+                draft = PluginForms.Save(corrected);
+            }
+            // sent as its correction, which takes the return's place: what is owed is its tax less what was paid of the return,
+            // counted once over its two items of 10111 (340 - 250)
+            Send(account, draft);
+            ResultObject received = Receive(account);
+            Assert.True(received.Success, received.Message);
+            Assert.Equal(new[] { received.VoucherID + ":90.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
+            // its status row (3009) takes its voucher number, as ZZ038's correction's
+            Assert.Equal(received.VoucherID, StatusDao.Instance.GetStatus(account.Id, 3009, received.VoucherID, null).Pzxh);
+        }
+
+        /// <summary>
+        /// 印花税税源采集 (2004) lists the YH018 filed (查询), 修改 opens its documents; the purchase contracts of 500,000 become
+        /// 800,000 (240), 提交 corrects them (11051)
+        /// </summary>
+        internal static void CorrectPurchaseContractsInSY005()
+        {
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110101", "购销合同", "10111" }, new[] { "101110105", "租赁合同", "10111" });
             PluginForms.CopyPlugin(ReportList.CreateReportHelper(2004).AssemblyName);
             using (Timer user = new Timer() { Interval = 200 })
@@ -450,35 +488,6 @@ namespace eTax.Tests.Gateway
                 Assert.True((bool)typeof(UserControlReportBase).GetMethod("IsCommitVisible", own).Invoke(stamp, null));
                 typeof(UserControlReportBase).GetMethod("Commit", own, null, Type.EmptyTypes, null).Invoke(stamp, null);
             }
-
-            // 更正 queries it by its voucher number (3009) and opens its correction over the return as filed
-            ModificationAction query = ModificationAction.CreateAction(3009, account, result.VoucherID);
-            query.Initialize();
-            Assert.True(query.IsSuccess, query.ReturnMessage);
-            ReportHelper correction = ReportHelper.GetHelperByInteralID(account.Id, 3009, DateTime.MinValue, DateTime.MaxValue);
-            correction.CurrentAccount = account;
-            Assert.Equal("10111:250.00", string.Join(",", ((eTax.Data.Report.Helper.T161001.T161001002GzHelper)correction).Sb10744.sbxxGrid.Select(r => r.zsxmDm + ":" + r.ybtse)));
-            PluginForms.CopyPlugin(correction.AssemblyName);
-            using (Timer close = new Timer() { Interval = 200 })
-            {
-                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
-                close.Start();
-                UserControlReportBase corrected = ReportFactory.GetReport(3009, 0, DateTime.MinValue, DateTime.MaxValue);
-                Assert.True(corrected.ValidateLoad());
-                // its rows are the stamp duty as corrected in its source, not a source the bureau registered
-                object sheet = corrected.GetReturn("161001003");
-                DataTable zh = (DataTable)sheet.GetType().GetField("DataTableZH").GetValue(sheet);
-                Assert.Equal(new object[] { 800000m, 240m, 100000m, 100m }, zh.Rows.Cast<DataRow>().SelectMany(r => new[] { r["jsyj"], r["ybtse"] }));
-                draft = PluginForms.Save(corrected);
-            }
-            // sent as its correction, which takes the return's place: what is owed is its tax less what was paid of the return,
-            // counted once over its two items of 10111 (340 - 250)
-            Send(account, draft);
-            ResultObject received = Receive(account);
-            Assert.True(received.Success, received.Message);
-            Assert.Equal(new[] { received.VoucherID + ":90.00" }, Unpaid(account).Select(u => u.yzpzxh + ":" + u.ybtse).ToArray());
-            // its status row (3009) takes its voucher number, as ZZ038's correction's
-            Assert.Equal(received.VoucherID, StatusDao.Instance.GetStatus(account.Id, 3009, received.VoucherID, null).Pzxh);
         }
 
         [Fact]
