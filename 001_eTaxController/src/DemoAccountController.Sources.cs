@@ -160,7 +160,7 @@ namespace eTax.Controller
                 {
                     ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, status.SbxmId);
                     string skssqq = status.Ssqs.ToString("yyyy-MM-dd"), skssqz = status.Ssqz.ToString("yyyy-MM-dd");
-                    if (helper != null && helper.EtaxID == "YH018" && helper.Type == ReportType.Tax && status.Status != Status.Abandon && !string.IsNullOrEmpty(status.Pzxh)
+                    if (helper.EtaxID == "YH018" && helper.Type == ReportType.Tax && status.Status != Status.Abandon && !string.IsNullOrEmpty(status.Pzxh)
                         && Overlaps(skssqq, skssqz, query.skssqq, query.skssqz))
                         response.btxxGrid.Add(new YhscjBtxx() { uuid = status.Pzxh, skssqq = skssqq, skssqz = skssqz, ysbbz = "Y", sbsxDm1 = "11", djxh = account.RegistedID });
                 }
@@ -181,9 +181,10 @@ namespace eTax.Controller
                 {
                     // 已申报的印花税申报表：其有计税金额的各应税凭证（如 FiledSources）
                     List<sbxxGridlbVO> filed = FiledSources(account, (request as HXZGSB11052Request).uuid);
-                    response.nsrxxVO = new YhscjNsrxx() { djxh = account.RegistedID, skssqq = filed.Count > 0 ? filed[0].skssqq : null, skssqz = filed.Count > 0 ? filed[0].skssqz : null, sbsxDm1 = "11" };
                     response.acsbGrid = filed.ConvertAll(f => new Yhshbcjxxb() { uuid = f.syuuid, zbuuid = f.pzxh, zspmDm = f.zspmDm, skssqq = f.skssqq, skssqz = f.skssqz,
                         sbqxlx = "00", ynspzsllsrq = f.skssqz, yspzsl = "1", jsjehjs = f.jsyj, sl1 = f.sl1, ynse = f.ynse, jmse = f.jmse });
+                    if (filed.Count > 0)
+                        response.nsrxxVO = new YhscjNsrxx() { djxh = account.RegistedID, skssqq = filed[0].skssqq, skssqz = filed[0].skssqz, sbsxDm1 = "11" };
                 }
                 answer = response;
             }
@@ -389,7 +390,7 @@ namespace eTax.Controller
         /// 税源编号为凭证序号加行次；经错误更正（11051）改过的，按改后的计税金额、税率、应纳、减免税额，
         /// 应补（退）税额 = 应纳税额 - 减免税额 - 已缴税额
         /// </summary>
-        public static List<sbxxGridlbVO> FiledSources(Account account, string pzxh)
+        private static List<sbxxGridlbVO> FiledSources(Account account, string pzxh)
         {
             List<sbxxGridlbVO> rows = new List<sbxxGridlbVO>();
             StatusModel status = StatusDao.Instance.GetStatus(pzxh).Find(s => s.AccountId == account.Id && s.Status != Status.Abandon);
@@ -432,12 +433,7 @@ namespace eTax.Controller
                 return false;
             HXZGSB10744Response response = new HXZGSB10744Response() { sbxxGrid = rows, cxstysbNsrxx = new CxstysbNsrxx() { djxh = account.RegistedID,
                 nsrsbh = account.TaxPayerInfo.nsrsbh, skssqq = rows[0].skssqq, skssqz = rows[0].skssqz, cxstysbuuid = rows[0].sbuuid, pzxh = pzxh } };
-            GotDataModel data = new GotDataModel();
-            data.XsdNo = "HXZG_SB_10744";
-            data.FileXml = XmlUtility.Serial(response, Dataspec);
-            data.FileCRC = CRCUtility.GetXmlCRC(data.FileXml);
-            data.UpdateTime = ProjectInstance.Instance.Now;
-            eTax.Data.Protocol.Package.DataBuffer.Add(data);
+            Buffer("HXZG_SB_10744", XmlUtility.Serial(response, Dataspec));
             return true;
         }
 

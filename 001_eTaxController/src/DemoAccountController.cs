@@ -717,13 +717,21 @@ namespace eTax.Controller
             foreach (XmlNode part in filed.DocumentElement.ChildNodes)
                 if (part is XmlElement && doc.DocumentElement[part.LocalName, part.NamespaceURI] == null)
                     doc.DocumentElement.AppendChild(doc.ImportNode(part, true));
+            Buffer("HXZG_SB_00789", doc.OuterXml);
+            return true;
+        }
+
+        /// <summary>
+        /// A locally answered query's data into the download buffer, as if it had been fetched under that XsdNo
+        /// </summary>
+        private static void Buffer(string xsdNo, string xml)
+        {
             GotDataModel data = new GotDataModel();
-            data.XsdNo = "HXZG_SB_00789";
-            data.FileXml = doc.OuterXml;
+            data.XsdNo = xsdNo;
+            data.FileXml = xml;
             data.FileCRC = CRCUtility.GetXmlCRC(data.FileXml);
             data.UpdateTime = ProjectInstance.Instance.Now;
             Package.DataBuffer.Add(data);
-            return true;
         }
 
         /// <summary>

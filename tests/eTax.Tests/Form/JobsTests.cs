@@ -227,6 +227,8 @@ namespace eTax.Tests.Form
             Account demo = PluginForms.TrainingAccount(null);
             string sources = Path.Combine(Path.GetDirectoryName(hd), "SY");
             if (Directory.Exists(sources)) Directory.Delete(sources, true);
+            // the relief ratios as shipped (none), which another test fills: the correction takes no 六税两费 relief
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD" });
             ReportHelper stamp = demo.ReportList.Find(r => r.EtaxID == "YH018" && r.Type == ReportType.Tax);
             PluginForms.CopyPlugin(stamp.AssemblyName);
             PluginForms.CopyPlugin(ReportList.CreateReportHelper(3009).AssemblyName);
