@@ -142,7 +142,7 @@ namespace eTax.Controller
                 answer = SaveSourceRequest(account, zsxmDm, request);
             else if (request is HXZGSB10735Request && (request as HXZGSB10735Request).cxstysbNsrxx != null && (request as HXZGSB10735Request).cxstysbNsrxx.scenceCs == "cwgzbz")
                 // 更正的税源：所更正的已申报表申报的各税源
-                answer = new HXZGSB10735Response() { sbxxGrid = FiledSources(account, (request as HXZGSB10735Request).cxstysbNsrxx.pzxh) };
+                answer = new HXZGSB10735Response() { sbxxGrid = FiledSources(account, (request as HXZGSB10735Request).cxstysbNsrxx.pzxh, true) };
             else if (request is HXZGSB10735Request)
                 answer = Sources10735(account, request as HXZGSB10735Request);
             else if (request is HXZGSB11053Request)
@@ -180,7 +180,7 @@ namespace eTax.Controller
                 else
                 {
                     // 已申报的印花税申报表：其有计税金额的各应税凭证（如 FiledSources）
-                    List<sbxxGridlbVO> filed = FiledSources(account, (request as HXZGSB11052Request).uuid);
+                    List<sbxxGridlbVO> filed = FiledSources(account, (request as HXZGSB11052Request).uuid, false);
                     response.acsbGrid = filed.ConvertAll(f => new Yhshbcjxxb() { uuid = f.syuuid, zbuuid = f.pzxh, zspmDm = f.zspmDm, skssqq = f.skssqq, skssqz = f.skssqz,
                         sbqxlx = "00", ynspzsllsrq = f.skssqz, yspzsl = "1", jsjehjs = f.jsyj, sl1 = f.sl1, ynse = f.ynse, jmse = f.jmse });
                     if (filed.Count > 0)
@@ -356,25 +356,33 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// 有效的申报（已受理，未作废，未被更正；更正申报取代其所更正的申报，如 ReplaceFiled）申报的税源：
-        /// 发送的申报表中每个税源一行，带其所属期
+        /// 已受理、未作废的申报（发送明细，按发送先后）；inForce 时只要有效的：未被更正，更正申报取代其所更正的申报
+        /// （如 ReplaceFiled），同表同所属期其后的申报不取代它。各次发送的状态行同表同所属期只留一行，故按发送明细
+        /// </summary>
+        private static List<SentDetailModel> Returns(Account account, bool inForce)
+        {
+            List<SentDetailModel> returns = new List<SentDetailModel>();
+            Func<SentDetailModel, StatusModel> row = s => new StatusModel() { SbxmId = s.SbxmId, Pzxh = s.Pzxh, Ssqs = s.Ssqs, Ssqz = s.Ssqz };
+            foreach (SentDetailModel sent in SentDetailDao.Instance.GetSentDetailByAccountId(account.Id))
+                if (sent.Status != Status.Abandon && !string.IsNullOrEmpty(sent.Pzxh))
+                {
+                    ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, sent.SbxmId);
+                    if (inForce && helper.Type == ReportType.Modification)
+                        returns.RemoveAll(earlier => Replaces(helper, row(sent), sent.Content, row(earlier)));
+                    returns.Add(sent);
+                }
+            return returns;
+        }
+
+        /// <summary>
+        /// 有效的申报（Returns）申报的税源：发送的申报表中每个税源一行，带其所属期
         /// </summary>
         private static List<sbxxGridlbVO> SourcesInForce(Account account)
         {
-            Dictionary<StatusModel, SentDetailModel> inForce = new Dictionary<StatusModel, SentDetailModel>();
-            foreach (StatusModel status in StatusDao.Instance.GetStatusList(account.Id, null, false))
-                if (status.Status != Status.Abandon && !string.IsNullOrEmpty(status.Pzxh))
-                {
-                    ReportHelper helper = ReportHelper.GetHelperByInteralID(account.Id, status.SbxmId);
-                    SentDetailModel content = SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
-                    foreach (StatusModel replaced in inForce.Keys.Where(s => Replaces(helper, status, content == null ? null : content.Content, s)).ToList())
-                        inForce.Remove(replaced);
-                    inForce.Add(status, content);
-                }
             List<sbxxGridlbVO> filed = new List<sbxxGridlbVO>();
-            foreach (SentDetailModel sent in inForce.Values)
+            foreach (SentDetailModel sent in Returns(account, true))
             {
-                if (sent == null || !sent.Content.Contains("symxGridlb")) continue;
+                if (!sent.Content.Contains("symxGridlb")) continue;
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(sent.Content);
                 foreach (XmlNode row in doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
@@ -386,15 +394,14 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// 已申报的印花税申报表（该凭证序号）申报的税源：有计税金额的每个应税凭证（行次）一个，税目 1011101 加行次，
+        /// 已申报的（inForce 时有效的，如税局的更正查询）印花税申报表（该凭证序号）申报的税源：有计税金额的每个应税凭证（行次）一个，税目 1011101 加行次，
         /// 税源编号为凭证序号加行次；经错误更正（11051）改过的，按改后的计税金额、税率、应纳、减免税额，
         /// 应补（退）税额 = 应纳税额 - 减免税额 - 已缴税额
         /// </summary>
-        private static List<sbxxGridlbVO> FiledSources(Account account, string pzxh)
+        private static List<sbxxGridlbVO> FiledSources(Account account, string pzxh, bool inForce)
         {
             List<sbxxGridlbVO> rows = new List<sbxxGridlbVO>();
-            StatusModel status = StatusDao.Instance.GetStatus(pzxh).Find(s => s.AccountId == account.Id && s.Status != Status.Abandon);
-            SentDetailModel sent = status == null ? null : SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(status.Sbxh, status.SbxmId, status.Xh);
+            SentDetailModel sent = Returns(account, inForce).FindLast(s => s.Pzxh == pzxh);
             if (sent == null || !sent.Content.Contains("yhssbGridlb"))
                 return rows;
             Source changed = LoadSources(account, "YH018").Find(s => s.Uuid == pzxh);
@@ -405,9 +412,9 @@ namespace eTax.Controller
                 Func<string, string> field = name => XmlUtility.DereializeElement(row, "*[local-name()='" + name + "']");
                 if (Report.ToDecimal(field("jsje")) == 0m) continue;
                 string id = pzxh + "-" + field("hc");
-                sbxxGridlbVO source = new sbxxGridlbVO() { zsxmDm = "10111", zspmDm = "1011101" + field("hc").PadLeft(2, '0'), skssqq = status.Ssqs.ToString("yyyy-MM-dd"),
-                    skssqz = status.Ssqz.ToString("yyyy-MM-dd"), jsyj = field("jsje"), sl1 = field("sl1"), ynse = field("bqynse"), jmse = field("jmse"), yjse = field("bqyjse"),
-                    syuuid = id, uuid = id, pzxh = pzxh, sbuuid = status.Sbxh + "-" + status.Xh, symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = id } } };
+                sbxxGridlbVO source = new sbxxGridlbVO() { zsxmDm = "10111", zspmDm = "1011101" + field("hc").PadLeft(2, '0'), skssqq = sent.Ssqs.ToString("yyyy-MM-dd"),
+                    skssqz = sent.Ssqz.ToString("yyyy-MM-dd"), jsyj = field("jsje"), sl1 = field("sl1"), ynse = field("bqynse"), jmse = field("jmse"), yjse = field("bqyjse"),
+                    syuuid = id, uuid = id, pzxh = pzxh, sbuuid = sent.Sbxh + "-" + sent.Xh, symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = id } } };
                 Yhshbcjxxb update = changed == null ? null : ((changed.Request as HXZGSB11051Request).updateCjxxGrid ?? new List<Yhshbcjxxb>()).Find(u => u.uuid == id);
                 if (update != null)
                 {
@@ -423,12 +430,12 @@ namespace eTax.Controller
         }
 
         /// <summary>
-        /// 在本地应答培训账户的更正查询（HXZG_SB_10744）：该凭证序号的已申报表申报的税源（FiledSources），放入下载缓冲；
+        /// 在本地应答培训账户的更正查询（HXZG_SB_10744）：该凭证序号的有效的申报表申报的税源（FiledSources），放入下载缓冲；
         /// 没有时返回 false
         /// </summary>
         public static bool QueryFiledItems(Account account, string pzxh)
         {
-            List<sbxxGridlbVO> rows = FiledSources(account, pzxh);
+            List<sbxxGridlbVO> rows = FiledSources(account, pzxh, true);
             if (rows.Count == 0)
                 return false;
             HXZGSB10744Response response = new HXZGSB10744Response() { sbxxGrid = rows, cxstysbNsrxx = new CxstysbNsrxx() { djxh = account.RegistedID,

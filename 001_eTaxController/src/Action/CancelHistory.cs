@@ -74,6 +74,13 @@ namespace eTax.Controller.Action
                 {
                     statusModel.Status = Data.DbDataModel.Status.Abandon;
                     Data.DbAccessDao.StatusDao.Instance.UpdateStatusById(statusModel);
+                    // 其发送明细也作废，如税局的申报情况查询所标（其后同表同所属期的发送改写状态行）
+                    Data.DbDataModel.SentDetailModel detail = Data.DbAccessDao.SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(statusModel.Sbxh, statusModel.SbxmId, statusModel.Xh);
+                    if (detail != null)
+                    {
+                        detail.Status = Data.DbDataModel.Status.Abandon;
+                        Data.DbAccessDao.SentDetailDao.Instance.UpdateSentDetailStatusAndPzxh(detail);
+                    }
                 }
 
                 Canceled = true;

@@ -94,6 +94,14 @@ namespace eTax.Data.DbAccessDao
             return GetList(Columns, "sent_id = ? order by id", null, sentId);
         }
 
+        /// <summary>
+        /// 账户的全部发送明细（带报文内容），按发送先后
+        /// </summary>
+        public List<SentDetailModel> GetSentDetailByAccountId(int accountId)
+        {
+            return GetList("*", "account_id = ? order by id", null, accountId);
+        }
+
         public List<SentDetailModel> GetSentDetailBySbMonth(int accountId, string sbny)
         {
             return GetList(Columns, "account_id = ? and month = ? order by id", null, accountId, sbny);

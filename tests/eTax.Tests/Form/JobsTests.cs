@@ -179,6 +179,8 @@ namespace eTax.Tests.Form
 
             Assert.True(cancel.Canceled);
             Assert.Equal(Status.Void, Assert.Single(StatusDao.Instance.GetStatus(result.VoucherID)).Status);
+            // and so is what was sent, which a later send of the form and period leaves (its returns in force, issue 45.2)
+            Assert.Equal(Status.Void, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(result.ID, 3, result.Index).Status);
             Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
             Assert.Equal(0m, ReportBusinessLogic.Instance.GetNonPayAmount(demo.Id));
         }
@@ -219,7 +221,7 @@ namespace eTax.Tests.Form
         /// <summary>
         /// A YH018 filed and paid (500,000 of purchase contracts at 0.03%, 100,000 of leases at 0.1%: 250), its purchase
         /// contracts corrected to 800,000 in SY005 (11051), then 更正 on its row (3009): the correction opens with its
-        /// documents as corrected and owes 340 less the 250 paid, under stamp duty.
+        /// documents as corrected and owes 340 less the 250 paid, under stamp duty; the return it replaced is corrected no more.
         /// </summary>
         [Fact]
         public void TrainingAccountCorrectsItsStampDutyFromTheReturnAsFiled()
@@ -260,6 +262,11 @@ namespace eTax.Tests.Form
                 Assert.Equal(new object[] { 800000m, 240m, 100000m, 100m }, zh.Rows.Cast<DataRow>().SelectMany(r => new[] { r["jsyj"], r["ybtse"] }));
                 ResultObject corrected = SendAndReceive(demo, PluginForms.Save(report));
                 Assert.Equal(new[] { corrected.VoucherID + ":10111:90.00" }, Unpaid(demo).Select(u => u.yzpzxh + ":" + u.zsxmDm + ":" + u.ybtse));
+
+                // the return the correction replaced is in force no more: corrected again, it is refused as the gateway refuses it (issue 45.1)
+                correct = ModificationAction.CreateAction(3009, demo, filed.VoucherID);
+                correct.Initialize();
+                Assert.Equal("未查询到数据（HXZGSB10744Request）", correct.ReturnMessage);
             }
         }
     }

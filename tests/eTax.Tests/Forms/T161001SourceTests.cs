@@ -277,12 +277,30 @@ namespace eTax.Tests.Forms
                 Assert.Equal("0000", extendInfo.ReturnCode);
 
                 // once CX003 is sent and received, the vehicle it filed for the year is offered no more (issue 42.3)
-                eTax.Data.DbDataModel.DraftModel draft = PluginForms.Save(cx003);
-                report.Helper.CurrentAccount.SetToSendDraft = new List<eTax.Data.DbDataModel.DraftModel>() { draft };
-                eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSend(Guid.NewGuid().ToString("N"), "subject", draft.Se);
-                new eTax.Controller.Action.QueryResult(report.Helper.CurrentAccount).DoAction();
-                answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
-                Assert.Empty(((HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/")).sbxxGrid);
+                Func<List<sbxxGridlbVO>> offered = () => ((HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(
+                    DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query), typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/")).sbxxGrid;
+                Action<UserControlReportBase> file = filing =>
+                {
+                    eTax.Data.DbDataModel.DraftModel draft = PluginForms.Save(filing);
+                    report.Helper.CurrentAccount.SetToSendDraft = new List<eTax.Data.DbDataModel.DraftModel>() { draft };
+                    eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSend(Guid.NewGuid().ToString("N"), "subject", draft.Se);
+                    new eTax.Controller.Action.QueryResult(report.Helper.CurrentAccount).DoAction();
+                };
+                file(cx003);
+                Assert.Empty(offered());
+
+                // nor once a second vehicle's CX003 of the same year is filed after it (issue 45.2)
+                report = ReportFactory.GetReport(2000, 0, Month, Month.AddMonths(1).AddDays(-1));
+                rows = (GridView)report.CurrentReturn.GetType().GetField("GridView1").GetValue(report.CurrentReturn);
+                rows.SetRowCellValue(GridControl.NewItemRowHandle, "clpzh", "沪A54322");
+                rows.SetRowCellValue(1, "clsbdh", "VIN0003");
+                rows.SetRowCellValue(1, "zspmDm", "101140101");
+                rows.SetRowCellValue(1, "clfprqhzcdjrq", new DateTime(Month.Year, 1, 1));
+                PluginForms.Save(report);
+                Commit(report);
+                Assert.Equal("VIN0003", offered().Single().syuuid);
+                file(OpenCX003("10114", () => ReportFactory.GetReport(39, 0, Month, Month.AddMonths(1).AddDays(-1))));
+                Assert.Empty(offered());
             }
             finally
             {
