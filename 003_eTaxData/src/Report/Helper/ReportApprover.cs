@@ -1924,8 +1924,7 @@ namespace eTax.Data.Report.Helper
             {
                 ApproveInfo newInfo = new ApproveInfo();
                 newInfo.Id = int.Parse(id);
-                newInfo.BeginDate = DateTime.Now;
-                newInfo.EndDate = DateTime.Now;
+                newInfo.BeginDate = newInfo.EndDate = DateTime.Now;
                 dictionnaryApprovedList[account.Dzbszhh].Add(newInfo);
             }
             else

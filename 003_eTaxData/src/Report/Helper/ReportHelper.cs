@@ -2212,7 +2212,11 @@ namespace eTax.Data.Report.Helper
             }
             else if ((beginDate.Month != 1 || endDate.Month != 12) && beginDate != endDate)
             {
-                return GetHelperByInteralID(accountId, internalID);
+                // a helper made for one filing (247 by the day, AddFrequencyReport) takes its period from the tax
+                // registration (UpdatePeriod): the list offers it for that period, which then finds it
+                ReportHelper assigned = detached || !accountHelperTable.ContainsKey(accountId) ? null
+                    : accountHelperTable[accountId].FindLast(r => r.InternalID == internalID && r.PeriodAssigned && r.BeginDate == beginDate && r.EndDate == endDate);
+                return assigned ?? GetHelperByInteralID(accountId, internalID);
             }
 
             ReportHelper helper;
