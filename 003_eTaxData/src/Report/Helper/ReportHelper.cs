@@ -2212,8 +2212,9 @@ namespace eTax.Data.Report.Helper
             }
             else if ((beginDate.Month != 1 || endDate.Month != 12) && beginDate != endDate)
             {
-                // a helper made for one filing (247 by the day, AddFrequencyReport) takes its period from the tax
-                // registration (UpdatePeriod): the list offers it for that period, which then finds it
+                // A helper made for one filing (247, dated by the day in AddFrequencyReport) takes its period
+                // from the tax registration (UpdatePeriod). The list offers it for that period, so a request
+                // for that period finds it before the general helper.
                 ReportHelper assigned = detached || !accountHelperTable.ContainsKey(accountId) ? null
                     : accountHelperTable[accountId].FindLast(r => r.InternalID == internalID && r.PeriodAssigned && r.BeginDate == beginDate && r.EndDate == endDate);
                 return assigned ?? GetHelperByInteralID(accountId, internalID);
