@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Windows.Forms;
 
+using eTax.Controller;
+using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
+using eTax.Data.DbDataModel;
 using eTax.Data.Project;
 using eTax.Data.Report.Helper;
 
@@ -20,11 +24,13 @@ namespace eTax.UIControl.SssxHome
             InitializeComponent();
             _account = account;
             LoadSxItems();
+            DataChangedListener.Instance.OnDraftDataChanaged += new DataChangedListener.DraftChangedHandler(DataChangedListener_OnDraftDataChanaged);
         }
 
         private void LoadSxItems()
         {
             List<ReportHelper> list = ReportList.GetSSSXReportList();
+            List<DraftModel> listDraft = ReportBusinessLogic.Instance.GetSssxDraftList(_account.Id);
             DateTime now = ProjectInstance.Instance.Now;
             // 靠上停靠时后加的在上，倒序加入使第一项在最上
             for (int i = list.Count - 1; i >= 0; i--)
@@ -33,6 +39,15 @@ namespace eTax.UIControl.SssxHome
                 UserControlSxItem item = new UserControlSxItem(helper.InternalID, helper.EtaxID, helper.Name, _account, now, now);
                 item.OnSxItemOperation += new UserControlSxItem.SxItemOperationHandler(SxItem_OnSxItemOperation);
                 item.Dock = DockStyle.Top;
+                // 有草稿的事项点击时编辑其草稿，并可删除
+                DraftModel draft = listDraft.Find(d => d.SbxmId == helper.InternalID);
+                if (draft != null)
+                {
+                    item.HadFillIn = true;
+                    item.CanMultiReport = helper.IsCanMultiReport;
+                    item.ErrorType = draft.ErrorType;
+                    item.DraftId = draft.Id;
+                }
                 panelContent.Controls.Add(item);
             }
         }
@@ -43,6 +58,32 @@ namespace eTax.UIControl.SssxHome
                 Controller.Controller.Instance.NewReport(sxItem.ReportId, sxItem.BeginDate, sxItem.EndDate);
             else if (operationType == SxItemOperationType.Edit)
                 Controller.Controller.Instance.EditReport(sxItem.ReportId, sxItem.DraftId);
+            else if (operationType == SxItemOperationType.Delete)
+                ReportBusinessLogic.Instance.DeleteDraft(sxItem.DraftId);
+        }
+
+        /// <summary>
+        /// 草稿保存或删除后，事项重新载入以对应其草稿
+        /// </summary>
+        private void DataChangedListener_OnDraftDataChanaged(object sender, int accountId)
+        {
+            if (accountId != _account.Id)
+                return;
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new ThreadStart(() => DataChangedListener_OnDraftDataChanaged(sender, accountId)));
+                return;
+            }
+            panelContent.Controls.Clear();
+            LoadSxItems();
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            // 每次选择都新建本页，移走的页不再响应草稿变化
+            if (Parent == null)
+                DataChangedListener.Instance.OnDraftDataChanaged -= new DataChangedListener.DraftChangedHandler(DataChangedListener_OnDraftDataChanaged);
         }
     }
 }

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Data.Protocol.T161001;
 using eTax.TaxForm;
+using eTax.UIControl.SssxHome;
 using Xunit;
 
 namespace eTax.Tests.Forms
@@ -212,6 +213,44 @@ namespace eTax.Tests.Forms
             rows.SetRowCellValue(0, "clfprqhzcdjrq", Month);
             eTax.Data.DbDataModel.DraftModel draft = PluginForms.Save(report);
             Assert.Contains("<clsbdh>VIN0001</clsbdh>", draft.Content);
+        }
+
+        /// <summary>涉税事项 tells SY301 of its draft: a click opens the draft, 删除 deletes it, and a click then fills in anew (issue 48.2)</summary>
+        [Fact]
+        public void VehicleTaxSourceDraftIsOpenedAndDeletedFromTheTaxMattersList()
+        {
+            UserControlReportBase report = OpenSource(2000, "none", "none");
+            GridView rows = (GridView)report.CurrentReturn.GetType().GetField("GridView1").GetValue(report.CurrentReturn);
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "clpzh", "沪A12346");
+            int draft = PluginForms.Save(report).Id;
+            UserControlSXPage page = new UserControlSXPage(report.Helper.CurrentAccount);
+            Control items = (Control)typeof(UserControlSXPage).GetField("panelContent", Private).GetValue(page);
+            Func<UserControlSxItem> sy301 = () => items.Controls.OfType<UserControlSxItem>().Single(i => i.ReportId == 2000);
+            Action<string> press = handler => typeof(UserControlSxItem).GetMethod(handler, Private).Invoke(sy301(), new object[] { null, EventArgs.Empty });
+            List<int> opened = new List<int>();
+            EditReportDelegate edit = (id, draftId) => { opened.Add(draftId); return true; };
+            NewReportDelegate fill = (id, from, to) => { opened.Add(-id); return true; };
+            eTax.Controller.Controller.Instance.OnEditReport += edit;
+            eTax.Controller.Controller.Instance.OnNewReport += fill;
+            try
+            {
+                press("panelContent_Click");
+                // the user's 是 to 「要删除吗？」
+                using (Timer yes = new Timer() { Interval = 300 })
+                {
+                    yes.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.DialogResult = DialogResult.Yes; };
+                    yes.Start();
+                    press("stateButtonDelete_Click");
+                }
+                Assert.Null(eTax.Data.DbAccessDao.DraftDao.Instance.GetDraftOneRow(draft));
+                press("panelContent_Click");
+                Assert.Equal(new[] { draft, -2000 }, opened);
+            }
+            finally
+            {
+                eTax.Controller.Controller.Instance.OnEditReport -= edit;
+                eTax.Controller.Controller.Instance.OnNewReport -= fill;
+            }
         }
 
         [Fact]

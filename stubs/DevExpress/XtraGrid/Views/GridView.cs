@@ -784,6 +784,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (ce != null) { ce.Checked = !ce.Checked; PostEditor(); }
                 var link = editor as HyperLinkEdit;
                 if (link != null) link.PerformClick();
+                // the link's handler may have closed the page that holds the grid: the grid is touched no more
+                if (GridControl.IsDisposed) return;
                 // a click on an editor button presses it at once
                 Control child = editor == null ? null : editor.GetChildAtPoint(editor.PointToClient(GridControl.PointToScreen(e.Location)));
                 if (child is Button) ((Button)child).PerformClick();
