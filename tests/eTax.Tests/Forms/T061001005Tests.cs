@@ -45,9 +45,18 @@ namespace eTax.Tests.Forms
             deductions.DeleteRow(0);
             Assert.Equal(0, deductions.DataRowCount);
 
+            // the vehicle makers' sales (B16) keep the row left after a delete, numbered anew
+            GridView vehicles = (GridView)report.GetReturn("061001016").GetGridView();
+            vehicles.SetRowCellValue(GridControl.NewItemRowHandle, "cpxh1", "A1");
+            vehicles.SetRowCellValue(GridControl.NewItemRowHandle, "cpxh1", "B2");
+            vehicles.SetRowCellValue(1, "xssl", 3m);
+            vehicles.DeleteRow(0);
+
             Assert.Equal("ZZ005", PluginForms.Save(report).Sbxmdm);
             report.Helper.LoadReportData();
             Assert.Equal(200m, decimal.Parse(((VatReturnBase)report.Helper.ReportData).zzsSbb.zzssyyybnsr02_bqjxsemxb.bqjxsemxbGridlbVO[6].se));
+            var sold = ((VatReturnBase)report.Helper.ReportData).zzsSbb.zzssyyybnsr_jdclscqyxsqktjb.jdclscqyxsqktjbGridlbVO.Single();
+            Assert.Equal(new[] { "1", "B2", "3.00" }, new[] { sold.ewbhxh, sold.cpxh1, sold.xssl });
             UserControlReportBase reopened = ReportFactory.GetReport(1, report.Helper.DraftId, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
             Assert.Equal(200m, reopened.GetReturn("061001007").FindCell(7, 3).Value);
         }

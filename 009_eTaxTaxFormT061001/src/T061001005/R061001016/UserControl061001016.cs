@@ -253,6 +253,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001016
                     // Example: after loading rows 1, 2, 3 and deleting row 2, the grid holds 1, 2.
                     DataTableJDCLXSQK.Rows[i - 1]["ewbhxh"] = i;
                     jdcclxsh.jdclscqyxsqktjbGridlbVO[i - 1] = new eTax.Data.Report.DOM.T061001.jdclscqyxsqktjbGridlbVO();
+                    jdcclxsh.jdclscqyxsqktjbGridlbVO[i - 1].ewbhxh = i.ToString();
 
                     for (int j = 1; j <= 4; j++)
                     {
