@@ -16,13 +16,13 @@ namespace eTax.TaxForm.T061008.T061008172.R061008174
         }
         
         /// <summary>
-        /// Only edits to rows 58 and 59 refresh anything here, and the column is ignored. Changing
-        /// row 52 or 53 alone leaves row 62 or 63 unchanged.
+        /// Only edits to rows 52, 53, 58 and 59 refresh anything here, and the column is ignored. Changing
+        /// row 52 or 53 alone refreshes row 62 or 63.
         /// </summary>
         public override void Calculate(int changedRow, int changedColumn)
         {
             //第58行 管道缴纳的耕地占用税
-            if (changedRow == 58)
+            if (changedRow == 58 || changedRow == 52)
             {
                 if ((ReturnText(58)) > 0)
                 {
@@ -39,7 +39,7 @@ namespace eTax.TaxForm.T061008.T061008172.R061008174
             }
 
             //第59行 城区县城集镇村庄缴纳的耕地占用税
-            if (changedRow == 59)
+            if (changedRow == 59 || changedRow == 53)
             {
                 if ((ReturnText(59)) > 0)
                 {
