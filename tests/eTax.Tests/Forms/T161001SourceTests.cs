@@ -113,6 +113,10 @@ namespace eTax.Tests.Forms
             rows.SetRowCellValue(0, "xsl", 100m);
             rows.SetRowCellValue(0, "xse", 10000m);
             Assert.Equal(600m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
+            // a second row of the same item is reported, not thrown on
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "zspmDm", "101070101");
+            Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == "申报计算明细表，第2行，同品目，同子目，已存在相同记录！");
+            rows.DeleteRow(1);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
             Commit(report);
             Assert.Equal(600m, Convert.ToDecimal(Sources("10107").Single().ynse));

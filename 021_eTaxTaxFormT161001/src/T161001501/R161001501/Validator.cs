@@ -81,6 +81,11 @@ namespace eTax.TaxForm.T161001.T161001501.R161001501
                 string jsDtlCode = BandedGridView1.GetRowCellValue(i, "zspmDm").ToString()
                     + "|" + (BandedGridView1.GetRowCellValue(i, "zszmDm") == null ? "" : BandedGridView1.GetRowCellValue(i, "zszmDm").ToString());
 
+                if (jsDtlCodeList.Contains(jsDtlCode))
+                {
+                    errorList.Add("申报计算明细表，第" + (i + 1) + "行，同品目，同子目，已存在相同记录！");
+                    continue;
+                }
                 jsDtlCodeList.Add(jsDtlCode);
                 if (checkIsCljzsm(jldwDm))
                 {
@@ -97,8 +102,7 @@ namespace eTax.TaxForm.T161001.T161001501.R161001501
                 }
                 // For the unit codes in JLDWColumns the limit for relief quantity is the entered
                 // sales quantity, otherwise it is the taxable sales quantity "jsxsl". A repeated
-                // product|item key reaches Dictionary.Add a second time and throws
-                // ArgumentException.
+                // product|item key is reported as an error and does not reach Dictionary.Add.
                 jsDtlSalesDic.Add(jsDtlCode, checkIsCljzsm(jldwDm) ? Report.ToDecimal(xsl) : Report.ToDecimal(BandedGridView1.GetRowCellValue(i, "jsxsl")));
                 if (Report.ToDecimal(BandedGridView1.GetRowCellValue(i, "jsxsl")) < 0)
                 {
