@@ -62,6 +62,8 @@ namespace eTax.Tests.Forms
         public void AnInvoiceDetailArchiveIsAddedShownAndSavedWithTheDraft()
         {
             UserControlReportBase report = PluginForms.Open(1007, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            // saved before a file is added
+            PluginForms.Save(report);
             string kp = Path.Combine(Path.GetTempPath(), "FPMX_k9p2_" + Guid.NewGuid().ToString("N") + ".kp");
             using (ZipOutputStream zip = new ZipOutputStream(File.Create(kp)) { Password = "k9p2" })
             {

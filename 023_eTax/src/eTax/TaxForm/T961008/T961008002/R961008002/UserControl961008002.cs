@@ -98,9 +98,10 @@ namespace eTax.TaxForm.T961008.T961008002.R961008002
             kpmxbs.FJ = new KpmxbsFJ();
             kpmxbs.FJ.FJ001 = new KpmxbsFJFJ001();
             kpmxbs.FJ.FJ001.FJMC = "开票明细报送";
-            // From here on fpTYFP is used unchecked, so Save needs a file to have been added
-            // first.
-            kpmxbs.FJ.FJ001.JLS = fpTYFP.FPSY.JLS;
+            // The fields below that come from fpTYFP are filled only when a file has been
+            // added.
+            if (fpTYFP != null)
+                kpmxbs.FJ.FJ001.JLS = fpTYFP.FPSY.JLS;
 
 
             // Only the first detail file is attached; PATH stays unset when there is none.
@@ -113,6 +114,8 @@ namespace eTax.TaxForm.T961008.T961008002.R961008002
             }
             
             kpmxbs.FJ.FJ001.SSNY = "";
+            if (fpTYFP == null)
+                return;
             kpmxbs.FJ.FJ001.SCSJ = fpTYFP.Head.SCSJ;
             // Counts go through ToInt and amounts through ToDecimal before being stored back as
             // strings.
