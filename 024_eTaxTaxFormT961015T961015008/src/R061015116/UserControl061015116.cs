@@ -155,7 +155,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
 			if (HSQLHelper.Root857 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx != null)
 			{
 				#region 各行初始值
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse5 != "0.00")
 				{
 					// Fields ending in 5 to 1 map to rows 1 to 5, and the column follows the field
 					// group. For example, bnyxdmdzysbtze fields go to column 3 and the yqndydmeq*
@@ -163,123 +163,123 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
 					SetSpreadValue(1, 2, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse4 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse4 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse4 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse4 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse4 != "0.00")
 				{
 					SetSpreadValue(2, 2, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse4.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse3 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse3 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse3 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse3 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse3 != "0.00")
 				{
 					SetSpreadValue(3, 2, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse3.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse2 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse2 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse2 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse2 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse2 != "0.00")
 				{
 					SetSpreadValue(4, 2, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse2.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse1 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse1 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse1 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse1 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse1 != "0.00")
 				{
 					SetSpreadValue(5, 2, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bndmqynse1.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze5 != "0.00")
 				{
 					SetSpreadValue(1, 3, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze4 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze4 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze4 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze4 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze4 != "0.00")
 				{
 					SetSpreadValue(2, 3, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze4.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze3 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze3 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze3 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze3 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze3 != "0.00")
 				{
 					SetSpreadValue(3, 3, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze3.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze2 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze2 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze2 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze2 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze2 != "0.00")
 				{
 					SetSpreadValue(4, 3, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze2.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze1 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze1 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze1 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze1 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze1 != "0.00")
 				{
 					SetSpreadValue(5, 3, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.bnyxdmdzysbtze1.ToString()), 2));
 				}
 
 				// The yqndydmeq* fields form a staircase. The suffix-5 year fills columns 5 to 9
 				// in row 1, and each later year starts one column further right.
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqwund5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqwund5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqwund5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqwund5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqwund5 != "0.00")
 				{
 					SetSpreadValue(1, 5, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqwund5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind5 != "0.00")
 				{
 					SetSpreadValue(1, 6, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd5 != "0.00")
 				{
 					SetSpreadValue(1, 7, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd5 != "0.00")
 				{
 					SetSpreadValue(1, 8, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind5 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind5 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind5 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind5 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind5 != "0.00")
 				{
 					SetSpreadValue(1, 9, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind5.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind4 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind4 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind4 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind4 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind4 != "0.00")
 				{
 					SetSpreadValue(2, 6, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsind4.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd4 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd4 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd4 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd4 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd4 != "0.00")
 				{
 					SetSpreadValue(2, 7, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd4.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd4 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd4 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd4 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd4 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd4 != "0.00")
 				{
 					SetSpreadValue(2, 8, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd4.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind4 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind4 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind4 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind4 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind4 != "0.00")
 				{
 					SetSpreadValue(2, 9, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind4.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd3 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd3 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd3 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd3 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd3 != "0.00")
 				{
 					SetSpreadValue(3, 7, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqsannd3.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd3 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd3 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd3 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd3 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd3 != "0.00")
 				{
 					SetSpreadValue(3, 8, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd3.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind3 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind3 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind3 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind3 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind3 != "0.00")
 				{
 					SetSpreadValue(3, 9, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind3.ToString()), 2));
 				}
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd2 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd2 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd2 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd2 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd2 != "0.00")
 				{
 					SetSpreadValue(4, 8, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqernd2.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind2 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind2 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind2 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind2 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind2 != "0.00")
 				{
 					SetSpreadValue(4, 9, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind2.ToString()), 2));
 				}
 
-				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind1 != "0" || ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind1 != "0.00")
+				if (((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind1 != null && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind1 != "0" && ((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind1 != "0.00")
 				{
 					SetSpreadValue(5, 9, Report.Round(Report.ToDecimal(((HXZGSB00857Response)HSQLHelper.Root857).sedmyhxx.yqndydmeqyind1.ToString()), 2));
 				}
@@ -387,50 +387,50 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
 					// The worksheet is offset from the grid by six rows and two columns. Grid cell
 					// (row 1, column 2) becomes sheet cell (7, 4), so the layout here must move
 					// together with LoadReportData2UI.
-					Export_Excel.ForceSetCellValue(workSheet, j + 6, i + 2, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName0[counter++]));
+					Export_Excel.ForceSetCellValue(workSheet, j + 6, i + 2, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName0[counter++]));
 				}
 			}
 
 			// This is grid cell (1, 5) with the same +6/+2 offset.
-			Export_Excel.ForceSetCellValue(workSheet, 7, 7, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName4[0]));
+			Export_Excel.ForceSetCellValue(workSheet, 7, 7, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName4[0]));
 
 			for (int i = 1; i < 3; i++)
 			{
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 8, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName5[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 6, 8, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName5[i - 1]));
 			}
 			for (int i = 1; i < 4; i++)
 			{
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 9, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName6[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 6, 9, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName6[i - 1]));
 			}
 			for (int i = 1; i < 5; i++)
 			{
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 10, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName7[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 6, 10, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName7[i - 1]));
 			}
 			for (int i = 1; i < 6; i++)
 			{
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 11, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName8[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 6, 11, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName8[i - 1]));
 			}
 			for (int i = 1; i < 6; i++)
 			{
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 12, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName9[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 6, 12, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName9[i - 1]));
 			}
 			for (int i = 1; i < 8; i++)
 			{
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 13, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName10[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 6, 13, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName10[i - 1]));
 			}
 			for (int i = 1; i < 6; i++)
 			{
-				// The sheet row here is i + 6 (7 to 11), not the i + 1 used for grid column 12.
-				// The two layouts do not share the one-row shift for this column.
-				Export_Excel.ForceSetCellValue(workSheet, i + 6, 14, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName11[i - 1]));
+				// The sheet row here is i + 7 (8 to 12), the grid row i + 1 used for grid column 12
+				// plus the six-row offset.
+				Export_Excel.ForceSetCellValue(workSheet, i + 7, 14, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName11[i - 1]));
 			}
 			// The total goes to sheet row 14, column 14. On the grid it sits at (8, 12).
-			Export_Excel.ForceSetCellValue(workSheet, 14, 14, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName12[0]));
+			Export_Excel.ForceSetCellValue(workSheet, 14, 14, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName12[0]));
 
 			for (int i = 1; i < 5; i++)
 			{
 				// Sheet rows 15 to 18 of column 11 correspond to grid rows 9 to 12 of column 9.
-				Export_Excel.ForceSetCellValue(workSheet, i + 14, 11, GetStringByName((Root.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName13[i - 1]));
+				Export_Excel.ForceSetCellValue(workSheet, i + 14, 11, GetStringByName((uReport.ywbw.sedmyhmxbywbw.sedmyhmxbForm), this.columnName13[i - 1]));
 			}
 
 			// True is returned only after every cell is written. Any missing sheet or data level

@@ -122,111 +122,111 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
                 // Suffix 5 is the earliest of the five prior years and goes to row 1; suffix 1
                 // goes to row 5. The same suffix-to-row mapping holds for every column prefilled
                 // below.
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse5 != "0.00")
                 {
                     // Each amount is converted to decimal and rounded to 2 places before it is put
                     // in the grid, so the cell holds a numeric value rather than the raw text.
                     base.SetSpreadValue(1, 2, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse4 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse4 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse4 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse4 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse4 != "0.00")
                 {
                     base.SetSpreadValue(2, 2, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse4.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse3 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse3 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse3 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse3 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse3 != "0.00")
                 {
                     base.SetSpreadValue(3, 2, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse3.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse2 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse2 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse2 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse2 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse2 != "0.00")
                 {
                     base.SetSpreadValue(4, 2, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse2.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse1 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse1 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse1 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse1 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse1 != "0.00")
                 {
                     base.SetSpreadValue(5, 2, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bndmqynse1.ToString()), 2));
                 }
                 // Column 3 takes the bnyxdmdzysbtze series for rows 1 to 5. Column 4 is not
                 // prefilled here.
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze5 != "0.00")
                 {
                     base.SetSpreadValue(1, 3, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze4 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze4 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze4 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze4 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze4 != "0.00")
                 {
                     base.SetSpreadValue(2, 3, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze4.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze3 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze3 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze3 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze3 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze3 != "0.00")
                 {
                     base.SetSpreadValue(3, 3, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze3.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze2 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze2 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze2 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze2 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze2 != "0.00")
                 {
                     base.SetSpreadValue(4, 3, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze2.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze1 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze1 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze1 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze1 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze1 != "0.00")
                 {
                     base.SetSpreadValue(5, 3, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.bnyxdmdzysbtze1.ToString()), 2));
                 }
                 // Columns 5 to 9 form a staircase. Column 5 has a value only in row 1, column 6 in
                 // rows 1 and 2, and so on up to column 9, which has values in rows 1 to 5. Each
                 // column adds one more year.
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqwund5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqwund5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqwund5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqwund5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqwund5 != "0.00")
                 {
                     base.SetSpreadValue(1, 5, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqwund5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind5 != "0.00")
                 {
                     base.SetSpreadValue(1, 6, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd5 != "0.00")
                 {
                     base.SetSpreadValue(1, 7, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd5 != "0.00")
                 {
                     base.SetSpreadValue(1, 8, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind5 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind5 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind5 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind5 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind5 != "0.00")
                 {
                     base.SetSpreadValue(1, 9, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind5.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind4 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind4 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind4 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind4 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind4 != "0.00")
                 {
                     base.SetSpreadValue(2, 6, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsind4.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd4 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd4 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd4 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd4 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd4 != "0.00")
                 {
                     base.SetSpreadValue(2, 7, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd4.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd4 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd4 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd4 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd4 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd4 != "0.00")
                 {
                     base.SetSpreadValue(2, 8, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd4.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind4 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind4 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind4 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind4 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind4 != "0.00")
                 {
                     base.SetSpreadValue(2, 9, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind4.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd3 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd3 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd3 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd3 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd3 != "0.00")
                 {
                     base.SetSpreadValue(3, 7, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqsannd3.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd3 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd3 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd3 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd3 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd3 != "0.00")
                 {
                     base.SetSpreadValue(3, 8, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd3.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind3 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind3 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind3 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind3 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind3 != "0.00")
                 {
                     base.SetSpreadValue(3, 9, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind3.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd2 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd2 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd2 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd2 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd2 != "0.00")
                 {
                     base.SetSpreadValue(4, 8, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqernd2.ToString()), 2));
                 }
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind2 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind2 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind2 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind2 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind2 != "0.00")
                 {
                     base.SetSpreadValue(4, 9, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind2.ToString()), 2));
                 }
 
-                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind1 != "0" || ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind1 != "0.00")
+                if (((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind1 != null && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind1 != "0" && ((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind1 != "0.00")
                 {
                     base.SetSpreadValue(5, 9, Library.Report.Round(Library.Report.ToDecimal(((eTax.Data.Register.SB.T961015_2022.HXZGSB00857Response)HSQLHelper.Root857_2022).sedmyhxx.yqndydmeqyind1.ToString()), 2));
                 }
@@ -342,10 +342,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
             // Sheet column 13 takes all seven columnName10 values, in rows 7 to 13.
             for (int i = 1; i < 8; i++)
                 Export_Excel.ForceSetCellValue(sheet, i + 6, 13, GetStringByName(root.ywbw.sedmyhmxbywbw.sedmyhmxbForm, columnName10[i - 1]));
-            // Here the columnName11 values go to rows 7 to 11 of sheet column 14, starting at the
-            // first data row.
+            // Here the columnName11 values go to rows 8 to 12 of sheet column 14: grid rows 2 to 6
+            // of column 12 plus the six-row offset.
             for (int i = 1; i < 6; i++)
-                Export_Excel.ForceSetCellValue(sheet, i + 6, 14, GetStringByName(root.ywbw.sedmyhmxbywbw.sedmyhmxbForm, columnName11[i - 1]));
+                Export_Excel.ForceSetCellValue(sheet, i + 7, 14, GetStringByName(root.ywbw.sedmyhmxbywbw.sedmyhmxbForm, columnName11[i - 1]));
             // The columnName12 total goes to sheet row 14, column 14.
             Export_Excel.ForceSetCellValue(sheet, 14, 14, GetStringByName(root.ywbw.sedmyhmxbywbw.sedmyhmxbForm, columnName12[0]));
             // The four columnName13 values go to sheet rows 15 to 18 of column 11.
