@@ -150,15 +150,15 @@ namespace eTax.UIControl.FpHome
             eTaxDateTimePickerB1.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             eTaxDateTimePickerB2.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1).AddDays(-1);
             // The sales filters reuse the same dictionary tables as the purchase filters. Both
-            // combo boxes are therefore bound to one DataTable instance.
+            // combo boxes read one DataTable instance, each through its own view.
             comboBoxB1.ValueMember = "DM";
             comboBoxB1.DisplayMember = "MC";
-            comboBoxB1.DataSource = XT_DM_FPLB;
+            comboBoxB1.DataSource = new DataView(XT_DM_FPLB);
             comboBoxB1.SelectedIndex = -1;
             comboBoxB2.Enabled = false;
             comboBoxB3.ValueMember = "DM";
             comboBoxB3.DisplayMember = "MC";
-            comboBoxB3.DataSource = XT_DM_FPZTBZ;
+            comboBoxB3.DataSource = new DataView(XT_DM_FPZTBZ);
             comboBoxB3.SelectedIndex = -1;
             // The risk-flag combo box exists only on the sales filter row.
             comboBoxB4.ValueMember = "DM";
@@ -171,7 +171,7 @@ namespace eTax.UIControl.FpHome
             eTaxDateTimePickerC2.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1).AddDays(-1);
             comboBoxC1.ValueMember = "DM";
             comboBoxC1.DisplayMember = "MC";
-            comboBoxC1.DataSource = XT_DM_FPLB;
+            comboBoxC1.DataSource = new DataView(XT_DM_FPLB);
             comboBoxC1.SelectedIndex = -1;
             // The risk filter row binds the check-status and risk-type dictionaries instead of the
             // invoice-status one.

@@ -397,6 +397,17 @@ namespace eTax.Tests.Form
             Control page = new eTax.UIControl.FpHome.UserControlFp(eTax.Tests.Forms.PluginForms.TrainingAccount(null));
             DevExpress.XtraGrid.Views.Grid.GridView purchases = (DevExpress.XtraGrid.Views.Grid.GridView)page.GetType().GetField("gridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
             Assert.Equal("发票代码", purchases.Columns["FPDM"].Caption);
+            // each row of filters keeps its own invoice kind
+            using (System.Windows.Forms.Form window = new System.Windows.Forms.Form())
+            {
+                window.Controls.Add(page);
+                window.Show();
+                ComboBox purchaseKind = (ComboBox)page.Controls.Find("comboBoxA1", true)[0], salesKind = (ComboBox)page.Controls.Find("comboBoxB1", true)[0];
+                salesKind.SelectedIndex = 1;
+                purchaseKind.SelectedIndex = 0;
+                Assert.Equal(1, salesKind.SelectedIndex);
+                Assert.Equal(-1, ((ComboBox)page.Controls.Find("comboBoxC1", true)[0]).SelectedIndex);
+            }
         }
     }
 }
