@@ -4,6 +4,6 @@ namespace Evviria.PDF.Viewer {
     /// </summary>
     /// <param name="sender">Source of the event.</param>
     /// <param name="e">Arguments for the event.</param>
-    /// <see cref="PagzensaNoEventArgs"/>
-    public delegate void PagzensaNoEventHandler(object sender, PagzensaNoEventArgs e);
+    /// <see cref="PagePrintingEventArgs"/>
+    public delegate void PagePrintingEventHandler(object sender, PagePrintingEventArgs e);
 }

@@ -6,7 +6,7 @@ namespace Evviria.PDF.Viewer
     /// Raised per page before it prints. A handler sets CancelPrintingPage to true to skip that
     /// page.
     /// </summary>
-    public class PagzensaNoEventArgs : EventArgs
+    public class PagePrintingEventArgs : EventArgs
     {
         private PdfDocument document;
         private int pageNum;
@@ -44,7 +44,7 @@ namespace Evviria.PDF.Viewer
         /// <summary>
         /// pageNumber is stored as given, with no range check.
         /// </summary>
-        internal PagzensaNoEventArgs(PdfDocument doc, int pageNumber)
+        internal PagePrintingEventArgs(PdfDocument doc, int pageNumber)
         {
             document = doc;
             pageNum = pageNumber;
