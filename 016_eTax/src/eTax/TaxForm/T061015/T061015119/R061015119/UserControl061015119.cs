@@ -398,7 +398,7 @@ namespace eTax.TaxForm.T061015.T061015119.R061015119
                 else
                 {
                     //Root!=null
-                    SetReadOnly(false);
+                    SetEditable(false);
 
                     //会计制度
                     string kjzz = T061015119Helper.kjzzDm;

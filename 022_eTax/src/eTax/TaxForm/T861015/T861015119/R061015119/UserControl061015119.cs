@@ -381,7 +381,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
                 }
                 else
                 {
-                    this.SetReadOnly(false);
+                    this.SetEditable(false);
                     string kjzzDm = this.T861015119Helper.kjzzDm;
                     RadioButton tempRB1 = this.FindControlByName(GetRadioButtonByKjzzDm(kjzzDm)) as RadioButton;
                     if (tempRB1 != null)

@@ -254,7 +254,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
                 ParentReport.splitContainerLeftRight.Panel1.Hide();
                 ParentReport.stateButtonForSpliter.Hide();
                 button1.Text = "保存";
-                SetReadOnly(true);
+                SetEditable(true);
             }
             else if (button1.Text == "保存")
             {
@@ -274,7 +274,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
                 {
                     // The form switches back to view mode before Save runs, and Save receives a
                     // newly created request object.
-                    SetReadOnly(false);
+                    SetEditable(false);
                     button1.Text = "修改";
                     ParentReport.splitContainerLeftRight.Panel1Collapsed = false;
                     ParentReport.splitContainerLeftRight.Panel1.Show();
@@ -286,78 +286,78 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
 
         }
         /// <summary>
-        /// 文本框是否只读方法
+        /// 文本框是否可编辑方法
         /// </summary>
-        /// <param name="IsReadOnly"></param>
-        public void SetReadOnly(bool IsReadOnly)
+        /// <param name="editable"></param>
+        public void SetEditable(bool editable)
         {
-            // Despite its name, passing true unlocks the form: controls are enabled and grid
+            // Passing true unlocks the form: controls are enabled and grid
             // columns become editable. Passing false locks everything for viewing. The edit button
             // passes true, and a successful save passes false.
-            this.lookUpEdit108.Enabled = IsReadOnly;
-            this.lookUpEdit109.Enabled = IsReadOnly;
-            this.lookUpEdit122.Enabled = IsReadOnly;
-            this.lookUpEdit119.Enabled = IsReadOnly;
+            this.lookUpEdit108.Enabled = editable;
+            this.lookUpEdit109.Enabled = editable;
+            this.lookUpEdit122.Enabled = editable;
+            this.lookUpEdit119.Enabled = editable;
             List<string> controlNameList = new List<string>() { "sfdlfrY", "sfdlfrN", "sfyssY", "sfyssN", "sfqyjtzzkgqyY", "sfqyjtzzkgqyN", "sfgbbsqyY", "sfgbbsqyN", "sfyydjY", "sfyydjN", "sfqdcbftxyY", "sfqdcbftxyN" };
             foreach (string controlName in controlNameList)
             {
                 RadioButton rm = FindControlByName(controlName) as RadioButton;
-                rm.Enabled = IsReadOnly;
+                rm.Enabled = editable;
             }
             List<string> chName = new List<string>() { "gljyndtqzllxDm1", "gljyndtqzllxDm2", "gljyndtqzllxDm3", "gljyndtqzllxDm4" };
             foreach (string ch in chName)
             {
                 CheckBox ckm = FindControlByName(ch) as CheckBox;
-                ckm.Enabled = IsReadOnly;
+                ckm.Enabled = editable;
             }
 
-            ChangeEditorReadOnly(FindCell(1, 106), !IsReadOnly);//1
-            ChangeEditorReadOnly(FindCell(1, 107), !IsReadOnly);//2-1
-            ChangeEditorReadOnly(FindCell(2, 108), !IsReadOnly);//2
-            ChangeEditorReadOnly(FindCell(2, 109), !IsReadOnly);//2
-            ChangeEditorReadOnly(FindCell(1, 113), !IsReadOnly);//3
+            ChangeEditorReadOnly(FindCell(1, 106), !editable);//1
+            ChangeEditorReadOnly(FindCell(1, 107), !editable);//2-1
+            ChangeEditorReadOnly(FindCell(2, 108), !editable);//2
+            ChangeEditorReadOnly(FindCell(2, 109), !editable);//2
+            ChangeEditorReadOnly(FindCell(1, 113), !editable);//3
             // When locking, cells 117, 118 and 121 are always made read-only. When unlocking, each
             // one reopens only if its yes/no answer allows it: 117 and 118 need sfyssY checked,
             // and 121 needs sfqyjtzzkgqyN checked.
-            if (!IsReadOnly)
+            if (!editable)
             {
-                ChangeEditorReadOnly(FindCell(1, 117), !IsReadOnly);//4-1
-                ChangeEditorReadOnly(FindCell(1, 118), !IsReadOnly);//4
-                ChangeEditorReadOnly(FindCell(1, 121), !IsReadOnly);//4-2
+                ChangeEditorReadOnly(FindCell(1, 117), !editable);//4-1
+                ChangeEditorReadOnly(FindCell(1, 118), !editable);//4
+                ChangeEditorReadOnly(FindCell(1, 121), !editable);//4-2
             }
             else
             {
                 if (this.sfyssY.Checked)
                 {
-                    ChangeEditorReadOnly(FindCell(1, 117), !IsReadOnly);//4-1
-                    ChangeEditorReadOnly(FindCell(1, 118), !IsReadOnly);//4
+                    ChangeEditorReadOnly(FindCell(1, 117), !editable);//4-1
+                    ChangeEditorReadOnly(FindCell(1, 118), !editable);//4
                 }
                 if (this.sfqyjtzzkgqyN.Checked)
                 {   
-                    ChangeEditorReadOnly(FindCell(1, 121), !IsReadOnly);//4-2
+                    ChangeEditorReadOnly(FindCell(1, 121), !editable);//4-2
                 }
             }
             foreach (GridColumn gridColumn in this.gridView1.Columns)
             {
-                gridColumn.OptionsColumn.AllowEdit = IsReadOnly;
-                gridColumn.OptionsColumn.ReadOnly = !IsReadOnly;
+                gridColumn.OptionsColumn.AllowEdit = editable;
+                gridColumn.OptionsColumn.ReadOnly = !editable;
             }
             foreach (GridColumn gridColumn in this.gridView2.Columns)
             {
-                gridColumn.OptionsColumn.AllowEdit = IsReadOnly;
-                gridColumn.OptionsColumn.ReadOnly = !IsReadOnly;
+                gridColumn.OptionsColumn.AllowEdit = editable;
+                gridColumn.OptionsColumn.ReadOnly = !editable;
             }
             foreach (GridColumn gridColumn in this.gridView3.Columns)
             {
-                gridColumn.OptionsColumn.AllowEdit = IsReadOnly;
-                gridColumn.OptionsColumn.ReadOnly = !IsReadOnly;
+                gridColumn.OptionsColumn.AllowEdit = editable;
+                gridColumn.OptionsColumn.ReadOnly = !editable;
             }
             // The sfdlhs answer is toggled only while T861015119Helper.Root01890 is null;
             // otherwise its enabled state is left as it was.
             if (T861015119Helper.Root01890 == null)
             {
-                this.sfdlhsY.Enabled = IsReadOnly;
-                this.sfdlhsN.Enabled = IsReadOnly;
+                this.sfdlhsY.Enabled = editable;
+                this.sfdlhsN.Enabled = editable;
             }
         }
         /// <summary>
