@@ -10,7 +10,7 @@ namespace eTax.TaxForm
     {
         /// <summary>
         /// 按所属期区间检测是否享受小型微利企业优惠：结果记入账户的 IsLslfXxwlQy2、Phjmssqmin、Phjmssqmax
-        /// （结果的取法同 AccountBusinessLogic.IsXxwlQy）
+        /// （结果的取法同 AccountBusinessLogic.CheckXxwlQy）
         /// </summary>
         protected void IsLslfXxwlQy(ReportHelper reportHelper, DateTime beginDate, DateTime endDate)
         {

@@ -1007,7 +1007,7 @@ namespace eTax.TaxForm
         /// </summary>
         protected void IsLslfXxwlQy(ReportHelper reportHelper)
         {
-            AccountBusinessLogic.Instance.IsXxwlQy(reportHelper.CurrentAccount);
+            AccountBusinessLogic.Instance.CheckXxwlQy(reportHelper.CurrentAccount);
         }
 
         #endregion

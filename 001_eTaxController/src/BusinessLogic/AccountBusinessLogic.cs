@@ -305,7 +305,7 @@ namespace eTax.Controller.BusinessLogic
             UpdateStatus(account, null, account.Id > 0);
             if (OnQueryRegistrationOtherDataSpeed != null)
                 OnQueryRegistrationOtherDataSpeed.Invoke(15, EventArgs.Empty);
-            IsXxwlQy(account);
+            CheckXxwlQy(account);
 
             foreach (ReportHelper helper in account.ReportList)
             {
@@ -827,7 +827,7 @@ namespace eTax.Controller.BusinessLogic
         /// 检测是否享受小型微利企业优惠，并把结果保存到数据库
         /// </summary>
         /// <param name="account"></param>
-        public void IsXxwlQy(Account account)
+        public void CheckXxwlQy(Account account)
         {
             // id records the last step reached. It is written to the log with the exception before
             // rethrowing.
