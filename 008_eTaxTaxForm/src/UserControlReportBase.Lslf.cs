@@ -12,7 +12,7 @@ namespace eTax.TaxForm
         /// 按所属期区间检测是否享受小型微利企业优惠：结果记入账户的 IsLslfXxwlQy2、Phjmssqmin、Phjmssqmax
         /// （结果的取法同 AccountBusinessLogic.CheckXxwlQy）
         /// </summary>
-        protected void IsLslfXxwlQy(ReportHelper reportHelper, DateTime beginDate, DateTime endDate)
+        protected void CheckLslfXxwlQy(ReportHelper reportHelper, DateTime beginDate, DateTime endDate)
         {
             eTax.Data.Account.Account account = reportHelper.CurrentAccount;
             QueryLslfJmzg query = new QueryLslfJmzg(account);

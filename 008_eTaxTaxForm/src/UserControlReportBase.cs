@@ -1005,7 +1005,7 @@ namespace eTax.TaxForm
         /// <summary>
         /// 检测是否享受小型微利企业优惠
         /// </summary>
-        protected void IsLslfXxwlQy(ReportHelper reportHelper)
+        protected void CheckLslfXxwlQy(ReportHelper reportHelper)
         {
             AccountBusinessLogic.Instance.CheckXxwlQy(reportHelper.CurrentAccount);
         }

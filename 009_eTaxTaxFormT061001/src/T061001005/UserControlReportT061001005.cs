@@ -607,7 +607,7 @@ namespace eTax.TaxForm.T061001.T061001005
                 // one of the four excluded codes.
                 if (isZzsYbNsr.HasValue && isZzsYbNsr.Value && account.TaxPayerInfo.djzclxDm != "410" && account.TaxPayerInfo.djzclxDm != "411" && account.TaxPayerInfo.djzclxDm != "412" && account.TaxPayerInfo.djzclxDm != "413")
                 {
-                    IsLslfXxwlQy(Helper);
+                    CheckLslfXxwlQy(Helper);
                 }
             }
             catch (Exception ee)
@@ -624,7 +624,7 @@ namespace eTax.TaxForm.T061001.T061001005
         public override bool LoadForeForms()
         {
             if (Helper.EnableModification && !(Helper.DraftId>0))
-                IsLslfXxwlQy(Helper);
+                CheckLslfXxwlQy(Helper);
 
             if (Helper.ReportData == null)
             {

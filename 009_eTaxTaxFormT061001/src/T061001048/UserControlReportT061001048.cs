@@ -51,7 +51,7 @@ namespace eTax.TaxForm.T061001.T061001048
                 bool? boolvalue = base.account.IsZzsYbNsr();
                 if ((boolvalue.HasValue) && (boolvalue.Value == true) && (base.account.TaxPayerInfo.djzclxDm != "410") && (base.account.TaxPayerInfo.djzclxDm != "411") && (base.account.TaxPayerInfo.djzclxDm != "412") && (base.account.TaxPayerInfo.djzclxDm != "413"))//兼容旧货劳务和小微申报表账户
                 {//增值税一般纳税人
-                    base.IsLslfXxwlQy(base.Helper);
+                    base.CheckLslfXxwlQy(base.Helper);
                 }
 
                 // Both normal exits after this point call EndQuerying.

@@ -418,7 +418,7 @@ namespace eTax.TaxForm.T161001.T161001001
             }
             if (IsLslfXxwlQyFalg)
             {
-                IsLslfXxwlQy(this.Helper, ssksStart, ssksEnd);
+                CheckLslfXxwlQy(this.Helper, ssksStart, ssksEnd);
             }
 
             // Cleared after the reload above, so only the next completion that sets it again

@@ -56,7 +56,7 @@ namespace eTax.TaxForm.T161001.T161001002
             if (!isYbNsr.HasValue || !isYbNsr.Value)
             {
                 Helper.Jzzcsyzt = 1;
-                IsLslfXxwlQy(Helper);
+                CheckLslfXxwlQy(Helper);
             }
             #region 判断是否属于简易征收减免：软件根据企业登记注册类型中的个体工商户，联营个人合伙企业，联营个体工商户，非核算个体工商户四种类型，确定是否需要进行简易征收减免。
             else if (Helper.CurrentAccount.TaxPayerInfo.djzclxDm == "410" ||
@@ -69,7 +69,7 @@ namespace eTax.TaxForm.T161001.T161001002
             #endregion
             else if (Helper.BeginDate.CompareTo(new DateTime(2022,1,1))>=0)
             {
-                IsLslfXxwlQy(Helper);
+                CheckLslfXxwlQy(Helper);
                 // Only 1 and 2 have their own status. Any other value, including 0, gives 99.
                 if (account.IsLslfXxwlQy == 1)
                     Helper.Jzzcsyzt = 3;
@@ -116,7 +116,7 @@ namespace eTax.TaxForm.T161001.T161001002
             // next year.
             if (minSsqq.Month < 7 && (maxSsqz.Month > 6 || maxSsqz.Year > minSsqq.Year))
             {
-                IsLslfXxwlQy(Helper, minSsqq, maxSsqz);
+                CheckLslfXxwlQy(Helper, minSsqq, maxSsqz);
             }
         }
         /// <summary>

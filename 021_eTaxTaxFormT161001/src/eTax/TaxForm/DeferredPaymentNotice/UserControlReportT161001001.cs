@@ -29,7 +29,7 @@ namespace eTax.TaxForm.T161001.T161001001
             if (!yb.HasValue || !yb.Value)
             {
                 Helper.Jzzcsyzt = 1;
-                IsLslfXxwlQy(Helper);
+                CheckLslfXxwlQy(Helper);
             }
             else
             { 
@@ -47,7 +47,7 @@ namespace eTax.TaxForm.T161001.T161001001
                     // Y-1-12-01 and the end date is the day before Y-01-01.
                     Helper.BeginDate = new DateTime(Helper.Now.AddMonths(-1).Year, Helper.Now.AddMonths(-1).Month, 1);
                     Helper.EndDate = new DateTime(Helper.Now.Year, Helper.Now.Month, 1).AddDays(-1);
-                    IsLslfXxwlQy(Helper);
+                    CheckLslfXxwlQy(Helper);
                     // Restores the caller's range so later steps see the original dates.
                     Helper.BeginDate = _begindate;
                     Helper.EndDate = _enddate;

@@ -198,7 +198,7 @@ namespace eTax.TaxForm.T061013.T061013047
 				else
 				{
 					// Must run first: it sets account.IsLslfXxwlQy, which the next lines read.
-					base.IsLslfXxwlQy(XFSHelper);
+					base.CheckLslfXxwlQy(XFSHelper);
 					if (base.account.IsLslfXxwlQy == 1)
 						base.Helper.Jzzcsyzt = 3;
 					else if (base.account.IsLslfXxwlQy == 2)
