@@ -49,7 +49,7 @@ namespace eTax.Controller.BusinessLogic
         private static extern int SetFileAttributes(string lpFileName, int dwFileAttributes);
 
         /// <summary>软件更新消息提示</summary>
-        public event SoftwareUpdateProgressMsgChangedHandle OnoftwareUpdateProgressMsgChanged;
+        public event SoftwareUpdateProgressMsgChangedHandle OnSoftwareUpdateProgressMsgChanged;
 
         /// <summary>金三DMK当前下载的文件集合</summary>
         public List<string> CurrentAlonDownloadDmkFiles { get; set; }
@@ -884,8 +884,8 @@ namespace eTax.Controller.BusinessLogic
         /// <param name="message">提示信息</param>
         private void SetProgressMessage(float progressNum, string message)
         {
-            if (OnoftwareUpdateProgressMsgChanged != null)
-                OnoftwareUpdateProgressMsgChanged(progressNum, message);
+            if (OnSoftwareUpdateProgressMsgChanged != null)
+                OnSoftwareUpdateProgressMsgChanged(progressNum, message);
         }
 
         #region 软件更新使用记录注册表路径

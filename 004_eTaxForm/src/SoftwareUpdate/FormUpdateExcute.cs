@@ -58,7 +58,7 @@ namespace eTax.Form.SoftwareUpdate
                 if (_type == UpdateType.Software)
                 {
                     SoftwareUpdateLogic logic = new SoftwareUpdateLogic();
-                    logic.OnoftwareUpdateProgressMsgChanged += new SoftwareUpdateProgressMsgChangedHandle(SetProgressMessage);
+                    logic.OnSoftwareUpdateProgressMsgChanged += new SoftwareUpdateProgressMsgChangedHandle(SetProgressMessage);
                     NeedUpdateSoftware = !logic.UpdateSoftware(this, IsFlashShow);
                     RestartQyd = logic.RestartQyd;
                 }
