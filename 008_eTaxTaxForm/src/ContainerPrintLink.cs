@@ -466,7 +466,7 @@ namespace eTax.TaxForm
             if (printPageSetupForm != null && printPageSetupForm.Paper != null)
             {
                 // Zoom type "2" fits the form to a number of pages. A dimension marked "不限" is set
-                // to 0, which GetZoomDactor ignores, so only the other dimension limits the scale.
+                // to 0, which GetZoomFactor ignores, so only the other dimension limits the scale.
                 // A page count above 1 divides that dimension: a 2000-pixel height over 2 pages
                 // becomes 1000, which doubles the factor that dimension allows. A count of 1 or
                 // less, or text that is not a number, leaves the dimension unchanged.
@@ -524,7 +524,7 @@ namespace eTax.TaxForm
                         catch (System.Exception)
                         { }
                     }
-                    fZoomFactor = GetZoomDactor(type, restructSizex, restructSizey);
+                    fZoomFactor = GetZoomFactor(type, restructSizex, restructSizey);
                 }
                 else if (printPageSetupForm.Paper.ZoomType == "1")
                 {
@@ -547,7 +547,7 @@ namespace eTax.TaxForm
 
             // The factor is always recomputed here. Zoom types other than "2" and "1", or no
             // stored setup, give a plain fit of the draw area to one page.
-            fZoomFactor = GetZoomDactor(type, restructSizex, restructSizey);
+            fZoomFactor = GetZoomFactor(type, restructSizex, restructSizey);
             //判断居中对齐
             //是否居中
             if (printPageSetupForm != null && printPageSetupForm.Paper != null)
@@ -603,7 +603,7 @@ namespace eTax.TaxForm
         /// then caps the result at 1. GridFlow always returns the fixed 0.2857143, and any other
         /// type returns 1.
         /// </summary>
-        private float GetZoomDactor(PrintType type, int drawAreaWidth, int drawAreaHeight)
+        private float GetZoomFactor(PrintType type, int drawAreaWidth, int drawAreaHeight)
         {
             float zoomWidth = 1;
             float zoomHeight = 1;
@@ -961,7 +961,7 @@ namespace eTax.TaxForm
                 if (ps.WindowSize != null && ps.WindowSize.Width > 0 && ps.WindowSize.Height > 0
                     && ps.Zoomfactor != null && ps.Zoomfactor.IndexOf("-") != -1)
                 {
-                    float zoom = GetZoomDactor(PrintType.OnePage, ps.WindowSize.Width, ps.WindowSize.Height);
+                    float zoom = GetZoomFactor(PrintType.OnePage, ps.WindowSize.Width, ps.WindowSize.Height);
                     ps.Zoomfactor = "" + zoom;
 
                     if (ps.Zoomfactor.IndexOf("-") != -1)
@@ -1013,7 +1013,7 @@ namespace eTax.TaxForm
             if (printScript.WindowSize != null && printScript.WindowSize.Width > 0 && printScript.WindowSize.Height > 0
                 && printScript.Zoomfactor != null && printScript.Zoomfactor.IndexOf("-") != -1)
             {
-                float zoom = GetZoomDactor(PrintType.OnePage, printScript.WindowSize.Width, printScript.WindowSize.Height);
+                float zoom = GetZoomFactor(PrintType.OnePage, printScript.WindowSize.Width, printScript.WindowSize.Height);
                 printScript.Zoomfactor = "" + zoom;
 
                 if (printScript.Zoomfactor.IndexOf("-") != -1)
