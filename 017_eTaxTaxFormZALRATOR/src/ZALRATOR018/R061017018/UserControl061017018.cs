@@ -67,7 +67,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
         /// <summary>
         /// 记载资金的帐簿（行 12）自 2018 年 5 月 1 日起减半征收：有应纳税额时自动选上其减免性质（0009129907），减免额为应纳税额的一半
         /// </summary>
-        public void IsAutoSelectedZjzbJmxz(decimal ynse)
+        public void AutoSelectZjzbJmxz(decimal ynse)
         {
             if (ynse <= 0 || dateTimePicker1.Value < new DateTime(2018, 5, 1))
                 return;

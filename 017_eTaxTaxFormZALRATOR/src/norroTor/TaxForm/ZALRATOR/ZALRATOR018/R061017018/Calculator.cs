@@ -62,7 +62,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
                     // gives 3.00.
                     SetText(row, 5, (ReturnText(row, 1) * slList[row - 1] + ReturnText(row, 2) * ReturnText(row, 3) * slList[row - 1]).Round());
                     if (row == 12)
-                        (UserControlReturn as UserControl061017018).IsAutoSelectedZjzbJmxz(UserControlReturn.FindCell(row, 5).Value);
+                        (UserControlReturn as UserControl061017018).AutoSelectZjzbJmxz(UserControlReturn.FindCell(row, 5).Value);
                 }
                 else if (ReturnText(row, 1) == 0)
                 {
