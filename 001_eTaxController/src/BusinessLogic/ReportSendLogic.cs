@@ -161,22 +161,22 @@ namespace eTax.Controller.BusinessLogic
             {
                 return string.Empty;
             }
-            // Only ids 29 and 31 are compared. For 26 and 28, flag stays false and the method
+            // Only ids 29 and 31 are compared. For 26 and 28, compareProfits stays false and the method
             // returns empty after the data is loaded.
-            bool flag = (reportHelper.InternalID == 29) || (reportHelper.InternalID == 31);
+            bool compareProfits = (reportHelper.InternalID == 29) || (reportHelper.InternalID == 31);
             object annualFinancialStatement = ReportDataReader.GetAnualFinancialStatement(account, this.Drafts);
-            bool flag2 = reportHelper.InternalID == 29;
+            bool isReport29 = reportHelper.InternalID == 29;
             int helperInternalId = reportHelper.InternalID;
             // For id 29, a full-year draft under 3000 also counts. Full year here means the period
             // starts in January and ends in December.
-            DraftModel model = flag2
+            DraftModel model = isReport29
                 ? this.Drafts.Find(d => (d.SbxmId == 29 || d.SbxmId == 3000) && (d.Ssqs.Month == 1) && (d.Ssqz.Month == 12))
                 : this.Drafts.Find(d => (d.SbxmId == helperInternalId) && (d.Ssqs.Month == 1) && (d.Ssqz.Month == 12));
             decimal? profit = null;
             if (model == null)
             {
                 StatusModel modelBySsq;
-                if (flag2)
+                if (isReport29)
                 {
                     // For id 29, the 3000 status is looked up first, and the 29 status is used
                     // only if none is found.
@@ -186,7 +186,7 @@ namespace eTax.Controller.BusinessLogic
                 {
                     modelBySsq = StatusDao.Instance.GetStatusBySsq(account.Id, reportHelper.InternalID, date, date2, null);
                 }
-                if ((modelBySsq == null) && flag2)
+                if ((modelBySsq == null) && isReport29)
                 {
                     modelBySsq = StatusDao.Instance.GetStatusBySsq(account.Id, 29, date, date2, null);
                 }
@@ -222,7 +222,7 @@ namespace eTax.Controller.BusinessLogic
                     }
                     else if (mandatory)
                     {
-                        flag = false;
+                        compareProfits = false;
                     }
                 }
                 else
@@ -244,7 +244,7 @@ namespace eTax.Controller.BusinessLogic
                 profit = helperByInteralID.GetProfit((object)helperByInteralID.ReportData);
             }
             // Set false only for ids other than 29/31, or by the mandatory branch above.
-            if (!flag)
+            if (!compareProfits)
             {
                 return string.Empty;
             }
@@ -254,11 +254,11 @@ namespace eTax.Controller.BusinessLogic
                 return string.Empty;
             }
             ReportHelper financialReportHelper = financialStatementHelper;
-            decimal? num = financialReportHelper.GetProfit(annualFinancialStatement);
+            decimal? statementProfit = financialReportHelper.GetProfit(annualFinancialStatement);
             // A mismatch is either the statement having a profit while the tax figure is null, or
             // both having values that differ. When the statement's profit is null, no message is
             // produced.
-            if ((num.HasValue && !profit.HasValue) || ((num.HasValue && profit.HasValue) && (num.GetValueOrDefault() != profit.GetValueOrDefault())))
+            if ((statementProfit.HasValue && !profit.HasValue) || ((statementProfit.HasValue && profit.HasValue) && (statementProfit.GetValueOrDefault() != profit.GetValueOrDefault())))
             {
                 // The message is only raised when the income-tax draft is in the batch, or when a
                 // financial-statement draft with the same id and the same period (compared as
