@@ -216,34 +216,34 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
             int index = e.RowHandle;
             if ((e.Column.FieldName == "jsyj") || (e.Column.FieldName == "sl1"))
             {
-                string str = this.bandedGridView1.GetRowCellValue(index, "jsyj").ToString();
-                string str2 = this.bandedGridView1.GetRowCellValue(index, "sl1").ToString();
-                decimal num = 0M;
-                decimal num2 = 0M;
-                if (!string.IsNullOrEmpty(str))
+                string baseText = this.bandedGridView1.GetRowCellValue(index, "jsyj").ToString();
+                string rateText = this.bandedGridView1.GetRowCellValue(index, "sl1").ToString();
+                decimal taxBase = 0M;
+                decimal rate = 0M;
+                if (!string.IsNullOrEmpty(baseText))
                 {
-                    num = Report.ToDecimal(str);
+                    taxBase = Report.ToDecimal(baseText);
                 }
-                if (!string.IsNullOrEmpty(str2))
+                if (!string.IsNullOrEmpty(rateText))
                 {
-                    num2 = Report.ToDecimal(str2);
+                    rate = Report.ToDecimal(rateText);
                 }
                 // ynse = jsyj × sl1, then rounded. Example: base 10000 at rate 0.07 gives 700. A
                 // blank base or rate counts as 0.
-                this.bandedGridView1.SetRowCellValue(index, "ynse", Report.Round(Report.ToDecimal((num * num2).ToString())));
+                this.bandedGridView1.SetRowCellValue(index, "ynse", Report.Round(Report.ToDecimal((taxBase * rate).ToString())));
             }
             if ((e.Column.FieldName == "ynse") || (e.Column.FieldName == "ssjmxzDm"))
             {
                 // The row handle is used as an index into DataTableCJFJS. This holds only while
                 // view rows stay in table order, which is why sorting, filtering and column moving
                 // are turned off in the view.
-                decimal num3 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["ynse"])));
-                string str3 = Report.ToString(this.DataTableCJFJS.Rows[index]["ssjmxzDm"]);
+                decimal taxDue = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["ynse"])));
+                string exemptionCode = Report.ToString(this.DataTableCJFJS.Rows[index]["ssjmxzDm"]);
                 // Only exemption code 0099129998 exempts the whole tax due. Any other code, or
                 // none, sets jmse to 0, so an earlier exemption is cleared when the code changes.
-                if (!string.IsNullOrEmpty(str3) && (str3 == "0099129998"))
+                if (!string.IsNullOrEmpty(exemptionCode) && (exemptionCode == "0099129998"))
                 {
-                    this.bandedGridView1.SetRowCellValue(index, "jmse", num3);
+                    this.bandedGridView1.SetRowCellValue(index, "jmse", taxDue);
                 }
                 else
                 {
@@ -252,33 +252,33 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
             }
             if (((e.Column.FieldName == "ynse") || (e.Column.FieldName == "jmse")) || (e.Column.FieldName == "yjse1"))
             {
-                decimal num4 = 0M;
-                decimal num5 = 0M;
-                num4 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["ynse"])));
-                num5 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["jmse"])));
-                decimal num7 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["phjzbl"])));
-                int endDate = (base.helper.EndDate.Month - base.helper.BeginDate.Month) + 1;
-                int num9 = (this.dateTimePickerJzzcZzsj.Value.Month - this.dateTimePickerJzzcQssj.Value.Month) + 1;
+                decimal taxDue = 0M;
+                decimal exemption = 0M;
+                taxDue = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["ynse"])));
+                exemption = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["jmse"])));
+                decimal reliefPercent = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["phjzbl"])));
+                int periodMonths = (base.helper.EndDate.Month - base.helper.BeginDate.Month) + 1;
+                int reliefMonths = (this.dateTimePickerJzzcZzsj.Value.Month - this.dateTimePickerJzzcQssj.Value.Month) + 1;
                 // Reduction = (tax due − exemption) spread evenly over the months of the filing
                 // period, times the months inside the reduction window, times the percentage in
                 // phjzbl, rounded to 2 places. Example: ynse 1200, jmse 0, period months 1 to 3 (3
                 // months), window months 2 to 3 (2 months), phjzbl 50 gives 1200 / 3 × 2 × 50 /
                 // 100 = 400.00.
-                this.bandedGridView1.SetRowCellValue(index, "phjmse", Report.Round(((((num4 - num5) / ((decimal)endDate)) * ((decimal)num9)) * num7) / 100M, 2));
+                this.bandedGridView1.SetRowCellValue(index, "phjmse", Report.Round(((((taxDue - exemption) / ((decimal)periodMonths)) * ((decimal)reliefMonths)) * reliefPercent) / 100M, 2));
             }
             if (e.Column.FieldName == "phjmse")
             {
-                decimal num10 = 0M;
-                decimal num11 = 0M;
-                decimal num12 = 0M;
-                decimal num13 = 0M;
-                num10 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["ynse"])));
-                num11 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["jmse"])));
-                num12 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["yjse1"])));
-                num13 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["phjmse"])));
+                decimal taxDue = 0M;
+                decimal exemption = 0M;
+                decimal prepaid = 0M;
+                decimal reduction = 0M;
+                taxDue = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["ynse"])));
+                exemption = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["jmse"])));
+                prepaid = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["yjse1"])));
+                reduction = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[index]["phjmse"])));
                 // Amount still payable = tax due − exemption − reduction − prepaid tax. Example:
                 // 1200 − 0 − 400 − 300 = 500. Negative results are stored as they are.
-                this.bandedGridView1.SetRowCellValue(index, "ybtse", ((num10 - num11) - num13) - num12);
+                this.bandedGridView1.SetRowCellValue(index, "ybtse", ((taxDue - exemption) - reduction) - prepaid);
             }
         }
 
@@ -367,18 +367,18 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
             // CellValueChanged, so the derived columns are recomputed here for every row.
             for (int k = 0; k < this.DataTableCJFJS.Rows.Count; k++)
             {
-                decimal num5 = 0M;
-                decimal num6 = 0M;
-                decimal num7 = 0M;
-                num5 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["ynse"])));
-                num6 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["jmse"])));
-                num7 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["yjse1"])));
-                decimal num8 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["phjzbl"])));
-                int num9 = (base.helper.EndDate.Month - base.helper.BeginDate.Month) + 1;
-                int num10 = (this.dateTimePickerJzzcZzsj.Value.Month - this.dateTimePickerJzzcQssj.Value.Month) + 1;
-                this.bandedGridView1.SetRowCellValue(k, "phjmse", Report.Round(((((num5 - num6) / ((decimal)num9)) * ((decimal)num10)) * num8) / 100M, 2));
-                decimal num11 = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["phjmse"])));
-                this.bandedGridView1.SetRowCellValue(k, "ybtse", ((num5 - num6) - num11) - num7);
+                decimal taxDue = 0M;
+                decimal exemption = 0M;
+                decimal prepaid = 0M;
+                taxDue = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["ynse"])));
+                exemption = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["jmse"])));
+                prepaid = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["yjse1"])));
+                decimal reliefPercent = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["phjzbl"])));
+                int periodMonths = (base.helper.EndDate.Month - base.helper.BeginDate.Month) + 1;
+                int reliefMonths = (this.dateTimePickerJzzcZzsj.Value.Month - this.dateTimePickerJzzcQssj.Value.Month) + 1;
+                this.bandedGridView1.SetRowCellValue(k, "phjmse", Report.Round(((((taxDue - exemption) / ((decimal)periodMonths)) * ((decimal)reliefMonths)) * reliefPercent) / 100M, 2));
+                decimal reduction = Report.Round(Report.ToDecimal(Report.ToString(this.DataTableCJFJS.Rows[k]["phjmse"])));
+                this.bandedGridView1.SetRowCellValue(k, "ybtse", ((taxDue - exemption) - reduction) - prepaid);
             }
         }
 
