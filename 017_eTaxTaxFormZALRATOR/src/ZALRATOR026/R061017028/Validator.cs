@@ -57,28 +57,28 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017028
                         // one other row shares its month, source, item and sub-item.
                         DataRow[] rowsFind = ucReport.datatableJsb.Select("sybh1 = '" + EscapeFilter(Report.ToString(rowJsb["sybh1"])) + "' and zspmDm = '" + EscapeFilter(Report.ToString(rowJsb["zspmDm"])) + "' and yf = '" + EscapeFilter(Report.ToString(rowJsb["yf"])) + "' and zszmDm = '" + EscapeFilter(Report.ToString(rowJsb["zszmDm"])) + "'");
 
-                        string llala = "B28，不能新增月份" + Report.ToString(rowJsb["yf"]) + "、税源" + Report.ToString(rowJsb["sybh1"]) + "、征收品目" + Report.ToString(rowJsb["zspmDm"]) + "、征收子目" + Report.ToString(rowJsb["zszmDm"]) + "同时相同的数据！";
+                        string message = "B28，不能新增月份" + Report.ToString(rowJsb["yf"]) + "、税源" + Report.ToString(rowJsb["sybh1"]) + "、征收品目" + Report.ToString(rowJsb["zspmDm"]) + "、征收子目" + Report.ToString(rowJsb["zszmDm"]) + "同时相同的数据！";
                         // Every row in a duplicate group builds the same text, so Contains keeps
                         // it to one message per group.
-                        if (rowsFind.Length > 1 && !listResult.Contains(llala))
-                            listResult.Add(llala);
+                        if (rowsFind.Length > 1 && !listResult.Contains(message))
+                            listResult.Add(message);
 
                         rowsFind = ucReport.datatableJsb.Select("sybh1 = '" + EscapeFilter(Report.ToString(rowJsb["sybh1"])) + "' and zspmDm = '101012303'");
                         DataRow[] rowsFind2 = ucReport.datatableJsb.Select("sybh1 = '" + EscapeFilter(Report.ToString(rowJsb["sybh1"])) + "' and zspmDm = '101012304'");
-                        llala = "B28，污染物为大肠菌群数（超标）或余氯量时，同一税源编号" + Report.ToString(rowJsb["sybh1"]) + "仅能选择其中之一申报！";
+                        message = "B28，污染物为大肠菌群数（超标）或余氯量时，同一税源编号" + Report.ToString(rowJsb["sybh1"]) + "仅能选择其中之一申报！";
                         // This is evaluated per row, but the text depends only on the source, so
                         // each source is reported at most once.
-                        if (rowsFind.Length != 0 && rowsFind2.Length != 0 && !listResult.Contains(llala))
-                            listResult.Add(llala);
+                        if (rowsFind.Length != 0 && rowsFind2.Length != 0 && !listResult.Contains(message))
+                            listResult.Add(message);
 
                         rowsFind = ucReport.datatableJsb.Select("sybh1 = '" + EscapeFilter(Report.ToString(rowJsb["sybh1"])) + "' and zspmDm = '101012202'");
                         rowsFind2 = ucReport.datatableJsb.Select("sybh1 = '" + EscapeFilter(Report.ToString(rowJsb["sybh1"])) + "' and zspmDm = '101012203'");
                         DataRow[] rowsFind3 = ucReport.datatableJsb.Select("sybh1 = '" + EscapeFilter(Report.ToString(rowJsb["sybh1"])) + "' and zspmDm = '101012204'");
-                        llala = "B28，污染物为生化需氧量或化学需氧量或总有机碳时，同一税源编号" + Report.ToString(rowJsb["sybh1"]) + "仅能选择其中之一申报！";
+                        message = "B28，污染物为生化需氧量或化学需氧量或总有机碳时，同一税源编号" + Report.ToString(rowJsb["sybh1"]) + "仅能选择其中之一申报！";
                         // Counts how many of the three item codes occur for the source. For
                         // example, rows with 101012202 and 101012204 give 2, which is flagged.
-                        if ((rowsFind.Length != 0 ? 1 : 0) + (rowsFind2.Length != 0 ? 1 : 0) + (rowsFind3.Length != 0 ? 1 : 0) > 1 && !listResult.Contains(llala))
-                            listResult.Add(llala);
+                        if ((rowsFind.Length != 0 ? 1 : 0) + (rowsFind2.Length != 0 ? 1 : 0) + (rowsFind3.Length != 0 ? 1 : 0) > 1 && !listResult.Contains(message))
+                            listResult.Add(message);
                     }
                 }
                 i++;
