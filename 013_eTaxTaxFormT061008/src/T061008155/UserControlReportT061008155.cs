@@ -31,7 +31,7 @@ namespace eTax.TaxForm.T061008.T061008155
 
             //Excel导出
             //创建需导出的申报表集合
-            System.Collections.Generic.Dictionary<string, int> Dictataion = null;
+            System.Collections.Generic.Dictionary<string, int> fieldColumnIndexes = null;
             string GridName = "", VO = "", formCaption = "";
             int SheetDefaultIndex = 0;
             List<eTax.Data.Report.Helper.ExcelReturn> reports = new List<eTax.Data.Report.Helper.ExcelReturn>();
@@ -151,8 +151,8 @@ namespace eTax.TaxForm.T061008.T061008155
             reports.Add(returnReport);
             
             //表二：资产负债表附表
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("je", 3);                                                                                     
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("je", 3);                                                                                     
             GridName = "ncxyhzszcfzbzbGrid";
             // The supplementary sheet reads the same VO as the balance sheet, with "je" in column
             // 3.
@@ -162,34 +162,34 @@ namespace eTax.TaxForm.T061008.T061008155
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
             // No ReturnType is set, so the ExcelReturn default applies; the same holds for the
             // sheets that follow without one.
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             reports.Add(returnReport);
             
             //表三：盈余及盈余分配表
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("je", 4);
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("je", 4);
             GridName = "nyhzsfpbGrid";
             VO = "nyhzsyyfpbVO";
             formCaption = "盈余及盈余分配表（适用执行农民专业合作社财务会计制度的单位）";
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;               
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;               
             reports.Add(returnReport);
             
             //第四张表
-            Dictataion = new Dictionary<string, int>();
+            fieldColumnIndexes = new Dictionary<string, int>();
             // Equity columns are every other column, from 4 to 12.
-            Dictataion.Add("gj",4);
-            Dictataion.Add("zxjj", 6);
-            Dictataion.Add("zbgj", 8);
-            Dictataion.Add("yygj", 10);
-            Dictataion.Add("wfpyy", 12);
+            fieldColumnIndexes.Add("gj",4);
+            fieldColumnIndexes.Add("zxjj", 6);
+            fieldColumnIndexes.Add("zbgj", 8);
+            fieldColumnIndexes.Add("yygj", 10);
+            fieldColumnIndexes.Add("wfpyy", 12);
             GridName = "nyhzscyqybdbGrid";
             VO = "nyhzscyqybdbVO";
             formCaption = "成员权益变动表（适用执行农民专业合作社财务会计制度的单位）";
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex=Dictataion;
+            returnReport.DictionaryValueFileAndColIndex=fieldColumnIndexes;
             // Rows 8 and 13 are given to ListBlankRow as strings, not numbers.
             returnReport.ListBlankRow = new List<string> { "8", "13" };
             reports.Add(returnReport);
@@ -213,7 +213,7 @@ namespace eTax.TaxForm.T061008.T061008155
             reports.Add(returnReport);
 
             //表六：“研发支出”辅助账汇总表
-            Dictataion = new Dictionary<string, int>();
+            fieldColumnIndexes = new Dictionary<string, int>();
             // Keys run f001 to f047 and map to columns 12 to 58. For example, i = 1 gives "f001"
             // at column 12 and i = 47 gives "f047" at column 58. With the named fields below at
             // columns 3 to 11, the sheet fills columns 3 to 58 with no column used twice.
@@ -223,23 +223,23 @@ namespace eTax.TaxForm.T061008.T061008155
                 string key = "f0" + i.ToString("00");
                 int colvalue = 12 + (i - 1);
 
-                Dictataion.Add(key, colvalue);                                                   
+                fieldColumnIndexes.Add(key, colvalue);                                                   
             }
-            Dictataion.Add("xmbh", 4);                                                                                      
-            Dictataion.Add("yfxs", 5);                                                       
-            Dictataion.Add("xmmc", 3);                                                       
-            Dictataion.Add("zbhfyhzcxx", 6);                                                 
-            Dictataion.Add("xmssztxx", 7);                                                   
-            Dictataion.Add("wtfystfsfczglgxxx", 8);                                          
-            Dictataion.Add("sfwtjwxx", 9);                                                   
-            Dictataion.Add("yfcg", 10);                                                      
-            Dictataion.Add("yfcgzsh", 11);                                                    
+            fieldColumnIndexes.Add("xmbh", 4);                                                                                      
+            fieldColumnIndexes.Add("yfxs", 5);                                                       
+            fieldColumnIndexes.Add("xmmc", 3);                                                       
+            fieldColumnIndexes.Add("zbhfyhzcxx", 6);                                                 
+            fieldColumnIndexes.Add("xmssztxx", 7);                                                   
+            fieldColumnIndexes.Add("wtfystfsfczglgxxx", 8);                                          
+            fieldColumnIndexes.Add("sfwtjwxx", 9);                                                   
+            fieldColumnIndexes.Add("yfcg", 10);                                                      
+            fieldColumnIndexes.Add("yfcgzsh", 11);                                                    
             GridName = "yfzcfzzhzbGrid";
             VO = "yfzcfzzhzbVO";
             formCaption = "“研发支出”辅助账汇总表"; 
             SheetDefaultIndex = 7;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.Grid;
             reports.Add(returnReport);
 
@@ -270,155 +270,155 @@ namespace eTax.TaxForm.T061008.T061008155
             reports.Add(returnReport);
 
             // 固定资产的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("xmmc",2);
-            Dictataion.Add("qcye",3);
-            Dictataion.Add("bqzj",4);
-            Dictataion.Add("bqjs", 5);
-            Dictataion.Add("qmye",6);
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("xmmc",2);
+            fieldColumnIndexes.Add("qcye",3);
+            fieldColumnIndexes.Add("bqzj",4);
+            fieldColumnIndexes.Add("bqjs", 5);
+            fieldColumnIndexes.Add("qmye",6);
             GridName = "gdzcdplGrid";
             VO = "gdzcdplVO";
             formCaption = "固定资产的披露（适用执行企业会计制度的企业）"; 
             SheetDefaultIndex = 6;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;               
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;               
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.V_BillRowContent;
             reports.Add(returnReport);
 
             // 长期待摊费用的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("zl1",1);
-            Dictataion.Add("qcye",2);
-            Dictataion.Add("bqzj",3);
-            Dictataion.Add("bqtx",4);
-            Dictataion.Add("qmye",5);
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("zl1",1);
+            fieldColumnIndexes.Add("qcye",2);
+            fieldColumnIndexes.Add("bqzj",3);
+            fieldColumnIndexes.Add("bqtx",4);
+            fieldColumnIndexes.Add("qmye",5);
             GridName = "cqdtfydplGrid";
             VO = "cqdtfydplVO";
             formCaption = "长期待摊费用的披露（适用执行企业会计制度的企业）";
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.Grid_No_TotalField;
             reports.Add(returnReport);
             
             // 无形资产的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("zl1",1);
-            Dictataion.Add("sjcb",2);
-            Dictataion.Add("qcye",3);
-            Dictataion.Add("bqzj",4);
-            Dictataion.Add("bqzc1",5);
-            Dictataion.Add("bqtx",6);
-            Dictataion.Add("qmye",7);
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("zl1",1);
+            fieldColumnIndexes.Add("sjcb",2);
+            fieldColumnIndexes.Add("qcye",3);
+            fieldColumnIndexes.Add("bqzj",4);
+            fieldColumnIndexes.Add("bqzc1",5);
+            fieldColumnIndexes.Add("bqtx",6);
+            fieldColumnIndexes.Add("qmye",7);
             GridName = "wxzcdplGrid";
             VO = "wxzcdplVO";
             formCaption = "无形资产的披露（适用执行企业会计制度的企业）"; 
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.GridEx;
             reports.Add(returnReport);
           
             // 长期债券投资的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("zqzl",1);
-            Dictataion.Add("mz1",2);
-            Dictataion.Add("nll",3);
-            Dictataion.Add("cstzcb",4);
-            Dictataion.Add("dqr",5);
-            Dictataion.Add("bqlx",6);
-            Dictataion.Add("ljyshyslx",7);
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("zqzl",1);
+            fieldColumnIndexes.Add("mz1",2);
+            fieldColumnIndexes.Add("nll",3);
+            fieldColumnIndexes.Add("cstzcb",4);
+            fieldColumnIndexes.Add("dqr",5);
+            fieldColumnIndexes.Add("bqlx",6);
+            fieldColumnIndexes.Add("ljyshyslx",7);
             GridName = "cqzqtzdplGrid";
             VO = "cqzqtzdplVO";
             formCaption = "长期债券投资的披露（适用执行企业会计制度的企业）";
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.Grid_No_TotalField;
             reports.Add(returnReport);
 
             // 长期股票投资的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
-            Dictataion.Add("btzdwmc",1);
-            Dictataion.Add("gflb",2);
-            Dictataion.Add("gpsl",3);
-            Dictataion.Add("bl",4);
-            Dictataion.Add("cstzcb",5);
+            fieldColumnIndexes = new Dictionary<string, int>();
+            fieldColumnIndexes.Add("btzdwmc",1);
+            fieldColumnIndexes.Add("gflb",2);
+            fieldColumnIndexes.Add("gpsl",3);
+            fieldColumnIndexes.Add("bl",4);
+            fieldColumnIndexes.Add("cstzcb",5);
             GridName = "cqgptzdplGrid";
             VO = "cqgptzdplVO";
             formCaption = "长期股票投资的披露（适用执行企业会计制度的企业）"; 
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.Grid_No_TotalFieldEx;
             reports.Add(returnReport);
 
             // 长期投资的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
+            fieldColumnIndexes = new Dictionary<string, int>();
             // f001 to f004 map to columns 2 to 5, where column = 1 + i.
             for (int i = 1; i <= 4; i++)
             {
                 string key = "f0" + i.ToString("00");
                 int colvalue = 1 + i;
 
-                Dictataion.Add(key, colvalue);                                                   
+                fieldColumnIndexes.Add(key, colvalue);                                                   
             }            
             GridName = "cqtzdplGrid";
             VO = "cqtzdplVO";
             formCaption = "长期投资的披露（适用执行企业会计制度的企业）"; 
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion; 
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes; 
             reports.Add(returnReport);
 
             // 短期投资的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
+            fieldColumnIndexes = new Dictionary<string, int>();
             // Same layout as the long-term investment sheet: f001 to f004 map to columns 2 to 5.
             for (int i = 1; i <= 4; i++)
             {
                 string key = "f0" + i.ToString("00");
                 int colvalue = 1 + i;
 
-                Dictataion.Add(key, colvalue);                                                   
+                fieldColumnIndexes.Add(key, colvalue);                                                   
             }
             GridName = "dqtzdplGrid";
             VO = "dqtzdplVO";
             formCaption = "短期投资的披露（适用执行企业会计制度的企业）"; 
             SheetDefaultIndex = 5;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion; 
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes; 
             reports.Add(returnReport);
             
             // 存货的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();                                                 
-            Dictataion.Add("xmmc", 1);
-            Dictataion.Add("qcye", 2);
-            Dictataion.Add("qmye", 3);
+            fieldColumnIndexes = new Dictionary<string, int>();                                                 
+            fieldColumnIndexes.Add("xmmc", 1);
+            fieldColumnIndexes.Add("qcye", 2);
+            fieldColumnIndexes.Add("qmye", 3);
             GridName = "chdplGrid";
             VO = "chdplVO";
             formCaption = "存货的披露（适用执行企业会计制度的企业）";
             SheetDefaultIndex = 6;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion;
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes;
             returnReport.ReturnType = Data.Report.Helper.ExcelReturnType.V_BillRowContentEx;
             reports.Add(returnReport);
 
             // 应收账款的披露（适用执行企业会计制度的企业）
-            Dictataion = new Dictionary<string, int>();
+            fieldColumnIndexes = new Dictionary<string, int>();
             // f001 to f006 map to columns 2 to 7, where column = 1 + i.
             for (int i = 1; i <= 6; i++)
             {
                 string key = "f0" + i.ToString("00");
                 int colvalue = 1 + i;
 
-                Dictataion.Add(key, colvalue);                                                   
+                fieldColumnIndexes.Add(key, colvalue);                                                   
             }            
             GridName = "yszkdplGrid";
             VO = "yszkdplVO";
             formCaption = "应收账款的披露（适用执行企业会计制度的企业）"; 
             SheetDefaultIndex = 7;
             returnReport = new eTax.Data.Report.Helper.ExcelReturn(SheetDefaultIndex, GridName, VO, formCaption);
-            returnReport.DictionaryValueFileAndColIndex = Dictataion; 
+            returnReport.DictionaryValueFileAndColIndex = fieldColumnIndexes; 
             reports.Add(returnReport);
 
             bool t = eTax.Data.Report.Helper.Export_Excel.ExportData2Excel(reportXml, excelFilePath, reports);
