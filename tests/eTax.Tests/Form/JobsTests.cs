@@ -179,7 +179,7 @@ namespace eTax.Tests.Form
 
             Assert.True(cancel.Canceled);
             Assert.Equal(Status.Void, Assert.Single(StatusDao.Instance.GetStatus(result.VoucherID)).Status);
-            // and so is what was sent, which a later send of the form and period leaves (its returns in force, issue 45.2)
+            // and so is what was sent, which a later send of the form and period leaves (its returns in force)
             Assert.Equal(Status.Void, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(result.ID, 3, result.Index).Status);
             Assert.DoesNotContain(Unpaid(demo), u => u.yzpzxh == result.VoucherID);
             Assert.Equal(0m, ReportBusinessLogic.Instance.GetNonPayAmount(demo.Id));
@@ -263,7 +263,7 @@ namespace eTax.Tests.Form
                 ResultObject corrected = SendAndReceive(demo, PluginForms.Save(report));
                 Assert.Equal(new[] { corrected.VoucherID + ":10111:90.00" }, Unpaid(demo).Select(u => u.yzpzxh + ":" + u.zsxmDm + ":" + u.ybtse));
 
-                // the return the correction replaced is in force no more: corrected again, it is refused as the gateway refuses it (issue 45.1)
+                // the return the correction replaced is in force no more: corrected again, it is refused as the gateway refuses it
                 correct = ModificationAction.CreateAction(3009, demo, filed.VoucherID);
                 correct.Initialize();
                 Assert.Equal("未查询到数据（HXZGSB10744Request）", correct.ReturnMessage);

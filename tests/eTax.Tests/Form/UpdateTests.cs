@@ -225,7 +225,7 @@ namespace eTax.Tests.Form
                 eTax.Data.Protocol.Register.HXZGSB01684Request request = new eTax.Data.Protocol.Register.HXZGSB01684Request();
                 control.Save(request);
                 Assert.Equal(new[] { "310107", "310107005" }, new[] { request.sbcxstdsyxxcjbvo.xzqhszDm, request.sbcxstdsyxxcjbvo.jdxzDm });
-                // 保存 with 土地取得时间 left empty is refused before anything is sent (issue 35.7)
+                // 保存 with 土地取得时间 left empty is refused before anything is sent
                 string prompt = null;
                 Action<System.Windows.Forms.Form> submit = d =>
                 {

@@ -219,7 +219,7 @@ namespace eTax.Tests.Forms
             Assert.Contains("<clsbdh>VIN0001</clsbdh>", draft.Content);
         }
 
-        /// <summary>涉税事项 tells SY301 of its draft: a click opens the draft, 删除 deletes it, and a click then fills in anew (issue 48.2)</summary>
+        /// <summary>涉税事项 tells SY301 of its draft: a click opens the draft, 删除 deletes it, and a click then fills in anew</summary>
         [Fact]
         public void VehicleTaxSourceDraftIsOpenedAndDeletedFromTheTaxMattersList()
         {
@@ -319,7 +319,7 @@ namespace eTax.Tests.Forms
                 extendInfo.DoAction();
                 Assert.Equal("0000", extendInfo.ReturnCode);
 
-                // once CX003 is sent and received, the vehicle it filed for the year is offered no more (issue 42.3)
+                // once CX003 is sent and received, the vehicle it filed for the year is offered no more
                 Func<List<sbxxGridlbVO>> offered = () => ((HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(
                     DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query), typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/")).sbxxGrid;
                 Action<UserControlReportBase> file = filing =>
@@ -332,7 +332,7 @@ namespace eTax.Tests.Forms
                 file(cx003);
                 Assert.Empty(offered());
 
-                // nor once a second vehicle's CX003 of the same year is filed after it (issue 45.2)
+                // nor once a second vehicle's CX003 of the same year is filed after it
                 report = ReportFactory.GetReport(2000, 0, Month, Month.AddMonths(1).AddDays(-1));
                 rows = (GridView)report.CurrentReturn.GetType().GetField("GridView1").GetValue(report.CurrentReturn);
                 rows.SetRowCellValue(GridControl.NewItemRowHandle, "clpzh", "沪A54322");

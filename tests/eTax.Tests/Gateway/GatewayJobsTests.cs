@@ -917,7 +917,7 @@ namespace eTax.Tests.Gateway
             lands.LoadRegistrationData2UI();
             Assert.Equal(syuuid, ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetGridView()).GetRowCellValue(0, "ID"));
             Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetGridView()).DataRowCount);
-            // its tax information: the grade chosen gives its tax per m² (issue 35.6)
+            // its tax information: the grade chosen gives its tax per m²
             CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "YXQQ", "DWSE" }, new[] { "31011501", "一级土地", "2019-01-01", "30" }, new[] { "31011502", "二级土地", "2019-01-01", "24" });
             FieldInfo grades = typeof(eTax.Data.Report.Helper.ZALRATOR.CodeLibrary061017).GetField("landDivision", BindingFlags.NonPublic | BindingFlags.Static);
             grades.SetValue(null, null);

@@ -71,7 +71,7 @@ namespace eTax.Tests.Gateway
                 Assert.Equal("LVIN0000000000001", Assert.Single(shown.Rows.Cast<DataRow>())["clsbdh"]);
             }
             // CX003 with its vehicle tax, in an account made anew that never opened SY301: the registered unit tax of 420 a
-            // year, its B99 row showing the vehicle, owed once sent (issue 39.3)
+            // year, its B99 row showing the vehicle, owed once sent
             ReportHelper.GetAccountHelperList(eTax.Controller.Controller.Instance.CurrentAccount.Id).Clear();
             AccountDatabase.Fresh();
             AccountReader.Instance.LoadGroups();
@@ -91,7 +91,7 @@ namespace eTax.Tests.Gateway
 
         /// <summary>
         /// SY401 from 待完成: its draft is what 待完成 opens again, and 申报 of its outlet is kept by the bureau, from which the
-        /// form opened anew shows it (issue 35.4)
+        /// form opened anew shows it
         /// </summary>
         [Fact]
         public void TheEnvironmentalTaxSourceOfThePropertyTaxpayerKeepsItsDraftInTheToDoListAndIsSubmitted()
@@ -113,7 +113,7 @@ namespace eTax.Tests.Gateway
 
             T061015Tests.ClosingDialogs(() => { b401.commit(); return report; });
             Assert.Contains("<pfkbh>PFK01</pfkbh>", File.ReadAllText(Path.Combine(data, "91310115MA1GW00055", "records.xml")));
-            // 申报 is listed in 提交记录 and its draft leaves 草稿箱 (issue 39.6)
+            // 申报 is listed in 提交记录 and its draft leaves 草稿箱
             Assert.DoesNotContain(ReportBusinessLogic.Instance.GetDraftList(), d => d.Id == draft);
             System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
             Assert.Equal(ReportList.GetReportName(2002), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single().SubItems[1].Text);
@@ -124,7 +124,7 @@ namespace eTax.Tests.Gateway
 
         /// <summary>
         /// CX019 (涉税事项) as loaded from the registration passes its own check; 申报 sends it with its main pollutant
-        /// category, and 提交记录 lists it (issue 35.5)
+        /// category, and 提交记录 lists it
         /// </summary>
         [Fact]
         public void TheEnvironmentalTaxSourceRegistrationOfThePropertyTaxpayerPassesItsCheckAndIsListedOnceSubmitted()
