@@ -628,8 +628,8 @@ namespace eTax.Controller
         {
             List<sbxxGridlbVO> rows = new List<sbxxGridlbVO>();
             Ccqkdjb registered = RegisteredVehicles();
-            DateTime start = string.IsNullOrEmpty(q) ? new DateTime(ProjectInstance.Instance.Now.Year, 1, 1) : (DateTime)Report.toDateTime(q);
-            DateTime end = string.IsNullOrEmpty(z) ? new DateTime(start.Year, 12, 31) : (DateTime)Report.toDateTime(z);
+            DateTime start = string.IsNullOrEmpty(q) ? new DateTime(ProjectInstance.Instance.Now.Year, 1, 1) : Report.toDateTime(q);
+            DateTime end = string.IsNullOrEmpty(z) ? new DateTime(start.Year, 12, 31) : Report.toDateTime(z);
             List<KeyValuePair<string, object[]>> items = new List<KeyValuePair<string, object[]>>();
             foreach (DJClqkxxVO c in registered.clqkxxGridlb)
                 items.Add(new KeyValuePair<string, object[]>(c.clqkuuid, new object[] { c.zspmDm, c.zszmDm, c.clfprqhzcdjrq, c.zxrq, "1", c.clsbdh }));

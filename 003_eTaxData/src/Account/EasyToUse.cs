@@ -350,7 +350,7 @@ namespace eTax.Data.Account
         /// </summary>
         public static object LoadRegistrationData(int accountID, Type dataType, string xsdNo)
         {
-            return LoadRegistrationData(accountID, dataType, xsdNo, (System.Data.SQLite.SQLiteTransaction)null);
+            return LoadRegistrationData(accountID, dataType, xsdNo, null);
         }
 
         public static object LoadRegistrationData(int accountID, Type dataType, string xsdNo, System.Data.SQLite.SQLiteTransaction transaction)

@@ -48,8 +48,8 @@ namespace eTax.Data.DbAccessDao
         {
             string sql = "insert into inbox(account_id, send_time, got_time, subject, type_id, read_time, hzhm, sb_sent_id, sb_sbxh, sb_month, sb_sbxm_count, sb_fail_count, "
                 + "dzpz_pzh, dzpz_amount, dzpz_khyh, dzpz_yhzh, dzpz_create_time, dzpz_print_time, dzpz_print_count, content) values(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
-            bool saved = DaoHelper.Execute(_accountDataBase, sql, transaction, inbox.AccountId, (object)inbox.SentTime, inbox.GotTime, inbox.Subject, inbox.TypeId,
-                (object)inbox.ReadTime, inbox.Hzhm, inbox.SbSentId, inbox.SbSbxh, inbox.SbMonth, inbox.SbSbxmCount, inbox.SbFailCount, inbox.DzpzPzh, inbox.DzpzAmount,
+            bool saved = DaoHelper.Execute(_accountDataBase, sql, transaction, inbox.AccountId, inbox.SentTime, inbox.GotTime, inbox.Subject, inbox.TypeId,
+                inbox.ReadTime, inbox.Hzhm, inbox.SbSentId, inbox.SbSbxh, inbox.SbMonth, inbox.SbSbxmCount, inbox.SbFailCount, inbox.DzpzPzh, inbox.DzpzAmount,
                 inbox.DzpzKhyh, inbox.DzpzYhzh, inbox.DzpzCreateTime, inbox.DzpzPrintTime, inbox.DzpzPrintCount, inbox.Content) > 0;
             if (!saved) return false;
             inbox.Id = DaoHelper.LastId(_accountDataBase, "inbox", transaction);

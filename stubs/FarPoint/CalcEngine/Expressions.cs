@@ -220,7 +220,7 @@ namespace FarPoint.CalcEngine
                 case '+': return Number(p + q);
                 case '-': return Number(p - q);
                 case '*': return Number(p * q);
-                case '/': return q == 0 ? (object)CalcError.Div0 : Number(p / q);
+                case '/': return q == 0 ? CalcError.Div0 : Number(p / q);
                 default: return Number(Math.Pow(p, q));
             }
         }
@@ -229,8 +229,8 @@ namespace FarPoint.CalcEngine
         private object Compare(object a, object b)
         {
             if (a is Area || b is Area) return CalcError.Value;
-            if (a == null) a = b is string ? (object)"" : b is bool ? (object)false : 0d;
-            if (b == null) b = a is string ? (object)"" : a is bool ? (object)false : 0d;
+            if (a == null) a = b is string ? "" : b is bool ? (object)false : 0d;
+            if (b == null) b = a is string ? "" : a is bool ? (object)false : 0d;
             double d;
             if (a is double && b is string && double.TryParse((string)b, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) b = d;
             if (b is double && a is string && double.TryParse((string)a, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) a = d;
