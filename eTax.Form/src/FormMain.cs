@@ -266,8 +266,7 @@ namespace eTax.Form
 
         private void Controller_OnSendSbbData(object sender, EventArgs e)
         {
-            FormSendSbbData form = new FormSendSbbData();
-            form.ShowDialog(this);
+            new FormSendSbbData().ShowDialog(this);
         }
 
         private void Controller_OnJiaoKuan(object sender, EventArgs e)

@@ -53,8 +53,7 @@ namespace eTax.UIControl
             }
             catch (CAException ex)
             {
-                FormErrorPrompt error = new FormErrorPrompt(ex.TeldafenMessage);
-                error.ShowDialog(owner);
+                new FormErrorPrompt(ex.TeldafenMessage).ShowDialog(owner);
                 return false;
             }
         }

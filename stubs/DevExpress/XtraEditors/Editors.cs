@@ -468,8 +468,7 @@ namespace DevExpress.XtraEditors
         {
             if (accept)
             {
-                object v = Properties.RaiseQueryResultValue(this, EditValue);
-                SetUserValue(v, true);
+                SetUserValue(Properties.RaiseQueryResultValue(this, EditValue), true);
             }
             UpdateInner();
         }
@@ -523,8 +522,7 @@ namespace DevExpress.XtraEditors
             {
                 for (int i = 0; i < list.Items.Count; i++)
                     ((CheckedListBoxItem)list.Items[i]).CheckState = list.GetItemCheckState(i);
-                string v = Properties.GetCheckedValue();
-                SetUserValue(v, true);
+                SetUserValue(Properties.GetCheckedValue(), true);
             }
             list = null;
             UpdateInner();

@@ -30,8 +30,7 @@ namespace DevExpress.XtraPrinting.Control
             for (int i = 0; i < printingSystem.PageCount; i++)
             {
                 Bitmap bmp = printingSystem.RenderPage(i, zoom);
-                var pb = new PictureBox { Image = bmp, Size = bmp.Size, Location = new Point(10, y - VerticalScroll.Value), BorderStyle = BorderStyle.FixedSingle };
-                Controls.Add(pb);
+                Controls.Add(new PictureBox { Image = bmp, Size = bmp.Size, Location = new Point(10, y - VerticalScroll.Value), BorderStyle = BorderStyle.FixedSingle });
                 y += bmp.Height + 10;
             }
         }

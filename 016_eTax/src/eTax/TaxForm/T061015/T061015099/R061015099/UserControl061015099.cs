@@ -78,8 +78,7 @@ namespace eTax.TaxForm.T061015.T061015099.R061015099
             CellContainer.Controls.Add(gridXM);
             Height = panelHead.Height + Top0 + Rows.Length * 28 + 12 + 160 + 24;
 
-            DataTable dt = datebase.Instance.GetDataTable("DM_GY_GJHDQ").Tables["DM_GY_GJHDQ"];
-            lookUpEdit1.Properties.DataSource = dt;
+            lookUpEdit1.Properties.DataSource = datebase.Instance.GetDataTable("DM_GY_GJHDQ").Tables["DM_GY_GJHDQ"];
             lookUpEdit1.Properties.DisplayMember = "GJHDQJC";
             lookUpEdit1.Properties.ValueMember = "GJHDQSZM_DM";
         }

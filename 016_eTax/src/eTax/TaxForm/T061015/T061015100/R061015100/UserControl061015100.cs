@@ -53,8 +53,7 @@ namespace eTax.TaxForm.T061015.T061015100.R061015100
             }
             CreateControls(Top0, 496, 2, Captions.Length, 1, 1, 150);
             Height = panelHead.Height + Top0 + Captions.Length * 28 + 24;
-            DataTable dt = datebase.Instance.GetDataTable("DM_GY_GJHDQ").Tables["DM_GY_GJHDQ"];
-            lookUpEdit2.Properties.DataSource = dt;
+            lookUpEdit2.Properties.DataSource = datebase.Instance.GetDataTable("DM_GY_GJHDQ").Tables["DM_GY_GJHDQ"];
             lookUpEdit2.Properties.DisplayMember = "GJHDQJC";
             lookUpEdit2.Properties.ValueMember = "GJHDQSZM_DM";
         }
