@@ -89,7 +89,7 @@ namespace eTax.UIControl.ImportAndExportAccount
                 if (column.ColumnName == "id")
                     continue;
                 columns.Add(column.ColumnName);
-                object value = column.ColumnName == "group_id" ? 1 : row[column];
+                object value = column.ColumnName == "group_id" ? AccountReader.DefaultGroupId : row[column];
                 parameters.Add(new SQLiteParameter("@" + column.ColumnName, value));
             }
             string sql = string.Format("insert into account ({0}) values (@{1})", string.Join(",", columns.ToArray()), string.Join(",@", columns.ToArray()));

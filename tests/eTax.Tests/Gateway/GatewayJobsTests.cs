@@ -345,14 +345,14 @@ namespace eTax.Tests.Gateway
 
         /// <summary>
         /// 收取 as the home page receives: the results go to the inbox and the status rows (a notice comes beside them,
-        /// TypeId 6); returns the one result
+        /// EmailType.Message); returns the one result
         /// </summary>
         private static ResultObject Receive(Account account)
         {
             QueryResult receive = new QueryResult(account);
             receive.DoAction();
             Assert.True(receive.IsSuccess);
-            InboxModel inbox = Assert.Single(receive.ResultList, i => i.TypeId != 6);
+            InboxModel inbox = Assert.Single(receive.ResultList, i => i.TypeId != (int)EmailType.Message);
             ClassHZ hz = (ClassHZ)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(inbox.Content), typeof(ClassHZ), string.Empty);
             return Assert.Single(hz.ListResult);
         }
