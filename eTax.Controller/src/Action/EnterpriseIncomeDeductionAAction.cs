@@ -71,7 +71,7 @@ namespace eTax.Controller.Action
         }
 
         /// <summary>
-        /// Helper overload; unlike the draft overload it always uses sbSBbcTjqtxxVO, even for an
+        /// Helper overload; like the draft overload it uses qtxx in place of sbSBbcTjqtxxVO for an
         /// HXZGSB10870Request.
         /// </summary>
         public void DoAction(T061015003Helper helper)
@@ -92,7 +92,14 @@ namespace eTax.Controller.Action
                 item.jmxxGridlb = reportData.jmxxGridlb;
                 item.yjxxGridlb = reportData.yjxxGridlb;
                 item.qysdsczzsyjdSbbdxxVO = reportData.ywbw;
-                item.sbSBbcTjqtxxVO = reportData.sbSBbcTjqtxxVO;
+                if (reportData is HXZGSB10870Request)
+                {
+                    item.sbSBbcTjqtxxVO = (reportData as HXZGSB10870Request).qtxx;
+                }
+                else
+                {
+                    item.sbSBbcTjqtxxVO = reportData.sbSBbcTjqtxxVO;
+                }
             }
             package.BusinessObjects.Add(item);
             package.OnGetSubContent += new GetResponseDelegate(this.Request_OnGetSubContent);
