@@ -130,6 +130,7 @@ namespace eTax.Controller.Action
             XmlDocument xmlDoc = eTax.Library.IO.XmlUtility.LoadXmlDocument(xmlBytes);
             XmlNodeList nodeList = xmlDoc.DocumentElement.SelectNodes("eTax:yzxxGrid/eTax:yzxxGridlb", nsmgr);
             PayModelList = new List<PayModel>();
+            bool failed = false;
             foreach (XmlNode node in nodeList)
             {
                 handled = true;
@@ -141,13 +142,17 @@ namespace eTax.Controller.Action
                 payModel.Kkfhdm = node["kkfhDm"].InnerText;
                 if (payModel.Kkfhdm != "000" && node["kkfhmc"] != null)
                     payModel.Kkfhmc = node["kkfhmc"].InnerText;
-                ReturnCode = payModel.Kkfhdm;
-                string desc = ProjectInstance.GetPayErrorDescription(ReturnCode);
-                if (string.IsNullOrEmpty(desc))
+                if (!failed)
                 {
-                    desc = "请检查银行账户余额是否充足，账户状态是否正常。如有疑问，请与主管税务机关联系";
+                    ReturnCode = payModel.Kkfhdm;
+                    string desc = ProjectInstance.GetPayErrorDescription(ReturnCode);
+                    if (string.IsNullOrEmpty(desc))
+                    {
+                        desc = "请检查银行账户余额是否充足，账户状态是否正常。如有疑问，请与主管税务机关联系";
+                    }
+                    ReturnMessage = desc;
+                    failed = !IsSuccess;
                 }
-                ReturnMessage = desc;
                 List<PayDetailModel> detailList = new List<PayDetailModel>();
                 foreach (XmlNode detailNode in node.SelectNodes("eTax:szmxGrid/eTax:szmxGridlb",nsmgr))
                 {
