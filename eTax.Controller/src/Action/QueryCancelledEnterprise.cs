@@ -85,7 +85,9 @@ namespace eTax.Controller.Action
         /// <param name="nsmgr"></param>
         void Request_OnGetXmlResponse(byte[] xmlBytes, XmlNamespaceManager nsmgr)
         {
-            // The raw response is written to the log before it is parsed. Null bytes throw here.
+            // The raw response is written to the log before it is parsed. Null bytes leave no result.
+            if (xmlBytes == null)
+                return;
             LogUtility.WriteLog(XmlUtility.UTF8.GetString(xmlBytes));
             HXZGDJ00920Response response = XmlUtility.DeSerializeXml(xmlBytes,
                 typeof(HXZGDJ00920Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGDJ00920Response;
