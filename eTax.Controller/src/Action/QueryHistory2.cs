@@ -89,7 +89,9 @@ namespace eTax.Controller.Action
         {
             XmlDocument xml = XmlUtility.LoadXmlDocument(xmlBytes);
             XmlNode node = xml.DocumentElement.SelectSingleNode("eTax:sbxxList/eTax:cwgzReturnVO", nsmgr);
-            // Assumes the node exists; a response without cwgzReturnVO throws here.
+            // A response without cwgzReturnVO leaves UID and PZXH unset.
+            if (node == null)
+                return;
             this.UID = node["sbuuid"].InnerText;
             this.PZXH = node["pzxh"].InnerText;
         }
