@@ -37,6 +37,7 @@ namespace eTax.Controller.Action
             reqPackage.BusinessObjects = new List<taxDoc>();
             reqPackage.BusinessObjects.Add(request);
             reqPackage.OnGetXmlResponse += new GetXmlReponseDelegate(Request_OnGetXmlResponse);
+            reqPackage.OnGetSubContent += Request_OnGetSubContent;
             reqPackage.SendRequest();
             ReturnCode = reqPackage.ReturnCode;
             ReturnMessage = reqPackage.ReturnMessage;
