@@ -1026,7 +1026,7 @@ namespace eTax.Controller.BusinessLogic
                 if (string.Compare(item.sbcgbz, "Y", true) != 0)
                 {
                     if ("1005".Equals(item.sbztdm) && string.IsNullOrEmpty(item.returnMsg) == false && item.returnMsg.Contains("重复申报")
-                        && account.GetIsReportedFromG3(item.pzzldm, helper.TaxTypeCode, skssqq, skssqz))
+                        && helper != null && account.GetIsReportedFromG3(item.pzzldm, helper.TaxTypeCode, skssqq, skssqz))
                     {
                         // 如果返回的状态是“重复申报”，并且已在G3表里可以查到已申报成功的数据，则设置该状态
                         status = Status.Success;
