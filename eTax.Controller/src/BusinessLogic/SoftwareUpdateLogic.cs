@@ -401,10 +401,10 @@ namespace eTax.Controller.BusinessLogic
         /// <returns>是否有metadata.dat元数据文件;是否进行了dmk文件更新,布尔值</returns>
         private bool SoftwareDmkFilesUpdate(bool isFlashShow, ref List<FileItem> dmkFiles)
         {
-            ServerUrl = eTax.Data.UserConfigManager.Instance.UpdateURL;
+            string dmkServerUrl = eTax.Data.UserConfigManager.Instance.UpdateURL;
             try
             {
-                DownDmkListFile(System.IO.Path.Combine(ServerUrl, G3DmkUpdateRequest.UpdateConfigUrl));
+                DownDmkListFile(System.IO.Path.Combine(dmkServerUrl, G3DmkUpdateRequest.UpdateConfigUrl));
                 bool isNeedRestart = false;
                 dmkFiles = GetDmkUpdateFileList(ref isNeedRestart);
                 return true;
@@ -667,7 +667,7 @@ namespace eTax.Controller.BusinessLogic
                             serverAllRelativeAddress = System.IO.Path.Combine(serverAllRelativeAddress, serverFileRelativeAddress);
                         string downloadFile = System.IO.Path.Combine(tempDirectory, fileitem.FILENAME);
 
-                        httpClient.DownFileByFullUrl(System.IO.Path.Combine(ServerUrl, serverAllRelativeAddress), downloadFile);
+                        httpClient.DownFileByFullUrl(System.IO.Path.Combine(ServerUrl, serverAllRelativeAddress.TrimStart('/', '\\')), downloadFile);
 
                         if (overwrite)//是在下载专门压缩，覆盖组件目录
                         {
@@ -808,7 +808,7 @@ namespace eTax.Controller.BusinessLogic
                         while (TryCount < 3)
                         {
                             //循环保障文件SIZE验证通过，不存在下载文件异常情况，下载完成SIZE验证失败时可以删除文件重新下载，尝试退出可能会存在损坏文件
-                            httpClient.DownFileByFullUrl(System.IO.Path.Combine(ServerUrl, serverAllRelativeAddress), downloadFile);
+                            httpClient.DownFileByFullUrl(System.IO.Path.Combine(eTax.Data.UserConfigManager.Instance.UpdateURL, serverAllRelativeAddress), downloadFile);
                             TryCount++;
                             if (overwrite)
                             {
