@@ -58,7 +58,7 @@ namespace eTax.Controller
         Queue<object> queueSendData = new Queue<object>();
         public ManualResetEvent ManualResetEventSendData = new ManualResetEvent(false);
 
-        public Queue<object> GetSendDataQueue { get { return queueReceiveData; } }
+        public Queue<object> GetSendDataQueue { get { return queueSendData; } }
 
         public void SendData(object data)
         {
@@ -337,9 +337,9 @@ namespace eTax.Controller
                     LogUtility.WriteLog(ex.ToString());
                     if (ex.InnerException != null)
                         LogUtility.WriteLog(ex.InnerException.ToString());
-                    // Any exception from a handler ends this loop, and after that nothing pushed
-                    // is dispatched.
-                    break;
+                    // An exception from a handler is logged, and the loop goes on with the next
+                    // pushed item.
+                    continue;
                 }
             }
         }
