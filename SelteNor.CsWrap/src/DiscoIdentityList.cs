@@ -136,7 +136,7 @@ public class DiscoIdentityList : IDisposable, IEnumerable, IList<Disco.DiscoIden
 
   private Disco.DiscoIdentity getitemcopy(int index) {
     IntPtr cPtr = klcppwrapPINVOKE.DiscoIdentityList_getitemcopy(swigCPtr, index);
-    Disco.DiscoIdentity ret = (cPtr == IntPtr.Zero) ? null : new Disco.DiscoIdentity(cPtr, false);
+    Disco.DiscoIdentity ret = (cPtr == IntPtr.Zero) ? null : new Disco.DiscoIdentity(cPtr, true);
     if (klcppwrapPINVOKE.SWIGPendingException.Pending) throw klcppwrapPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
