@@ -95,7 +95,7 @@ public class VCardAddressList : IDisposable, IEnumerable, IList<VCardAddress> {
       throw new ArgumentException("Multi dimensional array.", "array");
     if (index+count > this.Count || arrayIndex+count > array.Length)
       throw new ArgumentException("Number of elements to copy is too large.");
-    // Each slot receives a fresh non-owning wrapper from getitemcopy.
+    // Each slot receives a fresh owning wrapper of a copy from getitemcopy.
     for (int i=0; i<count; i++)
       array.SetValue(getitemcopy(index+i), arrayIndex+i);
   }
@@ -214,9 +214,9 @@ public class VCardAddressList : IDisposable, IEnumerable, IList<VCardAddress> {
 
   private VCardAddress getitemcopy(int index) {
     IntPtr cPtr = klcppwrapPINVOKE.VCardAddressList_getitemcopy(swigCPtr, index);
-    // A zero pointer becomes null. Otherwise the wrapper is non-owning, so it never frees list
+    // A zero pointer becomes null. Otherwise the wrapper owns the returned copy, never list
     // storage.
-    VCardAddress ret = (cPtr == IntPtr.Zero) ? null : new VCardAddress(cPtr, false);
+    VCardAddress ret = (cPtr == IntPtr.Zero) ? null : new VCardAddress(cPtr, true);
     // The check runs after wrapping. On a native error the wrapper just built is dropped and the
     // exception propagates.
     if (klcppwrapPINVOKE.SWIGPendingException.Pending) throw klcppwrapPINVOKE.SWIGPendingException.Retrieve();

@@ -221,7 +221,7 @@ public class VCardLabelList : IDisposable, System.Collections.IEnumerable, Syste
 
   private VCardLabel getitemcopy(int index) {
     IntPtr cPtr = klcppwrapPINVOKE.VCardLabelList_getitemcopy(swigCPtr, index);
-    VCardLabel ret = (cPtr == IntPtr.Zero) ? null : new VCardLabel(cPtr, false);
+    VCardLabel ret = (cPtr == IntPtr.Zero) ? null : new VCardLabel(cPtr, true);
     if (klcppwrapPINVOKE.SWIGPendingException.Pending) throw klcppwrapPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

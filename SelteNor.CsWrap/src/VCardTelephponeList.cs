@@ -219,7 +219,7 @@ public class VCardTelephponeList : IDisposable, System.Collections.IEnumerable, 
 
   private VCardTelephone getitemcopy(int index) {
     IntPtr cPtr = klcppwrapPINVOKE.VCardTelephponeList_getitemcopy(swigCPtr, index);
-    VCardTelephone ret = (cPtr == IntPtr.Zero) ? null : new VCardTelephone(cPtr, false);
+    VCardTelephone ret = (cPtr == IntPtr.Zero) ? null : new VCardTelephone(cPtr, true);
     if (klcppwrapPINVOKE.SWIGPendingException.Pending) throw klcppwrapPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
