@@ -208,9 +208,9 @@ public class VCardEmailList : IDisposable, IEnumerable, IList<VCardEmail> {
 
   private VCardEmail getitemcopy(int index) {
     IntPtr cPtr = klcppwrapPINVOKE.VCardEmailList_getitemcopy(swigCPtr, index);
-    // A zero pointer yields null. Otherwise the wrapper is created non-owning, so disposing it
-    // does not free list storage.
-    VCardEmail ret = (cPtr == IntPtr.Zero) ? null : new VCardEmail(cPtr, false);
+    // A zero pointer yields null. Otherwise the wrapper owns the returned copy, which is separate
+    // from list storage.
+    VCardEmail ret = (cPtr == IntPtr.Zero) ? null : new VCardEmail(cPtr, true);
     if (klcppwrapPINVOKE.SWIGPendingException.Pending) throw klcppwrapPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
