@@ -448,7 +448,8 @@ namespace eTax.Data.Account
                             "1085212592106045440",//0630tag_zzyy_lsxxqysfssciqyxqfplfshzsycxyr
                             "1085212807529693184",//0630tag_zzyy_lsxxqysymbr
                             "1095050369618345984",//0630tag_zzyy_lsxxqyzbtqhzrrdk
-                            "1211985529489817600" //0630tag_zzyy_lsxxqygljgzyr
+                            "1211985529489817600",//0630tag_zzyy_lsxxqygljgzyr
+                            "1211978510842167296" //0630tag_zzyy_lsxxqyqykjzpfqyzsjdjqk
                     });
 
             }
@@ -1845,6 +1846,8 @@ namespace eTax.Data.Account
                 foreach (var info in approvedInfo)
                 {
                     ReportHelper reportHelper = ReportHelper.GetYQHelperByInteralID(this.Id, info.Id);
+                    if (reportHelper == null)
+                        continue;
                     
                     if ("ZH001".Equals(reportHelper.EtaxID))
                         continue;
@@ -1882,9 +1885,6 @@ namespace eTax.Data.Account
                         }
                     }
                     #endregion
-
-                    if (reportHelper == null)
-                        continue;
 
                     if (onlyTax && reportHelper.Type != ReportType.TAX)
                         continue;
@@ -2433,7 +2433,7 @@ namespace eTax.Data.Account
             // Month starts are used for the checks. now.AddDays(-1) is the last day of the
             // previous month.
             DateTime now = new DateTime(ProjectInstance.Instance.Now.Year, ProjectInstance.Instance.Now.Month, 1);
-            foreach (RDSfzrdxxbVO info in VerifiedTaxInfo)
+            foreach (RDSfzrdxxbVO info in VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
             {
                 if (info.zsxmDm == "10101" && info.nsqxDm == "08")
                 {
@@ -2464,7 +2464,7 @@ namespace eTax.Data.Account
             // The warning is only evaluated in months that start a quarter.
             if (ProjectInstance.Instance.Now.Month == 1 || ProjectInstance.Instance.Now.Month == 4 || ProjectInstance.Instance.Now.Month == 7 || ProjectInstance.Instance.Now.Month == 10)
             {
-                foreach (RDSfzrdxxbVO info in VerifiedTaxInfo)
+                foreach (RDSfzrdxxbVO info in VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
                 {
                     if (info.zsxmDm == "10101" && info.nsqxDm == "08")
                     {
@@ -2540,7 +2540,7 @@ namespace eTax.Data.Account
         {
             bool warning = false;
             DateTime now = new DateTime(dateMonth.Year, dateMonth.Month, 1);
-            foreach (RDSfzrdxxbVO info in VerifiedTaxInfo)
+            foreach (RDSfzrdxxbVO info in VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
             {
                 if (info.zsxmDm == "10101" && info.nsqxDm == "08")
                 {
@@ -2567,7 +2567,7 @@ namespace eTax.Data.Account
             DateTime now = new DateTime(dateMonth.Year, dateMonth.Month, 1);
             if (dateMonth.Month == 1 || dateMonth.Month == 4 || dateMonth.Month == 7 || dateMonth.Month == 10)
             {
-                foreach (RDSfzrdxxbVO info in VerifiedTaxInfo)
+                foreach (RDSfzrdxxbVO info in VerifiedTaxInfo ?? new RDSfzrdxxbVO[0])
                 {
                     if (info.zsxmDm == "10101" && info.nsqxDm == "08")
                     {
@@ -2790,7 +2790,7 @@ namespace eTax.Data.Account
                 // covered by it. For example, with a period of 2023-01-01..2023-12-31 and a record
                 // covering 2023-04-01..2023-09-30, the gap before is 90 days and the gap after is
                 // 92 days, so 2023-10-01..2023-12-31 is returned.
-                if (ssqq < yxqq && yxqzOrSjzzrq > ssqz)
+                if (ssqq < yxqq && yxqzOrSjzzrq < ssqz)
                 {
                     //两端都有空档时取较长的一段
                     if (yxqq - ssqq >= ssqz - yxqzOrSjzzrq)
