@@ -32,9 +32,8 @@ namespace eTax.Data.Account
             }
             List<string> list = new List<string>();
             DirectoryInfo[] dirs = defaultGroupDirectory.GetDirectories();
-            // The loop starts at 1, so the first subfolder returned by GetDirectories is never
-            // imported.
-            for (int i = 1; i < dirs.Length; i++)
+            // Every subfolder returned by GetDirectories is considered for import.
+            for (int i = 0; i < dirs.Length; i++)
             {
                 string config = Path.Combine(dirs[i].FullName, string.Format("{0}_Config.xml", dirs[i].Name));
                 // The taxpayer id is the folder name up to the first hyphen, e.g. "9144ABC-2"
@@ -90,9 +89,9 @@ namespace eTax.Data.Account
                         }
                         XmlNode AutoReceive = jbxx.SelectSingleNode("DownloadHzWhenStartup");
                         if (AutoReceive != null) list2.Add(new string[] { "auto_receive", string.Format("'{0}'", AutoReceive.InnerText == "False" ? "0" : "1") });
-                        XmlNode capublickey = legal.SelectSingleNode("CAPublicKey");
-                        // A config without CAPublicKey throws here; the catch logs it and skips
-                        // only this folder.
+                        XmlNode capublickey = legal.SelectSingleNode("CAPublicKey") ?? doc.CreateElement("CAPublicKey");
+                        // A config without CAPublicKey gets an empty node, so the CA columns are
+                        // simply left out.
                         XmlNode myca_xlh = capublickey.SelectSingleNode("XLH");
                         if (myca_xlh != null) list2.Add(new string[] { "myca_xlh", string.Format("'{0}'", EscapeSql(myca_xlh.InnerText)) });
                         XmlNode myca_name = capublickey.SelectSingleNode("TYM");
