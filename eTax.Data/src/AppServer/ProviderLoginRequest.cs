@@ -39,8 +39,7 @@ namespace eTax.Data.AppServer
         public string ProviderLoginSessionId
         {
             get { return providerLoginSessionId; }
-            // The setter is private and no code here assigns it, so this stays empty unless the
-            // base class sets it.
+            // The setter is private; it is filled from the response head after a successful login.
             private set { providerLoginSessionId = value; }
         }
 
@@ -94,6 +93,9 @@ namespace eTax.Data.AppServer
                 if (resultcode == "200")
                 {
                     ExcuteResult = true;
+                    XmlNode sessionNode = reponseXmlDoc.SelectSingleNode("/service/head/sessionid");
+                    if (sessionNode != null)
+                        ProviderLoginSessionId = sessionNode.InnerText;
                 }
                 else
                 {
