@@ -52,9 +52,8 @@ namespace eTax.Data.DbAccessDao
 
         public void SaveNewCustomsResultConfirm(CustomsResultConfirmModel customsResultConfirm, SQLiteTransaction transaction)
         {
-            // An unset ConfirmDate is stored as the four-character text "null", not as a SQL NULL.
-            // This differs from how CancelDao stores an unset date.
-            string confirmDate = "null";
+            // An unset ConfirmDate is stored as a SQL NULL.
+            object confirmDate = DBNull.Value;
             // Dates are saved with the "s" pattern, yyyy-MM-ddTHH:mm:ss.
             if (customsResultConfirm.ConfirmDate != DateTime.MinValue)
                 confirmDate = customsResultConfirm.ConfirmDate.ToString("s");
