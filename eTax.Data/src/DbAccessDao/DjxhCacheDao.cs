@@ -106,9 +106,9 @@ namespace eTax.Data.DbAccessDao
                                                      new SQLiteParameter("@"+ColumnZjlxdm, djxhCache.Zjlxdm),
                                                      new SQLiteParameter("@"+ColumnZjhm, djxhCache.Zjhm),
                                                      new SQLiteParameter("@"+ColumnNsrmc, djxhCache.Nsrmc),
-                                                     new SQLiteParameter("@"+ColumnDjxh, djxhCache.Djxh),
                                                      new SQLiteParameter("@djzclx_dm", djxhCache.Djzclx),
-                                                     new SQLiteParameter("@hy_dm", djxhCache.Hydm)
+                                                     new SQLiteParameter("@hy_dm", djxhCache.Hydm),
+                                                     new SQLiteParameter("@"+ColumnDjxh, djxhCache.Djxh)
                                                  };
 
             _accountDataBase.ExecuteSQL(sqlInsert, insertParams, transaction);
