@@ -129,6 +129,8 @@ namespace eTax.Data.DbAccessDao
             // called below reads gotd's fields directly.
             GotDataModel gotd = GetGotData(accountId, xsd_no);
             string xml = XmlUtility.Serial(dataObject, "http://www.chinatax.gov.cn/dataspec/");
+            gotd.UpdateTime = ProjectInstance.Instance.Now;
+            gotd.FileCRC = CRCUtility.GetXmlCRC(xml);
             return UpdateGotData(gotd, xml, null);
         }
 
