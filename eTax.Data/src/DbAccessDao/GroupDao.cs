@@ -101,7 +101,7 @@ namespace eTax.Data.DbAccessDao {
             return UpdateGroup (group, null);
         }
         /// <summary>
-        /// The transaction argument is not passed on, so the update always runs outside it.
+        /// The transaction argument is passed on, so the update runs inside it when one is given.
         /// </summary>
         public Boolean UpdateGroup (GroupModel group, SQLiteTransaction transaction) {
             string strSQL = "update account_group set name = ?, caxlh = ? where id = ?";
@@ -110,7 +110,7 @@ namespace eTax.Data.DbAccessDao {
                 new SQLiteParameter("@caxlh", group.CAXlh),
                 new SQLiteParameter("@id", group.Id)
             };
-            int updateResult = _accountDataBase.ExecuteSQL (strSQL, parameters, null);
+            int updateResult = _accountDataBase.ExecuteSQL (strSQL, parameters, transaction);
             return (updateResult > 0);
         }
 
