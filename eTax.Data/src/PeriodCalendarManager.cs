@@ -483,9 +483,9 @@ namespace eTax.Data
                 if (now >= SKSSQQ && now <= SBQXZ)
                 {
                     // A monthly window that crosses a month boundary is skipped unless its tax
-                    // period started last month. In January now.Month - 1 is 0, so this test never
-                    // matches then.
-                    if (item.SBQXQ.Month != item.SBQXZ.Month && item.NSQXDM == "06" && !(item.SKSSQQ.Month == now.Month - 1))
+                    // period started last month. Last month comes from AddMonths, so in January it
+                    // is December.
+                    if (item.SBQXQ.Month != item.SBQXZ.Month && item.NSQXDM == "06" && !(item.SKSSQQ.Month == now.AddMonths(-1).Month))
                     {
                         continue;
                     }
@@ -670,7 +670,7 @@ namespace eTax.Data
             // Periods are compared by calendar day only, so times of day in beginDate and endDate
             // are ignored. Returns null when neither a form-specific nor a standard period
             // matches.
-            ClassPeriodCalendar calendar = _listPeriodCalendar.Find(
+            ClassPeriodCalendar calendar = GetListPeriodCalendar.Find(
                 p => p.IsQT && p.PZZLDM.Equals(pzzldm) && p.SKSSQQ.ToString("yyyyMMdd") == beginDate.ToString("yyyyMMdd") && p.SKSSQZ.ToString("yyyyMMdd") == endDate.ToString("yyyyMMdd"));
             if (calendar != null)
                 return new DateTime[] { calendar.SBQXQ, calendar.SBQXZ };
