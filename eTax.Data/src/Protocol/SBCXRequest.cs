@@ -51,9 +51,9 @@ namespace eTax.Data.Protocol
             eTax.Library.Log.LogUtility.WriteLog(XmlUtility.UTF8.GetString(data));
 
             // ResponseRows stays unset if deserialization fails or the djxh differs. A null
-            // response djxh would throw here.
+            // response djxh also leaves it unset.
             SBCXResponse response = XmlUtility.DeSerializeXml(data, typeof(SBCXResponse), string.Empty) as SBCXResponse;
-            if (response != null && response.djxh.Equals(this.djxh))
+            if (response != null && response.djxh != null && response.djxh.Equals(this.djxh))
                 this.ResponseRows = response.row;
         }
     }
