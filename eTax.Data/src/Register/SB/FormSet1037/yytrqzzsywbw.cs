@@ -21,7 +21,7 @@ namespace eTax.Data.Register.SB.FormSet1037
             //征收品目
             [XmlArrayItem("sbxxGridlb")]
             [XmlArray("sbxxGrid")]
-            public sbxxGridlb sbxxGridlb;
+            public sbxxGridlb[] sbxxGridlb;
             //附加信息表
             public fjxxForm fjxxForm;
         }
