@@ -66,11 +66,10 @@ namespace eTax.Data.Register.ZS
                     DateTime time3 = DateTimeConvert.TryParse(ZG489.JmqysdshdItems[n].hdqxz);
 
                     //核定期起始年和输入年份的差别范围，不为指定年份的记录则跳过
-                    if (year != -1 && (time2.CompareTo(new DateTime(year, 4, 1)) >= 0 || //不早于指定年份4月1日的跳过
-                        time2.CompareTo(new DateTime(year, 3, 31)) < 0)) //早于指定年份3月31日的跳过
+                    if (year != -1 && time2.Year != year) //起始日期不在指定年份内的跳过
                     {
-                        // With year 2020, only start dates from 2020-03-31 up to, but not
-                        // including, 2020-04-01 pass this check. Any other start date is skipped.
+                        // With year 2020, only start dates within 2020 pass this check. Any other
+                        // start date is skipped.
                         continue;
                     }
 
