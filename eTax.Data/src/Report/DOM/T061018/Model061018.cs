@@ -800,6 +800,7 @@ namespace eTax.Data.Report.DOM.T061018
     /// <summary>
     /// 核心征管 SB_01807
     /// </summary>
+    [XmlRootAttribute("taxML")]
     public class HXZGSB01807Request : taxDoc
     {
         /// <summary>
