@@ -518,13 +518,14 @@ namespace eTax.Data.Report.Helper
             if (tempReadSQL) dat = datebase.Instance.GetDataTable(Import_Validate_Data.IsReadSQL.tableName).Tables[Import_Validate_Data.IsReadSQL.tableName];
             decimal dec = new decimal();
             int i = 0;
+            int xh = datatable.Columns.Count == datarow.Table.Columns.Count + 1 ? 1 : 0;
             // Any one failing condition marks the cell; only one message is added per cell however
             // many conditions fail.
             if (Import_Validate_Data != null && ((Import_Validate_Data.lengthmix != null && value.Length <= 0) || ((Import_Validate_Data.length != null && value.Length != Import_Validate_Data.length) ||
                                             (Import_Validate_Data.Mixture_Number_Letter != null && Import_Validate_Data.Mixture_Number_Letter == true && !Mixture_Number_And_Letter(value)) ||
                                             (Import_Validate_Data.IsNumber != null && Import_Validate_Data.IsNumber == true && !IsNumber(value)) || //判断值是否为数字
-                                            (datatable.Columns[Import_Validate_Data.columnNumber - 1].DataType.Equals(typeof(decimal)) && !decimal.TryParse(value, out dec)) ||
-                                            (datatable.Columns[Import_Validate_Data.columnNumber - 1].DataType.Equals(typeof(int)) && !int.TryParse( value, out i)) ||
+                                            (datatable.Columns[Import_Validate_Data.columnNumber - 1 + xh].DataType.Equals(typeof(decimal)) && !decimal.TryParse(value, out dec)) ||
+                                            (datatable.Columns[Import_Validate_Data.columnNumber - 1 + xh].DataType.Equals(typeof(int)) && !int.TryParse( value, out i)) ||
                                             (tempReadSQL && dat.Select(Import_Validate_Data.IsReadSQL.name + "='" + (value == null ? value : value.Replace("'", "''")) + "'").Length == 0) || //判断值是否在字典库中存在
                                             (Import_Validate_Data.MaxNumber != null && eTax.Library.Report.ToDecimal(value) >= Import_Validate_Data.MaxNumber) ||
                                             //判断固定数据表中的值是否为value是否为value
@@ -566,10 +567,10 @@ namespace eTax.Data.Report.Helper
             {
                 foreach (int restindex in JudgeRestValidateIsReadDatatableData(Import_Validate_Data.IsReadDataTable.ColumnName, Import_Validate_Data.IsReadDataTable.datatable, Import_Validate_Data.IsReadDataTable.restColumnIndex, datarow, value))
                 {
-                    // restindex is 1-based, so columnNames[restindex - 1] names the related
-                    // column.
-                    if (!errorCode.Contains("第" + (rowIndex + 1) + "行" + columnNames[restindex - 1] + "与" + columnNames[Import_Validate_Data.columnNumber - 1] + "不匹配！"))
-                        errorCode.Add("第" + (rowIndex + 1) + "行" + columnNames[restindex - 1] + "与" + columnNames[Import_Validate_Data.columnNumber - 1] + "不匹配！");
+                    // restindex is 1-based into restColumnIndex, which gives the related
+                    // column's 0-based position in columnNames.
+                    if (columnNames != null && !errorCode.Contains("第" + (rowIndex + 1) + "行" + columnNames[Import_Validate_Data.IsReadDataTable.restColumnIndex[restindex - 1]] + "与" + columnNames[Import_Validate_Data.columnNumber - 1] + "不匹配！"))
+                        errorCode.Add("第" + (rowIndex + 1) + "行" + columnNames[Import_Validate_Data.IsReadDataTable.restColumnIndex[restindex - 1]] + "与" + columnNames[Import_Validate_Data.columnNumber - 1] + "不匹配！");
                 }
             }
             // A chained sub-rule validates the same cell again with its own columnNumber,
@@ -605,10 +606,10 @@ namespace eTax.Data.Report.Helper
             for (int i = 0; i < SourceDataTable.Rows.Count; i++)
             {
                 DataRow dr = DestinationDataTable.NewRow();
-                for (int j = 0; j < SourceDataTable.Columns.Count; j++)
+                for (int j = 0; j < SourceDataTable.Columns.Count + (containXH ? 1 : 0); j++)
                 {
-                    Import_Validate_Data import = SelectOneRecord(Import_Validate_Data, j + 1);
-                    bool iscontain = ReadSQLColumnIndex.Contains(j + 1);
+                    Import_Validate_Data import = SelectOneRecord(Import_Validate_Data, containXH ? j : j + 1);
+                    bool iscontain = ReadSQLColumnIndex.Contains(containXH ? j : j + 1);
                     DataTable datatable = new DataTable();
                     // With ContainXH the first target column gets a 1-based sequence number and
                     // every other target column j reads source column j - 1.
@@ -622,7 +623,7 @@ namespace eTax.Data.Report.Helper
                         datatable = datebase.Instance.GetDataTable(import.IsReadSQL.tableName)
                             .Tables[import.IsReadSQL.tableName];
                         if (containXH)
-                            dr[j] = datatable.Select(import.IsReadSQL.name + "='" + SourceDataTable.Rows[i][j - 1].ToString().Replace("'", "''") + "'")[0][0];
+                            dr[j] = datatable.Select(import.IsReadSQL.name + "='" + SourceDataTable.Rows[i][j - 1].ToString().Replace("'", "''") + "'").Length != 0 ? datatable.Select(import.IsReadSQL.name + "='" + SourceDataTable.Rows[i][j - 1].ToString().Replace("'", "''") + "'")[0][import.IsReadSQL.value].ToString() : "";
                         else
                         {
                             string str = "";
