@@ -278,10 +278,9 @@ namespace eTax.Data.Report.Helper {
             foreach (ReportHelper reportHelper in approvedList) {
                 if (reportHelper.HadProhibit)
                     continue;
-                // The first helper that is not a T061008Helper ends the whole pass, so no helper
-                // after it is checked here.
+                // Helpers that are not T061008Helper are skipped here.
                 if (!(reportHelper is T061008Helper))
-                    return;
+                    continue;
                 var target = reportHelper as T061008Helper;
                 if (reportHelper.InternalID == 203) {
                     // The statement details are read through the helper's own StatementForm uuid,
@@ -290,7 +289,7 @@ namespace eTax.Data.Report.Helper {
                     var pass = false;
                     if (response != null && response.CwkjzdjhsrjbabgsVO != null && response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb != null && response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb.Length > 0) {
                         foreach (var item in response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb) {
-                            if ((item.cwbbzlDm != "01" && item.cwbbzlDm != "03") || (item.bbbsqDm != "3" || item.bbbsqDm != "4")) {
+                            if ((item.cwbbzlDm != "01" && item.cwbbzlDm != "03") || (item.bbbsqDm != "3" && item.bbbsqDm != "4")) {
                                 pass = true;
                                 break;
                             }
@@ -305,7 +304,7 @@ namespace eTax.Data.Report.Helper {
 
                     if (response != null && response.CwkjzdjhsrjbabgsVO != null && response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb != null && response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb.Length > 0) {
                         foreach (var item in response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb) {
-                            if ((item.cwbbzlDm != "01" && item.cwbbzlDm != "02") || (item.bbbsqDm != "3" || item.bbbsqDm != "4")) {
+                            if ((item.cwbbzlDm != "01" && item.cwbbzlDm != "02") || (item.bbbsqDm != "3" && item.bbbsqDm != "4")) {
                                 pass = true;
                                 break;
                             }
@@ -320,7 +319,7 @@ namespace eTax.Data.Report.Helper {
                     if (response != null && response.CwkjzdjhsrjbabgsVO != null && response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb != null && response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb.Length > 0) {
                         foreach (var item in response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb) {
                             var statementTypes = new List<string>() { "01", "02" };
-                            if (!statementTypes.Contains(item.cwbbzlDm) || (item.bbbsqDm != "3" || item.bbbsqDm != "4")) {
+                            if (!statementTypes.Contains(item.cwbbzlDm) || (item.bbbsqDm != "3" && item.bbbsqDm != "4")) {
                                 pass = true;
                                 break;
                             }
@@ -420,7 +419,7 @@ namespace eTax.Data.Report.Helper {
                             }
                         }
                     }
-                    if (HXZGSB018220 != null) {
+                    if (HXZGSB018220 != null && HXZGSB018220.zdxxGrid != null) {
                         foreach (var item in HXZGSB018220.zdxxGrid) {
                             // Every zdxxGrid row is scanned. Any row that matches on the same
                             // terms sets bl3.
@@ -500,7 +499,7 @@ namespace eTax.Data.Report.Helper {
                         reportHelper.PeriodDataVerified = false;
                     else {
                         for (int i = 0; i < data.DJTdzzsxmAllxxGridlb.Length; i++) {
-                            if (data.DJTdzzsxmAllxxGridlb[i].tdzzsxmxx.tdzzsxmbh == "")
+                            if (data.DJTdzzsxmAllxxGridlb[i].tdzzsxmxx == null || data.DJTdzzsxmAllxxGridlb[i].tdzzsxmxx.tdzzsxmbh == "")
                                 reportHelper.PeriodDataVerified = false;
                         }
                     }
@@ -551,10 +550,9 @@ namespace eTax.Data.Report.Helper {
         }
         private static void Approve061002(Account.Account account, string yearMonth) {
             if (ReportAdded(account, "3", yearMonth)) {
-                // The sbZzsxgmnsrqtxxVO part is read without a null check, so a stored response
-                // lacking it throws here.
+                // A stored response lacking the sbZzsxgmnsrqtxxVO part adds neither report.
                 HXZGSB00044Response hXZGSB00044Response = RegistrationDataReader.LoadXmlTurned(account.Id, "HXZG_SB_00044", typeof(HXZGSB00044Response)) as HXZGSB00044Response;
-                if (hXZGSB00044Response != null && hXZGSB00044Response.sbZzsxgmnsrqtxxVO.dqdeBz == "Y") {
+                if (hXZGSB00044Response != null && hXZGSB00044Response.sbZzsxgmnsrqtxxVO != null && hXZGSB00044Response.sbZzsxgmnsrqtxxVO.dqdeBz == "Y") {
                     AddReport(account, "88", yearMonth);
                     AddReport(account, "89", yearMonth);
                 }
@@ -876,6 +874,7 @@ namespace eTax.Data.Report.Helper {
             AddReport(account, "2000", yearMonth);
 
             if (account.VerifiedTaxInfo != null && account.VerifiedTaxInfo.Length > 0) {
+                has = false;
                 foreach (var taxInfo in account.VerifiedTaxInfo) {
                     if (taxInfo.zsxmDm == "10113" && (taxInfo.zspmDm.Equals("101130801") || taxInfo.zspmDm.Equals("101130802") || taxInfo.zspmDm.Equals("101130803")) && (taxInfo.nsqxDm.Equals("08") || taxInfo.nsqxDm.Equals("06")) && (!ReportAdded(account, "47", yearMonth))) {
                         DateTime[] period = TaxPeriod.GetPeriod(taxInfo.nsqxDm, dateTime);
@@ -890,9 +889,10 @@ namespace eTax.Data.Report.Helper {
                             }
                         }
 
-                        // Report 47 is added for the first item matching the code set. Its
-                        // validity test does not gate the add.
-                        AddReport(account, "47", yearMonth);
+                        // Report 47 is added for the first item matching the code set whose
+                        // validity covers the period.
+                        if (has)
+                            AddReport(account, "47", yearMonth);
                     }
                 }
             }
@@ -1237,10 +1237,9 @@ namespace eTax.Data.Report.Helper {
         private static void AddReport(Account.Account account, String id, bool year, string yearMonth) {
             //年度 的话必须得传标记为true
             if (year) {
-                // Only a non-annual entry with this id stops the add. An annual entry already in
-                // the list does not, so calling this twice with year true can store two annual
-                // entries.
-                if (ReportAdded(account, id, yearMonth)) return; //如果已添加直接返回
+                // Only an annual entry with this id stops the add. A non-annual entry already in
+                // the list does not.
+                if (ReportAdded(account, id, true, yearMonth)) return; //如果已添加直接返回
 
                 string key1 = string.Format("{0}_{1}", account.Dzbszhh, yearMonth);
                 var item1 = new ApproveInfo();

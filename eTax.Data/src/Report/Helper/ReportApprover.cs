@@ -486,7 +486,7 @@ namespace eTax.Data.Report.Helper
                     {
                         foreach (DJCwkjzdbaKjbbmcVO kjbbmcVO in response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb)
                         {
-                            if ((kjbbmcVO.cwbbzlDm != "01" && kjbbmcVO.cwbbzlDm != "03") || (kjbbmcVO.bbbsqDm != "3" || kjbbmcVO.bbbsqDm != "4"))
+                            if ((kjbbmcVO.cwbbzlDm != "01" && kjbbmcVO.cwbbzlDm != "03") || (kjbbmcVO.bbbsqDm != "3" && kjbbmcVO.bbbsqDm != "4"))
                             {
                                 isContainQyb = true;
                                 break;
@@ -507,7 +507,7 @@ namespace eTax.Data.Report.Helper
                     {
                         foreach (DJCwkjzdbaKjbbmcVO kjbbmcVO in response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb)
                         {
-                            if ((kjbbmcVO.cwbbzlDm != "01" && kjbbmcVO.cwbbzlDm != "02") || (kjbbmcVO.bbbsqDm != "3" || kjbbmcVO.bbbsqDm != "4"))
+                            if ((kjbbmcVO.cwbbzlDm != "01" && kjbbmcVO.cwbbzlDm != "02") || (kjbbmcVO.bbbsqDm != "3" && kjbbmcVO.bbbsqDm != "4"))
                             {
                                 isContainQyb = true;
                                 break;
@@ -529,7 +529,7 @@ namespace eTax.Data.Report.Helper
                         foreach (DJCwkjzdbaKjbbmcVO kjbbmcVO in response.CwkjzdjhsrjbabgsVO.kjbbqkGridlb)
                         {
                             List<string> strList = new List<string>() { "01", "02" };
-                            if (!strList.Contains(kjbbmcVO.cwbbzlDm) || (kjbbmcVO.bbbsqDm != "3" || kjbbmcVO.bbbsqDm != "4"))
+                            if (!strList.Contains(kjbbmcVO.cwbbzlDm) || (kjbbmcVO.bbbsqDm != "3" && kjbbmcVO.bbbsqDm != "4"))
                             {
                                 isContainQyb = true;
                                 break;
@@ -754,7 +754,7 @@ namespace eTax.Data.Report.Helper
                     continue;
 
                 // ID 80 is unverified when there are no land value-added projects, or when any
-                // project has an empty number. A null tdzzsxmxx entry would throw here.
+                // project has an empty number or no project info.
                 if (rh.InternalID == 80)
                 {
                     HXZGDJ00686Response LandAddValeReponse = account.GetRegistrationDataTableData(typeof(HXZGDJ00686Response)) as HXZGDJ00686Response;
@@ -764,7 +764,7 @@ namespace eTax.Data.Report.Helper
                     {
                         for (int i = 0; i < LandAddValeReponse.DJTdzzsxmAllxxGridlb.Length; i++)
                         {
-                            if (LandAddValeReponse.DJTdzzsxmAllxxGridlb[i].tdzzsxmxx.tdzzsxmbh == "")
+                            if (LandAddValeReponse.DJTdzzsxmAllxxGridlb[i].tdzzsxmxx == null || LandAddValeReponse.DJTdzzsxmAllxxGridlb[i].tdzzsxmxx.tdzzsxmbh == "")
                                 rh.PeriodDataVerified = false;
                         }
                     }
@@ -1367,11 +1367,11 @@ namespace eTax.Data.Report.Helper
             #region 一般缴款类
             if (account.VerifiedTaxInfo != null && account.VerifiedTaxInfo.Length != 0)
             {
+                isNiandushbDate = false;
                 foreach (RDSfzrdxxbVO item in account.VerifiedTaxInfo)
                 {
-                    // 47 is added for the first matching item whether or not the date check
-                    // passes. The flag computed here is not read before the next section resets
-                    // it.
+                    // 47 is added for the first matching item whose determination covers the
+                    // period.
                     if (item.zsxmDm == "10113" && (item.zspmDm.Equals("101130801") || item.zspmDm.Equals("101130802") || item.zspmDm.Equals("101130803"))
                         && (item.nsqxDm.Equals("08") || item.nsqxDm.Equals("06")) && !ReportAdded(account, "47"))
                     {
@@ -1392,7 +1392,8 @@ namespace eTax.Data.Report.Helper
                                 }
                             }
                         }
-                        AddReport(account, "47");
+                        if (isNiandushbDate)
+                            AddReport(account, "47");
                     }
                 }
             }
@@ -1892,9 +1893,9 @@ namespace eTax.Data.Report.Helper
         {
             if (year)
             {
-                // This check looks only at non-annual entries, so it does not stop a second annual
-                // entry. Callers test ReportAdded(account, id, true) first.
-                if (ReportAdded(account, id))
+                // Only an annual entry with this id stops the add. A non-annual entry already in
+                // the list does not.
+                if (ReportAdded(account, id, true))
                     return;
 
                 ApproveInfo newInfo = new ApproveInfo();
