@@ -469,10 +469,10 @@ namespace eTax.Data.Report.Helper
             {
                 if (rh.HadProhibit)
                     continue;
-                // The first non-financial helper ends the whole pass, not just that entry.
-                // Financial helpers placed after it are not checked.
+                // Non-financial helpers are skipped. Financial helpers placed after them are
+                // still checked.
                 if (!(rh is T061008Helper))
-                    return;
+                    continue;
                 T061008Helper aHelper = rh as T061008Helper;
                 if (rh.InternalID == 203)
                 {
@@ -659,10 +659,10 @@ namespace eTax.Data.Report.Helper
                             }
                         }
                     }
-                    if (response != null)
+                    if (response != null && response.zdxxGrid != null)
                     {
-                        // response.zdxxGrid is enumerated whenever response is non-null. A null
-                        // grid would throw here.
+                        // response.zdxxGrid is enumerated only when both response and the grid
+                        // are non-null.
                         foreach (LandItem vo in response.zdxxGrid)
                         {
                             if (vo.syuuid != "" && eTax.Library.Report.IsYxqValid(vo.yxqq, vo.yxqz, rh.BeginDate, rh.EndDate) && (eTax.Library.Report.toDateTime(vo.nsywzzsj).CompareTo(rh.BeginDate) >= 0 || string.IsNullOrEmpty(vo.nsywzzsj)))
@@ -872,11 +872,11 @@ namespace eTax.Data.Report.Helper
         static void Approve061002(Account.Account account)
         {
             // 88 and 89 depend on ID 3 having been added earlier in LoadApprovedList. A missing
-            // sbZzsxgmnsrqtxxVO in a non-null response would throw here.
+            // sbZzsxgmnsrqtxxVO in a non-null response adds neither.
             if (ReportAdded(account, "3"))
             {
                 HXZGSB00044Response response = RegistrationDataReader.LoadXmlTurned(account.Id, "HXZG_SB_00044", typeof(HXZGSB00044Response)) as HXZGSB00044Response;
-                if (response != null && response.sbZzsxgmnsrqtxxVO.dqdeBz == "Y")
+                if (response != null && response.sbZzsxgmnsrqtxxVO != null && response.sbZzsxgmnsrqtxxVO.dqdeBz == "Y")
                 {
                     AddReport(account, "88");
                     AddReport(account, "89");
