@@ -51,6 +51,7 @@ namespace eTax.Data.Report.Helper
         public void Sign(int draftId)
         {
             Xml = LoadReportXml(draftId);
+            this.xmlBytes = null;
             // SD006 drops its attachment part before signing. When xmlBytes is not null it is the
             // bytes that get signed, not this trimmed Xml.
             if (this.EtaxID == "SD006")
@@ -937,9 +938,8 @@ namespace eTax.Data.Report.Helper
                     bool needCheckTime = false;
                     if (PeriodCalendar != null)
                     {
-                        // This overload always tests Now against the calendar, even though YQMonth
-                        // is passed.
-                        needCheckTime = Now >= PeriodCalendar.DueDateBegin && Now <= PeriodCalendar.DueDateEnd;
+                        // This overload tests YQMonth against the calendar.
+                        needCheckTime = YQMonth >= PeriodCalendar.DueDateBegin && YQMonth <= PeriodCalendar.DueDateEnd;
                     }
                     else
                     {
