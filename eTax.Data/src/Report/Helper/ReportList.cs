@@ -474,9 +474,8 @@ namespace eTax.Data.Report.Helper
         public static System.Collections.Generic.List<int> GetReportList()
         {
             System.Collections.Generic.List<int> list = new System.Collections.Generic.List<int>();
-            // Queries Row directly under the root, not Items/Row, so it finds only rows placed
-            // there.
-            foreach (XmlNode node in ListXmlDocument.DocumentElement.SelectNodes("Row"))
+            // Queries the rows of the Items section.
+            foreach (XmlNode node in ListXmlDocument.DocumentElement.SelectNodes("Items/Row"))
                 list.Add(int.Parse(node["id"].InnerText));
             return list;
         }
