@@ -196,11 +196,11 @@ namespace eTax.Data.Report.Helper.T061008
                 // default one.
                 if (!foundInBaseReturns)
                 {
-                    // Without registration data, the loop stops here, so every later row,
-                    // including base returns, is also left out.
+                    // Without registration data, this row is skipped and later rows, including
+                    // base returns, are still checked.
                     if (RegistrationResponse == null)
                     {
-                        break;
+                        continue;
                     }
                     foreach (DJCwkjzdbaKjbbmcVO vo in RegistrationResponse.CwkjzdjhsrjbabgsVO.kjbbqkGridlb)
                     {
@@ -371,8 +371,9 @@ namespace eTax.Data.Report.Helper.T061008
             
 
             string periodType = "4";//设置为月报。
-            // If RegistrationResponse is null, it has only been logged above, and dereferencing it
-            // here throws.
+            // If RegistrationResponse is null, it has only been logged above, and the monthly
+            // default is kept.
+            if (RegistrationResponse != null)
             foreach (DJCwkjzdbaKjbbmcVO vo in RegistrationResponse.CwkjzdjhsrjbabgsVO.kjbbqkGridlb)
             {
                 // Statement kind "01" decides the period type. Annual entries ("1") are skipped in
@@ -449,6 +450,7 @@ namespace eTax.Data.Report.Helper.T061008
             }
             string periodType = "4";//设置为月报。
 
+            if (RegistrationResponse != null)
             foreach (DJCwkjzdbaKjbbmcVO vo in RegistrationResponse.CwkjzdjhsrjbabgsVO.kjbbqkGridlb)
             {
                 if (vo.cwbbzlDm == "01")
@@ -710,9 +712,9 @@ namespace eTax.Data.Report.Helper.T061008
                     NewGuid().ToString().Replace("-", "");
                 request.TaxpayerInfo.AcceptanceItemCode = slswsxdm;
                 // The process item code is derived from the acceptance code by replacing "SLSXA"
-                // with "LCSXA". This throws if slswsxdm is null, which happens when no
+                // with "LCSXA". It stays null if slswsxdm is null, which happens when no
                 // configuration row was found.
-                request.TaxpayerInfo.ProcessItemCode = slswsxdm.Replace("SLSXA", "LCSXA");
+                request.TaxpayerInfo.ProcessItemCode = slswsxdm == null ? null : slswsxdm.Replace("SLSXA", "LCSXA");
                 request.TaxpayerInfo.SystemCode = string.Empty;
                 request.TaxpayerInfo.BusinessDate = Now.ToString("yyyy-MM-dd");               
                 request.TaxpayerInfo.ValidFlag = "Y";
