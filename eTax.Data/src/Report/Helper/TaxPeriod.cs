@@ -245,7 +245,6 @@ namespace eTax.Data.Report.Helper
                 System.DateTime[] dates = GetPeriod(MonthBase, YQMonth);
                 helper.BeginDate = dates[0];
                 helper.EndDate = dates[1];
-                return false;
             }
 
             return true;
