@@ -78,6 +78,7 @@ namespace eTax.Data.Report.Helper.ZALRATOR
             {
                 // Selects the entry with the latest yxqz. On equal dates the first one wins,
                 // because the comparison is strict.
+                index = 0;
                 DateTime maxDate = DateTime.MinValue;
                 for (int i = 0; i < RegistrationDetail.fcssyxxcjb.cjjzsymxbGrid.Length; i++)
                 {
@@ -95,6 +96,7 @@ namespace eTax.Data.Report.Helper.ZALRATOR
             }
 
             AdValoremTaxInfoIndex = index;
+            index = -1;
 
             if (!ExistRentalTaxInfo)
             {
