@@ -26,7 +26,7 @@ namespace eTax.Data
             {
                 content = value;
                 XmlDocument _doc = new XmlDocument();
-                Node = new XmlNode[] { _doc.CreateCDataSection(Content) };
+                Node = new XmlNode[] { _doc.CreateCDataSection(value) };
             }
         }
     }
