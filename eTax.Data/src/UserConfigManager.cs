@@ -141,7 +141,7 @@ namespace eTax.Data
                             {
                                 userManagerInstance.SeriviceProviderURL = msysconfigmanager.MainUrl;
                                 userManagerInstance.UpdateURL = msysconfigmanager.EtaxCMUrl;
-                                if (!string.IsNullOrEmpty(etaxcmurltemp) && !etaxcmurltemp.EndsWith("eTaxCM"))
+                                if (!string.IsNullOrEmpty(etaxcmurltemp) && !etaxcmurltemp.EndsWith("etaxcm"))
                                     userManagerInstance.UpdateURL = string.Format("{0}/eTaxCM", msysconfigmanager.EtaxCMUrl);
                             }
                         }
