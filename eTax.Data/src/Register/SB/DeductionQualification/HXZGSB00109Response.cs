@@ -37,7 +37,7 @@ namespace eTax.Data.Register.SB.DeductionQualification
         /// 行业grid
         /// </summary>
         [XmlArray("hyGrid")]
-        [XmlArrayItem("hyGrid")]
+        [XmlArrayItem("hyGridlb")]
         public hyGridlbVO[] hyGrid;
         /// <summary>
         /// 申报信息
