@@ -295,7 +295,7 @@ namespace eTax.Data
             GotDataModel gotDataModel = new GotDataModel();
             gotDataModel.FileXml = XmlUtility.UTF8.GetString(GetXmlBytes(contentNode.InnerText, account.AccountModel, controlList, tranSeq));
 
-            LogUtility.WriteLog(gotDataModel.FileXml);
+            LogUtility.WriteLog(xsdNo + " " + gotDataModel.FileXml.Length);
             gotDataModel.FileCRC = GetCRC(gotDataModel.FileXml);
             gotDataModel.XsdNo = xsdNo;
             gotDataModel.SKSSQQ = this.BeginDate;
