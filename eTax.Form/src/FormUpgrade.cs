@@ -274,7 +274,7 @@ namespace eTax.Form
                 }
                 else 
                 {
-                    this.Size = new System.Drawing.Size(816, 689);
+                    this.Size = new System.Drawing.Size(1066, 689);
                 }
             }
             else
