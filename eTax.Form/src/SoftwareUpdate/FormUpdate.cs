@@ -272,6 +272,8 @@ namespace eTax.Form.SoftwareUpdate
             {
                 path = System.Windows.Forms.Application.StartupPath;
             }
+            else if (!string.IsNullOrEmpty(path))
+                path = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, path);
             string filename = System.IO.Path.Combine(path, fileitem.FILENAME);
             if (fileitem.NeedDown)
             {
@@ -444,7 +446,12 @@ namespace eTax.Form.SoftwareUpdate
 
                                     ZipUtility.UnZip(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, listUpdate[i].FILENAME), DirectoryFile.FullName);
                                 }
-                                catch { }
+                                catch (Exception ex)
+                                {
+                                    LogUtility.WriteLog(ex.ToString());
+                                    this.SetProgressMessage(0.9f, "导入模板解压失败，请稍后再试！");
+                                    return false;
+                                }
                             }
                         }
                         System.Windows.Forms.Application.DoEvents();
@@ -456,7 +463,7 @@ namespace eTax.Form.SoftwareUpdate
                 }
                 if (this.RestartQyd)
                 {
-                    AppServerBusinessLogic.Instance.CommitFinishUpdate(eTax.Data.AppServer.SoftUpdatesRequest.Ver, "etax@sh3_Lib");
+                    AppServerBusinessLogic.Instance.CommitFinishUpdate(eTax.Data.AppServer.SoftUpdatesRequest.Ver, "etaxsh3_ExcelIT");
                 }
                 if (System.IO.File.Exists(this.UpdateListFile))
                     System.IO.File.Delete(this.UpdateListFile);
