@@ -160,10 +160,11 @@ namespace eTax.Form.SwitchAccount
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // Enter anywhere in the form runs the same search as the OK button, and the key is
-            // still passed on to base processing.
+            // then treated as handled.
             if (keyData == (Keys.Return))
             {
                 stateButtonOK_Click(this.stateButtonOK, EventArgs.Empty);
+                return true;
             }
 
             return base.ProcessCmdKey(ref msg, keyData);
