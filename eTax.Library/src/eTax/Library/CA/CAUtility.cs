@@ -76,9 +76,9 @@ namespace eTax.Library.CA
         public static bool ValidatePassword(string keyfilename, string password, CALoadType caloadtype)
         {
             // In InitialOnce mode a single shared CAAPI is set up on the first call and reused.
-            // Later calls return the cached result without taking the mutex. Because InitialCA
-            // sets initialed before it tries Init, a failed first attempt is not retried, and
-            // later calls return false.
+            // Later calls return the cached result without taking the mutex. InitialCA sets
+            // initialed only after Init succeeds, so a failed attempt is tried again on the next
+            // call.
             if (InitialOnce)
             {
                 if (!initialed)
@@ -239,8 +239,9 @@ namespace eTax.Library.CA
                         string signedString;
                         if (!caApi.EncodeCert(signedBytes, out signedString))
                             throw new CAException("CA签名失败（EncodeCert）！", caApi.caRet, loadType);
-                        // The mutex is released on success without UnInit, so the CAAPI instance
-                        // is left initialised. Only the catch paths call UnInit.
+                        // On success the CAAPI instance is uninitialised before the mutex is
+                        // released.
+                        caApi.UnInit();
                         mut.ReleaseMutex();
                         return signedString;
                     }
@@ -301,6 +302,7 @@ namespace eTax.Library.CA
                     string signedString;
                     if (!caApi.EncodeCert(signedBytes, out signedString))
                         throw new CAException("CA签名失败（EncodeCert）！", caApi.caRet, loadType);
+                    caApi.UnInit();
                     mut.ReleaseMutex();
                     return signedString;
                 }
@@ -505,14 +507,14 @@ namespace eTax.Library.CA
         /// <param name="password">证书密码</param>
         private static void InitialCA(string keyFile, string password, CALoadType caType)
         {
-            // initialed is set before Init runs. If Init throws, initialSuccess stays false and no
-            // further initialisation is attempted until UnInitialOnceCA resets the flag.
-            initialed = true;
+            // initialed is set only after Init succeeds. If Init throws, initialSuccess and
+            // initialed stay false, so the next call attempts initialisation again.
             initialOnceCAApi = new CAAPI(GetDeviceID(caType), GetDeviceID(caType), (uint)eTax.AppConstants.HashAlgorithm.CA_SHA1);
             //初始化是否成功
             if (!initialOnceCAApi.Init(keyFile, password, string.Empty))
                 throw new CAException("证书初始化失败！", initialOnceCAApi.caRet, caType);
             initialSuccess = true;
+            initialed = true;
         }
 
         /// <summary>
@@ -709,9 +711,19 @@ namespace eTax.Library.CA
                     throw new CAException("装载证书失败！", caApi.caRet, caloadtype);
                 }
                 byte[] signbytes = new byte[SignLength];
-                byte[] encryedbytes = new byte[signencryedbytes.Length - signbytes.Length];
-                Array.Copy(signencryedbytes, 0, signbytes, 0, signbytes.Length);
-                Array.Copy(signencryedbytes, signbytes.Length, encryedbytes, 0, encryedbytes.Length);
+                byte[] encryedbytes;
+                try
+                {
+                    encryedbytes = new byte[signencryedbytes.Length - signbytes.Length];
+                    Array.Copy(signencryedbytes, 0, signbytes, 0, signbytes.Length);
+                    Array.Copy(signencryedbytes, signbytes.Length, encryedbytes, 0, encryedbytes.Length);
+                }
+                catch
+                {
+                    caApi.UnInit();
+                    mut.ReleaseMutex();
+                    throw;
+                }
                 try
                 {
                     if (verify)
