@@ -520,7 +520,9 @@ namespace eTax.Library.CA
 
 			// 提取签名证书
 			uint qianmingLen = 2000;
-			errorCode = ReadCert(encertHandle, 2, ref qianmingLen);
+			IntPtr qianmingHandle = Marshal.AllocHGlobal((int)qianmingLen);
+			errorCode = ReadCert(qianmingHandle, 2, ref qianmingLen);
+			Marshal.FreeHGlobal(qianmingHandle);
 			if (errorCode != 0)
 			{
 				Marshal.FreeHGlobal(encertHandle);
