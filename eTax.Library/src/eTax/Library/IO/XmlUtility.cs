@@ -264,9 +264,8 @@ namespace eTax.Library.IO
         public static void SaveXmlDocument(String fileName, XmlDocument xmlDoc)
         {
             String outerXml = xmlDoc.OuterXml;
-            // Unlike the other writers here, this one saves in the system's default ANSI code
-            // page, not UTF-8.
-            StreamWriter oStreamWriter = new StreamWriter(fileName, false, Encoding.Default);
+            // Like the other writers here, this one saves as UTF-8 without a byte order mark.
+            StreamWriter oStreamWriter = new StreamWriter(fileName, false, UTF8);
             try
             {
                 oStreamWriter.Write(outerXml);
