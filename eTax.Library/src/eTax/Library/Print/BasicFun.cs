@@ -356,6 +356,7 @@ namespace eTax.Library.Print
                     && printScript.BackColor.Length > 0) {
                     defaultBackColor = printScript.BackColor;
                 }
+                htFontString.Clear();
                 float zoomfactor = GetRateFromString(printScript.Zoomfactor) * printScript.HandleZoomfactor;
                 if(printScript.FontZoomfactor == null) {
                     printScript.FontZoomfactor = printScript.Zoomfactor;
@@ -482,7 +483,7 @@ namespace eTax.Library.Print
                     }
                     // The cache is keyed by font index only and lives on this instance, so the
                     // font factor of the first script to use an index sticks for later scripts on
-                    // the same object.
+                    // the same object, except that merged printing clears it for each script.
                     if(htFontString.ContainsKey(it.Font)) {
                         printingSystem.Graph.Font = (Font)htFontString[it.Font];
                     }
@@ -533,7 +534,7 @@ namespace eTax.Library.Print
                     PointF pt1 = new PointF((it.X - leftPaddingForZoom) * zoomfactor, it.Y * zoomfactor * heightZoomRate);
                     // The line's end point is stored in Width/Height as absolute coordinates, as
                     // recorded by MyDrawLine.
-                    PointF pt2 = new PointF(it.Width * zoomfactor, it.Height * zoomfactor * heightZoomRate);
+                    PointF pt2 = new PointF((it.Width - leftPaddingForZoom) * zoomfactor, it.Height * zoomfactor * heightZoomRate);
                     float lineWidth = 1;
                     if(it.LineWidth != null && it.LineWidth.Length > 0) {
                         try {
@@ -666,11 +667,11 @@ namespace eTax.Library.Print
                                             PrintingSystem printingsystem,
                                             float zoomfactor) {
             if(isPdf) {
-                // This needs ColumnWidth > 0 and Width >= ColumnWidth, or the divisions below
-                // fail. For example, width 300 and column 100 give 3 columns; 7 items give (7 - 1)
-                // / 3 + 1 = 3 rows, and height 60 gives rows of 20. Item 4 lands at row 1, column
-                // 1.
-                int colWidth = checkedListBox.ColumnWidth;
+                // A ColumnWidth of 0 means one column as wide as the list. This needs Width >=
+                // the column width, or the divisions below fail. For example, width 300 and column
+                // 100 give 3 columns; 7 items give (7 - 1) / 3 + 1 = 3 rows, and height 60 gives
+                // rows of 20. Item 4 lands at row 1, column 1.
+                int colWidth = checkedListBox.ColumnWidth > 0 ? checkedListBox.ColumnWidth : checkedListBox.Width;
                 int colCount = checkedListBox.Width / colWidth;
                 int rowCount = (checkedListBox.Items.Count - 1) / colCount + 1;
                 int rowHeight = checkedListBox.Height / rowCount;
@@ -1429,9 +1430,8 @@ namespace eTax.Library.Print
                         if(c == null)
                             continue;
                         float cellWidth = 0, cellHeight = 0;
-                        // The merged width and height come from the covered columns and rows. Only
-                        // the first row of a column span and the first column of a row span are
-                        // marked as used.
+                        // The merged width and height come from the covered columns and rows.
+                        // Every cell covered by the span is marked as used.
                         for(int sc = 0; sc < c.ColumnSpan; sc++) {
                             cellWidth += fpSpreed.Sheets[0].Cells[r1, c1 + sc].Column.Width;
                             str = r1 + "_" + (c1 + sc);
@@ -1439,8 +1439,10 @@ namespace eTax.Library.Print
                         }
                         for(int sc = 0; sc < c.RowSpan; sc++) {
                             cellHeight += fpSpreed.Sheets[0].Cells[r1 + sc, c1].Row.Height;
-                            str = (r1 + sc) + "_" + c1;
-                            htUsed[str] = "";
+                            for(int sc2 = 0; sc2 < c.ColumnSpan; sc2++) {
+                                str = (r1 + sc) + "_" + (c1 + sc2);
+                                htUsed[str] = "";
+                            }
                         }
                         RectangleF rectF = new RectangleF((pl + containerTopLeft.X) * zoomfactor, (pt + containerTopLeft.Y) * zoomfactor,
                             (cellWidth) * zoomfactor, (cellHeight) * zoomfactor);
@@ -1656,12 +1658,12 @@ namespace eTax.Library.Print
                 Control c = hashtableAddLeftControl[grd] as Control;
                 int l = containerTopLeft.X + c.Left;
                 int t = containerTopLeft.Y + c.Top;
-                RowDataHeight = y - t;
+                float sideHeight = y - t;
                 RectangleF rrow = new RectangleF(
                         l * zoomfactor,
                         t * zoomfactor,
                         c.Width * zoomfactor,
-                        RowDataHeight * zoomfactor);
+                        sideHeight * zoomfactor);
                 myDrawString(g, c.Text,
                        System.Drawing.Color.Black, rrow, BorderSide.All);
             }
@@ -2440,12 +2442,12 @@ namespace eTax.Library.Print
                 Control c = hashtableAddLeftControl[grd] as Control;
                 int l2 = containerTopLeft.X + c.Left;
                 int t = containerTopLeft.Y + c.Top;
-                RowDataHeight = y - t;
+                float sideHeight = y - t;
                 RectangleF rrow = new RectangleF(
                     l2 * zoomfactor,
                     t * zoomfactor,
                     c.Width * zoomfactor,
-                    RowDataHeight * zoomfactor);
+                    sideHeight * zoomfactor);
                 myDrawString(g, c.Text,
                        System.Drawing.Color.Black, rrow, BorderSide.All);
             }
@@ -2645,7 +2647,7 @@ namespace eTax.Library.Print
                     pointLocal.Y = containerTopLeft.Y + 20;
                     DrawOneLine(text, pointLocal, printingsystem, zoomfactor, 1);
                     Rectangle oneRectangle = DrawContainerControls(tp, new Point(pointLocal.X, pointLocal.Y + 20), printingsystem, zoomfactor);
-                    containerTopLeft.Y = containerTopLeft.Y + (oneRectangle.Height + 40);
+                    containerTopLeft.Y = Math.Max(oneRectangle.Height, pointLocal.Y + 20) + 40;
                 }
             }
             // The returned rectangle is always empty.
@@ -2677,6 +2679,7 @@ namespace eTax.Library.Print
             // The real zoom is only remembered for the script. Everything is recorded at zoom 1
             // and scaled when the script is replayed.
             cacheZoomfactor = zoomfactor;
+            float recordZoomfactor = zoomfactor;
             zoomfactor = 1;
             Rectangle r = new Rectangle();
             r.Height = 0;
@@ -2781,6 +2784,7 @@ namespace eTax.Library.Print
                 Point dateReportDownLeft = new Point((int)((containertopleft.X + mixLeft) * (float)(headPaddingRoomFactor)), r.Height + 5);
                 DrawOneLine(reportTimeString, dateReportDownLeft, printingsystem, zoomfactor, 1);
             }
+            cacheZoomfactor = recordZoomfactor;
             return r;
         }
         /// <summary>
