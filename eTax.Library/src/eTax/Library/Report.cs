@@ -157,7 +157,7 @@ namespace eTax.Library
 		{
 			bool result = true;
 			foreach (System.Reflection.FieldInfo field in ob.GetType().GetFields())
-				result = result && SetStringByName(ob, field.Name, datarow, format);
+				result = SetStringByName(ob, field.Name, datarow, format) && result;
 			return result;
 		}
 		public static bool SetStringByName(this object ob, string name, System.Data.DataRow datarow)
@@ -373,6 +373,7 @@ namespace eTax.Library
                                 if (j >= 11)
                                 {
                                     ch1 = "";
+                                    ch2 = str2.Substring(i, 1);
                                     nzero = nzero + 1;
                                 }
                                 else
