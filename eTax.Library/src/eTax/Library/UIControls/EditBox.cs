@@ -218,7 +218,7 @@ namespace eTax.Library.UIControls
 		/// <summary>
 		/// ÊÇ·ñ½«0Öµ×ªÊ¾Îª¿Õ
 		/// </summary>
-		[DefaultValue(true),Description("ÊÊÓÃÓÚÒÔÊýÖµ·½Ê½ÒýÓÃÊ±Ö§³Ö£¬´ÓÒ»¸öÊý¾ÝÏÔÊ¾¿ò½øÈë£¬Ê§È¥½¹µãºó¼´½«ÔòÖµÉèÖÃÎª¿Õ£¬¸Ã¿ØÖÆÄ¬ÈÏÎªtrue")]
+		[DefaultValue(false),Description("ÊÊÓÃÓÚÒÔÊýÖµ·½Ê½ÒýÓÃÊ±Ö§³Ö£¬´ÓÒ»¸öÊý¾ÝÏÔÊ¾¿ò½øÈë£¬Ê§È¥½¹µãºó¼´½«ÔòÖµÉèÖÃÎª¿Õ£¬¸Ã¿ØÖÆÄ¬ÈÏÎªtrue")]
 		public bool NullIfZero
 		{
 			get
@@ -665,8 +665,9 @@ namespace eTax.Library.UIControls
 			if (e.KeyChar=='.')
 			{
 				int i=txt.IndexOf('.',0);
-				if (i>0)
+				if (i>=0)
 				{
+					e.Handled =true;
 					mySetError(this,"Decimal can't have more than one dot");
 				}
 			}
@@ -688,6 +689,13 @@ namespace eTax.Library.UIControls
 			if(intSelectionLength > 0)
 			{
 				string txt1 = Text.Remove(intSelectionStart, intSelectionLength); //taken off string of selected text
+				if (e.KeyChar == 8)
+				{
+					Text = txt1;
+					e.Handled =true;
+					this.SelectionStart = intSelectionStart;
+					return(true);
+				}
 				Text = txt1.Insert(intSelectionStart, e.KeyChar.ToString()); //inserting key pressed
 
 				e.Handled =true; // we wont want KeyChar to do anything if there is a text selection
@@ -701,6 +709,10 @@ namespace eTax.Library.UIControls
 				{
 					Text = txt1.Remove(intSelectionStart-1,1);
 					this.SelectionStart=intSelectionStart-1;
+				}
+				else if ((e.KeyChar == '.' && txt1.IndexOf('.') != -1) || e.KeyChar == '-')
+				{
+					// Not inserted: a second dot, or a minus after the start position.
 				}
 				else
 				{
