@@ -56,10 +56,15 @@ namespace eTax.Library.UIControls
         //清空错误
         public void ClearError(Control control)
         {
-            // Clearing only drops the stored text; a tooltip already set on the control or its
-            // parent stays until replaced or hidden.
+            // Clearing drops the stored text, empties the tooltip set on the control or its
+            // parent and hides any shown balloon.
             this.errorTexts.Remove(control);
             this.errorControlList.Remove(control);
+            if (control is TextBox && control.Parent != null)
+                balloonTip.SetToolTip(control.Parent, string.Empty);
+            else
+                balloonTip.SetToolTip(control, string.Empty);
+            balloonTip.HideHint();
         }
 
         public void SetError(Control control,string error)
