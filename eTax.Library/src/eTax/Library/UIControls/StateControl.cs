@@ -123,10 +123,9 @@ namespace eTax.Library.UIControls
                 this.BackgroundImage = mouseEnterBackImge;
             }
 
-            // The hover colour is applied only when its name is not "0" and R, G and B are all
-            // nonzero. Any colour with a zero channel, such as pure red or black, is never used
-            // for hover.
-            if (mouseEnterForeColor.Name != "0" && mouseEnterForeColor.R != 0 && mouseEnterForeColor.G != 0 && mouseEnterForeColor.B != 0)
+            // The hover colour is applied unless it is unset, that is its name is "0" and R, G
+            // and B are all zero.
+            if (mouseEnterForeColor.Name != "0" || mouseEnterForeColor.R != 0 || mouseEnterForeColor.G != 0 || mouseEnterForeColor.B != 0)
             {
                 // The original fore colour is captured only once, while the stored value is still
                 // unset.
@@ -142,9 +141,10 @@ namespace eTax.Library.UIControls
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            // Pressing always shows the selected image, even when it is null or the control is not
+            // Pressing shows the selected image when one exists, even when the control is not
             // selected. Leaving restores the default only if not selected.
-            BackgroundImage = selectedBackImage;
+            if (selectedBackImage != null)
+                BackgroundImage = selectedBackImage;
         }
 
         protected override void OnMouseLeave(EventArgs e)
