@@ -127,8 +127,12 @@ namespace eTax.Library.UIControls
             set
             {
                 this.isSelected = value;
-                // Colours switch immediately. Deselecting before any hover assigns the unset
-                // default, which makes the panel fall back to its inherited back colour.
+                // Colours switch immediately. The original back colour is captured first if no
+                // hover has captured it yet.
+                if (this.defaultBackColor.IsEmpty)
+                {
+                    this.defaultBackColor = this.BackColor;
+                }
                 if (this.isSelected)
                 {
                     this.BackColor = this.selectedBackColor;
