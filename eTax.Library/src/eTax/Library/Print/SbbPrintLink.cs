@@ -374,7 +374,7 @@ namespace eTax.Library.Print
 					}
 				}
 
-				columnOffX = grd.Left;
+				columnOffX = offX + grd.Left;
 				columnOffY = 0;
 
 				graph.Font = new Font(headFont.Name, headFont.Size * r);
@@ -410,7 +410,7 @@ namespace eTax.Library.Print
 			else
 				maxY = 0;
 
-			columnOffX = grd.Left;
+			columnOffX = offX + grd.Left;
 			// Column headers start below the full band header height. With bands hidden they start
 			// at the grid's top.
 			columnOffY = offY + grd.Top + maxY * rowHeight;
@@ -434,7 +434,7 @@ namespace eTax.Library.Print
 				columnOffY += rowHeight;
 			}
 
-			columnOffX = grd.Left;
+			columnOffX = offX + grd.Left;
 
 			int[] RowsRowHeight = GetBandedGridViewRowHeight(bgrdv, graph, rateX, rateY);
 
@@ -447,10 +447,11 @@ namespace eTax.Library.Print
 				if (!bgrdv.IsValidRowHandle(i) || bgrdv.IsNewItemRow(i))
 					continue;
 
-				columnOffX = grd.Left;
+				columnOffX = offX + grd.Left;
 
 				for (int j = 0; j < bgrdv.Columns.Count; j++)
 				{
+					if (bgrdv.Columns[j].VisibleIndex < 0) continue;
 					StringAlignment alignment = StringAlignment.Near;
 					// Numeric columns are right-aligned and everything else is left-aligned.
 					if (bgrdv.Columns[j].DisplayFormat.FormatType == DevExpress.Utils.FormatType.Numeric)
@@ -474,11 +475,10 @@ namespace eTax.Library.Print
 
 			if (bgrdv.OptionsPrint.PrintFooter)
 			{
-				float columnOffXf = grd.Left;
+				float columnOffXf = offX + grd.Left;
 				for (int i = 0; i < bgrdv.Columns.Count; i++)
 				{
-					// Hidden columns are skipped in the footer, but the row loop above does not
-					// skip them.
+					// Hidden columns are skipped in the footer, as in the row loop above.
 					if (bgrdv.Columns[i].VisibleIndex < 0) continue;
 					StringAlignment alignment = StringAlignment.Far;
 					format = new DevExpress.XtraPrinting.BrickStringFormat(StringFormatFlags.LineLimit,
