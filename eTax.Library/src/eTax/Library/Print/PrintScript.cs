@@ -135,9 +135,10 @@ namespace eTax.Library.Print
 			item.Height = RowHeight;
 
 			// Width is copied from the same column in the previous row. If no such item exists,
-			// FindItem returns null and this line throws.
+			// the item keeps its default width.
 			It lastItem = FindItem(row - 1, column);
-			item.Width = lastItem.Width;
+			if (lastItem != null)
+				item.Width = lastItem.Width;
 
 			item.Y = GetBottom(row);
 			item.X = GetRight(row);
