@@ -143,7 +143,10 @@ namespace eTax.OnlineCall
                             // eTax.OnlineCall.Resources prefix.
                             using (Stream stream = Assembly.Load("eTax.OnlineCall").GetManifestResourceStream("eTax.OnlineCall.Resources." + s2))
                             {
-                                image = Image.FromStream(stream);
+                                // GDI+ reads from the stream for the image's whole lifetime, so it gets its own copy.
+                                MemoryStream imageStream = new MemoryStream();
+                                stream.CopyTo(imageStream);
+                                image = Image.FromStream(imageStream);
                             }
                             if (image != null)
                                 EmotionUtil.InsertImage(this.textBoxChatMessage, image);
