@@ -67,8 +67,8 @@ namespace eTax.OnlineCall
             {
                 if (imageUrl.ToLower().StartsWith("https:"))
                 {
-                    ServicePointManager.SecurityProtocol =
-                        SecurityProtocolType.Tls;
+                    ServicePointManager.SecurityProtocol |=
+                        SecurityProtocolType.Tls12;
                 }
 
                 MemoryStream imageStream = null;
@@ -109,7 +109,6 @@ namespace eTax.OnlineCall
             }
             catch (Exception ex)
             {
-                File.Delete(filePath);
             }
             return new Size(width, height);
         }
