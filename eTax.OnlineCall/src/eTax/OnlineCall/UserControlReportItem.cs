@@ -84,14 +84,14 @@ namespace eTax.OnlineCall
                                     Panel p = (Panel)c;
                                     ClassReportField f = (ClassReportField)p.Tag;
 
-                                    if (f.FieldType == ClassReportFieldType.Text)
+                                    if (f.FieldType == ClassReportFieldType.Text || f.FieldType == ClassReportFieldType.Text_Multi)
                                     {
                                         foreach (Control m in p.Controls)
                                         {
                                             TextBox tb = m as TextBox;
                                             if (tb != null)
                                             {
-                                                tb.ReadOnly = true;
+                                                tb.ReadOnly = false;
                                                 break;
                                             }
                                         }
@@ -117,6 +117,7 @@ namespace eTax.OnlineCall
                                 }
                             }
                             buttonConfirm.Enabled = true;
+                            this.Enabled = true;
                         }
                     }));
             }
