@@ -48,7 +48,7 @@ namespace eTax.Shell.Zip
                 int k = s.Read(buffBytes, 0, size);
                 totalSize += k;
                 if (k <= 0) break;
-                buffer.AddRange(buffBytes);
+                for (int i = 0; i < k; i++) buffer.Add(buffBytes[i]);
             }
             byte[] bytes = new byte[totalSize];
             buffer.CopyTo(0, bytes, 0, totalSize);
