@@ -92,6 +92,7 @@ namespace eTax.Shell
             catch
             {
                 // 可能主程序没有关闭
+                throw;
             }
         }
 
@@ -114,7 +115,7 @@ namespace eTax.Shell
                 // 解压 ExportTemplatePackage 到 ExportTemplate 目录
                 ZipUtility.UnZip(newversionfile, dirInfo.FullName);
             }
-            catch { }
+            catch { throw; }
         }
         /// <summary>
         /// 更新财务报表模板包
@@ -135,7 +136,7 @@ namespace eTax.Shell
                 // 解压 CWReportImportPackage 到 CWReportImport 目录
                 ZipUtility.UnZip(newversionfile, dirInfo.FullName);
             }
-            catch { }
+            catch { throw; }
         }
 
         private static List<FileItem> GetUpdateFileList()
@@ -235,7 +236,7 @@ namespace eTax.Shell
                                 File.Copy(destFile, file, true);
                             }
                         }
-                        catch (System.IO.IOException exp)
+                        catch (Exception exp)
                         {
                             MessageBox.Show("软件更新失败，请重新更新一次！", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             WriteLog(exp.Message + "\r\n" + exp.StackTrace);
