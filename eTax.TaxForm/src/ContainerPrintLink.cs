@@ -782,10 +782,10 @@ namespace eTax.TaxForm
 
         private void printingSystem_AfterMarginsChange(object sender, MarginsChangeEventArgs e)
         {
-            // Rebuilds on a new PrintingSystem and passes false so the layout keeps the page's
+            // Rebuilds on the previewed PrintingSystem and passes false so the layout keeps the page's
             // margins rather than stored or default ones. Replay does nothing unless
             // PrintScriptXml holds a script.
-            printingSystem = new PrintingSystem();
+            printingSystem.Graph.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
             InitPage(PrintType.OnePage, false);
             PrintPrepare();
             PrintByScriptXml(false);
