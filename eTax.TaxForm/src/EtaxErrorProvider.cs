@@ -49,9 +49,17 @@ namespace eTax.TaxForm
 
 		public void ClearError(Control control)
 		{
-			// Removing only drops the stored text; a tooltip already set on the control stays.
+			// Removing drops the stored text and the tooltip registered for the control.
 			errorTexts.Remove(control);
 			errorControlList.Remove(control);
+			if (control is EditBox && control.Parent is TextBoxContainer)
+			{
+				this.balloonTip.SetToolTip(control.Parent, string.Empty);
+			}
+			else
+			{
+				this.balloonTip.SetToolTip(control, string.Empty);
+			}
 		}
 
 		/// <summary>
