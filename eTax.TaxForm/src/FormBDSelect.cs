@@ -124,11 +124,12 @@ namespace eTax.TaxForm
                         // Keep the last two characters, or three when the report is an attachment
                         // or the last three form a number of 100 or more. For example, a key
                         // ending "012" gives "B12" and one ending "105" gives "B105".
-                        string mdbdm = bddm.Substring(bddm.Length - 2);
+                        string mdbdm = bddm.Substring(Math.Max(0, bddm.Length - 2));
                         // 表单类型为附表
-                        if (reportHelper.Type == ReportType.ReturnAttached)
+                        if (reportHelper.Type == ReportType.ReturnAttached && bddm.Length >= 3)
                             mdbdm = bddm.Substring(bddm.Length - 3);
-                        if (Report.IsNumber(bddm.Substring(bddm.Length - 3))
+                        if (bddm.Length >= 3
+                            && Report.IsNumber(bddm.Substring(bddm.Length - 3))
                             && !(int.Parse(bddm.Substring(bddm.Length - 3)) < 100))
                             mdbdm = bddm.Substring(bddm.Length - 3);
                         bddm2 = string.Format("B{0}", mdbdm);
