@@ -107,7 +107,7 @@ namespace eTax.TaxForm
             }
             else
             {
-                showPannel(panelZzyY);
+                InitializeZzyHJ(IsZxqy, isScsbFlag);
             }
         }
 
