@@ -191,8 +191,7 @@ namespace eTax.TaxForm
             {
                 // IsZxqy is set before Load_ComboboxBxsly so reason "02" names the confirmed size.
                 IsZxqy = GetSelectedResult == 1 ? true : false;
-                Load_ComboboxBxsly();
-                showPannel(panelZzyY);
+                InitializeZzyHJ(IsZxqy, isScsbFlag);
             }
         }
         /// <summary>
