@@ -94,7 +94,7 @@ namespace eTax.TaxForm
         public decimal SepcialRound(decimal value, int decimals)
         {
             int preDecimals = 0;
-            string strValue = value.ToString();
+            string strValue = value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             // A value with no decimal point keeps zero decimal places and goes straight to
             // Math.Round.
             if (strValue.IndexOf('.') > 0)
