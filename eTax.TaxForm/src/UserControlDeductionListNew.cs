@@ -55,6 +55,7 @@ namespace eTax.TaxForm
             if (this.container.OwnerEdit != null)
             {
                 listSelected = true;
+                mnualEnterJmxzAndSwsx = string.Empty;
                 this.container.OwnerEdit.ClosePopup();
             }
 
