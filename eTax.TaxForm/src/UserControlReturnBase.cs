@@ -452,8 +452,11 @@ namespace eTax.TaxForm
             if (this.hashtablePrompts != null && hashtablePrompts.ContainsKey(editName))
             {
                 Cell cell = (Cell)this.hashtablePrompts[editName];
-                e.ShowTip = true;
-                e.TipText = getTextTipWithReturn(cell.Prompt);
+                if (cell != null && cell.Prompt != null)
+                {
+                    e.ShowTip = true;
+                    e.TipText = getTextTipWithReturn(cell.Prompt);
+                }
             }
         }
 
@@ -2240,6 +2243,11 @@ namespace eTax.TaxForm
                     connection.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + file_name + ";Extended Properties=\"Excel 8.0;IMEX=1\";Persist Security Info=False;";
                     connection.Open();
                 }
+                catch (InvalidOperationException)
+                {
+                    connection.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + file_name + ";Extended Properties=\"Excel 8.0;IMEX=1\";Persist Security Info=False;";
+                    connection.Open();
+                }
                 DataSet data = new DataSet();
                 System.Data.DataTable sheetsName =connection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, null);
                 for (int i = 0; i < sheet_number; i++)
@@ -2287,6 +2295,11 @@ namespace eTax.TaxForm
                     connection.Open();
                 }
                 catch (OleDbException)
+                {
+                    connection.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + file_name + ";Extended Properties=\"Excel 8.0;IMEX=1\";Persist Security Info=False;";
+                    connection.Open();
+                }
+                catch (InvalidOperationException)
                 {
                     connection.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + file_name + ";Extended Properties=\"Excel 8.0;IMEX=1\";Persist Security Info=False;";
                     connection.Open();
