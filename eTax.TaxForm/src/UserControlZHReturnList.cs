@@ -544,7 +544,7 @@ namespace eTax.TaxForm
 
             // On a reload the existing labelXzbd is moved back to index 0 so it stays below the
             // rebuilt rows.
-            if (isReloadingCxsReports)
+            if (isReloadingCxsReports && labelXzbd != null)
                 this.Controls.SetChildIndex(labelXzbd, 0);
 
 
@@ -565,20 +565,12 @@ namespace eTax.TaxForm
                 Control control = this.Controls[i];
                 if (control != null && control is StatePanel && control.Visible)
                 {
-                    // Rows without a user choice stay. Only ticked rows whose code is not one of
-                    // the three listed are removed and rebuilt.
-                    if (control.Visible && control.Controls[0] is CheckBox && (control.Controls[0] as CheckBox).Width == 0)
+                    // Every row that SetReportList rebuilds on a reload is removed here first,
+                    // whether ticked, unticked, disabled or collapsed.
+                    string id = control.Name.Substring(10);
+                    if (id.StartsWith("161") && !id.EndsWith("001") && !id.EndsWith("002"))
                     {
-                        continue;
-                    }
-                    if (control.Controls[0] is CheckBox && (control.Controls[0] as CheckBox).Width > 0
-                        && (control.Controls[0] as CheckBox).Checked)
-                    {
-                        string zsxmDm = (_reportHelper as T161001001Helper).GetZsxmDmWithReturnId(control.Name.Substring(10));
-                        if (zsxmDm != "10104" && zsxmDm != "10102" && zsxmDm != "10101")
-                        {
-                            this.Controls.Remove(control);
-                        }
+                        this.Controls.Remove(control);
                     }
 
                 }
