@@ -373,7 +373,7 @@ namespace eTax.TaxForm
                 // separates each description from its pattern, and {0} is replaced with the file
                 // extension before the filter is used. A filter string whose pipes do not pair
                 // description and pattern is rejected by the dialog with an ArgumentException.
-                case DevExpress.XtraPrinting.Localization.PreviewStringId.filterMode_All_Files_Filter:return "预览文档文件 （* {0})|* {0} 所有文件 (*.*） ' *.*";
+                case DevExpress.XtraPrinting.Localization.PreviewStringId.filterMode_All_Files_Filter:return "预览文档文件 （* {0})|*{0}|所有文件 (*.*）|*.*";
                 case DevExpress.XtraPrinting.Localization.PreviewStringId.filterMode_ParameterEditor_Cap:return "打开";
 
                 
