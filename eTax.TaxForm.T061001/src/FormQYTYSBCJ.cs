@@ -83,7 +83,7 @@ namespace eTax.TaxForm.T061001
 
 			_reportHelper = helper;
 			// ValidateRow, Save and querySyxx_OnGetXml use this list without a null check.
-			_listOriginalTysbxx = listOriginalTysbxx;
+			_listOriginalTysbxx = listOriginalTysbxx ?? new List<YhZzjyrysbbndqygzsjVO>();
             _listOriginalTysbxx2024 = listOriginalTysbxx2024;
 			bool isDesignTime = false;
 			// 添加用户控件
@@ -317,9 +317,9 @@ namespace eTax.TaxForm.T061001
                             continue;
                         }
                         DateTime ssrq1 = (DateTime)r["rzrq"];
-                        DateTime sszq1= ((DateTime)r["rzrq"] == DateTime.MinValue) ? DateTime.MaxValue : (DateTime)r["rzrq"];
+                        DateTime sszq1= (!string.IsNullOrEmpty(r["lzrq"].ToString()) && (DateTime)r["lzrq"] != DateTime.MinValue) ? (DateTime)r["lzrq"] : DateTime.MaxValue;
 
-                        if((ssrq.CompareTo(ssrq1) < 0 && sszq.CompareTo(ssrq1) >= 0)||( sszq .CompareTo(ssrq1)>=0 && sszq.CompareTo(sszq1) <= 0))
+                        if(ssrq.CompareTo(sszq1) <= 0 && ssrq1.CompareTo(sszq) <= 0)
                         {
                             flag = false;
                             break;
@@ -593,9 +593,10 @@ namespace eTax.TaxForm.T061001
 			formPrompt.Close();
 
 			// The result is either the QueryBase set by DoWork or an Exception.
-			if (e.Result is QueryBase)
+			object outcome = e.Error != null ? e.Error : e.Result;
+			if (outcome is QueryBase)
 			{
-				QueryBase queryBase = e.Result as QueryBase;
+				QueryBase queryBase = outcome as QueryBase;
 				if (queryBase.IsSuccess)
 				{
 					MessageBox.Show(this, "提交成功！", "eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -613,9 +614,9 @@ namespace eTax.TaxForm.T061001
 					formPrompt.ShowDialog(this.FindForm());
 				}
 			}
-			else if (e.Result is Exception)
+			else if (outcome is Exception)
 			{
-				Exception exception = (Exception)e.Result;
+				Exception exception = (Exception)outcome;
 
 				if (FormKnownError.ExceptionIsCanHandle(exception))
 				{
@@ -651,7 +652,20 @@ namespace eTax.TaxForm.T061001
 				request.Add(re);
 			}
 
-			actionBase.DoAction(request);
+			List<YhZzjyrysbbndqygzsjVO> listBeforeCommit = new List<YhZzjyrysbbndqygzsjVO>(_listOriginalTysbxx);
+			try
+			{
+				actionBase.DoAction(request);
+			}
+			finally
+			{
+				// A failed commit keeps the loaded records, since no reload follows it.
+				if (!actionBase.IsSuccess)
+				{
+					_listOriginalTysbxx.Clear();
+					_listOriginalTysbxx.AddRange(listBeforeCommit);
+				}
+			}
 
 			System.Threading.Thread.Sleep(1800);
 
@@ -689,9 +703,10 @@ namespace eTax.TaxForm.T061001
 			this.Cursor = Cursors.Default;
 			formPrompt.Close();
 
-			if (e.Result is QueryBase)
+			object outcome = e.Error != null ? e.Error : e.Result;
+			if (outcome is QueryBase)
 			{
-				QueryBase queryBase = e.Result as QueryBase;
+				QueryBase queryBase = outcome as QueryBase;
 				// && binds tighter than ||, so this reads "success, or (9009 and the message says
 				// nothing was found)". A not-found reply counts as an empty result, not an error.
 				if (queryBase.IsSuccess || queryBase.ReturnCode == "9009" && queryBase.ReturnMessage.Contains("没有查询到"))
@@ -722,9 +737,9 @@ namespace eTax.TaxForm.T061001
 					formPrompt.ShowDialog(this.FindForm());
 				}
 			}
-			else if (e.Result is Exception)
+			else if (outcome is Exception)
 			{
-				Exception exception = (Exception)e.Result;
+				Exception exception = (Exception)outcome;
 
 				if (FormKnownError.ExceptionIsCanHandle(exception))
 				{
