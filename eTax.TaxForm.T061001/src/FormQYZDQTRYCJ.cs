@@ -219,7 +219,7 @@ namespace eTax.TaxForm.T061001 {
                                 continue;
                             }
                             DateTime rzrqCK = (DateTime)dr["rzrq"];
-                            DateTime lzrqCK = (DateTime)dr["rzrq"] == DateTime.MinValue ? DateTime.MaxValue : (DateTime)dr["rzrq"];
+                            DateTime lzrqCK = !string.IsNullOrEmpty(dr["lzrq"].ToString()) && (DateTime)dr["lzrq"] != DateTime.MinValue ? (DateTime)dr["lzrq"] : DateTime.MaxValue;
                             // 核心判断（交叉则返回 false）
                             if (!(rzrq.CompareTo(rzrqCK) >= 0 || lzrq.CompareTo(rzrqCK) < 0) || (lzrq.CompareTo(rzrqCK) >= 0 && lzrq.CompareTo(lzrqCK) <= 0)) {
                                 flag =  false; break;
