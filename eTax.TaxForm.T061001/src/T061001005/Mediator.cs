@@ -948,7 +948,7 @@ namespace eTax.TaxForm.T061001.T061001005
             }
 
             //增值税调整加计抵减
-            if (changedReturn == "061001007" && changedRow == 12 && !"Y".Equals(ZZSHelper.QT.jzjtBz) && ((GetReturn("061001009") as UserControl061001009).Syjjdjzc == "2" || (GetReturn("061001009") as UserControl061001009).Syjjdjzc == "3"))
+            if (changedReturn == "061001007" && changedRow == 12 && (ZZSHelper.QT == null || !"Y".Equals(ZZSHelper.QT.jzjtBz)) && ((GetReturn("061001009") as UserControl061001009).Syjjdjzc == "2" || (GetReturn("061001009") as UserControl061001009).Syjjdjzc == "3"))
             {
                 UserControl061001009 uc09 = GetReturn("061001009") as UserControl061001009;
                 decimal syslValue = uc09.getSyslByLbdm(uc09.Syjjdjzc);
@@ -1503,12 +1503,12 @@ namespace eTax.TaxForm.T061001.T061001005
             if (changedReturn == "061001FJ" && changedFieldName == "jmse" && !ZZSHelper.SFLDTNsr)
             {
                 GridView gridView1 = (GetReturn("061001FJ") as T061001005.R061001FJ.UserControl061001FJ).GridView1;
-                int[] temp = new int[4];
+                int[] temp = new int[] { -1, -1, -1, -1 };
+                int j = 0;
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
-                    int j = 0;
-                    if (Report.ToString(gridView1.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(gridView1.GetRowCellValue(i, "zsxmDm")) == "30216")
-                        temp[j] = i;
+                    if ((Report.ToString(gridView1.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(gridView1.GetRowCellValue(i, "zsxmDm")) == "30216") && j < 4)
+                        temp[j++] = i;
                 }
                 for (int i = 0; i < 4; i++)
                 {
@@ -1525,20 +1525,27 @@ namespace eTax.TaxForm.T061001.T061001005
             {
                 // An edited zzsldtse flags the row as changed by the user. For every levy except
                 // 10109, the surcharges are then recomputed as if main row 1 had changed.
-                ZZSHelper.isFJSUserChanged[changedRowHandle] = true;
                 GridView gridView = (GetReturn("061001051") as T061001005.R061001051.UserControl061001051).GridView1;
+                int slot = 0;
+                for (int i = 0; i < changedRowHandle; i++)
+                {
+                    if (Report.ToString(gridView.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(gridView.GetRowCellValue(i, "zsxmDm")) == "30216")
+                        slot++;
+                }
+                if (Report.ToString(gridView.GetRowCellValue(changedRowHandle, "zsxmDm")) == "30203" || Report.ToString(gridView.GetRowCellValue(changedRowHandle, "zsxmDm")) == "30216")
+                    ZZSHelper.isFJSUserChanged[slot] = true;
                 if (Report.ToString(gridView.GetRowCellValue(changedRowHandle, "zsxmDm")) != "10109") Calculate("061001005", 1, 1);
             }
             
             if (changedReturn == "061001051" && changedFieldName == "jmse" && !ZZSHelper.SFLDTNsr)
             {
                 GridView gridView = (GetReturn("061001051") as T061001005.R061001051.UserControl061001051).GridView1;
-                int[] temp = new int[4];
+                int[] temp = new int[] { -1, -1, -1, -1 };
+                int j = 0;
                 for (int i = 0; i < gridView.RowCount; i++)
                 {
-                    int j = 0;
-                    if (Report.ToString(gridView.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(gridView.GetRowCellValue(i, "zsxmDm")) == "30216")
-                        temp[j] = i;
+                    if ((Report.ToString(gridView.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(gridView.GetRowCellValue(i, "zsxmDm")) == "30216") && j < 4)
+                        temp[j++] = i;
                 }
                 for (int i = 0; i < 4; i++)
                 {
