@@ -161,8 +161,8 @@ namespace eTax.TaxForm.T061001.T061001005
                     string trwz = sjtrwz_jx(jxfp.jxfllxId,jxfp.sl);
                     if (!string.IsNullOrEmpty(trwz))
                     {
-                        fsz[int.Parse(trwz) - 2] = Report.ToDecimal(jxfp.je);
-                        sez[int.Parse(trwz) - 2] = Report.ToDecimal(jxfp.se);
+                        fsz[int.Parse(trwz) - 2] += Report.ToDecimal(jxfp.je);
+                        sez[int.Parse(trwz) - 2] += Report.ToDecimal(jxfp.se);
                     }
 
                 }

@@ -112,11 +112,11 @@ namespace eTax.TaxForm.T061001.T061001005 {
         // invoice, except a 0.06 invoice with type "-1".
         string row = this.sjtrwz_jx(jxFp.jxfllxId, jxFp.sl);
         if (!string.IsNullOrEmpty(row)) {
-          // The mapped row is assigned rather than added to, so when several invoices share one
-          // type and rate, the last one decides that row. The index is the row number minus 2, so
+          // The mapped row is added to, so when several invoices share one type and rate, that
+          // row holds their sum. The index is the row number minus 2, so
           // row "3" lands in slot 1, the same slot the rate totals use for form row 3.
-          jeTotals[int.Parse(row) - 2] = eTax.Library.Report.ToDecimal(jxFp.je);
-          seTotals[int.Parse(row) - 2] = eTax.Library.Report.ToDecimal(jxFp.se);
+          jeTotals[int.Parse(row) - 2] += eTax.Library.Report.ToDecimal(jxFp.je);
+          seTotals[int.Parse(row) - 2] += eTax.Library.Report.ToDecimal(jxFp.se);
         }
       }
       for (int index = 0; index < 26; ++index) {
