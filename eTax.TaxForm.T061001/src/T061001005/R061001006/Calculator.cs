@@ -61,9 +61,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
 
         public override void Calculate(int row, int column)
         {
-            // Rows whose columns 10 to 14 feed the deducted-cost recalculation; row 14 is absent
-            // here, so editing it does not trigger the pass even though that pass writes row 14.
-            int[] int1 = new int[] { 2, 3, 4, 5, 7, 12, 13, 15, 17, 19, 20, 21, 22 };
+            // Rows whose columns 10 to 14 feed the deducted-cost recalculation.
+            int[] int1 = new int[] { 2, 3, 4, 5, 7, 12, 13, 14, 15, 17, 19, 20, 21, 22 };
             int[] columnValue = new int[] { 10, 11, 12, 13, 14 };
 
             foreach (int rowValue in int1)
