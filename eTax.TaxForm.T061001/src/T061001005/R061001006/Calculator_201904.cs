@@ -40,7 +40,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001006
         public override void Calculate(int row, int column)
         {
             // Row 3 is left out here; its place in the deducted-cost pass is taken by row 23.
-            int[] int1 = new int[] { 2,4, 5, 7, 12, 13, 15, 17, 19, 20, 21, 22, 23 };
+            int[] int1 = new int[] { 2,4, 5, 7, 12, 13, 14, 15, 17, 19, 20, 21, 22, 23 };
             int[] columnValue = new int[] { 10, 11, 12, 13, 14 };
 
             foreach (int rowValue in int1)
