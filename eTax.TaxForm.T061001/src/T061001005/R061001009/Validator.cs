@@ -52,11 +52,11 @@ namespace eTax.TaxForm.T061001.T061001005.R061001009
 			}
 
 			// Only the T061001005Helper path is checked. The left side is (wqyjtelj + row 6 col 2
-			// + row 7 col 2 - yzcbdjtejxse) times the rate yzcjjdjl, and the +1 on yzckjtelj
+			// + row 7 col 2 - yzcbdjtejxse) times the rate yzcjjdjl, and the +1 on that product
 			// allows a one-unit margin. For example, base 1000 at rate 0.1 gives 100, so an error
-			// is raised only when yzckjtelj + 1 is above 100.
+			// is raised only when yzckjtelj is above 100 + 1.
 			if (helper is T061001005Helper && ZZSHelper.QT != null && ZZSHelper.QT.sfsscsbqsqbz == "Y" && !string.IsNullOrEmpty(ZZSHelper.QT.yjjdjzc) && !"N".Equals(ZZSHelper.QT.yjjdjzc)
-				&& ((UserControlReturn as UserControl061001009).HXZGSB11936Response.wqyjtelj.ToDecimal() + GetCellValue(6, 2) + GetCellValue(7, 2) - ZZSHelper.QT.yzcbdjtejxse.ToDecimal()) * ZZSHelper.QT.yzcjjdjl.ToDecimal() < (ZZSHelper.QT.yzckjtelj.ToDecimal() + 1))
+				&& ((UserControlReturn as UserControl061001009).HXZGSB11936Response.wqyjtelj.ToDecimal() + GetCellValue(6, 2) + GetCellValue(7, 2) - ZZSHelper.QT.yzcbdjtejxse.ToDecimal()) * ZZSHelper.QT.yzcjjdjl.ToDecimal() + 1 < ZZSHelper.QT.yzckjtelj.ToDecimal())
 			{
 				result.Add(
 						string.Format(
