@@ -548,7 +548,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
             decimal hjs = 0;
             // Grand total over all grid rows, skipping null cells. For example, prices 12.5 and 3
             // show "15.50". The amount unit shown on the page is 万元.
-            for (int i = 0; i < bandedGridView1.RowCount; i++)
+            for (int i = 0; i < bandedGridView1.DataRowCount; i++)
             {
                 object val = bandedGridView1.GetRowCellValue(i, "xsqkXsjg");
                 if (val != null)
@@ -570,7 +570,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001015
             if (e.Column.FieldName == "xsqkXsjg")
             {
                 decimal hjs = 0;
-                for (int i = 0; i < bandedGridView1.RowCount; i++)
+                for (int i = 0; i < bandedGridView1.DataRowCount; i++)
                 {
                     object val = bandedGridView1.GetRowCellValue(i, "xsqkXsjg");
                     if (val != null)
