@@ -58,8 +58,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001017
                 {
                     Import_Excel im = new Import_Excel();
                     string clsbdm = BandedGridView.GetRowCellValue(i, "clsbdm").ToString();
-                    // A code is reported only when both conditions hold.
-                    if (clsbdm.Length != 17 && im.Mixture_Number_And_Letter(clsbdm))
+                    // A code is reported when its length is not 17 or it is not digits mixed with letters.
+                    if (clsbdm.Length != 17 || !im.Mixture_Number_And_Letter(clsbdm))
                     {
                         resut.Add("B17第" + (i + 1) + "行车辆识别代码（车架号码）输入错误！");
                     }
