@@ -194,7 +194,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001018
                             val = GetStringByName(Root.zzsSbb.zzssyyybnsr_jdcxstyfplycybb.jdcxstyfplycybbGridlbVO[i], str);
                             if (!string.IsNullOrEmpty(val))
                             {
-                                dataRow[str] = Library.Report.ToDecimal(val);
+                                if (!str.Contains("hm") && !str.Contains("xm"))
+                                    dataRow[str] = Library.Report.ToDecimal(val);
+                                else
+                                    dataRow[str] = val;
                             }
                         }
                     }
