@@ -169,8 +169,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001019
         /// </summary>
         private void SetJDCLJXQYXS()
         {
-            // ewbhxh has no grid column but is needed so saved sequence numbers can be loaded and
-            // written back.
+            // ewbhxh has no grid column but is needed so saved sequence numbers can be loaded.
             DataTableJDCLJXQYXS = new DataTable();
             DataTableJDCLJXQYXS.Columns.Add(new DataColumn("ewbhxh", typeof(int)));
             DataTableJDCLJXQYXS.Columns.Add(new DataColumn("jhqdQymc", typeof(string)));
@@ -372,8 +371,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001019
                 // Sequence numbers follow grid order, starting at 1.
                 listVO.ewbhxh = (i + 1).ToString();
                 // The bound 7 is the length of ColumnName; both must change together. ewbhxh is
-                // index 0, so a non-null ewbhxh in the row replaces the number just set.
-                for (int j = 0; j < 7; j++)
+                // index 0 and is skipped, so the number just set is kept.
+                for (int j = 1; j < 7; j++)
                 {
 
                     // DBNull cells are skipped, leaving that VO field at its default.
@@ -386,8 +385,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001019
             }
             #endregion
 
-            // With no rows, the section already on Root is left as it was.
-            if (this.DataTableJDCLJXQYXS.Rows.Count > 0) Root.zzsSbb.zzssyyybnsr_jdcljxqyxsmxb = TaxData;
+            // With no rows, the section is removed from Root.
+            Root.zzsSbb.zzssyyybnsr_jdcljxqyxsmxb = this.DataTableJDCLJXQYXS.Rows.Count > 0 ? TaxData : null;
 
         }
 
