@@ -243,7 +243,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
                     // either return.
                     if (Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm != null)
                     {
-                        FindCell(1, 1).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqyjzzs;
+                        FindCell(1, 1).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqyjzzs1;
                         FindCell(1, 3).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqqjzzs;
                         FindCell(1, 4).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bnljjnzzs;
                     }
