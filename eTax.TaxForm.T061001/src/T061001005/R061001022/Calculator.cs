@@ -6,7 +6,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001022
     public class Calculator : ReturnCalculatorBase
     {
         /// <summary>
-        /// Only a change in row 2 recalculates; changes to row 1 leave rows 3 and 4 stale.
+        /// A change in row 1 or row 2 recalculates rows 3 and 4.
         /// </summary>
         public override void Calculate(int changedRow, int changedColumn)
         {
@@ -14,9 +14,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001022
             for (int c = 1; c < 5; c++)
             {
                 // The zero check on row 1 column 3 guards both divisions below; when it is zero,
-                // rows 3 and 4 keep their old values. Only changes in columns 1 to 4 trigger
-                // recalculation.
-                if (changedRow == 2 && changedColumn == c && GetCellValue(1, 3) != Decimal.Zero)
+                // rows 3 and 4 keep their old values. Any change in row 1, or a change in
+                // columns 1 to 4 of row 2, triggers recalculation.
+                if (((changedRow == 2 && changedColumn == c) || changedRow == 1) && GetCellValue(1, 3) != Decimal.Zero)
                 {
                     // Dòng 3 cột c = Dòng 2 cột c / dòng 1 cột 3
                     SetCellValue(3, c, GetCellValue(2, c) / GetCellValue(1, 3));
