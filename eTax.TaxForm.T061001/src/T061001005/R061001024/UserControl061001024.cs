@@ -169,7 +169,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyBz = FindCell(4, 2).Value.ToString();
 
             // Only rows 1 to 4 are checked; the total in row 6 is derived from them. When every
-            // value is zero, the section already on owner is kept rather than replaced.
+            // value is zero, the section is removed from owner.
             bool hasData = false;
             for (int i = 1; i < 5; i++)
             {
@@ -181,6 +181,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
 
             if (hasData)
                 owner.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb = hdkczzsjxsejsb;
+            else
+                owner.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb = null;
         }
 
         public override bool ReadOnlyCell(int row, int collum)
