@@ -39,7 +39,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
 
         /// <summary>
         /// This is the running sum of dqyxdkncpjxse over the grid rows, kept up to date by the
-        /// CellValueChanged handler.
+        /// CellValueChanged and RowCountChanged handlers and after saved rows are loaded.
         /// </summary>
         public decimal HJ_026 = 0;
         public UserControl061001026()
@@ -206,6 +206,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
                     }
                 }
             }
+            SumHJ_026();
         }
         #endregion
 
@@ -330,10 +331,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
                     decDQ = Library.Report.ToDecimal(dq);
                 if (!string.IsNullOrEmpty(nc))
                     decNC = Library.Report.ToDecimal(nc);
-                // L4 follows the header L2*L3*L1/(1+L1), and the stored result is also divided by
-                // 10000. For example, kcl 0.13, cost 100000 and usage rate 0.5 give 6500, then
-                // /1.13 ≈ 5752.21, then /10000 ≈ 0.5752.
-                bandedGridView1.SetRowCellValue(index, "dqyxdkncpjxse", (decKCL * decDQ * decNC) / (1 + decKCL)/10000);
+                // L4 follows the header L2*L3*L1/(1+L1). For example, kcl 0.13, cost 100000 and
+                // usage rate 0.5 give 6500, then /1.13 ≈ 5752.21.
+                bandedGridView1.SetRowCellValue(index, "dqyxdkncpjxse", (decKCL * decDQ * decNC) / (1 + decKCL));
             }
             // The SetRowCellValue call above raises this handler again for the result column, so
             // the total is rebuilt after every edit to L1, L2 or L3.
@@ -357,6 +357,15 @@ namespace eTax.TaxForm.T061001.T061001005.R061001026
             {
                 bandedGridView1.SetRowCellValue(i, "xh", i + 1);
             }
+            SumHJ_026();
+        }
+
+        private void SumHJ_026()
+        {
+            HJ_026 = 0;
+            foreach (DataRow dr in DataTableJSB.Rows)
+                if (dr.RowState != DataRowState.Deleted && dr["dqyxdkncpjxse"] != System.DBNull.Value)
+                    HJ_026 += (decimal)dr["dqyxdkncpjxse"];
         }
 
         private void bandedGridView1_ValidateRow(object sender, ValidateRowEventArgs e)
