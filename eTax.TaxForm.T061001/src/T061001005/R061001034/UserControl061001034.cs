@@ -157,6 +157,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001034
                                     row[column] = Report.GetStringByName(vo, column);
                                 else if (this.datatableJSB.Columns[column].DataType.Equals(typeof(decimal)))
                                     row[column] = Report.GetStringByName(vo, column).ToDecimal();
+                                else if (this.datatableJSB.Columns[column].DataType.Equals(typeof(int)))
+                                    row[column] = Report.GetStringByName(vo, column).ToInt();
                                 else if (this.datatableJSB.Columns[column].DataType.Equals(typeof(DateTime)))
                                 {
                                     DateTime newvalue = new DateTime();
