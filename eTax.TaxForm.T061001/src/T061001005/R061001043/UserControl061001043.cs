@@ -157,9 +157,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001043
             R061001043.bfcpxstjbForm.nsrmc = ZZSHelper.CurrentAccount.TaxPayerInfo.nsrmc;
             R061001043.bfcpxstjbForm.skssqq = ZZSHelper.BeginDate.ToString("yyyy-MM-dd");
             R061001043.bfcpxstjbForm.skssqz = ZZSHelper.EndDate.ToString("yyyy-MM-dd");
-            // This stores the full label text, including the "填表日期：" prefix, so
-            // LoadRegistrationData2UI must have run first.
-            R061001043.bfcpxstjbForm.tbrq = labelTbrq.Text;
+            // This stores the plain fill date in the same yyyy-MM-dd format shown in the header
+            // label.
+            R061001043.bfcpxstjbForm.tbrq = ZZSHelper.Now.ToString("yyyy-MM-dd");
          
             // Grid row n is 栏次 n (1–8). Column 1 is the sales quantity and column 2 is the sales
             // amount.
