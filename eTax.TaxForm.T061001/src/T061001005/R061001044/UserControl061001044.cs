@@ -1107,7 +1107,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
 
                 for (int m = 0; m < bandedGridView1.RowCount; m++)
                     if (((ColumnView)bandedGridView1).GetRowCellValue(m, "bqsjdjse") != null)
-                        JSHJ += Report.ToDecimal(((ColumnView)bandedGridView1).GetRowCellValue(m, "bqsjdjse").ToString());
+                        JSXSEHJ += Report.ToDecimal(((ColumnView)bandedGridView1).GetRowCellValue(m, "bqsjdjse").ToString());
             }
 
             // A pick from the popup arrives as "value|swsxDm". The three values below only trigger
@@ -1296,7 +1296,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
                 MSXSEHJ = 0;
                 for (int m = 0; m < bandedGridView2.RowCount; m++)
                     if (((ColumnView)bandedGridView2).GetRowCellValue(m, "mzzzsxmxse") != null)
-                        MSXSEHJ += Report.ToDecimal(((ColumnView)bandedGridView2).GetRowCellValue(m, "mse").ToString());
+                        MSXSEHJ += Report.ToDecimal(((ColumnView)bandedGridView2).GetRowCellValue(m, "mzzzsxmxse").ToString());
                 
             }
             // Small-scale: mse is kchmsxse times IfNsrSlOver5 when that is non-zero, otherwise
@@ -1596,9 +1596,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
         /// <param name="e"></param>
         private void bandedGridView2_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
-            // Rejects the edit while the focused row's mse is negative.
+            // Rejects a negative value entered into the mse column.
             int i = ((ColumnView)bandedGridView2).FocusedRowHandle;
-            if (Report.ToDecimal(Report.ToString(((ColumnView)bandedGridView2).GetRowCellValue(i, "mse"))) < 0)
+            if (this.bandedGridView2.FocusedColumn.FieldName == "mse" && Report.ToDecimal(Report.ToString(e.Value)) < 0)
             {
                 e.Valid = false; 
                 return;
