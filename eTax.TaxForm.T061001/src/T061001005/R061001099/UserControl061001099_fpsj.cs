@@ -370,9 +370,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001099 {
             // below depend on it.
             if (helper is T061001005Helper) ygznsrZglx = ((T061001005Helper)helper).ygznsrZglx;
             else if (helper is T061001038Helper) ygznsrZglx = ((T061001038Helper)helper).ygznsrZglx;
-            // The row handle is used directly as an index into datatable_xxFp, which holds only
-            // while grid rows stay in table order. Negative handles (group and special rows) and
-            // handles past the last row are skipped.
+            // The row handle is mapped to its index in datatable_xxFp, so sorting and filtering
+            // keep the right row. Negative indexes (group and special rows) and indexes past the
+            // last row are skipped.
+            rowhandle = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetDataSourceRowIndex(rowhandle);
             if (rowhandle >= datatable_xxFp.Rows.Count || rowhandle < 0)
                 return;
 
@@ -405,11 +406,12 @@ namespace eTax.TaxForm.T061001.T061001005.R061001099 {
         }
 
         /// <summary>
-        /// Same index rule as gridView2_RowStyle: the handle must map to a row of datatable_jxFp in
-        /// table order.
+        /// Same index rule as gridView2_RowStyle: the handle is mapped to its row of
+        /// datatable_jxFp.
         /// </summary>
         private void gridView3_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e) {
             int rowhandle = e.RowHandle;
+            rowhandle = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetDataSourceRowIndex(rowhandle);
             if (rowhandle >= datatable_jxFp.Rows.Count || rowhandle < 0)
                 return;
             // "-1" (未知) falls into the default of isSlQualified_jx and passes there, so it needs
