@@ -49,10 +49,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
             {
                 for (int i = 0; i < GridView1.RowCount; i++)
                 {
-                    if (GridView1.GetRowCellValue(i, "jme")!=null)
+                    if (GridView1.GetRowCellValue(i, "jme")!=null&&GridView1.GetRowCellValue(i, "jmxzDm")!=null)
                     {
-                        // Assumes jmxzDm is non-null whenever jme is set, since ToString() is
-                        // called on it directly.
+                        // A null jmxzDm is left to the dedicated missing-code check below.
                         string xzDm = GridView1.GetRowCellValue(i, "jmxzDm").ToString();
                         if (xzDm.Length == 0)
                         {
@@ -137,11 +136,10 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
                     if (GridView1.GetRowCellValue(i, "phjmse")!=null)
                     {
                         string phjmse = GridView1.GetRowCellValue(i, "phjmse").ToString();
-                        // These cells are read with ToString() directly, so they must be non-null
-                        // whenever phjmse is set.
-                        string ynse = GridView1.GetRowCellValue(i, "ynse").ToString();
-                        string jmse = GridView1.GetRowCellValue(i, "jmse").ToString();
-                        string phjzbl = GridView1.GetRowCellValue(i, "phjzbl").ToString();
+                        // Empty cells are read as empty text and count as zero.
+                        string ynse = eTax.Library.Report.ToString(GridView1.GetRowCellValue(i, "ynse"));
+                        string jmse = eTax.Library.Report.ToString(GridView1.GetRowCellValue(i, "jmse"));
+                        string phjzbl = eTax.Library.Report.ToString(GridView1.GetRowCellValue(i, "phjzbl"));
                         decimal phjmse1;
                         // An unparsable phjmse leaves the value at 0, which passes the range
                         // check.
