@@ -731,7 +731,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
                         {
                             value.fjsxxGrid[i].phjmxzDm = SetphjmxzDm(DataTableCJFJS.Rows[i]["zsxmDm"].ToString());
                         }
-                        if (item == "sybh")
+                        else if (item == "sybh")
                             value.fjsxxGrid[i].sybh = "";
                         else
                             Report.SetStringByName(value.fjsxxGrid[i], item, this.DataTableCJFJS.Rows[i], "n2");
@@ -1082,7 +1082,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
                     if (Rootxgm.zzssyyxgmnsrywbw.zzsxgmfjssb.xgmfjsxxGridlb != null && Rootxgm.zzssyyxgmnsrywbw.zzsxgmfjssb.xgmfjsxxGridlb.Length > 0)
                         setReportData(Rootxgm.zzssyyxgmnsrywbw.zzsxgmfjssb.xgmfjsxxGridlb, XGMHelper as eTax.Data.Report.Helper.ReportHelper);
 
-            if (helper.ID == "061001005" && Rootyyt != null)
+            if (helper.ID == "061001037" && Rootyyt != null)
                 if (Rootyyt.sbYytrqzzssbSbbdxxVO != null && Rootyyt.sbYytrqzzssbSbbdxxVO.yysfjssb != null)
                     if (Rootyyt.sbYytrqzzssbSbbdxxVO.yysfjssb.fjsxxGrid != null && Rootyyt.sbYytrqzzssbSbbdxxVO.yysfjssb.fjsxxGrid.Length > 0)
                         setReportData(Rootyyt.sbYytrqzzssbSbbdxxVO.yysfjssb.fjsxxGrid, null);
