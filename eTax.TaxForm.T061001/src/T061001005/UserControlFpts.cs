@@ -467,7 +467,7 @@ namespace eTax.TaxForm.T061001.T061001005
                 {
                     // Here jsfsId "-1" is counted whatever its sl, whereas setFPData exempts sl
                     // "0" when the zsxmId is unrecognised.
-                    if ((t.jsfsId == "-1") || (Helper.ygznsrZglx == "HW" && (t.zzszsxmId != "1" && t.zzszsxmId != "2")) || (Helper.ygznsrZglx == "HW" && (t.zzszsxmId != "1" && t.zzszsxmId != "2")) || (!isSlQualified(t.zzszsxmId, t.jsfsId, t.sl)))
+                    if ((t.jsfsId == "-1") || (Helper.ygznsrZglx == "HW" && (t.zzszsxmId != "1" && t.zzszsxmId != "2")) || (Helper.ygznsrZglx == "FW" && (t.zzszsxmId == "1" || t.zzszsxmId == "2")) || (!isSlQualified(t.zzszsxmId, t.jsfsId, t.sl)))
                     {
                         if (!result)
                             result = true;
