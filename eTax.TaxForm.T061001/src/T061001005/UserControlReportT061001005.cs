@@ -493,9 +493,11 @@ namespace eTax.TaxForm.T061001.T061001005
         /// </summary>
         private void BackgroundWorkerQueryQc_DoWork(object sender, DoWorkEventArgs e)
         {
+            bool querying = false;
             try
             {
                 Data.Account.RegistrationDataReader.BeginQuerying();
+                querying = true;
                 DownloadSFLDTSNSR();
                 // The last-period query is skipped for a T061001005GzHelper unless a draft is
                 // open.
@@ -512,6 +514,7 @@ namespace eTax.TaxForm.T061001.T061001005
                             new YCPZZRZCJXSEAction(account, Helper.BeginDate, Helper.EndDate).DoAction();
                         eTax.Controller.BusinessLogic.AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false, false);
                         Data.Account.RegistrationDataReader.EndQuerying();
+                        querying = false;
                         HasUpdateRegistrationData = true;
                         Helper.Refresh();
                     }
@@ -521,6 +524,11 @@ namespace eTax.TaxForm.T061001.T061001005
                         e.Result = "获取初始化数据失败！" + queryLastPeriodAction.DisplayErrorMessage;
                         return;
                     }
+                }
+                else
+                {
+                    Data.Account.RegistrationDataReader.EndQuerying();
+                    querying = false;
                 }
 
                 //查询纳税人信息表
@@ -612,6 +620,8 @@ namespace eTax.TaxForm.T061001.T061001005
             }
             catch (Exception ee)
             {
+                if (querying)
+                    Data.Account.RegistrationDataReader.EndQuerying();
                 e.Result = ee;
             }
         }
@@ -1120,6 +1130,7 @@ namespace eTax.TaxForm.T061001.T061001005
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            successSign = true;
             ActionBase fpAction = AccountBusinessLogic.Instance.QueryFpsj(account, Helper.PeriodType, ref xxfpdata, ref jxfpdata, ref hzfpdata, this);
             if (!fpAction.IsSuccess)
             { 

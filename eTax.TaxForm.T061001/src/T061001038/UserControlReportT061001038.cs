@@ -378,9 +378,11 @@ namespace eTax.TaxForm.T061001.T061001038
         /// </summary>
         void BackgroundWorkerQueryQc_DoWork(object sender, DoWorkEventArgs e)
         {
+            bool querying = false;
             try
             {
                 RegistrationDataReader.BeginQuerying();
+                querying = true;
                 QueryLastPeriodData query = new QueryLastPeriodData(Helper.CurrentAccount, Helper);
                 query.DoAction();
                 if (query.Success)
@@ -389,6 +391,7 @@ namespace eTax.TaxForm.T061001.T061001038
                     // the new data. HasUpdateRegistrationData is set only on this success path.
                     AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false, false);
                     RegistrationDataReader.EndQuerying();
+                    querying = false;
                     HasUpdateRegistrationData = true;
                     Helper.Refresh();
                 }
@@ -486,6 +489,8 @@ namespace eTax.TaxForm.T061001.T061001038
             }
             catch (Exception ex)
             {
+                if (querying)
+                    RegistrationDataReader.EndQuerying();
                 e.Result = ex;
             }
         }
