@@ -22,9 +22,9 @@ namespace eTax.TaxForm.T061001.T061001037
     {
         public override void CalculateGrid(string changedReturn, string changedFieldName, int changedRowHandle)
         {
-            // Only edits to the declared amount column trigger a recalculation; other fields leave
-            // the attachment untouched.
-            if (changedReturn == "061001037" && changedFieldName == "yrkse")
+            // Only edits to the declared amount or product name columns trigger a recalculation;
+            // other fields leave the attachment untouched.
+            if (changedReturn == "061001037" && (changedFieldName == "yrkse" || changedFieldName == "yscppm"))
             {
 				DataTable DataTableCJFJS = (GetReturn("061001FJ") as eTax.TaxForm.T061001.T061001005.R061001FJ.UserControl061001FJ).DataTableCJFJS;
                 BandedGridView gridView061001037 = (GetReturn("061001037").GetGridView()) as BandedGridView;
