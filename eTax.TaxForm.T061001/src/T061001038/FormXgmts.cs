@@ -22,9 +22,9 @@ namespace eTax.TaxForm.T061001.T061001038
             // apply.
             var h38 = helper as T061001038Helper;
             var h48 = helper as T061001048Helper;
-            // Both bounds are strict, so a period starting exactly on 2021-01-01 is excluded and
-            // keeps etaxLabel1.
-            if (helper.BeginDate > new DateTime(2021, 1, 1) && helper.BeginDate < new DateTime(2022, 1, 1))
+            // The lower bound is inclusive, so a period starting exactly on 2021-01-01 is included
+            // and shows etaxLabel2.
+            if (helper.BeginDate >= new DateTime(2021, 1, 1) && helper.BeginDate < new DateTime(2022, 1, 1))
             {
                 etaxLabel1.Visible = false;
                 etaxLabel2.Visible = true;
