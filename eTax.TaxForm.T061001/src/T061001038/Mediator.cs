@@ -228,7 +228,7 @@ namespace eTax.TaxForm.T061001.T061001038
 
                 // Only 30203 and 30216 are compared against the base plus the carried amount, and
                 // only when sales exceed the threshold.
-                zzsYnse = (GetIsOverZzsXse()) && dkzpyjzzsSe2FjsJsyj > 0 ? zzsYnse + dkzpyjzzsSe2FjsJsyj : zzsYnse;
+                zzsYnse = (GetIsOverZzsXse()) && dkzpyjzzsSe2FjsJsyj > 0 ? Math.Max(ReturnText("061001038", 21, 1) + ReturnText("061001038", 21, 2) + dkzpyjzzsSe2FjsJsyj, 0M) : zzsYnse;
                 if (Report.ToDecimal(control040.DataTableCJFJS.Compute("Sum(jsyj)", "zsxmDm = '30203'")) != zzsYnse)
                 {
                     errorList.Add(
@@ -711,16 +711,16 @@ namespace eTax.TaxForm.T061001.T061001038
                 {
                     UserControl061001FJ control = GetReturn("061001FJ") as UserControl061001FJ;
                     GridView View = control.GridView1;
-                    int[] iArr = new int[4];
+                    int[] iArr = new int[] { -1, -1, -1, -1 };
+                    int z = 0;
                     for (int i = 0; i < View.RowCount; i++)
                     {
-                        int z = 0;
-                        if (Report.ToString(View.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(View.GetRowCellValue(i, "zsxmDm")) == "30216") iArr[z] = i;
+                        if (Report.ToString(View.GetRowCellValue(i, "zsxmDm")) == "30203" || Report.ToString(View.GetRowCellValue(i, "zsxmDm")) == "30216") iArr[z++] = i;
                     }
                     for (int i = 0; i < 4; i++)
                         if (iArr[i] == changedRowHandle)
                         {
-                            if (Report.Round(Report.ToDecimal(Report.ToString(View.GetRowCellValue(i, "jsyj"))) * Report.ToDecimal(Report.ToString(View.GetRowCellValue(i, "sl1")))) == Report.Round(Report.ToDecimal(Report.ToString(View.GetRowCellValue(i, "jmse")))) || Report.Round(Report.ToDecimal(Report.ToString(View.GetRowCellValue(i, "jmse")))) == 0)
+                            if (Report.Round(Report.ToDecimal(Report.ToString(View.GetRowCellValue(iArr[i], "jsyj"))) * Report.ToDecimal(Report.ToString(View.GetRowCellValue(iArr[i], "sl1")))) == Report.Round(Report.ToDecimal(Report.ToString(View.GetRowCellValue(iArr[i], "jmse")))) || Report.Round(Report.ToDecimal(Report.ToString(View.GetRowCellValue(iArr[i], "jmse")))) == 0)
                                 ZZSHelper.isFJSUserChanged[i] = false;
                             else
                                 ZZSHelper.isFJSUserChanged[i] = true;
