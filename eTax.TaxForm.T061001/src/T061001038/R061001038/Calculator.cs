@@ -74,8 +74,8 @@ namespace eTax.TaxForm.T061001.T061001038.R061001038
                 // only protects the innermost branch.
                 if (ZZSHelper.QT != null && ZZSHelper.QT.yqwrdzzsybnsrBz != "Y")
                 {
-                    // Only this branch rounds each product, and it leaves row 22 out.
-                    SetCellValue(13, 1, Library.Report.Round(GetCellValue(1, 1) * 0.03M) + Library.Report.Round(GetCellValue(4, 1) * 0.03M));
+                    // Only this branch rounds each product.
+                    SetCellValue(13, 1, Library.Report.Round(GetCellValue(1, 1) * 0.03M) + Library.Report.Round(GetCellValue(4, 1) * 0.03M) + Library.Report.Round(GetCellValue(22, 1) * 0.05M));
                     UserControlReturn.CellValueChanged(13, 1);
                 }
                 else if (ZZSHelper.IfNsrSlOver5HW != 0)
@@ -146,9 +146,9 @@ namespace eTax.TaxForm.T061001.T061001038.R061001038
                         if (_qc.ewblxh == "4") { @do = true; }
                     }
                 }
-                // Any change in column 1 updates column 3 of the same row. This block has no row
-                // guard, so a changed row above 24 overruns RowName when a "3" record exists.
-                if (changedColumn == 1)//表头为1列
+                // A change in column 1 of rows 1 to 24 updates column 3 of the same row. The
+                // row < 25 guard keeps RowName inside its 24 entries.
+                if (changedColumn == 1 && changedRow < 25)//表头为1列
                 {
                     if (ZZSHelper.QC != null && ZZSHelper.QC.Length > 0 && bz)
                     {
