@@ -1156,7 +1156,7 @@ namespace eTax.TaxForm.T061001.T061001005
             if((Helper.ReportData2 == null) || (!( ((fpData)Helper.ReportData2).lrrq.ToString("yyyyMMdd")== DateTime.Now.ToString("yyyyMMdd"))))
             {
                 FormSBFZConfirm qr = new FormSBFZConfirm();
-                if(qr.ShowDialog()== DialogResult.OK)
+                if(qr.ShowDialog()== DialogResult.OK && !backgroundWorker.IsBusy)
                 {
                     SetPromptFormConfig();
                     backgroundWorker.RunWorkerAsync();

@@ -811,9 +811,13 @@ namespace eTax.TaxForm.T061001.T061001038
                 FormSBFZConfirm formSBFZConfirm = new FormSBFZConfirm();
                 if (formSBFZConfirm.ShowDialog() == DialogResult.OK)
                 {
-                    SetPromptFormConfig();
-                    backgroundWorker.RunWorkerAsync();
-                    formPrompt.Show("正在查询发票信息...");
+                    if (!backgroundWorker.IsBusy)
+                    {
+                        SetPromptFormConfig();
+                        this.successSign = true;
+                        backgroundWorker.RunWorkerAsync();
+                        formPrompt.Show("正在查询发票信息...");
+                    }
                 }
             }
             //本期发票数据为最新发票数据
