@@ -1973,7 +1973,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001FJ
             this.jme1.FieldName = "phjmse";
             this.jme1.Name = "jme1";
             this.jme1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "jme1", "{0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "phjmse", "{0:n2}")});
             this.jme1.Visible = true;
             this.jme1.Width = 92;
             // 

@@ -1280,7 +1280,7 @@ Where b.SSJMXZ_DM = c.SSJMXZ_DM and b.SWSX_DM = d.SWSX_DM  and c.XYBZ='Y' and c.
             this.jme1.FieldName = "phjmse";
             this.jme1.Name = "jme1";
             this.jme1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "jme1", "{0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "phjmse", "{0:n2}")});
             this.jme1.Visible = true;
             this.jme1.Width = 116;
             // 

@@ -392,6 +392,10 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
 
         private void dateTimePickerJzzcQssj_ValueChanged(object sender, EventArgs e)
         {
+            if (this.radioButtonSfsyjzzcNo.Checked)
+            {
+                return;
+            }
             string message = "";
             // The start date must fall within the filing period and be the first day of a month.
             // On failure it is reset to the period start, and the reset raises ValueChanged again.
@@ -423,6 +427,10 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
 
         private void dateTimePickerJzzcZzsj_ValueChanged(object sender, EventArgs e)
         {
+            if (this.radioButtonSfsyjzzcNo.Checked)
+            {
+                return;
+            }
             string message = "";
             DateTime value = this.dateTimePickerJzzcZzsj.Value;
             if (value.CompareTo(base.helper.BeginDate) < 0)
@@ -929,7 +937,7 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
             this.jme1.DisplayFormat.FormatType = FormatType.Numeric;
             this.jme1.FieldName = "phjmse";
             this.jme1.Name = "jme1";
-            this.jme1.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, "jme1", "{0:n2}") });
+            this.jme1.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, "phjmse", "{0:n2}") });
             this.jme1.Visible = true;
             this.jme1.Width = 0x81;
             this.gridBand19.AppearanceHeader.Options.UseTextOptions = true;
