@@ -39,7 +39,7 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
                 // ToString, and the null case is reported again by the separate loop further down.
                 if (this.GridView1.GetRowCellValue(j, "jme") != null)
                 {
-                    string jmxzDm = this.GridView1.GetRowCellValue(j, "jmxzDm").ToString();
+                    string jmxzDm = Report.ToString(this.GridView1.GetRowCellValue(j, "jmxzDm"));
                     if (jmxzDm.Length == 0)
                     {
                         list.Add($"B49第{(j + 1)}先选择减免性质代码！");
@@ -111,9 +111,9 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
                 if (this.GridView1.GetRowCellValue(reliefRow, "phjmse") != null)
                 {
                     string phjmseText = this.GridView1.GetRowCellValue(reliefRow, "phjmse").ToString();
-                    string ynseText = this.GridView1.GetRowCellValue(reliefRow, "ynse").ToString();
-                    string jmseText = this.GridView1.GetRowCellValue(reliefRow, "jmse").ToString();
-                    string phjzblText = this.GridView1.GetRowCellValue(reliefRow, "phjzbl").ToString();
+                    string ynseText = Report.ToString(this.GridView1.GetRowCellValue(reliefRow, "ynse"));
+                    string jmseText = Report.ToString(this.GridView1.GetRowCellValue(reliefRow, "jmse"));
+                    string phjzblText = Report.ToString(this.GridView1.GetRowCellValue(reliefRow, "phjzbl"));
                     decimal phjmse = 0;
                     // A failed TryParse leaves phjmse at 0, so unparsable text passes the range
                     // check.
@@ -133,8 +133,8 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
             for (int rateRow = 0; rateRow < this.GridView1.RowCount; rateRow++)
             {
                 // The rule applies only when "sl1" is exactly 0.02 and the item code starts with
-                // "30216". Substring(0, 5) needs at least five characters in "zspmDm".
-                if ((Report.ToDecimal(this.GridView1.GetRowCellValue(rateRow, "sl1")) == 0.02M) && (Report.ToString(this.GridView1.GetRowCellValue(rateRow, "zspmDm")).Substring(0, 5) == "30216"))
+                // "30216". Empty or shorter codes in "zspmDm" do not match.
+                if ((Report.ToDecimal(this.GridView1.GetRowCellValue(rateRow, "sl1")) == 0.02M) && Report.ToString(this.GridView1.GetRowCellValue(rateRow, "zspmDm")).StartsWith("30216", StringComparison.Ordinal))
                 {
                     DateTime time = new DateTime(2019, 7, 1);
                     // Only periods beginning on or after the date above are flagged; earlier
