@@ -166,8 +166,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
                 for (int i = 0; i < GridView1.RowCount; i++)
                 {
                     // A null project or item code is reported per row. Later checks still read
-                    // these rows, so a missing zspmDm would make the Substring in the rate check
-                    // fail.
+                    // these rows, and the rate check treats a missing zspmDm as not matching.
                     if (this.GridView1.GetRowCellValue(i, "zsxmDm") == null) list.Add("B51第" + (i + 1) + "行，征收项目不应为空！");
                     if (this.GridView1.GetRowCellValue(i, "zspmDm") == null) list.Add("B51第" + (i + 1) + "行，征收品目不应为空！");
                 }
@@ -359,8 +358,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001051
                 for (int i = 0; i < GridView1.RowCount; i++)
                 {
                     // The local education surcharge at 1% is flagged for periods starting on or
-                    // after 2019-07-01. zspmDm must be at least 5 characters long here.
-                    if (Report.ToDecimal(this.GridView1.GetRowCellValue(i, "sl1")) == new decimal(0.01) && Report.ToString(this.GridView1.GetRowCellValue(i, "zspmDm")).Substring(0, 5) == "30216")
+                    // after 2019-07-01. A short or empty zspmDm does not match.
+                    if (Report.ToDecimal(this.GridView1.GetRowCellValue(i, "sl1")) == new decimal(0.01) && Report.ToString(this.GridView1.GetRowCellValue(i, "zspmDm")).StartsWith("30216", StringComparison.Ordinal))
                     {
                         if (this.UserControlReturn.helper.BeginDate >= new DateTime(2019, 7, 1))
                         {

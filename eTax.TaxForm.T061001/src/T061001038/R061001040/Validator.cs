@@ -353,7 +353,7 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                 // new decimal(1, 0, 0, false, 2) is 1 with a scale of 2, so it equals 0.01. The
                 // check flags a 1% rate on any row whose item code starts with "30216".
                 if (Report.ToDecimal(GridView1.GetRowCellValue(i, "sl1")) == new decimal(1, 0, 0, false, 2) &&
-            Report.ToString(GridView1.GetRowCellValue(i, "zspmDm")).Substring(0, 5) == "30216")
+            Report.ToString(GridView1.GetRowCellValue(i, "zspmDm")).StartsWith("30216", StringComparison.Ordinal))
                 {
                     // The rate message is raised only for periods that begin on or after 1 July
                     // 2019. Earlier periods may still carry the 1% rate without an error.

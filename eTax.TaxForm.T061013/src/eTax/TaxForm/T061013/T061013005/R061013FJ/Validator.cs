@@ -129,10 +129,9 @@ namespace eTax.TaxForm.T061013.T061013005.R061013FJ
             }
             for (int i = 0; i < GridView1.RowCount; i++)
             {
-                // Flags rows whose rate is 1% and whose item code starts with 30216.
-                // Substring(0,5) expects an item code of at least five characters, so an empty or
-                // shorter code throws instead of being reported.
-                if(eTax.Library.Report.ToDecimal(GridView1.GetRowCellValue(i, "sl1")) == 0.01m&& eTax.Library.Report.ToString(GridView1.GetRowCellValue(i, "zspmDm")).Substring(0,5)=="30216")
+                // Flags rows whose rate is 1% and whose item code starts with 30216; an empty or
+                // shorter code does not match.
+                if(eTax.Library.Report.ToDecimal(GridView1.GetRowCellValue(i, "sl1")) == 0.01m&& eTax.Library.Report.ToString(GridView1.GetRowCellValue(i, "zspmDm")).StartsWith("30216", StringComparison.Ordinal))
                 {
                     // The rule applies only to periods beginning on or after 1 July 2019, and the
                     // period start is compared including that day. Earlier periods may still carry

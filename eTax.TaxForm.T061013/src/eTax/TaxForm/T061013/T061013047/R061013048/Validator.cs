@@ -154,9 +154,8 @@ namespace eTax.TaxForm.T061013.T061013047.R061013048
             }
             for (int l = 0; l <= this.GridView1.RowCount - 1; l++)
             {
-                // Substring(0, 5) requires zspmDm to have at least 5 characters. A shorter code
-                // throws here.
-                if (((Report.ToDecimal(this.GridView1.GetRowCellValue(l, "sl1")) == 0.01m) && (Report.ToString(this.GridView1.GetRowCellValue(l, "zspmDm")).Substring(0, 5) == "30216")) && ((this.XFSHelper.BeginDate >= new DateTime(2019, 7, 1))))
+                // An empty or shorter zspmDm does not match.
+                if (((Report.ToDecimal(this.GridView1.GetRowCellValue(l, "sl1")) == 0.01m) && Report.ToString(this.GridView1.GetRowCellValue(l, "zspmDm")).StartsWith("30216", StringComparison.Ordinal)) && ((this.XFSHelper.BeginDate >= new DateTime(2019, 7, 1))))
                 {
                     list.Add("B48第" + (l + 1).ToString() + "行地方教育附加的税率有误，已由1%恢复为法定费率2%，请更新核定后重新填写。");
                 }
