@@ -129,15 +129,15 @@ namespace eTax.TaxForm.T061001.T061001005.R061001SM15
 
         /// <summary>
         /// Lists policy years up to 2023 inclusive. If opening is on or after 2019-10-01, the list
-        /// starts the year after opening, so an opening on 2021-03-15 gives 2022 and 2023. An
-        /// opening in 2023 or later gives an empty list.
+        /// starts at the year of opening, so an opening on 2021-03-15 gives 2021, 2022 and 2023. An
+        /// opening in 2024 or later gives an empty list.
         /// </summary>
         private void setNdList()
         {
             DateTime kyslrqDate = Report.toDateTime(helper.CurrentAccount.TaxPayerInfo.kyslrq);
             if (kyslrqDate >= new DateTime(2019, 10, 1))
             {
-                for (int i = kyslrqDate.Year + 1; i < 2024; i++)
+                for (int i = kyslrqDate.Year; i < 2024; i++)
                 {
                     this.comboBox1.Items.Add(i);
                 }
