@@ -142,11 +142,14 @@ namespace eTax.TaxForm.T061004.T061004001.T061004001
                         {
                             // Only decimal columns go through ToDecimal. Every other column,
                             // including the int dzhcs, is assigned the string as read and left to
-                            // the DataTable to convert.
+                            // the DataTable to convert; an empty value for the int column is stored as DBNull.
                             if (row.Table.Columns[str].DataType.Equals(typeof(decimal)))
                                 row[str] = eTax.Library.Report.ToDecimal(GetStringByName(wtdzskbgbGridlb, str));
                             else
-                                row[str] = GetStringByName(wtdzskbgbGridlb, str);
+                            {
+                                string value = GetStringByName(wtdzskbgbGridlb, str);
+                                row[str] = (value.Length == 0 && row.Table.Columns[str].DataType.Equals(typeof(int))) ? (object) DBNull.Value : value;
+                            }
                         }
                         datatableWTDZ.Rows.Add(row);
                     }
