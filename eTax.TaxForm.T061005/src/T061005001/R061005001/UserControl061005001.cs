@@ -506,7 +506,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 #region 重点领域
                 // Index 2 works like index 1 but uses datatableZDKJ. It clears the foreign
                 // currency detail table every time, even if the dialog is cancelled. Row 12 is
-                // locked before the result is checked and stays locked when no contract is picked.
+                // locked before the result is checked and unlocked again when no contract is picked.
                 if (this.comboBox1.SelectedIndex == 2)
                 {
                     FormSelectHT frm = new FormSelectHT(datatableZDKJ, "zdkj", KJHelper);
@@ -521,6 +521,8 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     {
                         this.comboBox1.SelectedIndex = 0;
                         nsrjbxxSwitch(true, true);
+                        this.ChangeEditorReadOnly(12, 1, false);
+                        this.ChangeEditorReadOnly(12, 2, false);
 
                         return;
                     }
