@@ -380,7 +380,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     SetPromptFormConfig();
 
                     //开始执行查询
-                    this.backgroundWorker.RunWorkerAsync();
+                    this.backgroundWorker.RunWorkerAsync(this.FindCell(5, 1).Text.Trim());
                     // The prompt is shown after the worker starts. RunWorkerCompleted is raised on
                     // the UI thread, so it cannot close the prompt before this Show call returns
                     // control.
@@ -396,9 +396,9 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
         {
             // Runs on a worker thread. It only starts the query for the trimmed ID number, and the
             // result is read from RegistrationDataReader's buffer in the completion handler.
-            // Reading FindCell(5,1).Text here touches a UI control from off the UI thread.
+            // The ID is passed in when the worker starts, so no UI control is read here.
             QueryTaxPayerInfo queryAction = new QueryTaxPayerInfo(this.helper.CurrentAccount);
-            queryAction.NSRSBH = this.FindCell(5, 1).Text.Trim();
+            queryAction.NSRSBH = e.Argument as string;
             queryAction.DoAction();
         }
         /// <summary>

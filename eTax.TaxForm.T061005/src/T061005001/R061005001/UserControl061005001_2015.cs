@@ -329,17 +329,17 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     this.SetPromptFormConfig();
                     // The query runs off the UI thread. The prompt is shown only after the worker
                     // starts, and the completed handler closes it on the UI thread.
-                    backgroundWorker.RunWorkerAsync();
+                    backgroundWorker.RunWorkerAsync(FindCell(6, 1).Text);
                     formPrompt.Show("正在查询非居民企业信息...");
                 }
             }
         }
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            // This runs on the worker thread but reads cell (6,1) directly. The lookup key is the
-            // ID confirmed in the LostFocus prompt, unless the cell changed in between.
+            // This runs on the worker thread and uses the ID passed in when the worker started,
+            // which is the ID confirmed in the LostFocus prompt.
             QueryTaxPayerInfo query = new QueryTaxPayerInfo(helper.CurrentAccount);
-            query.NSRSBH = FindCell(6, 1).Text;
+            query.NSRSBH = e.Argument as string;
             query.DoAction();
         }
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -403,8 +403,9 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     if ((htform.fjmqyzwmc == "" && htform.result == ""))
                     {
                         nsrjbxxSwitch(true, true);
-                        // The handler is attached only in new-entry mode. Each time this branch
-                        // runs again, another subscription is added.
+                        // The handler is attached only in new-entry mode. Any earlier subscription
+                        // is removed first, so it is attached at most once.
+                        this.FindCell(6, 1).LostFocus -= new EventHandler(UserControl061005001_LostFocus);
                         this.FindCell(6, 1).LostFocus += new EventHandler(UserControl061005001_LostFocus);
                         radioButton6.Checked = true;
                         this.FindCell(13, 3).Text = "新增";
@@ -432,6 +433,7 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     if (zdkjhtform.fjmqyzwmc == "" && zdkjhtform.result == "")
                     {
                         nsrjbxxSwitch(true, true);
+                        this.FindCell(6, 1).LostFocus -= new EventHandler(UserControl061005001_LostFocus);
                         this.FindCell(6, 1).LostFocus += new EventHandler(UserControl061005001_LostFocus);
                         radioButton6.Checked = true;
                         this.FindCell(13, 3).Text = "新增";
