@@ -199,9 +199,8 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                 // SelectedIndex.
                 sbb.nsrxxForm.kjywrlx = comboBox1.SelectedIndex.ToString();
                 sbb.nsrxxForm.djzclxDm = Library.Report.ToString(searchLookUpEdit7.EditValue);
-                // Requires a selected industry node; SelectedNode is null when none has been
-                // chosen.
-                sbb.nsrxxForm.hyDm = treeviewHY.SelectedNode.Name;
+                // Saved as an empty code when no industry node has been chosen.
+                sbb.nsrxxForm.hyDm = treeviewHY.SelectedNode != null ? treeviewHY.SelectedNode.Name : "";
                 sbb.nsrxxForm.sbrq1 = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd");
                 sbb.nsrxxForm.skssqq = skssqq.Value.ToString("yyyy-MM-dd");
                 sbb.nsrxxForm.skssqz = skssqz.Value.ToString("yyyy-MM-dd");
