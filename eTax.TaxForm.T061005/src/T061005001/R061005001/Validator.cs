@@ -46,8 +46,8 @@ namespace eTax.TaxForm.T061005.T061005001.R061005001
                     list.Add("B01表，税款所属期应小于等于当前时间且大于等于当前时间前一月度第一天。");
                     return list;
                 }
-                // Without either flag the out-of-range period still stops validation, but no
-                // message is added.
+                // Without either flag the floor is the first day of the current month.
+                list.Add("B01表，税款所属期应小于等于当前时间且大于等于当前月度第一天。");
                 return list;
             }
             if (ckyw == "0" || ckyw == "-1")
