@@ -153,17 +153,17 @@ namespace eTax.TaxForm.T061005.T061005001.R061005018
                 xddyxx.zzgdlxdh = base.FindCell(3, 2).Text;
                 xddyxx.zjmgdqdlxdzyzbm = base.FindCell(4, 1).Text;
                 xddyxx.zjmgdqdlxdh = base.FindCell(4, 2).Text;
-                xddyxx.gjhdqszDm = searchLookUpEdit1.EditValue.ToString();
+                xddyxx.gjhdqszDm = Convert.ToString(searchLookUpEdit1.EditValue);
                 xddyxx.dzxx = base.FindCell(5, 2).Text;
-                xddyxx.ssxdmc = searchLookUpEdit2.EditValue.ToString();
-                xddyxx.ssxdsdlxDm = searchLookUpEdit3.EditValue.ToString();
+                xddyxx.ssxdmc = Convert.ToString(searchLookUpEdit2.EditValue);
+                xddyxx.ssxdsdlxDm = Convert.ToString(searchLookUpEdit3.EditValue);
                 // An unanswered Yes/No question is saved as "N".
                 xddyxx.sfqddygzm = radioButtonYes.Checked ? "Y" : "N";
                 xddyxx.xsxddysdje = base.FindCell(7, 1).Value.ToString();
                 xddyxx.xsxddyjmse = base.FindCell(7, 2).Value.ToString();
-                // "05" is written whenever no clause is checked, including when the clauses are
-                // disabled. On reload this checks tk_qt.
-                xddyxx.gqlxtxqsyftk = tk_1.Checked ? "01" : tk_2.Checked ? "02" : tk_3.Checked ? "03" : tk_4.Checked ? "04" : "05";
+                // An empty code is written whenever no clause is checked, including when the clauses
+                // are disabled. On reload this checks no clause.
+                xddyxx.gqlxtxqsyftk = tk_1.Checked ? "01" : tk_2.Checked ? "02" : tk_3.Checked ? "03" : tk_4.Checked ? "04" : tk_qt.Checked ? "05" : "";
                 xddyxx.fltkqtsm = base.FindCell(8, 2).Text;
                 xddyxx.fjmnsrqz = base.FindCell(9, 1).Text;
                 // The picker's designer default is DateTime(0), which saves as "0001-01-01".
@@ -203,9 +203,9 @@ namespace eTax.TaxForm.T061005.T061005001.R061005018
             }
         }
 
-        public string gjhdqszDm { get { return searchLookUpEdit1.EditValue.ToString(); } }
-        public string ssxdmc { get { return searchLookUpEdit2.EditValue.ToString(); } }
-        public string ssxdsdlxDm { get { return searchLookUpEdit3.EditValue.ToString(); } }
+        public string gjhdqszDm { get { return Convert.ToString(searchLookUpEdit1.EditValue); } }
+        public string ssxdmc { get { return Convert.ToString(searchLookUpEdit2.EditValue); } }
+        public string ssxdsdlxDm { get { return Convert.ToString(searchLookUpEdit3.EditValue); } }
         public DateTime fjmnsrqzrq { get { return eTaxDateTimePicker1.Value; } }
         public bool qttk { get { return tk_qt.Checked; } }
         public bool tkChecked { get { return tk_1.Checked || tk_2.Checked || tk_3.Checked || tk_4.Checked || tk_qt.Checked; } }
