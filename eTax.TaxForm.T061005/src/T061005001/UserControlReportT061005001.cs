@@ -142,8 +142,8 @@ namespace eTax.TaxForm.T061005.T061005001
 
 
         /// <summary>
-        /// Runs on the UI thread. DoWork only puts an exception message in Result, so any other
-        /// outcome arrives as null and sets result to true.
+        /// Runs on the UI thread. DoWork puts an exception message or false in Result on failure,
+        /// so only success arrives as null and sets result to true.
         /// </summary>
         void backgroundWorkerRefreshHtxx_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -213,12 +213,16 @@ namespace eTax.TaxForm.T061005.T061005001
                 }
                 else
                 {
-                    FormErrorPrompt formErrorPrompt
-                        = new FormErrorPrompt(queryKJQYSDSHTBA2019Action.ReturnMessage);
-                    formErrorPrompt.ShowDialog();
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        FormErrorPrompt formErrorPrompt
+                            = new FormErrorPrompt(queryKJQYSDSHTBA2019Action.ReturnMessage);
+                        formErrorPrompt.ShowDialog();
+                    });
 
                     RegistrationDataReader.EndQuerying();
                     result = false;
+                    e.Result = false;
                 }
             }
             catch (Exception ex)
