@@ -137,6 +137,7 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             formPrompt.Close();
+            successSign = e.Error == null;
             if (successSign)
             {
                 Object o = RegistrationDataReader.LoadRegistrationDataFromBuffer(typeof(HXZGDJ00004Response));
@@ -159,6 +160,7 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
             }
             else
             {
+                RegistrationDataReader.EndQuerying();
                 MessageBox.Show("查询失败！请检查识别号是否正确!");
             }
             
@@ -397,13 +399,16 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
             }
             else
             {
-                clearData();
                 // Single quotes are doubled because the value sits inside a quoted
                 // DataTable.Select expression.
-                DataRow[] rows = this.datatableFDYQ.Select("bh = '" + cellControl.SelectedText.Replace("'", "''") + "'");
+                DataRow[] rows = this.datatableFDYQ.Select("bh = '" + Report.ToString(cellControl.EditValue).Replace("'", "''") + "'");
 
                 if (rows.Length == 0)
+                {
+                    djbhChanging = false;
                     return;
+                }
+                clearData();
                 // Indexes 7 to 21 fill rows 8 to 22. Only names that exist as table columns are
                 // copied.
                 for (int col = 7; col < 22; col++)
@@ -419,7 +424,8 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
                 lookUpEdit4.EditValue = rows[0]["qysdssdlxDm"];
                 radioButton1.Checked = string.IsNullOrEmpty(Report.ToString(rows[0]["htje"]));
                 radioButton2.Checked = string.IsNullOrEmpty(Report.ToString(rows[0]["zfbz2"]));
-                this.dateTimePicker2.Value = DateTime.Parse(Report.ToString(rows[0]["htzxqsrq"]));
+                if (!string.IsNullOrEmpty(Report.ToString(rows[0]["htzxqsrq"])))
+                    this.dateTimePicker2.Value = DateTime.Parse(Report.ToString(rows[0]["htzxqsrq"]));
                 if (!string.IsNullOrEmpty(Report.ToString(rows[0]["htzxzzrq"])))
                 {
                     // 9998-12-31 is DateTimePicker's default MaxDate. A later stored date would
@@ -474,8 +480,8 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
                         this.dateTimePicker3.Value = DateTime.Parse(ss.kjqysdshtbadjbFormVO.htzxzzrq);
                     if (!string.IsNullOrEmpty(ss.kjqysdshtbadjbFormVO.htyxqx))
                         this.dateTimePicker4.Value = DateTime.Parse(ss.kjqysdshtbadjbFormVO.htyxqx);
-                    // Set last because it raises lookUpEdit1_EditValueChanged. That handler clears
-                    // rows 8 to 23 before refilling them from datatableFDYQ.
+                    // Set last because it raises lookUpEdit1_EditValueChanged. When the record is
+                    // found, that handler clears rows 8 to 23 before refilling them from datatableFDYQ.
                     lookUpEdit1.EditValue=ss.kjqysdshtbadjbFormVO.bh;
                 }
                 djbhChanging = false;
@@ -513,7 +519,7 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
                 kjqysdshtbadjbFormVO.fkcs = FindCell(22, 1).Value.ToString();
                 // A new record is sent with a single-space number. Otherwise the selected record
                 // number is kept.
-                kjqysdshtbadjbFormVO.bh=lookUpEdit1.SelectedText == "建立新的备案信息"?" ": lookUpEdit1.EditValue.ToString();                
+                kjqysdshtbadjbFormVO.bh=Report.ToString(lookUpEdit1.EditValue) == "建立新的备案信息"?" ": Report.ToString(lookUpEdit1.EditValue);                
                 kjqysdshtbadjbFormVO.djxh = helper.CurrentAccount.TaxPayerInfo.djxh;
                 kjqysdshtbadjbFormVO.tbrq=DateTime.Now.ToString("yyyy-MM-dd");
                 kjqysdshtbadjbFormVO.kjywrmc=helper.CurrentAccount.TaxPayerInfo.nsrmc;
