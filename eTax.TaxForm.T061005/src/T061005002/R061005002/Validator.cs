@@ -17,7 +17,7 @@ namespace eTax.TaxForm.T061005.T061005002.R061005002
             List<String> errors = new List<string>();
 
             // An empty selection in lookUpEdit1 is reported as an error.
-            string selectedText = ((this.UserControlReturn as UserControl061005002).lookUpEdit1 as DevExpress.XtraEditors.TextEdit).SelectedText;
+            string selectedText = ((this.UserControlReturn as UserControl061005002).lookUpEdit1 as DevExpress.XtraEditors.TextEdit).Text;
             if (String.IsNullOrEmpty(selectedText))
                 errors.Add("目前客户端只支持更新合同备案信息。");
 
