@@ -67,26 +67,31 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
 					// × 0.5 = 15 instead of 30.
 					if(swjgzz_index.Contains("0009081526"))
                     {
-                        SetCellValue(changedRow, 7, Library.Report.Round(this.ReturnText(changedRow, 1) * ljshuilv * 0.5m));
+                        if (SetCellValue(changedRow, 7, Library.Report.Round(this.ReturnText(changedRow, 1) * ljshuilv * 0.5m)))
+                            UserControlReturn.CellValueChanged(changedRow, 7);
                     }
 					else
                     {
-                        SetCellValue(changedRow, 7, Library.Report.Round(this.ReturnText(changedRow, 1) * ljshuilv));
+                        if (SetCellValue(changedRow, 7, Library.Report.Round(this.ReturnText(changedRow, 1) * ljshuilv)))
+                            UserControlReturn.CellValueChanged(changedRow, 7);
                     }
 				}
                 // For returns ending after 28 Aug 2023, a row with a positive column 1 and no
-                // office chosen gets a default office. This runs after the relief step, so that
-                // step did not see the default on this call.
+                // office chosen gets a default office. This runs after the relief step, so the
+                // half relief for the default office is applied here.
                 if (this.helper.EndDate.CompareTo(new System.DateTime(2023,8,28)) > 0 && ReturnText(changedRow, 1) > 0m && (this.UserControlReturn.FindContainerEditByRow(changedRow).EditValue == null ||string.IsNullOrEmpty(this.UserControlReturn.FindContainerEditByRow(changedRow).EditValue.ToString())))
                 {
 					this.UserControlReturn.FindContainerEditByRow(changedRow).EditValue = "0009081526|SXA031901325";
+					if (SetCellValue(changedRow, 7, Library.Report.Round(this.ReturnText(changedRow, 1) * this.ReturnText(changedRow, 3) * 0.5m)))
+						UserControlReturn.CellValueChanged(changedRow, 7);
                 }
             }
 			// Column 4 = column 1 × column 3 − column 7, rounded, so it must follow the relief
 			// update above. Example: 1000 × 0.03 − 15 = 15.
 			if ((changedColumn == 1 || changedColumn == 7) && changedRow <8)
             {
-				SetCellValue(changedRow, 4, Library.Report.Round(this.ReturnText(changedRow, 1) * this.ReturnText(changedRow, 3) - this.ReturnText(changedRow, 7)));
+				if (SetCellValue(changedRow, 4, Library.Report.Round(this.ReturnText(changedRow, 1) * this.ReturnText(changedRow, 3) - this.ReturnText(changedRow, 7))))
+					UserControlReturn.CellValueChanged(changedRow, 4);
             }
 				if (changedRow == 1)
 			{
