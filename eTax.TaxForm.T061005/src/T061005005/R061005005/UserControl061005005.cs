@@ -74,7 +74,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
             // Must run before the query, which reads ZSPMDMList.
             initSfzrdInfo();
             DataSet dataSet = new DataSet();
-            Data.datebase.Instance.GetDataTable(dataSet, "DM_GY_ZSPM", "select ZSPM_DM, ZSPMMC from DM_GY_ZSPM where ZSPM_DM in  (" + ZSPMDMList + ")"); 
+            Data.datebase.Instance.GetDataTable(dataSet, "DM_GY_ZSPM", "select ZSPM_DM, ZSPMMC from DM_GY_ZSPM where ZSPM_DM in  (" + (ZSPMDMList.Length > 0 ? ZSPMDMList : "''") + ")"); 
             this.repositoryItemLookUpEdit1.DataSource = dataSet.Tables["DM_GY_ZSPM"];
             this.repositoryItemLookUpEdit1.ValueMember = "ZSPM_DM";
             this.repositoryItemLookUpEdit1.DisplayMember = "ZSPMMC";
@@ -615,7 +615,7 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
             if (DataTableZSPM == null || DataTableZSPM.Rows.Count == 0)
             {
                 DataSet dataSet = new DataSet();
-                Data.datebase.Instance.GetDataTable(dataSet, "DM_GY_ZSPM", "select ZSPM_DM, ZSPMMC from DM_GY_ZSPM where ZSPM_DM in  (" + ZSPMDMList + ")"); 
+                Data.datebase.Instance.GetDataTable(dataSet, "DM_GY_ZSPM", "select ZSPM_DM, ZSPMMC from DM_GY_ZSPM where ZSPM_DM in  (" + (ZSPMDMList.Length > 0 ? ZSPMDMList : "''") + ")"); 
                 DataTableZSPM = dataSet.Tables["DM_GY_ZSPM"];
             }
             for (int i = 0; i < DataTableZSPM.Rows.Count; i++)
