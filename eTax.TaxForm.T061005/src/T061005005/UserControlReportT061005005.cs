@@ -248,9 +248,8 @@ namespace eTax.TaxForm.T061005.T061005005
         /// </summary>
         private DateTime[] GetFrondSkssq()
         {
-            // Shifts both ends back by one period length. AddMonths clamps the day to the target
-            // month: an end on the 31st lands on the 30th of a 30-day month, while an end on the
-            // 30th stays the 30th even if the earlier month has 31 days.
+            // Shifts both ends back by one period length. For month, quarter and half-year periods
+            // the end is the day before this period's start, so it is always a month end.
             switch (base.Helper.PeriodType)
             {
                 case "01"://日
@@ -259,11 +258,11 @@ namespace eTax.TaxForm.T061005.T061005005
                     // The "13" code steps back 7 days, not 5.
                     return new DateTime[] { base.Helper.BeginDate.AddDays(-7), base.Helper.EndDate.AddDays(-7) };
                 case "06"://月
-                    return new DateTime[] { base.Helper.BeginDate.AddMonths(-1), base.Helper.EndDate.AddMonths(-1) };
+                    return new DateTime[] { base.Helper.BeginDate.AddMonths(-1), base.Helper.BeginDate.AddDays(-1) };
                 case "08"://季
-                    return new DateTime[] { base.Helper.BeginDate.AddMonths(-3), base.Helper.EndDate.AddMonths(-3) };
+                    return new DateTime[] { base.Helper.BeginDate.AddMonths(-3), base.Helper.BeginDate.AddDays(-1) };
                 case "09"://半年
-                    return new DateTime[] { base.Helper.BeginDate.AddMonths(-6), base.Helper.EndDate.AddMonths(-6) };
+                    return new DateTime[] { base.Helper.BeginDate.AddMonths(-6), base.Helper.BeginDate.AddDays(-1) };
                 // The "10" code is shifted exactly like the monthly case.
                 case "10"://一次性
                     return new DateTime[] { base.Helper.BeginDate.AddMonths(-1), base.Helper.EndDate.AddMonths(-1) };
