@@ -213,13 +213,13 @@ namespace eTax.TaxForm.T061005.T061005006
                         {
                             if (columnName == "yjmse")
                             {
-                                string str = Report.ToString(ret1007.DataTableDKDJ.Rows[changedRowHandle][columnName]);
-                                string str1 = Report.ToString(ret1007.DataTableDKDJ.Rows[changedRowHandle]["phjmse"]);
+                                string str = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, columnName));
+                                string str1 = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, "phjmse"));
                                 ret1006.GridView1.SetRowCellValue(indexs[0], columnName, (str + str1));
                             }
                             else
                             {
-                                string str = Report.ToString(ret1007.DataTableDKDJ.Rows[changedRowHandle][columnName]);
+                                string str = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, columnName));
                                 ret1006.GridView1.SetRowCellValue(indexs[0], columnName, str);
                             }
                         }
@@ -250,7 +250,7 @@ namespace eTax.TaxForm.T061005.T061005006
                 // A negative handle is not a data row, such as a new item row, and would fail as
                 // an index into the table.
                 if (changedRowHandle < 0) return;
-                string zspmDm = ret1007.DataTableDKDJ.Rows[changedRowHandle]["zspmDm"].ToString();
+                string zspmDm = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, "zspmDm"));
                 //税目“征收品目”
                 if (zspmDm != null)
                 {
