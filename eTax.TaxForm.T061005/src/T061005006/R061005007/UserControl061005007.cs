@@ -145,7 +145,7 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
                               )
                             { continue; }
                             else if (Report.ToString(bandedGridView1.GetRowCellValue(e.RowHandle, "zspmDm")).Substring(0, 5) == "30216"
-                                && !string.IsNullOrEmpty(Report.ToString(datatableImportzspm.Rows[i]["SKSSQZ"]))
+                                && !string.IsNullOrEmpty(Report.ToString(datatableImportzspm.Rows[i]["SKSSQQ"]))
                                 && this.dateTimePicker2.Value <= DateTime.Parse(Report.ToString(datatableImportzspm.Rows[i]["SKSSQQ"]))
                               )
                             { continue; }
@@ -242,9 +242,8 @@ namespace eTax.TaxForm.T061005.T061005006.R061005007
                             if (Report.ToDecimal(drs[0]["SL1"]) == 0.13M)
                             {
                                 BandedGridView1.SetRowCellValue(row, "syslhdwse", 0.13M);
-                                // The loop stops at the first restored row, so one date change
-                                // restores at most one row to 0.13.
-                                break;
+                                // The loop goes on after a restored row, so one date change
+                                // restores every matching row to 0.13.
                             }
                         }
                     }
