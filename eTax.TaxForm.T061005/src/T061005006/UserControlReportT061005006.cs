@@ -190,8 +190,13 @@ namespace eTax.TaxForm.T061005.T061005006
                         backgroundWorkerRefreshHtxx.RunWorkerAsync();
                         formPrompt.Show("正在获取合同备案信息...");
                     }
-                    // The worker is asynchronous, so this returns whatever result held when the
-                    // call was made, not this refresh's outcome.
+                    // The worker is asynchronous, so this waits, keeping the UI responsive, until
+                    // the refresh has completed and returns its outcome.
+                    while (backgroundWorkerRefreshHtxx.IsBusy)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
                     return result;
                 }
             }
