@@ -302,6 +302,7 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
                             // Starts at -1 so the first Interlocked.Increment in a worker returns
                             // row 0.
                             GET_DJXH_INDEX = -1;
+                            getDjxhFinished = 0;
                             // New workers start only when worker 0 is missing, stopped or aborted.
                             // All five share GET_DJXH_INDEX and split the rows between them.
                             if (!(workThreads[0] != null && workThreads[0].ThreadState != ThreadState.Stopped) || workThreads[0].ThreadState == ThreadState.Aborted)
@@ -344,6 +345,8 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
             }
         }
         
+        private int getDjxhFinished = 0;
+
         /// <summary>
         /// Worker loop. Each pass claims the next unclaimed row of DataTableCCSDKDJ and looks up
         /// the withheld taxpayer's registration number and name. The loop ends once the claimed
@@ -448,9 +451,9 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
                 }
             }
 
-            // Each worker reaches this point after leaving the loop, so more than one of them can
-            // call DjxhComplete.
-            if(GET_DJXH_INDEX >= myDataTable.Rows.Count)
+            // Each worker reaches this point after leaving the loop; only the last of the five
+            // to finish calls DjxhComplete.
+            if(Interlocked.Increment(ref this.getDjxhFinished) == 5)
             import.DjxhComplete();
         }
 
