@@ -599,6 +599,7 @@ namespace eTax.TaxForm.T061008.T061008001
                     catch (Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
                     if (isSuccess)
                     {

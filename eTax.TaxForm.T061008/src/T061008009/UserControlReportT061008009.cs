@@ -621,6 +621,7 @@ namespace eTax.TaxForm.T061008.T061008009
                         {
                             //生成日志
                             eTax.Library.Log.LogUtility.WriteLog(ex.ToString());
+                            eTax.Data.Account.RegistrationDataReader.EndQuerying();
                         }
                         //查询成功则加载数据在成功后续处理中
                         if (result)

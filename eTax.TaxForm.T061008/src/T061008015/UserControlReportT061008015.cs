@@ -442,6 +442,7 @@ namespace eTax.TaxForm.T061008.T061008015
 							catch (Exception error)
 							{
 								LogUtility.WriteLog(error.ToString());
+								RegistrationDataReader.EndQuerying();
 							}
 
 							if (querySuccess)

@@ -77,6 +77,7 @@ namespace eTax.TaxForm.T061008.T061008109
                     catch (Exception e)
                     {
                         LogUtility.WriteLog(e.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
                     // rs stays false if the query throws, so an exception also shows the not-found
                     // message.

@@ -307,6 +307,7 @@ namespace eTax.TaxForm.T061008.T061008166
                         // The exception is only logged. success stays false, so the user sees the
                         // not-found message.
                         eTax.Library.Log.LogUtility.WriteLog(e.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
                     if (success)
                     {

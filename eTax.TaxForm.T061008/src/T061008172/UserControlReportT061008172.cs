@@ -363,6 +363,7 @@ namespace eTax.TaxForm.T061008.T061008172
                     catch (Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
 
                     if (flag)

@@ -253,6 +253,7 @@ namespace eTax.TaxForm.T061008.T061008176
                                 catch (Exception ex)
                                 {
                                     LogUtility.WriteLog(ex.ToString());
+                                    RegistrationDataReader.EndQuerying();
                                 }
                                 if (ba)
                                 {

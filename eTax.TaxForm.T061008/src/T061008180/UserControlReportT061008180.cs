@@ -249,6 +249,7 @@ namespace eTax.TaxForm.T061008.T061008180
                         catch (System.Exception ex)
                         {
                             eTax.Library.Log.LogUtility.WriteLog(ex.ToString());
+                            eTax.Data.Account.RegistrationDataReader.EndQuerying();
                         }
 
                         if (isSucessed)

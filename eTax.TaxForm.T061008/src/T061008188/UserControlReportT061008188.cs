@@ -456,6 +456,7 @@ namespace eTax.TaxForm.T061008.T061008188
                         catch (Exception ex)
                         {
                             LogUtility.WriteLog(ex.ToString());
+                            RegistrationDataReader.EndQuerying();
                         }
 
                         if (IsFound)

@@ -552,6 +552,7 @@ namespace eTax.TaxForm.T061008.T061008217
                     catch (Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
                     if (isSuccess)
                     {

@@ -442,6 +442,7 @@ namespace eTax.TaxForm.T061008.T061008222
                                 // An exception is logged and leaves isSB false. The user then sees
                                 // the same "not found" message as for an empty result.
                                 LogUtility.WriteLog(ex.ToString());
+                                RegistrationDataReader.EndQuerying();
                             }
 
                             if (isSB)

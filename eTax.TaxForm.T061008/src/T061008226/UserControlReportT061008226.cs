@@ -372,7 +372,7 @@ namespace eTax.TaxForm.T061008.T061008226
                                     findData = action.DoAction(zlbsxldm, this.Helper.BeginDate, this.Helper.EndDate, hlp.isYear());
                                     Data.Account.RegistrationDataReader.EndQuerying();
                                 }
-                                catch (Exception e) { Library.Log.LogUtility.WriteLog(e.ToString()); }
+                                catch (Exception e) { Library.Log.LogUtility.WriteLog(e.ToString()); Data.Account.RegistrationDataReader.EndQuerying(); }
                                 // findData stays false when the query throws, because the
                                 // exception is only logged. A failed query therefore also ends
                                 // with the "not found" message.

@@ -264,6 +264,7 @@ namespace eTax.TaxForm.T061008.T061008228
                     catch (Exception ex)
                     {
                         eTax.Library.Log.LogUtility.WriteLog(ex.ToString());
+                        eTax.Data.Account.RegistrationDataReader.EndQuerying();
                     }
                     if(isSuccess)
                     {

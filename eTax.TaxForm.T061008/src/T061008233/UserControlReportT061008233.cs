@@ -265,6 +265,7 @@ namespace eTax.TaxForm.T061008.T061008233
                             catch (Exception ex)
                             {
                                 LogUtility.WriteLog(ex.ToString());
+                                eTax.Data.Account.RegistrationDataReader.EndQuerying();
                             }
                             // isOk stays false when DoAction throws. An exception therefore ends
                             // in the same "no data" message as an empty result.

@@ -313,6 +313,7 @@ namespace eTax.TaxForm.T061008.T061008234
                             catch (Exception e)
                             {
                                 LogUtility.WriteLog(e.ToString());
+                                eTax.Data.Account.RegistrationDataReader.EndQuerying();
                             }
                             if (isFind)
                             {

@@ -770,6 +770,7 @@ namespace eTax.TaxForm.T061008.T061008246
                     catch (Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
 
                     if (isOK)

@@ -132,6 +132,7 @@ namespace eTax.TaxForm.T061008.T061008286
                     catch (Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
 
                     if (returnFlag)

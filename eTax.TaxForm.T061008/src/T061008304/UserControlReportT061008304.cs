@@ -108,6 +108,7 @@ namespace eTax.TaxForm.T061008.T061008304
                         // Any exception leaves result1 false, so the "no previous data" message is
                         // shown.
                         LogUtility.WriteLog(e.ToString());
+                        RegistrationDataReader.EndQuerying();
                     }
 
                     if (result1)
