@@ -283,11 +283,14 @@ namespace eTax.TaxForm.T061008.T061008005
                             // helper.isYear() is passed through. The toolbar button that calls
                             // this is hidden for annual periods.
                             success = action.DoAction(slbsxldm, base.Helper.BeginDate, base.Helper.EndDate, helper.isYear());
-                            RegistrationDataReader.EndQuerying();
                        }
                         catch (Exception exp)
                         {
                             LogUtility.WriteLog(exp.ToString());
+                        }
+                        finally
+                        {
+                            RegistrationDataReader.EndQuerying();
                         }
                         if (success)
                         {
