@@ -318,7 +318,7 @@ namespace eTax.TaxForm.T061008.T061008009
             // Total rows are added last. Lookup is by key, so the order in which entries are added
             // does not decide placement.
             dicHead.Add("一、营业收入-bqje", "4-4");
-            dicHead.Add("一、营业收入-sqjes", "4-5");
+            dicHead.Add("一、营业收入-sqje", "4-5");
             dicHead.Add("二、营业支出-bqje", "16-4");
             dicHead.Add("二、营业支出-sqje", "16-5");
             dicHead.Add("七、其他综合收益-bqje", "40-4");
