@@ -294,7 +294,7 @@ namespace eTax.TaxForm.T061008.T061008012.R061008012
         }
         private void setReportData(zcfzbzqgsGridlbVO[] listData, bool IsImport)
         {
-            for (int i = 21; i < 28; i++)
+            for (int i = 19; i < 28; i++)
             {
                 FindCell(i + 22, 1).Value = Library.Report.ToDecimal(listData[i].qmyeQy);
                 FindCell(i + 22, 2).Value = Library.Report.ToDecimal(listData[i].ncyeQy);
@@ -304,8 +304,11 @@ namespace eTax.TaxForm.T061008.T061008012.R061008012
                 FindCell(i + 1, 1).Value = Library.Report.ToDecimal(listData[i].qmyeZc);
                 FindCell(i + 1, 2).Value = Library.Report.ToDecimal(listData[i].ncyeZc);
 
-                FindCell(i + 23, 1).Value = Library.Report.ToDecimal(listData[i].qmyeQy);
-                FindCell(i + 23, 2).Value = Library.Report.ToDecimal(listData[i].ncyeQy);
+                if (i < 18)
+                {
+                    FindCell(i + 23, 1).Value = Library.Report.ToDecimal(listData[i].qmyeQy);
+                    FindCell(i + 23, 2).Value = Library.Report.ToDecimal(listData[i].ncyeQy);
+                }
             }
             // Total assets come from entry 27, the same entry Save writes them to.
             FindCell(22, 1).Value = Library.Report.ToDecimal(listData[27].qmyeZc);
