@@ -286,12 +286,14 @@ namespace eTax.TaxForm.T061008.T061008012
                             DateTime dtJ = this.Helper.EndDate;
                             string strSBQXDM = helper.ZLBSXLDM;
                             b = querySB00690.DoAction(strSBQXDM, this.Helper.BeginDate, this.Helper.EndDate, helper.isYear());
-
-                            Data.Account.RegistrationDataReader.EndQuerying();
                         }
                         catch (Exception ex)
                         {
                             Library.Log.LogUtility.WriteLog(ex.ToString());
+                        }
+                        finally
+                        {
+                            Data.Account.RegistrationDataReader.EndQuerying();
                         }
                         if (b)
                         {
