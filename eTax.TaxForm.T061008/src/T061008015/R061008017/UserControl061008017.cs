@@ -158,6 +158,7 @@ namespace eTax.TaxForm.T061008.T061008015.R061008017
             if (sender is qykjzdcwbbywbw)
             {
                 qykjzdcwbbywbw vo = sender as qykjzdcwbbywbw;
+                calculate50();
                 // A new VO replaces any previous one on the report, so nothing from an earlier
                 // save survives.
                 qykjzdcwbbxjllbVO vo2 = new qykjzdcwbbxjllbVO();
@@ -235,8 +236,8 @@ namespace eTax.TaxForm.T061008.T061008015.R061008017
         }
 
         /// <summary>
-        /// Totals cells 34 to 49 inclusive into cell 50. This runs when registration data loads,
-        /// and only when this method is called.
+        /// Totals cells 34 to 49 inclusive into cell 50. This runs when registration data loads
+        /// and before each save.
         /// </summary>
         public void calculate50()
         {
