@@ -156,7 +156,7 @@ namespace eTax.TaxForm.T061008.T061008015.R061008018
         /// skipped, and row 12 uses cell 11.
         /// </summary>
         private readonly List<int> blankCell =
-            new List<int>() { 11, 24, 35, 42 };
+            new List<int>() { 11, 24, 42, 49 };
 
         private System.ComponentModel.IContainer components = null;
 
