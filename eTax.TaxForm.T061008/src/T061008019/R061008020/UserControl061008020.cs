@@ -246,9 +246,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008020
                 // Outside an import every row is written, including the read-only total cells.
                 // During an import those cells are skipped.
                 if (!IsImport || !FindCell(r).ReadOnly)
-                    setEditorValueChanged(r, m.byje.ToDecimal());
+                    setEditorValueChanged(r, m.bnljje.ToDecimal());
                 if (!IsImport || !FindCell(r + 32).ReadOnly)
-                    setEditorValueChanged(r + 32, m.bnljje.ToDecimal());
+                    setEditorValueChanged(r + 32, m.byje.ToDecimal());
                 r++;
             }
         }

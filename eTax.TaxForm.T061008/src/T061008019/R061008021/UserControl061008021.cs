@@ -87,8 +87,8 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
             // The parameters are ignored, so the constructor's zeros have no effect. Two columns
             // of 25 cells start beside labelR3C2 at row R3: x = 374 + 40 = 414 under labelR1C4,
             // and 414 + 120 = 534 under labelR1C3. The indices used elsewhere follow the designer
-            // rows: the left column is 3–27 (index = row number) and the right column is 28–52
-            // (row number + 25).
+            // rows: the right column is 3–27 (index = row number) and the left column is 28–52
+            // (row number + 25); the second argument of DrawOneColumn is the first cell index.
             List<DrawOneColumn> listDoc = new List<DrawOneColumn>();
 
             DrawOneColumn docLeftBorder, docRightBorder;
@@ -292,27 +292,27 @@ namespace eTax.TaxForm.T061008.T061008019.R061008021
                     // included. When it is true, read-only cells are skipped, so imported rows
                     // never overwrite total cells.
                     if (IsImport == false || FindCell(i + 4).ReadOnly == false)
-                        setEditorValueChanged(i + 4, Library.Report.ToDecimal(info.byje));
+                        setEditorValueChanged(i + 4, Library.Report.ToDecimal(info.bnljje));
                     if (IsImport == false || FindCell(i + 29).ReadOnly == false)
-                        setEditorValueChanged(i + 29, Library.Report.ToDecimal(info.bnljje));
+                        setEditorValueChanged(i + 29, Library.Report.ToDecimal(info.byje));
                 }
 
                 if (i >= 7 && i < 13)
                 {
                     eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = listData[i];
                     if (IsImport == false || FindCell(i + 5).ReadOnly == false)
-                        setEditorValueChanged(i + 5, Library.Report.ToDecimal(info.byje));
+                        setEditorValueChanged(i + 5, Library.Report.ToDecimal(info.bnljje));
                     if (IsImport == false || FindCell(i + 30).ReadOnly == false)
-                        setEditorValueChanged(i + 30, Library.Report.ToDecimal(info.bnljje));
+                        setEditorValueChanged(i + 30, Library.Report.ToDecimal(info.byje));
                 }
 
                 if (i >= 13 && i < 22)
                 {
                     eTax.Data.Report.DOM.ReportSetA.PublicEnterpriseCashFlowItemVO info = listData[i];
                     if (IsImport == false || FindCell(i + 6).ReadOnly == false)
-                        setEditorValueChanged(i + 6, Library.Report.ToDecimal(info.byje));
+                        setEditorValueChanged(i + 6, Library.Report.ToDecimal(info.bnljje));
                     if (IsImport == false || FindCell(i + 31).ReadOnly == false)
-                        setEditorValueChanged(i + 31, Library.Report.ToDecimal(info.bnljje));
+                        setEditorValueChanged(i + 31, Library.Report.ToDecimal(info.byje));
                 }
             }
         }
