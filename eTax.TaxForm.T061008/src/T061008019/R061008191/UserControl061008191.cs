@@ -65,7 +65,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008191
                     {
                         // Rows 1 to 7 hold the seven asset classes and row 8 the total. Column 1
                         // is original cost, 2 accumulated depreciation and 3 ending book value.
-                        for (int i = 0; i < 8; i++)
+                        for (int i = 0; i < 8 && i < Root.xqykjzzGdzcdpl.xqykjzzGdzcdplGrid.Count; i++)
                         {
                             SetEditorValue(i + 1, 1, Library.Report.ToDecimal(Root.xqykjzzGdzcdpl.xqykjzzGdzcdplGrid[i].gdzcyz));
                             SetEditorValue(i + 1, 2, Library.Report.ToDecimal(Root.xqykjzzGdzcdpl.xqykjzzGdzcdplGrid[i].gdzcljzj));
