@@ -40,9 +40,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008193
                 if (Root.xqykjzzYfzgxcmxb!=null && Root.xqykjzzYfzgxcmxb.xqykjzzYfzgxcmxbGrid != null && Root.xqykjzzYfzgxcmxb.xqykjzzYfzgxcmxbGrid.Count > 0)
                 {
                     // Rows map by position: grid entry i fills row i + 1, and row 11 is the total.
-                    // The check above only rules out an empty grid, so the grid must hold at least
-                    // 11 entries.
-                    for (int i = 0; i < 11; i++)
+                    // The check above only rules out an empty grid, so only the entries present
+                    // are read, up to 11.
+                    for (int i = 0; i < 11 && i < Root.xqykjzzYfzgxcmxb.xqykjzzYfzgxcmxbGrid.Count; i++)
                     {
                         // Column 1 is the closing balance (qmzmye) and column 2 the opening
                         // balance (nczmye), matching the header order.
