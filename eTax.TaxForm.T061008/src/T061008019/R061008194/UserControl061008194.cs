@@ -68,9 +68,9 @@ namespace eTax.TaxForm.T061008.T061008019.R061008194
                 xqykjzzYjsfmxbVO subReportData = Root.xqykjzzYjsfmxb; 
                 if (subReportData != null && subReportData.xqykjzzYjsfmxbGrid != null && subReportData.xqykjzzYjsfmxbGrid.Count > 0)
                 {
-                    // Grid entry i fills page row i+1, so the grid must hold at least sixteen
-                    // entries in row order: fifteen items, then the total.
-                    for (int i = 0; i < 16; i++)
+                    // Grid entry i fills page row i+1, in row order: fifteen items, then the
+                    // total; rows past the end of a shorter grid are left unfilled.
+                    for (int i = 0; i < 16 && i < subReportData.xqykjzzYjsfmxbGrid.Count; i++)
                     {
                         if (this.helper.ReportData == null)
                         {
