@@ -190,7 +190,7 @@ namespace eTax.TaxForm.T061008.T061008090.R061008093 {
 
                if (i+2 <= 17 || i+2 >= 44)
                     {
-                        gridVO[i].sns = "1234".ToString();
+                        gridVO[i].sns = string.Empty;
                     }
                     else { 
                     // Rows 16–41 read prior-year cells 51–76 (i+35), the same cells
