@@ -240,12 +240,14 @@ namespace eTax.TaxForm.T061008.T061008090 {
                             DateTime endDate = Helper.EndDate;
                             String fcode = helper.ZLBSXLDM;
                             b = queryAction.DoAction(fcode, Helper.BeginDate, Helper.EndDate, helper.isYear());
-
-                            RegistrationDataReader.EndQuerying();//标记查询结束
                         }
                         catch (Exception ex)
                         {
                             LogUtility.WriteLog(ex.ToString());
+                        }
+                        finally
+                        {
+                            RegistrationDataReader.EndQuerying();//标记查询结束
                         }
 
                         if (b)
