@@ -53,7 +53,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008107
             {
                 ValidatorNodeList.Add("房屋、建筑物因资产价值回升转回数应小于等于固定资产减值准备合计因资产价值回升转回数\n");
             }
-            decimal k = ReturnText(81);//房屋、建筑物	其他变化=k
+            decimal k = ReturnText(87);//房屋、建筑物	其他变化=k
             decimal l = ReturnText(86);//固定资产	减值准备合计	其他变化=l
             if (k > l)
             {
