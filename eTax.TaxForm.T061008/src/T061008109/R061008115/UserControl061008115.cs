@@ -268,8 +268,8 @@ namespace eTax.TaxForm.T061008.T061008109.R061008115
 		{
 			if(Root != null)
 			{
-                List<syzqlywjglfyyywszmxbGridlbVO> list = Root.syzqlywjglfyyywszmxbVO.syzqlywjglfyyywszmxbbxxGrid;
-                // The first entry is dropped to mirror Save, which removes entry 0 of its new grid
+                List<syzqlywjglfyyywszmxbGridlbVO> list = new List<syzqlywjglfyyywszmxbGridlbVO>(Root.syzqlywjglfyyywszmxbVO.syzqlywjglfyyywszmxbbxxGrid);
+                // The first entry is dropped from a copy, leaving the model list intact, to mirror Save, which removes entry 0 of its new grid
                 // before appending the 72 rows. The list must hold at least one entry here, or
                 // RemoveAt throws.
                 list.RemoveAt(0);
@@ -277,7 +277,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008115
                 // example, entry 0 goes to cell 4, which is row 1.
                 int idx = 4;  for (int i = 0; i < list.Count; i++)
 				{
-                    syzqlywjglfyyywszmxbGridlbVO syzqlywjglfyyywszmxbGridlbVO = Root.syzqlywjglfyyywszmxbVO.syzqlywjglfyyywszmxbbxxGrid[i];
+                    syzqlywjglfyyywszmxbGridlbVO syzqlywjglfyyywszmxbGridlbVO = list[i];
 					FindCell(idx ++).Value = syzqlywjglfyyywszmxbGridlbVO.je.ToDecimal();                   
 				}
 			}
