@@ -183,13 +183,13 @@ namespace eTax.TaxForm.T061008.T061008119.R061008120
             if (Root != null)
             {
                 List<sybxljbqkbGridlbVO> gds = Root.sybxljbqkbVO.sybxljbqkbxxGrid;
-                // This removes the first stored entry from the report data itself, so entry 1 then
-                // lands in cell 4. The list must not be empty, or RemoveAt throws.
-                gds.RemoveAt(0);
+                // A leading placeholder entry (more than the 19 + 17 saved rows) is skipped without
+                // changing the report data, so the first real entry lands in cell 4.
+                int first = gds.Count > 19 + 17 ? 1 : 0;
                 int cellIndex = 4;
-                for (int i = 0; i < gds.Count; i++)
+                for (int i = first; i < gds.Count; i++)
                 {
-                    sybxljbqkbGridlbVO bbhGridlbVO = Root.sybxljbqkbVO.sybxljbqkbxxGrid[i];
+                    sybxljbqkbGridlbVO bbhGridlbVO = gds[i];
                     FindCell(cellIndex).Value = Library.Report.ToDecimal(bbhGridlbVO.sl);
                     cellIndex++;
                 }
