@@ -42,16 +42,28 @@ namespace eTax.TaxForm.T061008.T061008119.R061008126
             decimal[] array = new decimal[8];
             decimal temp1;
             temp1 = 0m;
-            // Sums the six cells 97 through 102; only the first six array slots are filled.
+            // Sums cells 97 through 102 except 100, the state-owned part already within corporate
+            // capital; only the first six array slots are filled.
             for (int i = 0; i < 6; i++)
             {
                 array[i] = ReturnText(i + 97);
-                temp1 = temp1 + array[i];
+                if (i + 97 != 100)
+                    temp1 = temp1 + array[i];
             }
             // Passes when paid-in capital equals the sum exactly.
             if (decimal96 < temp1)
             {
                 result.Add("实收资本（或股本）年初数应大于等于国家资本年初数、集体资本年初数、法人资本年初数、个人资本年初数、外商资本年初数之和\n");
+            }
+            decimal decimal137 = ReturnText(137);
+            decimal temp2 = 0m;
+            for (int i = 0; i < 6; i++)
+            {
+                if (i + 138 != 141)
+                    temp2 = temp2 + ReturnText(i + 138);
+            }
+            if (decimal137 < temp2)
+            {
                 result.Add("实收资本（或股本）年末数应大于等于国家资本年末数、集体资本年末数、法人资本年末数、个人资本年末数、外商资本年末数之和\n");
             }
             decimal decimal140 = ReturnText(140);
