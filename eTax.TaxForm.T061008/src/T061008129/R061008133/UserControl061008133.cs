@@ -103,8 +103,8 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
             SecuritiesFinancialReport sending = sender as SecuritiesFinancialReport;
             sydblqybVO evo = new sydblqybVO();
             evo.sydblqybxxGrid = new List<sydblqybGridlbVO>();
-            // Rows 1 to 41 of column 1 are saved, and ewbhxh holds the 1-based row number.
-            for (int i = 0; i < 0x29; i++)
+            // Rows 1 to 55 of column 1 are saved, and ewbhxh holds the 1-based row number.
+            for (int i = 0; i < 0x37; i++)
             {
                 sydblqybGridlbVO item = new sydblqybGridlbVO();
                 item.je = base.FindCell(i + 1, 1).Value.ToString();
@@ -122,9 +122,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
                 {
                     if (this.Root.sydblqybVO.sydblqybxxGrid != null)
                     {
-                        // Entries are matched by position, not by ewbhxh. A grid with fewer than
-                        // 41 items throws an index exception.
-                        for (int i = 0; i < 0x29; i++)
+                        // Entries are matched by position, not by ewbhxh. Only as many rows as the
+                        // saved grid holds are filled, up to 55.
+                        for (int i = 0; i < Math.Min(0x37, this.Root.sydblqybVO.sydblqybxxGrid.Count); i++)
                         {
                             base.FindCell(i + 1, 1).Value = Report.ToDecimal(this.Root.sydblqybVO.sydblqybxxGrid[i].je);
                         }
