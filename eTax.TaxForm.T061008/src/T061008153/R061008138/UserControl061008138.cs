@@ -179,9 +179,6 @@ namespace eTax.TaxForm.T061008.T061008153.R061008138
                 {
                    if (Root.jrkgjtlrbVO.jrkgjtlrbxxGridlb != null)
                    {
-                       // Removes the first entry from the model's list, so it changes the loaded
-                       // data. An empty list throws ArgumentOutOfRangeException.
-                       Root.jrkgjtlrbVO.jrkgjtlrbxxGridlb.RemoveAt(0);
                         for (int i = 0; i < 30 ; i++)
                         {
                             for (int j = 0; j < 2; j++)
