@@ -552,7 +552,7 @@ namespace eTax.TaxForm.T061008.T061008155.R061008155
                 else if (i == 8)
                 {
                     FindCell(i + 1).Value = Report.ToDecimal(listData[i].ncsZc);   //期初数
-                    FindCell(i + 17).Value = Report.ToDecimal(listData[i].nmsZc);  //年末数-资产
+                    FindCell(i + 18).Value = Report.ToDecimal(listData[i].nmsZc);  //年末数-资产
                 }
                 else if (i>= 9 && i <= 10)
                 {
