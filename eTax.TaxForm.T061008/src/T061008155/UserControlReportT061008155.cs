@@ -480,11 +480,14 @@ namespace eTax.TaxForm.T061008.T061008155
                     {
                         QuerySB00690 action = new QuerySB00690(Controller.Controller.Instance.CurrentAccount);
                         IsHaveSateData = action.DoAction(helper.ZLBSXLDM, this.Helper.BeginDate, this.Helper.EndDate, helper.isYear());
-                        RegistrationDataReader.EndQuerying();
                     }
                     catch (System.Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                    }
+                    finally
+                    {
+                        RegistrationDataReader.EndQuerying();
                     }
                     if (IsHaveSateData)
                     {
