@@ -259,14 +259,15 @@ namespace eTax.TaxForm.T061008.T061008158
                             DateTime dt2 = base.Helper.EndDate;
                             string zlbsdm = helper.ZLBSXLDM;
                             rzt = aquery.DoAction(zlbsdm, base.Helper.BeginDate, base.Helper.EndDate, helper.isYear());
-
-
-                            //置正在查询辅助账的状态为false
-                            RegistrationDataReader.EndQuerying();
                         }
                         catch (Exception pe)
                         {
                             LogUtility.WriteLog(pe.ToString());
+                        }
+                        finally
+                        {
+                            //置正在查询辅助账的状态为false
+                            RegistrationDataReader.EndQuerying();
                         }
 
                         if (rzt)
