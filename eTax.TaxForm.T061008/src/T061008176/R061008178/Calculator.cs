@@ -37,14 +37,13 @@ namespace eTax.TaxForm.T061008.T061008176.R061008178
         public override void Calculate(int changeRow, int changedColumn)
         {
             //项目支出结余
-            if (changeRow == 50)
+            if (changeRow == 50 || changeRow == 48)
             {
                 // Only a positive row 50 is added in, e.g. 30 + 20 gives 50, while -5 gives just
                 // the row 48 value of 30.
                 if (ReturnText(50, 1) > 0)
                 {
-                    // Row 51 is refilled only when row 50 itself is edited; editing row 48 alone
-                    // leaves row 51 unchanged.
+                    // Row 51 is refilled when either row 48 or row 50 is edited.
                     SetText(51, 1, ReturnText(48, 1) + ReturnText(50, 1));
                 }
                 else if (ReturnText(50, 1) <= 0)
@@ -54,7 +53,7 @@ namespace eTax.TaxForm.T061008.T061008176.R061008178
             }
             // Same rule further down the form: row 104 is row 101 plus row 103 when row 103 is
             // positive, otherwise row 101 alone.
-            if (changeRow == 103)
+            if (changeRow == 103 || changeRow == 101)
             {
                 if (ReturnText(103, 1) > 0)
                 {
