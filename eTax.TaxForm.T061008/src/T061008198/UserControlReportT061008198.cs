@@ -245,7 +245,7 @@ namespace eTax.TaxForm.T061008.T061008198
             //现金流量表
             cols = new Dictionary<string, int>();
             cols.Add("bqje", 4);
-            cols.Add("sqje1", 4);
+            cols.Add("sqje1", 5);
 
             dataTableName = "bxkjzdXjllbGrid";
             entityClassName = "xjllb";
@@ -309,12 +309,15 @@ namespace eTax.TaxForm.T061008.T061008198
                         DateTime end = this.Helper.EndDate;
                         string ywbsxh = helper.ZLBSXLDM;
                         flag = querySbEx.DoAction(ywbsxh, this.Helper.BeginDate, this.Helper.EndDate, helper.isYear());
-                        RegistrationDataReader.EndQuerying();
 
                     }
                     catch (Exception ex)
                     {
                         LogUtility.WriteLog(ex.ToString());
+                    }
+                    finally
+                    {
+                        RegistrationDataReader.EndQuerying();
                     }
 
                     if (flag)
