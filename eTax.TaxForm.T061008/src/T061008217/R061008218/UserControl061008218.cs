@@ -210,7 +210,7 @@ namespace eTax.TaxForm.T061008.T061008217.R061008218
             get
             {
 
-                return HD_Helper.proceedLastPeriodData(new string[] { "lrfpbVO", "hykjzdysjtLrfpbGrid" });
+                return HD_Helper.proceedLastPeriodData(new string[] { "sybVO", "hykjzdysjtSybGrid" });
 
             }
         }
