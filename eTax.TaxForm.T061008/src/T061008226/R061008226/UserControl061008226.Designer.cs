@@ -216,7 +216,7 @@ namespace eTax.TaxForm.T061008.T061008226.R061008226
                     {
                         if (root.zcfzbVO.bxzjgskjhsbfZcfzbGridlb.Count > 0)
                         {
-                            for (int j = 0; j < 67; j++)
+                            for (int j = 0; j < 67 && j < root.zcfzbVO.bxzjgskjhsbfZcfzbGridlb.Count; j++)
                             {
                                 if (this.helper.ReportData != null)//说明此时是从申报管理或者报表浏览入口打开查看报表的
                                 {
