@@ -285,6 +285,25 @@ namespace eTax.Tests.Controller
         }
 
         /// <summary>
+        /// 扣款 answered with two entries, the first declined and the last deducted: the payment is not successful.
+        /// </summary>
+        [Fact]
+        public void PaymentWithADeclinedEntryIsNotReportedAsSuccessful()
+        {
+            string answer = "<taxML xmlns=\"" + Ns + "\"><yzxxGrid>"
+                + "<yzxxGridlb><dzsphm>1</dzsphm><sjse>0.00</sjse><kkfhDm>101</kkfhDm><kkfhmc>余额不足</kkfhmc><szmxGrid /></yzxxGridlb>"
+                + "<yzxxGridlb><dzsphm>2</dzsphm><sjse>5.00</sjse><kkfhDm>000</kkfhDm><kkfhmc>扣款成功</kkfhmc><szmxGrid /></yzxxGridlb>"
+                + "</yzxxGrid></taxML>";
+            XmlNamespaceManager nsmgr = new XmlNamespaceManager(new NameTable());
+            nsmgr.AddNamespace("eTax", Ns);
+            PayAction pay = new PayAction(NewAccount());
+            typeof(PayAction).GetMethod("Request_OnGetXmlResponse", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(pay, new object[] { Encoding.UTF8.GetBytes(answer), nsmgr });
+            Assert.False(pay.IsSuccess);
+            Assert.Equal("101", pay.ReturnCode);
+        }
+
+        /// <summary>
         /// 缴款记录 lists the payments of the chosen month, and of the whole year with the month 不限.
         /// </summary>
         [Fact]
