@@ -13,7 +13,9 @@ using eTax.Data.DbDataModel;
 using eTax.Data.Protocol;
 using eTax.Data.Protocol.Register;
 using eTax.Data.Register.RD;
+using eTax.Data.Register.SB.FormSet1037;
 using eTax.Data.Register.ZS;
+using eTax.Data.Report.DOM.VatReturnForms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
 using eTax.Data.Report.Helper.T961015;
@@ -209,6 +211,51 @@ namespace eTax.Tests.Data
             Assert.Contains("<fqyy>kept</fqyy>", sent);
             Assert.Contains("<nsrmc>x</nsrmc>", sent);
             Assert.Equal("not xml", T961015008Helper.RemoveFqyyFjInfo("not xml"));
+        }
+
+        [Fact]
+        public void CachedTaxpayerIsUpdatedByItsRegistrationNumber()
+        {
+            AccountDatabase.Fresh();
+            DjxhCacheDao.Instance.SaveDjxhCache(new DjxhCacheModel { Nsrsbh = "91310115MA1GW00011", Djxh = "10113101000012345678", Nsrmc = "old", Djzclx = "110", Hydm = "5199" });
+            DjxhCacheDao.Instance.UpdateDjxhCacheByDjxh(new DjxhCacheModel { Nsrsbh = "91310115MA1GW00011", Djxh = "10113101000012345678", Nsrmc = "上海示例商贸有限公司", Djzclx = "110", Hydm = "5199" });
+
+            DjxhCacheModel cached = DjxhCacheDao.Instance.GetDjxhCacheByNsrsbh("10113101000012345678");
+            Assert.Equal("上海示例商贸有限公司", cached.Nsrmc);
+            Assert.Equal("5199", cached.Hydm);
+        }
+
+        [Fact]
+        public void NonGeneralTaxpayerTimeIsTheLongerGapAroundARecordInsideThePeriod()
+        {
+            AccountDatabase.Fresh();
+            Assert.True(GotDataDao.Instance.InsertOrUpdateGotData(7, "HXZG_RD_00727_ALL", "<taxML xmlns=\"" + Ns + "\"><nsrzgxxGrid><nsrzgxxGridlb>"
+                + "<nsrzglxDm>201</nsrzglxDm><yxqq>2023-04-01</yxqq><yxqz>2023-09-30</yxqz><sjzzrq>9999-12-31</sjzzrq></nsrzgxxGridlb></nsrzgxxGrid></taxML>"));
+            Account account = new Account();
+            account.Id = 7;
+
+            RDNsrzgxxJgbVO gap = account.GetZzsYbNsrList(new DateTime(2023, 1, 1), new DateTime(2023, 12, 31));
+            Assert.Equal("2023-10-01", gap.yxqq);
+            Assert.Equal("2023-12-31", gap.yxqz);
+        }
+
+        [Fact]
+        public void LatestAssessmentOfTheYearDecidesTheIncomeTaxForm()
+        {
+            HXZGZS00489ResponseVO assessments = new HXZGZS00489ResponseVO();
+            assessments.JmqysdshdItems = new JmqysdshdItem[] { new JmqysdshdItem { hdqxq = "2023-01-01" }, new JmqysdshdItem { hdqxq = "2024-01-01" },
+                new JmqysdshdItem { hdqxq = "2024-07-01" }, new JmqysdshdItem { hdqxq = "2025-01-01" } };
+            Assert.Equal(2, HXZGZS00489ResponseVO.Get489NewItem(assessments, 2024));
+        }
+
+        [Fact]
+        public void BusinessTaxGridOfTheVatAttachmentIsWrittenAsRows()
+        {
+            HXZGSB00026Request request = new HXZGSB00026Request();
+            request.sbYytrqzzssbSbbdxxVO.yytrqzzssb = new yytrqzzsywbw.yytrqzzssb { sbxxGridlb = new yytrqzzsywbw.sbxxGridlb[] { new yytrqzzsywbw.sbxxGridlb { ewbhxh = "1" } } };
+            XmlDocument sent = new XmlDocument();
+            sent.LoadXml(XmlUtility.Serial(request, Ns));
+            Assert.Equal("1", sent.SelectSingleNode("//*[local-name()='sbxxGrid']/*[local-name()='sbxxGridlb']/*[local-name()='ewbhxh']").InnerText);
         }
 
         private static int FreePort()
