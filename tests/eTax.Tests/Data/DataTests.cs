@@ -258,6 +258,21 @@ namespace eTax.Tests.Data
             Assert.Equal("1", sent.SelectSingleNode("//*[local-name()='sbxxGrid']/*[local-name()='sbxxGridlb']/*[local-name()='ewbhxh']").InnerText);
         }
 
+        [Fact]
+        public void ImportIntoATableWithASequenceColumnNumbersTheRowsAndKeepsTheLastColumn()
+        {
+            System.Data.DataTable sheet = new System.Data.DataTable();
+            sheet.Columns.Add("mc");
+            sheet.Columns.Add("je");
+            sheet.Rows.Add("a", "100");
+            System.Data.DataTable grid = new System.Data.DataTable();
+            grid.Columns.Add("xh", typeof(int));
+            grid.Columns.Add("mc");
+            grid.Columns.Add("je");
+            new Import_Excel().SetDataTable(sheet, new List<Import_Excel.Import_Validate_Data>(), grid, new List<int>(), true);
+            Assert.Equal(new object[] { 1, "a", "100" }, grid.Rows[0].ItemArray);
+        }
+
         private static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);

@@ -143,6 +143,23 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "2016-01-15", "2016-01-15" }, records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.Text));
         }
         [Fact]
+        public void HouseDetailWithoutAnEndDateShowsItsValueEntryAndNoRentEntry()
+        {
+            const string houseId = "FY0000000000000000000000000000001";
+            UserControlReportBase report = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            // the house's value entry is registered without an end date
+            int account = report.Helper.CurrentAccount.Id;
+            var house = (eTax.Data.Register.SB.ZALRATOR.HXZGSB01702Response)eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(account, typeof(eTax.Data.Register.SB.ZALRATOR.HXZGSB01702Response), "HXZG_SB_01702_" + houseId);
+            house.fcssyxxcjb.cjjzsymxbGrid[0].yxqz = "";
+            eTax.Data.DbAccessDao.GotDataDao.Instance.UpdateGotData(account, "HXZG_SB_01702_" + houseId, house);
+            eTax.Controller.Controller.Instance.ContainerPanel = new System.Windows.Forms.Panel();
+            UserControlReturnBase houses = report.GetReturn("011035002");
+            houses.GetType().GetMethod("Edit").Invoke(houses, new object[] { houseId });
+            var detail = (UserControlReportBase)houses.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(houses);
+            Assert.Equal(1000000m, detail.GetReturn("011035005").FindCell(1, 1).Value);
+            Assert.Equal(-1, ((eTax.Data.Report.Helper.ZALRATOR.T011035002DetailHelper)detail.Helper).RentalTaxInfoIndex);
+        }
+        [Fact]
         public void VehicleTaxListsTheVehiclesDueAndWantsNoNegativeBalance()
         {
             UserControlReportBase report = PluginForms.Open(45, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
