@@ -39,6 +39,12 @@ namespace eTax.Tests.Library
         }
 
         [Fact]
+        public void AmountInWordsKeepsTheWanUnitAfterAZero()
+        {
+            Assert.Equal("壹亿零壹拾万元整", Report.CmycurD(100100000m));
+        }
+
+        [Fact]
         public void ZipBytesRoundTrip()
         {
             byte[] data = Encoding.UTF8.GetBytes(new string('税', 5000));
@@ -137,6 +143,42 @@ namespace eTax.Tests.Library
             Assert.Equal("91310000TESTCA0001", IA.GetIAInfos().NSRSBM);
             Assert.True(Assert.Throws<CAException>(() => IA.ValidatePassword("000000")).PasswordError);
             IA.Close();
+        }
+
+        [Fact]
+        public void CaShortReplyLeavesTheDeviceFreeForOthers()
+        {
+            Assert.ThrowsAny<Exception>(() => CAUtility.VerifyAndDecryt(new byte[10], "123456", CAUtility.USBKeyFile, "", "usb1", CALoadType.USB, true, false));
+            string name = (string)typeof(CAUtility).GetMethod("GetCAMutexString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            bool free = false;
+            Thread other = new Thread(() =>
+            {
+                using (Mutex mut = new Mutex(false, name))
+                    if (free = mut.WaitOne(2000))
+                        mut.ReleaseMutex();
+            });
+            other.Start();
+            other.Join();
+            Assert.True(free);
+        }
+
+        [Fact]
+        public void EditBoxKeepsItsNumberValidWhileTyping()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (EditBox box = new EditBox())
+            {
+                form.Controls.Add(box);
+                System.Reflection.MethodInfo press = typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                box.Text = "15.5";
+                box.Select(1, 0);
+                press.Invoke(box, new object[] { new System.Windows.Forms.KeyPressEventArgs('.') });
+                Assert.Equal("15.5", box.Text);
+                box.Text = "123.45";
+                box.Select(1, 2);
+                press.Invoke(box, new object[] { new System.Windows.Forms.KeyPressEventArgs('\b') });
+                Assert.Equal("1.45", box.Text);
+            }
         }
 
         [Fact]
