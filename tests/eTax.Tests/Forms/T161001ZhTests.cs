@@ -70,6 +70,17 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void RefreshingTheMinorTaxSheetsListsEachSheetOnce()
+        {
+            UserControlReportBase report = Open(0, new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1));
+            // the user unticks the stamp-tax sheet, then the minor-tax sheets are refreshed
+            ((CheckBox)report.userControlReturnList1.Controls["statePanel161001014"].Controls[0]).Checked = false;
+            ((UserControlZHReturnList)report.userControlReturnList1).ReloadCxsReports();
+            List<string> rows = report.userControlReturnList1.Controls.OfType<eTax.Library.UIControls.StatePanel>().Select(p => p.Name).ToList();
+            Assert.Equal(rows.Distinct().Count(), rows.Count);
+        }
+
+        [Fact]
         public void FormSelectionOfTheCombinedReturnIsConfirmed()
         {
             UserControlReportBase report = Open(0, new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1));
