@@ -60,5 +60,49 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(1, report.Helper.DraftId, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
             Assert.Equal(200m, reopened.GetReturn("061001007").FindCell(7, 3).Value);
         }
+
+        static UserControlReportBase OpenGeneralReturn()
+        {
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                return PluginForms.Open(1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new Dictionary<string, string>()
+                    { { "HXZG_SB_00040", "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><sbZzsybnsrqtxxVO><zzsmdse>0</zzsmdse><jzjtBz>N</jzjtBz></sbZzsybnsrqtxxVO></taxML>" } });
+            }
+        }
+
+        [Fact]
+        public void SchedulesComputeTheirFigures()
+        {
+            UserControlReportBase report = OpenGeneralReturn();
+
+            // schedule 3 row 14: column 13 is column 11 less column 12
+            UserControlReturnBase deducted = report.GetReturn("061001006");
+            PluginForms.Type(deducted, 14, 11, 500m);
+            PluginForms.Type(deducted, 14, 12, 200m);
+            Assert.Equal(300m, deducted.FindCell(14, 13).Value);
+
+            // cost-method farm produce (B26): L4 = L2*L3*L1/(1+L1), in yuan
+            GridView produce = (GridView)report.GetReturn("061001026").GetGridViewByName("bandedGridView1");
+            produce.SetRowCellValue(GridControl.NewItemRowHandle, "cpmc1", "01");
+            produce.SetRowCellValue(0, "kcl", 0.13m);
+            produce.SetRowCellValue(0, "dqzyywcb", 100000m);
+            produce.SetRowCellValue(0, "ncphyl", 0.5m);
+            Assert.Equal(5752.21m, Math.Round((decimal)produce.GetRowCellValue(0, "dqyxdkncpjxse"), 2));
+        }
+
+        [Fact]
+        public void VehicleInvoiceScheduleChecksTheIdentificationCode()
+        {
+            UserControlReportBase report = OpenGeneralReturn();
+            GridView invoices = (GridView)report.GetReturn("061001017").GetGridViewByName("bandedGridView1");
+            invoices.SetRowCellValue(GridControl.NewItemRowHandle, "clsbdm", "12345");
+            invoices.SetRowCellValue(GridControl.NewItemRowHandle, "clsbdm", "LSVAB4180E2123456");
+            // the check that runs when B17 is among the forms filed
+            List<string> prompts = report.GetReturn("061001017").Validator.Validate();
+            Assert.Contains("B17第1行车辆识别代码（车架号码）输入错误！", prompts);
+            Assert.DoesNotContain("B17第2行车辆识别代码（车架号码）输入错误！", prompts);
+        }
     }
 }
