@@ -43,6 +43,10 @@ namespace eTax.Tests.Forms
 
             // reopened from 草稿箱, its 应补（退）税额 is the draft's, as saved
             Assert.Equal(2100m, ReportFactory.GetReport(3, draft.Id, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30)).BalanceDue);
+
+            // real estate sales of 1000 (row 22) add 5% to the tax due
+            PluginForms.Type(main, 22, 1, 1000m);
+            Assert.Equal(2150m, main.FindCell(13, 1).Value);
         }
     }
 }

@@ -20,6 +20,9 @@ namespace eTax.Tests.Forms
             rows.SetRowCellValue(GridControl.NewItemRowHandle, "jsyj", 100m);
             // the fee is 3% of its basis
             Assert.Equal(3m, rows.GetRowCellValue(0, "bqynse"));
+            // an emptied assessed basis counts as zero
+            rows.SetRowCellValue(0, "hdjsyj", null);
+            Assert.Equal(0, PluginForms.Check(report).ErrorCount);
             rows.SetRowCellValue(0, "hdjsyj", 200m);
             rows.SetRowCellValue(0, "bqynse", 5m);
             rows.SetRowCellValue(0, "jmse", 10m);

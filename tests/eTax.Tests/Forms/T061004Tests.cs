@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DevExpress.XtraGrid;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Report.DOM.T061004;
@@ -35,6 +36,21 @@ namespace eTax.Tests.Forms
             Assert.Equal("120.50", Assert.Single(saved.wtdzskbgbGrid.wtdzskbgbGridlb).ynse);
             Assert.Equal(report.Helper.EndDate.ToString("yyyy-MM-dd"), saved.nsrxxForm.skssqz);
             Assert.Equal(helper.CurrentAccount.TaxPayerInfo.nsrsbh, saved.nsrxxForm.nsrsbh);
+        }
+
+        [Fact]
+        public void CollectionReportReopensADraftRowWithoutAHouseholdCount()
+        {
+            DateTime begin = new DateTime(2024, 1, 1), end = new DateTime(2024, 1, 31);
+            ReportHelper helper = PluginForms.Open(90, begin, end).Helper;
+            T061004 doc = new T061004();
+            doc.wtdzsbSbbdxxVO.wtdzskmxbbgb.wtdzskbgbGrid = new wtdzskbgbGrid() { wtdzskbgbGridlb = new[] { new wtdzskbgbGridlb() { zsxmDm = "10101", ynse = "80.00" } } };
+            helper.DataFileXml = XmlUtility.Serial(doc, "http://www.chinatax.gov.cn/dataspec/");
+            int draftId = ReportBusinessLogic.Instance.SaveReport(helper.CurrentAccount, helper, 0, 0m, null);
+
+            UserControlReturnBase table = ReportFactory.GetReport(90, draftId, begin, end).GetReturn("061004001");
+            DataTable rows = (DataTable)((GridControl)table.panelBody.Controls[0]).DataSource;
+            Assert.Equal(80m, Assert.Single(rows.Rows.Cast<DataRow>())["ynse"]);
         }
     }
 }
