@@ -109,6 +109,16 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void CorporateIncomeTaxWithholdingReturnFilesNoTreatyClauseWhenNoneIsChecked()
+        {
+            UserControlReportBase report = PluginForms.Open(63, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            // with no clause checked, no clause code is filed
+            HXZGSB10594Request root = new HXZGSB10594Request();
+            report.GetReturn("061005018").Save(root);
+            Assert.Equal("", root.kjqysdssbvo.xddyYwbd.xddyxx.gqlxtxqsyftk);
+        }
+
+        [Fact]
         public void VehicleTaxWithholdingReturnWorksOutTheYearsTaxAndWantsTheWithheldPayer()
         {
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101140101", "1.0升以下（含）的乘用车", "10114" });

@@ -471,12 +471,25 @@ namespace eTax.Tests.Forms
             // the year's net profit goes to the cash flow statement's reconciliation
             PluginForms.Type(report.GetReturn("061008016"), 34, 250m);
             Assert.Equal(250m, report.GetReturn("061008017").FindCell(34).Value);
+            PluginForms.Type(report.GetReturn("061008017"), 35, 40m); // asset impairment provided for
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             EnterpriseAccountingReport saved = (EnterpriseAccountingReport)report.Helper.ReportData;
             Assert.Equal("250.00", saved.qykjzdcwbblrbVO.qykjzdcwbblrbxxGrid[15].bnljs);
             Assert.Contains(saved.qykjzdcwbbzcfzbVO.bdxxGrid, r => r.ncsZc == "600.00");
+            // the operating cash net amount (cell 50) totals cells 34 to 49
+            Assert.Contains(saved.qykjzdcwbbxjllbVO.qykjzdcwbbxjllbxxGrid, r => r.hmc == "经营活动产生的现金流量净额" && r.je == "290.00");
+        }
+
+        [Fact]
+        public void EnterpriseSystemEquityStatementSavesItsItemsUnderTheirOwnNames()
+        {
+            UserControlReportBase report = PluginForms.Open(7015, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "03", "04"));
+            EnterpriseAccountingReport data = new EnterpriseAccountingReport();
+            report.GetReturn("061008018").Save(data);
+            // the section headings are left out of the items
+            Assert.DoesNotContain(data.qykjzdcwbbqybVO.qykjzdcwbbqybxxGrid, r => r.hmc == "五、未分配利润：");
         }
 
         [Fact]
