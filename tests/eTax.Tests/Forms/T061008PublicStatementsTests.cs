@@ -121,5 +121,17 @@ namespace eTax.Tests.Forms
             Assert.Contains(saved.qyjtHbzcfzbVO.qyjtHbzcfzbGrid, r => r.ewbhxh == "41" && r.qmye == "300.00");
             Assert.Contains(saved.qyjtHblrbVO.qyjtHblrbGrid, r => r.ewbhxh == "1" && r.bqje == "100.00");
         }
+
+        [Fact]
+        public void ScienceInstitutionAnnualIncomeStatementRecalculatesTheProjectBalanceWhenItsFirstLineChanges()
+        {
+            UserControlReportBase report = PluginForms.Open(7176, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+            UserControlReturnBase income = report.GetReturn("061008178");
+
+            // line 51 is line 48 plus a positive line 50, also when line 48 is typed last
+            PluginForms.Type(income, 50, 1, 20m);
+            PluginForms.Type(income, 48, 1, 30m);
+            Assert.Equal(50m, income.FindCell(51, 1).Value);
+        }
     }
 }

@@ -177,6 +177,19 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
+        public void InsuranceBalanceSheetCountsTheStateOwnedCapitalOnceWithinCorporateCapital()
+        {
+            UserControlReportBase report = PluginForms.Open(7119, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02"));
+            UserControlReturnBase balance = report.GetReturn("061008126");
+
+            // paid-in capital (cell 96) is all corporate capital (cell 99), of which state-owned (cell 100)
+            PluginForms.Type(balance, 96, 100m);
+            PluginForms.Type(balance, 99, 100m);
+            PluginForms.Type(balance, 100, 100m);
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("实收资本（或股本）年初数"));
+        }
+
+        [Fact]
         public void FinancialHoldingStatementsListTheRegisteredStatementsCheckTheTaxesAndSave()
         {
             UserControlReportBase report = PluginForms.Open(7153, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02", "05"));
