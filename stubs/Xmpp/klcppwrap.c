@@ -213,6 +213,7 @@ static void read_messages(XmppStack *s)
     for (;;) {
         int end = read_until(s, "</message>");
         if (end < 0) return;
+        char next = s->buf[end]; /* the start of a stanza that came in the same read */
         s->buf[end] = 0;
         char *start = strstr(s->buf, "<message");
         if (start && start < s->buf + end) {
@@ -227,6 +228,7 @@ static void read_messages(XmppStack *s)
             }
             free(type); free(from);
         }
+        s->buf[end] = next;
         consume(s, end);
     }
 }

@@ -144,6 +144,10 @@ namespace eTax.Tests.Chat
             Directory.CreateDirectory(data);
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XmppData")))
                 File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
+            // two more notices wait for it: the three are sent together and each is read
+            string waiting = Path.Combine(data, "91310115MA1GW00011.xml"), text = File.ReadAllText(waiting);
+            string notice1 = text.Substring(text.IndexOf("  <message"), text.IndexOf("</messages>") - text.IndexOf("  <message"));
+            File.WriteAllText(waiting, text.Replace("</messages>", notice1.Replace("提醒<", "提醒2<") + notice1.Replace("提醒<", "提醒3<") + "</messages>"));
             AccountDatabase.Fresh();
             AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = "91310115MA1GW00011", Nsrsbh = "91310115MA1GW00011", Name = "示例商贸", Nsrmc = "上海示例商贸有限公司" });
             XmppServerStub.XmppServer server = new XmppServerStub.XmppServer(5239, data);
@@ -158,11 +162,12 @@ namespace eTax.Tests.Chat
             {
                 StartMonitor();
                 MonitorController.Instance.LoginXmpp(new List<Account> { account });
-                Assert.True(PumpUntil(() => listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Any()));
-                MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
-                Assert.Equal(new[] { "增值税小规模纳税人减免政策提醒", "2026-12-02 10:00" }, new[] { notice.Subject, notice.CreateTime.ToString("yyyy-MM-dd HH:mm") });
-                Assert.Equal(notice.Id, listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Single().Message.Id);
-                Assert.Contains("pushed=", File.ReadAllText(Path.Combine(data, "91310115MA1GW00011.xml")));
+                Assert.True(PumpUntil(() => listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Count() == 3));
+                List<MessageModel> notices = MessageDao.Instance.GetAllMessages();
+                Assert.Equal(new[] { "增值税小规模纳税人减免政策提醒", "增值税小规模纳税人减免政策提醒2", "增值税小规模纳税人减免政策提醒3" }, notices.Select(n => n.Subject).OrderBy(n => n).ToArray());
+                Assert.Equal("2026-12-02 10:00", notices[0].CreateTime.ToString("yyyy-MM-dd HH:mm"));
+                Assert.Equal(notices.Select(n => n.Id).OrderBy(n => n), listed.Controls.OfType<eTax.UIControl.NotificationHome.UserControlRemindPage>().Select(p => p.Message.Id).OrderBy(n => n));
+                Assert.Equal(4, File.ReadAllText(waiting).Split(new[] { "pushed=" }, StringSplitOptions.None).Length);
             }
             finally
             {
