@@ -179,12 +179,13 @@ namespace eTax.Tests.Forms
         [Fact]
         public void DeedTaxSourceTypedInItsReturnIsCommittedAndFillsTheListOfCX003()
         {
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM", "ZSL" },
-                new[] { "101191121", "房屋买卖（非住房）", "10119", "101191120", "0.03" });
+            eTax.Tests.Form.UpdateTests.UpdateCodeTables();
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
             UserControlReportBase report = OpenSource(7300, "FormQSSYCJ", "addButton_Click");
             UserControlReturnBase deed = report.CurrentReturn;
             Func<int, ComboBox> combo = row => deed.FindComboboxEditByRow(row).ComboBox;
+            // the lists read as their choices, none chosen yet (税源类型, 共有方式, 权属转移对象, 减免性质代码)
+            Assert.All(new[] { 3, 10, 12, 25 }, row => Assert.Equal(string.Empty, deed.FindComboboxEditByRow(row).TextBox.Text));
             // the user picks a house (the house list dialog is closed: none registered), then the transfer
             ClosingPrompts(() => combo(3).SelectedValue = "4");
             combo(10).SelectedValue = "1";
@@ -383,8 +384,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void StampTaxSourceTypedInItsReturnIsSavedAndFillsTheListOfCX003()
         {
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110105", "财产保险合同", "10111" });
-            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1", "YXQQ", "ZSXM_DM" }, new[] { "101110105", "0.001", "2000-01-01", "10111" });
+            eTax.Tests.Form.UpdateTests.UpdateCodeTables();
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
             UserControlReportBase report = OpenSource(2004, "StampTaxCollectionForm", "addButton_Click");
             Assert.NotNull(report);

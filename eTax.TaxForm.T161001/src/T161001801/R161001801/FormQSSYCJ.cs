@@ -73,9 +73,9 @@ namespace eTax.TaxForm.T161001.T161001801.R161001801
             // reads blank, 土地, 房屋, and the blank row's value stays DBNull.
             selectTable.Rows.InsertAt(selectTable.NewRow(), 0);
 
-            comboEditBox1.ComboBox.DataSource = selectTable;
             comboEditBox1.ComboBox.DisplayMember = "display";
             comboEditBox1.ComboBox.ValueMember = "value";
+            comboEditBox1.ComboBox.DataSource = selectTable;
 
             dataTableQsSyxx = new DataTable();
             // Column names must match the grid columns' FieldName values. lrrq is typed DateTime

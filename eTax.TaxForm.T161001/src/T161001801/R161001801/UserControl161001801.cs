@@ -628,9 +628,9 @@
               // The blank row is added to the caller's table itself, not to a copy. It leaves the
               // combo with no choice selected at first.
               dataTable.Rows.InsertAt(dataTable.NewRow(), 0);
-              base.FindComboboxEditByRow(index).ComboBox.DataSource = dataTable;
               base.FindComboboxEditByRow(index).ComboBox.DisplayMember = "display";
               base.FindComboboxEditByRow(index).ComboBox.ValueMember = "value";
+              base.FindComboboxEditByRow(index).ComboBox.DataSource = dataTable;
           }
   
           /// <summary>
@@ -650,9 +650,9 @@
               nsrsbh.Text = "纳税人识别号：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
               nsrmc.Text = "纳税人名称：" + helper.CurrentAccount.TaxPayerInfo.nsrmc;
               //填充征收品目信息
-              base.FindComboboxEditByRow(ZspmDmIndex).ComboBox.DataSource = QSHelper.ZspmDmTD;
               base.FindComboboxEditByRow(ZspmDmIndex).ComboBox.DisplayMember = "ZSPMMC";
               base.FindComboboxEditByRow(ZspmDmIndex).ComboBox.ValueMember = "ZSPM_DM";
+              base.FindComboboxEditByRow(ZspmDmIndex).ComboBox.DataSource = QSHelper.ZspmDmTD;
               // Attached after the item list is bound, so the initial binding does not overwrite
               // the rate.
               base.FindComboboxEditByRow(ZspmDmIndex).ComboBox.SelectedValueChanged += new EventHandler(ComboBox_ZspmDmSelectedValueChanged);
@@ -665,9 +665,9 @@
               db.GetDataTable(ds, "SSJMXZ_DM", helper.GetDeductionListSql( dateTimePickerSsqq.Value,dateTimePickerSsqz.Value));
               DataTable table = ds.Tables["SSJMXZ_DM"];
               table.Rows.InsertAt(table.NewRow(), 0);
-              base.FindComboboxEditByRow(SsjmxzIndex).ComboBox.DataSource = table;
               base.FindComboboxEditByRow(SsjmxzIndex).ComboBox.DisplayMember = "SSJMXZMC";
               base.FindComboboxEditByRow(SsjmxzIndex).ComboBox.ValueMember = "SSJMXZ_DM";
+              base.FindComboboxEditByRow(SsjmxzIndex).ComboBox.DataSource = table;
   
               //进入历史查询界面的特殊处理
               if (QSHelper.SourceType > 0
