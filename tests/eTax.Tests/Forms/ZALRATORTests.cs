@@ -81,21 +81,26 @@ namespace eTax.Tests.Forms
         }
 
         [Fact]
-        public void EnvironmentalTaxReliefOfHalfLeavesHalfToPayAndWantsThePollutant()
+        public void EnvironmentalTaxOfAPollutantOfTheCodeTablesIsItsRateOnTheEquivalentsLessAReliefOfHalf()
         {
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "SJZSPM_DM" });
+            eTax.Tests.Form.UpdateTests.UpdateCodeTables();
             CodeTables.Create("DM_GY_JLDW", new[] { "JLDW_DM", "JLDWMC" });
             CodeTables.Create("CS_SB_HBSWRDLZTZZPZ", new[] { "ZSPM_DM", "ZSZM_DM", "JSJSDWMC", "TZCWXS", "WRDLZ", "TZZJSF" });
-            CodeTables.Create("CS_GY_GLB_ZSPM", new[] { "ZSPM_DM", "SL_1" });
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" });
             UserControlReportBase report = PluginForms.Open(247, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
             UserControlReturnBase tax = report.GetReturn("061017032");
             BandedGridView grid = Grid(tax, r => { });
-            grid.SetRowCellValue(0, "ssjmxzDm", "0016064007");
-            grid.SetRowCellValue(0, "ynse", 480m);
-            Assert.Equal(240m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
             Assert.Contains("B32，第1行污染物列表不允许为空！", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            // 简易申报: a category of the list, a pollutant of that category, its rate with it; the tax is the rate on the equivalents
+            ((System.Windows.Forms.RadioButton)tax.GetType().GetField("radioButton2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tax)).Checked = true;
+            grid.SetRowCellValue(0, "fzspmDm", "101211000");
+            grid.SetRowCellValue(0, "zspmDm", "101211001");
+            Assert.Equal(new[] { "大气污染物", "二氧化硫" }, new[] { "fzspmDm", "zspmDm" }.Select(c => grid.GetRowCellDisplayText(0, grid.Columns[c])));
+            grid.SetRowCellValue(0, "wrdls", 400m);
+            Assert.Equal(480m, Convert.ToDecimal(grid.GetRowCellValue(0, "ynse")));
+            grid.SetRowCellValue(0, "ssjmxzDm", "0016064007");
+            Assert.Equal(240m, Convert.ToDecimal(grid.GetRowCellValue(0, "ybtse")));
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("240.00", ((HXZGSB10052Request)report.Helper.ReportData).ywbw.sbskxxGridlb[0].ybtse);

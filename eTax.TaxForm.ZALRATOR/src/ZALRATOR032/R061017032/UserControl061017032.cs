@@ -122,10 +122,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                 edit.TextEditStyle = TextEditStyles.Standard;
                 object obj2 = view.GetRowCellValue(e.RowHandle, "fzspmDm");
                 DataSet ds = new DataSet();
-                if (base.helper.PeriodType == "01")
+                if (this.radioButton2.Checked)
                 {
-                    // For period 01, the list holds items two levels below the category, except
-                    // 101213000, whose direct children are listed.
+                    // In 简易申报 (period 01's mode, or the one chosen), the list holds items two
+                    // levels below the category, except 101213000, whose direct children are listed.
                     if (Report.ToString(view.GetRowCellValue(e.RowHandle, "fzspmDm")) != "101213000")
                     {
                         // Quotes are doubled because the value is spliced into a SQL string
@@ -137,7 +137,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                         datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "select * from dm_gy_zspm where sjzspm_dm = '" + Report.ToString(obj2).Replace("'", "''") + "'");
                     }
                 }
-                else if (base.helper.PeriodType == "08")
+                else if (this.radioButton1.Checked)
                 {
                     if (Report.ToString(obj2).Equals("101211000"))
                     {
