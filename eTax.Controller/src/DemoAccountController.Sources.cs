@@ -53,11 +53,12 @@ namespace eTax.Controller
             typeof(HXZGSB10842Request) };
 
         /// <summary>
-        /// 培训账户在本地应答的税源请求
+        /// 培训账户在本地应答的税源请求（及土地、房产税源的登记，见 DemoAccountController.Registers.cs）
         /// </summary>
         public static bool AnswersSourceRequest(taxDoc request)
         {
-            return SourceRequests.ContainsKey(request.GetType()) || Array.IndexOf(SourceQueries, request.GetType()) >= 0;
+            return SourceRequests.ContainsKey(request.GetType()) || Array.IndexOf(SourceQueries, request.GetType()) >= 0
+                || Array.IndexOf(RegisterRequests, request.GetType()) >= 0;
         }
 
         private static string SourceDirectory(Account account)
@@ -136,6 +137,8 @@ namespace eTax.Controller
         /// </summary>
         public static byte[] AnswerSourceRequest(Account account, taxDoc request)
         {
+            if (Array.IndexOf(RegisterRequests, request.GetType()) >= 0)
+                return AnswerRegisterRequest(account, request);
             object answer = null;
             string zsxmDm;
             if (SourceRequests.TryGetValue(request.GetType(), out zsxmDm))

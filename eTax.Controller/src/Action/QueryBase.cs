@@ -21,14 +21,14 @@ namespace eTax.Controller.Action
         private bool processed = false;
         public void DoAction(List<eTax.Data.taxDoc> objects)
         {
-            // 培训账户的税源采集与查询由 DemoAccountController 在本地应答
+            // 培训账户的税源采集、登记与查询由 DemoAccountController 在本地应答
             if (account.IsPeiXunAccount && objects.TrueForAll(DemoAccountController.AnswersSourceRequest))
             {
                 foreach (eTax.Data.taxDoc obj in objects)
                 {
                     byte[] xml = DemoAccountController.AnswerSourceRequest(account, obj);
                     if (xml != null && OnGetXml != null)
-                        OnGetXml(xml, null);
+                        OnGetXml(xml, eTax.Library.IO.XmlUtility.AddNamespaceManager(eTax.Library.IO.XmlUtility.LoadXmlDocument(xml), "eTax:", "http://www.chinatax.gov.cn/dataspec/"));
                 }
                 ReturnCode = SUCCESS_CODE;
                 return;

@@ -27,6 +27,13 @@ namespace eTax.Controller.Action
         /// </summary>
         public void DoAction(List<string> syUUIDList,List<Dictionary<string, string>> extraNodeList, XmlNamespaceManager nsmgrContent, bool load1688FromBuffer)
         {
+            // 培训账户的土地应税信息及其减免由 DemoAccountController 在本地应答
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.QueryRegisterDetails("HXZG_SB_01688", syUUIDList);
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
             QueryByUUIDRequest qRequest1688 = new QueryByUUIDRequest(account);
             qRequest1688.GT3Bddm = "HXZG_SB_01688";
             qRequest1688.GT3ServiceName = "SWZJ.HXZG.SB.GETYSXXBYZD";

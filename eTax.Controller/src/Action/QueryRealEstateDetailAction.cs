@@ -26,6 +26,13 @@ namespace eTax.Controller.Action
 
         public void DoAction(List<string> fyxxUUIDList)
         {
+            // 培训账户的房屋应税信息及其减免由 DemoAccountController 在本地应答
+            if (account.IsPeiXunAccount)
+            {
+                DemoAccountController.QueryRegisterDetails("HXZG_SB_01702", fyxxUUIDList);
+                this.ReturnCode = SUCCESS_CODE;
+                return;
+            }
             QueryByUUIDRequest request = new QueryByUUIDRequest(account);
             request.UUIDList = fyxxUUIDList;
             request.SendRequest();

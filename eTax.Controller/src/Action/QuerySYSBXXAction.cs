@@ -34,6 +34,13 @@ namespace eTax.Controller.Action
         /// </summary>
         public void DoAction()
         {
+            // 培训账户：有效的申报是否申报过该税源，由 DemoAccountController 在本地应答
+            if (account.IsPeiXunAccount)
+            {
+                ExistHistory = DemoAccountController.SourceFiled(account, SYUUID);
+                ReturnCode = SUCCESS_CODE;
+                return;
+            }
 
             HXZGSB01706Request request = new HXZGSB01706Request();
 

@@ -257,7 +257,7 @@ namespace eTax.Tests.Form
             ForgetCodeTables();
         }
 
-        private static void ForgetCodeTables()
+        internal static void ForgetCodeTables()
         {
             foreach (Type library in new[] { typeof(eTax.Data.Report.Helper.CodeLibrary), typeof(eTax.Data.Report.Helper.ZALRATOR.CodeLibrary061017) })
                 foreach (FieldInfo table in library.GetFields(BindingFlags.NonPublic | BindingFlags.Static))

@@ -147,6 +147,78 @@ namespace eTax.Tests.Forms
             var records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(both.Helper.CurrentAccount).Controls.Find("panelContent", true)[0].Controls[0];
             Assert.Equal(new[] { "2016-01-15", "2016-01-15" }, records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.Text));
         }
+        /// <summary>
+        /// 新增土地 or 新增房屋 of the register (7550, 7551; dialog family T011035001, T011035002): the dialog filled (its lists, the
+        /// district 普陀区 and the street below it, 取得时间), 保存; returns the number the answer gives, and the register
+        /// </summary>
+        static string Added(int id, string family, int[] lists, int district, string picker, Action<UserControlReturnBase> fill, out UserControlReportBase register)
+        {
+            UserControlReportBase opened = register = PluginForms.Open(id, DateTime.Today, DateTime.Today);
+            Type dialogType = register.GetType().Assembly.GetType("eTax.TaxForm.ZALRATOR." + family + ".R011035000.Form011035000");
+            using (System.Windows.Forms.Form dialog = (System.Windows.Forms.Form)Activator.CreateInstance(dialogType, register, register.Helper, register.Mediator, new System.Collections.Hashtable(), null, null))
+            {
+                dialog.Show();
+                UserControlReturnBase control = dialog.Controls.OfType<UserControlReturnBase>().Single();
+                foreach (int list in lists)
+                    control.FindComboboxEditByRow(list).Value = "1";
+                control.FindComboboxEditByRow(district).Value = "310107";
+                control.FindComboboxEditByRow(district + 1).Value = "310107005";
+                ((eTax.Library.UIControls.eTaxDateTimePicker)control.GetType().GetField(picker, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control)).Value = new DateTime(2026, 12, 1);
+                fill(control);
+                T061015Tests.ClosingDialogs(() => { dialogType.GetMethod("Submit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dialog, new object[] { System.Windows.Forms.DialogResult.OK }); return opened; });
+                return (string)dialogType.GetProperty("SYUUID").GetValue(dialog);
+            }
+        }
+
+        /// <summary>
+        /// The training account answers its registers' saves locally: the land and the house its add dialogs save are kept in its HD
+        /// folder, the register's refresh after 新增土地 lists the land, the registers list both at the next start, 提交记录 names them
+        /// </summary>
+        [Fact]
+        public void TrainingAccountKeepsTheLandAndHouseItsAddDialogsSaveAndListsThem()
+        {
+            string hd = System.IO.Path.Combine(eTax.Controller.AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            var shipped = System.IO.Directory.GetFiles(hd).ToDictionary(f => f, System.IO.File.ReadAllBytes);
+            foreach (string code in new[] { "TDYT", "TDQDFS", "TDXZ", "TDNSRLX", "FCYT", "FCSNSRLX" })
+                CodeTables.Create("DM_DJ_" + code, new[] { code + "_DM", code + "MC" }, new[] { "1", "一" });
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "XZQHJC" }, new[] { "310107", "普陀区", "1" });
+            CodeTables.Create("DM_GY_JDXZ", new[] { "JDXZ_DM", "JDXZMC", "XZQHSZ_DM" }, new[] { "310107005", "曹杨新村街道", "310107" });
+            eTax.Tests.Form.UpdateTests.ForgetCodeTables();
+            try
+            {
+                UserControlReportBase lands, houses;
+                string land = Added(7550, "T011035001", new[] { 41, 51, 32, 22 }, 61, "dateTimePickerCSQDSJ", c => c.FindCell(2, 1).Text = "TestLand2", out lands);
+                Assert.NotNull(land);
+                bool refreshed = false;
+                T061015Tests.ClosingDialogs(() => { refreshed = (bool)lands.GetType().GetMethod("UpdateRegistrationData", new[] { typeof(string) }).Invoke(lands, new object[] { land }); return lands; });
+                Assert.True(refreshed);
+                string house = Added(7551, "T011035002", new[] { 31, 32 }, 51, "dateTimePicker1", c =>
+                {
+                    c.FindCell(2, 1).Text = "House2";
+                    c.FindCell(7, 2).Value = 300m;
+                    c.FindCell(6, 1).Text = "PutuoRoad3";
+                    c.FindCell(9, 1).Text = "Zhang";
+                    c.FindCell(9, 2).Text = "310101199001011234";
+                }, out houses);
+                Assert.NotNull(house);
+
+                lands = PluginForms.Open(7550, DateTime.Today, DateTime.Today);
+                Assert.Equal(new object[] { land, "TestLand2" }, new[] { "ID", "tdmc1" }.Select(c => ((DevExpress.XtraGrid.Views.Grid.GridView)lands.GetReturn("011035001").GetGridView()).GetRowCellValue(1, c)));
+                houses = PluginForms.Open(7551, DateTime.Today, DateTime.Today);
+                Assert.Equal("House2", ((DevExpress.XtraGrid.Views.Grid.GridView)houses.GetReturn("011035002").GetGridView()).GetRowCellValue(1, "fcmc"));
+                var records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(houses.Helper.CurrentAccount).Controls.Find("panelContent", true)[0].Controls[0];
+                Assert.Subset(new System.Collections.Generic.HashSet<string>(records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text)),
+                    new System.Collections.Generic.HashSet<string>() { "城镇土地使用税税源：TestLand2", "房产税税源：House2" });
+            }
+            finally
+            {
+                foreach (string file in System.IO.Directory.GetFiles(hd))
+                    System.IO.File.Delete(file);
+                foreach (var file in shipped)
+                    System.IO.File.WriteAllBytes(file.Key, file.Value);
+                eTax.Tests.Form.UpdateTests.ForgetCodeTables();
+            }
+        }
         [Fact]
         public void HouseDetailWithoutAnEndDateShowsItsValueEntryAndNoRentEntry()
         {
