@@ -175,7 +175,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
                     RegistrationDataReader.EndQuerying();
                 }
                 // A failed property query clears the land outcome, so when both queries run,
-                // success needs both to succeed.
+                // success needs both to succeed; a property query alone succeeds by its own.
                 if (fyuuid != null || (syuuid == null && fyuuid == null))
                 {
                     RegistrationDataReader.BeginQuerying();
@@ -186,6 +186,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
                     {
                         AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false);
                         myHelper.SB1701 = null;
+                        if (syuuid == null && fyuuid != null)
+                            result = true;
                     }
                     else
                         result = false;
