@@ -42,6 +42,11 @@ namespace eTax.TaxForm.T161001.T161001601
             dataTableSyxx.Columns.Add("skssqz");
             dataTableSyxx.Columns.Add("pzzdmj");
             gridControl1.DataSource = dataTableSyxx;
+            gridView1.PopulateColumns();
+            gridView1.Columns["xmmc"].Caption = "项目名称";
+            gridView1.Columns["skssqq"].Caption = "税款所属期起";
+            gridView1.Columns["skssqz"].Caption = "税款所属期止";
+            gridView1.Columns["pzzdmj"].Caption = "经批准占地面积";
             DateTime month = account.CurrentMonth;
             dateTimePicker1.Value = new DateTime(month.Year, 1, 1);
             dateTimePicker2.Value = new DateTime(month.Year, month.Month, 1).AddMonths(1).AddDays(-1);

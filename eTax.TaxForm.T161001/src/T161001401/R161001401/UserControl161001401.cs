@@ -4,11 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using eTax.Data;
 using eTax.Data.Protocol.T161001;
 using eTax.Data.DbAccessDao;
+using eTax.Data.Report.Helper;
 using eTax.Library;
 using eTax.Library.UIControls;
 
@@ -36,6 +38,14 @@ namespace eTax.TaxForm.T161001.T161001401.R161001401
             dataTableHbsSycjJcxx.Columns["syyxqz"].DataType = typeof(DateTime);
             gridControl1.DataSource = dataTableHbsSycjJcxx;
             bandedGridView1.PopulateColumns();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in bandedGridView1.Columns)
+            {
+                string caption;
+                column.Visible = Captions.TryGetValue(column.FieldName, out caption);
+                column.Caption = caption ?? column.Caption;
+            }
+            bandedGridView1.Columns["scjyszjx"].ColumnEdit = new RepositoryItemLookUpEdit() { DataSource = CodeLibrary.TownshipDivision, ValueMember = "JDXZ_DM", DisplayMember = "JDXZMC" };
+            gridControl1.RepositoryItems.Add(bandedGridView1.Columns["scjyszjx"].ColumnEdit);
             RegisterGridView(bandedGridView1);
             comboBoxWrwlb.Properties.Items.AddRange(new object[] { "W", "A", "S", "N", "W,A", "W,A,S", "W,A,S,N" });
             DataSet ds = new DataSet();
@@ -47,6 +57,15 @@ namespace eTax.TaxForm.T161001.T161001401.R161001401
                 searchLookUpEditXzqh.Properties.DisplayMember = "XZQHMC";
             }
         }
+
+        /// <summary>
+        /// 税源的列，以其检查（Validator、Mediator.ValidateRow）所称的名称；税源的 uuid 不显示
+        /// </summary>
+        private static readonly Dictionary<string, string> Captions = new Dictionary<string, string> { { "hgbhssybh", "税源编号" },
+            { "pfkbh", "排放口编号" }, { "pfkmc", "排放口名称" }, { "pwxkzbh", "对应排污许可证编号" }, { "wrwlb", "污染物类别" },
+            { "swrwzl", "水污染物种类" }, { "wrwmc", "污染物名称" }, { "zszm", "征收子目" }, { "wrwpfljsff", "污染物排放量计算方法" },
+            { "scjyszjx", "生产经营所在街乡" }, { "jd2d", "经度-度" }, { "jd2f", "经度-分" }, { "jd2m", "经度-秒" }, { "wdd", "纬度-度" },
+            { "wdf", "纬度-分" }, { "wdm", "纬度-秒" }, { "syyxqq", "税源有效期起" }, { "syyxqz", "税源有效期止" }, { "bzndz", "执行标准的浓度值" } };
 
         public Mediator getMediator()
         {

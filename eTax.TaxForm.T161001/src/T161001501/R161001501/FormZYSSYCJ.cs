@@ -35,6 +35,10 @@ namespace eTax.TaxForm.T161001.T161001501.R161001501
             dataTableSyxx.Columns.Add("skssqz");
             dataTableSyxx.Columns.Add("ysbbz");
             gridControl1.DataSource = dataTableSyxx;
+            gridView1.PopulateColumns();
+            gridView1.Columns["skssqq"].Caption = "税款所属期起";
+            gridView1.Columns["skssqz"].Caption = "税款所属期止";
+            gridView1.Columns["ysbbz"].Caption = "申报状态";
             DateTime month = helper.CurrentAccount.CurrentMonth.AddMonths(-1);
             dateTimePicker1.Value = new DateTime(month.Year, month.Month, 1);
             dateTimePicker2.Value = dateTimePicker1.Value.AddMonths(1).AddDays(-1);

@@ -38,11 +38,22 @@ namespace eTax.TaxForm.T161001.T161001501.R161001501
             gridControl2.DataSource = dataTableJmmx;
             BandedGridView1.PopulateColumns();
             BandedGridView2.PopulateColumns();
+            foreach (BandedGridView view in new BandedGridView[] { BandedGridView1, BandedGridView2 })
+                foreach (DevExpress.XtraGrid.Columns.GridColumn column in view.Columns)
+                    column.Caption = Captions[column.FieldName];
             RegisterGridView(BandedGridView1);
             RegisterGridView(BandedGridView2);
             BandedGridView1.CellValueChanged += new CellValueChangedEventHandler(BandedGridView1_CellValueChanged);
             BandedGridView2.CellValueChanged += new CellValueChangedEventHandler(BandedGridView2_CellValueChanged);
         }
+
+        /// <summary>
+        /// 两张明细的列，以其检查（Validator）所称的名称
+        /// </summary>
+        private static readonly Dictionary<string, string> Captions = new Dictionary<string, string> { { "zspmDm", "品目" }, { "zszmDm", "子目" },
+            { "jldwDm", "计量单位" }, { "xsl", "销售数量" }, { "xse", "销售额" }, { "jsxsl", "计税销售数量" }, { "jsxse", "计税销售额" }, { "sl1", "适用税率" },
+            { "ynse", "应纳税额" }, { "jmsxsl", "减免销售数量" }, { "jmsxse", "减免销售额" }, { "ssjmxzDm", "减免税代码和项目名称" }, { "jzbl", "减征比例" },
+            { "bqjmse", "本期减免税额" } };
 
         private T161001501Helper ZysHelper
         {

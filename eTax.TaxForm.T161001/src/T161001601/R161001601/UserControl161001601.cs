@@ -4,11 +4,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using eTax.Data;
 using eTax.Data.DbAccessDao;
 using eTax.Data.Protocol.T161001;
+using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T161001;
 using eTax.Library;
 using eTax.Library.IO;
@@ -36,10 +39,42 @@ namespace eTax.TaxForm.T161001.T161001601.R161001601
             dataTableMx = SourceRows.Table(typeof(SBCxsGdzysSyxxMxVO), false);
             gridControl1.DataSource = dataTableMx;
             gridView1.PopulateColumns();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in gridView1.Columns)
+            {
+                string caption;
+                column.Visible = Captions.TryGetValue(column.FieldName, out caption);
+                column.Caption = caption ?? column.Caption;
+            }
+            gridView1.Columns["xzqhszDm"].ColumnEdit = LookUp(CodeLibrary.AdministrativeDivisionSH, "XZQHSZ_DM", "XZQHMC");
+            gridView1.Columns["jdxzDm"].ColumnEdit = LookUp(CodeLibrary.TownshipDivision, "JDXZ_DM", "JDXZMC");
+            DataSet ds = new DataSet();
+            datebase.Instance.GetDataTable(ds, "DM_GY_ZSPM", "select ZSPM_DM, ZSPMMC from DM_GY_ZSPM where ZSXM_DM = '10118'");
+            gridView1.Columns["zspmDm"].ColumnEdit = LookUp(ds.Tables["DM_GY_ZSPM"], "ZSPM_DM", "ZSPMMC");
             RegisterGridView(gridView1);
             gridView1.CellValueChanged += new CellValueChangedEventHandler(gridView1_CellValueChanged);
             comboBoxzdfs1Dm.Properties.Items.AddRange(new object[] { "01", "02", "03", "04", "05", "06", "07" });
             comboBoxshgdfs.Properties.Items.AddRange(new object[] { "01", "02" });
+        }
+
+        /// <summary>
+        /// 税款信息的列，以其检查（Validator）所称的名称；其余（uuid、登记序号、录入人等）不显示
+        /// </summary>
+        private static readonly Dictionary<string, string> Captions = new Dictionary<string, string> { { "xzqhszDm", "行政区划" },
+            { "jdxzDm", "街道乡镇" }, { "tdzldz", "占地位置" }, { "zdytDm", "占地用途" }, { "zspmDm", "征收品目" }, { "sysl", "适用税额" },
+            { "jsmj1", "计税面积" }, { "jzse", "计税金额" }, { "jsmj", "减免税面积" }, { "ssjmxzDm", "减免性质代码" }, { "jsse", "减免税额" },
+            { "yjse", "已缴税额" }, { "ybtse", "应补（退）税额" } };
+
+        /// <summary>
+        /// 代码以名称显示、从中选择
+        /// </summary>
+        private RepositoryItemLookUpEdit LookUp(DataTable codes, string code, string name)
+        {
+            RepositoryItemLookUpEdit lookUp = new RepositoryItemLookUpEdit();
+            lookUp.DataSource = codes;
+            lookUp.ValueMember = code;
+            lookUp.DisplayMember = name;
+            gridControl1.RepositoryItems.Add(lookUp);
+            return lookUp;
         }
 
         /// <summary>
