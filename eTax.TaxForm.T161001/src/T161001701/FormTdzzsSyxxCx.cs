@@ -44,6 +44,10 @@ namespace eTax.TaxForm.T161001.T161001701
             dataTableSyxx.Columns.Add("skssqq");
             dataTableSyxx.Columns.Add("skssqz");
             gridControl1.DataSource = dataTableSyxx;
+            gridView1.PopulateColumns();
+            gridView1.Columns["tdzzssbblx"].Caption = "申报表类型";
+            gridView1.Columns["skssqq"].Caption = "税款所属期起";
+            gridView1.Columns["skssqz"].Caption = "税款所属期止";
             comboBoxSbblx.Items.AddRange(Types);
             comboBoxSbblx.SelectedIndex = 0;
             DateTime month = account.CurrentMonth.AddMonths(-1);
@@ -113,6 +117,9 @@ namespace eTax.TaxForm.T161001.T161001701
                 form.skssqq = syxx.skssqq;
                 form.skssqz = syxx.skssqz;
                 form.tdzzssbblx = syxx.tdzzssbblx;
+                form.xmbh = syxx.xmbh;
+                form.xmmc = syxx.xmmc;
+                form.xmdz = syxx.xmdz;
                 helper.ReturnIndex = Math.Max(0, Math.Min(Types.Length - 1, Report.ToInt(syxx.tdzzssbblx) - 1));
             }
             else
@@ -123,6 +130,7 @@ namespace eTax.TaxForm.T161001.T161001701
                 form.tdzzssbblx = (comboBoxSbblx.SelectedIndex + 1).ToString();
             }
             helper.NsrxxForm = form;
+            helper.Projects = syxxList;
             helper.BeginDate = Report.toDateTime(form.skssqq);
             helper.EndDate = Report.toDateTime(form.skssqz);
             DialogResult = DialogResult.OK;

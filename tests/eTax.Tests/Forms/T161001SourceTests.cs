@@ -25,8 +25,8 @@ namespace eTax.Tests.Forms
 
         static DateTime Month { get { return new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1); } }
 
-        /// <summary>Opens a source return; the user answers its collection dialog by the named button handler.</summary>
-        static UserControlReportBase OpenSource(int id, string dialog, string button, bool newSources = true)
+        /// <summary>Opens a source return; the user answers its collection dialog by the named button handler (having made the given choice in it first).</summary>
+        static UserControlReportBase OpenSource(int id, string dialog, string button, bool newSources = true, Action<System.Windows.Forms.Form> choose = null)
         {
             string sources = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "SY");
             if (newSources && Directory.Exists(sources)) Directory.Delete(sources, true);
@@ -37,6 +37,7 @@ namespace eTax.Tests.Forms
                     foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
                         if (form.GetType().Name == dialog)
                         {
+                            if (choose != null) choose(form);
                             // the button's handler by name, or the button by its text
                             MethodInfo handler = form.GetType().GetMethod(button, Private);
                             if (handler != null)
@@ -353,6 +354,26 @@ namespace eTax.Tests.Forms
             }
         }
 
+        /// <summary>SY601's, SY501's and SY401's grids show the columns a user fills by the names their checks give them, and hide the internal ones</summary>
+        [Fact]
+        public void SourceGridsNameTheirColumnsAsTheirChecksDo()
+        {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101180101", "耕地", "10118" });
+            UserControlReturnBase farmland = OpenSource(2009, "FormSyxxCx", "增加税源").CurrentReturn;
+            GridView rows = (GridView)farmland.GetType().GetField("gridView1").GetValue(farmland);
+            Assert.Equal(new[] { "计税面积", "减免税面积" }, new[] { rows.Columns["jsmj1"].Caption, rows.Columns["jsmj"].Caption });
+            Assert.False(rows.Columns["uuid"].Visible || rows.Columns["lrrDm"].Visible);
+            // 征收品目 is shown by its name
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "zspmDm", "101180101");
+            Assert.Equal("耕地", rows.GetRowCellDisplayText(0, "zspmDm"));
+            UserControlReturnBase resource = OpenSource(2008, "FormZYSSYCJ", "增加税源").CurrentReturn;
+            Assert.Equal("计税销售额", ((GridView)resource.GetType().GetField("BandedGridView1").GetValue(resource)).Columns["jsxse"].Caption);
+            UserControlReturnBase b401 = OpenSource(2002, "none", "none").GetReturn("161001401");
+            GridView outlets = (GridView)b401.GetType().GetField("bandedGridView1").GetValue(b401);
+            Assert.Equal("排放口编号", outlets.Columns["pfkbh"].Caption);
+            Assert.False(outlets.Columns["syuuid"].Visible);
+        }
+
         [Fact]
         public void LandVatSourceCommittedFromItsReturnIsListedByTheCollectionDialog()
         {
@@ -362,13 +383,17 @@ namespace eTax.Tests.Forms
             UserControlReturnBase b1 = report.CurrentReturn;
             DataTable prepayment = (DataTable)b1.GetType().GetField("DataTableZZSSBB", Private).GetValue(b1);
             DataRow row = prepayment.NewRow();
-            row["ewbhxh"] = 1; row["zspmDm"] = "101130101"; row["yzl"] = 0.02m;
+            row["ewbhxh"] = 1; row["zspmDm"] = "101130101"; row["zszmDm"] = "1011301010001"; row["yzl"] = 0.02m;
             prepayment.Rows.Add(row);
             GridView rows = (GridView)b1.GetType().GetField("advBandedGridView1", Private).GetValue(b1);
             rows.SetRowCellValue(0, "hbsr", 100000m);
             Assert.Equal(2000m, Convert.ToDecimal(rows.GetRowCellValue(0, "ynse")));
+            // the project being registered: the user types its name
+            ((ComboBox)b1.GetType().GetField("comboBoxXmmc", Private).GetValue(b1)).Text = "某花园一期";
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
             IntPtr shown = report.CurrentReturn.Handle; // the commit reports back through the shown control
             ClosingPrompts(report.CurrentReturn.commit);
+            Assert.Equal("提交成功", report.CurrentReturn.commitResult);
             eTax.Data.Protocol.Register.HXZGSB10729Request query = new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() };
             byte[] answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
             var listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
@@ -379,6 +404,22 @@ namespace eTax.Tests.Forms
             var sources = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, taxes),
                 typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal(2000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101130101").ynse));
+
+            // type 3, an old building sold: the source is the registered land; lines 1 and 5 (by the appraisal) and the tax follow from what is typed
+            report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源", false, form => ((ComboBox)form.GetType().GetField("comboBoxSbblx", Private).GetValue(form)).SelectedIndex = 2);
+            UserControlReturnBase b3 = report.CurrentReturn;
+            b3.FindComboboxEditByRow(2).ComboBox.SelectedValue = "1";
+            b3.GetType().GetMethod("SYBZChanged", Private).Invoke(b3, new object[] { null, EventArgs.Empty });
+            b3.FindComboboxEditByRow(3).ComboBox.SelectedValue = "T310107000001";
+            b3.GetType().GetMethod("SYBHChanged", Private).Invoke(b3, new object[] { null, EventArgs.Empty });
+            foreach (decimal[] cell in new[] { new[] { 2, 5000000m }, new[] { 6, 1000000m }, new[] { 8, 3000000m }, new[] { 9, 0.6m }, new[] { 10, 20000m } })
+                PluginForms.Type(b3, (int)cell[0], cell[1]);
+            // 1 = 2+3+4; 5 = 6+7+10+15 with 7 = 8×9; 20 = 1-5 is 77% of 5, so 24 = 20×40% - 5×5%; 27 = 24-25-26
+            Assert.Equal(new[] { 5000000m, 2820000m, 731000m }, new[] { b3.FindCell(1).Value, b3.FindCell(5).Value, b3.FindCell(27).Value });
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
+            shown = b3.Handle;
+            ClosingPrompts(b3.commit);
+            Assert.Equal("提交成功", b3.commitResult);
         }
 
         [Fact]

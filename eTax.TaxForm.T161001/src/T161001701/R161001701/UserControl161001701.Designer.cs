@@ -212,7 +212,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
             // 
             // comboBoxXmmc
             // 
-            this.comboBoxXmmc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxXmmc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBoxXmmc.FormattingEnabled = true;
             this.comboBoxXmmc.Location = new System.Drawing.Point(91, 98);
             this.comboBoxXmmc.Name = "comboBoxXmmc";

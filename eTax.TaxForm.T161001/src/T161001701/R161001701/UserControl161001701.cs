@@ -178,19 +178,6 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
             sksssj.Text = "税款所属时间：" + skssqq + "至" + skssqz;
 
 
-            #region  项目名称
-            if (NsrxxForm != null)
-            {
-                // Dictionary.Add throws on a project name already present, so this block can run
-                // only once per control.
-                XmmcAndXmbh.Add(NsrxxForm.xmmc, NsrxxForm.xmbh);
-                XmmcAndXmdz.Add(NsrxxForm.xmmc, NsrxxForm.xmdz);
-                this.comboBoxXmmc.Items.Add(NsrxxForm.xmmc);
-                comboBoxXmmc.SelectedItem = NsrxxForm.xmmc;
-                this.xmbh.Text = NsrxxForm.xmbh;
-            }
-            #endregion              
-
             sbrq1.Text = "填表日期：" + helper.Now .ToString("yyyy-MM-dd"); ;
             datatableXM = new DataTable();
             datatableXM.Columns.Add(new DataColumn("xmmc", typeof(string)));
@@ -198,8 +185,29 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
             datatableXM.Columns.Add(new DataColumn("bdcxmbh", typeof(string)));
             datatableXM.Columns.Add(new DataColumn("jdxzDm", typeof(string)));
             datatableXM.Columns.Add(new DataColumn("zgswskfjDm", typeof(string)));
-            // datatableXM holds a single empty row.
+            // datatableXM holds an empty row, then the projects listed below.
             datatableXM.Rows.Add(datatableXM.NewRow());
+
+            #region  项目名称
+            // 项目名称可手填，或从所选税源的项目及采集对话框查到的已登记项目中选择
+            List<LandValueTaxReliefInfoVO> projects = new List<LandValueTaxReliefInfoVO>(FCSHelper.Projects ?? new List<LandValueTaxReliefInfoVO>());
+            if (NsrxxForm != null)
+                projects.Insert(0, new LandValueTaxReliefInfoVO() { xmmc = NsrxxForm.xmmc, xmbh = NsrxxForm.xmbh, xmdz = NsrxxForm.xmdz,
+                    jdxzDm = NsrxxForm.syJdxzDm, zgswskfjDm = NsrxxForm.syZgswskfjDm });
+            foreach (LandValueTaxReliefInfoVO project in projects)
+                if (!string.IsNullOrEmpty(project.xmmc) && !XmmcAndXmbh.ContainsKey(project.xmmc))
+                {
+                    XmmcAndXmbh.Add(project.xmmc, project.xmbh);
+                    XmmcAndXmdz.Add(project.xmmc, project.xmdz);
+                    this.comboBoxXmmc.Items.Add(project.xmmc);
+                    datatableXM.Rows.Add(project.xmmc, project.xmdz, project.xmbh, project.jdxzDm, project.zgswskfjDm);
+                }
+            if (NsrxxForm != null && !string.IsNullOrEmpty(NsrxxForm.xmmc))
+            {
+                comboBoxXmmc.SelectedItem = NsrxxForm.xmmc;
+                this.xmbh.Text = NsrxxForm.xmbh;
+            }
+            #endregion
             if (!(ParentReport.Helper is eTax.Data.Report.Helper.T161001.T161001001Helper))
             {
                 if (helper.CurrentVerifiedTaxInfo != null && helper.CurrentVerifiedTaxInfo.Count > 0)
@@ -399,8 +407,9 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
             var zz1Grid = Report.tdzzssyxxcjb1ywbw;
 
             #region
-            // A project form held by the helper is saved as it is. Only when there is none is the
-            // form built from the account, the period fields and the project controls.
+            // A project form held by the helper is saved with its taxpayer and period. Only when
+            // there is none are they taken from the account and the period fields. The project
+            // comes from the project controls in both cases.
             if (NsrxxForm != null)
             {
                 zz1Grid.nsrxxForm = NsrxxForm;
@@ -415,23 +424,22 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
                 zz1Grid.nsrxxForm.skssqz = skssqz;
 
                 zz1Grid.nsrxxForm.sbsxDm1 = helper.SBSXDM;
-
-                string xmdz = "";
-                // xmdz becomes null when the shown name is not in the dictionary.
-                XmmcAndXmdz.TryGetValue(comboBoxXmmc.Text, out xmdz);
-                zz1Grid.nsrxxForm.xmdz = xmdz;
-                string bdcxmbhTemp = this.xmbh.Text;
-                var drs = datatableXM.Select("bdcxmbh='" + bdcxmbhTemp + "'");
-                zz1Grid.nsrxxForm.xmmc = comboBoxXmmc.Text;
-                zz1Grid.nsrxxForm.xmbh = this.xmbh.Text ;
-                // A datatableXM row whose bdcxmbh matches the shown project number overrides the
-                // dictionary address and supplies the two location codes.
-                if (drs != null && drs.Length != 0)
-                {
-                    zz1Grid.nsrxxForm.xmdz = drs[0]["xmdz"] as string;
-                    zz1Grid.nsrxxForm.syJdxzDm = drs[0]["jdxzDm"] as string;
-                    zz1Grid.nsrxxForm.syZgswskfjDm = drs[0]["zgswskfjDm"] as string;
-                }
+            }
+            string xmdz = "";
+            // xmdz becomes null when the shown name is not in the dictionary.
+            XmmcAndXmdz.TryGetValue(comboBoxXmmc.Text, out xmdz);
+            zz1Grid.nsrxxForm.xmdz = xmdz;
+            string bdcxmbhTemp = this.xmbh.Text;
+            var drs = datatableXM.Select("bdcxmbh='" + bdcxmbhTemp + "'");
+            zz1Grid.nsrxxForm.xmmc = comboBoxXmmc.Text;
+            zz1Grid.nsrxxForm.xmbh = this.xmbh.Text ;
+            // A datatableXM row whose bdcxmbh matches the shown project number overrides the
+            // dictionary address and supplies the two location codes.
+            if (drs != null && drs.Length != 0)
+            {
+                zz1Grid.nsrxxForm.xmdz = drs[0]["xmdz"] as string;
+                zz1Grid.nsrxxForm.syJdxzDm = drs[0]["jdxzDm"] as string;
+                zz1Grid.nsrxxForm.syZgswskfjDm = drs[0]["zgswskfjDm"] as string;
             }
             #endregion
 

@@ -38,17 +38,33 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
 
         public override void Calculate(int row, int column)
         {
-            if (row == 1 ||  row == 5)
-            {
-               // The added value is row 1 minus the deductions in row 5, floored at zero, so a
-               // loss never gives a negative base.
-               SetText(20, Math.Max(ReturnText(1) - ReturnText(5) ,decimal.Zero));
-            }
+            // 1＝2＋3＋4；15＝16＋17＋18＋19
+            SetText(1, ReturnText(2) + ReturnText(3) + ReturnText(4));
+            SetText(15, ReturnText(16) + ReturnText(17) + ReturnText(18) + ReturnText(19));
             if (row == 11 || row == 13)
             {
                 // Row 12 is the product of rows 11 and 13 times 0.05.
                 SetText(12, ReturnText(11) * ReturnText(13) * new decimal(005, 0, 0, false, 2));
             }
+            // Row 7 stays editable only while rows 8 and 9 are both zero; otherwise it becomes
+            // their product and is locked.
+            if (this.ReturnText(8) == decimal.Zero && this.ReturnText(9) == decimal.Zero)
+            {
+                UserControlReturn.ChangeEditorReadOnly((System.Windows.Forms.TextBox)UserControlReturn.FindCell(7), false);
+            }
+            else
+            {
+                SetText(7, this.ReturnText(8) * this.ReturnText(9));
+                UserControlReturn.ChangeEditorReadOnly((System.Windows.Forms.TextBox)UserControlReturn.FindCell(7), true);
+            }
+            // 5：（1）提供评估价格 5＝6＋7＋10＋15，（2）提供购房发票 5＝11＋12＋14＋15
+            if ((UserControlReturn as UserControl161001703).radioButtonPG.Checked)
+                SetText(5, ReturnText(6) + ReturnText(7) + ReturnText(10) + ReturnText(15));
+            else
+                SetText(5, ReturnText(11) + ReturnText(12) + ReturnText(14) + ReturnText(15));
+            // The added value is row 1 minus the deductions in row 5, floored at zero, so a loss
+            // never gives a negative base.
+            SetText(20, Math.Max(ReturnText(1) - ReturnText(5) ,decimal.Zero));
  
             // The ratio of added value to deductions picks the rate in row 22 and the deduction
             // factor in row 23; a ratio of exactly 50, 100 or 200 percent falls in the lower
@@ -106,18 +122,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
             // Tax due is added value × rate − deductions × factor; with an added value of 60 and
             // deductions of 100 the ratio is 60 percent, so 60 × 0.4 − 100 × 0.05 = 19.
             SetText(24, this.ReturnText(20) * this.ReturnText(22) - this.ReturnText(5) * this.ReturnText(23));
-     
-            // Row 7 stays editable only while rows 8 and 9 are both zero; otherwise it becomes
-            // their product and is locked.
-            if (this.ReturnText(8) == decimal.Zero && this.ReturnText(9) == decimal.Zero)
-            {
-                UserControlReturn.ChangeEditorReadOnly((System.Windows.Forms.TextBox)UserControlReturn.FindCell(7), false);
-            }
-            else
-            {
-                SetText(7, this.ReturnText(8) * this.ReturnText(9));
-                UserControlReturn.ChangeEditorReadOnly((System.Windows.Forms.TextBox)UserControlReturn.FindCell(7), true);
-            }
+            // 27=24-25-26
+            SetText(27, this.ReturnText(24) - this.ReturnText(25) - this.ReturnText(26));
  
             if (this.ReturnText(21) != decimal.Zero)
             {

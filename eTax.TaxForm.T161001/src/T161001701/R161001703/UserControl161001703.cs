@@ -12,6 +12,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
     using eTax.Data;
     using eTax.Data.DbAccessDao;
     using eTax.Data.Protocol.Register;
+    using eTax.Data.Register.SB.ZALRATOR;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T161001;
     using eTax.Library;
@@ -611,12 +612,33 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                 this.etaxLabel5.Text = row[0]["tdzldz"].ToString();
         }
 
+        /// <summary>
+        /// 税源编号从所选税源标志的已登记税源中选：土地税源（HXZG_SB_01685）或房源（HXZG_SB_01701），带出其坐落地址
+        /// </summary>
         private void SYBZChanged(object sender, EventArgs e)
         {
+            this.DatatableSYBH.Rows.Clear();
+            this.etaxLabel5.Text = "";
+            string sybzDm = Convert.ToString(this.FindComboboxEditByRow(2).ComboBox.SelectedValue);
+            if (sybzDm == "1")
+            {
+                HXZGSB01685Response lands = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(this.helper.CurrentAccount.Id, typeof(HXZGSB01685Response)) as HXZGSB01685Response;
+                if (lands != null && lands.SyxxList != null)
+                    foreach (LandItem land in lands.SyxxList)
+                        this.DatatableSYBH.Rows.Add(land.tdsybh, land.tdzldz);
+            }
+            else if (sybzDm == "4")
+            {
+                HXZGSB01701Response houses = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(this.helper.CurrentAccount.Id, typeof(HXZGSB01701Response)) as HXZGSB01701Response;
+                if (houses != null && houses.fwxxGrid != null)
+                    foreach (eTax.Data.Register.ZS.HouseItem house in houses.fwxxGrid)
+                        this.DatatableSYBH.Rows.Add(house.fybh, house.fwzldz);
+            }
+            this.FindComboboxEditByRow(3).ComboBox.SelectedIndex = -1;
         }
 
         /// <summary>
-        /// Without NsrxxForm the source-number list stays empty.
+        /// Without NsrxxForm the source-number list stays empty until a source flag is chosen.
         /// </summary>
         private void GetSYBHList()
         {
@@ -719,18 +741,21 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
         private void createSYBZ()
         {
             // Only the schema of the code table is kept. The list starts empty and is filled
-            // solely from NsrxxForm in setSYBZ.
+            // in setSYBZ.
             this.dataTablesybz = eTax.Data.datebase.Instance.GetDataTable("DM_SB_SYBZ").Tables["DM_SB_SYBZ"].Clone();
             dataTablesybz.Rows.Clear();
         }
 
+        /// <summary>
+        /// 所选税源的税源标志；新增时为可选的税源标志（sybz）
+        /// </summary>
         private void setSYBZ()
         {
-            if (NsrxxForm != null)
+            foreach (string sybzDm in NsrxxForm != null ? new string[] { NsrxxForm.sybzDm } : sybz)
             {
                 DataRow row = this.dataTablesybz.NewRow();
-                row["SYBZ_DM_1"] = NsrxxForm.sybzDm;
-                row["SYBZMC_1"] = getSYBZMC(NsrxxForm.sybzDm);
+                row["SYBZ_DM_1"] = sybzDm;
+                row["SYBZMC_1"] = getSYBZMC(sybzDm);
                 this.dataTablesybz.Rows.Add(row);
             }
         }

@@ -31,6 +31,9 @@ namespace eTax.Data.Report.Helper.T161001
         /// <summary>选中的已采集税源（报文），新增时为 null</summary>
         public string reportXml { get; set; }
 
+        /// <summary>采集对话框查到的已采集税源（HXZGSB10729），项目登记表从中列出已登记的项目</summary>
+        public System.Collections.Generic.List<LandValueTaxReliefInfoVO> Projects { get; set; }
+
         /// <summary>只读查看：不能提交</summary>
         public bool ReadonlyMode { get; set; }
 
