@@ -96,8 +96,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
             // 
             // panelHead
             // 
-            this.panelHead.Controls.Add(this.etaxLabelXmmc);
             this.panelHead.Controls.Add(this.comboBoxXmmc);
+            this.panelHead.Controls.Add(this.etaxLabelXmmc);
             this.panelHead.Controls.Add(this.bdcxmbh1);
             this.panelHead.Controls.Add(this.xmbh);
             this.panelHead.Controls.Add(this.etaxLabel6);

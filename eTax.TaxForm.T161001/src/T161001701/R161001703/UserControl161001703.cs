@@ -612,14 +612,18 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                 this.etaxLabel5.Text = row[0]["tdzldz"].ToString();
         }
 
-        /// <summary>
-        /// 税源编号从所选税源标志的已登记税源中选：土地税源（HXZG_SB_01685）或房源（HXZG_SB_01701），带出其坐落地址
-        /// </summary>
         private void SYBZChanged(object sender, EventArgs e)
+        {
+            this.ListSources(Convert.ToString(this.FindComboboxEditByRow(2).ComboBox.SelectedValue));
+        }
+
+        /// <summary>
+        /// 税源编号从税源标志的已登记税源中选：土地税源（HXZG_SB_01685）或房源（HXZG_SB_01701），带出其坐落地址
+        /// </summary>
+        private void ListSources(string sybzDm)
         {
             this.DatatableSYBH.Rows.Clear();
             this.etaxLabel5.Text = "";
-            string sybzDm = Convert.ToString(this.FindComboboxEditByRow(2).ComboBox.SelectedValue);
             if (sybzDm == "1")
             {
                 HXZGSB01685Response lands = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(this.helper.CurrentAccount.Id, typeof(HXZGSB01685Response)) as HXZGSB01685Response;
@@ -634,11 +638,14 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                     foreach (eTax.Data.Register.ZS.HouseItem house in houses.fwxxGrid)
                         this.DatatableSYBH.Rows.Add(house.fybh, house.fwzldz);
             }
-            this.FindComboboxEditByRow(3).ComboBox.SelectedIndex = -1;
+            ComboBox sybh = this.FindComboboxEditByRow(3).ComboBox;
+            this.BindComboBoxDataSource(this.DatatableSYBH, "tdsybh", "tdsybh", string.Empty, string.Empty, sybh);
+            sybh.SelectedIndex = -1;
         }
 
         /// <summary>
-        /// Without NsrxxForm the source-number list stays empty until a source flag is chosen.
+        /// Without NsrxxForm the source-number list holds the sources of the first source flag,
+        /// which the flag's list shows first.
         /// </summary>
         private void GetSYBHList()
         {
@@ -649,6 +656,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                 row["tdzldz"] = NsrxxForm.sydz;
                 this.DatatableSYBH.Rows.Add(row);
             }
+            else
+                this.ListSources(sybz[0]);
         }
 
         private void createSYBH()
