@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -52,6 +53,19 @@ namespace eTax.Tests.Forms
             vehicles.SetRowCellValue(1, "xssl", 3m);
             vehicles.DeleteRow(0);
 
+            // a row in each schedule whose rows are copied by name (B13-B15, B17-B20, B25, B26) with B26's rate as typed
+            Func<UserControlReportBase, string, string, GridView> grid = (r, id, name) =>
+                (GridView)r.GetReturn(id).GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(r.GetReturn(id));
+            var rows = new[] { Tuple.Create("061001013", "bandedGridView1", "qckcZgsl", 100m), Tuple.Create("061001014", "bandedGridView1", "qckcl", 10m),
+                Tuple.Create("061001015", "bandedGridView1", "xsqkXsjg", 100000m), Tuple.Create("061001017", "bandedGridView1", "jfhjje", 113000m),
+                Tuple.Create("061001018", "bandedGridView1", "qccc_fs", 10m), Tuple.Create("061001019", "bandedGridView1", "jsjg", 80000m),
+                Tuple.Create("061001020", "bandedGridView1", "xsdl", 1000m), Tuple.Create("061001020", "bandedGridView2", "bqfsjx", 100m),
+                Tuple.Create("061001025", "bandedGridView1", "hdddhsl", 1.2m), Tuple.Create("061001026", "bandedGridView1", "kcl", 0.09m) };
+            foreach (var row in rows)
+                grid(report, row.Item1, row.Item2).SetRowCellValue(GridControl.NewItemRowHandle, row.Item3, row.Item4);
+            grid(report, "061001026", "bandedGridView1").SetRowCellValue(0, "dqzyywcb", 10000m);
+            grid(report, "061001026", "bandedGridView1").SetRowCellValue(0, "ncphyl", 0.5m);
+
             Assert.Equal("ZZ005", PluginForms.Save(report).Sbxmdm);
             report.Helper.LoadReportData();
             Assert.Equal(200m, decimal.Parse(((VatReturnBase)report.Helper.ReportData).zzsSbb.zzssyyybnsr02_bqjxsemxb.bqjxsemxbGridlbVO[6].se));
@@ -59,6 +73,8 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "1", "B2", "3.00" }, new[] { sold.ewbhxh, sold.cpxh1, sold.xssl });
             UserControlReportBase reopened = ReportFactory.GetReport(1, report.Helper.DraftId, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
             Assert.Equal(200m, reopened.GetReturn("061001007").FindCell(7, 3).Value);
+            foreach (var row in rows)
+                Assert.Equal(row.Item4, Convert.ToDecimal(grid(reopened, row.Item1, row.Item2).GetRowCellValue(0, row.Item3)));
         }
 
         static UserControlReportBase OpenGeneralReturn()
