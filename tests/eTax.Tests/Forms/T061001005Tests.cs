@@ -53,7 +53,8 @@ namespace eTax.Tests.Forms
             vehicles.SetRowCellValue(1, "xssl", 3m);
             vehicles.DeleteRow(0);
 
-            // a row in each schedule whose rows are copied by name (B13-B15, B17-B20, B25, B26) with B26's rate as typed
+            // a row in each schedule whose rows are copied by name (B13-B15, B17-B20, B25, B26) with B26's rate as typed, and
+            // B20's and B24's cells: B24 row 2 takes B26's L4 = 10,000 x 0.5 x 0.09 / 1.09, row 6 adds up
             Func<UserControlReportBase, string, string, GridView> grid = (r, id, name) =>
                 (GridView)r.GetReturn(id).GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(r.GetReturn(id));
             var rows = new[] { Tuple.Create("061001013", "bandedGridView1", "qckcZgsl", 100m), Tuple.Create("061001014", "bandedGridView1", "qckcl", 10m),
@@ -65,6 +66,8 @@ namespace eTax.Tests.Forms
                 grid(report, row.Item1, row.Item2).SetRowCellValue(GridControl.NewItemRowHandle, row.Item3, row.Item4);
             grid(report, "061001026", "bandedGridView1").SetRowCellValue(0, "dqzyywcb", 10000m);
             grid(report, "061001026", "bandedGridView1").SetRowCellValue(0, "ncphyl", 0.5m);
+            PluginForms.Type(report.GetReturn("061001020"), 1, 1, 3500m);
+            report.GetReturn("061001024").FindCell(2, 2).Text = "cost";
 
             Assert.Equal("ZZ005", PluginForms.Save(report).Sbxmdm);
             report.Helper.LoadReportData();
@@ -75,6 +78,9 @@ namespace eTax.Tests.Forms
             Assert.Equal(200m, reopened.GetReturn("061001007").FindCell(7, 3).Value);
             foreach (var row in rows)
                 Assert.Equal(row.Item4, Convert.ToDecimal(grid(reopened, row.Item1, row.Item2).GetRowCellValue(0, row.Item3)));
+            UserControlReturnBase farm = reopened.GetReturn("061001024");
+            Assert.Equal(new[] { 412.84m, 412.84m, 3500m }, new[] { farm.FindCell(2, 1).Value, farm.FindCell(6, 1).Value, reopened.GetReturn("061001020").FindCell(1, 1).Value });
+            Assert.Equal("cost", farm.FindCell(2, 2).Text);
         }
 
         static UserControlReportBase OpenGeneralReturn()

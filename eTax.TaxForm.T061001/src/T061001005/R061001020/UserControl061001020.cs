@@ -243,9 +243,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
                     // either return.
                     if (Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm != null)
                     {
-                        FindCell(1, 1).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqyjzzs1;
-                        FindCell(1, 3).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqqjzzs;
-                        FindCell(1, 4).Text = Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bnljjnzzs;
+                        FindCell(1, 1).Value = Library.Report.ToDecimal(Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqyjzzs1);
+                        FindCell(1, 3).Value = Library.Report.ToDecimal(Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bqqjzzs);
+                        FindCell(1, 4).Value = Library.Report.ToDecimal(Root.zzsSbb.dlqyzzsxxsehjxsecdd.skzsForm.bnljjnzzs);
                     }
                 }
             }
@@ -297,9 +297,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001020
                     }
                     if (XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm != null)
                     {
-                        FindCell(1, 1).Text = XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm.bqyjzzs1;
-                        FindCell(1, 3).Text = XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm.bqqjzzs;
-                        FindCell(1, 4).Text = XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm.bnljjnzzs;
+                        FindCell(1, 1).Value = Library.Report.ToDecimal(XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm.bqyjzzs1);
+                        FindCell(1, 3).Value = Library.Report.ToDecimal(XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm.bqqjzzs);
+                        FindCell(1, 4).Value = Library.Report.ToDecimal(XGMRoot.zzssyyxgmnsrywbw.dlqyzzsxxsehjxsecdd.skzsForm.bnljjnzzs);
                     }
                 }
             }

@@ -107,14 +107,16 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
                     && Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO.Length > 0)
                 {
                     // Only grid entry 0 is read; it carries all four rows of amounts and remarks.
-                    FindCell(1, 1).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwTrccfJxse;
+                    FindCell(1, 1).Value = Report.ToDecimal(Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwTrccfJxse);
                     FindCell(1, 2).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwTrccfBz;
-                    FindCell(2, 1).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwCbfJxse;
+                    FindCell(2, 1).Value = Report.ToDecimal(Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwCbfJxse);
                     FindCell(2, 2).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwCbfBz;
-                    FindCell(3, 1).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].zjxsJxse;
+                    FindCell(3, 1).Value = Report.ToDecimal(Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].zjxsJxse);
                     FindCell(3, 2).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].zjxsBz;
-                    FindCell(4, 1).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyJxse;
+                    FindCell(4, 1).Value = Report.ToDecimal(Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyJxse);
                     FindCell(4, 2).Text = Root.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyBz;
+                    // 合计（第6行）不保存，载入后按第1-4行重算
+                    Calculator.Calculate(1, 1);
                 }
             }
         }
@@ -158,15 +160,15 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
             hdkczzsjxsejsb.sbbheadVO.skssqz = ZZSHelper.EndDate.ToString("yyyy-MM-dd");
 
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0] = new ncphdkczzsjxsejsbGridlbVO();
-            // Amounts and remarks are both stored as text taken from each cell's Value.
+            // Amounts are stored from each cell's Value, remarks from its text.
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwTrccfJxse = FindCell(1, 1).Value.ToString();
-            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwTrccfBz = FindCell(1, 2).Value.ToString();
+            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwTrccfBz = FindCell(1, 2).Text;
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwCbfJxse = FindCell(2, 1).Value.ToString();
-            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwCbfBz = FindCell(2, 2).Value.ToString();
+            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].schwCbfBz = FindCell(2, 2).Text;
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].zjxsJxse = FindCell(3, 1).Value.ToString();
-            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].zjxsBz = FindCell(3, 2).Value.ToString();
+            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].zjxsBz = FindCell(3, 2).Text;
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyJxse = FindCell(4, 1).Value.ToString();
-            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyBz = FindCell(4, 2).Value.ToString();
+            hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyBz = FindCell(4, 2).Text;
 
             // Only rows 1 to 4 are checked; the total in row 6 is derived from them. When every
             // value is zero, the section is removed from owner.
