@@ -1430,7 +1430,7 @@ namespace eTax.TaxForm.T061001.T061001005
                     {
                     }
                 }
-                SetText("061001024", 1, 1, ncpxse);
+                SetTextThenChange("061001024", 1, 1, ncpxse);
             }
             //i -->代扣代缴、代收代缴的即征即退计算
             if (changedReturn == "061001026" && changedFieldName == "dqyxdkncpjxse")
@@ -1448,7 +1448,7 @@ namespace eTax.TaxForm.T061001.T061001005
                     }
                 }
                 
-                SetText("061001024", 2, 1, ncpxse);
+                SetTextThenChange("061001024", 2, 1, ncpxse);
             }
             //ii -->代扣代缴、代收代缴的即征即退计算
             if (changedReturn == "061001027" && changedFieldName == "dqyxdkncpjxse")
@@ -1465,7 +1465,7 @@ namespace eTax.TaxForm.T061001.T061001005
                     {
                     }
                 }
-                SetText("061001024", 3, 1, ncpxse);
+                SetTextThenChange("061001024", 3, 1, ncpxse);
             }
             //ii -->代扣代缴、代收代缴的即征即退计算
             if (changedReturn == "061001028" && changedFieldName == "dqyxdkncpjxse")
@@ -1482,7 +1482,7 @@ namespace eTax.TaxForm.T061001.T061001005
                     {
                     }
                 }
-                SetText("061001024", 4, 1, ncpxse);
+                SetTextThenChange("061001024", 4, 1, ncpxse);
             }
             if (changedReturn == "061001031" && changedFieldName == "se")
             {

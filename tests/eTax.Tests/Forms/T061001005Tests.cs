@@ -68,6 +68,7 @@ namespace eTax.Tests.Forms
             grid(report, "061001026", "bandedGridView1").SetRowCellValue(0, "ncphyl", 0.5m);
             PluginForms.Type(report.GetReturn("061001020"), 1, 1, 3500m);
             report.GetReturn("061001024").FindCell(2, 2).Text = "cost";
+            Assert.Equal(412.84m, report.GetReturn("061001024").FindCell(6, 1).Value);
 
             Assert.Equal("ZZ005", PluginForms.Save(report).Sbxmdm);
             report.Helper.LoadReportData();
