@@ -215,7 +215,8 @@ namespace GatewayStub
 
         /// <summary>
         /// 财产和行为税税源（HXZG_SB_10735）：the taxpayer's tax sources of the levy items asked for whose period lies in
-        /// skssqq-skssqz (with its registered vehicles and vessels), less those a return in force has filed
+        /// skssqq-skssqz (with its registered vehicles and vessels and the rows of the collections it submitted), less those
+        /// a return in force has filed
         /// </summary>
         private static string TaxSources(SubPackage sub, Taxpayer taxpayer)
         {
@@ -224,6 +225,7 @@ namespace GatewayStub
             foreach (XmlNode node in sub.Doc.SelectNodes("//*[local-name()='sbxxGridlb']/*[local-name()='zsxmDm']")) asked.Add(node.InnerText);
             string from = sub.Value("skssqq"), to = sub.Value("skssqz");
             if (asked.Contains("10114")) doc.SelectSingleNode("//*[local-name()='sbxxGrid']").InnerXml += VehicleSources(taxpayer, from, to);
+            doc.SelectSingleNode("//*[local-name()='sbxxGrid']").InnerXml += CollectedSources(taxpayer, asked);
             List<XmlNode> rows = new List<XmlNode>();
             foreach (XmlNode row in doc.SelectNodes("//*[local-name()='sbxxGridlb']")) rows.Add(row);
             foreach (XmlNode row in rows)

@@ -60,6 +60,7 @@ namespace GatewayStub
                         if (request.SubPackages[0].XsdNo == "HXZG_ZS_10365") return AdvanceReasons(request, taxpayer);
                         if (request.SubPackages[0].XsdNo == "HXZGSB11077Request") return KeptMatter(request, taxpayer, "skssqq", "skssqz", "yyxx", "zbsqtsyy", "lxr", "lxfs", "tbr");
                         if (request.SubPackages[0].XsdNo == "HXZG_SB_10749") return EnvironmentalSource(request, taxpayer);
+                        if (CollectionMessages.ContainsKey(request.SubPackages[0].XsdNo)) return SubmitCollection(request, taxpayer);
                         if (request.SubPackages[0].Params["Sbbddm"] != null) return SubmitMatters(request, taxpayer);
                         break;
                 }
@@ -115,7 +116,7 @@ namespace GatewayStub
             if (other.Length > 0 && other != taxpayer.Nsrsbh && other != request.Nsrsbh) return taxpayer.Registration(sub.XsdNo + "_" + other);
             // a request without the taxML root names its message by its class (HXZGSB10070Request: HXZG_SB_10070)
             string xsdNo = sub.XsdNo.StartsWith("HXZGSB") && sub.XsdNo.Length >= 11 ? "HXZG_SB_" + sub.XsdNo.Substring(6, 5) : sub.XsdNo;
-            return Register(sub, taxpayer) ?? StampSources(sub, taxpayer) ?? taxpayer.Registration(xsdNo);
+            return Register(sub, taxpayer) ?? StampSources(sub, taxpayer) ?? Collections(sub, taxpayer) ?? taxpayer.Registration(xsdNo);
         }
 
         #region 登录

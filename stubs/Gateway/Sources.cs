@@ -1,4 +1,5 @@
 // Part of the gateway stand-in: the tax sources that property and behaviour tax returns declare, and their corrections.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -63,42 +64,67 @@ namespace GatewayStub
         /// <summary>
         /// 印花税税源采集 (SY005) of the stamp duty returns filed (YH018): each return is a collection under its voucher number,
         /// its documents with an amount its rows (as Sources gives them); the collections of a period (HXZG_SB_11053), the rows
-        /// of one (11052) and their error correction (11051), kept as sources of kind stamp, which the rows then read
+        /// of one (11052) and their error correction (11051), kept as sources of kind stamp, which the rows then read. The new
+        /// collections (HXZG_SB_11050, kept whole) are listed beside them, their rows named as their tax sources are, and
+        /// corrected by the rows sent, which take the place of theirs
         /// </summary>
         private static string StampSources(SubPackage sub, Taxpayer taxpayer)
         {
             StringBuilder rows = new StringBuilder();
+            int n = 0;
+            Func<string, string, string, bool, string> listed = (uuid, skssqq, skssqz, filedOf) => "<btxxGridlb>" + Element("uuid", uuid) + Element("skssqq", skssqq)
+                + Element("skssqz", skssqz) + Element("ysbbz", filedOf ? "Y" : "N") + Element("sbsxDm1", "11") + Element("djxh", taxpayer.Djxh) + "</btxxGridlb>";
+            XmlElement collection = Find(taxpayer, "collection", sub.Value(sub.XsdNo == "HXZG_SB_11051" ? "zbuuid" : "uuid"));
             switch (sub.XsdNo)
             {
                 case "HXZG_SB_11053":
                     foreach (XmlElement r in taxpayer.List("return"))
                         if (r.GetAttribute("sbbddm") == "YH018" && (r.GetAttribute("zt") == "Y" || r.GetAttribute("zt") == "G")
                             && string.Compare(r.GetAttribute("skssqq"), sub.Value("skssqz")) <= 0 && string.Compare(r.GetAttribute("skssqz"), sub.Value("skssqq")) >= 0)
-                            rows.Append("<btxxGridlb>").Append(Element("uuid", r.GetAttribute("pzxh"))).Append(Element("skssqq", r.GetAttribute("skssqq")))
-                                .Append(Element("skssqz", r.GetAttribute("skssqz"))).Append(Element("ysbbz", "Y")).Append(Element("sbsxDm1", "11"))
-                                .Append(Element("djxh", taxpayer.Djxh)).Append("</btxxGridlb>");
+                            rows.Append(listed(r.GetAttribute("pzxh"), r.GetAttribute("skssqq"), r.GetAttribute("skssqz"), true));
+                    foreach (XmlElement c in Collected(taxpayer, "10111", sub.Value("skssqq"), sub.Value("skssqz")))
+                        rows.Append(listed(c.GetAttribute("uuid"), c.GetAttribute("skssqq"), c.GetAttribute("skssqz"), CollectionFiled(taxpayer, c)));
                     return Wrap("<btxxGrid>" + rows + "</btxxGrid>");
                 case "HXZG_SB_11052":
                     XmlElement filed = taxpayer.List("return").Find(r => r.GetAttribute("sbbddm") == "YH018" && r.GetAttribute("pzxh") == sub.Value("uuid"));
-                    if (filed == null) return null;
-                    foreach (XmlNode s in Sources(taxpayer, filed))
-                        rows.Append("<acsbGridlb>").Append(Element("uuid", Text(s, "syuuid"))).Append(Element("zbuuid", filed.GetAttribute("pzxh")))
-                            .Append(Element("zspmDm", Text(s, "zspmDm"))).Append(Element("skssqq", Text(s, "skssqq"))).Append(Element("skssqz", Text(s, "skssqz")))
-                            .Append(Element("sbqxlx", "00")).Append(Element("ynspzsllsrq", Text(s, "skssqz"))).Append(Element("yspzsl", "1")).Append(Element("jsjehjs", Text(s, "jsyj"))).Append(Element("sl1", Text(s, "sl1")))
-                            .Append(Element("ynse", Text(s, "ynse"))).Append(Element("jmse", Text(s, "jmse"))).Append("</acsbGridlb>");
+                    if (filed == null && collection == null) return null;
+                    if (filed != null)
+                        foreach (XmlNode s in Sources(taxpayer, filed))
+                            rows.Append("<acsbGridlb>").Append(Element("uuid", Text(s, "syuuid"))).Append(Element("zbuuid", filed.GetAttribute("pzxh")))
+                                .Append(Element("zspmDm", Text(s, "zspmDm"))).Append(Element("skssqq", Text(s, "skssqq"))).Append(Element("skssqz", Text(s, "skssqz")))
+                                .Append(Element("sbqxlx", "00")).Append(Element("ynspzsllsrq", Text(s, "skssqz"))).Append(Element("yspzsl", "1")).Append(Element("jsjehjs", Text(s, "jsyj"))).Append(Element("sl1", Text(s, "sl1")))
+                                .Append(Element("ynse", Text(s, "ynse"))).Append(Element("jmse", Text(s, "jmse"))).Append("</acsbGridlb>");
+                    else
+                        foreach (XmlNode row in TaxRows(collection))
+                        {
+                            XmlNode named = row.CloneNode(true);
+                            SetLeaf(named, "uuid", collection.GetAttribute("uuid") + "-" + ++n);
+                            SetLeaf(named, "zbuuid", collection.GetAttribute("uuid"));
+                            rows.Append(Renamed(named, "acsbGridlb"));
+                        }
+                    string period = filed != null ? Element("skssqq", filed.GetAttribute("skssqq")) + Element("skssqz", filed.GetAttribute("skssqz"))
+                        : Element("skssqq", collection.GetAttribute("skssqq")) + Element("skssqz", collection.GetAttribute("skssqz"));
                     // typed, as SY005 tells the answer of 11052 from that of 10770 by its type
                     return string.Format("<taxML xmlns=\"{0}\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"HXZGSB11052Response\"><nsrxxVO>{1}</nsrxxVO><acsbGrid>{2}</acsbGrid></taxML>",
-                        Ns, Element("djxh", taxpayer.Djxh) + Element("skssqq", filed.GetAttribute("skssqq")) + Element("skssqz", filed.GetAttribute("skssqz")) + Element("sbsxDm1", "11"), rows);
+                        Ns, Element("djxh", taxpayer.Djxh) + period + Element("sbsxDm1", "11"), rows);
                 case "HXZG_SB_11051":
-                    foreach (XmlNode row in sub.Doc.SelectNodes("//*[local-name()='updateCjxxGridlb']")) Keep(taxpayer, "stamp", "uuid", Leaf(row, "zbuuid"), row);
+                    if (collection != null)
+                    {
+                        XmlNode grid = collection.SelectSingleNode(".//*[local-name()='cjxxGrid']");
+                        grid.InnerXml = string.Empty;
+                        foreach (XmlNode row in sub.Doc.SelectNodes("//*[local-name()='updateCjxxGridlb']")) grid.InnerXml += Renamed(row, "cjxxGridlb");
+                    }
+                    else
+                        foreach (XmlNode row in sub.Doc.SelectNodes("//*[local-name()='updateCjxxGridlb']")) Keep(taxpayer, "stamp", "uuid", Leaf(row, "zbuuid"), row);
                     return Wrap(string.Empty);
             }
             return null;
         }
 
         /// <summary>
-        /// A tax source by the id a return names: a registered one, a vehicle or vessel registered (车船税税源采集) for the
-        /// period of the row naming it, or one of those the return of that voucher number declares
+        /// A tax source by the id a return names: a registered one, one of a collection kept (涉税事项), a vehicle or vessel
+        /// registered (车船税税源采集) for the period of the row naming it, or one of those the return of that voucher number
+        /// declares
         /// </summary>
         private static XmlNode Source(Taxpayer taxpayer, string pzxh, XmlNode named)
         {
@@ -106,9 +132,9 @@ namespace GatewayStub
             foreach (XmlNode row in new XmlDocumentLoader(taxpayer.Registration("HXZG_SB_10735")).Doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
                 if (Text(row, "syuuid") == syuuid) return row;
             XmlNode declared = named.SelectSingleNode("ancestor::*[local-name()='sbxxGridlb']");
-            if (Text(declared, "zsxmDm") == "10114")
-                foreach (XmlNode row in new XmlDocumentLoader(Wrap("<sbxxGrid>" + VehicleSources(taxpayer, Text(declared, "skssqq"), Text(declared, "skssqz")) + "</sbxxGrid>")).Doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
-                    if (Text(row, "syuuid") == syuuid) return row;
+            string rows = CollectedSources(taxpayer, null) + (Text(declared, "zsxmDm") == "10114" ? VehicleSources(taxpayer, Text(declared, "skssqq"), Text(declared, "skssqz")) : string.Empty);
+            foreach (XmlNode row in new XmlDocumentLoader(Wrap("<sbxxGrid>" + rows + "</sbxxGrid>")).Doc.SelectNodes("//*[local-name()='sbxxGridlb']"))
+                if (Text(row, "syuuid") == syuuid) return row;
             XmlElement corrected = taxpayer.List("return").Find(r => pzxh.Length > 0 && r.GetAttribute("pzxh") == pzxh);
             return corrected == null ? null : Sources(taxpayer, corrected).Find(s => Text(s, "syuuid") == syuuid);
         }
