@@ -60,6 +60,9 @@ namespace eTax.TaxForm.T161001.T161001005
             listSendTaxDoc.Add(sb11050Request);
             queryAction.DoAction(listSendTaxDoc);
             ErrorMessage = queryAction.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (queryAction.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return queryAction.IsSuccess;
         }
 
@@ -85,6 +88,9 @@ namespace eTax.TaxForm.T161001.T161001005
             listSendTaxDoc.Add(sb10769Request);
             queryAction.DoAction(listSendTaxDoc);
             ErrorMessage = queryAction.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (queryAction.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return queryAction.IsSuccess;
         }
 
@@ -111,6 +117,9 @@ namespace eTax.TaxForm.T161001.T161001005
             listSendTaxDoc.Add(sb11051Request);
             queryAction.DoAction(listSendTaxDoc);
             ErrorMessage = queryAction.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (queryAction.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return queryAction.IsSuccess;
         }
         

@@ -38,6 +38,9 @@ namespace eTax.TaxForm.T161001.T161001501
             taxdoc.Add(sb10784Request);
             action.DoAction(taxdoc);
             ErrorMessage = action.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (action.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return action.IsSuccess;
         }
 

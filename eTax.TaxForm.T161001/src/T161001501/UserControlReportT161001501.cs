@@ -71,7 +71,9 @@ namespace eTax.TaxForm.T161001.T161001501
             Check();
             if (this.reportErrorList == null || this.reportErrorList.ErrorCount <= 0)
             {
-                CurrentReturn.commit();
+                // 未存草稿的由基类先存草稿再申报：申报成功后草稿记入提交记录
+                if (needSaveBeforeCommit) base.Commit();
+                else CurrentReturn.commit();
             }
         }
 

@@ -154,6 +154,12 @@ namespace eTax.TaxForm.T161001.T161001601
             // Submission starts only when Check left no errors. A null error list counts as none.
             if (this.reportErrorList == null || this.reportErrorList.ErrorCount <= 0)
             {
+                // 未存草稿的由基类先存草稿再申报：申报成功后草稿记入提交记录
+                if (needSaveBeforeCommit)
+                {
+                    base.Commit();
+                    return;
+                }
                 // A BackgroundWorker throws if RunWorkerAsync is called while it is busy, so a
                 // repeated commit during a submission is ignored.
                 if (backgroundWorkerCommit.IsBusy != true)

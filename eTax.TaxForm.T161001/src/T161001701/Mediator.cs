@@ -92,6 +92,9 @@ namespace eTax.TaxForm.T161001.T161001701
             sendData.Add(sbRequest);
             query.DoAction(sendData);
             ErrorMessage = query.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (query.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return query.IsSuccess;
         }
     }

@@ -211,6 +211,12 @@ namespace eTax.TaxForm.T161001.T161001701
             this.Check();
             if (reportErrorList == null || reportErrorList.ErrorCount <= 0)
             {
+                // 未存草稿的由基类先存草稿再申报：申报成功后草稿记入提交记录
+                if (needSaveBeforeCommit)
+                {
+                    base.Commit();
+                    return;
+                }
                 // This guard blocks a second submit while one is running, since RunWorkerAsync
                 // throws InvalidOperationException on a busy worker.
                 if (!_backWorkerCommit.IsBusy)

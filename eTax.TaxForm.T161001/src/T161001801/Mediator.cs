@@ -100,6 +100,9 @@ namespace eTax.TaxForm.T161001.T161001801
             listbase.Add(sb10796Request);
             queryAction.DoAction(listbase);
             ErrorMessage = queryAction.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (queryAction.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return queryAction.IsSuccess;
         }
 
@@ -128,6 +131,9 @@ namespace eTax.TaxForm.T161001.T161001801
             listbase.Add(sb10800Request);
             queryAction.DoAction(listbase);
             ErrorMessage = queryAction.ReturnMessage;
+            // as SY301 and SY401 record their submissions: listed in 提交记录 with its period, the draft it was sent from removed
+            if (queryAction.IsSuccess)
+                Controller.BusinessLogic.ReportBusinessLogic.Instance.UpdateDBAfterSendRegistrationData(string.Empty, "subject", Helper.DraftId, Data.DbDataModel.Status.Written);
             return queryAction.IsSuccess;
         }
 

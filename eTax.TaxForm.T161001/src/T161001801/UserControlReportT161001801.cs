@@ -42,7 +42,9 @@ namespace eTax.TaxForm.T161001.T161001801
 			// A null error list counts as no errors.
 			if (reportErrorList == null || reportErrorList.ErrorCount <= 0)
 			{
-				this.CurrentReturn.commit();
+				// 未存草稿的由基类先存草稿再申报：申报成功后草稿记入提交记录
+				if (needSaveBeforeCommit) base.Commit();
+				else this.CurrentReturn.commit();
 			}
 		}
 
