@@ -25,8 +25,8 @@ namespace eTax.Tests.Forms
 
         static DateTime Month { get { return new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1); } }
 
-        /// <summary>Opens a source return; the user answers its collection dialog by the named button handler (having made the given choice in it first).</summary>
-        static UserControlReportBase OpenSource(int id, string dialog, string button, bool newSources = true, Action<System.Windows.Forms.Form> choose = null)
+        /// <summary>Opens a source return (for the training account, or as given); the user answers its collection dialog by the named button handler (having made the given choice in it first).</summary>
+        internal static UserControlReportBase OpenSource(int id, string dialog, string button, bool newSources = true, Action<System.Windows.Forms.Form> choose = null, Func<UserControlReportBase> open = null)
         {
             string sources = Path.Combine(Application.StartupPath, "DefaultGroup", AccountReader.DemoAccountDzbszhh, "SY");
             if (newSources && Directory.Exists(sources)) Directory.Delete(sources, true);
@@ -49,12 +49,12 @@ namespace eTax.Tests.Forms
                             form.Close();
                 };
                 user.Start();
-                return PluginForms.Open(id, Month, Month.AddMonths(1).AddDays(-1));
+                return open != null ? open() : PluginForms.Open(id, Month, Month.AddMonths(1).AddDays(-1));
             }
         }
 
         /// <summary>Runs a step of the user's; the prompts it shows are closed as the user closes them (a progress prompt closes itself).</summary>
-        static void ClosingPrompts(Action step)
+        internal static void ClosingPrompts(Action step)
         {
             using (Timer close = new Timer() { Interval = 200 })
             {
@@ -65,7 +65,7 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>The tool bar's commit.</summary>
-        static void Commit(UserControlReportBase report)
+        internal static void Commit(UserControlReportBase report)
         {
             ClosingPrompts(() => typeof(UserControlReportBase).GetMethod("Commit", Private, null, Type.EmptyTypes, null).Invoke(report, null));
         }
@@ -121,6 +121,9 @@ namespace eTax.Tests.Forms
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
             Commit(report);
             Assert.Equal(600m, Convert.ToDecimal(Sources("10107").Single().ynse));
+            // 提交记录 lists it
+            ListView records = (ListView)new UserControlTJJLPage(report.Helper.CurrentAccount).Controls.Find("panelContent", true)[0].Controls[0];
+            Assert.Contains(eTax.Data.Report.Helper.ReportList.GetReportName(2008), records.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
         }
 
         [Fact]

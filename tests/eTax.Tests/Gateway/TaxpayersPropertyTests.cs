@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using eTax.Controller;
 using eTax.Controller.BusinessLogic;
 using eTax.Data.Account;
+using eTax.Data.Protocol.T161001;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061014;
 using eTax.Library.UIControls;
@@ -145,6 +146,150 @@ namespace eTax.Tests.Gateway
             Assert.StartsWith("SX", sent.Sbxh);
             Assert.Contains("<zywrwlbsDm>A</zywrwlbsDm>", eTax.Data.DbAccessDao.SentDetailDao.Instance.GetSentDetailBySentId(sent.Id).Single().Content);
             ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
+        /// 涉税事项's source collections, each from its dialog's new collection to 申报: a stamp duty contract (SY005), a
+        /// resource tax item (SY501) and a plot of cultivated land (SY601), which the bureau accepts and lists again, 提交记录
+        /// lists, and CX003 offers and owes
+        /// </summary>
+        [Fact]
+        public void SourceCollectionsOfTaxMattersAreAcceptedListedAndOwedInCX003()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = eTax.Controller.Controller.Instance.CurrentAccount = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1), end = month.AddMonths(1).AddDays(-1);
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(2004).AssemblyName);
+            Func<int, string, string, UserControlReportBase> open = (id, dialog, button) => T161001SourceTests.OpenSource(id, dialog, button, false, null, () => ReportFactory.GetReport(id, 0, month, end));
+            Func<UserControlReturnBase, string, GridView> grid = (sheet, name) => (GridView)sheet.GetType().GetField(name).GetValue(sheet);
+
+            // SY005: a contract of 100,000 at the rate typed, 0.001
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101110105", "财产保险合同", "10111" });
+            UserControlReportBase stamp = open(2004, "StampTaxCollectionForm", "addButton_Click");
+            GridView contracts = grid(stamp.CurrentReturn, "bandedGridView1");
+            contracts.SetRowCellValue(GridControl.NewItemRowHandle, "sbqxlx", "01");
+            foreach (object[] cell in new[] { new object[] { "zspmDm", "101110105" }, new object[] { "skssqq", month }, new object[] { "skssqz", month }, new object[] { "ynspzsllsrq", month },
+                new object[] { "yspzsl", 1m }, new object[] { "sl1", 0.001m }, new object[] { "jsjehjs", 100000m } })
+                contracts.SetRowCellValue(0, (string)cell[0], cell[1]);
+            T161001SourceTests.Commit(stamp);
+            // SY501: 10,000 of crude oil at 6%
+            UserControlReportBase resource = open(2008, "FormZYSSYCJ", "增加税源");
+            GridView items = grid(resource.CurrentReturn, "BandedGridView1");
+            items.SetRowCellValue(GridControl.NewItemRowHandle, "zspmDm", "101070101");
+            foreach (object[] cell in new[] { new object[] { "jldwDm", "0101" }, new object[] { "sl1", 0.06m }, new object[] { "xsl", 100m }, new object[] { "xse", 10000m } })
+                items.SetRowCellValue(0, (string)cell[0], cell[1]);
+            T161001SourceTests.Commit(resource);
+            // SY601: found occupied (06), 100 m² at 30 a m²; committed in the background
+            UserControlReportBase farmland = open(2009, "FormSyxxCx", "增加税源");
+            UserControlReturnBase plot = farmland.CurrentReturn;
+            ((DevExpress.XtraEditors.ComboBoxEdit)plot.GetType().GetField("comboBoxzdfs1Dm").GetValue(plot)).EditValue = "06";
+            ((TextBox)plot.GetType().GetField("textBoxrdsjzdmj").GetValue(plot)).Text = "100";
+            GridView plots = grid(plot, "gridView1");
+            plots.SetRowCellValue(GridControl.NewItemRowHandle, "xzqhszDm", "310115");
+            foreach (string[] cell in new[] { new[] { "jdxzDm", "310115001" }, new[] { "tdzldz", "SiteB1" }, new[] { "zdytDm", "01" }, new[] { "zspmDm", "101180101" }, new[] { "sysl", "30" }, new[] { "jsmj1", "100" } })
+                plots.SetRowCellValue(0, cell[0], cell[1]);
+            T161001SourceTests.Commit(farmland);
+            System.Windows.Forms.ListView records = null;
+            Assert.True(PumpUntil(() => (records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0]).Items.Count == 3));
+            // each with the period it was sent for
+            Assert.Equal(new[] { stamp, resource, farmland }.Select(r => ReportList.GetReportName(r.Helper.InternalID) + " " + r.Helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + r.Helper.EndDate.ToString("yyyy-MM-dd")).OrderBy(r => r),
+                records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text).OrderBy(r => r));
+
+            // the bureau lists them again as the forms ask, and gives back what each holds
+            string from = month.ToString("yyyy-MM-dd"), to = end.ToString("yyyy-MM-dd");
+            var collections = Ask<HXZGSB11053Response>(account, new HXZGSB11053Request() { djxh = account.RegistedID, skssqq = from, skssqz = to });
+            var contract = Ask<HXZGSB11052Response>(account, new HXZGSB11052Request() { uuid = Assert.Single(collections.btxxGrid).uuid });
+            Assert.Equal(100m, eTax.Library.Report.ToDecimal(Assert.Single(contract.acsbGrid).ynse));
+            var resources = Ask<HXZGSB10782Response>(account, new HXZGSB10782Request() { djxh = account.RegistedID, skssqq = from, skssqz = to });
+            Assert.Equal(600m, eTax.Library.Report.ToDecimal(Assert.Single(Assert.Single(resources.syxxList).sbjsmxGrid).ynse));
+            var plotsKept = Ask<HXZGSB10805Response>(account, new HXZGSB10805Request() { djxh = account.RegistedID, skssqq = farmland.Helper.BeginDate.ToString("yyyy-MM-dd"), skssqz = to });
+            var plotRows = Ask<HXZGSB10806Response>(account, new HXZGSB10806Request() { gdzysuuid = Assert.Single(plotsKept.sbCxsGdzysSyxxGridlb).gdzysuuid });
+            Assert.Equal("SiteB1", Assert.Single(plotRows.sbCxsGdzysSyxxMxGridlb).tdzldz);
+
+            // CX003's query of the sources offers each row with its tax; its stamp duty, sent, owes the contract's
+            string year = farmland.Helper.BeginDate.ToString("yyyy-MM-dd"), yearEnd = farmland.Helper.EndDate.ToString("yyyy-MM-dd");
+            Assert.Equal(new[] { "10111:100.00", "10107:600.00", "10118:3000.00" }, Collected(account, year, yearEnd, "10111", "10107", "10118"));
+            string sequence = Send(account, PluginForms.Save(T161001SourceTests.OpenCX003("10111", () => ReportFactory.GetReport(39, 0, month, end))));
+            System.Xml.XmlDocument kept = new System.Xml.XmlDocument();
+            kept.Load(Path.Combine(data, "91310115MA1GW00055", "records.xml"));
+            Assert.Equal("100.00", ((System.Xml.XmlElement)kept.SelectSingleNode("//return[@sbxh='" + sequence + "']/item[starts-with(@syuuid, '" + collections.btxxGrid[0].uuid + "')]")).GetAttribute("ybtse"));
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
+        /// SY701's project registration and SY801's house transfer, sent by their sheets from their drafts as 申报 sends them
+        /// once 审核 passes (held for now: B1's project is not named, SY801's 附送资料 lists no identity documents), which the
+        /// bureau accepts and lists again, 提交记录 lists, and CX003's query offers
+        /// </summary>
+        [Fact]
+        public void LandValueAddedAndDeedTaxSourcesAreAcceptedListedAndOffered()
+        {
+            AccountDatabase.Fresh();
+            AccountReader.Instance.LoadGroups();
+            Account account = eTax.Controller.Controller.Instance.CurrentAccount = CreateInWizard("radioButtonCA", "123456", new List<string>(), "91310115MA1GW00055");
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1), end = month.AddMonths(2).AddDays(-1);
+            PluginForms.CopyPlugin(ReportList.CreateReportHelper(2005).AssemblyName);
+            Func<int, string, string, UserControlReportBase> open = (id, dialog, button) => T161001SourceTests.OpenSource(id, dialog, button, false, null, () => ReportFactory.GetReport(id, 0, month, end));
+
+            // SY701 type 1: a prepayment row of 100,000 at 2%, sent by its sheet from its draft
+            UserControlReportBase land = open(2005, "FormTdzzsSyxxCx", "增加税源");
+            DataTable prepayment = (DataTable)land.CurrentReturn.GetType().GetField("DataTableZZSSBB", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(land.CurrentReturn);
+            DataRow row = prepayment.NewRow();
+            row["ewbhxh"] = 1; row["zspmDm"] = "101130101"; row["yzl"] = 0.02m;
+            prepayment.Rows.Add(row);
+            ((GridView)land.CurrentReturn.GetType().GetField("advBandedGridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(land.CurrentReturn)).SetRowCellValue(0, "hbsr", 100000m);
+            PluginForms.Save(land);
+            IntPtr shown = land.CurrentReturn.Handle;
+            T161001SourceTests.ClosingPrompts(land.CurrentReturn.commit);
+            // SY801: a house bought for 1,000,000 at 3%, sent by its sheet from its draft
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM", "ZSL" }, new[] { "101191121", "房屋买卖（非住房）", "10119", "101191120", "0.03" });
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
+            UserControlReportBase deed = open(7300, "FormQSSYCJ", "addButton_Click");
+            Func<int, ComboBox> combo = r => deed.CurrentReturn.FindComboboxEditByRow(r).ComboBox;
+            T161001SourceTests.ClosingPrompts(() => combo(3).SelectedValue = "4");
+            foreach (int[] choice in new[] { new[] { 10, 1 }, new[] { 12, 20105 }, new[] { 13, 202 }, new[] { 14, 21 }, new[] { 20, 101191121 } }) combo(choice[0]).SelectedValue = choice[1].ToString();
+            deed.CurrentReturn.FindCell(3, 1).Text = "FW0001";
+            deed.CurrentReturn.FindCell(3, 2).Text = "Weifang Road 2";
+            deed.CurrentReturn.FindCell(8, 1).Value = 120m;
+            deed.CurrentReturn.FindCell(8, 2).Text = "1000000";
+            PluginForms.Save(deed);
+            T161001SourceTests.ClosingPrompts(deed.CurrentReturn.commit);
+
+            System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
+            Assert.Equal(new[] { 2005, 7300 }.Select(id => ReportList.GetReportName(id)).OrderBy(r => r), records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(r => r));
+            var projects = Ask<eTax.Data.Protocol.Register.HXZGSB10729Response>(account, new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() });
+            Assert.Equal("1", Assert.Single(projects.syxxGridList).tdzzssbblx);
+            var deeds = Ask<HXZGSB10797Response>(account, new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() });
+            var reopened = Ask<HXZGSB10799Response>(account, new HXZGSB10799Request() { uuid = Assert.Single(deeds.sbCxsQssyxxVO).uuid });
+            Assert.Equal(new[] { "Weifang Road 2", DateTime.Today.ToString("yyyy-MM-dd") }, new[] { reopened.sbCxsQssyxxVO.syzl, reopened.sbCxsQssyxxVO.lrrq });
+            Assert.Empty(Ask<HXZGSB10842Response>(account, new HXZGSB10842Request() { sybh = "FW0001" }).sbCxsgyrxxVO);
+            Assert.Equal(new[] { "10113:2000.00", "10119:30000.00" }, Collected(account, month.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"), "10113", "10119"));
+            ReportHelper.GetAccountHelperList(account.Id).Clear();
+        }
+
+        /// <summary>
+        /// A query as the forms send it (QueryBase), its answer read as the type given
+        /// </summary>
+        private static T Ask<T>(Account account, eTax.Data.taxDoc request) where T : class
+        {
+            T answer = null;
+            eTax.Controller.Action.QueryBase query = new eTax.Controller.Action.QueryBase(account) { DeserializeToObject = false, SaveResponseXml = false };
+            query.OnGetXml += (xml, ns) => answer = eTax.Library.IO.XmlUtility.DeSerializeXml(xml, typeof(T), "http://www.chinatax.gov.cn/dataspec/") as T;
+            query.DoAction(new List<eTax.Data.taxDoc>() { request });
+            Assert.True(query.IsSuccess, query.ReturnMessage);
+            return answer;
+        }
+
+        /// <summary>
+        /// The rows of the collections submitted that CX003's query of the sources (HXZG_SB_10735) offers for the levy items
+        /// and period asked: levy item and tax due
+        /// </summary>
+        private static IEnumerable<string> Collected(Account account, string from, string to, params string[] zsxmDm)
+        {
+            HXZGSB10735Response offered = Ask<HXZGSB10735Response>(account, new HXZGSB10735Request() { cxstysbNsrxx = new CxstysbNsrxx() { skssqq = from, skssqz = to },
+                sbxxGrid = zsxmDm.Select(z => new sbxxGridlbVO() { zsxmDm = z }).ToList() });
+            return offered.sbxxGrid.Where(r => r.syuuid.Contains("-")).Select(r => r.zsxmDm + ":" + r.ybtse);
         }
     }
 }
