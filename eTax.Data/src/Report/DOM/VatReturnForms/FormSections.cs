@@ -54,7 +54,7 @@ namespace eTax.Data.Report.DOM.VatReturnForms
 
     public class jdclscqyxsmxb
     {
-        public System.Collections.Generic.List<T061001.jdclscqyxsmxbGridlbVO> jdclscqyxsmxbGridlb;
+        public System.Collections.Generic.List<T061001.jdclscqyxsmxbGridlbVO> jdclscqyxsmxbGridlb = new System.Collections.Generic.List<T061001.jdclscqyxsmxbGridlbVO>();
     }
 
     public class jdcxstyfpqdb
