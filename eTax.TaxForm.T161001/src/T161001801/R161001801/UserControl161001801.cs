@@ -747,6 +747,9 @@
               // Dates are sent as yyyy-MM-dd.
               requestQS.sbCxsQssyxxVO.skssqq = dateTimePickerSsqq.Value.ToString("yyyy-MM-dd");
               requestQS.sbCxsQssyxxVO.skssqz = dateTimePickerSsqz.Value.ToString("yyyy-MM-dd");
+              // 草稿及提交记录的所属期取本表发送的税款所属期（去掉时刻）
+              helper.BeginDate = dateTimePickerSsqq.Value.Date;
+              helper.EndDate = dateTimePickerSsqz.Value.Date;
               requestQS.sbCxsQssyxxVO.sybzDm1 = base.FindComboboxEditByRow(SybzDmIndex).Value.ToString();
               requestQS.sbCxsQssyxxVO.sbsxDm1 = base.FindComboboxEditByRow(SbsxDmIndex).Value.ToString();
               requestQS.sbCxsQssyxxVO.sybh1 = base.FindCell(3, 1).Text;
