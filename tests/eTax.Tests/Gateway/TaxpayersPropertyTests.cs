@@ -219,7 +219,7 @@ namespace eTax.Tests.Gateway
 
         /// <summary>
         /// SY701's project registration and SY801's house transfer, sent by their sheets from their drafts as 申报 sends them
-        /// once 审核 passes (held for now: B1's project is not named, SY801's 附送资料 lists no identity documents), which the
+        /// once 审核 passes (held for now: B1's project is not named; SY801 goes through 审核 and the tool bar's 申报), which the
         /// bureau accepts and lists again, 提交记录 lists, and CX003's query offers
         /// </summary>
         [Fact]
@@ -242,7 +242,7 @@ namespace eTax.Tests.Gateway
             PluginForms.Save(land);
             IntPtr shown = land.CurrentReturn.Handle;
             T161001SourceTests.ClosingPrompts(land.CurrentReturn.commit);
-            // SY801: a house bought for 1,000,000 at 3%, sent by its sheet from its draft
+            // SY801: a house bought for 1,000,000 at 3%, the identity documents ticked, through 审核 and 申报
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM", "SJZSPM_DM", "ZSL" }, new[] { "101191121", "房屋买卖（非住房）", "10119", "101191120", "0.03" });
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM", "ZSXM_DM" });
             UserControlReportBase deed = open(7300, "FormQSSYCJ", "addButton_Click");
@@ -253,11 +253,13 @@ namespace eTax.Tests.Gateway
             deed.CurrentReturn.FindCell(3, 2).Text = "Weifang Road 2";
             deed.CurrentReturn.FindCell(8, 1).Value = 120m;
             deed.CurrentReturn.FindCell(8, 2).Text = "1000000";
-            PluginForms.Save(deed);
-            T161001SourceTests.ClosingPrompts(deed.CurrentReturn.commit);
+            foreach (DataRow document in ((DataTable)deed.CurrentReturn.GetType().GetField("DataTableFSZL").GetValue(deed.CurrentReturn)).Rows) document["IsChecked"] = true;
+            T161001SourceTests.Commit(deed);
 
             System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
             Assert.Equal(new[] { 2005, 7300 }.Select(id => ReportList.GetReportName(id)).OrderBy(r => r), records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(r => r));
+            // SY801 with the period it sent (its 税款所属期, today)
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + " 至 " + DateTime.Today.ToString("yyyy-MM-dd"), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == ReportList.GetReportName(7300)).SubItems[2].Text);
             var projects = Ask<eTax.Data.Protocol.Register.HXZGSB10729Response>(account, new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() });
             Assert.Equal("1", Assert.Single(projects.syxxGridList).tdzzssbblx);
             var deeds = Ask<HXZGSB10797Response>(account, new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() });
