@@ -565,7 +565,7 @@ namespace eTax.TaxForm.T161001.T161001801.R161001801
             this.dateTimePickerSsqq.Size = new System.Drawing.Size(228, 21);
             this.dateTimePickerSsqq.TabIndex = 275;
             this.dateTimePickerSsqq.Value = new System.DateTime(0L);
-            this.dateTimePickerSsqq.CloseUp += new System.EventHandler(this.dateTimePicker_ValueChanged);
+            this.dateTimePickerSsqq.ValueChanged += new System.EventHandler(this.dateTimePicker_ValueChanged);
             // 
             // dateTimePickerSsqz
             // 

@@ -287,13 +287,13 @@
               // Joint ownership, or any other value, sets the share to 0 and locks it.
               if ("1".Equals(GyfsDm))
               {
-                  base.FindCell(6,1).Text = "100";
+                  base.FindCell(6,1).Value = 100;
                   base.FindCell(6,1).Enabled = true;
                   base.ChangeEditorReadOnly(base.FindCell(6, 1), false);
               }
               else
               {
-                  base.FindCell(6,1).Text = "0";
+                  base.FindCell(6,1).Value = 0;
                   base.FindCell(6,1).Enabled = false;
                   base.ChangeEditorReadOnly(base.FindCell(6, 1), true);
               }
@@ -894,8 +894,9 @@
   
           private void dateTimePicker_ValueChanged(object sender, EventArgs e)
           {
-              // The end date always follows the start date. This runs on the start picker's
-              // CloseUp, and the end picker is disabled, so this is the only way it changes.
+              // The end date always follows the start date. This runs whenever the start picker's
+              // value changes (Mono raises no CloseUp), and the end picker is disabled, so this is
+              // the only way it changes.
               dateTimePickerSsqz.Value = dateTimePickerSsqq.Value;
           }
           
