@@ -303,6 +303,8 @@ namespace eTax.Controller
             {
                 SBCxsQssyxxVO syxx = (request as HXZGSB10796Request).sbCxsQssyxxVO;
                 if (string.IsNullOrEmpty(syxx.uuid)) syxx.uuid = NewUuid();
+                // 录入日期由税局记下（采集对话框按其列出）
+                if (string.IsNullOrEmpty(syxx.lrrq)) syxx.lrrq = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd");
                 uuid = syxx.uuid;
             }
             else if (request is HXZGSB10749Request)
