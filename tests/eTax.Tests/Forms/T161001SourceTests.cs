@@ -208,6 +208,10 @@ namespace eTax.Tests.Forms
             var sources = (HXZGSB10735Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, taxes),
                 typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal(30000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101191121").ynse));
+            // listed again by the collection dialog's query, dated the day it was entered
+            var listed = (HXZGSB10797Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount,
+                new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() }), typeof(HXZGSB10797Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), listed.sbCxsQssyxxVO.Single().lrrq);
         }
 
         [Fact]

@@ -253,18 +253,20 @@ namespace eTax.Tests.Gateway
             deed.CurrentReturn.FindCell(3, 2).Text = "Weifang Road 2";
             deed.CurrentReturn.FindCell(8, 1).Value = 120m;
             deed.CurrentReturn.FindCell(8, 2).Text = "1000000";
+            // 税款所属期: a day of last month picked (the end follows it)
+            ((eTaxDateTimePicker)deed.CurrentReturn.GetType().GetField("dateTimePickerSsqq", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(deed.CurrentReturn)).Value = month.AddDays(19);
             foreach (DataRow document in ((DataTable)deed.CurrentReturn.GetType().GetField("DataTableFSZL").GetValue(deed.CurrentReturn)).Rows) document["IsChecked"] = true;
             T161001SourceTests.Commit(deed);
 
             System.Windows.Forms.ListView records = (System.Windows.Forms.ListView)new eTax.UIControl.SssxHome.UserControlTJJLPage(account).Controls.Find("panelContent", true)[0].Controls[0];
             Assert.Equal(new[] { 2005, 7300 }.Select(id => ReportList.GetReportName(id)).OrderBy(r => r), records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(r => r));
-            // SY801 with the period it sent (its 税款所属期, today)
-            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd") + " 至 " + DateTime.Today.ToString("yyyy-MM-dd"), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == ReportList.GetReportName(7300)).SubItems[2].Text);
+            // SY801 with the period it sent
+            Assert.Equal(month.AddDays(19).ToString("yyyy-MM-dd") + " 至 " + month.AddDays(19).ToString("yyyy-MM-dd"), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == ReportList.GetReportName(7300)).SubItems[2].Text);
             var projects = Ask<eTax.Data.Protocol.Register.HXZGSB10729Response>(account, new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() });
             Assert.Equal("1", Assert.Single(projects.syxxGridList).tdzzssbblx);
             var deeds = Ask<HXZGSB10797Response>(account, new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() });
             var reopened = Ask<HXZGSB10799Response>(account, new HXZGSB10799Request() { uuid = Assert.Single(deeds.sbCxsQssyxxVO).uuid });
-            Assert.Equal(new[] { "Weifang Road 2", DateTime.Today.ToString("yyyy-MM-dd") }, new[] { reopened.sbCxsQssyxxVO.syzl, reopened.sbCxsQssyxxVO.lrrq });
+            Assert.Equal(new[] { "Weifang Road 2", DateTime.Today.ToString("yyyy-MM-dd"), "100.00" }, new[] { reopened.sbCxsQssyxxVO.syzl, reopened.sbCxsQssyxxVO.lrrq, reopened.sbCxsQssyxxVO.afgybl });
             Assert.Empty(Ask<HXZGSB10842Response>(account, new HXZGSB10842Request() { sybh = "FW0001" }).sbCxsgyrxxVO);
             Assert.Equal(new[] { "10113:2000.00", "10119:30000.00" }, Collected(account, month.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"), "10113", "10119"));
             ReportHelper.GetAccountHelperList(account.Id).Clear();
