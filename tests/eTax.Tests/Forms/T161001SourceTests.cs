@@ -412,11 +412,9 @@ namespace eTax.Tests.Forms
                 typeof(HXZGSB10735Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal(2000m, eTax.Library.Report.ToDecimal(sources.sbxxGrid.Single(r => r.zspmDm == "101130101").ynse));
 
-            // type 3, an old building sold: the source is the registered land; lines 1 and 5 (by the appraisal) and the tax follow from what is typed
+            // type 3, an old building sold: the source is the registered land (of the flag shown first); lines 1 and 5 (by the appraisal) and the tax follow from what is typed
             report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源", false, form => ((ComboBox)form.GetType().GetField("comboBoxSbblx", Private).GetValue(form)).SelectedIndex = 2);
             UserControlReturnBase b3 = report.CurrentReturn;
-            b3.FindComboboxEditByRow(2).ComboBox.SelectedValue = "1";
-            b3.GetType().GetMethod("SYBZChanged", Private).Invoke(b3, new object[] { null, EventArgs.Empty });
             b3.FindComboboxEditByRow(3).ComboBox.SelectedValue = "T310107000001";
             b3.GetType().GetMethod("SYBHChanged", Private).Invoke(b3, new object[] { null, EventArgs.Empty });
             foreach (decimal[] cell in new[] { new[] { 2, 5000000m }, new[] { 6, 1000000m }, new[] { 8, 3000000m }, new[] { 9, 0.6m }, new[] { 10, 20000m } })

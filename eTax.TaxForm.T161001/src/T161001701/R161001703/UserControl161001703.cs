@@ -341,6 +341,9 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                 this.FindComboboxEditByRow(3).ComboBox.SelectedText = NsrxxForm.sybh;
                 this.etaxLabel5.Text = NsrxxForm.sydz;
             }
+            else
+                // 新增时选中首个税源标志，税源编号列出其税源（GetSYBHList）
+                this.FindComboboxEditByRow(2).Value = sybz[0];
 
             if (NsrxxForm != null)
             {
