@@ -193,8 +193,10 @@ namespace eTax.TaxForm.T161001.T161001701
             _formPrompt.Close();
             //恢复光标
             this.Cursor = Cursors.Default;
-            // An empty commitResult counts as success and no dialog is shown.
-            if (!string.IsNullOrEmpty(CurrentReturn.commitResult))
+            // 提交成功如其他税源采集表以提示框告知，其余（失败的说明）以错误提示
+            if (CurrentReturn.commitResult == "提交成功")
+                ShowResultForm(this, "提交成功！");
+            else if (!string.IsNullOrEmpty(CurrentReturn.commitResult))
             {
                 FormErrorPrompt fep = new FormErrorPrompt(CurrentReturn.commitResult, this.FindForm());
                 fep.ShowDialog();
