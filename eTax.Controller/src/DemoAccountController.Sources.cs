@@ -53,12 +53,18 @@ namespace eTax.Controller
             typeof(HXZGSB10842Request) };
 
         /// <summary>
+        /// 土地增值税各表按税源编号查询已采集的税源（表一至表七）
+        /// </summary>
+        private static readonly Type[] LandVatQueries = { typeof(HXZGSB10752Request), typeof(HXZGSB10838Request), typeof(HXZGSB10738Request), typeof(HXZGSB10760Request),
+            typeof(HXZGSB10758Request), typeof(HXZGSB10731Request), typeof(HXZGSB10751Request) };
+
+        /// <summary>
         /// 培训账户在本地应答的税源请求（及土地、房产税源的登记，见 DemoAccountController.Registers.cs）
         /// </summary>
         public static bool AnswersSourceRequest(taxDoc request)
         {
             return SourceRequests.ContainsKey(request.GetType()) || Array.IndexOf(SourceQueries, request.GetType()) >= 0
-                || Array.IndexOf(RegisterRequests, request.GetType()) >= 0;
+                || Array.IndexOf(LandVatQueries, request.GetType()) >= 0 || Array.IndexOf(RegisterRequests, request.GetType()) >= 0;
         }
 
         private static string SourceDirectory(Account account)
@@ -263,9 +269,16 @@ namespace eTax.Controller
                     string skssqq = FindField(source.Request, "skssqq") as string, skssqz = FindField(source.Request, "skssqz") as string;
                     if (query == null || Overlaps(skssqq, skssqz, query.skssqq, query.skssqz))
                         response.syxxGridList.Add(new LandValueTaxReliefInfoVO() { syuuid = source.Uuid, djxh = account.RegistedID, skssqq = skssqq, skssqz = skssqz,
-                            sbsxDm1 = "11", tdzzssbblx = FindField(source.Request, "tdzzssbblx") as string });
+                            sbsxDm1 = "11", tdzzssbblx = FindField(source.Request, "tdzzssbblx") as string, xmbh = FindField(source.Request, "xmbh") as string,
+                            xmmc = FindField(source.Request, "xmmc") as string, xmdz = FindField(source.Request, "xmdz") as string });
                 }
                 answer = response;
+            }
+            else if (Array.IndexOf(LandVatQueries, request.GetType()) >= 0)
+            {
+                // 其应答与保存的请求同一报文体：存下的请求
+                Source source = LoadSources(account, "10113").Find(s => s.Uuid == FindField(request, "syuuid") as string);
+                answer = source != null ? source.Request : null;
             }
             else if (request is HXZGSB10797Request || request is HXZGSB10799Request)
             {
@@ -317,6 +330,13 @@ namespace eTax.Controller
                 if (saved != null)
                     foreach (FieldInfo field in typeof(HjbhssyxxqzcjYwbw).GetFields())
                         if (field.GetValue(part) == null) field.SetValue(part, field.GetValue(saved));
+            }
+            else if (zsxmDm == "10113" && FindField(request, "nsrxxForm") != null)
+            {
+                // 土地增值税各表：修改时沿用其 nsrxxForm 的税源编号，新增时编一个记入其中
+                object form = FindField(request, "nsrxxForm");
+                if (string.IsNullOrEmpty(FindField(form, "syuuid") as string)) form.GetType().GetField("syuuid").SetValue(form, NewUuid());
+                uuid = FindField(form, "syuuid") as string;
             }
             else
                 uuid = NewUuid();

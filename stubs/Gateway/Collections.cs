@@ -116,10 +116,18 @@ namespace GatewayStub
                     return Wrap(rows.ToString());
                 case "HXZG_SB_10729":
                     foreach (XmlElement c in Collected(taxpayer, "10113", from, to))
+                    {
+                        XmlNode form = c.SelectSingleNode(".//*[local-name()='nsrxxForm']");
                         rows.Append("<syxxGridlb>").Append(Element("syuuid", c.GetAttribute("uuid"))).Append(Element("djxh", taxpayer.Djxh))
                             .Append(Element("skssqq", c.GetAttribute("skssqq"))).Append(Element("skssqz", c.GetAttribute("skssqz"))).Append(Element("sbsxDm1", "11"))
-                            .Append(Element("tdzzssbblx", Text(c.SelectSingleNode(".//*[local-name()='nsrxxForm']"), "tdzzssbblx"))).Append("</syxxGridlb>");
+                            .Append(Element("tdzzssbblx", Text(form, "tdzzssbblx"))).Append(Element("xmbh", Text(form, "xmbh"))).Append(Element("xmmc", Text(form, "xmmc")))
+                            .Append(Element("xmdz", Text(form, "xmdz"))).Append("</syxxGridlb>");
+                    }
                     return Wrap("<syxxGrid>" + rows + "</syxxGrid>");
+                case "HXZG_SB_10752": case "HXZG_SB_10838": case "HXZG_SB_10738": case "HXZG_SB_10760": case "HXZG_SB_10758": case "HXZG_SB_10731": case "HXZG_SB_10751":
+                    // one land value-added tax sheet by its id, as it was sent
+                    XmlElement sheet = Find(taxpayer, "collection", sub.Value("syuuid"));
+                    return Wrap(sheet == null ? string.Empty : sheet.InnerXml);
                 case "HXZG_SB_10797":
                     // by the date of entry, where asked
                     foreach (XmlElement c in Collected(taxpayer, "10119", null, null))

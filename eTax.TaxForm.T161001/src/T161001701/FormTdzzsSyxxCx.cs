@@ -24,6 +24,11 @@ namespace eTax.TaxForm.T161001.T161001701
     public class FormTdzzsSyxxCx : System.Windows.Forms.Form
     {
         private static readonly string[] Types = { "1 项目登记", "2 清算", "3 非房地产开发企业", "4 清算后尾盘销售", "5 核定征收", "6 其他房产类型", "7 非房地产开发企业核定征收" };
+        /// <summary>
+        /// 各申报类型按税源 uuid 查询已采集的税源，其应答与保存的请求同一报文体：表一至表七依次为 10752、10838、10738、10760、10758、10731、10751
+        /// </summary>
+        private static readonly Type[] Queries = { typeof(HXZGSB10752Request), typeof(HXZGSB10838Request), typeof(HXZGSB10738Request), typeof(HXZGSB10760Request),
+            typeof(HXZGSB10758Request), typeof(HXZGSB10731Request), typeof(HXZGSB10751Request) };
         private Account account;
         private T161001701Helper helper;
         private List<LandValueTaxReliefInfoVO> syxxList = new List<LandValueTaxReliefInfoVO>();
@@ -121,6 +126,15 @@ namespace eTax.TaxForm.T161001.T161001701
                 form.xmmc = syxx.xmmc;
                 form.xmdz = syxx.xmdz;
                 helper.ReturnIndex = Math.Max(0, Math.Min(Types.Length - 1, Report.ToInt(syxx.tdzzssbblx) - 1));
+                // 选中的税源（报文）由其申报类型的查询取回
+                taxDoc reopen = (taxDoc)Activator.CreateInstance(Queries[helper.ReturnIndex]);
+                if (reopen is HXZGSB10758Request)
+                    (reopen as HXZGSB10758Request).Tdzzssycj5cxVO = new tdzzssycj5CxVO() { syuuid = syxx.syuuid };
+                else
+                    reopen.GetType().GetField("syuuid").SetValue(reopen, syxx.syuuid);
+                QueryBase query = new QueryBase(account) { DeserializeToObject = false, SaveResponseXml = false };
+                query.OnGetXml += (xmlBytes, nsmgr) => helper.reportXml = XmlUtility.UTF8.GetString(xmlBytes);
+                query.DoAction(new List<taxDoc>() { reopen });
             }
             else
             {

@@ -98,6 +98,12 @@ namespace eTax.TaxForm.T161001.T161001701
                 DialogResult _dr = FmSyxxcx.ShowDialog();
                 if (DialogResult.OK == _dr)
                 {
+                    // 查看、修改：选中的已采集税源（报文）如草稿载入
+                    if (!string.IsNullOrEmpty(_helper.reportXml))
+                    {
+                        _helper.ReportData = eTax.Library.IO.XmlUtility.DeSerializeXml(eTax.Library.IO.XmlUtility.UTF8.GetBytes(_helper.reportXml), _helper.ReportDataType, "http://www.chinatax.gov.cn/dataspec/");
+                        if (_helper.ReportData != null) return LoadForeForms();
+                    }
                     this.Helper.UpdateAccountData();
                     return false;
                 }

@@ -404,7 +404,11 @@ namespace eTax.Tests.Forms
             eTax.Data.Protocol.Register.HXZGSB10729Request query = new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() };
             byte[] answer = DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query);
             var listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(answer, typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
-            Assert.Equal("1", listed.syxxGridList.Single().tdzzssbblx);
+            Assert.Equal(new[] { "1", "某花园一期" }, new[] { listed.syxxGridList.Single().tdzzssbblx, listed.syxxGridList.Single().xmmc });
+            // 修改 reopens it with its project and figures
+            UserControlReturnBase reopened = OpenSource(2005, "FormTdzzsSyxxCx", "修改", false).CurrentReturn;
+            Assert.Equal("某花园一期", ((ComboBox)reopened.GetType().GetField("comboBoxXmmc", Private).GetValue(reopened)).Text);
+            Assert.Equal(100000m, Convert.ToDecimal(((GridView)reopened.GetType().GetField("advBandedGridView1", Private).GetValue(reopened)).GetRowCellValue(0, "hbsr")));
 
             // CX003's land VAT: the prepayment's tax due
             HXZGSB10735Request taxes = new HXZGSB10735Request() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10113" } } };

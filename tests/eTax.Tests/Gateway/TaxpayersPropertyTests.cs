@@ -264,6 +264,8 @@ namespace eTax.Tests.Gateway
             Assert.Equal(month.AddDays(19).ToString("yyyy-MM-dd") + " 至 " + month.AddDays(19).ToString("yyyy-MM-dd"), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == ReportList.GetReportName(7300)).SubItems[2].Text);
             var projects = Ask<eTax.Data.Protocol.Register.HXZGSB10729Response>(account, new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() });
             Assert.Equal("1", Assert.Single(projects.syxxGridList).tdzzssbblx);
+            UserControlReturnBase project = open(2005, "FormTdzzsSyxxCx", "修改").CurrentReturn;
+            Assert.Equal(100000m, Convert.ToDecimal(((GridView)project.GetType().GetField("advBandedGridView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(project)).GetRowCellValue(0, "hbsr")));
             var deeds = Ask<HXZGSB10797Response>(account, new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() });
             var reopened = Ask<HXZGSB10799Response>(account, new HXZGSB10799Request() { uuid = Assert.Single(deeds.sbCxsQssyxxVO).uuid });
             Assert.Equal(new[] { "Weifang Road 2", DateTime.Today.ToString("yyyy-MM-dd"), "100.00" }, new[] { reopened.sbCxsQssyxxVO.syzl, reopened.sbCxsQssyxxVO.lrrq, reopened.sbCxsQssyxxVO.afgybl });
