@@ -262,6 +262,8 @@ namespace eTax.Tests.Gateway
             Assert.Equal(new[] { 2005, 7300 }.Select(id => ReportList.GetReportName(id)).OrderBy(r => r), records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(r => r));
             // SY801 with the period it sent
             Assert.Equal(month.AddDays(19).ToString("yyyy-MM-dd") + " 至 " + month.AddDays(19).ToString("yyyy-MM-dd"), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == ReportList.GetReportName(7300)).SubItems[2].Text);
+            land.Helper.CheckStatus();
+            Assert.True(land.Helper.Editable); // more land of the period can be collected
             var projects = Ask<eTax.Data.Protocol.Register.HXZGSB10729Response>(account, new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() });
             Assert.Equal("1", Assert.Single(projects.syxxGridList).tdzzssbblx);
             UserControlReturnBase project = open(2005, "FormTdzzsSyxxCx", "修改").CurrentReturn;

@@ -22,6 +22,12 @@ namespace eTax.Data.Report.Helper.T161001
         private static readonly string[] ReturnNames = { "土地增值税项目登记表", "土地增值税纳税申报表（清算）", "土地增值税纳税申报表（非从事房地产开发的纳税人适用）",
             "土地增值税纳税申报表（清算后尾盘销售）", "土地增值税纳税申报表（五）", "土地增值税纳税申报表（其他房产类型）", "土地增值税纳税申报表（核定征收）" };
 
+        public T161001701Helper()
+        {
+            // 一期可采集多个税源（各项目、各申报类型），已采集的也可修改
+            IsCanMultiReport = true;
+        }
+
         /// <summary>所填的表（0 为 B1）</summary>
         public int ReturnIndex { get; set; }
 
