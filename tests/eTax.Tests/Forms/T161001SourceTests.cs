@@ -429,6 +429,8 @@ namespace eTax.Tests.Forms
             shown = b3.Handle;
             ClosingPrompts(b3.commit);
             Assert.Equal("提交成功", b3.commitResult);
+            listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query), typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(new[] { "1", "3" }, listed.syxxGridList.Select(s => s.tdzzssbblx).OrderBy(t => t));
         }
 
         [Fact]

@@ -467,6 +467,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                 if (form.nsrxxForm == null) form.nsrxxForm = new ffdcNsrxxForm();
                 form.nsrxxForm.nsrmc = this.helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 form.nsrxxForm.nsrsbh = this.helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+                form.nsrxxForm.tdzzssbblx = "3"; // 申报表类型：表三，采集对话框按此列出、打开
                 form.nsrxxForm.sybh = this.FindComboboxEditByRow(3).ComboBox.Text.ToString();
                 form.nsrxxForm.sydz = this.etaxLabel5.Text;
                 form.nsrxxForm.syZgswskfjDm = this.getsyZgswskfjDm();
