@@ -195,6 +195,11 @@ namespace eTax.Tests.Gateway
             // each with the period it was sent for
             Assert.Equal(new[] { stamp, resource, farmland }.Select(r => ReportList.GetReportName(r.Helper.InternalID) + " " + r.Helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + r.Helper.EndDate.ToString("yyyy-MM-dd")).OrderBy(r => r),
                 records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text).OrderBy(r => r));
+            foreach (UserControlReportBase source in new[] { stamp, resource, farmland }) // more of the period can be collected, SY005's 修改 done
+            {
+                source.Helper.CheckStatus();
+                Assert.True(source.Helper.Editable, source.Helper.EtaxID);
+            }
 
             // the bureau lists them again as the forms ask, and gives back what each holds
             string from = month.ToString("yyyy-MM-dd"), to = end.ToString("yyyy-MM-dd");
@@ -262,8 +267,11 @@ namespace eTax.Tests.Gateway
             Assert.Equal(new[] { 2005, 7300 }.Select(id => ReportList.GetReportName(id)).OrderBy(r => r), records.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => i.SubItems[1].Text).OrderBy(r => r));
             // SY801 with the period it sent
             Assert.Equal(month.AddDays(19).ToString("yyyy-MM-dd") + " 至 " + month.AddDays(19).ToString("yyyy-MM-dd"), records.Items.Cast<System.Windows.Forms.ListViewItem>().Single(i => i.SubItems[1].Text == ReportList.GetReportName(7300)).SubItems[2].Text);
-            land.Helper.CheckStatus();
-            Assert.True(land.Helper.Editable); // more land of the period can be collected
+            foreach (UserControlReportBase source in new[] { land, deed }) // more land of the period can be collected, and houses bought
+            {
+                source.Helper.CheckStatus();
+                Assert.True(source.Helper.Editable, source.Helper.EtaxID);
+            }
             var projects = Ask<eTax.Data.Protocol.Register.HXZGSB10729Response>(account, new eTax.Data.Protocol.Register.HXZGSB10729Request() { SbTdzzssyxxCxReqVO = new eTax.Data.Protocol.Register.LandValueAddedQueryVO() });
             Assert.Equal("1", Assert.Single(projects.syxxGridList).tdzzssbblx);
             UserControlReturnBase project = open(2005, "FormTdzzsSyxxCx", "修改").CurrentReturn;

@@ -8,6 +8,12 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001005Helper : ReportHelper
     {
+        public T161001005Helper()
+        {
+            // 一期可采集多份印花税税源，已采集的也可修改
+            IsCanMultiReport = true;
+        }
+
         /// <summary>新增税源</summary>
         public const int SourceType_New = 0;
         /// <summary>查看已采集的税源（只读，不能提交）</summary>

@@ -8,6 +8,12 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001501Helper : ReportHelper
     {
+        public T161001501Helper()
+        {
+            // 一期可采集多份资源税税源，已采集的也可修改
+            IsCanMultiReport = true;
+        }
+
         /// <summary>税源的来源</summary>
         public enum SOURCE_TYPE
         {

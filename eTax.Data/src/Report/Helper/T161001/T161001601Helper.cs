@@ -8,6 +8,12 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001601Helper : ReportHelper
     {
+        public T161001601Helper()
+        {
+            // 一期可采集多个耕地占用税税源，已采集的也可修改
+            IsCanMultiReport = true;
+        }
+
         /// <summary>税源的基本信息（查看、修改时为选中的已采集税源）</summary>
         public SBCxsGdzysSyxxVO NsrxxForm { get; set; }
 

@@ -11,6 +11,12 @@ namespace eTax.Data.Report.Helper.T161001
     /// </summary>
     public class T161001801Helper : ReportHelper
     {
+        public T161001801Helper()
+        {
+            // 一期可采集多个契税税源，已采集的也可修改
+            IsCanMultiReport = true;
+        }
+
         /// <summary>查看已采集的税源（只读，不能提交）</summary>
         public const int SourceType_Query = 1;
         /// <summary>修改已采集的税源</summary>
