@@ -38,6 +38,7 @@ namespace eTax.Controller
             { typeof(HXZGSB10784Request), "10107" },
             { typeof(HXZGSB10804Request), "10118" },
             { typeof(HXZGSB10796Request), "10119" },
+            { typeof(HXZGSB10800Request), "10119" },
             { typeof(HXZGSB10747Request), "10113" },
             { typeof(HXZGSB10837Request), "10113" },
             { typeof(HXZGSB10737Request), "10113" },
@@ -300,6 +301,9 @@ namespace eTax.Controller
         private static object SaveSourceRequest(Account account, string zsxmDm, taxDoc request)
         {
             string uuid = null;
+            // 契税税源的修改（10800）存作其采集（10796），沿用其税源编号
+            if (request is HXZGSB10800Request)
+                request = new HXZGSB10796Request() { sbCxsQssyxxVO = (request as HXZGSB10800Request).sbCxsQssyxxVO };
             if (request is HXZGSB10784Request)
             {
                 SBCxsCxssybtxxVO syxx = (request as HXZGSB10784Request).syxxVO;

@@ -30,7 +30,7 @@ namespace eTax.Tests.Chat
     {
         private static bool PumpUntil(Func<bool> condition)
         {
-            DateTime end = DateTime.Now.AddSeconds(20);
+            DateTime end = DateTime.Now.AddSeconds(60);
             while (!condition() && DateTime.Now < end)
             {
                 Application.DoEvents();

@@ -212,6 +212,15 @@ namespace eTax.Tests.Forms
             var listed = (HXZGSB10797Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount,
                 new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() }), typeof(HXZGSB10797Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), listed.sbCxsQssyxxVO.Single().lrrq);
+            // 修改 from the list sends the change (10800) under the source's number, which keeps one source with the new price
+            var helper = (eTax.Data.Report.Helper.T161001.T161001801Helper)report.Helper;
+            helper.SourceType = eTax.Data.Report.Helper.T161001.T161001801Helper.SourceType_Update;
+            helper.Root799 = new HXZGSB10799Response() { sbCxsQssyxxVO = listed.sbCxsQssyxxVO.Single() };
+            deed.FindCell(8, 2).Text = "1200000";
+            ClosingPrompts(deed.commit);
+            listed = (HXZGSB10797Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount,
+                new HXZGSB10797Request() { sbQssyxxCxVO = new SBQssyxxCxVO() }), typeof(HXZGSB10797Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(36000m, eTax.Library.Report.ToDecimal(listed.sbCxsQssyxxVO.Single().ynse));
         }
 
         [Fact]
