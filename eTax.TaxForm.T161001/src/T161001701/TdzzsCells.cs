@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Reflection;
+using eTax.Data.Protocol.Register;
+using eTax.Data.Register.SB.ZALRATOR;
 using eTax.Library;
 using eTax.Library.UIControls;
 
@@ -46,6 +49,28 @@ namespace eTax.TaxForm.T161001.T161001701
                 string value = cell.Key.GetValue(form) as string;
                 if (box != null && !string.IsNullOrEmpty(value))
                     box.Value = Report.ToDecimal(value);
+            }
+        }
+
+        /// <summary>
+        /// 税源标志的已登记税源（编号，坐落地址）：土地税源（HXZG_SB_01685）或房源（HXZG_SB_01701）
+        /// </summary>
+        public static void ListRegisteredSources(int accountId, string sybzDm, DataTable table)
+        {
+            table.Rows.Clear();
+            if (sybzDm == "1")
+            {
+                HXZGSB01685Response lands = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(accountId, typeof(HXZGSB01685Response)) as HXZGSB01685Response;
+                if (lands != null && lands.SyxxList != null)
+                    foreach (LandItem land in lands.SyxxList)
+                        table.Rows.Add(land.tdsybh, land.tdzldz);
+            }
+            else if (sybzDm == "4")
+            {
+                HXZGSB01701Response houses = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(accountId, typeof(HXZGSB01701Response)) as HXZGSB01701Response;
+                if (houses != null && houses.fwxxGrid != null)
+                    foreach (eTax.Data.Register.ZS.HouseItem house in houses.fwxxGrid)
+                        table.Rows.Add(house.fybh, house.fwzldz);
             }
         }
 

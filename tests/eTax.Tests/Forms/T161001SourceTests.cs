@@ -440,6 +440,22 @@ namespace eTax.Tests.Forms
             Assert.Equal("提交成功", b3.commitResult);
             listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query), typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
             Assert.Equal(new[] { "1", "3" }, listed.syxxGridList.Select(s => s.tdzzssbblx).OrderBy(t => t));
+            // type 7, assessed: its source too is chosen from the registered land, its lines follow the form's rules, and it is listed as its type
+            report = OpenSource(2005, "FormTdzzsSyxxCx", "增加税源", false, form => ((ComboBox)form.GetType().GetField("comboBoxSbblx", Private).GetValue(form)).SelectedIndex = 6);
+            UserControlReturnBase b7 = report.CurrentReturn;
+            b7.FindComboboxEditByRow(3).ComboBox.SelectedValue = "T310107000001";
+            b7.GetType().GetMethod("SYBHChanged", Private).Invoke(b7, new object[] { null, EventArgs.Empty });
+            b7.FindComboboxEditByRow(6).ComboBox.SelectedValue = "Y";
+            PluginForms.Type(b7, 2, 2000000m);
+            PluginForms.Type(b7, 6, 500000m);
+            // 20 = 1-5 is 300% of 5, so 24 = 20×60% - 5×35%
+            Assert.Equal(new[] { 2000000m, 500000m, 725000m }, new[] { b7.FindCell(1).Value, b7.FindCell(5).Value, b7.FindCell(27).Value });
+            Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.ItemType == eTax.Data.Report.Helper.ItemType.Error);
+            shown = b7.Handle;
+            ClosingPrompts(b7.commit);
+            Assert.Equal("提交成功", b7.commitResult);
+            listed = (eTax.Data.Protocol.Register.HXZGSB10729Response)eTax.Library.IO.XmlUtility.DeSerializeXml(DemoAccountController.AnswerSourceRequest(report.Helper.CurrentAccount, query), typeof(eTax.Data.Protocol.Register.HXZGSB10729Response), "http://www.chinatax.gov.cn/dataspec/");
+            Assert.Equal(new[] { "1", "3", "7" }, listed.syxxGridList.Select(s => s.tdzzssbblx).OrderBy(t => t));
         }
 
         [Fact]

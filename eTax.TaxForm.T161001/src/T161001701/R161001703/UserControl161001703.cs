@@ -12,7 +12,6 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
     using eTax.Data;
     using eTax.Data.DbAccessDao;
     using eTax.Data.Protocol.Register;
-    using eTax.Data.Register.SB.ZALRATOR;
     using eTax.Data.Report.Helper;
     using eTax.Data.Report.Helper.T161001;
     using eTax.Library;
@@ -626,22 +625,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
         /// </summary>
         private void ListSources(string sybzDm)
         {
-            this.DatatableSYBH.Rows.Clear();
+            TdzzsCells.ListRegisteredSources(this.helper.CurrentAccount.Id, sybzDm, this.DatatableSYBH);
             this.etaxLabel5.Text = "";
-            if (sybzDm == "1")
-            {
-                HXZGSB01685Response lands = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(this.helper.CurrentAccount.Id, typeof(HXZGSB01685Response)) as HXZGSB01685Response;
-                if (lands != null && lands.SyxxList != null)
-                    foreach (LandItem land in lands.SyxxList)
-                        this.DatatableSYBH.Rows.Add(land.tdsybh, land.tdzldz);
-            }
-            else if (sybzDm == "4")
-            {
-                HXZGSB01701Response houses = eTax.Data.Account.RegistrationDataReader.LoadRegistrationData(this.helper.CurrentAccount.Id, typeof(HXZGSB01701Response)) as HXZGSB01701Response;
-                if (houses != null && houses.fwxxGrid != null)
-                    foreach (eTax.Data.Register.ZS.HouseItem house in houses.fwxxGrid)
-                        this.DatatableSYBH.Rows.Add(house.fybh, house.fwzldz);
-            }
             ComboBox sybh = this.FindComboboxEditByRow(3).ComboBox;
             this.BindComboBoxDataSource(this.DatatableSYBH, "tdsybh", "tdsybh", string.Empty, string.Empty, sybh);
             sybh.SelectedIndex = -1;

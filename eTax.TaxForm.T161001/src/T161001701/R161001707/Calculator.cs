@@ -45,12 +45,9 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
 
         public override void Calculate(int row, int column)
         {
-            #region 第20行  =MAX(D1-D5,0)
-            if (row == 1 || row == 5)
-            {
-                SetText(20, Math.Max(ReturnText(1) - ReturnText(5), 0));
-            }
-            #endregion
+            // 1＝2＋3＋4；15＝16＋17＋18＋19
+            SetText(1, ReturnText(2) + ReturnText(3) + ReturnText(4));
+            SetText(15, ReturnText(16) + ReturnText(17) + ReturnText(18) + ReturnText(19));
 
             #region 第12行  =D11*D13*0.05
             if (row == 11 || row == 13)
@@ -58,6 +55,30 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
                 SetText(12, ReturnText(11) * ReturnText(13) * (decimal)0.05);
             }
 
+            #endregion
+
+            #region 第7行  =D8*D9  若单价和数量均为空值则手录此格子
+            // When both unit price and quantity are zero, D7 becomes editable so it can be entered
+            // by hand. Otherwise it is computed and locked.
+            if (ReturnText(8) == 0 && ReturnText(9) == 0)
+            {
+                UserControlReturn.ChangeEditorReadOnly((TextBox)UserControlReturn.FindCell(7), false);
+            }
+            else
+            {
+                SetText(7, ReturnText(8) * ReturnText(9));
+                UserControlReturn.ChangeEditorReadOnly((TextBox)UserControlReturn.FindCell(7), true);
+            }
+            #endregion
+
+            // 5：（1）提供评估价格 5＝6＋7＋10＋15，（2）提供购房发票 5＝11＋12＋14＋15
+            if ((UserControlReturn as UserControl161001707).radioButtonPG.Checked)
+                SetText(5, ReturnText(6) + ReturnText(7) + ReturnText(10) + ReturnText(15));
+            else
+                SetText(5, ReturnText(11) + ReturnText(12) + ReturnText(14) + ReturnText(15));
+
+            #region 第20行  =MAX(D1-D5,0)
+            SetText(20, Math.Max(ReturnText(1) - ReturnText(5), 0));
             #endregion
 
             #region 第21行第22行第23行第24行
@@ -122,22 +143,10 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
 
             #region 第24行  =D20*D22-D5*D23
             SetText(24, ReturnText(20) * ReturnText(22) - ReturnText(5) * ReturnText(23));
+            // 27=24-25-26
+            SetText(27, ReturnText(24) - ReturnText(25) - ReturnText(26));
             #endregion
 
-            #endregion
-
-            #region 第7行  =D8*D9  若单价和数量均为空值则手录此格子
-            // When both unit price and quantity are zero, D7 becomes editable so it can be entered
-            // by hand. Otherwise it is computed and locked.
-            if (ReturnText(8) == 0 && ReturnText(9) == 0)
-            {
-                UserControlReturn.ChangeEditorReadOnly((TextBox)UserControlReturn.FindCell(7), false);
-            }
-            else
-            {
-                SetText(7, ReturnText(8) * ReturnText(9));
-                UserControlReturn.ChangeEditorReadOnly((TextBox)UserControlReturn.FindCell(7), true);
-            }
             #endregion
 
             //主办企业

@@ -191,6 +191,9 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
                 FindComboboxEditByRow(3).ComboBox.SelectedText = NsrxxForm.sybh;
                 etaxLabel5.Text = NsrxxForm.sydz;
             }
+            else
+                // 新增时选中首个税源标志，税源编号列出其税源（GetSYBHList）
+                FindComboboxEditByRow(2).Value = sybz[0];
 
             if (NsrxxForm != null)
             {
@@ -309,12 +312,14 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
                     temp.nsrxxForm = new ffdchdzsNsrxxForm();
                 temp.nsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 temp.nsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
+                temp.nsrxxForm.tdzzssbblx = "7"; // 申报表类型：表七，采集对话框按此列出、打开
                 temp.nsrxxForm.sybh = FindComboboxEditByRow(3).ComboBox.Text.ToString();
                 temp.nsrxxForm.sydz = etaxLabel5.Text;
 
                 temp.nsrxxForm.syZgswskfjDm = getsyZgswskfjDm();
                 temp.nsrxxForm.syJdxzDm = getsyJdxzDm();
                 temp.nsrxxForm.sybzDm = FindComboboxEditByRow(2).Value.ToString();
+                temp.nsrxxForm.hdzsbz = Convert.ToString(FindComboboxEditByRow(6).ComboBox.SelectedValue);
                 temp.nsrxxForm.jjxz = helper.CurrentAccount.TaxPayerInfo.djzclxDm;
                 temp.nsrxxForm.zgbm = helper.CurrentAccount.TaxPayerInfo.zgswjmc;
                 temp.nsrxxForm.hylb = helper.CurrentAccount.TaxPayerInfo.hyDm;
@@ -467,10 +472,24 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
         }
         private void SYBZChanged(object sender, EventArgs e) //当combobox中的值发生变化时，联动
         {
+            ListSources(Convert.ToString(FindComboboxEditByRow(2).ComboBox.SelectedValue));
         }
 
         /// <summary>
-        /// Each call appends a row. Nothing here removes rows added by earlier calls.
+        /// 税源编号从税源标志的已登记税源中选，带出其坐落地址
+        /// </summary>
+        private void ListSources(string sybzDm)
+        {
+            TdzzsCells.ListRegisteredSources(helper.CurrentAccount.Id, sybzDm, DatatableSYBH);
+            etaxLabel5.Text = "";
+            ComboBox sybh = FindComboboxEditByRow(3).ComboBox;
+            BindComboBoxDataSource(DatatableSYBH, "tdsybh", "tdsybh", string.Empty, string.Empty, sybh);
+            sybh.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// Each call appends a row. Nothing here removes rows added by earlier calls. Without
+        /// NsrxxForm the list holds the sources of the first source flag.
         /// </summary>
         private void GetSYBHList()
         {
@@ -481,6 +500,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
                 dr["tdzldz"] = NsrxxForm.sydz;
                 DatatableSYBH.Rows.Add(dr);
             }
+            else
+                ListSources(sybz[0]);
         }
 
 
@@ -627,17 +648,18 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
         private void createSYBZ()
         {
             // Clone copies only the schema, so the combo starts with no rows until setSYBZ adds
-            // one.
+            // its rows.
             dataTablesybz = datebase.Instance.GetDataTable("DM_SB_SYBZ").Tables["DM_SB_SYBZ"].Clone();
             dataTablesybz.Rows.Clear();
         }
         private void setSYBZ()
         {
-            if (NsrxxForm != null)
+            // 所选税源的税源标志；新增时为可选的税源标志（sybz）
+            foreach (string sybzDm in NsrxxForm != null ? new string[] { NsrxxForm.sybzDm } : sybz)
             {
                 DataRow dr = dataTablesybz.NewRow();
-                dr["SYBZ_DM_1"] = NsrxxForm.sybzDm;
-                dr["SYBZMC_1"] = getSYBZMC(NsrxxForm.sybzDm);
+                dr["SYBZ_DM_1"] = sybzDm;
+                dr["SYBZMC_1"] = getSYBZMC(sybzDm);
                 dataTablesybz.Rows.Add(dr);
             }
         }
