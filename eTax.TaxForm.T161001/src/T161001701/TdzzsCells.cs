@@ -12,6 +12,7 @@ namespace eTax.TaxForm.T161001.T161001701
     /// <summary>
     /// 土地增值税申报表的单元格与申报信息节点互转：节点中以 Ptzz、Fptzz、Qtfclx（Qtlxfc）、Hj 结尾的字段
     /// 是普通住宅、非普通住宅、其他类型房地产、合计四栏，同一前缀为一行，行号按字段的先后从 1 起
+    /// （及表三、表七的税源编号所列的已登记税源）
     /// </summary>
     internal static class TdzzsCells
     {
