@@ -137,14 +137,14 @@ namespace eTax.TaxForm.T061008.T061008246.R061008247
             if (this.root != null && this.root.lrfpbVO != null && this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb != null && this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count > 0)
             {
                 int k = 0;
-                for (int i = 1; i < 25; i++)
+                for (int i = 1; i < 25 && k < this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count; i++)
                 {
                     this.SetSpreadValue(i, 3, this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb[k].snljs);
                     this.SetSpreadValue(i, 4, this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb[k].bnljs);
                    
                     k++;
                 }
-                for (int i = 1; i < 25; i++)
+                for (int i = 1; i < 25 && k < this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb.Count; i++)
                 {
                     this.SetSpreadValue(i, 7, this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb[k].snljs);
                     this.SetSpreadValue(i, 8, this.root.lrfpbVO.mhqykjhsbfLrfpbGridlb[k].bnljs);
