@@ -270,7 +270,7 @@ namespace eTax.TaxForm.T061008.T061008258.R061008261
             SetupLabel(this.etaxLabel18, "etaxLabel18", 1220, 62, 90, 56, 78, "未分配利润", center, single);
 
             // 上年金额列头
-            SetupLabel(this.etaxLabel19, "etaxLabel19", 1580, 0, 1260, 34, 80, "本年金额", center, single);
+            SetupLabel(this.etaxLabel19, "etaxLabel19", 1580, 0, 1260, 34, 80, "上年金额", center, single);
             SetupLabel(this.etaxLabel20, "etaxLabel20", 2570, 62, 90, 56, 96, "小计", center, single);
             SetupLabel(this.etaxLabel21, "etaxLabel21", 2480, 62, 90, 56, 95, "未分配利润", center, single);
             SetupLabel(this.etaxLabel22, "etaxLabel22", 2390, 62, 90, 56, 94, "一般风险准备", center, single);
