@@ -121,9 +121,10 @@ namespace eTax.TaxForm.T061008.T061008258.R061008261
             if (root != null && root.qyjtHbsyzqybdbVO != null && root.qyjtHbsyzqybdbVO.qyjtHbsyzqybdbGrid != null && root.qyjtHbsyzqybdbVO.qyjtHbsyzqybdbGrid.Count > 0)
             {
                 // Entry i - 1 fills screen row i, so entry 0 is row 1 (一、上年年末余额). The loop runs i
-                // from 1 to 24, the same entries Save writes. The 小计 columns 12 and 26 have no
-                // field in the entry and get no value here.
-                for (int i = 1; i < ROW_COUNT; i++)
+                // from 1 to 25, the same entries Save writes; data saved with only 24 entries leaves
+                // row 25 as it is. The 小计 columns 12 and 26 have no field in the entry and get no
+                // value here.
+                for (int i = 1; i <= ROW_COUNT && i <= root.qyjtHbsyzqybdbVO.qyjtHbsyzqybdbGrid.Count; i++)
                 {
                     //第一条明细项对应EXCEL第一行
                     this.FindCell(i, 1/*实收资本——本年数*/).Value = Report.ToDecimal(
@@ -254,9 +255,9 @@ namespace eTax.TaxForm.T061008.T061008258.R061008261
                 // never survive.
                 QyjtHbsyzqybdbVO model = new QyjtHbsyzqybdbVO();
 
-                for (int i = 1; i < ROW_COUNT; i++)
+                for (int i = 1; i <= ROW_COUNT; i++)
                 {
-                    // ewbhxh is the 1-based row number as text, "1" to "24", and hmc comes from
+                    // ewbhxh is the 1-based row number as text, "1" to "25", and hmc comes from
                     // columnName rather than from the screen. Amounts use "f2": two decimals with
                     // the current culture's separator, so 1234.5 is stored as "1234.50" and 0 as
                     // "0.00". Columns 12 and 26 are not written.
