@@ -74,7 +74,7 @@ namespace eTax.TaxForm.T061008.T061008262.R061008272
                     // be found on reload.
                     eTax.Data.Report.DOM.GdxxkjzdfzVO vo = Library.Report.GetObjectByName(helper.ReportData, "gdxxkjzdfzVO") as eTax.Data.Report.DOM.GdxxkjzdfzVO;
 
-                    for (int i = 1; i < 9; i++)
+                    for (int i = 1; i < 10; i++)
                     {
                         // The field name is "bz1" followed by the cell number, so cell 3 maps to
                         // "bz13".
@@ -99,7 +99,7 @@ namespace eTax.TaxForm.T061008.T061008262.R061008272
             {
                 eTax.Data.Report.DOM.GdxxkjzdfzVO vo = new eTax.Data.Report.DOM.GdxxkjzdfzVO();
 
-                for (int i = 1; i < 9; i++)
+                for (int i = 1; i < 10; i++)
                 {
                     Library.Report.SetStringByName(vo, "bz1" + i, FindCell(i, 1).Text);
 
