@@ -76,18 +76,23 @@ namespace eTax.TaxForm.T061008.T061008262.R061008274
                 try
                 {
                     // The seeded rows are dropped here, so the saved list alone sets the rows. If
-                    // reading fails, the error is swallowed and the grid is left with whatever
-                    // rows were added before the failure.
-                    datatableJSB.Rows.Clear();
+                    // the section is missing or reading fails, the error is swallowed and the
+                    // seeded rows are kept.
                     FyazxzfldbcclVO vo = Report.GetObjectByName(helper.ReportData, "fyazxzfldbcclVO") as FyazxzfldbcclVO;
+                    if (vo == null || vo.fyazxzfldbcclGridlb == null)
+                        return;
+                    List<DataRow> rows = new List<DataRow>();
                     foreach (FyazxzfldbcclGridlbVO gvo in vo.fyazxzfldbcclGridlb)
                     {
                         DataRow dr = datatableJSB.NewRow();
                         dr["xmmc"] = gvo.xmmc;
                         dr["bqje"] = Report.ToDecimal(gvo.bqje);
                         dr["sqje"] = Report.ToDecimal(gvo.sqje);
-                        datatableJSB.Rows.Add(dr);
+                        rows.Add(dr);
                     }
+                    datatableJSB.Rows.Clear();
+                    foreach (DataRow dr in rows)
+                        datatableJSB.Rows.Add(dr);
                 }
                 catch { }
             }
