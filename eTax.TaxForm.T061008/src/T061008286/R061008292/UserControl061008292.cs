@@ -19,7 +19,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008292
         private const int CELL_HEIGHT = 28;
         private const int GAP = 180;
 
-        private readonly List<int> ReadonlyCells = new List<int>() { 7, 14, 19, 23, 28, 32, 35, 36, 37, 43, 50, 55, 59, 64, 68, 71, 73 };//单元格不可写
+        private readonly List<int> ReadonlyCells = new List<int>() { 7, 14, 19, 23, 28, 32, 35, 37, 43, 50, 55, 59, 64, 68, 71, 73 };//单元格不可写
         public UserControl061008292()
         {
             InitializeComponent();
