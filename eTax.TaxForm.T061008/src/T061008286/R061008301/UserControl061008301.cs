@@ -31,7 +31,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008301 {
         /// (prior). Save and import skip these cells, so their values come from the cell
         /// calculations.
         /// </summary>
-        private readonly List<int>  ReadonlyCells=new List<int>(){6,13,14,18,23,24,28,32,33,35,36,37,42,49,50,54,59,60,64,68,69,71,73};
+        private readonly List<int>  ReadonlyCells=new List<int>(){6,13,14,18,23,24,28,32,33,35,37,42,49,50,54,59,60,64,68,69,71,73};
         #region 系统生成代码
         /// <summary>
         /// 每单元格宽度
