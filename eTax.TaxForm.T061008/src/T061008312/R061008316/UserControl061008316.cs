@@ -157,7 +157,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008316
                 yy999.sygtgshnsrxxForm.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
                 yy999.sygtgshnsrxxForm.nsrmc = helper.CurrentAccount.TaxPayerInfo.nsrmc;
                 yy999.sygtgshnsrxxForm.bsrq = helper.Now.ToString("yyyy-MM-dd");
-                yy999.sygtgshnsrxxForm.skssqq = helper.Now.ToString("yyyy-MM-dd");
+                yy999.sygtgshnsrxxForm.skssqq = helper.BeginDate.ToString("yyyy-MM-dd");
                 yy999.sygtgshnsrxxForm.skssqz = helper.EndDate.ToString("yyyy-MM-dd");
 
                 yy999.sygtgshzcfzbGridlb = new List<sygtgshzcfzbGridlbVO>();
