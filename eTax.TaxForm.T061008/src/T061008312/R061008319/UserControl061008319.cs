@@ -510,7 +510,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008319
 				else if (i == 8)
 				{
 					FindCell(i + 1).Value = listData[i].ncsZc.ToDecimal();
-					FindCell(i + 17).Value = listData[i].nmsZc.ToDecimal();
+					FindCell(i + 18).Value = listData[i].nmsZc.ToDecimal();
 				}
 				else if (i >= 9 && i <= 10)
 				{
@@ -539,7 +539,7 @@ namespace eTax.TaxForm.T061008.T061008312.R061008319
 				else if (i == 18)
 				{
 					FindCell(i + 32).Value = listData[i].ncsQy.ToDecimal();
-					FindCell(i + 47).Value = listData[i].nmsQy.ToDecimal();
+					FindCell(i + 49).Value = listData[i].nmsQy.ToDecimal();
 				}
 				else if (i >= 19 && i <= 21)
 				{
