@@ -86,7 +86,7 @@ namespace eTax.TaxForm.T061008.T061008019.R061008190
             // hold.
             if (Root != null && Root.xqykjzzDqtzdpl != null)
                 if (Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid != null && Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid.Count > 0)
-                    for (int i = 0; i < 5; i++)
+                    for (int i = 0; i < 5 && i < Root.xqykjzzDqtzdpl.xqykjzzDqtzdplGrid.Count; i++)
                     {
                         // Grid entry i fills sheet row i + 1; columns 1, 2 and 3 hold book
                         // balance, market price and their difference.
