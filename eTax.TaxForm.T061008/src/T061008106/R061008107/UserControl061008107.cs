@@ -114,13 +114,14 @@ namespace eTax.TaxForm.T061008.T061008106.R061008107
             {
                 #region L,绑定界面,绑定Root合上Helper;
 
-                List<syyhlzcjzzbmxbGridlbVO> LabelContrList = Root.syyhlzcjzzbmxbVO.syyhlzcjzzbmxbxxGrid;
+                List<syyhlzcjzzbmxbGridlbVO> LabelContrList = new List<syyhlzcjzzbmxbGridlbVO>(Root.syyhlzcjzzbmxbVO.syyhlzcjzzbmxbxxGrid);
                 //去掉VO对象表头的部分
-                LabelContrList.RemoveAt(0);
+                if (LabelContrList.Count > 15)
+                    LabelContrList.RemoveAt(0);
                 int cell_index = 4;
                 for (int i = 0; i < LabelContrList.Count; i++)
                 {
-                    syyhlzcjzzbmxbGridlbVO oneData = Root.syyhlzcjzzbmxbVO.syyhlzcjzzbmxbxxGrid[i];
+                    syyhlzcjzzbmxbGridlbVO oneData = LabelContrList[i];
 
                     #region 绑定界面
 
