@@ -197,7 +197,7 @@ namespace eTax.TaxForm.T061008.T061008258.R061008258
                 if (openfiledialog.ShowDialog(this) == DialogResult.OK)
                 {
                     List<DataTable> all_Datatable = base.Get_Several_Import_Data(openfiledialog.FileName, 3);
-                    if (all_Datatable.Count > 0)
+                    if (all_Datatable.Count > 2)
                     {
                         // The figures are read from the third table the workbook yields.
                         DataTable Datatable = all_Datatable[2];
