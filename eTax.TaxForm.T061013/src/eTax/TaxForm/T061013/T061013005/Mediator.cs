@@ -369,7 +369,7 @@ namespace eTax.TaxForm.T061013.T061013005
                     SetText("061013023", 6, 1, ReturnText("061013024", 10, 9));
                 if (changedReturn == "061013023" && changedRow == 8 && changedColumn == 5)
                     SetText("061013043", 1, 1, ReturnText("061013023", 8, 5));
-                if (changedReturn == "061013023" && ((changedRow == 6 && changedColumn == 1) || (changedRow == 6 && changedColumn == 1)))
+                if (changedReturn == "061013023" && ((changedRow == 6 && changedColumn == 1) || (changedRow == 8 && changedColumn == 1)))
                     calculateFJS_QT();//计算附加税
             }
 
