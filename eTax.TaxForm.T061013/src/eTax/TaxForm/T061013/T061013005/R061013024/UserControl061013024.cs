@@ -89,7 +89,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013024
             {
                 if ((sender as ComboBox).Parent as ComboEditBox == FindComboboxEditByRow(i))
                 {
-                    if (String.IsNullOrEmpty((sender as ComboBox).Text))
+                    if (String.IsNullOrEmpty((sender as ComboBox).GetItemText((sender as ComboBox).SelectedItem)))
                     {                        
                         for (int j = 1; j < 11; j++)
                         {
@@ -98,7 +98,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013024
                     }
                     else
                     {
-                        FindCell(8,i+1).Value = GetDataTableDESL((sender as ComboBox).Text).ToDecimal(); 
+                        FindCell(8,i+1).Value = GetDataTableDESL((sender as ComboBox).GetItemText((sender as ComboBox).SelectedItem)).ToDecimal(); 
                     }
                     return;
                 }
