@@ -245,7 +245,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013027
                 for (int bz = 0; bz < 8; bz++)
                 {
                     // Columns with no goods selected produce no entry.
-                    if (this.FindComboboxEditByRow(bz).ComboBox.SelectedValue == null)
+                    if (this.FindComboboxEditByRow(bz).ComboBox.SelectedValue == null || this.FindComboboxEditByRow(bz).ComboBox.SelectedValue is DBNull)
                     {
                         continue;
                     }
