@@ -148,7 +148,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013038
                     bqdsdjsejsbdcGridlbVO value = new bqdsdjsejsbdcGridlbVO {
                         ewblxh = (i + 1).ToString(),
                         lmc = this.CollumName[i].ToString(),
-                        sysl = (i + 1).ToString()
+                        sysl = (i == 0) ? this.sysl1.Text : this.sysl2.Text
                     };
                     // Reads rows 2 to 8 into the properties named in RowName, the reverse of the
                     // load mapping.
