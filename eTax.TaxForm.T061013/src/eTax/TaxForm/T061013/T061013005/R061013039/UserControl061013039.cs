@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using eTax.Data;
 using eTax.Controller;
@@ -89,14 +90,14 @@ namespace eTax.TaxForm.T061013.T061013005.R061013039
             nsrsbh.Text = "纳税人识别号/社会信用代码：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
             sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
             tbrq.Text = "填表日期：" + helper.Now.ToString("yyyy-MM-dd");
-            if (XFSHelper.ZB != null)
+            if (XFSHelper.ZB != null && XFSHelper.ZB.Any())
             {
                 // Each cell is filled from ZB[0] only while it is still zero, so a value already
-                // loaded or typed is kept, but a deliberate zero gets replaced. ZB must hold at
-                // least one element, and decimal.Parse throws on a null or non-numeric string.
-                if (FindCell(3, 1).Value == 0M) FindCell(3, 1).Value = decimal.Parse(XFSHelper.ZB[0].qcwjse);
-                if (FindCell(3, 4).Value == 0M) FindCell(3, 4).Value = decimal.Parse(XFSHelper.ZB[0].bqjnqqynse);
-                if (FindCell(4, 1).Value == 0M) FindCell(4, 1).Value = decimal.Parse(XFSHelper.ZB[0].bqyjse);
+                // loaded or typed is kept, but a deliberate zero gets replaced. An empty ZB is
+                // skipped, and a null or empty amount is read as zero.
+                if (FindCell(3, 1).Value == 0M) FindCell(3, 1).Value = (XFSHelper.ZB[0].qcwjse ?? "").ToDecimal();
+                if (FindCell(3, 4).Value == 0M) FindCell(3, 4).Value = (XFSHelper.ZB[0].bqjnqqynse ?? "").ToDecimal();
+                if (FindCell(4, 1).Value == 0M) FindCell(4, 1).Value = (XFSHelper.ZB[0].bqyjse ?? "").ToDecimal();
            }
         }
         //赋值,在页面加载的时候，通过下载该申报表数据取到的数据。
