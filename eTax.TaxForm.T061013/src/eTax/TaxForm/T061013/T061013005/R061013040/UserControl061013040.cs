@@ -68,7 +68,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013040
 
             if (Root == null)
                 return;
-            if (Root.xfssbSbbdxxVO.xfsTlsb.xfssb8_fb1 == null)
+            if (Root.xfssbSbbdxxVO == null || Root.xfssbSbbdxxVO.xfsTlsb == null || Root.xfssbSbbdxxVO.xfsTlsb.xfssb8_fb1 == null)
                 return;
             if (Root.xfssbSbbdxxVO.xfsTlsb.xfssb8_fb1.bqjmsejsbtlGridlb != null)
             {
