@@ -65,7 +65,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013041
 
         public override void LoadReportData2UI()
         {
-            if (Root != null)
+            if (Root != null && Root.xfssbSbbdxxVO != null && Root.xfssbSbbdxxVO.xfsTlsb != null)
                 if (Root.xfssbSbbdxxVO.xfsTlsb.xfssb8_fb2 != null)
                     if (Root.xfssbSbbdxxVO.xfsTlsb.xfssb8_fb2.bqdsdjsejsbtlGridlb != null)
                         for (int i = 0; i < 2; i++)
