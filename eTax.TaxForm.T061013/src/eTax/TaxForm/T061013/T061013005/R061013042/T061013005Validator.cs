@@ -95,7 +95,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
             DevExpress.XtraGrid.Views.Grid.GridView dataGridView = this.UserControlReturn.GetGridView() as DevExpress.XtraGrid.Views.Grid.GridView;
             // With no focused row, focus is moved to the last data row, so the new-item check
             // below tests a real row.
-            if (dataGridView.FocusedRowHandle < 0)
+            if (dataGridView.FocusedRowHandle < 0 && !dataGridView.IsNewItemRow(dataGridView.FocusedRowHandle))
             {
                 dataGridView.FocusedRowHandle = 0;
                 dataGridView.FocusedRowHandle = dataGridView.DataRowCount - 1;
