@@ -136,6 +136,10 @@ namespace eTax.TaxForm.T061013.T061013005.R061013046
             for (int i = gridView.RowCount-1; i >= 0; i--)
             {
                 string key = gridView.GetRowCellValue(i, "sphfwssflbm") as string;
+                if (string.IsNullOrEmpty(key))
+                {
+                    continue;
+                }
                 if (!dict.ContainsKey(key))
                 {
                     gridView.DeleteRow(i);
