@@ -84,18 +84,18 @@ namespace eTax.TaxForm.T061013.T061013047
 		{
 			this.Cursor = Cursors.Default;
 			formPrompt.Close();
-			if (e.Result == null)
+			if (e.Error == null && e.Result == null)
 			{
 				refreshHdxxResult = true;
 			}
-			else if (e.Result is string)
+			else if (e.Error == null && e.Result is string)
 			{
 				eTax.Library.UIControls.FormErrorPrompt fm = new Library.UIControls.FormErrorPrompt(e.Result.ToString());
 				fm.ShowDialog(this.FindForm());
 			}
-			else if (e.Result is Exception)
+			else if (e.Error != null || e.Result is Exception)
 			{
-				Exception ex = e.Result as Exception;
+				Exception ex = e.Error ?? e.Result as Exception;
 				if (eTax.UIControl.FormKnownError.ExceptionIsCanHandle(ex))
 				{
 					eTax.UIControl.FormKnownError errorForm = new UIControl.FormKnownError(ex);
@@ -494,8 +494,8 @@ namespace eTax.TaxForm.T061013.T061013047
                     && this.Helper.EndDate.CompareTo(new DateTime(2021, 10, 1)) < 0)
                     )
                 {
-                    // Casts Helper directly rather than using the XFSHelper property.
-                    T061013047Helper XFSHelper = this.Helper as T061013047Helper;
+                    // Uses the XFSHelper property, which also resolves the child helper.
+                    T061013047Helper XFSHelper = this.XFSHelper;
                     // Needs at least two verified rate entries that differ.
                     if (XFSHelper.listCurrentCjsVerifiedTaxInfo.Count>1 && XFSHelper.listCurrentCjsVerifiedTaxInfo[0].slhdwse != XFSHelper.listCurrentCjsVerifiedTaxInfo[1].slhdwse)
                     {
