@@ -30,8 +30,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013005
 
         public override void Calculate(int changedRow, int changedColumn)
         {
-            // Only rate or multiple edits on rows 1 to 4 recompute that row's tax.
-            if (changedRow >= 1 && changedRow <= 4 && (changedColumn == 2 || changedColumn == 3))
+            // Only quantity, rate or multiple edits on rows 1 to 4 recompute that row's tax.
+            if (changedRow >= 1 && changedRow <= 4 && (changedColumn == 1 || changedColumn == 2 || changedColumn == 3))
             {
                 CalculateYnse(changedRow);
             }
