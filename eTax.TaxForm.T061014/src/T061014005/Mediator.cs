@@ -23,8 +23,7 @@ namespace eTax.TaxForm.T061014.T061014005
 
         /// <summary>
         /// Tracks which 061014009 rows were already added to zspmList and ynseList. The three lists
-        /// are only appended to, never cleared, so an entry stays even after its row is later
-        /// emptied.
+        /// are rebuilt on each change of 061014009, so they hold only the rows filled at that time.
         /// </summary>
         private List<int> row = new List<int>();
 
@@ -191,6 +190,9 @@ namespace eTax.TaxForm.T061014.T061014005
                 SetText("061014005", 2, 13, ReturnText("061014009", 11, 17));
                 SetText("061014005", 2, 14, ReturnText("061014009", 11, 18));
                 SetText("061014005", 2, 15, ReturnText("061014009", 11, 19));
+                row.Clear();
+                ynseList.Clear();
+                zspmList.Clear();
                 // Rows 2 to 6 are the five work types. A row counts as filled when any listed
                 // column is non-zero, and its column 12 amount is recorded once per row.
                 for (int i = 2; i < 7; i++)
@@ -390,7 +392,7 @@ namespace eTax.TaxForm.T061014.T061014005
                     catch { }
                 }
                 // Writes the sum minus cell (1,1) of 061014012. The cell-edit path in
-                // CalculateGrid writes the plain sum to the same target without the subtraction.
+                // CalculateGrid writes the same value to the same target.
                 SetText("061014011", 2, 2, value - ReturnText("061014012", 1, 1));
             }
             #endregion
@@ -441,9 +443,18 @@ namespace eTax.TaxForm.T061014.T061014005
             #region 填报第9栏空缺金额
             if (changedReturn == "061014015")
             {
-                // Reads the displayed text of (1,2), which RowCountChanged filled with the net
-                // amount. It therefore holds the last net value computed there, not a fresh sum.
-                decimal allincome = eTax.Library.Report.ToDecimal(GetReturn("061014015").FindCell(1, 2).Text);
+                // Recomputes the net amount from the grid, as RowCountChanged does.
+                DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bag = GetReturn("061014015").GetGridView() as DevExpress.XtraGrid.Views.BandedGrid.BandedGridView;
+                decimal allincome = 0;
+                for (int i = 0; i < bag.DataRowCount; i++)
+                {
+                    try
+                    {
+                        allincome += Report.ToDecimal(bag.GetRowCellValue(i, "zrmbjc").ToString());
+                    }
+                    catch { }
+                }
+                allincome -= ReturnText("061014015", 11, 1);
                 SetText("061014011", 5, 2, allincome);
             }
             #endregion
@@ -528,7 +539,7 @@ namespace eTax.TaxForm.T061014.T061014005
                         }
                         catch { }
                     }
-                    SetText("061014011", 2, 2, value);
+                    SetText("061014011", 2, 2, value - ReturnText("061014012", 1, 1));
                 }
                 #endregion
 
