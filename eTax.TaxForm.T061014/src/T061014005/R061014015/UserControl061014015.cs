@@ -387,8 +387,9 @@ namespace eTax.TaxForm.T061014.T061014005.R061014015
                     {
                         if (Root.yysSbbdxxVO.yyssb18_jrbxysbnssbb.zymmqtjrspjcsrmxbGridlb != null && Root.yysSbbdxxVO.yyssb18_jrbxysbnssbb.zymmqtjrspjcsrmxbGridlb.Count > 0)
                         {
-                            // Drops the first entry of the report's own list before copying. Each
-                            // remaining entry becomes one grid row, in order.
+                            // Drops the empty first entry that the report's list starts with (see
+                            // yyssb18_jrbxysbnssbb) before copying. Each remaining entry becomes one
+                            // grid row, in order.
                             Root.yysSbbdxxVO.yyssb18_jrbxysbnssbb.zymmqtjrspjcsrmxbGridlb.RemoveAt(0);
                             for (int j = 0; j < Root.yysSbbdxxVO.yyssb18_jrbxysbnssbb.zymmqtjrspjcsrmxbGridlb.Count; j++)
                             {
@@ -528,10 +529,14 @@ namespace eTax.TaxForm.T061014.T061014005.R061014015
             if (e.Column.FieldName == "zrmbjc")
             {
                 // A negative handle is the new-item row, which is not yet counted in the
-                // DataTable. Its value is added onto the running sum instead of re-summing every
-                // row.
+                // DataTable. Its value is added onto the sum of the committed rows.
                 if (row < 0)
                 {
+                    sum = 0;
+                    for (int i = 0; i < DataTableZYMMJRSPJCSRMXB.Rows.Count; i++)
+                    {
+                        sum += eTax.Library.Report.ToDecimal(bandedGridView1.GetRowCellValue(i, "zrmbjc").ToString());
+                    }
                     sum += eTax.Library.Report.ToDecimal(bandedGridView1.GetRowCellValue(row, "zrmbjc").ToString());
                     this.cellR001C002.Value = sum - cellR011C001.Value;
                 }
@@ -586,19 +591,20 @@ namespace eTax.TaxForm.T061014.T061014005.R061014015
         private void cellR001C001_TextChanged(object sender, EventArgs e)
         {
             this.cellR001C002.Value = sum - eTax.Library.Report.ToDecimal(cellR011C001.Text);
-            // send() returns only this stored value. It changes only when the carried-over box's
-            // text changes.
+            // send() returns only this stored value. It is also refreshed whenever the balance
+            // box's text changes.
             send011 = eTax.Library.Report.ToDecimal(cellR001C002.Text);
         }
 
         private void cellR001C002_TextChanged(object sender, EventArgs e)
         {
-
+            send011 = eTax.Library.Report.ToDecimal(cellR001C002.Text);
         }
 
         /// <summary>
-        /// A row is rejected if its yuan spread is empty or its product code exceeds 20 characters.
-        /// A product code of exactly 20 characters passes.
+        /// A row is rejected if its yuan spread is empty, unless its product code contains "外汇"
+        /// (CellValueChanged empties it there), or its product code exceeds 20 characters. A
+        /// product code of exactly 20 characters passes.
         /// </summary>
         private void bandedGridView1_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
         {
@@ -608,7 +614,7 @@ namespace eTax.TaxForm.T061014.T061014005.R061014015
             int rowhandle = e.RowHandle;
 
             object zrmbjc = bandedGridView1.GetRowCellValue(rowhandle, "zrmbjc");
-            if (zrmbjc == null || String.IsNullOrEmpty(zrmbjc.ToString()))
+            if ((zrmbjc == null || String.IsNullOrEmpty(zrmbjc.ToString())) && !Convert.ToString(bandedGridView1.GetRowCellValue(rowhandle, "jrhspdm")).Contains("外汇"))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["zrmbjc"], "折人民币价差不得为空！");
@@ -801,6 +807,8 @@ namespace eTax.TaxForm.T061014.T061014005.R061014015
             this.bandedGridView1.OptionsView.ShowIndicator = true;
             this.bandedGridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.bandedGridView1_CellValueChanged);
             this.bandedGridView1.Click += new System.EventHandler(this.bandedGridView1_Click);
+            this.bandedGridView1.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.bandedGridView1_ValidateRow);
+            this.bandedGridView1.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.bandedGridView1_InvalidRowException);
             // 
             // gridBand1
             // 
