@@ -307,14 +307,15 @@ namespace eTax.TaxForm.T061014.T061014005.R061014021
         {
             if (Root != null)
             {
-                if (Root.yysSbbdxxVO.yyssb09_yysnssbb != null)
+                if (Root.yysSbbdxxVO != null && Root.yysSbbdxxVO.yyssb09_yysnssbb != null)
                 {
                     if (Root.yysSbbdxxVO.yyssb09_yysnssbb.xsbdcnssbbGridlb != null)
                     {
-                        // This removes the first saved entry from the return data itself, not from
-                        // a copy. After that, list index k lines up with grid row k + 1. The list
-                        // must hold at least four entries before the removal, or reading index 2
-                        // below throws. Each call removes one more entry.
+                        // This removes the empty first entry that the list starts with (see
+                        // yyssb09_yysnssbb) from the return data itself, not from a copy. After
+                        // that, list index k lines up with grid row k + 1. The list must hold at
+                        // least four entries before the removal, or reading index 2 below throws.
+                        // Each call removes one more entry.
                         Root.yysSbbdxxVO.yyssb09_yysnssbb.xsbdcnssbbGridlb.RemoveAt(0);
                         for (int k = 0; k < 3; k++)
                         {
