@@ -198,8 +198,8 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
                 SBFssrTysbVO item = new SBFssrTysbVO {
                     zsxmDm = this.DatatableFS.Rows[i]["zsxmDm"].ToString(),
                     zspmDm = this.DatatableFS.Rows[i]["zspmDm"].ToString(),
-                    skssqq = this.DatatableFS.Rows[i]["skssqq"].ToString(),
-                    skssqz = this.DatatableFS.Rows[i]["skssqz"].ToString(),
+                    skssqq = (this.DatatableFS.Rows[i]["skssqq"] is DateTime) ? ((DateTime)this.DatatableFS.Rows[i]["skssqq"]).ToString("yyyy-MM-dd") : this.DatatableFS.Rows[i]["skssqq"].ToString(),
+                    skssqz = (this.DatatableFS.Rows[i]["skssqz"] is DateTime) ? ((DateTime)this.DatatableFS.Rows[i]["skssqz"]).ToString("yyyy-MM-dd") : this.DatatableFS.Rows[i]["skssqz"].ToString(),
                     yjfjs = eTax.Library.Report.Round(eTax.Library.Report.ToDecimal(this.DatatableFS.Rows[i]["yjfjs"]), 4).ToString("f4"),
                     jcx = eTax.Library.Report.Round(eTax.Library.Report.ToDecimal(this.DatatableFS.Rows[i]["jcx"]), 4).ToString("f4"),
                     jfyj = eTax.Library.Report.Round(eTax.Library.Report.ToDecimal(this.DatatableFS.Rows[i]["jfyj"]), 4).ToString("f4"),
