@@ -413,7 +413,8 @@ namespace eTax.TaxForm.T061014.T061014144.R061014144
                 // The month text chosen in the lookup is the key into dataYMYHL. SetMonth and
                 // LoadMYHL build the same "N月" strings, so every month that can be picked has a
                 // rate row.
-                decimal yhl = Library.Report.ToDecimal(dataYMYHL.Select("YF='" + yf + "'")[0]["PJHL"].ToString(), "n4");
+                DataRow[] yhlRows = dataYMYHL.Select("YF='" + yf + "'");
+                decimal yhl = yhlRows.Length > 0 ? Library.Report.ToDecimal(yhlRows[0]["PJHL"].ToString(), "n4") : 0M;
                 this.bandedGridViewSbxx.SetRowCellValue(rownum, "ypjmyhl1", yhl);
                 CellCalculator(rownum);
             }
