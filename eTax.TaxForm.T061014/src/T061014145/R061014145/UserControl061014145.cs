@@ -565,8 +565,8 @@ namespace eTax.TaxForm.T061014.T061014145.R061014145
             {
                 SBDllfssrmxxxcjbVO grid = new SBDllfssrmxxxcjbVO();
                 grid.bqybtfe = Library.Report.Round(Library.Report.ToDecimal(DatatableFS.Rows[i]["bqybtfe"])).ToString("f2");
-                // Unlike the other numeric fields, zsbl is saved as its raw text without rounding
-                // to two decimals.
+                // Like zsbz1 and unlike the other numeric fields, zsbl is saved as its raw text
+                // without rounding to two decimals.
                 grid.zsbl = DatatableFS.Rows[i]["zsbl"].ToString();
                 grid.zsxmDm = DatatableFS.Rows[i]["zsxmDm"].ToString();               
                 grid.bqyjsfe = Library.Report.Round(Library.Report.ToDecimal(DatatableFS.Rows[i]["bqyjsfe"])).ToString("f2");
@@ -581,7 +581,7 @@ namespace eTax.TaxForm.T061014.T061014145.R061014145
                 grid.jfrsbh = DatatableFS.Rows[i]["jfrsbh"].ToString();
                 grid.xsdl = Library.Report.Round(Library.Report.ToDecimal(DatatableFS.Rows[i]["xsdl"])).ToString("f2");
                 grid.jfdl = Library.Report.Round(Library.Report.ToDecimal(DatatableFS.Rows[i]["jfdl"])).ToString("f2");
-                grid.zsbz1 = Library.Report.Round(Library.Report.ToDecimal(DatatableFS.Rows[i]["zsbz1"])).ToString("f2");
+                grid.zsbz1 = DatatableFS.Rows[i]["zsbz1"].ToString();
                 grid.jzbl = Library.Report.Round(Library.Report.ToDecimal(DatatableFS.Rows[i]["jzbl"])).ToString("f2");
                 // The uuid comes from the helper's project/item table. It stays empty when no row
                 // matches the pair.
