@@ -245,11 +245,11 @@ namespace eTax.TaxForm.T061015.T061015003
             // parsed.
             if (this.comboBox1.SelectedValue != null && this.comboBox1.SelectedValue.GetType().Equals(typeof(System.Int32)))
             {
-                // Ranges are tested in order and the first match wins, so 276 falls in 191–277 and
-                // gets the light-industry category; the later == 276 branch is never reached.
+                // Ranges are tested in order and the first match wins; 276 is excluded from 191–277
+                // so it reaches the later == 276 branch.
                 // Reordering these checks changes which category a code shows.
                 if (int.Parse(this.comboBox1.SelectedValue.ToString()) >= 131 && int.Parse(this.comboBox1.SelectedValue.ToString()) <=149 ||
-                    (int.Parse(this.comboBox1.SelectedValue.ToString()) >= 191 && int.Parse(this.comboBox1.SelectedValue.ToString()) <= 277) ||
+                    (int.Parse(this.comboBox1.SelectedValue.ToString()) >= 191 && int.Parse(this.comboBox1.SelectedValue.ToString()) <= 277 && int.Parse(this.comboBox1.SelectedValue.ToString()) != 276) ||
                     int.Parse(this.comboBox1.SelectedValue.ToString()) == 292)
                 {
                     this.ly.Text = "2015L01  轻工";
