@@ -56,8 +56,8 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
                     CellValueChanged(index, 1);
                 }
                 // Removes the column-2 cell, such as the name box JMSE99999 adds, for every item
-                // except 0004033308, which manages its own column-2 cell.
-                if ("0004033308" != e.Node.Name && FindCell(int.Parse(treeview.Tag.ToString()), 2) != null)
+                // except 0004033308 once its own 590-wide layout is in place.
+                if (("0004033308" != e.Node.Name || FindContainerEditByRow(int.Parse(treeview.Tag.ToString())).Width == 690) && FindCell(int.Parse(treeview.Tag.ToString()), 2) != null)
                 {
                     panelBody.Controls.Remove(FindCell(int.Parse(treeview.Tag.ToString()), 2).Parent);
                 }
@@ -65,8 +65,7 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
                 {
                     case "JMSE00100":
                         // The amount is computed, so the cell is read-only. When row 10 is zero,
-                        // negative or above 3,000,000.00, no branch matches and the cell keeps
-                        // whatever value it already had.
+                        // negative or above 3,000,000.00, the relief is set to 0.
                         ChangeEditorReadOnly(int.Parse(treeview.Tag.ToString()), 1, true);
                         // With radioButtonNo checked the relief is always 0, whatever row 10
                         // holds.
@@ -97,6 +96,8 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
                                 FindCell(int.Parse(treeview.Tag.ToString()), 1).Value = Report.ToDecimal((FindCell(10, 1).Value * new decimal(0.25) * new decimal(0.8)), 2);
 
                         }
+                        else
+                            FindCell(int.Parse(treeview.Tag.ToString()), 1).Value = 0;
                         break;
                     case "0004024501":
                         // A manual-entry item. The matching drop-down is added afterwards by
