@@ -883,7 +883,7 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
             if ((QYSDSHelper.EndDate.CompareTo(new DateTime(2021, 09, 01)) > 0
                && QYSDSHelper.EndDate.Year < 2023
                && QYSDSHelper.EndDate.Month >= 9)
-               && QYSDSHelper.Root10867.qtxx != null
+               && QYSDSHelper.Root10867 != null && QYSDSHelper.Root10867.qtxx != null
                && "Y".Equals(((eTax.Data.Register.SB.T061015.T061015003.SBQysdsczzsyjdsbqtxxVO)QYSDSHelper.Root10867.qtxx).snnbXsyffyjjkcyhbz) && no == false)
             {
                 message.Add("A200000，你公司上一年度企业所得税纳税申报享受了研发费用加计扣除优惠，请确认本年度是否发生研发费用支出，如果发生相关支出，可按照财政部税务总局公告2021年第28号规定享受研发费用加计扣除优惠。");
@@ -891,14 +891,14 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
 
             if ((QYSDSHelper.EndDate.Year >= 2023
                && QYSDSHelper.EndDate.Month >= 6) 
-                && QYSDSHelper.Root10867.qtxx != null
+                && QYSDSHelper.Root10867 != null && QYSDSHelper.Root10867.qtxx != null
                  && "Y".Equals(((eTax.Data.Register.SB.T061015.T061015003.SBQysdsczzsyjdsbqtxxVO)QYSDSHelper.Root10867.qtxx).snnbXsyffyjjkcyhbz) && no == false)
             {
                 message.Add("A200000，你公司上一年度企业所得税纳税申报享受了研发费用加计扣除优惠，请确认本年度是否发生研发费用支出，如果发生相关支出，可按照有关规定享受研发费用加计扣除优惠。请选择相应的优惠事项填报。");
             }
             //2023年9月与第2季度（或6月份）申报的优惠事项比对
             if ((QYSDSHelper.EndDate.Year == 2023
-               && QYSDSHelper.EndDate.Month == 9) && QYSDSHelper.Root10867.sqsbxx != null
+               && QYSDSHelper.EndDate.Month == 9) && QYSDSHelper.Root10867 != null && QYSDSHelper.Root10867.sqsbxx != null
                && QYSDSHelper.Root10867.sqsbxx.mssrGrid != null
                 && QYSDSHelper.Root10867.sqsbxx.mssrGrid.Count > 0)
             {
