@@ -286,13 +286,13 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
             }
             // zyjbl is the share assigned to row 25; row 26 receives the rest, 1 − zyjbl. With row
             // 18 at 1,000 and zyjbl at 0.6, row 25 gets 600 and row 26 gets 400.
-            decimal zyjbl = Report.ToDecimal(QYSDSHelper.Root.qtxx.zyjbl);
+            decimal zyjbl = QYSDSHelper.Root != null ? Report.ToDecimal(QYSDSHelper.Root.qtxx.zyjbl) : 0;
             #region 
 
             // The split runs only when row 18 is not negative.
             if (changedRow == 18 && GetCellValue(18, 1) >= 0)            // 从户部分
             {
-                if (QYSDSHelper.whichJg() == "1")
+                if (QYSDSHelper.whichJg() == "1" && QYSDSHelper.Root != null)
                 {
                     SetCellValue(25, 1, Report.ToDecimal(GetCellValue(18, 1) * zyjbl, 2));
                     SetCellValue(26, 1, Report.ToDecimal(GetCellValue(18, 1) * (1- zyjbl), 2));
@@ -311,7 +311,7 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
             }
             if (changedRow == 20 || changedRow == 21 || changedRow == 22)    //里乌包含在机构场所计算
             {
-                if (QYSDSHelper.whichJg() == "2")
+                if (QYSDSHelper.whichJg() == "2" && QYSDSHelper.Root != null)
                 {
                     // When whichJg is "2", row 21 is added to row 25 in full, and only rows 20 and
                     // 22 are split by zyjbl.
@@ -319,7 +319,7 @@ namespace eTax.TaxForm.T061015.T061015003.R061015003
                     SetCellValue(26, 1, Report.ToDecimal((GetCellValue(20, 1) + GetCellValue(22, 1)) * (1-zyjbl), 2));
                 }              
             }
-            if (changedRow == 24 && QYSDSHelper.whichJg()=="3")    // 从事国家非限制和禁止并符合国家和地方政策的生产经营所得和其他所得
+            if (changedRow == 24 && QYSDSHelper.whichJg()=="3" && QYSDSHelper.Root != null)    // 从事国家非限制和禁止并符合国家和地方政策的生产经营所得和其他所得
             {
                 SetCellValue(25, 1, Report.ToDecimal(GetCellValue(24, 1) * zyjbl, 2));
                 SetCellValue(26, 1, Report.ToDecimal(GetCellValue(24, 1) * (1 - zyjbl), 2));
