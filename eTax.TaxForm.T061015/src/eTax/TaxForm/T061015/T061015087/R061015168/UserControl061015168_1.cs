@@ -299,7 +299,7 @@ namespace eTax.TaxForm.T061015.T061015087.R061015168
             jmqy.lxdh = "";
             jmqy.slrq = ProjectInstance.Instance.Now.ToString("yyyy-MM-dd");
             // This appends to the list, so each call adds another entry.
-            this.Root.qysdshdzsSbbdxxVO.jmqyjwtzxxbgbVo.Add(jmqy);
+            Root.qysdshdzsSbbdxxVO.jmqyjwtzxxbgbVo.Add(jmqy);
         }
         public string getZyywhd()
         {
