@@ -321,6 +321,9 @@ namespace eTax.TaxForm.T061015.T061015110.R061015110
         private void stateButtonOK_Click(object sender, EventArgs e)
         {
             //初始化数据
+            List<mxGridlbVO> previousResult = result;
+            decimal previousJssbjeHJ = jssbjeHJ;
+            decimal previousHdzsjeHJ = hdzsjeHJ;
             result = new List<mxGridlbVO>();
             // The totals and result are rebuilt from the grid on every OK, so rows deleted in the
             // grid drop out of both.
@@ -348,8 +351,6 @@ namespace eTax.TaxForm.T061015.T061015110.R061015110
                 hdzsjeHJ += Report.ToDecimal(row["hdzsje"]);
 
                 result.Add(gridlbVO);
-                // Each row is also appended to All, the list that later duplicate checks search.
-                All.Add(gridlbVO);
 
                 //校验开始
                 if ((ewbhgjz == "mssrGrid" || ewbhgjz == "sdjmGrid" || ewbhgjz == "dkxmGrid" || ewbhgjz == "jmsdGrid" || ewbhgjz == "dmsdGrid") && Jssb)
@@ -390,7 +391,17 @@ namespace eTax.TaxForm.T061015.T061015110.R061015110
             // The dialog stays open if any row failed, so the user can correct it and press OK
             // again.
             if (!stop)
+            {
+                // Once every row passes, the rows are appended to All, the list that later duplicate checks search.
+                All.AddRange(result);
                 this.Close();
+            }
+            else
+            {
+                result = previousResult;
+                jssbjeHJ = previousJssbjeHJ;
+                hdzsjeHJ = previousHdzsjeHJ;
+            }
         }
 
         /// <summary>
@@ -439,18 +450,18 @@ namespace eTax.TaxForm.T061015.T061015110.R061015110
                         if (item.ssjmxzDm == ssjmxzDm)
                         {
                             System.Windows.Forms.MessageBox.Show(this, "该减免税优惠不能重复享受！", "提示 - eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            // Once the row is deleted, the search stops at the first match.
+                            // Once the row is deleted, the check ends at the first match.
                             bandedGridView2.DeleteRow(bandedGridView2.FocusedRowHandle);
                             bandedGridView2.RefreshData();
-                            break;
+                            return;
                         }
                     }
 
                     //进行验证
                     foreach (DataRow item in DataTableMX.Rows)
                     {
-                        // The code is also compared with the rows in this grid's own table.
-                        if (item["ssjmxzDm"].ToString() == ssjmxzDm)
+                        // The code is also compared with the other rows in this grid's own table.
+                        if (item["ssjmxzDm"].ToString() == ssjmxzDm && item != bandedGridView2.GetDataRow(e.RowHandle))
                         {
                             System.Windows.Forms.MessageBox.Show(this, "该减免税优惠不能重复享受！", "提示 - eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             bandedGridView2.DeleteRow(bandedGridView2.FocusedRowHandle);
