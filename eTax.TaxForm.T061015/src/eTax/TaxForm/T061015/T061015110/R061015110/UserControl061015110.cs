@@ -357,8 +357,8 @@ namespace eTax.TaxForm.T061015.T061015110.R061015110 {
                 F100.nsrxxForm.skssqq = base.helper.BeginDate.ToString("yyyy-MM-dd");
                 F100.nsrxxForm.skssqz = base.helper.EndDate.ToString("yyyy-MM-dd");
                 F100.nsrxxForm.sbsxDm1 = base.helper.SBSXDM;
-                // EditValue must not be null here, or ToString throws.
-                F100.nsrxxForm.jmgdqszdm = searchLookUpEdit1.EditValue.ToString();
+                // A null EditValue is saved as an empty string.
+                F100.nsrxxForm.jmgdqszdm = Convert.ToString(searchLookUpEdit1.EditValue);
                 F100.nsrxxForm.zjwcldfdmc = this.FindCell(2, 1).Text;
                 F100.nsrxxForm.jwcldnsrsbh = this.FindCell(1, 1).Text;
                 // QT is null-checked on load but not here, so it must be set before saving.
