@@ -99,12 +99,16 @@ namespace eTax.TaxForm.T061015.T061015110.R061015113
                 {
                     if (helper is T061015110Helper)
                     {
-                        XddyxxbgbYwbd bd1 = (this.helper.ReportData as HXZGSB10570Request).fjmqysdsyjsb2019Ywbw.xddyYwbd;
+                        fjmqysdsyjsb2019Ywbw parent1 = (this.helper.ReportData as HXZGSB10570Request).fjmqysdsyjsb2019Ywbw;
+                        if (parent1 == null) return null;
+                        XddyxxbgbYwbd bd1 = parent1.xddyYwbd;
                         return bd1;
                     }
                     else if (helper is T061015114Helper)
                     {
-                        XddyxxbgbYwbd bd2 = (this.helper.ReportData as HXZGSB10580Request).ywbw.xddy;
+                        SB226FjmqysdsNbbywbw parent2 = (this.helper.ReportData as HXZGSB10580Request).ywbw;
+                        if (parent2 == null) return null;
+                        XddyxxbgbYwbd bd2 = parent2.xddy;
                         return bd2;
                     }
                     else
