@@ -135,7 +135,7 @@ namespace eTax.TaxForm.T061015.T061015114
                 UserControlReturnBase QYSD061015119 = GetReturn("061015119");
                 // Row 11 column 2 is filled only while row 21 of 061015119 is 0; a nonzero value
                 // there leaves row 11 as the user entered it.
-                decimal c21 = QYSD061015119.FindCell(21, 1).Value;
+                decimal c21 = QYSD061015119 != null ? QYSD061015119.FindCell(21, 1).Value : 0;
                 //第3-13行存在任意非0的值，则等于第13行第2列*25%
                 bool iisQC = false;
                 // Rows 3 to 13 inclusive; one nonzero cell is enough to switch the 25% formula on.
