@@ -33,7 +33,7 @@ namespace eTax.TaxForm.T061015.T061015114.R061015115
         public List<xmGridlbVO> All;
 
         /// <summary>
-        /// Starts as the sum of the incoming amounts and is recomputed on OK.
+        /// Starts as the sum of the incoming amounts and is recomputed when OK succeeds.
         /// </summary>
         public decimal qzgdzcjszjtjjeHJ = 0;
 
@@ -153,8 +153,8 @@ and c.YXBZ = 'Y' and c.XYBZ = 'Y' and d.YXBZ = 'Y' and d.XYBZ = 'Y' and
         {
             // The result and the total are rebuilt from the grid rows, so deleted rows drop out
             // and each row counts once.
-            result = new List<xmGridlbVO>();
-            qzgdzcjszjtjjeHJ = 0;
+            List<xmGridlbVO> list = new List<xmGridlbVO>();
+            decimal hj = 0;
             bool hasError = false;
             foreach (DataRow row in DataTableMX.Rows)
             {
@@ -172,9 +172,8 @@ and c.YXBZ = 'Y' and c.XYBZ = 'Y' and d.YXBZ = 'Y' and d.XYBZ = 'Y' and
 
 
                 one.qzgdzcjszjtjje = Report.ToDecimal(row["qzgdzcjszjtjje"]).ToString();
-                qzgdzcjszjtjjeHJ += Report.ToDecimal(row["qzgdzcjszjtjje"]);
-                result.Add(one);
-                All.Add(one);
+                hj += Report.ToDecimal(row["qzgdzcjszjtjje"]);
+                list.Add(one);
                 // The amount checks apply to these five keys only; "gdzcGrid" lines are saved
                 // without them.
                 if ((ewbhgjz == "mssrGrid" || ewbhgjz == "sdjmGrid" || ewbhgjz == "dkxmGrid" || ewbhgjz == "jmsdGrid" || ewbhgjz == "dmsdGrid"))
@@ -194,7 +193,13 @@ and c.YXBZ = 'Y' and c.XYBZ = 'Y' and d.YXBZ = 'Y' and d.XYBZ = 'Y' and
                 }
             }
             // The form stays open while any row fails, and each failing row shows its own message.
-            if (!hasError) Close();
+            if (!hasError)
+            {
+                result = list;
+                qzgdzcjszjtjjeHJ = hj;
+                All.AddRange(list);
+                Close();
+            }
 
         }
 
@@ -232,13 +237,14 @@ and c.YXBZ = 'Y' and c.XYBZ = 'Y' and d.YXBZ = 'Y' and d.XYBZ = 'Y' and
                             MessageBox.Show(this, "该减免税优惠不能重复享受！", "提示 - eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             bandedGridView2.DeleteRow(bandedGridView2.FocusedRowHandle);
                             bandedGridView2.RefreshData();
-                            break;
+                            return;
                         }
                     }
 
+                    DataRow edited = bandedGridView2.GetDataRow(e.RowHandle);
                     foreach (DataRow row in DataTableMX.Rows)
                     {
-                        if (row["ssjmxzDm"].ToString() == ssjmxzDm)
+                        if (row != edited && row["ssjmxzDm"].ToString() == ssjmxzDm)
                         {
                             MessageBox.Show(this, "该减免税优惠不能重复享受！", "提示 - eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             bandedGridView2.DeleteRow(bandedGridView2.FocusedRowHandle);
