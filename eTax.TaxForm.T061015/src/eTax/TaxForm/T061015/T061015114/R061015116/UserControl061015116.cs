@@ -484,16 +484,18 @@ namespace eTax.TaxForm.T061015.T061015114.R061015116
                         this.FindCell(newRow, 4).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.hbqyzrkse);
                         this.FindCell(newRow, 5).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.hbqyzrkseSn);
                         string qslxDm = Report.ToString(sBF220MbksmqxbGridlbVO.qysdsmbksqylxDm);
-                        if (i < 11)
+                        if (i < 10)
                             this.FindCell(newRow, 6).Text = getQylxmc(qslxDm);
                         else
-                            this.FindComboboxEditByRow(1).ComboBox.SelectedText = getQylxmc(qslxDm);
+                            this.FindComboboxEditByRow(1).ComboBox.Text = getQylxmc(qslxDm);
 
                         this.FindCell(newRow, 7).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.kmbdsdehj);
                         this.FindCell(newRow, 8).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.dndmbdksehj);
                         this.FindCell(newRow, 9).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.bnjnmbyjndksjehj);
                         this.FindCell(newRow, 10).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.bnjwmbyjndksjehj);
                         this.FindCell(newRow, 11).Value = Report.ToDecimal(sBF220MbksmqxbGridlbVO.kjzwmbwdksjehj);
+                        this.radioButtonYes.Checked = "Y".Equals(sBF220MbksmqxbGridlbVO.fszcxbqqtzscjywsdnd);
+                        this.radioButtonNo.Checked = !this.radioButtonYes.Checked;
 
                         // Only the last item's total is read into row 12. Save writes the same
                         // total onto every item.
