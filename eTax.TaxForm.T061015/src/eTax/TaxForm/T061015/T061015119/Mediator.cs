@@ -138,6 +138,10 @@ namespace eTax.TaxForm.T061015.T061015119
             {
                 Calculate127_120();
             }
+            if (changedView == GetReturn("061015129").GetGridView() as BandedGridView)
+            {
+                Calculate129_120();
+            }
             if (changedView == GetReturn("061015130").GetGridView() as BandedGridView)
             {
                 Calculate130_120();
