@@ -378,14 +378,19 @@ namespace eTax.TaxForm.T061015.T061015119.R061015119
                         sfdlhsN.Enabled = true;
                     }
                     // These defaults are written after the values from HXZGSB01890, so
-                    // lookUpEdit119, lookUpEdit122, sfyssN, sfqyjtzzkgqyY and sfdlfrY always end
-                    // up with the default here, whatever the earlier filing held.
+                    // lookUpEdit119, lookUpEdit122, sfyssN, sfqyjtzzkgqyY and sfdlfrY take the
+                    // default here only where the earlier filing held no value for them.
+                    bool has01890 = request01890 != null && request01890.jbxxForm != null;
                     lookUpEdit108.EditValue = Convert.ToDecimal("156");
                     lookUpEdit109.EditValue = Convert.ToDecimal("156");
-                    sfyssN.Checked = true;
-                    sfqyjtzzkgqyY.Checked = true;
-                    lookUpEdit119.EditValue = Convert.ToDecimal("156");
-                    sfdlfrY.Checked = true;
+                    if (!has01890 || !"1".Equals(request01890.jbxxForm.sfyss))
+                        sfyssN.Checked = true;
+                    if (!has01890 || !"0".Equals(request01890.jbxxForm.sfqyjtzzkgqy))
+                        sfqyjtzzkgqyY.Checked = true;
+                    if (!has01890 || request01890.jbxxForm.jzbwb == null)
+                        lookUpEdit119.EditValue = Convert.ToDecimal("156");
+                    if (!has01890 || !"0".Equals(request01890.jbxxForm.sfdlfr))
+                        sfdlfrY.Checked = true;
                     lookUpEdit103.EditValue = Convert.ToDecimal("156");
 
                     lookUpEdit104.EditValue = Convert.ToDecimal("156");
@@ -393,7 +398,8 @@ namespace eTax.TaxForm.T061015.T061015119.R061015119
                     lookUpEdit204.EditValue = Convert.ToDecimal("310000");
                     lookUpEdit303.EditValue = Convert.ToDecimal("310000");
                     lookUpEdit304.EditValue = Convert.ToDecimal("310000");
-                    lookUpEdit122.EditValue = Convert.ToDecimal("156");
+                    if (!has01890 || request01890.jbxxForm.zzkgqyszgj == null)
+                        lookUpEdit122.EditValue = Convert.ToDecimal("156");
                 }
                 else
                 {
