@@ -62,9 +62,9 @@ namespace eTax.TaxForm.T061015.T061015119.R061015122
                 {
                     Msgs.Add("G102000，第" + validateRow[i] + "行第3列不为空时，第2列为必填项!");
                 }
-                // Column 4 is compared as text against "0", so a value such as "0.00" or an empty
-                // string passes this check.
-                if (!(cell_R_c2 is null) && cell_R_c2.ToString() != "" && (cell_R_c4 is null || cell_R_c4.ToString() == "0"))
+                // Column 4 is compared by numeric value, so a value such as "0.00" or an empty
+                // string counts as zero.
+                if (!(cell_R_c2 is null) && cell_R_c2.ToString() != "" && (cell_R_c4 is null || Report.ToDecimal(cell_R_c4) == 0m))
                 {
                     Msgs.Add("G102000，第" + validateRow[i] + "行第2列不为空时，第4列必须不为0!");
                 }
