@@ -49,9 +49,8 @@ namespace eTax.TaxForm.T061015.T061015119.R061015125
                 {
                     result.Add("G105000，第" + validateRow[i] + "行第3列不为空时，第2列为必填项!");
                 }
-                // Only a null value or the exact text "0" in column 4 is rejected; an empty string
-                // passes this check.
-                if (Industry != null && Industry.ToString() != "" && (SBH == null || SBH.ToString() == "0"))
+                // A null, empty or zero amount in column 4 is rejected.
+                if (Industry != null && Industry.ToString() != "" && (SBH == null || Report.ToDecimal(SBH) == 0))
                 {
                     result.Add("G105000，第" + validateRow[i] + "行第2列不为空时，第4列必须不为0!");
                 }
