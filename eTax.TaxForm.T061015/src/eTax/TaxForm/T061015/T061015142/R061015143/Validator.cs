@@ -30,11 +30,15 @@ namespace eTax.TaxForm.T061015.T061015142.R061015143
                 strList.Add("H300000 总机构分摊所得税额、总机构财政集中分配所得税额、分支机构分摊所得税额三者之和不等于总机构应纳税所得额，请重新填写！");
             if ((usrCtrlBase as UserControl061015143).bandedGridView1.RowCount > 0)
             {
-                // Only the first grid row's ratio is checked.
-                decimal fpbl = Library.Report.ToDecimal((((UserControl061015143)UserControlReturn)).bandedGridView1.GetRowCellValue(0, "fpbl").ToString());
-                if (fpbl > 1)
+                // Every grid row's ratio is checked.
+                for (int i = 0; i < (usrCtrlBase as UserControl061015143).bandedGridView1.RowCount; i++)
                 {
-                    strList.Add("H300000 分支机构分配比例不能大于1");
+                    decimal fpbl = Library.Report.ToDecimal((((UserControl061015143)UserControlReturn)).bandedGridView1.GetRowCellValue(i, "fpbl").ToString());
+                    if (fpbl > 1)
+                    {
+                        strList.Add("H300000 分支机构分配比例不能大于1");
+                        break;
+                    }
                 }
             }
             
