@@ -209,9 +209,8 @@ namespace eTax.TaxForm.T061015.T961015008
 
 
             calculateB09_18();
-            // The inner test needs row 25 or 26, but the outer range stops at 23, so the sheet 116
-            // write inside cannot be reached with the current bounds.
-            if (changedRow >= 3 && changedRow <= 23 && ChangedColumn == 1)
+            // The inner test narrows the outer range to row 25 or 26 before the sheet 116 write.
+            if (changedRow >= 3 && changedRow <= 26 && ChangedColumn == 1)
             {
                 if (changedRow == 25 || changedRow == 26 && ChangedColumn == 1)
                 {
@@ -271,21 +270,21 @@ namespace eTax.TaxForm.T061015.T961015008
                 // The relief codes are tested by substring across both the single and the
                 // multi-select editor, and the first match wins in this order: full (10601/10801),
                 // half (10602/10802), 60% (10301), then 40% (10302). Example: row 25 of 1000 with
-                // 10302 gives 400. EditValue being null throws here.
-                if ((ur115.comboBoxJmfs1.EditValue).ToString().Contains("10601") || (ur115.comboBoxJmfs1.EditValue).ToString().Contains("10801") || (ur115.checkedComboBoxEditJmfs2.EditValue).ToString().Contains("10601") || (ur115.checkedComboBoxEditJmfs2.EditValue).ToString().Contains("10801"))
+                // 10302 gives 400. A null EditValue is read as empty text.
+                if (Convert.ToString(ur115.comboBoxJmfs1.EditValue).Contains("10601") || Convert.ToString(ur115.comboBoxJmfs1.EditValue).Contains("10801") || Convert.ToString(ur115.checkedComboBoxEditJmfs2.EditValue).Contains("10601") || Convert.ToString(ur115.checkedComboBoxEditJmfs2.EditValue).Contains("10801"))
                 {
                     ur115.FindCell(22, 1).Value = this.GetReturn("061015009").GetSpreadValue(25, 1).ToDecimal();
                 }
-                else if ((ur115.comboBoxJmfs1.EditValue).ToString().Contains("10602") || (ur115.comboBoxJmfs1.EditValue).ToString().Contains("10802") || (ur115.checkedComboBoxEditJmfs2.EditValue).ToString().Contains("10602") || (ur115.checkedComboBoxEditJmfs2.EditValue).ToString().Contains("10802"))
+                else if (Convert.ToString(ur115.comboBoxJmfs1.EditValue).Contains("10602") || Convert.ToString(ur115.comboBoxJmfs1.EditValue).Contains("10802") || Convert.ToString(ur115.checkedComboBoxEditJmfs2.EditValue).Contains("10602") || Convert.ToString(ur115.checkedComboBoxEditJmfs2.EditValue).Contains("10802"))
                 {
                     ur115.FindCell(22, 1).Value = this.GetReturn("061015009").GetSpreadValue(25, 1).ToDecimal() * 0.5M;
                 }
-                else if ((ur115.comboBoxJmfs1.EditValue).ToString().Contains("10301") || (ur115.checkedComboBoxEditJmfs2.EditValue).ToString().Contains("10301"))
+                else if (Convert.ToString(ur115.comboBoxJmfs1.EditValue).Contains("10301") || Convert.ToString(ur115.checkedComboBoxEditJmfs2.EditValue).Contains("10301"))
                 {
                     ur115.FindCell(22, 1).Value = this.GetReturn("061015009").GetSpreadValue(25, 1).ToDecimal() * 0.6M;
 
                 }
-                else if ((ur115.comboBoxJmfs1.EditValue).ToString().Contains("10302") || (ur115.checkedComboBoxEditJmfs2.EditValue).ToString().Contains("10302"))
+                else if (Convert.ToString(ur115.comboBoxJmfs1.EditValue).Contains("10302") || Convert.ToString(ur115.checkedComboBoxEditJmfs2.EditValue).Contains("10302"))
                 {
                     ur115.FindCell(22, 1).Value = this.GetReturn("061015009").GetSpreadValue(25, 1).ToDecimal() * 0.4M;
                 }
