@@ -86,11 +86,13 @@ namespace eTax.TaxForm.T061015.T961015008
                     R061015037.UserControl061015037 ds = GetReturn("061015037") as R061015037.UserControl061015037;
                     decimal sumcw = 0;
                     decimal sumzx = 0;
-                    // Both totals use gridView8's row count as the index range for gridView8 and
-                    // gridView9.
+                    // Each total uses its own grid's row count as the index range.
                     for (int i = 0; i < ds.gridView8.RowCount; i++)
                     {
                         sumcw = sumcw + Report.ToDecimal(ds.gridView8.GetRowCellValue(i, "jmsde"));
+                    }
+                    for (int i = 0; i < ds.gridView9.RowCount; i++)
+                    {
                         sumzx = sumzx + Report.ToDecimal(ds.gridView9.GetRowCellValue(i, "jmsde"));
                     }
                     // This uses the same five thresholds as the check above, but it is triggered
