@@ -354,7 +354,7 @@ namespace eTax.TaxForm.T061015.T961015008
                     }
                 }
 
-                if (hasHjValue && (!r008.checkBox212Tsx.Checked && (r008.comboBoxCzjylx.EditValue == null || !r008.comboBoxCzjylx.EditValue.ToString().Contains("0100") || !r008.checkBox223.Checked)))
+                if (hasHjValue && (!r008.checkBox212Tsx.Checked || ((r008.comboBoxCzjylx.EditValue == null || !r008.comboBoxCzjylx.EditValue.ToString().Contains("0100")) && !r008.checkBox223.Checked)))
                 {
                     result.Add("A105100,第1行“一、债务重组”第4列、第5列、第6列不全为零时，《A000000企业基础信息表》“212重组事项税务处理方式”中的“特殊性”必须勾选，同时“213重组交易类型”中的“债务重组”必须选择或“223债务重组所得递延纳税年度”必须勾选，两项中应至少满足一项。");
                 }
