@@ -319,7 +319,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
                     while (datatableZYGD.Rows.Count < 10)
                         datatableZYGD.Rows.Add(datatableZYGD.NewRow());
                 }
-                qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(root.qyjcxxbForm.tbbdqk);
+                if (!(root.qyjcxxbForm is null))
+                    qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(root.qyjcxxbForm.tbbdqk);
                 #endregion
             } else if (!(root2 is null))
             {
@@ -414,15 +415,15 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
                         if (root2.qyjcxxbForm.flxsgb == "01")
                             comboBoxCzjylx.EditValue = "0600";
                         if (root2.qyjcxxbForm.zwcz == "02")
-                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0100" : ", 0100";
+                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0100" : comboBoxCzjylx.EditValue + ", 0100";
                         if (root2.qyjcxxbForm.gqsg == "03")
-                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0200" : ", 0200";
+                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0200" : comboBoxCzjylx.EditValue + ", 0200";
                         if (root2.qyjcxxbForm.zcsg == "04")
-                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0300" : ", 0300";
+                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0300" : comboBoxCzjylx.EditValue + ", 0300";
                         if (root2.qyjcxxbForm.hb == "05")
-                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0400" : ", 0400";
+                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0400" : comboBoxCzjylx.EditValue + ", 0400";
                         if (root2.qyjcxxbForm.fenl == "06")
-                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0500" : ", 0500";
+                            comboBoxCzjylx.EditValue = comboBoxCzjylx.EditValue == null ? "0500" : comboBoxCzjylx.EditValue + ", 0500";
 
                         comboBoxCzjylx.RefreshEditValue();
 
@@ -434,29 +435,29 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
                         if ("07".Equals(root2.qyjcxxbForm.zwcz_zwr))
                             comboBoxCzdsflx.EditValue = "0101";
                         if ("08".Equals(root2.qyjcxxbForm.zwcz_zqr))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0102" : ", 0102";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0102" : comboBoxCzdsflx.EditValue + ", 0102";
                         if ("09".Equals(root2.qyjcxxbForm.gqsg_sgf))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0201" : ", 0201";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0201" : comboBoxCzdsflx.EditValue + ", 0201";
                         if ("10".Equals(root2.qyjcxxbForm.gqsg_zrf))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0202" : ", 0202";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0202" : comboBoxCzdsflx.EditValue + ", 0202";
                         if ("11".Equals(root2.qyjcxxbForm.gqsg_bsgqy))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0203" : ", 0203";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0203" : comboBoxCzdsflx.EditValue + ", 0203";
                         if ("12".Equals(root2.qyjcxxbForm.zcsg_sgf))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0301" : ", 0301";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0301" : comboBoxCzdsflx.EditValue + ", 0301";
                         if ("13".Equals(root2.qyjcxxbForm.zcsg_zrf))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0302" : ", 0302";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0302" : comboBoxCzdsflx.EditValue + ", 0302";
                         if ("14".Equals(root2.qyjcxxbForm.hb_hbqy))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0401" : ", 0401";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0401" : comboBoxCzdsflx.EditValue + ", 0401";
                         if ("15".Equals(root2.qyjcxxbForm.hb_bhbqy))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0402" : ", 0402";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0402" : comboBoxCzdsflx.EditValue + ", 0402";
                         if ("16".Equals(root2.qyjcxxbForm.hb_bhbqygd))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0403" : ", 0403";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0403" : comboBoxCzdsflx.EditValue + ", 0403";
                         if ("17".Equals(root2.qyjcxxbForm.fenl_flqy))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0501" : ", 0501";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0501" : comboBoxCzdsflx.EditValue + ", 0501";
                         if ("18".Equals(root2.qyjcxxbForm.fenl_bflqy))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0502" : ", 0502";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0502" : comboBoxCzdsflx.EditValue + ", 0502";
                         if ("19".Equals(root2.qyjcxxbForm.fenl_bflqygd))
-                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0503" : ", 0503";
+                            comboBoxCzdsflx.EditValue = comboBoxCzdsflx.EditValue == null ? "0503" : comboBoxCzdsflx.EditValue + ", 0503";
 
                         comboBoxCzdsflx.RefreshEditValue();
 
@@ -490,7 +491,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
                     while (datatableZYGD.Rows.Count < 10)
                         datatableZYGD.Rows.Add(datatableZYGD.NewRow());
                 }
-                qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(root2.qyjcxxbForm.tbbdqk);
+                if (!(root2.qyjcxxbForm is null))
+                    qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(root2.qyjcxxbForm.tbbdqk);
                 #endregion
                 #endregion
             }
