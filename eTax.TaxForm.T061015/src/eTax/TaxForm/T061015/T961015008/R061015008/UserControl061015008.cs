@@ -374,9 +374,9 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
           if (ints.Contains(i + 1) && (chars[i] == '0' || chars[i] == 0)) chars[i] = '1';
         }
         //资产负债表
-        if (comboBoxXxwlqy.SelectedIndex == 1)
+        if (comboBoxCyybqycwbbgs.SelectedIndex == 1)
         {
-          // Positions 2 to 7 and 20 are only set while comboBoxXxwlqy is at index 1. The first
+          // Positions 2 to 7 and 20 are only set while comboBoxCyybqycwbbgs is at index 1. The first
           // matching branch wins, so the order of the two mustSelect_a101010 checks and the kjzz
           // check decides which set of flags is used.
           if (mustSelect_a101010_1)
@@ -457,9 +457,10 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
       get
       {
         // This is an exact match on the full four-digit industry code from the account's taxpayer
-        // info. It does not look at the accounting system selected on screen.
+        // info, together with a non-empty row-9 lookup value and a kjzz internal id from the first list.
         var hy = helper.CurrentAccount.TaxPayerInfo.hyDm;
-        return JrqyHyList.Contains(hy);
+        return JrqyHyList.Contains(hy) && !string.IsNullOrEmpty(Report.ToString(FindComboboxEditByRow(9).Value))
+            && JrqyKjzz_InternalId.Contains(HSQJHelper.kjzzHD_InternalId);
       }
     }
 
@@ -490,8 +491,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
     {
       get
       {
-        // This throws if nothing is selected in hyxl, because SelectedValue is then null.
-        var _selectedValue = hyxl.SelectedValue.ToString();
+        // When nothing is selected in hyxl, SelectedValue is null and is read as an empty string.
+        var _selectedValue = hyxl.SelectedValue == null ? "" : hyxl.SelectedValue.ToString();
         return _selectedValue == "7010";
       }
     }
@@ -558,11 +559,12 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
       {
         // Rows are compared by position. Row i of the loaded grid is matched with row i of
         // datatableZYGD, so a reorder counts as a change. Rows added after the loaded count are
-        // not looked at. The table must hold at least as many rows as the loaded grid.
+        // not looked at. A table with fewer rows than the loaded grid counts as a change.
         if (rootData.A000000.qyzygdjfhqkGrid != null && rootData.A000000.qyzygdjfhqkGrid.Count > 0)
         {
           for (int i = 0; i < rootData.A000000.qyzygdjfhqkGrid.Count; i++)
           {
+            if (i >= datatableZYGD.Rows.Count) return true;
             var arraylist = rootData.A000000.qyzygdjfhqkGrid[i];
             if (Report.GetObjectByName(arraylist, "gdmc").ToString() != datatableZYGD.Rows[i]["gdmc"].ToString()
                  || Report.GetObjectByName(arraylist, "sfzjzlDm").ToString() != datatableZYGD.Rows[i]["sfzjzlDm"].ToString()
