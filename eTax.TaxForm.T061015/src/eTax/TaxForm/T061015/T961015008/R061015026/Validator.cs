@@ -24,7 +24,7 @@ namespace eTax.TaxForm.T061015.T961015008.R061015026
             #region 表内逻辑性验证
 
             //各列值应大于等于0
-            for (int i = 1; i < 29; i++)
+            for (int i = 1; i <= 29; i++)
             {
                 // Only columns 2 to 4 are checked, the same columns the total-row rules below use.
                 for (int j = 2; j < 5; j++)
