@@ -324,7 +324,7 @@ namespace eTax.TaxForm.T061015.T961015008
 
             //股利所得按稅率20%分離課稅者之股利
             //股利所得按稅率20%分離課稅者股（純）利總額委任會計師簽證後填入
-            if (changedRow == 3 && ChangedColumn == 3) GetReturn("061015040").SetSpreadValue(29, 3, Report.ToDecimal(GetReturn("061015039").GetSpreadValue(3, 1)));
+            if (changedRow == 3 && ChangedColumn == 1) GetReturn("061015040").SetSpreadValue(29, 3, Report.ToDecimal(GetReturn("061015039").GetSpreadValue(3, 1)));
 
             // Row 35 total is rounded before it is copied into row 26 of 061015009.
             if (changedRow == 35 && ChangedColumn == 1) GetReturn("061015009").SetSpreadValue(26, 1, Report.Round(Report.ToDecimal(GetReturn("061015039").GetSpreadValue(35, 1))));
