@@ -177,7 +177,7 @@ namespace eTax.TaxForm.T061015.T961015008.R061015115
             #region 高新技术条件（一）
             // Row 29 is the ratio of row 28 to row 25, and it is kept only while row 8, 9, 10 or
             // 11 is ticked. Example: 300 / 1000 = 0.3.
-            if (col == 5 && ((Report.ToString(fpSpread1.ActiveSheet.Cells[8, 5].Value) == "True") || (Report.ToString(fpSpread1.ActiveSheet.Cells[9, 5].Value) == "True") || Report.ToString(fpSpread1.ActiveSheet.Cells[10, 5].Value) == "True" || Report.ToString(fpSpread1.ActiveSheet.Cells[11, 5].Value) == "True"))
+            if (((Report.ToString(fpSpread1.ActiveSheet.Cells[8, 5].Value) == "True") || (Report.ToString(fpSpread1.ActiveSheet.Cells[9, 5].Value) == "True") || Report.ToString(fpSpread1.ActiveSheet.Cells[10, 5].Value) == "True" || Report.ToString(fpSpread1.ActiveSheet.Cells[11, 5].Value) == "True"))
             {
                 // A zero or negative row 25 would make the division fail or give a meaningless
                 // ratio, so 0 is stored instead.
@@ -190,8 +190,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015115
             }
             else
             {
-                // Fires on any edit outside column 5 as well, so rows 28 and 29 are zeroed then
-                // even if a qualifying row is ticked.
+                // Fires only when none of rows 8, 9, 10 or 11 is ticked, so rows 28 and 29 are
+                // zeroed then.
                 fpSpread1.ActiveSheet.Cells[28, 5].Value = 0; fpSpread1.ActiveSheet.Cells[29, 5].Value = 0;
             }
             #endregion
