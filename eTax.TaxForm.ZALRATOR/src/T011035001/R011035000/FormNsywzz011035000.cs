@@ -83,6 +83,10 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035000
             control.Save(request);
             HXZGSB01710Request getXML = new HXZGSB01710Request();
             getXML.syuuid = request.sbcxstdsyxxcjbvo.syuuid;
+            if (dateTimePickerZZSJ.Value == DateTime.MinValue)
+            {
+                DateTimePickerZCSJ_CloseUp(dateTimePickerZCSJ, EventArgs.Empty);
+            }
             getXML.czrsj = dateTimePickerZCSJ.Value.ToString("yyyy-MM-dd");
             getXML.zxrq = dateTimePickerZZSJ.Value.ToString("yyyy-MM-dd");
             // The buttons swap only on success. Otherwise they stay as they were.
