@@ -57,6 +57,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035002
                     gridView.SetRowCellValue(changedRowHandle, "BeginDate", DateTimeConvert.TryParse(deductionInfo.jmqxq));
                     gridView.SetRowCellValue(changedRowHandle, "EndDate", DateTimeConvert.TryParse(deductionInfo.jmqxz));
                 }
+                decimal jmSebz = myHelper.CurrentYSXX.dwse.ToDecimal();
+                CalculateYJMJE(changedRowHandle, jmSebz);
             }
             else if (string.Compare(changedFieldName, "jmmj", true) == 0)
             {
