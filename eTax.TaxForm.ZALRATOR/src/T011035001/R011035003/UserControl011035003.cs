@@ -261,6 +261,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035001.R011035003
             // The land grade list depends on the validity period, so it is bound only after the
             // begin and end dates are set.
             comboBox.DataSource = CodeLibrary061017.GetLandDivisionSH(xzqhszDm, dateTimePickerBeginDate.Value, dateTimePickerEndDate.Value);
+            if (!myHelper.ExistTaxInfo) comboBox.SelectedIndex = -1;
             // Binding the list selects its first grade (and its tax), so the focused row, whose
             // dates the list was bound by, is shown again.
             if (myHelper.ExistTaxInfo)
