@@ -375,8 +375,9 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
             m.Helper = helper;
             m.ReportControl = mediator.ReportControl;
             // This overwrites the fyxxuuid that Save copied from fySource, so the submitted id is
-            // always DetailID.
-            request.fyxxForm.fyxxuuid = myDetailHelper.DetailID;
+            // DetailID whenever a detail helper is present.
+            if (myDetailHelper != null)
+                request.fyxxForm.fyxxuuid = myDetailHelper.DetailID;
             // Success needs both a true result and a non-empty SYUUID. Only then is the cached
             // data deleted.
             if (m.SaveRealEstateInfo(request) && !string.IsNullOrEmpty(m.SYUUID))
