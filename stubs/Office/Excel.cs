@@ -21,6 +21,8 @@ namespace Microsoft.Office.Interop.Excel
     {
         private readonly Workbooks workbooks = new Workbooks();
         public Workbooks Workbooks { get { return workbooks; } }
+        /// <summary>The handle of Excel's main window: none here, no window is opened.</summary>
+        public int Hwnd { get { return 0; } }
         public void Quit() { workbooks.Close(); }
     }
 
