@@ -42,6 +42,9 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
         /// </summary>
         FormImportInfo import;
 
+        [DllImport("user32.dll")]
+        private static extern int GetWindowThreadProcessId(IntPtr hWnd, out int lpdwProcessId);
+
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -332,17 +335,17 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                             // A filled district code must start with "310". The next checks apply
                             // the same prefix to the street code (column 10) and "1310" to the tax
                             // office code (column 12).
-                            if (!string.IsNullOrEmpty(Report.ToString(dr[9])) && Report.ToString(dr[9]).Substring(0, 3) != "310")
+                            if (!string.IsNullOrEmpty(Report.ToString(dr[9])) && !Report.ToString(dr[9]).StartsWith("310", StringComparison.Ordinal))
                             {
                                 errorlist.Add("第" + (i + 1) + "行" + nameList[2] + "不得为上海之外地区！");
                             }
 
-                            if (!string.IsNullOrEmpty(Report.ToString(dr[10])) && Report.ToString(dr[10]).Substring(0, 3) != "310")
+                            if (!string.IsNullOrEmpty(Report.ToString(dr[10])) && !Report.ToString(dr[10]).StartsWith("310", StringComparison.Ordinal))
                             {
                                 errorlist.Add("第" + (i + 1) + "行" + nameList[3] + "不得为上海之外地区！");
                             }
 
-                            if (!string.IsNullOrEmpty(Report.ToString(dr[12])) && Report.ToString(dr[12]).Substring(0, 4) != "1310")
+                            if (!string.IsNullOrEmpty(Report.ToString(dr[12])) && !Report.ToString(dr[12]).StartsWith("1310", StringComparison.Ordinal))
                             {
                                 errorlist.Add("第" + (i + 1) + "行" + nameList[5] + "不得为上海之外税务所！");
                             }
@@ -446,7 +449,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                                 {
                                     if (!string.IsNullOrEmpty(Report.ToString(dr[22 + j * 3])))
                                     {
-                                        DateTime cjstart = Convert.ToDateTime(Report.ToString(dr[21]));//从价应税信息的起始日期
+                                        DateTime cjstart; DateTime.TryParse(Report.ToString(dr[21]), out cjstart);//从价应税信息的起始日期
                                         string cjname1 = Report.ToString(dr[22 + 3 * j]);
                                         if (Report.ToDecimal(dr[23 + 3 * j]) > Report.ToDecimal(dr[17]))
                                             errorlist.Add("第" + (i + 1) + "行从价减免信息" + cjname1
@@ -461,8 +464,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                                 {
                                     if (!string.IsNullOrEmpty(Report.ToString(dr[39 + j * 3])))
                                     {
-                                        DateTime czstart = Convert.ToDateTime(Report.ToString(dr[36]));//租赁期起始日期
-                                        DateTime czend = Convert.ToDateTime(Report.ToString(dr[37]));//租赁期终止日期
+                                        DateTime czstart; DateTime.TryParse(Report.ToString(dr[36]), out czstart);//租赁期起始日期
+                                        DateTime czend; DateTime.TryParse(Report.ToString(dr[37]), out czend);//租赁期终止日期
                                     }
                                 }
                             }
@@ -595,13 +598,16 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
             string msg = string.Empty;
             var powerFactoryRequest = new HXZGSB01707Request();
             int length = 0;//从价减免的有效行数
-            // length counts the filled relief codes, but the loop below reads slots 0 to length-1.
-            // Filled groups must therefore start at the first slot without gaps: codes in slots 1
-            // and 3 give length 2, and slots 1 and 2 are read.
+            // length counts the filled relief codes and slots records their positions, so the
+            // loop below reads each filled group wherever it sits among the three slots.
+            List<int> slots = new List<int>();
             for (int j = 0; j < 3; j++)
             {
                 if (!string.IsNullOrEmpty(Report.ToString(dr[22 + j * 3])))
+                {
                     length++;
+                    slots.Add(j);
+                }
             }
 
             powerFactoryRequest.fcsjmxxGrid = new fcsjmxxGridlbVO[length];
@@ -624,13 +630,13 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
             {
                 powerFactoryRequest.fcsjmxxGrid[j] = new fcsjmxxGridlbVO();
                 powerFactoryRequest.fcsjmxxGrid[j].ysuuid = null;
-                powerFactoryRequest.fcsjmxxGrid[j].ssjmxzDm = Report.ToString(dr[22 + 3 * j]);
-                powerFactoryRequest.fcsjmxxGrid[j].jmsfcyz = Report.ToDecimal(dr[23 + 3 * j]).ToString();
-                powerFactoryRequest.fcsjmxxGrid[j].yjmsje1 = Report.ToDecimal(dr[24 + 3 * j]).ToString();
+                powerFactoryRequest.fcsjmxxGrid[j].ssjmxzDm = Report.ToString(dr[22 + 3 * slots[j]]);
+                powerFactoryRequest.fcsjmxxGrid[j].jmsfcyz = Report.ToDecimal(dr[23 + 3 * slots[j]]).ToString();
+                powerFactoryRequest.fcsjmxxGrid[j].yjmsje1 = Report.ToDecimal(dr[24 + 3 * slots[j]]).ToString();
                 powerFactoryRequest.fcsjmxxGrid[j].yxqq = powerFactoryRequest.cjmxForm.yxqq;
                 powerFactoryRequest.fcsjmxxGrid[j].yxqz = powerFactoryRequest.cjmxForm.yxqz;
                 powerFactoryRequest.fcsjmxxGrid[j].yxbz = "Y";
-                powerFactoryRequest.fcsjmxxGrid[j].jmzlxDm = Report.ToString(dr[22 + 3 * j]);//注:这里直接使用了减免性质代码数据
+                powerFactoryRequest.fcsjmxxGrid[j].jmzlxDm = Report.ToString(dr[22 + 3 * slots[j]]);//注:这里直接使用了减免性质代码数据
                 // The code is quoted into a DataTable.Select expression with single quotes
                 // doubled. A code not found in SSJMFD gets "0" for jmed, jmfd and jmsl.
                 var jm = CodeLibrary.SSJMFD.Select("SSJMXZ_DM='" + (powerFactoryRequest.fcsjmxxGrid[j].ssjmxzDm ?? string.Empty).Replace("'", "''") + "'");
@@ -655,7 +661,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
 
         /// <summary>
         /// Builds and sends the rent section. Relief groups are read at columns 39-41, 42-44 and
-        /// 45-47 under the same no-gap rule as SaveCJ. Each relief row is valid for the declared
+        /// 45-47 in the same way as SaveCJ, wherever they sit. Each relief row is valid for the declared
         /// rent period (columns 36-37).
         /// </summary>
         public string SaveCZ(DataRow dr)
@@ -665,11 +671,15 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
             powerFactoryRequest.czmxForm = new czmxForm();
             //提取减免数据
             int length = 0;
+            List<int> slots = new List<int>();
 
             for (int j = 0; j < 3; j++)
             {
                 if (!string.IsNullOrEmpty(Report.ToString(dr[39 + j * 3])))
+                {
                     length++;
+                    slots.Add(j);
+                }
             }
 
             powerFactoryRequest.fcsjmxxGrid = new fcsjmxxGridlbVO[length];
@@ -696,9 +706,9 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                 powerFactoryRequest.fcsjmxxGrid[j].ysuuid = null;
                 // A new 32-character id: the GUID's hexadecimal digits without hyphens.
                 powerFactoryRequest.fcsjmxxGrid[j].uuid = Guid.NewGuid().ToString().Replace("-", "");
-                powerFactoryRequest.fcsjmxxGrid[j].ssjmxzDm = Report.ToString(dr[39 + 3 * j]);
-                powerFactoryRequest.fcsjmxxGrid[j].jmszjsr = Report.ToDecimal(dr[40 + 3 * j]).ToString();
-                powerFactoryRequest.fcsjmxxGrid[j].yjmsje1 = Report.ToDecimal(dr[41 + 3 * j]).ToString();
+                powerFactoryRequest.fcsjmxxGrid[j].ssjmxzDm = Report.ToString(dr[39 + 3 * slots[j]]);
+                powerFactoryRequest.fcsjmxxGrid[j].jmszjsr = Report.ToDecimal(dr[40 + 3 * slots[j]]).ToString();
+                powerFactoryRequest.fcsjmxxGrid[j].yjmsje1 = Report.ToDecimal(dr[41 + 3 * slots[j]]).ToString();
                 powerFactoryRequest.fcsjmxxGrid[j].yxqq = powerFactoryRequest.czmxForm.sbzjsszlqq;
                 powerFactoryRequest.fcsjmxxGrid[j].yxqz = powerFactoryRequest.czmxForm.sbzjsszlqz;
                 powerFactoryRequest.fcsjmxxGrid[j].yxbz = "Y";
@@ -877,8 +887,10 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                         return;
                     }  
                     workbooks.Close();
+                    int excelPid = 0;
                     if (excelApp != null)
                     {
+                        GetWindowThreadProcessId(new IntPtr(excelApp.Hwnd), out excelPid);
                         excelApp.Workbooks.Close();
                         excelApp.Quit();
 
@@ -896,20 +908,20 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                     DateTime startTime;
                     int m, killId = 0;
                     Processes = System.Diagnostics.Process.GetProcessesByName("EXCEL");
-                    // Picks the EXCEL process with the latest start time and kills it. startTime
-                    // starts at DateTime.MinValue, so the first process always replaces it, and
-                    // killId stays 0 when no later process exists.
+                    // Picks the EXCEL process started for this export and kills it; other Excel
+                    // processes are left alone. startTime starts at DateTime.MinValue, and killId
+                    // stays 0 when no matching process exists.
                     startTime = new DateTime();
                     //找出最近打开的进程
                     for (m = 0; m < Processes.Length; m++)
                     {
-                        if (startTime < Processes[m].StartTime)
+                        if (Processes[m].Id == excelPid && startTime < Processes[m].StartTime)
                         {
                             startTime = Processes[m].StartTime;
                             killId = m;
                         }
                     }
-                    if (Processes.Length > 0 && !Processes[killId].HasExited)
+                    if (Processes.Length > 0 && Processes[killId].Id == excelPid && !Processes[killId].HasExited)
                         Processes[killId].Kill();
 
                     MessageBox.Show("导出成功!", "提示", MessageBoxButtons.OK);
@@ -982,7 +994,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                         {
                             // Relief group j goes to columns 24 + 3j to 26 + 3j, i.e. 24-26, 27-29
                             // and 30-32 for j = 0-2.
-                            worksheet.Cells[_index + 4, 24 + 3 * j] = Report.ToDecimal(item.ssjmxzDm);
+                            worksheet.Cells[_index + 4, 24 + 3 * j] = item.ssjmxzDm;
                             worksheet.Cells[_index + 4, 25 + 3 * j] = Report.ToDecimal(item.jmsfcyz);
                             worksheet.Cells[_index + 4, 26 + 3 * j] = Report.ToDecimal(item.yjmsje1);
                             j++;
@@ -1009,7 +1021,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035002
                             {
                                 // Rent relief group j goes to columns 42 + 3j to 44 + 3j, i.e.
                                 // 42-50 for j = 0-2.
-                                worksheet.Cells[_index + 4, 42 + 3 * j] = Report.ToDecimal(item.ssjmxzDm);
+                                worksheet.Cells[_index + 4, 42 + 3 * j] = item.ssjmxzDm;
                                 worksheet.Cells[_index + 4, 43 + 3 * j] = Report.ToDecimal(item.jmszjsr);
                                 worksheet.Cells[_index + 4, 44 + 3 * j] = Report.ToDecimal(item.yjmsje1);
                                 j++;
