@@ -37,7 +37,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
                 newJmsfcyz = 0;
                 string code = isJmzlxDmChanged ? newValue as string : gridView.GetRowCellValue(changedRowHandle, "jmzlxDm") as string;
                 string value = CodeLibrary.GetSWSXDM(code);
-                decimal jmsfcyz = isJmsfcyzChanged ? (decimal)newValue : (gridView.GetRowCellValue(changedRowHandle, "jmsfcyz")).ToDecimal();
+                decimal jmsfcyz = isJmsfcyzChanged ? newValue.ToDecimal() : (gridView.GetRowCellValue(changedRowHandle, "jmsfcyz")).ToDecimal();
                 // Monthly amount from the value, the ratio and a 1.2% yearly rate: 1,200,000 × 0.7
                 // × 0.012 / 12 = 840.
                 newJmsfcyz = jmsfcyz * jsbl * 0.012M/12;
