@@ -237,6 +237,12 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
         /// </summary>
         public override void commit()
         {
+            if (comboBoxYXQ.SelectedIndex < 0)
+            {
+                FormErrorPrompt noYxqForm = new FormErrorPrompt("请选择纳税义务有效期！", null);
+                noYxqForm.ShowDialog();
+                return;
+            }
             eTax.Data.Protocol.Register.HXZGSB01707Request request = new eTax.Data.Protocol.Register.HXZGSB01707Request();
             Save(request);
             Mediator mediator = new Mediator();    //主逻辑
@@ -272,6 +278,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
             {
                 ysxx = myHelper.SB1702.fcssyxxcjb.cjjzsymxbGrid[comboBoxYXQ.SelectedIndex];     //获取原申报纳税义务信息
             }
+            if (ysxx == null)
+                return;
             request.cjmxForm.bgbm = "1";
             request.cjmxForm.fyxxuuid = ysxx.fyxxuuid;
             request.cjmxForm.cjsyuuid = ysxx.cjsyuuid;
