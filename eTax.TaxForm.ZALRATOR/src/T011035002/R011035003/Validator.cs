@@ -45,7 +45,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
             for (int i = 0; i < gv.DataRowCount;i++ )
             {
                 string jmzlxDm = gv.GetRowCellValue(i, "jmzlxDm") as string;
-                string jmsfcyz = gv.GetRowCellValue(i, "jmsfcyz").ToString();
+                string jmsfcyz = Convert.ToString(gv.GetRowCellValue(i, "jmsfcyz"));
                 // A blank reduced value counts as zero, so that row always passes the comparison
                 // with FCYZ.
                 decimal jmsfcyzDEC = string.IsNullOrEmpty(jmsfcyz) ? 0.00M : Convert.ToDecimal(gv.GetRowCellValue(i, "jmsfcyz"));
@@ -53,17 +53,17 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035003
                 {
                     result.Add("第"+Convert.ToString(i+1)+"条减免信息减免税房产原值不能大于计税房产原值");
                 }
-                var beginDate = gv.GetRowCellValue(i,"BeginDate").ToString();
-                var endDate = gv.GetRowCellValue(i, "EndDate").ToString();
+                var beginDate = Convert.ToString(gv.GetRowCellValue(i,"BeginDate"));
+                var endDate = Convert.ToString(gv.GetRowCellValue(i, "EndDate"));
 
-                var yz = DateTime.Parse(beginDate);
-                if (yz.Day == 1)
+                DateTime yz;
+                if (DateTime.TryParse(beginDate, out yz) && yz.Day == 1)
                 {//起始等于月初
-                    yz = DateTime.Parse(endDate);
+                    bool endOk = DateTime.TryParse(endDate, out yz);
                     // An end date is a month's last day exactly when the next day is the 1st, e.g.
                     // 2024-02-29 plus one day gives 2024-03-01.
                     yz = yz.AddDays(1);
-                    if (yz.Day != 1)
+                    if (!endOk || yz.Day != 1)
                     {
                         result.Add("第" + Convert.ToString(i + 1) + "条减免信息减免起止时间必须为月初和月末");
                     }
