@@ -50,7 +50,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035004
                 object jsrq = gridView.GetRowCellValue(changedRowHandle, "EndDate");
                 // The changed cell's new value is not yet in the row, so a date counts as present
                 // if it is the field being changed or if the row already holds a DateTime.
-                bool haveBothDate = (isChangedBeginDate || oksrq is DateTime) && (isChangedEndDate || jsrq is DateTime);
+                bool haveBothDate = ((isChangedBeginDate ? newValue : oksrq) is DateTime) && ((isChangedEndDate ? newValue : jsrq) is DateTime);
                 if (haveBothDate)
                 {
                     string sSwsxDm = CodeLibrary.GetSWSXDM(sDeductionCode);
@@ -66,8 +66,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035004
                     // amount is computed and zero is written.
                     if (aqts > 0.00M && string.Compare(sSwsxDm, "SXA031900073", true) != 0)
                     {
-                        decimal shru = isChangedtsjmszjsr ? (decimal)newValue : (Report.ToDecimal(gridView.GetRowCellValue(changedRowHandle, "jmszjsr")));
-                        string code = gridView.GetRowCellValue(changedRowHandle, "jmzlxDm") as string;
+                        decimal shru = isChangedtsjmszjsr ? Report.ToDecimal(newValue) : (Report.ToDecimal(gridView.GetRowCellValue(changedRowHandle, "jmszjsr")));
+                        string code = sDeductionCode;
                         if (string.Compare(sSwsxDm, "SXA031900748", true) == 0)   //租金
                         {
                             // Rental income uses 8%, pro-rated per month: income 3000 over 3
