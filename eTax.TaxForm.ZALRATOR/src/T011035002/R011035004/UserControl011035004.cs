@@ -123,7 +123,9 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035004 {
       // New rows can be added only when rental info exists.
       gridView1.OptionsView.NewItemRowPosition = myHelper.ExistRentalTaxInfo ? NewItemRowPosition.Bottom : NewItemRowPosition.None;
       // The lessee is looked up only when both taxpayer id and name are present. czfnsrInfo and
-      // DJDjhglglVo are not cleared here, so otherwise they keep values from an earlier selection.
+      // DJDjhglglVo are cleared first, so otherwise they stay null.
+      czfnsrInfo = null;
+      DJDjhglglVo = null;
       if (!String.IsNullOrEmpty(ysxx.czfnsrsbh) && !String.IsNullOrEmpty(ysxx.czfnsrmc)) {
         czfnsrInfo = ReportBusinessLogic.Instance.GetDjxhAndNsrmcByNsrsbh(this.FindForm(), helper.CurrentAccount,
           ysxx.czfnsrsbh, null, null, null); //校验纳税人识别号和纳税人名称
@@ -254,7 +256,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035004 {
               return;
             }
             //厂办大集体企业(500)则不适用
-            if ("500".Equals(czfnsrInfo.Djzclx)) {
+            if (czfnsrInfo != null && "500".Equals(czfnsrInfo.Djzclx)) {
               string errorMsg = "承租方不符合本优惠政策要求，请核实！";
               FormErrorPrompt foreInst = new FormErrorPrompt(errorMsg, null);
               foreInst.ShowDialog();
