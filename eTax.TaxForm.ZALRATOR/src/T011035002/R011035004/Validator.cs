@@ -43,14 +43,16 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035004
                 if (jmsr > myControl.SBZJSR)
                     messages.Add("第" + (i + 1) + "条减免信息减免税租金收入不能大于B06表申报租金收入");
 
-                string beginDate = gridView.GetRowCellValue(i, "BeginDate").ToString();
-                string endDate = gridView.GetRowCellValue(i, "EndDate").ToString();
-                DateTime BeginDate = DateTime.Parse(beginDate);
+                string beginDate = Convert.ToString(gridView.GetRowCellValue(i, "BeginDate"));
+                string endDate = Convert.ToString(gridView.GetRowCellValue(i, "EndDate"));
+                DateTime BeginDate;
+                DateTime EndDate;
 
                 // A period is valid only if it starts on day 1 and the day after its end is day 1,
                 // so it must close on the last day of a month; 2023-02-28 passes, 2023-02-27
                 // fails.
-                if (BeginDate.Day != 1 || DateTime.Parse(endDate).AddDays(1).Day != 1)
+                if (!DateTime.TryParse(beginDate, out BeginDate) || !DateTime.TryParse(endDate, out EndDate)
+                    || BeginDate.Day != 1 || EndDate.AddDays(1).Day != 1)
                 {
                     messages.Add("第" + (i + 1) + "条减免信息减免起止时间必须为月初和月末");
                 }
