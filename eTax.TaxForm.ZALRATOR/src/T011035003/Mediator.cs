@@ -78,7 +78,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
         }
 
         /// <summary>
-        /// The callback only acts when the response holds syuuid. It updates the cached entry with
+        /// The callback only acts when the response holds syuuid and a land save request is set. It updates the cached entry with
         /// that syuuid, or appends a new one. The field values come from the request's
         /// sbcxstdsyxxcjbvo, and the syuuid (also SYUUID) from the response.
         /// </summary>
@@ -86,7 +86,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
         {
             XmlDocument xmlDocument = Library.IO.XmlUtility.LoadXmlDocument(xmlBytes);
             XmlNode uuidNode = xmlDocument.DocumentElement["syuuid"];
-            if (uuidNode != null)
+            if (uuidNode != null && landInfoRequest != null)
             {
                 SBCxsTdsyxxcjbVO vo = myMasterHelper.SB1685.SyxxList.Find(r => r.syuuid == uuidNode.InnerText);
                 // 修改或添加
@@ -195,8 +195,9 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
             action.SaveResponseXml = false;
             List<taxDoc> request = new List<taxDoc>();
             request.Add(sb01710);
-            // This shares the land save callback. When the response holds syuuid, that callback
-            // copies from landInfoRequest as last set by SaveLandInfo.
+            // This shares the land save callback. Clearing landInfoRequest keeps that callback
+            // from copying a previous save's fields into the cache.
+            landInfoRequest = null;
             action.OnGetXml += new GetXmlReponseDelegate(Action_OnGetXml);
             action.DoAction(request);
             ErrorMessage = action.ReturnMessage;
@@ -221,6 +222,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
             action.SaveResponseXml = false;
             List<taxDoc> request = new List<taxDoc>();
             request.Add(sb01711);
+            landInfoRequest = null;
             action.OnGetXml += new GetXmlReponseDelegate(Action_OnGetXml);
             action.DoAction(request);
             ErrorMessage = action.ReturnMessage;
