@@ -179,7 +179,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR006.R061017006
                 
                     row["bqynse"] = eTax.Library.Report.Round(eTax.Library.Report.ToDecimal(row["jsxsl"].ToString()) *eTax.Library.Report.ToDecimal(row["sysl"].ToString()));
                   
-                row["bqybtse"] = eTax.Library.Report.Round(eTax.Library.Report.ToDecimal(row["bqynse"].ToString()) - eTax.Library.Report.ToDecimal(row["bqjmse"].ToString()) - eTax.Library.Report.ToDecimal(row["bqyjse"].ToString()));
+                row["bqybtse"] = eTax.Library.Report.Round(eTax.Library.Report.ToDecimal(row["bqynse"].ToString()) - eTax.Library.Report.ToDecimal(row["bqjmse"].ToString()) - eTax.Library.Report.ToDecimal(row["bqyjse"].ToString()) - eTax.Library.Report.ToDecimal(row["phjmse"].ToString()));
                 // Table 1 takes zspmDm 101073110 and subitem …0004; table 2 takes subitem …0001. i
                 // and j count separately, so each table's rows are numbered from 0 in table order.
                 // Other rows keep DBNull in both columns.
@@ -413,9 +413,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR006.R061017006
                 if (e.Column.FieldName == "bqynse" || e.Column.FieldName == "bqjmse")
                 {
                         // The reduction is recomputed only when bqynse or bqjmse changes, as
-                        // (bqynse − bqjmse) × PHJZBL. For example, bqynse 200 and bqjmse 20 with a
-                        // rate of 0.5 give phjmse 90.
-                        this.bandedGridView1.SetRowCellValue(handle, "phjmse",Report.Round((decbqynse - decbqjmse)* PHJZBL));
+                        // (bqynse − bqjmse) × PHJZBL, or zero when "No" is selected. For example,
+                        // bqynse 200 and bqjmse 20 with a rate of 0.5 give phjmse 90.
+                        decphjmse = checkBoxY.Checked ? Report.Round((decbqynse - decbqjmse) * PHJZBL) : 0.00m;
+                        this.bandedGridView1.SetRowCellValue(handle, "phjmse", decphjmse);
                 }
                 this.bandedGridView1.SetRowCellValue(handle, "bqybtse", Report.Round(decbqynse - decbqjmse  - decbqyjse-decphjmse));
             }
