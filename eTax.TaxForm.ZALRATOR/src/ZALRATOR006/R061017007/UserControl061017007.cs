@@ -287,7 +287,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR006.R061017007
                 // add rows on top of the filed data.
                 isReadHD = false;
                 BDA0610888 DOM = Root.zyysbywbw.BDA0610887.BDA0610888;
-                if (DOM.yklsmsyGrid != null && DOM.yklsmsyGrid.Count > 0)
+                if (DOM != null && DOM.yklsmsyGrid != null && DOM.yklsmsyGrid.Count > 0)
                 {
                     for (int i = 0; i < DOM.yklsmsyGrid.Count; i++)
                     {
