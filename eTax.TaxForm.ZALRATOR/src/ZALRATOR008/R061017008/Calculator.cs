@@ -40,10 +40,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR008.R061017008
                 // Rows missing any of the four cells keep their previous bqynse value.
                 if (BandedGridView.GetRowCellValue(i, "skssqq") != null && BandedGridView.GetRowCellValue(i, "skssqz") != null && BandedGridView.GetRowCellValue(i, "dwse") != null && BandedGridView.GetRowCellValue(i, "jstdmj") != null)
                 {
-                    // The text of each date cell must be at least 13 characters long and must read
-                    // as an integer from index 6 for seven characters, otherwise this throws.
-                    int startMonth = int.Parse(BandedGridView.GetRowCellValue(i, "skssqq").ToString().Substring(6, 7));
-                    int endMonth = int.Parse(BandedGridView.GetRowCellValue(i, "skssqz").ToString().Substring(6, 7));
+                    // Each date cell must convert to a date; only its month is used,
+                    // otherwise this throws.
+                    int startMonth = System.Convert.ToDateTime(BandedGridView.GetRowCellValue(i, "skssqq")).Month;
+                    int endMonth = System.Convert.ToDateTime(BandedGridView.GetRowCellValue(i, "skssqz")).Month;
                     // Per-period amount is rate times area over twelve, times months inclusive;
                     // rate 12, area 100, months 1 to 3 gives 12*100/12*3 = 300.
                     BandedGridView.SetRowCellValue(i, "bqynse", (yse * jstdmj) / 12 * (endMonth - startMonth + 1));
