@@ -630,6 +630,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR008.R061017008
             {
                 this.sbrq1.Text = "填表日期：" + base.helper.Now.ToString("yyyy-MM-dd");
             }
+            this.DataTableFCSNSSBB.Rows.Clear();
             // Adds one grid row per parcel for each distinct ysuuid, so a parcel can yield several
             // rows or none.
             if ((this.SYSHelper.ZD != null) && (this.SYSHelper.ZD.Length != 0))
