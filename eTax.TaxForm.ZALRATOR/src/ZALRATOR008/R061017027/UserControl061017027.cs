@@ -77,9 +77,9 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR008.R061017027
                         {
                             if (!string.IsNullOrEmpty(GetStringByName(yjskxx, "ssjmxzdm" + i.ToString())))
                             {
-                                // If yxqq or yxqz is empty, that bound stays at the default
-                                // DateTime value.
-                                DateTime _skssqq = new DateTime();
+                                // If yxqq is empty, the start is the filing period start. If yxqz
+                                // is empty, the end stays at the default DateTime value.
+                                DateTime _skssqq = base.helper.BeginDate;
                                 DateTime _skssqz = new DateTime();
                                 if (getYxqqFromSyuuid(yjskxx.syuuid) != "")//优惠起
                                 {
