@@ -156,7 +156,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
             // and the rows are added to it later in LoadRegistrationData2UI.
             setDatatableSYBH();
             CreateComboEdit(new Point(182 + 27, 10), new Size(200, 28), 2, dataTablesybz, "SYBZ_DM_1", "SYBZMC_1");
-            CreateComboEdit(new Point(605, 10), new Size(212, 28), 3, DatatableSYBH, "tdzldz", "tdsybh");
+            CreateComboEdit(new Point(605, 10), new Size(212, 28), 3, DatatableSYBH, "tdsybh", "tdsybh");
             ((ComboEditBox)FindControlByName("comboboxEdit03")).ComboBox.SelectionChangeCommitted += new EventHandler(textchange);
         }
         /// <summary>
@@ -166,7 +166,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
         /// </summary>
         private void textchange(object sender, EventArgs e)
         {
-            string strCell = ((DevExpress.XtraEditors.BaseEdit)FindContainerEditByRow(3)).EditValue.ToString();
+            string strCell = Convert.ToString(FindComboboxEditByRow(3).ComboBox.SelectedValue);
             if (ZZSHelper != null && ZZSHelper.TDXX != null && ZZSHelper.TDXX.Length > 0)
             {
                 for (int i = 0; i < ZZSHelper.TDXX.Length; i++)
@@ -303,9 +303,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
                 tdzzssbbcsffdckfnsrsy.nsrxxForm.yzbm = helper.CurrentAccount.TaxPayerInfo.scjydyzbm;
                 tdzzssbbcsffdckfnsrsy.nsrxxForm.lxdh = helper.CurrentAccount.TaxPayerInfo.scjydlxdh;
                 tdzzssbbcsffdckfnsrsy.nsrxxForm.sbrq1 = helper.Now.ToString("yyyy-MM-dd");
-                // Taken from the first verified entry regardless of its zsxmDm, so an empty
-                // collection fails here.
-                tdzzssbbcsffdckfnsrsy.nsrxxForm.zspmDm = helper.CurrentVerifiedTaxInfo[0].zspmDm;
+                // Taken from the item chosen in combo 4, or the first listed item when none is
+                // chosen.
+                string zspmDm = Convert.ToString(FindComboboxEditByRow(4).ComboBox.SelectedValue);
+                tdzzssbbcsffdckfnsrsy.nsrxxForm.zspmDm = string.IsNullOrEmpty(zspmDm) && ZSPMName.Count > 0 ? ZSPMName[0] : zspmDm;
 
                 tdzzssbbcsffdckfnsrsy.fjxxForm.swdlrmc = helper.CurrentAccount.TaxPayerInfo.swdlrmc;
                 tdzzssbbcsffdckfnsrsy.fjxxForm.slswjg = helper.CurrentAccount.TaxPayerInfo.zgswjmc;
