@@ -88,7 +88,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012.R061017012
                             DateTime datetime2 = getPrviousDateTime(sbzjsszlqz, qzjsrq);//租赁期限终止时间之间较前的时间
                             // Counts the months shared by the filing period and the lease: the
                             // later of the two starts and the earlier of the two ends.
-                            int hzyds = minusDateTimeToMonths(datetime1, datetime2) + 1;//二者相差的月度数
+                            int hzyds = DateTime.Compare(datetime1, datetime2) > 0 ? 0 : minusDateTimeToMonths(datetime1, datetime2) + 1;//二者相差的月度数
                             // Relief codes come as one comma-separated string. Each code gets its
                             // own row for every shared month, so two codes over 3 months give 6
                             // rows.
