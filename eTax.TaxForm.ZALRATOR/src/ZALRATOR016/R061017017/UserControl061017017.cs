@@ -445,9 +445,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017017
                         vo.jdxzDm = rst.nsrxxGridlb[0].jdxzDm;
                     }
 
-                    // Grid row i and table row i are taken to be the same record here. This holds
-                    // only while the view shows table rows in their stored order.
-                    vo.cbqkuuid = DataTableCCS.Rows[i]["uuid"].ToString();
+                    // The uuid is read from the same grid row as the other values.
+                    vo.cbqkuuid = this.gridView1.GetRowCellValue(i, "uuid").ToString();
                     vo.djxh = djxh;
 
 
@@ -580,13 +579,13 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017017
                 // the set row value by index
                 this.gridView1.SetRowCellValue(i, "ewbhxh", (i + 1).ToString());
                 // Rows added by hand arrive without a uuid. They get one here, written to both the
-                // grid cell and the bound table row at the same index.
+                // grid cell and the data row behind that grid row.
                 string uuid = this.gridView1.GetRowCellValue(i, "uuid").ToString();
                 if (string.IsNullOrEmpty(uuid))
                 {
                     uuid = Guid.NewGuid().ToString().Replace("-", "");
                     this.gridView1.SetRowCellValue(i, "uuid", uuid);
-                    DataTableCCS.Rows[i]["uuid"] = uuid;
+                    this.gridView1.GetDataRow(i)["uuid"] = uuid;
                 }
             }
 
