@@ -252,7 +252,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
             if (e.Column.FieldName == "hgbhssybh" && !string.IsNullOrEmpty(Report.ToString(e.Value)))
             {
 
-                bandedGridView1.SetRowCellValue(e.RowHandle, "zywrwlbDm", sybhList.GetValues(Report.ToString(e.Value))[0]);
+                string[] zywrwlbValues = sybhList.GetValues(Report.ToString(e.Value));
+                bandedGridView1.SetRowCellValue(e.RowHandle, "zywrwlbDm", zywrwlbValues == null ? null : zywrwlbValues[0]);
                 if (HBSHelper.Root818 != null && HBSHelper.Root818.HjbhsdjxxVO != null && HBSHelper.Root818.HjbhsdjxxVO.HjbhsSyxxGridlb != null
                     && HBSHelper.Root818.HjbhsdjxxVO.HjbhsSyxxGridlb.Count > 0)
                 {
@@ -812,7 +813,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
                             {
                                 var dr = datatableJSB.NewRow();
                                 foreach (FieldInfo info in typeof(DJDqswrwjcxxcjVO).GetFields())
-                                    if (info.Name == "xkpfndxz")
+                                    if (info.Name == "xkpfndxz" || info.Name=="bzndz")
                                         dr[info.Name] = Report.ToDecimal(tempVO.GetStringByName(info.Name));
                                     else dr[info.Name] = tempVO.GetStringByName(info.Name);
                                 datatableJSB.Rows.Add(dr);
@@ -1041,8 +1042,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
                             return;
                         }
                         excelWorkbooks.Close();
+                        int excelPid = 0;
                         if (excel != null)
                         {
+                            GetWindowThreadProcessId(new IntPtr(excel.Hwnd), out excelPid);
                             excel.Workbooks.Close();
                             excel.Quit();
                             // The generation is read before the COM wrapper is released, so the
@@ -1069,7 +1072,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
                                     n = i;
                                 }
                             }
-                            if (!procs[n].HasExited)
+                            if (procs[n].Id == excelPid && !procs[n].HasExited)
                             {
                                 procs[n].Kill();
                             }
@@ -1079,6 +1082,9 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
                     }
             }
         }
+
+        [DllImport("user32.dll")]
+        private static extern uint GetWindowThreadProcessId(IntPtr hWnd, out int lpdwProcessId);
 
         protected override void Dispose(bool disposing)
         {
