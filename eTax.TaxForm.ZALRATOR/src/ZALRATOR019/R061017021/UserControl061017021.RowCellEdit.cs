@@ -69,7 +69,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
             // The sub-item editor is assigned only after a tax item has been picked. With an empty
             // item code, the column keeps its default editor.
             if (e.Column.FieldName == "zszmDm"
-                 && !String.IsNullOrEmpty(Report.ToString(gridView1.GetRowCellValue(e.RowHandle, "zspmDm")))
+                 && !String.IsNullOrEmpty(Report.ToString(gridView5.GetRowCellValue(e.RowHandle, "zspmDm")))
                  && "2".Equals(Report.ToString(gridView5.GetRowCellValue(e.RowHandle, "gtfwclflxDm"))))
             {
 
@@ -106,7 +106,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
                 e.RepositoryItem = repositoryItemLookUpEdit;
             }
             else if (e.Column.FieldName == "zszmDm"
-                 && !String.IsNullOrEmpty(Report.ToString(gridView1.GetRowCellValue(e.RowHandle, "zspmDm"))))
+                 && !String.IsNullOrEmpty(Report.ToString(gridView5.GetRowCellValue(e.RowHandle, "zspmDm"))))
             {
                 RepositoryItemLookUpEdit repositoryItemLookUpEdit = new RepositoryItemLookUpEdit();
                 repositoryItemLookUpEdit.AutoHeight = false;
@@ -164,7 +164,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
 
             // Sub-items come from the cached table, filtered in memory by the row's item code.
             if (e.Column.FieldName == "zszmDm"
-                 && !String.IsNullOrEmpty(Report.ToString(gridView1.GetRowCellValue(e.RowHandle, "zspmDm"))))
+                 && !String.IsNullOrEmpty(Report.ToString(gridView.GetRowCellValue(e.RowHandle, "zspmDm"))))
             {
                 RepositoryItemLookUpEdit repositoryItemLookUpEdit = new RepositoryItemLookUpEdit();
                 repositoryItemLookUpEdit.AutoHeight = false;
