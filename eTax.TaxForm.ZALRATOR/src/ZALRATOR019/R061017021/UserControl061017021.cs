@@ -218,7 +218,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
             // The sub-item editor is built for each row because its list depends on that row's
             // item. When the condition fails, no editor is assigned and the cell keeps the
             // column's own editor.
-            if (e.Column.FieldName == "zszmDm" && !string.IsNullOrEmpty(Report.ToString(gridView1.GetRowCellValue(e.RowHandle, "zspmDm"))))
+            if (e.Column.FieldName == "zszmDm" && !string.IsNullOrEmpty(Report.ToString(View.GetRowCellValue(e.RowHandle, "zspmDm"))))
             {
                 RepositoryItemLookUpEdit planLookUpEdit = new RepositoryItemLookUpEdit();
                 planLookUpEdit.AutoHeight = false;
@@ -291,7 +291,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
                 e.RepositoryItem = planLookUpEdit;
             }
 
-            if (e.Column.FieldName == "zszmDm" && !string.IsNullOrEmpty(Report.ToString(gridView1.GetRowCellValue(e.RowHandle, "zspmDm"))))
+            if (e.Column.FieldName == "zszmDm" && !string.IsNullOrEmpty(Report.ToString(View.GetRowCellValue(e.RowHandle, "zspmDm"))))
             {
                 RepositoryItemLookUpEdit planLookUpEdit = new RepositoryItemLookUpEdit();
                 planLookUpEdit.AutoHeight = false;
