@@ -25,7 +25,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
             // behind it.
             formPrompt.Close();
             // successSign is only ever set to true, in DoWork, when the submit action succeeds. On
-            // failure nothing is refreshed and only EndQuerying runs.
+            // failure nothing is refreshed; the submit message is shown and EndQuerying runs.
             if (successSign)
             {
                 MessageBox.Show("提交成功！");
@@ -173,6 +173,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
                     // message from the registration query.
                     MessageBox.Show(returncode);
                 }
+            }
+            else
+            {
+                MessageBox.Show(returncode);
             }
             // Runs on every completion, whether the submit succeeded or failed.
             Account.RegistrationDataReader.EndQuerying();
