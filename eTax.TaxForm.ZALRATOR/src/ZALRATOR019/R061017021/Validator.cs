@@ -31,6 +31,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
             // an exact match.
             if (!(((ZALRATOR019Helper)base.helper).Root818 != null && ((ZALRATOR019Helper)base.helper).Root818.HjbhsdjxxVO != null
                  && ((ZALRATOR019Helper)base.helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO != null
+                 && ((ZALRATOR019Helper)base.helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm != null
                  && ((ZALRATOR019Helper)base.helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm.Contains("S")))
             {
                 // Validation goes on after this message, so the user sees every error in one pass.
