@@ -400,13 +400,13 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017022
                             {
                                 foreach (DataRow row in datatableJSB.Rows)
                                 {
-                                    if (Report.ToString(row["zsjcxxuuid"]) == vo.hgbhssybh)
+                                    if (Report.ToString(row["zsjcxxuuid"]) == vo.zsjcxxuuid)
                                     {
                                         // The break is required: removing a row while the foreach
                                         // is still enumerating Rows would invalidate the
                                         // enumerator.
                                         datatableJSB.Rows.Remove(row);
-                                        deletedrows.Add(vo.hgbhssybh);
+                                        deletedrows.Add(vo.zsjcxxuuid);
                                         break;
                                     }
                                 }
@@ -419,13 +419,16 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017022
                         {
                             foreach (DataRow row in datatableJSB.Rows)
                             {
-                                if (Report.ToString(row["zsjcxxuuid"]) == vo.hgbhssybh)
+                                if (Report.ToString(row["zsjcxxuuid"]) == vo.zsjcxxuuid)
                                 {
                                     foreach (System.Reflection.FieldInfo fieldInfo in typeof(DJZsjcxxcjVO).GetFields())
                                     {
-                                        row[fieldInfo.Name] = Report.GetStringByName(vo, fieldInfo.Name);
+                                        if (fieldInfo.Name.Contains("bzz"))
+                                            row[fieldInfo.Name] = Report.ToDecimal(Report.GetStringByName(vo, fieldInfo.Name));
+                                        else
+                                            row[fieldInfo.Name] = Report.GetStringByName(vo, fieldInfo.Name);
                                     }
-                                    editedrows.Add(vo.hgbhssybh);
+                                    editedrows.Add(vo.zsjcxxuuid);
                                     break;
                                 }
                             }
@@ -751,6 +754,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017022
                     // returncode holds the submit's return message, not the reload query's.
                     MessageBox.Show(returncode);
                 }
+            }
+            else
+            {
+                MessageBox.Show(returncode);
             }
 
             Data.Account.RegistrationDataReader.EndQuerying();
