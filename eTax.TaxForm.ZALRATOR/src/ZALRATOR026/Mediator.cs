@@ -45,10 +45,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026
             get
             {
                 // The table is loaded on first use and kept for the life of this mediator, so a
-                // later change to HBSHelper.EndDate does not reload it. Both bounds are strict, so
-                // a rate whose YXQQ or YXQZ equals the end date is excluded.
+                // later change to HBSHelper.EndDate does not reload it. Both bounds are inclusive,
+                // so a rate whose YXQQ or YXQZ equals the end date is included.
                 if (datatable_glb_zspm == null)
-                    datatable_glb_zspm = datebase.Instance.GetDataTableBySql("CS_GY_GLB_ZSPM", "YXQQ < '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "' and YXQZ > '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "'").Tables["CS_GY_GLB_ZSPM"]; return datatable_glb_zspm;
+                    datatable_glb_zspm = datebase.Instance.GetDataTableBySql("CS_GY_GLB_ZSPM", "YXQQ <= '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "' and YXQZ >= '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "'").Tables["CS_GY_GLB_ZSPM"]; return datatable_glb_zspm;
             }
         }
 
@@ -57,10 +57,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026
         {
             get
             {
-                // This table is cached the same way and uses the same strict date window as the
+                // This table is cached the same way and uses the same inclusive date window as the
                 // item table above.
                 if (datatable_glb_zszm == null)
-                    datatable_glb_zszm = datebase.Instance.GetDataTableBySql("CS_GY_GLB_ZSZM", "YXQQ < '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "' and YXQZ > '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "'").Tables["CS_GY_GLB_ZSZM"]; return datatable_glb_zszm;
+                    datatable_glb_zszm = datebase.Instance.GetDataTableBySql("CS_GY_GLB_ZSZM", "YXQQ <= '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "' and YXQZ >= '" + HBSHelper.EndDate.ToString("yyyy-MM-dd") + "'").Tables["CS_GY_GLB_ZSZM"]; return datatable_glb_zszm;
             }
         }
 
