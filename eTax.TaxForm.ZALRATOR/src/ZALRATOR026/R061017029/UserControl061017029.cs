@@ -88,6 +88,16 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
             this.gridControl1.DataSource = this.datatableJsb;
         }
 
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern int GetWindowThreadProcessId(IntPtr hWnd, out int lpdwProcessId);
+
+        private void QuitExcel(Excel.Application excel)
+        {
+            excel.Quit();
+            if (System.Runtime.InteropServices.Marshal.IsComObject(excel))
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+        }
+
         #endregion
 
         /// <summary>
@@ -180,7 +190,14 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
         {
 
             //-----------------------
-            Excel.Application excel = new Excel.Application();
+            Excel.Application excel = null;
+            try
+            {
+                excel = new Excel.Application();
+            }
+            catch (System.Runtime.InteropServices.COMException)
+            {
+            }
             if (excel == null)
             {
                 MessageBox.Show("无法创建Excel对象，可能您的电脑未安装Excel");
@@ -191,8 +208,16 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
                 saveDialog.Filter = "Excel|*.xls";
                 saveDialog.Title = "导出为Excel文件";
                 
-                if (saveDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
-                if (String.Empty.Equals(saveDialog.FileName)) return;
+                if (saveDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+                {
+                    QuitExcel(excel);
+                    return;
+                }
+                if (String.Empty.Equals(saveDialog.FileName))
+                {
+                    QuitExcel(excel);
+                    return;
+                }
 
 
                 String title = "环境保护税按月计算报表(水污染物适用)";
@@ -286,9 +311,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
                 {
                     DataRow dataRow = datatableJsb.Rows[k];
 
-                    // This drops the trailing "月" added on load. A yf value must therefore hold at
-                    // least one character.
-                    String yf = Report.ToString(dataRow["yf"]).Substring(0, Report.ToString(dataRow["yf"]).Length - 1).Trim();
+                    // This drops the trailing "月" added on load. An empty yf value stays empty.
+                    String yf = Report.ToString(dataRow["yf"]).Substring(0, Math.Max(0, Report.ToString(dataRow["yf"]).Length - 1)).Trim();
                     ((Excel.Worksheet)excelWorksheet).Cells[6 + k, 1] = yf;
 
                     String zspm = Report.ToString(dataRow["zspmDm"]);
@@ -328,12 +352,16 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
                 catch (Exception ex)
                 {
                     MessageBox.Show("导出文件时出错,文件可能正被打开！\n" + ex.Message);
+                    excelWorkbook.Saved = true;
+                    QuitExcel(excel);
                     return;
                 }
                 excelWorkbooks.Close();
+                int excelPid = 0;
                 //关闭当前excel对象
                 if (excel != null)
                 {
+                    GetWindowThreadProcessId(new IntPtr(excel.Hwnd), out excelPid);
                     excel.Workbooks.Close();
                     excel.Quit();
 
@@ -351,20 +379,19 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
                 #region  最后杀死当前Excel进程
                 //杀死Excel进程
                 System.Diagnostics.Process[] myProcesses = System.Diagnostics.Process.GetProcessesByName("EXCEL");
-                // A default DateTime is the minimum value, so any running process replaces it. m
-                // ends up indexing the EXCEL process with the latest start time.
+                // m ends up indexing the EXCEL process that belongs to this export's instance.
                 System.DateTime startTime = new DateTime();
-                int m = 0;
+                int m = -1;
                 for (int i = 0; i < myProcesses.Length; i++)
                 {
-                    if (startTime < myProcesses[i].StartTime)
+                    if (myProcesses[i].Id == excelPid)
                     {
                         startTime = myProcesses[i].StartTime;
                         m = i;
                     }
                 }
-                // When no EXCEL process is found, m stays 0 and the length check skips the kill.
-                if (myProcesses.Length > 0 && !myProcesses[m].HasExited)
+                // When that process is not found, m stays -1 and the kill is skipped.
+                if (m >= 0 && !myProcesses[m].HasExited)
                 {
                     myProcesses[m].Kill();
                 }
@@ -395,7 +422,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
                     {
                         // This writes the month without the "月" suffix that was added on load.
                         if (itemInfo.Name == "yf")
-                            Report.SetStringByName(vo, itemInfo.Name, Report.ToString(item["yf"]).Substring(0, Report.ToString(item["yf"]).Length - 1));
+                            Report.SetStringByName(vo, itemInfo.Name, Report.ToString(item["yf"]).Substring(0, Math.Max(0, Report.ToString(item["yf"]).Length - 1)));
                         else
                             Report.SetStringByName(vo, itemInfo.Name, item, "n8");
                     }
