@@ -55,7 +55,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR018.R061017018
             // arithmetic but still refresh the totals below.
             if (row != 15 && (column != 4 && column != 7))
             {
-                if (column > 0 && column < 5 && ReturnText(row, column) != 0)
+                if (column > 0 && column < 5 && (ReturnText(row, column) != 0 || ReturnText(row, 1) != 0))
                 {
                     // The rate list is indexed by row - 1, so rows 1 to 14 map to its 14 entries.
                     // Tax is col1 × rate + col2 × col3 × rate, rounded; col1 = 10000 on row 1
