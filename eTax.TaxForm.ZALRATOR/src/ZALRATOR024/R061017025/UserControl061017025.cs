@@ -194,7 +194,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025
                             // Skipped cells leave their property unset on the new xmmxxxForm.
                             if (!EmptyCell(i + 1, j + 1))
                             {
-                                SetStringByName(xmmxxxForms, sName, FindCell(i + 1, j + 1).Value.ToString());
+                                SetStringByName(xmmxxxForms, sName, Report.ToString(FindCell(i + 1, j + 1).Value));
                             }
                         }
                     }
@@ -318,7 +318,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR024.R061017025
             int k = 0;
             for (int j = 0; j < TDHelper.Root00004.nsrxxGridlb.Length; j++)
             {
-                if (TDHelper.Root00004.nsrxxGridlb[j].nsrsbh == this.nsrsbh.Text)
+                if ("纳税人识别号/社会信用代码：" + TDHelper.Root00004.nsrxxGridlb[j].nsrsbh == nsrsbh)
                 {
                     k = j;
                 }
