@@ -75,19 +75,19 @@ namespace eTax.TaxForm.T061018.T061018005
             // A null result counts as success. A string is shown as the error text. An Exception
             // goes to the known-error form if it can be handled; otherwise it is logged and its
             // message shown.
-            if (e.Result == null)
+            if (e.Error == null && e.Result == null)
             {
                 refreshHdxxResult = true;
             }
-            else if (e.Result is string)
+            else if (e.Error == null && e.Result is string)
             {
                 ///提示错误
                 FormErrorPrompt form = new FormErrorPrompt(e.Result.ToString(), null);
                 form.ShowDialog(this.FindForm());
             }
-            else if (e.Result is Exception)
+            else if (e.Error != null || e.Result is Exception)
             {
-                var ex = (Exception)e.Result;
+                var ex = e.Error ?? (Exception)e.Result;
 
                 if (FormKnownError.ExceptionIsCanHandle(ex))
                 {
@@ -171,11 +171,12 @@ namespace eTax.TaxForm.T061018.T061018005
                 // The prompt must exist before the run starts because RunWorkerCompleted closes
                 // it.
                 SetPromptFormConfig();
+                refreshHdxxResult = false;
                 backgroundWorkerRefreshHdxx.RunWorkerAsync();
                 this.formPrompt.Show("正在获取期初数据信息...");
             }
-            // This does not wait for the worker, so it returns the flag left by a run that already
-            // finished. The flag starts false, so the first call returns false.
+            // A run started here shows the prompt modally until the completion handler closes it,
+            // so this then returns the flag set by that run.
             return refreshHdxxResult;
         }
         #endregion
