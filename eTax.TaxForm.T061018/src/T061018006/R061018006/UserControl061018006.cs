@@ -337,7 +337,6 @@ namespace eTax.TaxForm.T061018.T061018006.R061018006
                         else
                         {
                             DataTableWHSYJSF.Rows[i][name] = eTax.Library.Report.ToDecimal(value);
-                            DataTableWHSYJSF.Rows[i]["jsyj"] = DBNull.Value;
                         }
                     }
                 }
