@@ -175,9 +175,9 @@ namespace eTax.TaxForm.T061018.T061018007.R061018007
                 }
             }
 
-            // For a change to row 11 or row 14, this first branch always runs. The non-negative
-            // test applies only to a change in row 15.
-            if ((changedRow == 11 && changedColumn == 1) || (changedRow == 14 && changedColumn == 1) || (changedRow == 15 && changedColumn == 1) && (this.ReturnText(11, 1) - this.ReturnText(14, 1) - this.ReturnText(15, 1) >= 0))
+            // For a change to row 11, 14 or 15, this first branch runs only when the result is
+            // non-negative.
+            if (((changedRow == 11 && changedColumn == 1) || (changedRow == 14 && changedColumn == 1) || (changedRow == 15 && changedColumn == 1)) && (this.ReturnText(11, 1) - this.ReturnText(14, 1) - this.ReturnText(15, 1) >= 0))
             {
                 if(this.SetCellValue(17, 1, this.ReturnText(11, 1) - this.ReturnText(14, 1) - this.ReturnText(15, 1)))this.UserControlReturn.CellValueChanged(17, 1);
             }
