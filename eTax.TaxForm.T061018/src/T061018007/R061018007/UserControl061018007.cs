@@ -252,7 +252,7 @@ namespace eTax.TaxForm.T061018.T061018007.R061018007
                 string[] rowBnlj = new string[] { "yzsrbnlj", "mzsrbnlj", " jcxmqcjeBnlj", "jcxmbqfseBnlj", "yzsrjceBnlj", "mzsrjcebnlj", "jcxmqmyeBnlj", "jfxsebnlj", "flBnlj", "yjfebnlj", "qcwjfeDjwfBnlj", "bqyjfebnlj", "bqyjfebnlj1", "bqjnsqfebnlj", "bqjnqfebnlj", "qmwjfedjwfbnlj","","","bqjcybjfeBnlj" };
                 foreach (int row in rows)
                 {
-                    if (FJSHelper.Root != null && FJSHelper.WH != null)
+                    if (FJSHelper.Root != null && FJSHelper.WH != null && zspmdm == FJSHelper.WH.zspmDm)
                         FindCell(row, 2).Value = FindCell(row, 1).Value +eTax.Library.Report.ToDecimal(GetStringByName(FJSHelper.WH, rowBnlj[row-1]));
                     else
                     {
