@@ -58,7 +58,8 @@ namespace eTax.TaxForm.T061018.T061018007.R061018008
                      // The grid total is read again for every row, so it reflects the grid as it
                      // currently stands.
                      decimal zgzjszc = (this.UserControlReturn as UserControl061018008).GetHj("je");
-                     je = je / zgzjszc;
+                     if (zgzjszc != 0)
+                         je = je / zgzjszc;
 
                 }
                 
