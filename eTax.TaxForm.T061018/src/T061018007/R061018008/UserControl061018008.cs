@@ -303,7 +303,7 @@ namespace eTax.TaxForm.T061018.T061018007.R061018008
             // The issuer ID is checked only when the voucher type cell has a value.
             kpfnsrsbh = bandedGridView1.GetRowCellValue(rowHandle, "kpfnsrsbh");
             if (bandedGridView1.GetRowCellValue(rowHandle, "pzzlDm1") != null)
-                if (kpfnsrsbh == null || string.IsNullOrEmpty(kpfnsrsbh.ToString()) && bandedGridView1.GetRowCellValue(rowHandle, "pzzlDm1").ToString() == "发票")
+                if (kpfnsrsbh == null || string.IsNullOrEmpty(kpfnsrsbh.ToString()) && bandedGridView1.GetRowCellValue(rowHandle, "pzzlDm1").ToString() == "1")
                 {
                     result = false;
                     view.SetColumnError(view.Columns["kpfnsrsbh"], "请输入开票方纳税人识别号！");
