@@ -197,6 +197,7 @@ namespace eTax.TaxForm.T061018.T061018007
                         if (!isSuccess)
                             AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false);
                         RegistrationDataReader.EndQuerying();
+                        Helper.Refresh();
                         isSuccess = !isSuccess ? true : true;
                     }
                     else
