@@ -136,7 +136,7 @@ namespace eTax.TaxForm.T061018.T061018009.R061018009
                     // overwrites the first one. Exactly 30 staff satisfies both "<= 30" and ">=
                     // 30". For example, 100 staff with 1 disabled gives a ratio of 0.01, which is
                     // below 0.015, so this code is chosen. The ratio divides by SNZZZGRS.
-                    if (((this.helper.CurrentAccount.TaxPayerInfo.djzclxDm.StartsWith("5") && this.helper.CurrentAccount.TaxPayerInfo.djzclxDm != "900" && Library.Report.ToDecimal(CBJXXRes.SNZZZGRS) <= 30) || (Library.Report.ToDecimal(CBJXXRes.SNZZZGRS) >= 30)) && (Library.Report.ToDecimal(CBJXXRes.SNSJAPCJRJYRS) / Library.Report.ToDecimal(CBJXXRes.SNZZZGRS)) < (decimal)0.015)
+                    if (((this.helper.CurrentAccount.TaxPayerInfo.djzclxDm.StartsWith("5") && this.helper.CurrentAccount.TaxPayerInfo.djzclxDm != "900" && Library.Report.ToDecimal(CBJXXRes.SNZZZGRS) <= 30) || (Library.Report.ToDecimal(CBJXXRes.SNZZZGRS) >= 30)) && Library.Report.ToDecimal(CBJXXRes.SNZZZGRS) != 0 && (Library.Report.ToDecimal(CBJXXRes.SNSJAPCJRJYRS) / Library.Report.ToDecimal(CBJXXRes.SNZZZGRS)) < (decimal)0.015)
                     {
                         Rows["ssjmxzDm"] = "0035013601";
                     }
@@ -234,7 +234,7 @@ namespace eTax.TaxForm.T061018.T061018009.R061018009
             p.sbNsrxxVO.nsrsbh = helper.CurrentAccount.TaxPayerInfo.nsrsbh;
             p.sbNsrxxVO.djzclxDm = helper.CurrentAccount.TaxPayerInfo.djzclxDm;
             p.sbNsrxxVO.slrDm = "13100dzsb00";
-            p.sbNsrxxVO.slrq = helper.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            p.sbNsrxxVO.slrq = helper.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
 
             // The array is sized from the view's row count, and each cell is read by view row
@@ -295,7 +295,7 @@ namespace eTax.TaxForm.T061018.T061018009.R061018009
                 body.ssjmxzDm = bandedGridView1.GetRowCellValue(i, "ssjmxzDm").ToString();
                 body.nsqxDm = helper.PeriodType;
                 body.slrDm = "13100dzsb00";
-                body.slrq = helper.Now.ToString("yyyy-MM-dd hh:mm:ss");
+                body.slrq = helper.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                 p.cjrvoList[i] = body;
             }
