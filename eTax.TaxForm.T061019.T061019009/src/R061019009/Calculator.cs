@@ -29,14 +29,14 @@ namespace eTax.TaxForm.T061019.T061019009.R061019009
                 decimal complex_tax_net = ReturnText(1, 1) - ReturnText(1, 2) - ReturnText(1, 3) - ReturnText(1, 4) - ReturnText(1, 5);
                 decimal complex_tax_net_negative = complex_tax_net * (-1);
 
-                // A net of exactly zero matches neither branch, so columns 6 and 7 keep their
-                // previous values.
+                // A net of exactly zero falls to the second branch, so columns 6 and 7 are
+                // both set to zero.
                 if (complex_tax_net > 0)
                 {
                     SetText(1, 6, complex_tax_net);
                     SetText(1, 7, 0);
                 }
-                else if (complex_tax_net < 0)
+                else
                 {
                     SetText(1, 6, 0);
                     // Stored as a positive figure, e.g. -200 becomes 200.
