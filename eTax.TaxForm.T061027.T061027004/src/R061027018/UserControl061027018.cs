@@ -76,7 +76,10 @@ namespace eTax.TaxForm.T061027.T061027004.R061027018
                             string name = RowName[i] + (CollumName[j] == "" ? "" : CollumName[j]);
                             if (!this.EmptyCell(i+1, j+1))
                             {
-                                this.SetEditorValue(i+1, j+1, eTax.Library.Report.ToDecimal(GetStringByName(Root.dzzsqssbywbw.tdzzsqssbb.zrfdcsrmxsbb, name)));
+                                if (j == 1)
+                                    this.FindCell(i+1, j+1).Text = GetStringByName(Root.dzzsqssbywbw.tdzzsqssbb.zrfdcsrmxsbb, name);
+                                else
+                                    this.SetEditorValue(i+1, j+1, eTax.Library.Report.ToDecimal(GetStringByName(Root.dzzsqssbywbw.tdzzsqssbb.zrfdcsrmxsbb, name)));
                             }
                         }
                     }
@@ -104,7 +107,7 @@ namespace eTax.TaxForm.T061027.T061027004.R061027018
                         string name = RowName[i] +(CollumName[j] ==""? "" : CollumName[j]);
                         if (!EmptyCell(i + 1, j + 1))
                         {
-                            this.SetStringByName(jnsr, name, FindCell(i+1, j+1).Value.ToString());
+                            this.SetStringByName(jnsr, name, j == 1 ? FindCell(i+1, j+1).Text : FindCell(i+1, j+1).Value.ToString());
                         }
                     }
                 }
