@@ -621,7 +621,7 @@ namespace eTax.TaxForm.T161001.T161001001
             }
             if ("10101".Equals(zsxmDm))
             {
-                rows = control099.DataTableZH.Select("zsxmDm = '10109' or zspmDm = '30203' or zspmDm = '30216'");
+                rows = control099.DataTableZH.Select("zsxmDm = '10109' or zsxmDm = '30203' or zsxmDm = '30216'");
                 if (rows != null && rows.Length > 0)
                 {
                     foreach (DataRow row in rows)
