@@ -118,13 +118,13 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
                         {
                             dateTimePickerQssj.CustomFormat = "yyyy年MM月";
                             dateTimePickerZzsj.CustomFormat = "yyyy年MM月";
-                            DateTime temp_time = dateTimeLslfSsqq == DateTime.MaxValue ? DateTimeConvert.ParseString(xgmnsr.yxqq, ZHSBHelper.BeginDate) : dateTimeLslfSsqq;
+                            DateTime temp_time = dateTimeLslfSsqq == DateTime.MaxValue ? (xgmnsr == null ? ZHSBHelper.BeginDate : DateTimeConvert.ParseString(xgmnsr.yxqq, ZHSBHelper.BeginDate)) : dateTimeLslfSsqq;
                             if (!temp_time.Equals(DateTime.MaxValue) && !temp_time.Equals(DateTime.MinValue))
                                 dateTimePickerQssj.Value = temp_time;
                             else
                                 dateTimePickerQssj.Value = new DateTime(ZHSBHelper.Now.Year, ZHSBHelper.Now.Month, ZHSBHelper.Now.Day);
 
-                            DateTime temp_time2 = dateTimeLslfSsqz == DateTime.MinValue ? DateTimeConvert.ParseString(xgmnsr.yxqz, ZHSBHelper.EndDate) : dateTimeLslfSsqz;
+                            DateTime temp_time2 = dateTimeLslfSsqz == DateTime.MinValue ? (xgmnsr == null ? ZHSBHelper.EndDate : DateTimeConvert.ParseString(xgmnsr.yxqz, ZHSBHelper.EndDate)) : dateTimeLslfSsqz;
                             if (!temp_time2.Equals(DateTime.MaxValue) && !temp_time2.Equals(DateTime.MinValue))
                                 dateTimePickerZzsj.Value = temp_time2;
                             else
