@@ -354,14 +354,19 @@ namespace eTax.TaxForm.T161001.T161001001.R161001011
                 // All ticked rows are merged into a single entry: the start is the earliest start
                 // and the end is the latest end. For example, rows covering months 1–6 and 7–12
                 // give months 1–12.
-                if (CcsHelper.PeriodData != null && CcsHelper.PeriodData.ContainsKey(zsxmDm))
+                if (CcsHelper.PeriodData != null && CcsHelper.PeriodData.Keys.Count > 0)
                 {
-                    HXZGSB10735Response Response = CcsHelper.PeriodData[zsxmDm];
+                    sbxxGridlbVO sbxxVO = new sbxxGridlbVO();
+                    bool hasRows = false;
+                    foreach (string zzsxmDm in CcsHelper.PeriodData.Keys)
+                    {
+                    HXZGSB10735Response Response = CcsHelper.PeriodData[zzsxmDm];
                     if (Response != null && Response.sbxxGrid != null && Response.sbxxGrid.Count > 0)
                     {
-                        sbxxGridlbVO sbxxVO = new sbxxGridlbVO();
                         foreach (sbxxGridlbVO vo in Response.sbxxGrid)
                         {
+                            if (vo.zsxmDm != zsxmDm) continue;
+                            hasRows = true;
                             // Unticked rows, and rows with an empty syuuid, are left out of the
                             // return.
                             if (!isChecked(vo.syuuid)) continue;
@@ -387,15 +392,16 @@ namespace eTax.TaxForm.T161001.T161001001.R161001011
                                     };
                             }
                             if (sbxxVO.symxGrid == null)
-                                sbxxVO.symxGrid = vo.symxGrid;
+                                sbxxVO.symxGrid = new List<symxGridlbVO>(vo.symxGrid);
                             else
                                 sbxxVO.symxGrid.AddRange(vo.symxGrid);
                         }
-                        // Added whenever the response has rows, even if none are ticked; then its
-                        // code, dates and detail stay unset.
-                        CX003.sbxxGrid.Add(sbxxVO);
-
                     }
+                    }
+                    // Added whenever this tax item has rows, even if none are ticked; then its
+                    // code, dates and detail stay unset.
+                    if (hasRows)
+                        CX003.sbxxGrid.Add(sbxxVO);
                 }
                 #endregion
 
@@ -539,19 +545,19 @@ namespace eTax.TaxForm.T161001.T161001001.R161001011
             CheckEdit sd = sender as CheckEdit;
             if (sd != null)
             {
+                DataRow focusedRow = gridView1.GetFocusedDataRow();
                 if (sd.Checked)
                 {
-                    // The string is stored into a Boolean column, which converts it. Using the
-                    // focused row handle as the table index assumes the view shows rows in table
-                    // order, unsorted and unfiltered.
-                    DataTableZH.Rows[gridView1.FocusedRowHandle]["checked"] = "True";
+                    // The string is stored into a Boolean column, which converts it. The focused
+                    // row is taken from the view, so sorting or filtering does not change it.
+                    focusedRow["checked"] = "True";
                 }
                 else
                 {
-                    DataTableZH.Rows[gridView1.FocusedRowHandle]["checked"] = "False";
+                    focusedRow["checked"] = "False";
                 }
                 // 有重复条数，如果是新增的明细行，会与原来的重复一条
-                DataRow[] drs = DataTableZH.Select("syuuid='" + (Library.Report.ToString(DataTableZH.Rows[gridView1.FocusedRowHandle]["syuuid"]) ?? "").Replace("'", "''") + "'");
+                DataRow[] drs = DataTableZH.Select("syuuid='" + (Library.Report.ToString(focusedRow["syuuid"]) ?? "").Replace("'", "''") + "'");
                 if (drs != null && drs.Length > 1)
                 {
                     foreach (DataRow dr in drs)
