@@ -176,7 +176,7 @@ namespace eTax.TaxForm.T161001.T161001001
                                 // Sorts by the validity-end string, newest first, so index 0 is
                                 // the current rate. This relies on the date strings sorting
                                 // correctly as text.
-                                cjsVerifiedTax.Sort((eTax.Data.Register.RD.RDSfzrdxxbVO s1, eTax.Data.Register.RD.RDSfzrdxxbVO s2) => { return s2.rdyxqz.CompareTo(s1.rdyxqz); });
+                                cjsVerifiedTax.Sort((eTax.Data.Register.RD.RDSfzrdxxbVO s1, eTax.Data.Register.RD.RDSfzrdxxbVO s2) => { return string.Compare(s2.rdyxqz, s1.rdyxqz); });
                                 List<RDSfzrdxxbVO> listCurrentCjsVerifiedTaxInfo = new List<RDSfzrdxxbVO>();
                                 for (int i = 0; i < cjsVerifiedTax.Count; i++)
                                 {
@@ -294,7 +294,7 @@ namespace eTax.TaxForm.T161001.T161001001
                             List<RDSfzrdxxbVO> cjsVerifiedTax = verifiedTaxInfos.FindAll((RDSfzrdxxbVO s) => s.zsxmDm == "10109" && (s.zfsbz == "1" || s.zfsbz == "2") && listZzsVerifiedTaxInfo.Find((RDSfzrdxxbVO r) => r.rdpzuuid == s.rdzsuuid) != null);
                             if (cjsVerifiedTax != null && cjsVerifiedTax.Count > 0)
                             {
-                                cjsVerifiedTax.Sort((eTax.Data.Register.RD.RDSfzrdxxbVO s1, eTax.Data.Register.RD.RDSfzrdxxbVO s2) => { return s2.rdyxqz.CompareTo(s1.rdyxqz); });
+                                cjsVerifiedTax.Sort((eTax.Data.Register.RD.RDSfzrdxxbVO s1, eTax.Data.Register.RD.RDSfzrdxxbVO s2) => { return string.Compare(s2.rdyxqz, s1.rdyxqz); });
                                 List<RDSfzrdxxbVO> listCurrentCjsVerifiedTaxInfo = new List<RDSfzrdxxbVO>();
                                 for (int i = 0; i < cjsVerifiedTax.Count; i++)
                                 {
