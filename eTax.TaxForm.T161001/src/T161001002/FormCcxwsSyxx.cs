@@ -549,7 +549,7 @@ namespace eTax.TaxForm.T161001.T161001002
                     }
                     // The selected dictionary stores the same response object as
                     // dictionaryZsxmAndSymx, not a copy.
-                    dictionarySelectedZsxmAndSymx.Add(zsxmDm, dictionaryZsxmAndSymx[zsxmDm]);
+                    dictionarySelectedZsxmAndSymx[zsxmDm] = dictionaryZsxmAndSymx[zsxmDm];
                 }
                 else
                 { 
@@ -567,7 +567,7 @@ namespace eTax.TaxForm.T161001.T161001002
             // handler runs on the UI thread because the worker was created there.
             formPrompt.Close();
             this.Cursor = Cursors.Default;
-            ActionBase result = e.Result as ActionBase;
+            ActionBase result = e.Error == null ? e.Result as ActionBase : null;
 
             if (result != null)
             {
@@ -616,9 +616,9 @@ namespace eTax.TaxForm.T161001.T161001002
                 if ("10111".Equals(zsxmDm))
                     rdsfzrdxxbVO = LoadYhsInfo();
                 if ("10112".Equals(zsxmDm))
-                    rdsfzrdxxbVO = LoadCztdsysInfo();
-                if ("10110".Equals(zsxmDm))
                     rdsfzrdxxbVO = LoadFcsInfo();
+                if ("10110".Equals(zsxmDm))
+                    rdsfzrdxxbVO = LoadCztdsysInfo();
                 if ("10113".Equals(zsxmDm))
                     rdsfzrdxxbVO = LoadTdzzsInfo();
                 if ("10107".Equals(zsxmDm))
