@@ -214,8 +214,8 @@ namespace eTax.TaxForm.T161001.T161001002
             }
             // listSbSyxx must hold at least one entry. A null or empty list throws here or in the
             // loop above, and the exception reaches RunWorkerCompleted as e.Error.
-            sb10732Request.ssqq = listSbSyxx[0].skssqq;
-            sb10732Request.ssqz = listSbSyxx[0].skssqz;
+            sb10732Request.ssqq = listSbSyxx.First(t => t.skssqq.toDateTime() == minDate).skssqq;
+            sb10732Request.ssqz = listSbSyxx.First(t => t.skssqz.toDateTime() == maxDate).skssqz;
             sb10732Request.syuuidGrid = new List<string>();
             foreach (sbxxGridlbVO sbxx in this.listSbSyxx)
             {
@@ -241,6 +241,8 @@ namespace eTax.TaxForm.T161001.T161001002
             // the UI thread that owns the grid-bound DataTable.
             this.BeginInvoke(new System.Threading.ThreadStart(() =>
                 {
+                  try
+                  {
                     string xmlText =XmlUtility.UTF8.GetString(xmlBytes);
 
                     // Everything before the taxML root is dropped. If the text has no "<taxML",
@@ -255,6 +257,13 @@ namespace eTax.TaxForm.T161001.T161001002
                             typeof(HXZGSB10732Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGSB10732Response;
 
                     this.LoadData(sb10732Response);
+                  }
+                  catch (Exception ex)
+                  {
+                    LogUtility.WriteLog(ex.ToString());
+                    FormErrorPrompt formError = new FormErrorPrompt(ex.Message, null);
+                    formError.ShowDialog(this.FindForm());
+                  }
                 }));
         }
 
