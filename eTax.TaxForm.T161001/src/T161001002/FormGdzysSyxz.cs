@@ -147,14 +147,15 @@ namespace eTax.TaxForm.T161001.T161001002
             formPrompt.Close();
             // DoWork sets a string result only when the query fails. A successful query leaves
             // Result null and shows no prompt.
-            if (e.Result is string)
+            Exception workerError = e.Error;
+            if (workerError == null && e.Result is string)
             {
                 FormErrorPrompt formError = new FormErrorPrompt(e.Result.ToString(), null);
                 formError.ShowDialog(this.FindForm());
             }
-            else if (e.Result is Exception)
+            else if (workerError != null || e.Result is Exception)
             {
-                Exception ex = (Exception)e.Result;
+                Exception ex = workerError ?? (Exception)e.Result;
                 if (FormKnownError.ExceptionIsCanHandle(ex))
                 {
                     FormKnownError formKnownError = new FormKnownError(ex);
