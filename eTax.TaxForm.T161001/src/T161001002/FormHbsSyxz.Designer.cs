@@ -229,6 +229,7 @@ namespace eTax.TaxForm.T161001.T161001002
             // gridColumnZszm
             // 
             this.gridColumnZszm.Caption = "征收子目";
+            this.gridColumnZszm.FieldName = "zszm";
             this.gridColumnZszm.FieldNameSortGroup = "zszm";
             this.gridColumnZszm.Name = "gridColumnZszm";
             this.gridColumnZszm.OptionsFilter.AllowAutoFilter = false;
