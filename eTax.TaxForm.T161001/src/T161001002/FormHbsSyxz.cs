@@ -167,7 +167,13 @@ namespace eTax.TaxForm.T161001.T161001002
             this.Cursor = Cursors.Default;
             formPrompt.Close();
 
-            if (e.Result is string)
+            if (e.Error != null)
+            {
+                LogUtility.WriteLog(e.Error.ToString());
+                FormErrorPrompt errorForm = new FormErrorPrompt(e.Error.Message, null);
+                errorForm.ShowDialog(this.FindForm());
+            }
+            else if (e.Result is string)
             {
                 FormErrorPrompt errorForm = new FormErrorPrompt(e.Result.ToString(), null);
                 errorForm.ShowDialog(this.FindForm());
