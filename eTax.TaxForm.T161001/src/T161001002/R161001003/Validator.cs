@@ -58,11 +58,11 @@ namespace eTax.TaxForm.T161001.T161001002.R161001003
                     //判断减征政策起止时间是否在可享受优惠的月份范围内
                     if (UCReturn.taxpayerTypeComboBox.SelectedIndex > -1 && CcsHelper.CurrentAccount.Phjmssqmin != DateTime.MinValue && CcsHelper.CurrentAccount.Phjmssqmax != DateTime.MaxValue)
                     {
-                        // The window check compares full date-time values, not just dates. It runs
+                        // The window check compares only the date parts. It runs
                         // only when a subject is chosen and both window bounds are set, since
                         // MinValue or MaxValue means no window. It runs even when the period check
                         // above has already added an error, so one entry can yield both messages.
-                        if (CcsHelper.CurrentAccount.Phjmssqmin.CompareTo(UCReturn.dateTimePickerQssj.Value) > 0 || CcsHelper.CurrentAccount.Phjmssqmax.CompareTo(UCReturn.dateTimePickerZzsj.Value) < 0)
+                        if (CcsHelper.CurrentAccount.Phjmssqmin.Date.CompareTo(UCReturn.dateTimePickerQssj.Value.Date) > 0 || CcsHelper.CurrentAccount.Phjmssqmax.Date.CompareTo(UCReturn.dateTimePickerZzsj.Value.Date) < 0)
                         {
                             //减征政策起止时间在享受小微减征政策最大时间范围外
                             list.Add(string.Format("【B03 财产和行为税纳税申报表】中“减征政策起止时间”不能在可以享受减征政策最大时间范围({0}至{1})以外！",
