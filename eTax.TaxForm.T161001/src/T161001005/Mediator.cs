@@ -163,11 +163,14 @@ namespace eTax.TaxForm.T161001.T161001005
             // deserialization will not produce an HXZGSB10767Response.
             HXZGSB10767Response xjcbWmxResponse = XmlUtility.DeSerializeXml(xmlBytes
                                            , typeof(HXZGSB10767Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGSB10767Response;
-            // When the response is missing or has no grid, cjxxGrid keeps whatever value it held
-            // before this query.
+            // When the response is missing or has no grid, cjxxGrid is cleared.
             if (xjcbWmxResponse != null && xjcbWmxResponse.cjxxGrid != null)
             {
                 cjxxGrid = xjcbWmxResponse.cjxxGrid;
+            }
+            else
+            {
+                cjxxGrid = null;
             }
         }
 
@@ -207,11 +210,14 @@ namespace eTax.TaxForm.T161001.T161001005
         {
             HXZGSB11049Response cjxxGridResponse = XmlUtility.DeSerializeXml(xmlBytes
                                            , typeof(HXZGSB11049Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGSB11049Response;
-            // When the response is missing or has no grid, cjxxGridNew keeps its earlier value
-            // instead of being cleared.
+            // When the response is missing or has no grid, cjxxGridNew is cleared.
             if (cjxxGridResponse != null && cjxxGridResponse.cjxxGrid != null)
             {
                 cjxxGridNew = cjxxGridResponse.cjxxGrid;
+            }
+            else
+            {
+                cjxxGridNew = null;
             }
         }
     }
