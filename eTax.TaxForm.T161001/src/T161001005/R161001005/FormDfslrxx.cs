@@ -103,10 +103,10 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
 
         private void stateButtonOK_Click(object sender, EventArgs e)
         {
-            result = new List<eTax.Data.Protocol.T161001.Yhscjkblxx>();
-            // Reset because the constructor already summed the input amounts into this field;
-            // without it, confirming would add every row a second time.
-            dfslrsjjeHJ = 0;
+            List<eTax.Data.Protocol.T161001.Yhscjkblxx> list = new List<eTax.Data.Protocol.T161001.Yhscjkblxx>();
+            // Summed from 0 because the constructor already summed the input amounts into the field;
+            // adding to it would count every row a second time.
+            decimal hj = 0;
             bool bnoRule = false;
 
             foreach (DataRow row1 in DataTableMX.Rows)
@@ -119,12 +119,12 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                 newMX.dfslrnsrsbh = row1["dfslrnsrsbh"].ToString();
                 newMX.dfslrsjje = Report.ToDecimal(row1["dfslrsjje"]).ToString();
 
-                dfslrsjjeHJ = dfslrsjjeHJ + Report.ToDecimal(row1["dfslrsjje"]);
+                hj = hj + Report.ToDecimal(row1["dfslrsjje"]);
 
                 // Each row is added, and its amount summed, before it is checked. A failed check
                 // returns early with DialogResult unset, so the dialog stays open and result and
-                // the total hold only the rows read so far.
-                result.Add(newMX);
+                // the total keep their earlier values.
+                list.Add(newMX);
 
                 // The row checks run only for the "dfslrxx" key; any other key confirms every row
                 // unchecked.
@@ -189,7 +189,11 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                 }
             }
             if (!bnoRule)
+            {
+                result = list;
+                dfslrsjjeHJ = hj;
                 this.DialogResult = DialogResult.OK;
+            }
         }
 
         private void stateButtonDelete_Click(object sender, EventArgs e)
@@ -218,7 +222,7 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                 {
                     String _ssjmxz = bandedGridView2.GetRowCellValue(e.RowHandle, "ssjmxzDm").ToString();
 
-                    foreach(Yhscjkblxx row1 in result)
+                    foreach(Yhscjkblxx row1 in result ?? new List<Yhscjkblxx>())
                     {
 
                     }
