@@ -283,6 +283,8 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
         #region 增加税源,查看，修改
         private void addButton_Click(object sender, EventArgs e)
         {
+            // A failed view or edit leaves its SourceType behind, so adding sets the new-entry type.
+            (this.helper as T161001005Helper).SourceType = T161001005Helper.SourceType_New;
             (this.helper as T161001005Helper).Root770 = null;
             (this.helper as T161001005Helper).Root052 = null;
 
@@ -390,7 +392,14 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                         // account is removed.
                         GotDataDao.Instance.DeleteGotData(helper.CurrentAccount.Id, "HXZG_SB_10735_10111");
                        
-                        this.gridView1.DeleteRow(this.gridView1.FocusedRowHandle);
+                        for (int i = this.gridView1.RowCount - 1; i >= 0; i--)
+                        {
+                            object isChecked = this.gridView1.GetRowCellValue(i, "IsChecked");
+                            if (isChecked is bool && (bool)isChecked)
+                            {
+                                this.gridView1.DeleteRow(i);
+                            }
+                        }
                         MessageBox.Show("作废税源信息成功");
                     }                    
                 }));
@@ -473,7 +482,21 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
 
         private void BackgroundWorkerCancelUpdate_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // The dialog closes with OK once the fetch completes. The helper then holds
+            if (e.Error != null)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+
+            if (e.Result is ActionBase action && !action.IsSuccess)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(action.ReturnMessage);
+                return;
+            }
+
+            // The dialog closes with OK once the fetch succeeds. The helper then holds
             // SourceType, BeginDate, EndDate and whichever result was stored.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;          
         }
