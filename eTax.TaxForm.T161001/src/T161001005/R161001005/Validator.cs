@@ -187,10 +187,9 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                     }
                     else
                     {
-                        // Only the signing date is checked for emptiness in this branch. If skssqq
-                        // or skssqz is empty, the messages above are added, but the cast here then
-                        // fails on the null cell.
-                        if (((DateTime)BandedGridView.GetRowCellValue(i, "skssqq")).Date.CompareTo(((DateTime)BandedGridView.GetRowCellValue(i, "ynspzsllsrq")).Date) > 0 || ((DateTime)BandedGridView.GetRowCellValue(i, "skssqz")).Date.CompareTo(((DateTime)BandedGridView.GetRowCellValue(i, "ynspzsllsrq")).Date) < 0)
+                        // The signing date is compared only when skssqq and skssqz are also
+                        // filled. An empty one is reported by the messages above.
+                        if (!string.IsNullOrEmpty(Report.ToString(BandedGridView.GetRowCellValue(i, "skssqq"))) && !string.IsNullOrEmpty(Report.ToString(BandedGridView.GetRowCellValue(i, "skssqz"))) && (((DateTime)BandedGridView.GetRowCellValue(i, "skssqq")).Date.CompareTo(((DateTime)BandedGridView.GetRowCellValue(i, "ynspzsllsrq")).Date) > 0 || ((DateTime)BandedGridView.GetRowCellValue(i, "skssqz")).Date.CompareTo(((DateTime)BandedGridView.GetRowCellValue(i, "ynspzsllsrq")).Date) < 0))
                         {
                             result.Add("税源信息明细表，第" + (i + 1) + "行“应纳税凭证书立日期”应该在本行税款所属期内！");
                         }
@@ -281,16 +280,15 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                         result.Add("按期申报表，第" + (i + 1) + "行“减免税额”应小于等于“应纳税额”！");
                     }
                     object ssjmxzDm = GridView1.GetRowCellValue(i, "ssjmxzDm");
-                    // ynse.ToString() and ssjmxzDm.ToString() are called without a null check, so
-                    // a null cell in either column throws here.
-                    if ((string.IsNullOrEmpty(ynse.ToString()) || Report.ToDecimal(ynse.ToString()) == 0) && !string.IsNullOrEmpty(ssjmxzDm.ToString()))
+                    // Report.ToString treats a null cell in either column as empty.
+                    if ((string.IsNullOrEmpty(Report.ToString(ynse)) || Report.ToDecimal(ynse) == 0) && !string.IsNullOrEmpty(Report.ToString(ssjmxzDm)))
                     {
                         result.Add("按期申报表，第" + (i + 1) + "行“本期应纳税额”为空或0时，不能录入“减免性质”！");
                     }
                     // The relief code and the relief amount must be both empty or both filled. For
                     // example, an amount of 5 with no code fails, and so does a code with an
                     // amount of 0.
-                    if ((Report.ToDecimal(jmse.ToString()) != 0 && (ssjmxzDm == null || ssjmxzDm.ToString() == "")) || (Report.ToDecimal(jmse.ToString()) == 0 && ssjmxzDm != null && !string.IsNullOrEmpty(ssjmxzDm.ToString())))
+                    if ((Report.ToDecimal(jmse) != 0 && (ssjmxzDm == null || ssjmxzDm.ToString() == "")) || (Report.ToDecimal(jmse) == 0 && ssjmxzDm != null && !string.IsNullOrEmpty(ssjmxzDm.ToString())))
                     {
                         result.Add("按期申报表，第" + (i + 1) + "行违反“减免性质代码和项目名称”和“减免税额”必须同时为空或同时不为空的原则，请重新填写！");
                     }
@@ -375,7 +373,7 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                         result.Add("按次申报表，第" + (i + 1) + "行“减免税额”应小于等于“应纳税额”！");
                     }
                     object ssjmxzDm = GridView2.GetRowCellValue(i, "ssjmxzDm");
-                    if ((string.IsNullOrEmpty(ynse.ToString()) || Report.ToDecimal(ynse.ToString()) == 0) && !string.IsNullOrEmpty(ssjmxzDm.ToString()))
+                    if ((string.IsNullOrEmpty(Report.ToString(ynse)) || Report.ToDecimal(ynse) == 0) && !string.IsNullOrEmpty(Report.ToString(ssjmxzDm)))
                     {
                         result.Add("按次申报表，第" + (i + 1) + "行“本期应纳税额”为空或0时，不能录入“减免性质”");
                     }
