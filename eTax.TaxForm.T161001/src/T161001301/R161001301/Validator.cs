@@ -160,9 +160,9 @@ namespace eTax.TaxForm.T161001.T161001301.R161001301
                     // DataTable.Select literal.
                     string strWhere = "CLXH = '" + clxh.Replace("'", "''") + "'";
                     // For rows dated on or after the cutoff, the model must also appear under one
-                    // of the listed CXMLPC_DM values. The cell is cast directly to DateTime, so it
-                    // must hold a date here.
-                    if(((DateTime)GridView.GetRowCellValue(i, "clfprqhzcdjrq")).CompareTo(new DateTime(2022, 01, 29)) >= 0)
+                    // of the listed CXMLPC_DM values. A blank date is reported above, so this
+                    // filter applies only when the cell holds a date.
+                    if(GridView.GetRowCellValue(i, "clfprqhzcdjrq") is DateTime && ((DateTime)GridView.GetRowCellValue(i, "clfprqhzcdjrq")).CompareTo(new DateTime(2022, 01, 29)) >= 0)
                         strWhere += " and CXMLPC_DM in ('01','02','03','35')";
                     DataRow[] dr_temp = CCSHelper.CcsssYhqccxTD.Select(strWhere);
                     // A blank model is always rejected for this relief, even if the lookup
