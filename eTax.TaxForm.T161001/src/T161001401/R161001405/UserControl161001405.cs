@@ -287,9 +287,9 @@ namespace eTax.TaxForm.T161001.T161001401.R161001405
                     pwxscjb.syuuid = dr["syuuid"].ToString() ;
                     pwxscjb.pwxsuuid = dr["pwxsuuid"].ToString();
                     pwxscjb.zywrwlbDm = dr["wrwlb"].ToString();
-                    // The hbsjcxxuuid always comes from the loaded hbsjcxx, not from the row. This
-                    // requires query10748 to have returned an hbsJcxxVO before Save runs.
-                    pwxscjb.hbsjcxxuuid = hbsjcxx.hbsjcxxcjb.hbsjcxxuuid;
+                    // The hbsjcxxuuid comes from the loaded hbsjcxx when query10748 returned an
+                    // hbsJcxxVO, and otherwise from the row.
+                    pwxscjb.hbsjcxxuuid = hbsjcxx != null ? hbsjcxx.hbsjcxxcjb.hbsjcxxuuid : dr["hbsjcxxuuid"].ToString();
                     pwxscjb.zspmDm = dr["wrwmc"].ToString();
                     pwxscjb.zszmDm = dr["zszm"].ToString();
                     pwxscjb.jsjsdw = dr["jsjsdw"].ToString();
