@@ -180,9 +180,9 @@ namespace eTax.TaxForm.T161001.T161001401.R161001406
                 {
                     results.Add("【大气、水污染计算】中第" + line + "行自动监测实测浓度非零，月均浓度及最高浓度必须大于零。");
                 }
-                // Because of operator precedence, the "A" prefix only gates the empty check. The
-                // negative and format checks apply to every row.
-                if ((vo.hgbhssybh.StartsWith("A") && string.IsNullOrEmpty(vo.wrwpfl)) || Report.ToDecimal(vo.wrwpfl) < 0 || !checkDecimal(vo.wrwpfl, 13, 9))
+                // The "A" prefix only gates the empty check. The negative and format checks apply
+                // to every row with a value entered.
+                if ((vo.hgbhssybh.StartsWith("A") && string.IsNullOrEmpty(vo.wrwpfl)) || (!string.IsNullOrEmpty(vo.wrwpfl) && (Report.ToDecimal(vo.wrwpfl) < 0 || !checkDecimal(vo.wrwpfl, 13, 9))))
                 {
                     results.Add("【大气、水污染计算】中第" + line + "行“污染物排放量”不得为空，且数值>=0，且数值整数部分最多13位，小数部分最多9位!");
                 }
