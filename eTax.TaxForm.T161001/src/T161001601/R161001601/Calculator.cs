@@ -22,15 +22,18 @@ namespace eTax.TaxForm.T161001.T161001601.R161001601
         /// <param name="column">列数</param>
         public override void Calculate(int row, int column)
         {
-            // Column 6 is written only when both rate (column 5) and base (column 2) are nonzero;
-            // if either is zero, column 6 keeps its previous value rather than being reset to
-            // zero.
+            // Column 6 is computed when both rate (column 5) and base (column 2) are nonzero;
+            // if either is zero, column 6 is reset to zero.
             if (ReturnText(1, 5) != 0 && ReturnText(1, 2) != 0)
             {
                 // Column 5 is a percentage, e.g. 30 becomes 0.30, so a base of 200000 gives 60000
                 // in column 6.
                 decimal Dsl = ReturnText(1, 5) / 100;
                 SetText(1, 6, ReturnText(1, 2) * Dsl);
+            }
+            else
+            {
+                SetText(1, 6, 0);
             }
             // Rows 2 to 6 repeat the row 1 rule on their own cells, and every call recomputes all
             // six rows whatever row and column changed.
@@ -39,25 +42,45 @@ namespace eTax.TaxForm.T161001.T161001601.R161001601
                 decimal Dsl = ReturnText(2, 5) / 100;
                 SetText(2, 6, ReturnText(2, 2) * Dsl);
             }
+            else
+            {
+                SetText(2, 6, 0);
+            }
             if (ReturnText(3, 5) != 0 && ReturnText(3, 2) != 0)
             {
                 decimal Dsl = ReturnText(3, 5) / 100;
                 SetText(3, 6, ReturnText(3, 2) * Dsl);
+            }
+            else
+            {
+                SetText(3, 6, 0);
             }
             if (ReturnText(4, 5) != 0 && ReturnText(4, 2) != 0)
             {
                 decimal Dsl = ReturnText(4, 5) / 100;
                 SetText(4, 6, ReturnText(4, 2) * Dsl);
             }
+            else
+            {
+                SetText(4, 6, 0);
+            }
             if (ReturnText(5, 5) != 0 && ReturnText(5, 2) != 0)
             {
                 decimal Dsl = ReturnText(5, 5) / 100;
                 SetText(5, 6, ReturnText(5, 2) * Dsl);
             }
+            else
+            {
+                SetText(5, 6, 0);
+            }
             if (ReturnText(6, 5) != 0 && ReturnText(6, 2) != 0)
             {
                 decimal Dsl = ReturnText(6, 5) / 100;
                 SetText(6, 6, ReturnText(6, 2) * Dsl);
+            }
+            else
+            {
+                SetText(6, 6, 0);
             }
 
         }
