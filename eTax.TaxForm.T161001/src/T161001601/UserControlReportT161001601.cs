@@ -141,7 +141,11 @@ namespace eTax.TaxForm.T161001.T161001601
             this.formPrompt.Close();
             this.Cursor = System.Windows.Forms.Cursors.Default;
 
-            if (!string.IsNullOrEmpty(CurrentReturn.commitResult))
+            if (e.Error != null)
+            {
+                new FormErrorPrompt(e.Error.Message, this.FindForm()).ShowDialog();
+            }
+            else if (!string.IsNullOrEmpty(CurrentReturn.commitResult))
             {
                 new FormErrorPrompt(CurrentReturn.commitResult, this.FindForm()).ShowDialog();
             }
