@@ -459,7 +459,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
                 }
                 for(int j = 0; j < helper.CurrentVerifiedTaxInfo.Count; j++)
                 {
-                    if(int.Parse(helper.CurrentVerifiedTaxInfo[j].zsxmDm) == 10113 && (int.Parse(helper.CurrentVerifiedTaxInfo[j].hyDm) == 701 || int.Parse(helper.CurrentVerifiedTaxInfo[j].hyDm) == 7010))
+                    if(!string.IsNullOrEmpty(helper.CurrentVerifiedTaxInfo[j].zsxmDm) && !string.IsNullOrEmpty(helper.CurrentVerifiedTaxInfo[j].hyDm) && int.Parse(helper.CurrentVerifiedTaxInfo[j].zsxmDm) == 10113 && (int.Parse(helper.CurrentVerifiedTaxInfo[j].hyDm) == 701 || int.Parse(helper.CurrentVerifiedTaxInfo[j].hyDm) == 7010))
                     {
                             obj.zsxmDm = helper.CurrentVerifiedTaxInfo[j].zsxmDm;
                     }
