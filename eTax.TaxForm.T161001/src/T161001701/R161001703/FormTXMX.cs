@@ -161,7 +161,6 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                 // For example, two rows give "A：x,B：y".
                 jmxzDisplayStr += b.ssjmxzDm + "：" + repositoryItemPopupContainerEdit1.GetDisplayText(dr["ssjmxzDm"].ToString());
                 result.Add(b);
-                All.Add(b);
                 // The pairing rules apply only to these grid keys. Other keys close with OK
                 // without checks.
                 if (ewbhgjz == "mssrGrid" || ewbhgjz == "sdjmGrid" || ewbhgjz == "dkxmGrid" || ewbhgjz == "jmsdGrid" || ewbhgjz == "dmsdGrid")//增加对 地税普通表单的支持
@@ -183,6 +182,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
             // If any row failed, the dialog stays open and the caller's DialogResult is not set.
             if (!f)
             {
+                All.AddRange(result);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
             }
@@ -234,7 +234,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                     // focused row is deleted.
                     foreach (SbCxsTzsyjmxxVO ew in All)
                     {
-                        if (ew.ssjmxzDm == ssjmxzDm)
+                        if (ew.ssjmxzDm + "|" + ew.swsxDm == ssjmxzDm)
                         {
                             MessageBox.Show("该减免税优惠不能重复享受！", "eTax@SH 3提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             bandedGridView2.DeleteRow(bandedGridView2.FocusedRowHandle);
@@ -244,7 +244,7 @@ namespace eTax.TaxForm.T161001.T161001701.R161001703
                     }
                     foreach (DataRow dr in DataTableMX.Rows)
                     {
-                        if (dr["ssjmxzDm"].ToString() == ssjmxzDm)
+                        if (dr != bandedGridView2.GetDataRow(e.RowHandle) && dr["ssjmxzDm"].ToString() == ssjmxzDm)
                         {
                             MessageBox.Show("该减免税优惠不能重复享受！", "eTax@SH 3提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             bandedGridView2.DeleteRow(bandedGridView2.FocusedRowHandle);
