@@ -25,8 +25,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001704
 
         /// <summary>
         /// Rules run in a fixed order, so a row written early is read by a later rule in the same
-        /// call. A change to row 6 sets row 5, but rows 12, 13 and 16 only follow when row 5 or 12
-        /// is the changed row.
+        /// call. A change to row 6 sets row 5, but rows 12, 13 and 16 only follow when row 1, 5 or
+        /// 12 is the changed row.
         /// </summary>
         public override void Calculate(int changedRow, int changedColumn)
         {
@@ -50,22 +50,10 @@ namespace eTax.TaxForm.T161001.T161001701.R161001704
                 }
             }
 
-            //16=12*14-5*15
-
-            if (changedRow == 12 || changedRow == 14 || changedRow == 5 || changedRow == 15)
-            {
-                for (int i = 1; i < 4; i++)
-                {
-                    // Tax equals value added times the rate, minus deductions times the quick
-                    // deduction rate. For example, 300 added on 200 gives 300*0.05 - 200*0.15 =
-                    // -15.
-                    SetText(16, i, ReturnText(12, i) * ReturnText(14, i) - ReturnText(5, i) * ReturnText(15, i));
-                }
-            }
             //13=12/5
             //14=50%以下为3%;50%-100%为4%; 100-200% 为5% ;200%以上为 6%
             //15=0;5%; 15%; 35%
-            if (changedRow == 5 || changedRow == 12)
+            if (changedRow == 1 || changedRow == 5 || changedRow == 12)
             {
                 for (int i = 1; i < 4; i++)
                 {
@@ -135,6 +123,19 @@ namespace eTax.TaxForm.T161001.T161001701.R161001704
                     if (slptzz != 0.0M && (!(ReturnText(5, 1) == 0 && ReturnText(12, 1) == 0))) SetText(14, 1, slptzz);
                     if (slfptzz != 0.0M && (!(ReturnText(5, 2) == 0 && ReturnText(12, 2) == 0))) SetText(14, 2, slfptzz);
                     if (slqt != 0.0M && (!(ReturnText(5, 3) == 0 && ReturnText(12, 3) == 0))) SetText(14, 3, slqt);
+                }
+            }
+
+            //16=12*14-5*15
+
+            if (changedRow == 1 || changedRow == 12 || changedRow == 14 || changedRow == 5 || changedRow == 15)
+            {
+                for (int i = 1; i < 4; i++)
+                {
+                    // Tax equals value added times the rate, minus deductions times the quick
+                    // deduction rate. For example, 300 added on 200 gives 300*0.05 - 200*0.15 =
+                    // -15.
+                    SetText(16, i, ReturnText(12, i) * ReturnText(14, i) - ReturnText(5, i) * ReturnText(15, i));
                 }
             }
 
