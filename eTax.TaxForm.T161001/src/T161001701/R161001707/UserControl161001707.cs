@@ -300,7 +300,8 @@ namespace eTax.TaxForm.T161001.T161001701.R161001707
             if (NsrxxForm != null)
             {
                 temp.nsrxxForm = NsrxxForm;
-                temp.nsrxxForm.khyh = FindComboboxEditByRow(5).ComboBox.Text;
+                if (!string.IsNullOrEmpty(FindComboboxEditByRow(5).ComboBox.Text))
+                    temp.nsrxxForm.khyh = FindComboboxEditByRow(5).ComboBox.Text;
                 temp.nsrxxForm.yhzh = FindCell(103, 3).Text;
                 temp.nsrxxForm.hdzsbz= FindComboboxEditByRow(6).ComboBox.SelectedValue.ToString();
             }
