@@ -408,11 +408,23 @@ namespace eTax.TaxForm.T161001.T161001801.R161001801
         }
 
         /// <summary>
-        /// The dialog closes with OK whatever the query returned. The caller reads SourceType and
+        /// The dialog closes with OK only when the query succeeded. The caller reads SourceType and
         /// Root799 from the helper.
         /// </summary>
         void BackgroundWorkerQueryUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.Cursor = Cursors.Default;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            ActionBase action = (e.Result as ActionBase);
+            if (action != null && !action.IsSuccess)
+            {
+                MessageBox.Show(action.ReturnMessage);
+                return;
+            }
             this.DialogResult = DialogResult.OK;
         }
         #endregion
