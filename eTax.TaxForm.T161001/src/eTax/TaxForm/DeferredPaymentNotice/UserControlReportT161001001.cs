@@ -354,6 +354,7 @@ namespace eTax.TaxForm.T161001.T161001001
             else
             {
                 HXZGSB10812Response r = XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(xml), typeof(HXZGSB10812Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGSB10812Response;
+                if (r == null) return;
                 if (r.sbjsVo.dqswrGrid != null && r.sbjsVo.dqswrGrid.Count > 0)
                 {
                     if (Sb10812Response.sbjsVo.dqswrGrid == null) Sb10812Response.sbjsVo.dqswrGrid = new List<DqsSbjscjVO>();
