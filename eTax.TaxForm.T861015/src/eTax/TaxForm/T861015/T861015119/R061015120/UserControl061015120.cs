@@ -204,7 +204,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                             base.SetSpreadValue(18, 2, qtglxxForm.qytzje);
                             base.SetSpreadValue(18, 5, qtglxxForm.zzbl);
                             // On load, any stored value other than "1" shows as "0".
-                            if (qtglxxForm.sfqdcbftxy.Equals("1"))
+                            if ("1".Equals(qtglxxForm.sfqdcbftxy))
                                 base.SetSpreadValue(21, -1, "1");
                             else base.SetSpreadValue(21, -1, "0");
                             base.SetSpreadValue(21, 1, qtglxxForm.sjftcbje);
@@ -213,13 +213,13 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                             // The codes are single digits, so Contains finds each one in a list
                             // like "1,3". A code that is absent leaves its cell as it was rather
                             // than clearing it.
-                            if (qtglxxForm.gljyndtqzllxDm.Contains("0"))
+                            if (qtglxxForm.gljyndtqzllxDm != null && qtglxxForm.gljyndtqzllxDm.Contains("0"))
                                 base.SetSpreadValue(22, 1, "0");
-                            if (qtglxxForm.gljyndtqzllxDm.Contains("1"))
+                            if (qtglxxForm.gljyndtqzllxDm != null && qtglxxForm.gljyndtqzllxDm.Contains("1"))
                                 base.SetSpreadValue(22, 3, "0");
-                            if (qtglxxForm.gljyndtqzllxDm.Contains("2"))
+                            if (qtglxxForm.gljyndtqzllxDm != null && qtglxxForm.gljyndtqzllxDm.Contains("2"))
                                 base.SetSpreadValue(22, 4, "0");
-                            if (qtglxxForm.gljyndtqzllxDm.Contains("3"))
+                            if (qtglxxForm.gljyndtqzllxDm != null && qtglxxForm.gljyndtqzllxDm.Contains("3"))
                                 base.SetSpreadValue(22, 6, "0");
                         }
 
@@ -276,7 +276,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015120
                     // This builds pairs such as "1|主体文档,3|特殊事项文档". Each pair gets a trailing
                     // comma, and the last one is trimmed below. Unknown codes are dropped.
                     string gljyndtqzllx = string.Empty;
-                    foreach (string sitem in rd.qyndglywwlbgywbw.qyndglywwlbg2016_G100000.qtglxxForm.gljyndtqzllxDm.Split(','))
+                    foreach (string sitem in (rd.qyndglywwlbgywbw.qyndglywwlbg2016_G100000.qtglxxForm.gljyndtqzllxDm ?? string.Empty).Split(','))
                     {
                         if (sitem == "0")
                             gljyndtqzllx += sitem + "|无,";
