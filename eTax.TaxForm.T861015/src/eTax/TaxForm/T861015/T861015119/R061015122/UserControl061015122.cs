@@ -403,10 +403,11 @@ namespace eTax.TaxForm.T861015.T861015119.R061015122
 
                 object o = GetSpreadValue(comboBoxCell[i]-1, 2);
                 // A first list holding a single empty string means "no partners". A row keeps its
-                // partner only when that list is not this case and contains the current value.
+                // partner only when that list is not this case and the row's own list contains the
+                // current value.
                 // Otherwise partner, amount and category are cleared and the amount is locked.
                 if (!(glfmc.Length == 1 && glfmc[0] == "") 
-                    && o!=null && glfmcList.Contains(o.ToString()))
+                    && o!=null && ((i < 5 || (i >= 10 && i < 15)) ? glfmcList : glfmcgnList).Contains(o.ToString()))
                 { }
                 else
                 {
@@ -516,9 +517,9 @@ namespace eTax.TaxForm.T861015.T861015119.R061015122
                     string dm = string.Empty;
                     string result =root.qyndglywwlbgywbw.qyndglywwlbg2016_G102000.yxzcsyqjybGrid[i].gljynr;
                     int index = 0;
-                    if (i < 5)
+                    if (i < 6)
                         index = i + 8;
-                    if (i > 5 && i < 12)
+                    else if (i > 5 && i < 12)
                         index = i + 9;
                     else if (i > 11 && i < 18)
                         index = i + 11;
