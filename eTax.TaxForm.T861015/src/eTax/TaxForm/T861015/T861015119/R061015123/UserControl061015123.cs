@@ -420,9 +420,9 @@ namespace eTax.TaxForm.T861015.T861015119.R061015123
 
                 object v1 = GetSpreadValue(comboBoxCell[i] - 1, 2);
                 // A row is reset when no counterparties are available, the row is empty, or its
-                // name is not in glfmcList: name cleared, amount zeroed, amount cell locked and
+                // name is not in the list of its section: name cleared, amount zeroed, amount cell locked and
                 // whitened, asset types emptied.
-                if ((arrayList1.Length == 1 && arrayList1[0] == "") || v1 == null || !glfmcList.Contains(v1.ToString()))
+                if ((arrayList1.Length == 1 && arrayList1[0] == "") || v1 == null || !((i < 5 || (i >= 10 && i < 15)) ? glfmcList : glfmcgnList).Contains(v1.ToString()))
                 {
                     SetSpreadValue(comboBoxCell[i] - 1, 2, "");
                     SetSpreadValue(comboBoxCell[i] - 1, 4, 0);
@@ -570,9 +570,12 @@ namespace eTax.TaxForm.T861015.T861015119.R061015123
                 }
                 SetSpreadValue(i, 4, 0);
                 SetSpreadValue(i, 5, 0);
-                Cell cell2 = this.fpSpread1.ActiveSheet.Cells[i + 1, 4, i + 1, 4];
-                cell2.Locked = true;
-                cell2.BackColor = Color.White;
+                if (comboBoxCell.Contains(i + 1))
+                {
+                    Cell cell2 = this.fpSpread1.ActiveSheet.Cells[i + 1, 4, i + 1, 4];
+                    cell2.Locked = true;
+                    cell2.BackColor = Color.White;
+                }
             }
             // Recompute after clearing so the summary page receives the zeroed subtotals.
             Calculate123_130();
@@ -622,7 +625,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015123
 
                 // Excel row per record index, e.g. index 0 goes to row 8, 6 to 15, 12 to 23 and 18
                 // to 30; the growing offset leaves gaps between sections.
-                if (i < 5)
+                if (i < 6)
                     stcj_row = i + 8;
                 else if (i > 5 && i < 12) stcj_row = i + 9;
                 else if (i > 11 && i < 18) stcj_row = i + 11;
