@@ -442,7 +442,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
 
                 // An empty or missing cell value, or a name not found in glfmcList, resets the
                 // row.
-                object spreadValue = this.GetSpreadValue(comboBoxCell[count]-2, 2);
+                object spreadValue = this.GetSpreadValue(comboBoxCell[count]-1, 2);
 
                 //如果关联方名称列表为空，或单元格无值，或单元格值不在列表中，则清空该行
                 if ((array2.Length == 1 && array2[0] == "") || spreadValue == null || glfmcList.Contains(spreadValue.ToString()) == false)
@@ -634,8 +634,8 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
                 string temp=string.Empty;//代码内容
                 string data = Root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000.yxzcshyqjybGrid[i].gljynr;//代码内容
                 int xh = 0;//序号
-                if (i < 5) xh = i + 8;//上半部分
-                if (i > 5 && i < 12) xh = i + 9; else if (i > 11 && i < 18) xh = i + 11;else xh=i+12;//下半部分
+                if (i < 6) xh = i + 8;//上半部分
+                else if (i > 5 && i < 12) xh = i + 9; else if (i > 11 && i < 18) xh = i + 11;else xh=i+12;//下半部分
                 Export_Excel.ForceSetCellValue(sheet, xh, 4, Root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000.yxzcshyqjybGrid[i].glfmc);//被关联方名称
                 Export_Excel.ForceSetCellValue(sheet, xh, 6, Report.Round(Report.ToDecimal(Root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000.yxzcshyqjybGrid[i].jyje)));//金额
                 Export_Excel.ForceSetCellValue(sheet, xh, 7, Root.qyndglywwlbgywbw.qyndglywwlbg2016_G104000.yxzcshyqjybGrid[i].bl);//比例
