@@ -199,7 +199,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015125
                         {
                             wxzcshyqjybGridlbVO wxzcshyqjyb_each = Root.qyndglywwlbgywbw.qyndglywwlbg2016_G105000.wxzcshyqjybGrid[a];
                           
-                            if (a+1 < 5 || a+1 >= 10 && a+1 < 15 || a+1 >= 20 && a+1 < 25 || a+1 >= 28)
+                            if (a + 1 >= 1)
                             {
                                 base.SetSpreadValue(a + 1, 4, wxzcshyqjyb_each.jyje.ToMoneyDecimal());
                                 base.SetSpreadValue(a + 1, 5, wxzcshyqjyb_each.bl.ToMoneyDecimal( ));
@@ -414,11 +414,11 @@ namespace eTax.TaxForm.T861015.T861015119.R061015125
                     comBoxCell.Items = spreadglfmc;
                 else
                     comBoxCell.Items = spreadglfmcgn;
-                object temp = base.GetSpreadValue(comboBoxCell[num] - 2, 2);
+                object temp = base.GetSpreadValue(comboBoxCell[num] - 1, 2);
                 // A list holding a single empty string stands for no counterparties, and then
                 // every row is cleared.
                 bool f = spreadglfmc.Length == 1 && spreadglfmc[0] == "";bool t = temp != null;
-                if (f || !t || !glfmcList.Contains(temp.ToString()))
+                if (f || !t || !((num < 5 || (num >= 10) && (num < 15)) ? glfmcList : glfmcgnList).Contains(temp.ToString()))
                 {
                     base.SetSpreadValue(comboBoxCell[num] - 1, 2, "");
                     base.SetSpreadValue(comboBoxCell[num] - 1, 4, 0);
@@ -583,9 +583,9 @@ namespace eTax.TaxForm.T861015.T861015119.R061015125
                     string keys = string.Empty;
                     string keyslist = reportDataRoot.qyndglywwlbgywbw.qyndglywwlbg2016_G105000.wxzcshyqjybGrid[a].gljynr;
                     int row = 0;
-                    // Grid position, not ewbhxh, decides the worksheet row; records 0–4 go to rows
-                    // 8–12.
-                    if (a < 5)
+                    // Grid position, not ewbhxh, decides the worksheet row; records 0–5 go to rows
+                    // 8–13.
+                    if (a < 6)
                         row = a + 8;
                     else if (a > 5 && a < 12)
                         row = a + 9;
