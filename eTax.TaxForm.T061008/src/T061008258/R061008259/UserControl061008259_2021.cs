@@ -149,7 +149,7 @@ namespace eTax.TaxForm.T061008.T061008258.R061008259
                 {
                     /////多表同时导入
                     List<DataTable> ListDataTable = Get_Several_Import_Data(openFileDialog.FileName, 3);
-                    if (ListDataTable.Count > 0)
+                    if (ListDataTable.Count > 2)
                     {
                         // Of the three tables read from the workbook, only the third is used.
                         DataTable dtable = ListDataTable[2];
