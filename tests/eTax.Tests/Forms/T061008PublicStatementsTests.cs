@@ -114,12 +114,19 @@ namespace eTax.Tests.Forms
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == income);
             PluginForms.Type(profit, 1, 100m);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt == income);
+            // the equity changes' year-end balance (row 25) as its import fills it
+            UserControlReturnBase equity = report.GetReturn("061008261");
+            equity.FindCell(25, 1).Value = 400m;
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Qyjthbcwbbywbw saved = (Qyjthbcwbbywbw)report.Helper.ReportData;
             Assert.Contains(saved.qyjtHbzcfzbVO.qyjtHbzcfzbGrid, r => r.ewbhxh == "41" && r.qmye == "300.00");
             Assert.Contains(saved.qyjtHblrbVO.qyjtHblrbGrid, r => r.ewbhxh == "1" && r.bqje == "100.00");
+            Assert.Contains(saved.qyjtHbsyzqybdbVO.qyjtHbsyzqybdbGrid, r => r.ewbhxh == "25" && r.bnsszbhgb == "400.00");
+            equity.FindCell(25, 1).Value = 0m;
+            equity.LoadReportData2UI();
+            Assert.Equal(400m, equity.FindCell(25, 1).Value);
         }
 
         [Fact]
