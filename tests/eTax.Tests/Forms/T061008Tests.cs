@@ -267,6 +267,8 @@ namespace eTax.Tests.Forms
             // the bank balance sheet's first liability line (19), saved beside the first asset line
             UserControlReturnBase balance = report.GetReturn("061008290");
             PluginForms.Type(balance, 19, 900m);
+            // the bank cash flow's opening cash balance (line 38) is typed in, as in the prior-period column
+            Assert.False(report.GetReturn("061008292").FindCell(36).ReadOnly);
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();
