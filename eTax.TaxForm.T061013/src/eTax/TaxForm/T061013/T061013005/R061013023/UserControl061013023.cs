@@ -153,13 +153,14 @@ namespace eTax.TaxForm.T061013.T061013005.R061013023
             ListNewZspm = new UserControlDeductionListNew();
             ListNewZspm.ShowCode = true;
 
-            if (XFSHelper.ZB != null)
+            if (XFSHelper.ZB != null && XFSHelper.ZB.Length > 0)
             {
                 // Values from ZB[0] fill these cells only while they are still zero, so a value
-                // already entered is kept. decimal.Parse throws on text that is not a number.
-                if (FindCell(7, 1).Value == decimal.Zero) FindCell(7, 1).Value = decimal.Parse(XFSHelper.ZB[0].qcwjse);
-                if (FindCell(7, 5).Value == decimal.Zero) FindCell(7, 5).Value = decimal.Parse(XFSHelper.ZB[0].bqjnqqynse);
-                if (FindCell(8, 1).Value == decimal.Zero) FindCell(8, 1).Value = decimal.Parse(XFSHelper.ZB[0].bqyjse);
+                // already entered is kept. An empty ZB is skipped, and a null or empty amount is
+                // read as zero.
+                if (FindCell(7, 1).Value == decimal.Zero) FindCell(7, 1).Value = XFSHelper.ZB[0].qcwjse.ToDecimal();
+                if (FindCell(7, 5).Value == decimal.Zero) FindCell(7, 5).Value = XFSHelper.ZB[0].bqjnqqynse.ToDecimal();
+                if (FindCell(8, 1).Value == decimal.Zero) FindCell(8, 1).Value = XFSHelper.ZB[0].bqyjse.ToDecimal();
             }
             SetCombox();
 
