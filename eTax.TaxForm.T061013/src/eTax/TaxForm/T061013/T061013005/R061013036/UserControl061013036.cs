@@ -37,7 +37,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013036 {
             nsrsbh.Text = "纳税人识别号/社会信用代码：" + helper.CurrentAccount.TaxPayerInfo.nsrsbh;
             sksssj.Text = "税款所属时间： " + helper.BeginDate.ToString("yyyy-MM-dd") + " 至 " + helper.EndDate.ToString("yyyy-MM-dd");
             tbrq.Text = "填表日期：" + helper.Now.ToString("yyyy-MM-dd");
-            if (XFSHelper.ZB != null) {
+            if (XFSHelper.ZB != null && XFSHelper.ZB.Length > 0) {
 				if (FindCell(5, 1).Value == 0) FindCell(5, 1).Value = Report.ToDecimal(XFSHelper.ZB[0].qcwjse);
 				if (FindCell(5, 4).Value == 0) FindCell(5, 4).Value = Report.ToDecimal(XFSHelper.ZB[0].bqjnqqynse);
 				if (FindCell(6, 1).Value == 0) FindCell(6, 1).Value = Report.ToDecimal(XFSHelper.ZB[0].bqyjse);
