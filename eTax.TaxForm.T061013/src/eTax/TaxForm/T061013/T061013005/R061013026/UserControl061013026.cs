@@ -104,8 +104,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013026
             {
                 if (sender is ComboBox && (sender as ComboBox).Parent is ComboEditBox && (sender as ComboBox).Parent == FindComboboxEditByRow(i))
                 {
-                    String zswm = (sender as ComboBox).Text;
-                    if (String.IsNullOrEmpty((sender as ComboBox).Text))
+                    String zswm = (sender as ComboBox).GetItemText((sender as ComboBox).SelectedItem);
+                    if (String.IsNullOrEmpty(zswm))
                     {
                         for (int rowNum = 2; rowNum < 8; rowNum++)
                         {
