@@ -87,7 +87,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013027
                 if ((sender as ComboBox).Parent as ComboEditBox == FindComboboxEditByRow(row))
                 {
                     //当用户清空选项的时候设置不可编辑项为默认值0
-                    if (string.IsNullOrEmpty((sender as ComboBox).Text))
+                    if (string.IsNullOrEmpty((sender as ComboBox).GetItemText((sender as ComboBox).SelectedItem)))
                     {
                         for (int q = 2; q <= 7; q++)
                         {
