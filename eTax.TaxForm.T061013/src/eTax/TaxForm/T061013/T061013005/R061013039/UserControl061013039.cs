@@ -112,7 +112,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013039
             initZspm();
             if (Root != null)
             {
-                if (Root.xfssbSbbdxxVO.xfsTlsb.xfssb8 != null)
+                if (Root.xfssbSbbdxxVO != null && Root.xfssbSbbdxxVO.xfsTlsb != null && Root.xfssbSbbdxxVO.xfsTlsb.xfssb8 != null)
                 {
                     if (Root.xfssbSbbdxxVO.xfsTlsb.xfssb8.sbsjxxGridlb != null)
                     {
