@@ -198,6 +198,11 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "061013005", "061013028", "061013008", "061013042", "061013043", "061013FJ" }, report.Helper.Returns.AllKeys);
             UserControlReturnBase main = report.GetReturn("061013005");
 
+            // the tax of row 1 is its quantity (column 1) times its rate (column 3), whichever is typed last
+            PluginForms.Type(main, 1, 3, 0.5m);
+            PluginForms.Type(main, 1, 1, 600m);
+            Assert.Equal(300m, main.FindCell(1, 4).Value);
+
             // the tax of row 1 out of the total tax (row 5), with nothing deducted, is the base of the
             // three surcharge rows of the first item
             PluginForms.Type(main, 1, 4, 300m);

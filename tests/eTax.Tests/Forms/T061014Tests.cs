@@ -40,6 +40,14 @@ namespace eTax.Tests.Forms
             Assert.Equal(100m, reopened.CurrentReturn.FindCell(12, 9).Value);
             Assert.Equal(100m, (decimal)((GridView)reopened.GetReturn("061014008").GetGridView()).GetRowCellValue(0, "jmssre"));
             Assert.NotNull(reopened.GetReturn("061014021"));
+
+            // row 2 of 011 is the interest income of 012 less its (1,1), whether a row is added or a cell edited
+            GridView interest = (GridView)report.GetReturn("061014012").GetGridView();
+            interest.SetRowCellValue(GridControl.NewItemRowHandle, "bqyslxsr", 500m);
+            PluginForms.Type(report.GetReturn("061014012"), 1, 1, 100m);
+            Assert.Equal(400m, report.GetReturn("061014011").FindCell(2, 2).Value);
+            interest.SetRowCellValue(0, "bqyslxsr", 600m);
+            Assert.Equal(500m, report.GetReturn("061014011").FindCell(2, 2).Value);
         }
 
         [Fact]
