@@ -8,6 +8,7 @@ using eTax.Data.Protocol.Register;
 using eTax.Data.Report.DOM.IncomeTaxForms;
 using eTax.Data.Report.Helper;
 using eTax.Data.Report.Helper.T061015;
+using eTax.Data.Report.DOM.T061015;
 using eTax.Data.Report.DOM.T061015.T061015142_2020;
 using eTax.TaxForm;
 using Xunit;
@@ -266,6 +267,18 @@ namespace eTax.Tests.Forms
             Assert.Equal(150m, main.FindCell(16, 1).Value);
             Assert.Contains(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("F100表，减：享受协定待遇减免税额大于0"));
 
+            // a relief code chosen in a row of the relief details is kept, not taken for a duplicate of its own row
+            Type detailType = main.GetType().Assembly.GetType("eTax.TaxForm.T061015.T061015110.R061015110.FormTXMX");
+            using (System.Windows.Forms.Form detail = (System.Windows.Forms.Form)Activator.CreateInstance(detailType, new List<mxGridlbVO>(), new List<mxGridlbVO>(), "mssrGrid", true, "2024-01-01", "2024-03-31"))
+            {
+                System.Data.DataTable rows = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)detailType.GetField("gridControl2").GetValue(detail)).DataSource;
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)detailType.GetField("bandedGridView2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(detail);
+                rows.Rows.Add(rows.NewRow());
+                view.FocusedRowHandle = 0;
+                ClosingDialogs(() => { view.SetRowCellValue(0, "ssjmxzDm", "0004129999"); return null; });
+                Assert.Equal(new object[] { "0004129999" }, rows.Rows.Cast<System.Data.DataRow>().Select(row => row["ssjmxzDm"]));
+            }
+
             PluginForms.Save(report);
             UserControlReportBase reopened = ReportFactory.GetReport(34, report.Helper.DraftId, begin, end);
             Assert.Equal(150m, reopened.GetReturn("061015110").FindCell(16, 1).Value);
@@ -307,9 +320,17 @@ namespace eTax.Tests.Forms
             main.FindCell(2, 1).Text = "98-7654321";
             Assert.Equal(0, PluginForms.Check(report).ErrorCount);
 
+            // F220's current-year type and relocation answer
+            UserControlReturnBase losses = report.GetReturn("061015116");
+            losses.FindComboboxEditByRow(1).ComboBox.SelectedIndex = 1;
+            ((RadioButton)losses.GetType().GetField("radioButtonYes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(losses)).Checked = true;
+
             PluginForms.Save(report);
             UserControlReportBase reopened = ReportFactory.GetReport(35, report.Helper.DraftId, begin, end);
             Assert.Equal(new[] { "Example Holdings Ltd", "250.00" }, new[] { reopened.GetReturn("061015114").FindCell(1, 1).Text, reopened.GetReturn("061015114").FindCell(24, 1).Value.ToString() });
+            UserControlReturnBase reopenedLosses = reopened.GetReturn("061015116");
+            Assert.Equal("高新技术企业", reopenedLosses.FindComboboxEditByRow(1).ComboBox.Text);
+            Assert.True(((RadioButton)reopenedLosses.GetType().GetField("radioButtonYes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(reopenedLosses)).Checked);
         }
 
         [Fact]
