@@ -440,12 +440,12 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
                 else 
                         cell.Items = array3;
 
-                // An empty or missing cell value, or a name not found in glfmcList, resets the
-                // row.
+                // An empty or missing cell value, or a name not found in the list of its section,
+                // resets the row.
                 object spreadValue = this.GetSpreadValue(comboBoxCell[count]-1, 2);
 
                 //如果关联方名称列表为空，或单元格无值，或单元格值不在列表中，则清空该行
-                if ((array2.Length == 1 && array2[0] == "") || spreadValue == null || glfmcList.Contains(spreadValue.ToString()) == false)
+                if ((array2.Length == 1 && array2[0] == "") || spreadValue == null || ((count < 5 || (count >= 10 && count <= 14)) ? glfmcList : glfmcgnList).Contains(spreadValue.ToString()) == false)
                 {
                     base.SetSpreadValue(comboBoxCell[count]-1, 2, "");
                     base.SetSpreadValue(comboBoxCell[count]-1, 4, 0);
