@@ -27,6 +27,9 @@ namespace eTax.Tests.Forms
             // the tool bar's 应补（退）税额, which the draft keeps, is 本期应缴金额
             PluginForms.Type(fund, 1, 4, 100m);
             Assert.Equal(750m, PluginForms.Save(report).Se);
+            // a net of exactly zero leaves nothing payable
+            PluginForms.Type(fund, 1, 4, 850m);
+            Assert.Equal(0m, fund.FindCell(1, 6).Value);
         }
     }
 }
