@@ -29,11 +29,18 @@ namespace eTax.Tests.Forms
             Assert.Contains("B04“总可售面积”应大于等于“自用和出租面积”与“已售面积”之和！", prompts);
             Assert.Equal(3, errors.ErrorCount);
 
+            // the remark column of the income schedule keeps its text
+            UserControlReturnBase income = report.GetReturn("061027018");
+            income.FindCell(1, 2).Text = "预收款";
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             tdzzsqssbb saved = ((T061027)report.Helper.ReportData).dzzsqssbywbw.tdzzsqssbb;
             Assert.Equal("80.00", saved.jmsePtzz);
             Assert.Equal("12.50", saved.ysrxgmjmxsbb.fptzzmj3);
+            Assert.Equal("预收款", saved.zrfdcsrmxsbb.hbxsqddsrbz);
+            income.FindCell(1, 2).Text = "";
+            income.LoadReportData2UI();
+            Assert.Equal("预收款", income.FindCell(1, 2).Text);
             // the tool bar's 应补（退）税额, which the draft keeps, is the tax less its relief
             PluginForms.Type(main, 28, 1, 20m);
             PluginForms.Type(main, 27, 3, 10m);
