@@ -200,11 +200,12 @@ namespace eTax.TaxForm.T161001.T161001701
             //恢复光标
             this.Cursor = Cursors.Default;
             // 提交成功如其他税源采集表以提示框告知，其余（失败的说明）以错误提示
-            if (CurrentReturn.commitResult == "提交成功")
+            string _msg = e.Error != null ? e.Error.Message : CurrentReturn.commitResult;
+            if (_msg == "提交成功")
                 ShowResultForm(this, "提交成功！");
-            else if (!string.IsNullOrEmpty(CurrentReturn.commitResult))
+            else if (!string.IsNullOrEmpty(_msg))
             {
-                FormErrorPrompt fep = new FormErrorPrompt(CurrentReturn.commitResult, this.FindForm());
+                FormErrorPrompt fep = new FormErrorPrompt(_msg, this.FindForm());
                 fep.ShowDialog();
             }
         }
