@@ -416,7 +416,7 @@ namespace eTax.TaxForm.T161001.T161001001
                 {
                     var ts = assembly.CreateInstance("eTax.TaxForm.T061001.T061001005.Formfpts", true) as Form;
                     //设置对应的字段值
-                    ts.GetType().GetField("helper").SetValue(ts, this.Helper as T061001005Helper);
+                    ts.GetType().GetField("helper").SetValue(ts, fpSw as T061001005Helper);
                     //刷新数据
                     ts.GetType().GetMethod("setData").Invoke(ts, null);
                     if (ts.ShowDialog() == DialogResult.Yes)
