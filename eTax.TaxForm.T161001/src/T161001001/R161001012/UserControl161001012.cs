@@ -325,19 +325,24 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
                 if (req.jmxxGrid == null) req.jmxxGrid = new List<jmxxGridVO>();
                 #region 申报表主体
                 #region 以表头为主展示
-                if (CcsHelper.PeriodData != null && CcsHelper.PeriodData.ContainsKey(zsxmDm))
+                if (CcsHelper.PeriodData != null && CcsHelper.PeriodData.Keys.Count > 0)
                 {
-                    HXZGSB10735Response res = CcsHelper.PeriodData[zsxmDm];
+                    // One merged entry per save: the earliest start, the latest end and the
+                    // symxGrid entries of every checked row of this tax item, whichever key of
+                    // the period data holds it. Rows covering months 1–6 and 7–12 of a year merge
+                    // into months 1–12.
+                    sbxxGridlbVO sbxx = new sbxxGridlbVO();
+                    bool hasRows = false;
+                    foreach (var key in CcsHelper.PeriodData.Keys)
+                    {
+                    HXZGSB10735Response res = CcsHelper.PeriodData[key];
 
                     if (res != null && res.sbxxGrid != null && res.sbxxGrid.Count > 0)
                     {
-
-                        // One merged entry per save: the earliest start, the latest end and the
-                        // symxGrid entries of every checked row. Rows covering months 1–6 and 7–12
-                        // of a year merge into months 1–12.
-                        sbxxGridlbVO sbxx = new sbxxGridlbVO();
                         foreach (var sbxxGrid in res.sbxxGrid)
                         {
+                            if (sbxxGrid.zsxmDm != this.zsxmDm) continue;
+                            hasRows = true;
                             if (!isChecked(sbxxGrid.syuuid))
                                 continue;
                             sbxx.zsxmDm = sbxxGrid.zsxmDm;
@@ -355,18 +360,19 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
                                 sbxxGridlbVO sb = sbxxGrid;
                                 sb.symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = sbxxGrid.syuuid } };
                             }
-                            // The first checked row's list is assigned by reference, not copied,
-                            // so the AddRange calls for later rows also extend that row's symxGrid
-                            // inside PeriodData.
+                            // The first checked row's list is copied, so the AddRange calls for
+                            // later rows do not extend that row's symxGrid inside PeriodData.
                             if (sbxx.symxGrid == null)
-                                sbxx.symxGrid = sbxxGrid.symxGrid;
+                                sbxx.symxGrid = new List<symxGridlbVO>(sbxxGrid.symxGrid);
                             else
                                 sbxx.symxGrid.AddRange(sbxxGrid.symxGrid);
                         }
-                        // Added even when no row is checked, in which case the entry carries only
-                        // empty fields.
-                        req.sbxxGrid.Add(sbxx);
                     }
+                    }
+                    // Added whenever this tax item has rows, even when no row is checked, in
+                    // which case the entry carries only empty fields.
+                    if (hasRows)
+                        req.sbxxGrid.Add(sbxx);
                 }
                 #endregion
                 #endregion
@@ -505,20 +511,21 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
             CheckEdit ce = sender as CheckEdit;
             if (ce != null)
             {
+                DataRow focusedRow = gridView1.GetFocusedDataRow();
                 if (ce.Checked)
                 {
                     // The string "True" or "False" is converted by the DataTable into the bool
-                    // column. The row index assumes the focused row handle matches the DataTable
-                    // row order.
-                    DataTableZH.Rows[gridView1.FocusedRowHandle]["checked"] = "True";
+                    // column. The focused row is taken from the view, so sorting or filtering
+                    // does not change it.
+                    focusedRow["checked"] = "True";
                 }
                 else
                 {
-                    DataTableZH.Rows[gridView1.FocusedRowHandle]["checked"] = "False";
+                    focusedRow["checked"] = "False";
                 }
                 // All rows sharing the focused row's syuuid are set to the same state, so
                 // isChecked, which reads the first match, gives the same answer for each of them.
-                DataRow[] drs = DataTableZH.Select("syuuid='" + Report.ToString(DataTableZH.Rows[gridView1.FocusedRowHandle]["syuuid"]) + "'");
+                DataRow[] drs = DataTableZH.Select("syuuid='" + Report.ToString(focusedRow["syuuid"]) + "'");
                 if (drs != null && drs.Length > 1)
                 {
                     foreach (DataRow dr in drs)
