@@ -67,6 +67,15 @@ namespace eTax.Tests.Forms
             Assert.Equal("ZH001", draft.Sbxmdm);
             Assert.Contains("<zsxmDm>10111</zsxmDm>", draft.Content);
             Assert.Equal(100m, Open(draft.Id, month).GetReturn("161001001").FindCell(57, 1).Value);
+            // the land-use tax sheet with two ticked sources, saved twice: each save lists each source's detail once
+            Func<string, sbxxGridlbVO> land = id => new sbxxGridlbVO() { zsxmDm = "10112", zspmDm = "101120101", syuuid = id, skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd"), symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = id } } };
+            ((eTax.Data.Report.Helper.T161001.T161001001Helper)report.Helper).PeriodData["10112"] = new HXZGSB10735Response() { sbxxGrid = new List<sbxxGridlbVO>() { land("TD01"), land("TD02") } };
+            UserControlReturnBase b02 = report.GetReturn("161001011");
+            b02.LoadRegistrationData2UI();
+            b02.Save(new eTax.Data.Report.DOM.T161001.T161001());
+            eTax.Data.Report.DOM.T161001.T161001 saved = new eTax.Data.Report.DOM.T161001.T161001();
+            b02.Save(saved);
+            Assert.Equal(new[] { "TD01", "TD02" }, saved.CX003.sbxxGrid.Single(s => s.zsxmDm == "10112").symxGrid.Select(d => d.syuuid));
         }
 
         [Fact]
