@@ -74,6 +74,10 @@ namespace eTax.TaxForm.ZALRATOR.T011035002.R011035000
                 // Save fills the protocol first, so the assignments below override whatever it
                 // set.
                 control.Save(protocol);
+                if (dateTimePickerZZSJ.Value == DateTime.MinValue)
+                {
+                    DateTimePickerZCSJ_CloseUp(dateTimePickerZCSJ, EventArgs.Empty);
+                }
                 protocol.fyxxForm.czrsj = this.dateTimePickerZCSJ.Value.ToString("yyyy-MM-dd");
                 protocol.fyxxForm.nsywzzsj = dateTimePickerZZSJ.Value.ToString("yyyy-MM-dd");
                 protocol.fyxxForm.yxbz = "N";
