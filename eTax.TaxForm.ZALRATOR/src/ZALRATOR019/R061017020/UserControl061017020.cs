@@ -790,7 +790,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
         /// </summary>
         void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            //失败在action中做了弹窗，成功一个弹窗
+            //失败弹出提交的返回信息，成功一个弹窗
             formPrompt.Close();
             if (successSign)
             {
@@ -837,6 +837,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
                 {
                     MessageBox.Show(returncode);
                 }
+            }
+            else
+            {
+                MessageBox.Show(returncode);
             }
             RegistrationDataReader.EndQuerying();
         }
