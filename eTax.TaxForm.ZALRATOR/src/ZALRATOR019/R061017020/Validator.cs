@@ -94,7 +94,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017020
                 }
                 // The error is also raised when the registration data or its main pollutant
                 // category is absent, not only when the category lacks both "A" and "W".
-                if (!(((helper as ZALRATOR019Helper).Root818 != null && (helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO !=null && (helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO !=null) && (((helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm).Contains("A") || ((helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm).Contains("W"))))
+                if (!(((helper as ZALRATOR019Helper).Root818 != null && (helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO !=null && (helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO !=null && (helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm != null) && (((helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm).Contains("A") || ((helper as ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm).Contains("W"))))
                 {
                     errorList.Add("主要污染物类别不包含“大气水污染”，不允许采集大气水污染附表。");
                 }
