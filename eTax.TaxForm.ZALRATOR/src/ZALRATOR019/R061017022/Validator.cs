@@ -18,7 +18,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017022
 
            // Also fails when the registration data or its nested records are missing. The rows
            // below are still checked either way.
-           if (!((helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818 != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm.Contains("N")))
+           if (!((helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818 != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm != null && (helper as eTax.Data.Report.Helper.ZALRATOR.ZALRATOR019Helper).Root818.HjbhsdjxxVO.DJHbsjcxxcjbVO.zywrwlbsDm.Contains("N")))
                result.Add("主要污染物类别不包含“噪声污染”，不允许采集噪声附表。");
 
            DataTable datatableJSB = (UserControlReturn as UserControl061017022).datatableJSB;
