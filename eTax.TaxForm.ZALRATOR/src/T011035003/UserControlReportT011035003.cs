@@ -110,6 +110,8 @@ namespace eTax.TaxForm.ZALRATOR.T011035003
                 backgroundWorkerRefreshSyxx.RunWorkerAsync(new string[]{syuuid,fyuuid});
                 formPrompt.Show("正在获取房土税源信息...");
             }
+            while (backgroundWorkerRefreshSyxx.IsBusy)
+                Application.DoEvents();
             return result;
         }
 
