@@ -261,6 +261,13 @@ namespace eTax.Tests.Forms
             UserControlReturnBase stamp = report.GetReturn("061017018");
             PluginForms.Type(stamp, 1, 1, 100000m);
             Assert.Equal(30m, stamp.FindCell(1, 5).Value);
+            // the verified amount (columns 2 and 3) adds its tax, and taken back to 0 leaves the tax of column 1 alone
+            PluginForms.Type(stamp, 1, 2, 10m);
+            PluginForms.Type(stamp, 1, 3, 1000m);
+            Assert.Equal(33m, stamp.FindCell(1, 5).Value);
+            PluginForms.Type(stamp, 1, 3, 0m);
+            Assert.Equal(30m, stamp.FindCell(1, 5).Value);
+            PluginForms.Type(stamp, 1, 2, 0m);
             Assert.Equal(30m, stamp.FindCell(15, 10).Value);
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem), i => i.Prompt.StartsWith("B18"));
             stamp.FindContainerEditByRow(1).EditValue = "0009049901|SXA031900001";
@@ -339,6 +346,14 @@ namespace eTax.Tests.Forms
             PluginForms.Save(report);
             report.Helper.LoadReportData();
             Assert.Equal("80.00", ((HXZGSB01841Request)report.Helper.ReportData).zyysbywbw.BDA0610887.BDA0610889.jklsmsyGrid[0].jsxsl);
+            // with the small-taxpayer reduction (half) claimed, the balance due is the tax less the reduction
+            UserControlReturnBase resource = report.GetReturn("061017006");
+            Assert.True(((System.Windows.Forms.CheckBox)resource.GetType().GetField("checkBoxY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(resource)).Checked);
+            BandedGridView sales = Grid(resource, r => { r["zspmDm"] = "101073110"; });
+            sales.SetRowCellValue(sales.RowCount - 1, "jsxsl", 100m);
+            sales.SetRowCellValue(sales.RowCount - 1, "sysl", 2m);
+            Assert.Equal(100m, Convert.ToDecimal(sales.GetRowCellValue(sales.RowCount - 1, "phjmse")));
+            Assert.Equal(100m, Convert.ToDecimal(sales.GetRowCellValue(sales.RowCount - 1, "bqybtse")));
         }
         static void EnvironmentalTaxSourceCodeTables()
         {
