@@ -203,6 +203,10 @@ namespace eTax.TaxForm.T861015.T861015119
             {
                 Calculate127_120();
             };
+            if (changedView == GetReturn("061015129").GetGridView())
+            {
+                Calculate129_120();
+            };
             if (changedView == GetReturn("061015130").GetGridView())
             {
                 Calculate130_120();
