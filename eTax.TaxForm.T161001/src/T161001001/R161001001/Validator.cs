@@ -38,8 +38,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001001
                 // account has both bounds set; MinValue or MaxValue means no limit.
                 if (ctl.comboBoxJzzcSyzt.SelectedIndex > -1 && helper.CurrentAccount.Phjmssqmin != DateTime.MinValue &&
                     helper.CurrentAccount.Phjmssqmax != DateTime.MaxValue &&
-                        (helper.CurrentAccount.Phjmssqmin.CompareTo(ctl.dateTimePickerQssj.Value) > 0 ||
-                            helper.CurrentAccount.Phjmssqmax.CompareTo(ctl.dateTimePickerZzsj.Value) < 0))
+                        (helper.CurrentAccount.Phjmssqmin.Date.CompareTo(ctl.dateTimePickerQssj.Value.Date) > 0 ||
+                            helper.CurrentAccount.Phjmssqmax.Date.CompareTo(ctl.dateTimePickerZzsj.Value.Date) < 0))
                     list.Add(string.Format("【B01 税（费）种综合申报表】中“减征政策起止时间”不能在可以享受减征政策最大时间范围({0}至{1})以外！",
                         helper.CurrentAccount.Phjmssqmin.ToString("yyyy-MM"), helper.CurrentAccount.Phjmssqmax.ToString("yyyy-MM")));
 
