@@ -25,9 +25,9 @@ namespace eTax.Tests.Forms
 
             UserControlReturnBase g114031 = report.GetReturn("061015140");
             g114031.Controls.Find("textBox1", true)[0].Text = "附加说明";
-            Assert.DoesNotContain("G114031表为英文格式（含符号、阿拉伯数字）填报。", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
-            g114031.Controls.Find("textBox1", true)[0].Text = "Note 1";
             Assert.Contains("G114031表为英文格式（含符号、阿拉伯数字）填报。", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            g114031.Controls.Find("textBox1", true)[0].Text = "Note 1";
+            Assert.DoesNotContain("G114031表为英文格式（含符号、阿拉伯数字）填报。", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
 
             PluginForms.Save(report);
             report.Helper.LoadReportData();

@@ -16,8 +16,9 @@ namespace eTax.TaxForm.T861015.T861015119.R061015140
             List<string> lstErrors = new List<string>();
 
             // This cast works only when UserControlReturn is a UserControl061015140, since any
-            // other type makes it null.
-            if (!VerifySelfFormat((UserControlReturn as UserControl061015140).textBox1.Text)) 
+            // other type makes it null. An empty note is left to pass.
+            string text = (UserControlReturn as UserControl061015140).textBox1.Text;
+            if (!string.IsNullOrWhiteSpace(text) && VerifySelfFormat(text)) 
                 lstErrors.Add("G114031表为英文格式（含符号、阿拉伯数字）填报。");
 
             return lstErrors;
