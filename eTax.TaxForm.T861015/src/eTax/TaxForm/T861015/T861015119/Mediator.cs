@@ -417,17 +417,17 @@ namespace eTax.TaxForm.T861015.T861015119
                 string hyDm = base.Helper.CurrentAccount.TaxPayerInfo.hyDm;
 
                 // Codes 66 to 69 inclusive take the branch with ratio limit 5, and all others take
-                // limit 2. The ratio is read from row index 18 of schedule 120.
+                // limit 2. The ratio is read from row index 18, column 5 of schedule 120.
                 if (Report.ToInt(hyDm.Substring(0, 2)) >= 66 && Report.ToInt(hyDm.Substring(0, 2)) <= 69)
                 {//行业大类属于金融行业的(金融行业001000)
-                    if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfyydjN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 6)) > 5 && !(this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
+                    if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfyydjN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 5)) > 5 && !(this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
                         result.Add("G000000表，当A000000表202项勾选 “□是”，且“111所属行业”栏填报的属于“金融行业”，同时“125执行预约定价安排”栏选“否”，G100000表“203债资比例”＞5/1时，“124本年度准备同期资料”栏中应勾选“特殊事项文档□”。");
-                    if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfqdcbftxyN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 6)) <= 5 && (this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
+                    if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfqdcbftxyN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 5)) <= 5 && (this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
                         result.Add("G000000表，当A000000表202项勾选 “□是”，且“111所属行业”栏填报的属于“金融行业”，同时“126签订或者执行成本分摊协议”项选“否”，G100000表“203债资比例”≤5/1时，“124本年度准备同期资料”栏中应不勾选“特殊事项文档□”。");
                 }
                 else
                 {//行业大类不属于金融行业的
-                    if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfyydjN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 6)) > 2 && !(this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
+                    if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfyydjN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 5)) > 2 && !(this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
                         result.Add("G000000表，当A000000表202项勾选 “□是”，且“111所属行业”栏填报的不属于“金融行业”，同时“125执行预约定价安排”栏选“否”，G100000表“203债资比例”＞2/1时，“124本年度准备同期资料”栏中应勾选“特殊事项文档□”。");
                     if ((this.GetReturn("061015119") as R061015119.UserControl061015119).sfqdcbftxyN.Checked && Report.ToDecimal(this.GetReturn("061015120").GetSpreadValue(18, 5)) <= 2 && (this.GetReturn("061015119") as R061015119.UserControl061015119).gljyndtqzllxDm3.Checked)
                         result.Add("G000000表，当A000000表202项“勾选”，且“111所属行业”栏填报的不属于“金融行业”，同时“126签订或者执行成本分摊协议”项选“否”，G100000表“203债资比例”≤2/1时，“124本年度准备同期资料”栏中应不勾选“特殊事项文档□”。");
