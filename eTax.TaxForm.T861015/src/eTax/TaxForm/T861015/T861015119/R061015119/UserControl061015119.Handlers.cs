@@ -34,28 +34,28 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
             view.ClearColumnErrors();
             object obj;
             //部门名称
-            obj = gridView1.GetRowCellValue(rowCount, "bmmc").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView1.GetRowCellValue(rowCount, "bmmc")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["bmmc"], "不能为空");
             }
             //业务范围
-            obj = gridView1.GetRowCellValue(rowCount, "ywfw").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView1.GetRowCellValue(rowCount, "ywfw")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["ywfw"], "不能为空");
             }
             //主管人数
-            obj = gridView1.GetRowCellValue(rowCount, "zgrs").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView1.GetRowCellValue(rowCount, "zgrs")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["zgrs"], "不能为空");
             }
             //上级部门名称
-            obj = gridView1.GetRowCellValue(rowCount, "sjbmmc").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView1.GetRowCellValue(rowCount, "sjbmmc")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
@@ -74,56 +74,56 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
             view.ClearColumnErrors();
             object obj;
             //职务名称
-            obj = gridView2.GetRowCellValue(rowCount, "zwmc").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "zwmc")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["zwmc"], "不能为空");
             }
             //姓名
-            obj = gridView2.GetRowCellValue(rowCount, "xm").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "xm")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["xm"], "不能为空");
             }
             //相关证件类型
-            obj = gridView2.GetRowCellValue(rowCount, "sfzjlxDm").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "sfzjlxDm")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["sfzjlxDm"], "不能为空");
             }
             //相关证件号码
-            obj = gridView2.GetRowCellValue(rowCount, "sfzjhm").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "sfzjhm")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["sfzjhm"], "不能为空");
             }
             //任职日期起
-            obj = gridView2.GetRowCellValue(rowCount, "rzrqq").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "rzrqq")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["rzrqq"], "不能为空");
             }
             //任职日期至
-            obj = gridView2.GetRowCellValue(rowCount, "rzrqz").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "rzrqz")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["rzrqz"], "不能为空");
             }
             //国籍(地区)
-            obj = gridView2.GetRowCellValue(rowCount, "gjhdqszDm").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "gjhdqszDm")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["gjhdqszDm"], "不能为空");
             }
             //未任一职务名称
-            obj = gridView2.GetRowCellValue(rowCount, "wtfmc").ToString().Replace(" ", "");
+            obj = Convert.ToString(gridView2.GetRowCellValue(rowCount, "wtfmc")).Replace(" ", "");
             if (obj == null || string.IsNullOrEmpty(obj.ToString()))
             {
                 e.Valid = false;
