@@ -55,9 +55,9 @@ namespace eTax.TaxForm.T961008.T961008001.R961008001
             // The filing month is the current month, but the period SSQS to SSQZ covers the month
             // before it.
             entity.Head.SBNY = helper.CurrentAccount.CurrentMonth.ToString("yyyyMM");
-            // AddMonths(-1) first, then back Day-1 days. For a current month on day 17, that steps
-            // back 16 days to day 1 of the previous month.
-            entity.Head.SSQS = helper.CurrentAccount.CurrentMonth.AddMonths(-1).AddDays(1 - helper.CurrentAccount.CurrentMonth.Day).ToString("yyyyMMdd");
+            // Back Day-1 days to day 1 of the current month first, then AddMonths(-1) to reach
+            // day 1 of the previous month.
+            entity.Head.SSQS = helper.CurrentAccount.CurrentMonth.AddDays(1 - helper.CurrentAccount.CurrentMonth.Day).AddMonths(-1).ToString("yyyyMMdd");
             // Going back Day days always lands on the last day of the previous month. From day 17,
             // back 17 days gives that month's last day.
             entity.Head.SSQZ = helper.CurrentAccount.CurrentMonth.AddDays(-1 * helper.CurrentAccount.CurrentMonth.Day).ToString("yyyyMMdd");
