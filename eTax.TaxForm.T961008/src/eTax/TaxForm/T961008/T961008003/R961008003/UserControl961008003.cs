@@ -227,8 +227,8 @@ namespace eTax.TaxForm.T961008.T961008003.R961008003
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 hgjh += @"<JKSXX><JKSHM>" + dt.Rows[i]["ZYJKSHM"].ToString() + "</JKSHM>";
-                // Each row must have a TFRQ; a DBNull cell makes this cast throw.
-                hgjh += @"<TFRQ>" + ((DateTime)dt.Rows[i]["TFRQ"]).ToString("yyyy-MM-dd") + "</TFRQ>";
+                // A row without a TFRQ is written with an empty TFRQ element.
+                hgjh += @"<TFRQ>" + (dt.Rows[i]["TFRQ"] == DBNull.Value ? "" : ((DateTime)dt.Rows[i]["TFRQ"]).ToString("yyyy-MM-dd")) + "</TFRQ>";
                 hgjh += @"<SKJE>" + Report.ToDecimal(dt.Rows[i]["SKJE"].ToString()).ToString() + "</SKJE></JKSXX>";
             }
 
@@ -356,9 +356,8 @@ namespace eTax.TaxForm.T961008.T961008003.R961008003
                 MessageBox.Show("文件不存在");
                 return;
             }
-            // The table is cleared before the file is parsed, so a parse exception or any return
-            // below leaves the grid empty.
-            dt.Rows.Clear();
+            // The table is cleared after the file is parsed, so any return after parsing leaves
+            // the grid empty.
             SCHEMA model = null;
             using (StreamReader sr = new StreamReader(filename, Encoding.Default))
             {
@@ -368,8 +367,17 @@ namespace eTax.TaxForm.T961008.T961008003.R961008003
 
                 MemoryStream requestStream = new MemoryStream(requestbt);
                 XmlSerializer xs = new XmlSerializer(typeof(SCHEMA));
-                model = (SCHEMA)xs.Deserialize(requestStream);
+                try
+                {
+                    model = (SCHEMA)xs.Deserialize(requestStream);
+                }
+                catch (InvalidOperationException)
+                {
+                    MessageBox.Show("文件格式不正确，不能导入", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
             }
+            dt.Rows.Clear();
 
             // A file with no records shows no message, neither success nor error, and the grid
             // stays cleared.
