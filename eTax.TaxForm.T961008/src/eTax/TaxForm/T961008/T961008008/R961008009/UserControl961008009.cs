@@ -86,7 +86,7 @@ namespace eTax.TaxForm.T961008.T961008008.R961008009
 
         public override bool ReadOnlyCell(int row, int column)
         {
-            if ((column == 3 && row != 22) || row == 21) return true;
+            if (column == 3 && row != 22) return true;
             return false;
         }
 
