@@ -461,7 +461,7 @@ namespace eTax.TaxForm.T961008.T961008035.R961008035
                         editor.ComboBox.AfterCheck += new TreeViewEventHandler(treeBox_AfterCheck);
                     editor.ComboBox.AfterSelect += new TreeViewEventHandler(treeBox_AfterSelect);
                     editor.ComboBox.TreeView.Parent = panelBody;
-                    editor.ComboBox.TreeView.Parent.Location = label27.Location;
+                    editor.ComboBox.TreeView.Location = label27.Location;
                     editor.CloseEditor();
                     // Tag holds the 1-based row number, so rows 1 to 14 map to tables[0] to
                     // tables[13].
