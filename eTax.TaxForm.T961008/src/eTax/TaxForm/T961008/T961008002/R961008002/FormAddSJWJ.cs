@@ -60,9 +60,11 @@ namespace eTax.TaxForm.T961008.T961008002.R961008002
                     //提取压缩文件
                         for (int i = 0; i < inputFileList.Count; i++)
                         {
-                          // Each call overwrites str, so only the result of the last archive
-                          // reaches the checks below.
+                          // Each call overwrites str; the first failing archive stops the loop,
+                          // so its result reaches the checks below.
                           str = Selvoza.Qyd.SBSJCheck.CheckSBSJ.UpZipFiles(inputFileList[i], tmpFwsj);
+                          if (str == null || str.Length == 0)
+                              break;
                         }
                     }                
                 else if (radioIndex == 3)
