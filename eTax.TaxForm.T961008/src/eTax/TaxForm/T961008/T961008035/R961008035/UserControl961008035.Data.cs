@@ -23,7 +23,7 @@ namespace eTax.TaxForm.T961008.T961008035.R961008035
         #region 系统加载方法
         /// <summary>
         /// Copies the stored submission into the editors and cells. It does nothing when no report
-        /// data is loaded. The tree editors are numbered 1 to 13 here, while Save reads
+        /// data is loaded. The tree editors are numbered 1 to 14 here, while Save reads
         /// editControls 0 to 13.
         /// </summary>
         public override void LoadReportData2UI()
@@ -47,6 +47,7 @@ namespace eTax.TaxForm.T961008.T961008035.R961008035
             FindTreeViewComboEditor(11).SelectedValue = row.ZXQYKJZDHZZ;
             FindTreeViewComboEditor(12).SelectedValue = row.ZJGCWBSLX;
             FindTreeViewComboEditor(13).SelectedValue = row.ZBQYBZ;
+            FindTreeViewComboEditor(14).SelectedValue = row.ZLXXXCYDM;
             
             // Report.ToDecimal converts the stored strings to numbers before they go into the
             // cells.
