@@ -287,9 +287,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                     while (datatableZYGD.Rows.Count < 10) //少于10行自动补足
                         datatableZYGD.Rows.Add(datatableZYGD.NewRow());
                 }
-                // The conversion runs whenever the return data is present, even if the grid list
-                // was empty.
-                this.qysdsndsbtbb = T961015008Helper.ConvertStrToTbb2023(A000000.qyjcxxbForm.tbbdqk);
+                // The conversion runs whenever the return data and its basic-information form are
+                // present, even if the grid list was empty.
+                if (A000000.qyjcxxbForm != null)
+                    this.qysdsndsbtbb = T961015008Helper.ConvertStrToTbb2023(A000000.qyjcxxbForm.tbbdqk);
             }
 
             hadLoadedInitializeData = false;
