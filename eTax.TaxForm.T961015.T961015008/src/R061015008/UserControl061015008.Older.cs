@@ -283,7 +283,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             {
                 comboBoxCyybqycwbbgs.Enabled = isOn;
             }
-            comboBoxJsxjxfwqylx.Enabled = comboBoxRjjcdlqylx.Enabled = comboBoxCzjylx.Enabled = isOn;
+            comboBoxJsxjxfwqylx.Enabled = comboBoxRjjcdlqylx.Enabled = comboBoxCzjylx.Enabled = comboBoxCzdsflx.Enabled = isOn;
             HXZGSB10070Response rootSfzcyj = helper.LastPeriodData as HXZGSB10070Response;
             // When the last-period data marks the taxpayer type as "10", index 1 is forced and the
             // combo is locked, even in edit mode.
