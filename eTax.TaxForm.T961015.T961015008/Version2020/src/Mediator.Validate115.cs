@@ -63,7 +63,7 @@ namespace eTax.TaxForm.T961015.T961015008
                     // the filing year, unlike the windows below.
                     if ((rjjcdlqylx == "140" || rjjcdlqylx == "150" || rjjcdlqylx == "160") && nf1 < 2018)
                         result.Add("表A107042，享受线宽小于130纳米、线宽小于65纳米、线宽小于28纳米或投资额超过150亿元集成电路生产企业或项目优惠政策的，开始计算优惠期年度1不得早于2018年。");
-                    if ((rjjcdlqylx == "400" || rjjcdlqylx == "500" || rjjcdlqylx == "600") && nf1 > 2017)
+                    if ((rjjcdlqylx == "400" || rjjcdlqylx == "500" || rjjcdlqylx == "600") && nf1 < 2017)
                         result.Add("表A107042，享受的集成电路封装、测试企业、集成电路关键专用材料生产企业、集成电路专用设备生产企业优惠政策的，若2017年前未实现获利的，应自2017年起计算优惠期。");
                     // Allowed start-year windows relative to the filing year Y =
                     // Helper.BeginDate.Year. For Y = 2023: 10601/10603 need 2022..2023;
