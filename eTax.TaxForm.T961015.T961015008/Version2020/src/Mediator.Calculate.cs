@@ -335,7 +335,7 @@ namespace eTax.TaxForm.T961015.T961015008
                 GetReturn("061015023").FindCell(6, 3).Value = Math.Max(0, Report.ToDecimal(GetReturn("061015009").GetSpreadValue(13, 1)) * (decimal)0.12);
             }
             calculateB09_18();
-            if (changedRow >= 3 && changedRow <= 23)
+            if (changedRow >= 3 && changedRow <= 26)
             {
                 if (ChangedColumn == 1)
                 {
