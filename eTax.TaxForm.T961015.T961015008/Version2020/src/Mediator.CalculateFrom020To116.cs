@@ -42,9 +42,9 @@ namespace eTax.TaxForm.T961015.T961015008
         private void calculateFrom021(int changedRow, int ChangedColumn)
         {
 
-            // The check is on column 5, but the value split below is read from column 6; a change
-            // made only to column 6 does not refresh summary row 14 columns 3 and 4.
-            if (changedRow == 13 && ChangedColumn == 5)
+            // The check is on columns 5 and 6, and the value split below is read from column 6; a
+            // change made to column 6 refreshes summary row 14 columns 3 and 4.
+            if (changedRow == 13 && (ChangedColumn == 5 || ChangedColumn == 6))
             {
                 //如果合計大於等於0,金額寫在正的地方,負的地方寫0,如果小於0，就是相反
                 if (Report.ToDecimal(Report.ToString(GetReturn("061015021").GetSpreadValue(13, 6))) >= 0)
@@ -67,7 +67,7 @@ namespace eTax.TaxForm.T961015.T961015008
                 GetReturn("061015016").SetSpreadValue(14, 1, Report.Round(Report.ToDecimal(Report.ToString(GetReturn("061015021").GetSpreadValue(13, 1)))));
 
             }
-            // This is the same row and column test as the branch above, so one edit to (13,5)
+            // This test also matches (13,5) like the branch above, so one edit to (13,5)
             // updates summary columns 2, 3 and 4 together.
             if (changedRow == 13 && ChangedColumn == 5)
             {
@@ -555,8 +555,8 @@ namespace eTax.TaxForm.T961015.T961015008
             // the relief of the item chosen (-1, 0) is computed from A100000 as when its line 23 changes
             if (changedRow == -1 && ChangedColumn == 0)
                 CalculateFpSpread(GetReturn("061015009"), 23, 1);
-            // A change in column 3 triggers the copy, but the value copied comes from column 1.
-            if (changedRow == 3 && ChangedColumn == 3)
+            // A change in column 1 or column 3 triggers the copy; the value copied comes from column 1.
+            if (changedRow == 3 && (ChangedColumn == 1 || ChangedColumn == 3))
                 GetReturn("061015040").SetSpreadValue(29, 3, Report.ToDecimal(GetReturn("061015039").GetSpreadValue(3, 1)));
 
 
