@@ -74,10 +74,10 @@ namespace eTax.TaxForm.T961015.T961015008
                 // Unlike the other rows, this check also accepts box 223 in place of selecting
                 // debt restructuring, as the message states.
                 if (bl1 &&
-                    !uc8.checkBox212Tsx.Checked &&
+                    (!uc8.checkBox212Tsx.Checked ||
                     (!((uc8.comboBoxCzjylx.EditValue != null)&&(uc8.comboBoxCzjylx.EditValue.ToString().Contains("0100")))
-                    || !uc8.checkBox223.Checked
-                    )
+                    && !uc8.checkBox223.Checked
+                    ))
                 )
                     result.Add($"A105100,第1行“一、债务重组”第4列、第5列、第6列不全为零时，" +
                                $"《A000000企业基础信息表》“212重组事项税务处理方式”中的“特殊性”必须勾选，" +
@@ -324,11 +324,11 @@ namespace eTax.TaxForm.T961015.T961015008
                     }
                     if (Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 2))))) < 0)
                     {
-                        // For a loss year, column 3 must be at least zero and strictly below the
-                        // absolute loss. With a loss of -500, a transfer of 300 passes and 500 is
+                        // For a loss year, column 3 must be at least zero and no greater than the
+                        // absolute loss. With a loss of -500, a transfer of 500 passes and 600 is
                         // reported.
                         if (!(Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 3))) >= 0 &&
-                        Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 3))) < Math.Abs(Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 2))))))
+                        Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 3))) <= Math.Abs(Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 2))))))
                         {
                             result.Add("A106000，分立转出的亏损额，不得大于该年度亏损总额，请确认第" + (i - 3) + "行数据填写是否正确。");
                         }
@@ -350,7 +350,7 @@ namespace eTax.TaxForm.T961015.T961015008
                     else if (_cse31In < 0)
                     {
                         if (!(Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 3))) >= 0 &&
-                            Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 3))) < Math.Abs(_cse31In)))
+                            Report.ToDecimal(Report.ToString(uc31.GetSpreadValue(i - 3, 3))) <= Math.Abs(_cse31In)))
                         {
                             result.Add("A106000，分立转出的亏损额，不得大于该年度结转的待弥补亏损余额，请确认第" + (i - 3) + "行数据填写是否正确。");
                         }
