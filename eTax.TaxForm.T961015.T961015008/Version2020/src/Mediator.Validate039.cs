@@ -218,10 +218,10 @@ namespace eTax.TaxForm.T961015.T961015008
                 if (this.hasReturn("061015115"))
                 {
                     UserControl061015115 R001015115 = this.GetReturn("061015115") as UserControl061015115;
-                    // EditValue being null would throw. The two reduction-method fields are tested
+                    // A null EditValue is read as an empty string. The two reduction-method fields are tested
                     // with Contains, so a code found in either field meets the rule.
-                    string jmfs = ((DevExpress.XtraEditors.BaseEdit)R001015115.comboBoxJmfs1).EditValue.ToString();
-                    string jmfs1 = ((DevExpress.XtraEditors.BaseEdit)R001015115.checkedComboBoxEditJmfs2).EditValue.ToString();
+                    string jmfs = Convert.ToString(((DevExpress.XtraEditors.BaseEdit)R001015115.comboBoxJmfs1).EditValue);
+                    string jmfs1 = Convert.ToString(((DevExpress.XtraEditors.BaseEdit)R001015115.checkedComboBoxEditJmfs2).EditValue);
                     string rjjclx = this.GetRjjcdlqylx();
                     // Each rule fails when the enterprise type code does not match, or when
                     // neither method field contains any of the allowed method codes.
