@@ -222,7 +222,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015030
             HXZGSB10071Request reportRoot = reportData as HXZGSB10071Request;
             if (sheet != null && reportRoot != null && reportRoot.ywbw != null && reportRoot.ywbw.tshyzbjnstzmxb != null && reportRoot.ywbw.tshyzbjnstzmxb.tshyzbjnstzMxbGridlb != null)
             {
-                for (int i = 0; i < 43; i++)
+                for (int i = 0; i < 43 && i < reportRoot.ywbw.tshyzbjnstzmxb.tshyzbjnstzMxbGridlb.Count; i++)
                 {
                     // Data row i goes to worksheet row i + 6, so the first row lands on row 6.
                     // Book, tax and adjustment amounts go to columns 5, 6 and 7.
@@ -237,8 +237,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015030
 
         private void fpSpread1_EditModeOff(object sender, EventArgs e)
         {
-            int row = fpSpread1.ActiveSheet.ActiveColumnIndex - 1;
-            int column = fpSpread1.ActiveSheet.ActiveRowIndex - 4;
+            int row = fpSpread1.ActiveSheet.ActiveColumnIndex - 3;
+            int column = fpSpread1.ActiveSheet.ActiveRowIndex - 2;
             // The edited value is rounded and passed through "n2" formatting, so the cell keeps at
             // most two decimals.
             decimal cellValue = Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(base.GetSpreadValue(column, row)))).ToString("n2"));
