@@ -256,8 +256,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015037
         /// </summary>
         public override void clearReadableCellData()
         {
-            // Only datatable_1 to datatable_9 are emptied here, so rows in datatable_10 stay in
-            // place through this call.
+            // datatable_1 to datatable_10 are all emptied here, so no rows stay in place
+            // through this call.
             datatable_1.Rows.Clear();
             datatable_2.Rows.Clear();
             datatable_3.Rows.Clear();
@@ -267,6 +267,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015037
             datatable_7.Rows.Clear();
             datatable_8.Rows.Clear();
             datatable_9.Rows.Clear();
+            datatable_10.Rows.Clear();
         }
 
         /// <summary>
