@@ -508,7 +508,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015039
             this.fpSpread1_Sheet1.Cells.Get(35, 2).ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.fpSpread1_Sheet1.Cells.Get(35, 2).Formula = "SUM(R[1]C:R[10]C)";
             this.fpSpread1_Sheet1.Cells.Get(35, 2).HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Right;
-            this.fpSpread1_Sheet1.Cells.Get(35, 2).Locked = false;
+            this.fpSpread1_Sheet1.Cells.Get(35, 2).Locked = true;
             this.fpSpread1_Sheet1.Cells.Get(35, 2).Value = 0D;
             this.fpSpread1_Sheet1.Cells.Get(35, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fpSpread1_Sheet1.Cells.Get(36, 0).Border = complexBorder49;
