@@ -236,11 +236,10 @@ namespace eTax.TaxForm.T961015.T961015008
                 }
                 if (!"0".Equals(wdbl))
                 {
-                    // The ratio is written into the label by replacing the "____" placeholder.
-                    // Once it is replaced, a later call with a different ratio finds no
-                    // placeholder and leaves the label as it is. The text is reset only in the
-                    // else branch below.
-                    this.GetReturn("061015032").SetSpreadValue(30, 0, this.GetReturn("061015032").GetSpreadValue(30, 0).ToString().Replace("____", wdbl));
+                    // The ratio is written into the label by replacing the "____" placeholder in
+                    // the full label text, so a later call with a different ratio rewrites the
+                    // label with the new value.
+                    this.GetReturn("061015032").SetSpreadValue(30, 0, "（三）企业为获得创新性、创意性、突破性的产品进行创意设计活动而发生的相关费用加计扣除（加计扣除比例____%）".Replace("____", wdbl));
                     this.GetReturn("061015032").GetfpSpread().fpSpread.Sheets[0].Cells[31, 2].Locked = false;
                     this.GetReturn("061015032").GetfpSpread().fpSpread.Sheets[0].Cells[31, 2].CanFocus = true;
                     this.GetReturn("061015032").GetfpSpread().fpSpread.Sheets[0].Cells[31, 2].BackColor = System.Drawing.Color.FromArgb(213, 237, 255);
