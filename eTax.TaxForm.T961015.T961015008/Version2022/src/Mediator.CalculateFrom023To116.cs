@@ -406,14 +406,15 @@ namespace eTax.TaxForm.T961015.T961015008
                 if (i != 21 && i != 22 && Report.ToDecimal(GetReturn("061015039").GetSpreadValue(i, 1)) > 0.0m) bFlag = true;
             }
             // The credit applies only when 061015037 exists with a positive ratio, some qualifying
-            // row is positive, and dCons stays below 061015009 row 25; in every other case the
-            // result is reset to 0.
-            if (hasReturn("061015037") && GetReturn("061015037").FindCell(1, 10).Value > 0.0m && bFlag && dCons < Report.ToDecimal(GetReturn("061015009").GetSpreadValue(25, 1)))
+            // row is positive, dCons stays below 061015009 row 25 and rows 19 and 20 differ; in
+            // every other case the result is reset to 0.
+            if (hasReturn("061015037") && GetReturn("061015037").FindCell(1, 10).Value > 0.0m && bFlag && dCons < Report.ToDecimal(GetReturn("061015009").GetSpreadValue(25, 1))
+                && Report.ToDecimal(GetReturn("061015009").GetSpreadValue(19, 1)) != Report.ToDecimal(GetReturn("061015009").GetSpreadValue(20, 1)))
             {
                 // The credit is dCons times the ratio in cell (1,10) of 061015037, halved, divided
                 // by 061015009 row 19 minus row 20, rounded to two places and capped at dCons.
                 // Example: dCons 1000, ratio 30, rows 19 and 20 giving 60 yields 1000*30*0.5/60 =
-                // 250. If rows 19 and 20 are equal the division throws.
+                // 250. Equal rows 19 and 20 do not reach this branch.
                 GetReturn("061015039").SetSpreadValue(50, 1, Math.Min(dCons, Math.Round(dCons * GetReturn("061015037").FindCell(1, 10).Value * 0.5m / (Report.ToDecimal(GetReturn("061015009").GetSpreadValue(19, 1)) - Report.ToDecimal(GetReturn("061015009").GetSpreadValue(20, 1))), 2)));
             }
             else
