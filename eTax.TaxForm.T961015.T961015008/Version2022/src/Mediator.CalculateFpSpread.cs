@@ -248,7 +248,8 @@ namespace eTax.TaxForm.T961015.T961015008
             if (changedReturn is eTax.TaxForm.T961015.T961015008.R061015016.UserControl061015016 && changedRow == 15 ||
                 (changedReturn is eTax.TaxForm.T961015.T961015008.R061015009.UserControl061015009 && changedRow == 1 ||
                 ((changedReturn is eTax.TaxForm.T961015.T961015008.R061015017.UserControl061015017) && (changedRow == 1 || changedRow == 23 || changedRow == 27) && ChangedColumn==1) ||
-                (changedReturn is eTax.TaxForm.T961015.T961015008.R061015019.UserControl061015019 && changedRow == 6 && (ChangedColumn==2 || ChangedColumn==5))))
+                (changedReturn is eTax.TaxForm.T961015.T961015008.R061015019.UserControl061015019 && changedRow == 6 && (ChangedColumn==2 || ChangedColumn==5)) ||
+                (changedReturn is eTax.TaxForm.T961015.T961015008.R061015026.UserControl061015026 && changedRow == 25 && ChangedColumn == 3)))
             {
                 // Row 15 column 2 of 016 is capped at the smaller of two limits: 60% of row 15
                 // column 1, and 0.5% of the income base, floored at 0. For example, with 10,000 in
