@@ -98,16 +98,18 @@ namespace eTax.TaxForm.T961015.T961015008
             {
                 DevExpress.XtraGrid.Views.BandedGrid.BandedGridView dzdsfpdatatable = GetReturn("061015048").GetGridView() as DevExpress.XtraGrid.Views.BandedGrid.BandedGridView;
                 // With more than one matching row, the last match wins, since each one overwrites
-                // the same cell.
+                // the same value.
+                decimal fpse = 0;
                 for (int i = 0; i < dzdsfpdatatable.RowCount; i++)
                 {
                     // Only the row whose branch taxpayer ID equals the current account's ID feeds
                     // 061015047.
                     if (Report.ToString(dzdsfpdatatable.GetRowCellValue(i, "fzjgnsrsbh")) == Helper.CurrentAccount.TaxPayerInfo.nsrsbh)
                     {
-                        GetReturn("061015047").SetSpreadValue(15, 1, Report.ToDecimal(Report.ToString(dzdsfpdatatable.GetRowCellValue(i, "fpse"))));
+                        fpse = Report.ToDecimal(Report.ToString(dzdsfpdatatable.GetRowCellValue(i, "fpse")));
                     }
                 }
+                GetReturn("061015047").SetSpreadValue(15, 1, fpse);
             }
             if (changedReturn == "061015048" && changedFieldName == "fzjgqnljyxsmzdfyhje")
             {
