@@ -82,11 +82,11 @@ namespace eTax.TaxForm.T961015.T961015008
                         // 2018.
                         if ((rjjcdlqylx == "140" || rjjcdlqylx == "150" || rjjcdlqylx == "160") && dt < 2018)
                             result.Add("表A107042，享受线宽小于130纳米、线宽小于65纳米、线宽小于28纳米或投资额超过150亿元集成电路生产企业或项目优惠政策的，开始计算优惠期年度1不得早于2018年。");
-                        // For row 1 and types 400, 500 and 600, this test flags a year later than
+                        // For row 1 and types 400, 500 and 600, this test flags a year earlier than
                         // 2017. Rows 2 and up test types 500 and 600 with a year earlier than
-                        // 2017. The two rules use opposite comparisons, so a change to one does
+                        // 2017. The two rules are written separately, so a change to one does
                         // not carry over to the other.
-                        if ((rjjcdlqylx == "400" || rjjcdlqylx == "500" || rjjcdlqylx == "600") && dt > 2017)
+                        if ((rjjcdlqylx == "400" || rjjcdlqylx == "500" || rjjcdlqylx == "600") && dt < 2017)
                             result.Add("表A107042，享受的集成电路封装、测试企业、集成电路关键专用材料生产企业、集成电路专用设备生产企业优惠政策的，若2017年前未实现获利的，应自2017年起计算优惠期。");
                         // The two exempt years of a two-year/three-year-half method: the start
                         // year must be the return year or the year before it. For example, with a
