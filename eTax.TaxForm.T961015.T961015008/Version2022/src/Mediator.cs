@@ -99,7 +99,7 @@ namespace eTax.TaxForm.T961015.T961015008
         //从事行业小类是否以68开头（685除外）
         public bool hyxl68()
         {
-            string hydm = Report.ToString((GetReturn("061015008") as UserControl061015008).hyxl.SelectedValue.ToString());
+            string hydm = Report.ToString((GetReturn("061015008") as UserControl061015008).hyxl.SelectedValue);
             // The code needs at least 4 characters and a "68" prefix, and it excludes any code
             // that starts with "685". For example, "6810" gives true and "6851" gives false.
             if (hydm.Length >= 4 && hydm.Substring(0, 2) == "68" && hydm.Substring(0, 3) != "685")
