@@ -282,7 +282,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                     while (datatableZYGD.Rows.Count < 10) datatableZYGD.Rows.Add(datatableZYGD.NewRow());
                 }
                 // Parses the saved tbbdqk text into the form's fill-in status.
-                qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(declarationData.qyjcxxbForm.tbbdqk);
+                if (declarationData.qyjcxxbForm != null)
+                    qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(declarationData.qyjcxxbForm.tbbdqk);
 
             }
             //基础信息表
@@ -413,7 +414,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                     }
                     while (datatableZYGD.Rows.Count < 10) datatableZYGD.Rows.Add(datatableZYGD.NewRow());
                 }
-                qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(declarationData.qyjcxxbForm.tbbdqk);
+                if (declarationData.qyjcxxbForm != null)
+                    qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(declarationData.qyjcxxbForm.tbbdqk);
 
             }
 
