@@ -652,9 +652,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                         for (int i = 0; i < rootData.A000000.qyzygdjfhqkGrid.Count; i++)
                         {
                             eTax.Data.Report.DOM.CorporateTax2020.OwnershipChangeItemVo gd = rootData.A000000.qyzygdjfhqkGrid[i];
-                            // This indexes the grid with the loaded row's position, so the grid
-                            // must have at least as many rows as were loaded; grid rows beyond
-                            // that count are not compared.
+                            // This indexes the grid with the loaded row's position; a grid with
+                            // fewer rows than were loaded counts as changed.
+                            if (i >= datatableZYGD.Rows.Count)
+                                return true;
                             DataRow row = datatableZYGD.Rows[i];
 
                             bool changed;
@@ -680,6 +681,11 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                             }
 
                             if (changed)
+                                return true;
+                        }
+                        for (int j = rootData.A000000.qyzygdjfhqkGrid.Count; j < datatableZYGD.Rows.Count; j++)
+                        {
+                            if (!string.IsNullOrEmpty(datatableZYGD.Rows[j]["gdmc"].ToString()))
                                 return true;
                         }
                         return false;
