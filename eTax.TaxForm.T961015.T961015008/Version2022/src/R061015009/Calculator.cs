@@ -224,9 +224,9 @@ namespace eTax.TaxForm.T961015.T961015008.R061015009
                 if (getValue(32, 1) < sqyjje)
                 {
                     System.Windows.Forms.MessageBox.Show("您输入值小于上期预缴金额" + sqyjje, "提示", System.Windows.Forms.MessageBoxButtons.OK);
-                    // A value below the lower bound is also reset to the upper bound sqyjje +
-                    // yjze, not to sqyjje.
-                    SetSpreadValue(32, 1, (sqyjje + yjze));
+                    // A value below the lower bound is reset to the lower bound sqyjje, or to
+                    // sqyjje + yjze when a negative yjze puts the upper bound below it.
+                    SetSpreadValue(32, 1, Math.Min(sqyjje, sqyjje + yjze));
                 }
             }
             // Runs after the check above, so row 33 is rebuilt from the corrected row 32 and
