@@ -304,11 +304,13 @@ namespace eTax.TaxForm.T961015.T961015008.R061015035
             Microsoft.Office.Interop.Excel.Worksheet sheet = Export_Excel.GetSheet("研发费用加计扣除优惠明细表", workbook);
             HXZGSB10071Request rootOb = reportData as HXZGSB10071Request;
             // Row 0 of the grid goes to a fixed header cell; rows 1 to 54 go one per line from
-            // worksheet row 6 down. This assumes a grid of at least 55 rows and a non-null
-            // reportData.
+            // worksheet row 6 down; in a shorter grid (52 or 53 rows, without some of the three
+            // sub-rows after index 49) its last two rows keep their full-grid lines. This assumes a
+            // non-null reportData.
             Export_Excel.ForceSetCellValue(sheet, 3, 4, rootOb.ywbw.yffyjjkcyhmxb.yffyjjkcyhMxbGrid[0].yfhdfyje);
-            for (int i = 1; i < 55; i++)
-                Export_Excel.ForceSetCellValue(sheet, i +5, 5, Report.ToDecimal(rootOb.ywbw.yffyjjkcyhmxb.yffyjjkcyhMxbGrid[i].yfhdfyje));
+            int gridCount = rootOb.ywbw.yffyjjkcyhmxb.yffyjjkcyhMxbGrid.Count;
+            for (int i = 1; i < 55 && i < gridCount; i++)
+                Export_Excel.ForceSetCellValue(sheet, (i > gridCount - 3 ? i + 55 - gridCount : i) + 5, 5, Report.ToDecimal(rootOb.ywbw.yffyjjkcyhmxb.yffyjjkcyhMxbGrid[i].yfhdfyje));
 
             return true;
         }
