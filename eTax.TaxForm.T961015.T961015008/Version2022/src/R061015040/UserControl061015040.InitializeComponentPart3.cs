@@ -855,13 +855,13 @@ namespace eTax.TaxForm.T961015.T961015008.R061015040
             this.fpSpread1_Sheet1.Cells.Get(32, 2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.fpSpread1_Sheet1.Cells.Get(32, 3).StyleName = "x0-26";
             this.fpSpread1_Sheet1.Cells.Get(32, 4).StyleName = "x0-26";
-            this.fpSpread1_Sheet1.Cells.Get(32, 5).Formula = "MIN(ROUND((R[-11]C+R[-10]C+R[-9]C+R[-8]C+R[-7]C+R[-6]C+R[-5]C+R[-2]C)*0.4/0.6,2),R[-1]C)";
+            this.fpSpread1_Sheet1.Cells.Get(32, 5).Formula = "MIN(ROUND((R[-11]C+R[-10]C+R[-9]C+R[-8]C+R[-7]C+R[-6]C+R[-4]C+R[-2]C)*0.4/0.6,2),R[-1]C)";
             this.fpSpread1_Sheet1.Cells.Get(32, 5).StyleName = "x0-27";
             this.fpSpread1_Sheet1.Cells.Get(32, 5).Value = 0d;
-            this.fpSpread1_Sheet1.Cells.Get(32, 6).Formula = "MIN(ROUND((R[-11]C+R[-10]C+R[-9]C+R[-8]C+R[-7]C+R[-6]C+R[-5]C+R[-2]C)*0.4/0.6,2),R[-1]C)";
+            this.fpSpread1_Sheet1.Cells.Get(32, 6).Formula = "MIN(ROUND((R[-11]C+R[-10]C+R[-9]C+R[-8]C+R[-7]C+R[-6]C+R[-4]C+R[-2]C)*0.4/0.6,2),R[-1]C)";
             this.fpSpread1_Sheet1.Cells.Get(32, 6).StyleName = "x0-27";
             this.fpSpread1_Sheet1.Cells.Get(32, 6).Value = 0d;
-            this.fpSpread1_Sheet1.Cells.Get(32, 7).Formula = "MIN(ROUND((R[-11]C+R[-10]C+R[-9]C+R[-8]C+R[-7]C+R[-6]C+R[-5]C+R[-2]C)*0.4/0.6,2),R[-1]C)";
+            this.fpSpread1_Sheet1.Cells.Get(32, 7).Formula = "MIN(ROUND((R[-11]C+R[-10]C+R[-9]C+R[-8]C+R[-7]C+R[-6]C+R[-4]C+R[-2]C)*0.4/0.6,2),R[-1]C)";
             this.fpSpread1_Sheet1.Cells.Get(32, 7).StyleName = "x0-27";
             this.fpSpread1_Sheet1.Cells.Get(32, 7).Value = 0d;
             this.fpSpread1_Sheet1.Cells.Get(32, 8).Formula = "ROUND(SUM(RC[-3]:RC[-1]),2)";
