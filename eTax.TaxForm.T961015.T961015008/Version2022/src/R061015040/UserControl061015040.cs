@@ -224,7 +224,8 @@ namespace eTax.TaxForm.T961015.T961015008.R061015040
             Worksheet sheet = Export_Excel.GetSheet("高新技术企业优惠情况及明细表", workbook);
             HXZGSB10071Request instance = reportData as HXZGSB10071Request;
 
-            if (sheet == null || instance == null || instance.ywbw == null || instance.ywbw.gxjsqyyhqkjmxb == null || instance.ywbw.gxjsqyyhqkjmxb.gxjsqyyhmxzbForm == null)
+            if (sheet == null || instance == null || instance.ywbw == null || instance.ywbw.gxjsqyyhqkjmxb == null || instance.ywbw.gxjsqyyhqkjmxb.gxjsqyyhmxzbForm == null
+                || instance.ywbw.gxjsqyyhqkjmxb.gxjsqyyhmxfyGridlb == null || instance.ywbw.gxjsqyyhqkjmxb.gxjsqyyhmxfyGridlb.Count < 15)
                 return false;
 
             // The workbook layout differs from the on-screen sheet. The codes go in column 9 of
