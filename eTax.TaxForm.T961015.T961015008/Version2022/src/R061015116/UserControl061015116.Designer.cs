@@ -1117,7 +1117,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015116
             this.fpSpread1_Sheet1.Cells.Get(9, 2).StyleName = "x0-6";
             this.fpSpread1_Sheet1.Cells.Get(9, 3).StyleName = "x0-7";
             this.fpSpread1_Sheet1.Cells.Get(9, 3).Value = 0D;
-            this.fpSpread1_Sheet1.Cells.Get(9, 4).Formula = "ROUND(SUM(R[3]C[6]:R[5]C[9]),2)";
+            this.fpSpread1_Sheet1.Cells.Get(9, 4).Formula = "ROUND(SUM(R[3]C[6]:R[6]C[9]),2)";
             this.fpSpread1_Sheet1.Cells.Get(9, 4).StyleName = "x0-7";
             this.fpSpread1_Sheet1.Cells.Get(9, 4).Value = 0D;
             this.fpSpread1_Sheet1.Cells.Get(9, 5).Formula = "ROUND(RC[-1]*0.1,2)";
