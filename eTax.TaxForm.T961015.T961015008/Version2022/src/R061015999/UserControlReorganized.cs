@@ -422,7 +422,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
 
                 for (int i = 7; i < 13; i++)
                 {
-                    string value = eTax.Library.Report.GetStringByName(qycz, columnName[p++ ]);
+                    string value = GetStringByName(qycz, columnName[p++ ]);
                     // "0" and "" both mean not chosen. Any other value must be an integer from 1
                     // to 14, or Convert or the array index throws.
                     if (!value.Equals("0")
@@ -450,7 +450,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
 
                 SetSpreadValue(15, 3, eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(qycz, "tsxswcltjbsghbflbzbl")));
                 SetSpreadValue(17, 3, eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(qycz, "tsxswcltjczjydjbl")));
-                SetSpreadValue(19, 2, eTax.Library.Report.ToDecimal(eTax.Library.Report.GetStringByName(qycz, "qtxysmdshx")));
+                SetSpreadValue(19, 1, GetStringByName(qycz, "qtxysmdshx"));
 
                 // If TryParse fails, ssss stays DateTime.MinValue and fails the MinDate test, so
                 // the picker is left unchanged. The test also avoids the exception DateTimePicker
