@@ -86,12 +86,12 @@ namespace eTax.TaxForm.T961015.T961015008
                     }
                 }
 
-                // This rule differs from the general case. It fires only when the
-                // special-treatment box is unticked and, in addition, either the "0100" type is
-                // missing or box 223 is unticked. Ticking the special box alone therefore clears
-                // it.
-                if (hasValue1 && !usercontroller.checkBox212Tsx.Checked &&
-                    (!(usercontroller.comboBoxCzjylx.EditValue != null && usercontroller.comboBoxCzjylx.EditValue.ToString().Contains("0100")) || !usercontroller.checkBox223.Checked))
+                // This rule differs from the general case. It fires when the
+                // special-treatment box is unticked, or when the "0100" type is
+                // missing and box 223 is also unticked. Ticking the special box alone therefore
+                // does not clear it.
+                if (hasValue1 && (!usercontroller.checkBox212Tsx.Checked ||
+                    (!(usercontroller.comboBoxCzjylx.EditValue != null && usercontroller.comboBoxCzjylx.EditValue.ToString().Contains("0100")) && !usercontroller.checkBox223.Checked)))
                 {
                     result.Add("A105100,第1行“一、债务重组”第4列、第5列、第6列不全为零时，《A000000企业基础信息表》“212重组事项税务处理方式”中的“特殊性”必须勾选，同时“213重组交易类型”中的“债务重组”必须选择或“223债务重组所得递延纳税年度”必须勾选，两项中应至少满足一项。");
                 }
