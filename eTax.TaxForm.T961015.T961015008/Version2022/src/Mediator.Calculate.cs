@@ -230,6 +230,7 @@ namespace eTax.TaxForm.T961015.T961015008
                     bool xxwlqy = (this.GetReturn("061015008") as R061015008.UserControl061015008).comboBoxXxwlqy.SelectedIndex==0;
                     if (qyxl == "00" || qyxl == "01")
                     {
+                        this.GetReturn("061015039").GetfpSpread().fpSpread.Sheets[0].Cells[3, 2].Value = "0.00";
                         // Small low-profit relief applies when row 23 is 1,000,000 or less and the
                         // first option of comboBoxXxwlqy is selected. From 2023 the result is row
                         // 23 × 0.25 × 0.8, so 800,000 gives 160,000. Before 2023 the factor is
