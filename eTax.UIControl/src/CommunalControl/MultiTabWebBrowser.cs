@@ -883,9 +883,9 @@ namespace eTax.UIControl.CommunalControl
                 else
                     strTabItemText = e.text;
             }
-            // The tab is found by the index stored when it was last selected. An empty or null
+            // The tab is the page that holds this browser. An empty or null
             // title clears the header text.
-            this.tabControlContent.TabPages[tag._TabIndex].Text = strTabItemText;
+            ((TabPage)wb.Parent).Text = strTabItemText;
             this.tabControlContent.Refresh();
         }
 
