@@ -117,6 +117,7 @@ namespace eTax.UIControl
         public void Show(string message)
         {
             labelProgressInfo.Text = message;
+            willExit = false;
 
             if (isAutoClose)
             {
@@ -304,6 +305,13 @@ namespace eTax.UIControl
             if (Dwm.DwmApiAvailable)
                 Dwm.DwmExtendFrameIntoClientArea(Handle, ref dwmMargins);
             base.OnActivated(e);
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            //关闭后停止后台请求
+            willExit = true;
+            base.OnFormClosing(e);
         }
 
         protected override void OnDeactivate(EventArgs e)
