@@ -137,6 +137,8 @@ namespace eTax.UIControl
                     }
                     else
                     {
+                        if (!this.IsHandleCreated)
+                            return;
                         this.BeginInvoke(new ThreadStart(delegate
                         {
                             if (AccountSession.NSRSBHIsChangedStr != null && AccountSession.NSRSBHIsChangedStr.Equals(returnAction.ReturnMessage))
@@ -197,6 +199,8 @@ namespace eTax.UIControl
             }
             catch (Exception ex)
             {
+                if (!this.IsHandleCreated)
+                    return;
                 // This runs on the worker thread, so all UI changes are marshalled to the UI
                 // thread.
                 this.BeginInvoke(new ThreadStart(delegate
