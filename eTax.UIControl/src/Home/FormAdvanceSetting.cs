@@ -206,9 +206,20 @@ namespace eTax.UIControl.Home
 
                 // The copy comes before the note and the config change, so if it throws the saved
                 // directory is left as it was. An existing file at the target is overwritten; the
-                // folder is made first, as DataPath makes it.
+                // folder is made first, as DataPath makes it. A target folder that already holds
+                // the current database gets no copy: copying a file onto itself fails and may empty it.
                 Directory.CreateDirectory(newPath);
-                File.Copy(eTax.Data.Project.ProjectInstance.DataBasePath, newFile, true);
+                try
+                {
+                    if (!string.Equals(Path.GetFullPath(eTax.Data.Project.ProjectInstance.DataBasePath), Path.GetFullPath(newFile), StringComparison.OrdinalIgnoreCase))
+                        File.Copy(eTax.Data.Project.ProjectInstance.DataBasePath, newFile, true);
+                }
+                catch (Exception ex)
+                {
+                    LogUtility.WriteLog(ex.ToString());
+                    MessageBox.Show("数据文件复制失败：" + ex.Message, "eTax@SH 3 提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 //记录移位的情况
                 WriteMoveLog(Path.Combine(oldPath, "数据移位说明.txt"),
