@@ -237,6 +237,17 @@ namespace eTax.UIControl.Home
             if (_yearSelectedIndex != comboBoxYear.SelectedIndex)
             {
                 _yearSelectedIndex = comboBoxYear.SelectedIndex;
+                //选择年之后加载对应年份的月
+                string selectedMonth = comboBoxMonth.Text;
+                this.comboBoxMonth.SelectedIndexChanged -= new EventHandler(this.ComboBoxMonth_SelectedIndexChanged);
+                comboBoxMonth.Items.Clear();
+                List<String> monthTime = Data.DbAccessDao.PayDao.Instance.GetPayMonth(currentAccount.Id, int.Parse(comboBoxYear.Text.Split('年')[0]));
+                for (int i = 0; i < monthTime.Count; i++)
+                    comboBoxMonth.Items.Add(monthTime[i].ToString() + "月");
+                comboBoxMonth.Items.Add("不限");
+                comboBoxMonth.Text = comboBoxMonth.Items.Contains(selectedMonth) ? selectedMonth : "不限";
+                _monthSelectedIndex = comboBoxMonth.SelectedIndex;
+                this.comboBoxMonth.SelectedIndexChanged += new EventHandler(this.ComboBoxMonth_SelectedIndexChanged);
                 LoadPayItem(comboBoxYear.Text.Split('年')[0], comboBoxMonth.Text.Split('月')[0]);
             }
         }
