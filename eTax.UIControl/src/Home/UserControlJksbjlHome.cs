@@ -35,6 +35,8 @@ namespace eTax.UIControl.Home
 
         private int _monthSelectedIndex = -1;
 
+        private string _pendingTime = null;
+
         #endregion
 
         #region 构造函数
@@ -164,6 +166,16 @@ namespace eTax.UIControl.Home
 
         private void JkjjBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (this._pendingTime != null)
+            {
+                string pending = this._pendingTime;
+                this._pendingTime = null;
+                this.formPrompt.Close();
+                SetPromptFormConfig();
+                JkjjBackgroundWorker.RunWorkerAsync(pending);//异步执行查询缴款失败信息
+                formPrompt.Show("正在查询缴款失败信息...");
+                return;
+            }
             // The result is either the list of failures or the error message from DoWork. For a
             // null list, nothing is added.
             List<PayFailModel> failInfoList = e.Result as List<PayFailModel>;
@@ -213,7 +225,7 @@ namespace eTax.UIControl.Home
                             for (int j = 0; j < mxxhs.Count; j++)
                             {
 
-                                foreach (PayFailDetailModel item_1 in payInfo.ListPayFailDetail)
+                                foreach (PayFailDetailModel item_1 in details)
                                 {
                                     if (item_1.Mxxh.Equals(mxxhs[j].ToString()))
                                     {
@@ -314,8 +326,8 @@ namespace eTax.UIControl.Home
                 this.dataTableJkjlF.Rows.Clear();
                 this.dataTableJkjl.Rows.Clear();
                 #region 检查是否已有正在执行的异步任务，如果有，提示信息；没有，则开启异步任务
-                // While a query is running, a new selection starts no query. The tables were
-                // already cleared above and are then refilled by the running query's results.
+                // While a query is running, the new selection is kept and queried when the running
+                // query completes; the running query's results are then discarded.
                 if (!JkjjBackgroundWorker.IsBusy)
                 {
                     string time = year.ToString() + month.ToString();
@@ -325,11 +337,15 @@ namespace eTax.UIControl.Home
                     JkjjBackgroundWorker.RunWorkerAsync(time);//异步执行查询缴款失败信息
                     formPrompt.Show("正在查询缴款失败信息...");
                 }
+                else
+                {
+                    this._pendingTime = year.ToString() + month.ToString();
+                }
                 #endregion
             }
             else
             {
-                if (!JkjjBackgroundWorker.IsBusy)
+                if (JkjjBackgroundWorker != null && !JkjjBackgroundWorker.IsBusy)
                 {
                     string time = year.ToString() + month.ToString();
                     SetPromptFormConfig();
