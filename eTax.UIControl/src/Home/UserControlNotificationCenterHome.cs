@@ -62,6 +62,7 @@ namespace eTax.UIControl.Home
         private void LoadNotifyMessage()
         {
             this.listNotifyMessage = new List<MessageBase>();
+            this.loadPageNum = 1;
            
             List<WebpageSavedModel> webpageSavedList = WebpageSavedDao.Instance.GetWebpageSaved();
             if (webpageSavedList != null && webpageSavedList.Count > 0)
