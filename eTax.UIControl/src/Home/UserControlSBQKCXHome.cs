@@ -311,7 +311,11 @@ namespace eTax.UIControl.Home
         private void SbqkcxBackGroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // With no filings the prompt stays open and shows a message. Otherwise it is closed.
-            if (DataTablelSBQKCX.Rows.Count <= 0)
+            if (e.Error != null)
+            {
+                formPrompt.ResetMessage("查询失败：" + e.Error.Message, true);
+            }
+            else if (DataTablelSBQKCX.Rows.Count <= 0)
             {
                 formPrompt.ResetMessage("没有申报记录！", true);
             }
