@@ -199,7 +199,15 @@ namespace eTax.UIControl.Home
             ucToolBar.RefreshMenu(account);
 
             //载入页面
+            List<Control> removedPages = new List<Control>();
+            foreach (Control page in panelContent.Controls)
+                removedPages.Add(page);
             panelContent.Controls.Clear();
+            foreach (Control page in removedPages)
+            {
+                if (page is UserControlSXPage || page is UserControlDraftPage || page is UserControlTJJLPage)
+                    page.Dispose();
+            }
             // Exactly one page is shown. A page type not listed here leaves the panel empty after
             // the clear.
             if (showPageType == SssxPageType.Default)
