@@ -163,6 +163,7 @@ namespace eTax.UIControl.Home
                 if (!(c is Panel) && !(c is FlowLayoutPanel))
                 {
                     this.Controls.Remove(c);
+                    c.Dispose();
                 }
             }
 
