@@ -313,10 +313,15 @@ namespace eTax.UIControl.Home
             //管理员不能删除
             if (DataTableYhgl.Rows[index]["rolecode"].ToString() != "管理员")
             {
-                bool isSuccess = LocalUserDao.Instance.DeleteLocalUser(int.Parse(DataTableYhgl.Rows[index]["id"].ToString()));
+                int id = int.Parse(DataTableYhgl.Rows[index]["id"].ToString());
+                bool isSuccess = LocalUserDao.Instance.DeleteLocalUser(id);
 
-                //从DataTable中删除行
-                DataTableYhgl.Rows.RemoveAt(index);
+                if (isSuccess)
+                {
+                    _listLocalUser.RemoveAll(u => u.Id == id);
+                    //从DataTable中删除行
+                    DataTableYhgl.Rows.RemoveAt(index);
+                }
             }
             else
             {
