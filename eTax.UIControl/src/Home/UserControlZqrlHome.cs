@@ -187,7 +187,7 @@ namespace eTax.UIControl.Home
             // With one page or none there is nothing to slide to. The index steps down and wraps
             // from 0 to the last slot. The page starts one panel height above, hidden, and slides
             // down.
-            if (yearZqrlArray.Length > 1)
+            if (yearZqrlArray.Length > 1 && !timer.Enabled)
             {
                 // 得到下页页面月份
                 if (_currentShowZqrlIndex == 0)
@@ -218,7 +218,7 @@ namespace eTax.UIControl.Home
         {
             // The index steps up and wraps from the last slot to 0. The page starts one panel
             // height below and slides up.
-            if (yearZqrlArray.Length > 1)
+            if (yearZqrlArray.Length > 1 && !timer.Enabled)
             {
                 // 得到下页页面月份
                 if (_currentShowZqrlIndex == yearZqrlArray.Length - 1)
