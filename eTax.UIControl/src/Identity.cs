@@ -49,7 +49,7 @@ namespace eTax.UIControl
 							caLoadType = Library.CA.CALoadType.NULL;
 					}
 				}
-				else
+				else if (caLoadType == Library.CA.CALoadType.None || caLoadType == Library.CA.CALoadType.RunTime)
 				{
 					caLoadType = Library.CA.CALoadType.NULL;
 				}
