@@ -31,6 +31,9 @@ namespace eTax.UIControl.JkHome
         /// </summary>
         private BackgroundWorker backgroundWorker = new BackgroundWorker();
 
+        // The payment-mode index that the running query was started with.
+        private int queryModeIndex = 0;
+
         public UserControlJKPZCL()
         {
             this.InitializeComponent();
@@ -164,9 +167,9 @@ namespace eTax.UIControl.JkHome
 
             if (!string.IsNullOrEmpty(_resultXml))
             {
-                // The target table follows the combo box index when the worker completes, not the
-                // index that was passed to DoWork.
-                if(this.comboBoxSKJNFS.SelectedIndex == 0){
+                // The target table follows the index that was passed to DoWork, not the combo box
+                // index when the worker completes.
+                if(this.queryModeIndex == 0){
                 XmlDocument _document = new XmlDocument();
 
                 _document.LoadXml(_resultXml);
@@ -238,6 +241,8 @@ namespace eTax.UIControl.JkHome
                 return;
             }
 
+            if (this.backgroundWorker.IsBusy) return;
+
             // Comparing the invariant "yyyyMM" text keeps both ends in one calendar month. An end
             // date in the month after the start gives a different text and is rejected.
             if (this.dateTimePickerKjrqQ.Value.ToString("yyyyMM", DateTimeFormatInfo.InvariantInfo) != this.dateTimePickerKjrqZ.Value.ToString("yyyyMM", DateTimeFormatInfo.InvariantInfo))
@@ -287,6 +292,7 @@ namespace eTax.UIControl.JkHome
             // (700-60)/2+50 = 370.
             this.SetPromptFormConfig();
 
+            this.queryModeIndex = this.comboBoxSKJNFS.SelectedIndex;
             this.backgroundWorker.RunWorkerAsync(new object[] { this.comboBoxSKJNFS.SelectedIndex, this.dateTimePickerKjrqQ.Value, this.dateTimePickerKjrqZ.Value });
 
             this.formPrompt.Show("正在缴款凭证信息...");
