@@ -55,9 +55,10 @@ namespace eTax.UIControl.JkHome
             mxxh.Sort();
             for (int i = 0; i < mxxh.Count; i++)
             {
+                if (i > 0 && mxxh[i] == mxxh[i - 1]) continue;
                 foreach (PayDetailModel payDetialModel in payList)
                 {
-                    if (payDetialModel.Mxxh.Equals(mxxh[i].ToString()))
+                    if (int.Parse(payDetialModel.Mxxh) == mxxh[i])
                     {
                         #region local
 
