@@ -126,9 +126,9 @@ namespace eTax.UIControl.JkHome
             this.formProgress.Close();
 
             // On failure the grid keeps its previous data source.
-            if (e.Result is Exception)
+            if (e.Error != null || e.Result is Exception)
             {
-                UserControlHomeBase.HanleResultException(e.Result as Exception, "查询缴款记录失败！", this.FindForm());
+                UserControlHomeBase.HanleResultException(e.Error ?? (e.Result as Exception), "查询缴款记录失败！", this.FindForm());
                 return;
             }
 
@@ -156,8 +156,13 @@ namespace eTax.UIControl.JkHome
 
             QueryZS10106 zs10106 = new QueryZS10106(Controller.Instance.CurrentAccount);
             zs10106.DoAction();
-            // If the query fails or returns no list, the grid is bound to an empty table and no
-            // error is shown.
+            // A failed query is returned as the result so the completed handler shows the error.
+            if (!zs10106.IsSuccess)
+            {
+                e.Result = new ServiceProviderException(zs10106.ReturnCode, zs10106.ReturnMessage);
+                return;
+            }
+            // If the query returns no list, the grid is bound to an empty table.
             if (zs10106.IsSuccess && zs10106.listJksGridVo != null)
             {
                 foreach (var jks in zs10106.listJksGridVo)
