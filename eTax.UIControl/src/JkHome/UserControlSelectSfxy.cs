@@ -245,13 +245,14 @@ namespace eTax.UIControl.JkHome
                                }
                                else if (sfxx1.pkbz == "5")
                                {
-                                   if (sfxx2.pkbz == "3") return 1;
+                                   if (sfxx2.pkbz == "3" || sfxx2.pkbz == "4" || sfxx2.pkbz == "2" || sfxx2.pkbz == "0" || sfxx2.pkbz == "1") return 1;
                                    else if (sfxx2.pkbz == "5")return 0;
                                    else return -1;
                                }
                                else if (sfxx1.pkbz == "3")
                                {
                                    if (sfxx2.pkbz == "3")return 0;
+                                   else if (sfxx2.pkbz == "4" || sfxx2.pkbz == "2" || sfxx2.pkbz == "0" || sfxx2.pkbz == "1") return 1;
                                    else  return -1;
                                }
                                else return sfxx1.pkbz.CompareTo(sfxx2.pkbz);
