@@ -24,6 +24,7 @@ namespace eTax.UIControl.NewAccount
         public void LoadSwdjxx(DJSwdjbxxVO[] swdjxx)
         {
             this.Controls.Clear();
+            selectedUserControlAccountDjxx = null;
             if (swdjxx != null && swdjxx.Length > 0)
             {
                 for (int i = 0; i < swdjxx.Length; i++)
