@@ -727,6 +727,11 @@ namespace eTax.UIControl.Receive
         private void BackgroundWorkerSave_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             formPrompt.Close();
+            if (e.Error != null)
+            {
+                MessageBox.Show(string.Format(Message10, e.Error.Message), "eTax@SH 3 提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             SaveLdtsyycjqrd action = e.Result as SaveLdtsyycjqrd;
             if (action.IsSuccess)
             {
@@ -752,6 +757,10 @@ namespace eTax.UIControl.Receive
                 if (!yysblxxAction.IsSuccess)
                 {
                     yysblxxAction.DoAction();
+                }
+                if (!yysblxxAction.IsSuccess)
+                {
+                    throw new InvalidOperationException("整改信息保存失败");
                 }
             }
             SaveLdtsyycjqrd action1 = new SaveLdtsyycjqrd(_account);
