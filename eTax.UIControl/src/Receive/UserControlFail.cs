@@ -228,7 +228,7 @@ namespace eTax.UIControl.Receive
                             // before the annual-settlement form.
                             if (QueryResult.ZZSQMLDTSList.FindAll(q => q.accountid == account.Id).Count > 0)
                             {
-                                foreach (eTax.Controller.Action.FhZzsQmldtsInfo zzsQmldts in QueryResult.ZZSQMLDTSList)
+                                foreach (eTax.Controller.Action.FhZzsQmldtsInfo zzsQmldts in QueryResult.ZZSQMLDTSList.FindAll(q => q.accountid == account.Id))
                                 {
                                     FormLdtsyycjqrd fm = new FormLdtsyycjqrd(account);
                                     fm.ZzsQmldtsInfo = zzsQmldts;
