@@ -312,7 +312,7 @@ namespace eTax.UIControl.Receive
                             // account.
                             if (QueryResult.ZZSQMLDTSList.FindAll(q => q.accountid == account.Id).Count > 0)
                             {
-                                foreach (var zzsQmldtsInfo in QueryResult.ZZSQMLDTSList)
+                                foreach (var zzsQmldtsInfo in QueryResult.ZZSQMLDTSList.FindAll(q => q.accountid == account.Id))
                                 {
                                     FormLdtsyycjqrd frmLdtsyycjqrd = new FormLdtsyycjqrd(account);
                                     frmLdtsyycjqrd.ZzsQmldtsInfo = zzsQmldtsInfo;
