@@ -340,7 +340,7 @@ namespace eTax.UIControl.ReportForms
             // The period for the earlier months starts on day 1 at 00:00:01. With a current month
             // of 5, month 2 gives the 1st of month 4 and the key "yyyyMM" for month 4. Month 3
             // steps back once more, to month 3.
-            DateTime now = new DateTime(_currentAccount.CurrentMonth.Year, _currentAccount.CurrentMonth.AddMonths(-1).Month, 1, 0, 0, 1);
+            DateTime now = new DateTime(_currentAccount.CurrentMonth.Year, _currentAccount.CurrentMonth.Month, 1, 0, 0, 1).AddMonths(-1);
             if (currentSelectedMonth == 3) now = now.AddMonths(-1);
 
 
