@@ -225,15 +225,18 @@ namespace eTax.UIControl.ReportForms
                 if (insideStatus == eTax.Data.DbDataModel.Status.AlreadySbSb)
                 {
                     status = ReportItemStatus.Sent;
-                }else
+                }else if (insideStatus == eTax.Data.DbDataModel.Status.Success || insideStatus == eTax.Data.DbDataModel.Status.ReceiveSuccess || insideStatus == eTax.Data.DbDataModel.Status.Wait)
                 {
                     status = ReportItemStatus.Success;
+                }else
+                {
+                    status = ReportItemStatus.New;
                 }
             }
-            // Only a record in AlreadySbSb keeps the row as Sent. With no record, or any other
-            // record status, the draft lookup below sets Edit or New, replacing the Success set
-            // above.
-            if (statusModel == null || status!=ReportItemStatus.Sent)
+            // A record in AlreadySbSb keeps the row as Sent, and a successful one keeps it as
+            // Success. With no record, or a failed or cancelled one, the draft lookup below sets
+            // Edit or New.
+            if (statusModel == null || (status!=ReportItemStatus.Sent && status!=ReportItemStatus.Success))
             {
                 // The draft is looked up by the helper's current month plus the key values of the
                 // selected period.
