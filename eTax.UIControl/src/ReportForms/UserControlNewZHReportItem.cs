@@ -85,7 +85,9 @@ namespace eTax.UIControl.ReportForms
         {
             reportHelper.UpdateAccountData();
             // The row starts collapsed to the height of the content row, with the child area at
-            // zero.
+            // zero. The child height is saved first so the next expand can restore it.
+            if (panelChildReport.Height != 0)
+                this.orginalHeight = panelChildReport.Height;
             this.Height = this.panelContent.Height;
             panelChildReport.Height = 0;
         }
@@ -323,7 +325,7 @@ namespace eTax.UIControl.ReportForms
                 else
                 {
                     // Collapsing saves the current child height so the next expand can restore it.
-                    // Until a collapse has saved a height, orginalHeight is 0, so expanding leaves
+                    // Until a collapse or the load has saved a height, orginalHeight is 0, so expanding leaves
                     // the child area at 0 and IsExpandAll still reads false.
                     this.orginalHeight = panelChildReport.Height;
                     panelChildReport.Height = 0;
