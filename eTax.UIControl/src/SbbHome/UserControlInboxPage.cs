@@ -69,6 +69,8 @@ namespace eTax.UIControl.SbbHome
                     // Matches the section by month, then the row by receipt Id.
                     if (item != null && item.GetMonth == inbox.GotTime.Month)
                     {
+                        if (!item.IsExpand)
+                            item.IsExpand = true;
                         foreach (Control xmctrl in item.GetInboxXMList)
                         {
                             UserControlInboxXM xm = xmctrl as UserControlInboxXM;
