@@ -76,6 +76,8 @@ namespace eTax.UIControl.SbbHome
             if (this.panelBody.Controls.Count > 0)
             {
                 this.LoadOutboxXM();
+                if (this.isExpand)
+                    this.Height = this.OrginalHeight;
             }
         }
 
