@@ -64,6 +64,8 @@ namespace eTax.UIControl.SbbHome
                     if (item != null && item.Month == sent.SendTime.Month)
                     {
                         // The list holds rows only after the month has been expanded once.
+                        if (!item.IsExpand)
+                            item.IsExpand = true;
                         foreach (Control outboxXmCtrl in item.GetOutBoxXMList)
                         {
                             UserControlOutBoxXM outboxXm = outboxXmCtrl as UserControlOutBoxXM;
