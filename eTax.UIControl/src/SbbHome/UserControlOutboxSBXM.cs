@@ -30,6 +30,9 @@ namespace eTax.UIControl.SbbHome
         String _month = string.Empty;
 
         FormProgressPrompt formPrompt = null;
+        int _baseHeight = 0;
+        int _basePzxhHeight = 0;
+        Panel _pzxhPanel = null;
         #endregion
 
         #region 构造函数
@@ -46,6 +49,8 @@ namespace eTax.UIControl.SbbHome
             this._sentDetail = sentDetail;
             this._reportHelper = ReportHelper.GetHelperByInteralID(this._accountId, this._sentDetail.SbxmId, this._sentDetail.Ssqs, this._sentDetail.Ssqz);
             this._month = month;
+            this._baseHeight = this.Height;
+            this._basePzxhHeight = this.panelPZXH.Height;
             this.BindingData2UI();
         }
         #endregion
@@ -61,6 +66,14 @@ namespace eTax.UIControl.SbbHome
             // The report helper found in the constructor is kept as it is, so the reloaded detail
             // must have the same item and period.
             this._sentDetail = sentDetail;
+            if (this._pzxhPanel != null)
+            {
+                this.panelPZXH.Controls.Remove(this._pzxhPanel);
+                this._pzxhPanel.Dispose();
+                this._pzxhPanel = null;
+            }
+            this.panelPZXH.Height = this._basePzxhHeight;
+            this.Height = this._baseHeight;
             this.BindingData2UI();
         }
 
@@ -112,6 +125,7 @@ namespace eTax.UIControl.SbbHome
 
                  
                 panelPZXH.Controls.Add(panel);
+                this._pzxhPanel = panel;
                 // The card grows only by what the voucher row gained over its designer height of
                 // 32.
                 this.Height += panelPZXH.Height - 32;
