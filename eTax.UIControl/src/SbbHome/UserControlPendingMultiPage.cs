@@ -857,6 +857,8 @@ namespace eTax.UIControl.SbbHome
                     }
                 }
 
+                if (instance == null) return;
+
                 // For report 39 in an earlier month no real period is passed. The two date pairs
                 // only tell NewReport which earlier month is meant: Max/Max for tab 2, Max/Min for
                 // tab 3.
