@@ -600,7 +600,9 @@ namespace eTax.UIControl.SbbHome
                     }
                 }
 
-                // The report is used here without a null check after the lookup.
+                // Nothing is started when the lookup found no report.
+                if (report == null)
+                    return;
                 Controller.Controller.Instance.NewReport(report.ReportID, report.BeginDate, report.EndDate);
             }
             else if (operationType == PendingItemOperationType.Edit)
