@@ -183,6 +183,7 @@ namespace eTax.UIControl.SbbHome
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            orginalHeight = this.panelChildReport.Height;
             this.Height = panelContent.Height;
             this.panelChildReport.Location = new System.Drawing.Point(this.panelChildReport.Location.X, panelContent.Height);
             this.panelChildReport.Height = 0;
