@@ -381,6 +381,12 @@ namespace eTax.UIControl.SbzfHome
             //隐藏提示窗口
             this.formPrompt.Close();
 
+            if (e.Error != null)
+            {
+                UserControlHomeBase.HanleResultException(e.Error, "查询历史数据失败！", this.FindForm());
+                return;
+            }
+
             // The concrete action type returned by CreateAction selects the report helper. A
             // failed query shows its message and keeps the form open. A successful one opens the
             // report and closes the form.
