@@ -600,7 +600,7 @@ namespace eTax.UIControl.SbzfHome
             //1-带出被点击的申报表信息
             if (dr["ZT"].ToString() != "申报失败")
             {
-                if (("25".Equals(dr["SBXM_ID"].ToString()) && "26".Equals(dr["SBXM_ID"].ToString())))
+                if (("25".Equals(dr["SBXM_ID"].ToString()) || "26".Equals(dr["SBXM_ID"].ToString())))
                 {
                     int modifyCount = SentDetailDao.Instance.GetSbbModifyCount(currentAccount.Id, dr["UUID"].ToString());
                     if (modifyCount > 0)
