@@ -414,6 +414,11 @@ namespace eTax.UIControl.SbzfHome
         {
             formPrompt.Close();
 
+            if (e.Error != null)
+            {
+                UserControlHomeBase.HanleResultException(e.Error, "查询历史数据失败！", this.FindForm());
+                return;
+            }
 
             if (e.Result is QuerySB00860Action)
             {
