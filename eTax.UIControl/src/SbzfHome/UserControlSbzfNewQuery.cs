@@ -114,6 +114,10 @@ namespace eTax.UIControl.SbzfHome
         {
             // Runs on the UI thread. The prompt is closed before the rows are built.
             this.formPrompt.Close();
+            if (e.Error != null)
+            {
+                return;
+            }
             List<StatusModel> listStatus = e.Result as List<StatusModel>;
             LoadPendingCancelItem(listStatus);
         }
