@@ -63,6 +63,11 @@ namespace eTax.UIControl.SbzfHome {
             // never in DoWork.
             formPrompt.Close();
 
+            if (e.Error != null) {
+                MessageBox.Show(this, e.Error.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             object[] result = e.Result as object[];
             List<Data.DbDataModel.StatusModel> StatusMls = result[0] as List<Data.DbDataModel.StatusModel>;
             List<Data.DbDataModel.SentDetailModel> SentDetailMls = result[1] as List<Data.DbDataModel.SentDetailModel>;
