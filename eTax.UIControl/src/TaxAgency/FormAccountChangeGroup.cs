@@ -68,7 +68,7 @@ namespace eTax.UIControl.TaxAgency
 
                 // When names repeat, the list shows every entry but only the first GroupId for a
                 // name is kept.
-                if (!dictionaryGroupId.ContainsKey(listGroups[i].GroupName))
+                if (!dictionaryGroupId.ContainsKey("DefaultGroup".Equals(listGroups[i].GroupName) ? "默认组" : listGroups[i].GroupName))
                 {
                     if ("DefaultGroup".Equals(listGroups[i].GroupName))
                     {
