@@ -114,6 +114,15 @@ namespace eTax.UIControl.TaxAgency
                 MessageBox.Show("显示名称不能为空！", "eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 isCreateAccount = false;
             }
+            if (!isCreateAccount)
+            {
+                listCreateAccountIndex.RemoveAt(0);
+                if (listCreateAccountIndex.Count > 0)
+                {
+                    createAccount();
+                }
+                return;
+            }
             if (isCreateAccount)
             {
                 // From here the flag holds whether the taxpayer number already exists locally.
@@ -128,6 +137,7 @@ namespace eTax.UIControl.TaxAgency
                     this.isCreatingAccount.TaxPayerID = isCreatingAccount.Dzbszhh;
                     this.isCreatingAccount.AccountName = name;
                     this.account = new AccountModel();
+                    FWDWDM = null;
                     account.Nsrsbh = nsrsbh;
                     account.KeyPassword = this.textBoxPassword.Text;
                     account.MycaType = CALoadType.SelectCert.ToString("G");
@@ -365,7 +375,7 @@ namespace eTax.UIControl.TaxAgency
         private void stateButtonDelete_Click(object sender, EventArgs e)
         {
             int index = this.gridViewAccAdd.FocusedRowHandle;
-            string nsrsbh = this.gridViewAccAdd.GetRowCellValue(index, "nsrsbh").ToString();
+            string nsrsbh = Convert.ToString(this.gridViewAccAdd.GetRowCellValue(index, "nsrsbh"));
             this.gridViewAccAdd.DeleteRow(index);
         }
 
