@@ -374,10 +374,7 @@ namespace eTax.UIControl.TaxAgency
                     wjhj += bcjne;
                 }
                 //把该账户的未缴存起来
-                if (!dictionaryAllAccountsWJXX.ContainsKey(currentAccount.Id))
-                {
-                    dictionaryAllAccountsWJXX.Add(currentAccount.Id, table);
-                }
+                dictionaryAllAccountsWJXX[currentAccount.Id] = table;
                 //设置列表
                 DataRow[] rows = dataTableAccountInfo.Select("accountId = " + currentAccount.Id);
                 rows[0]["je"] = wjhj;
@@ -421,7 +418,6 @@ namespace eTax.UIControl.TaxAgency
             // does not send them a second time.
             if (rows[0]["jnjg"].ToString() != "成功")
             {
-                rows[0]["jnjg"] = "发送中...";
                 //初始化缴款信息
                 this.payInfo = new PayModel();
                 payInfo.AccountId = currentAccount.Id;
@@ -459,7 +455,17 @@ namespace eTax.UIControl.TaxAgency
                         payInfo.ListPayDetail.Add(detail);
                     }
                     //发送
+                    rows[0]["jnjg"] = "发送中...";
                     sendPayBackgroundWork.RunWorkerAsync();
+                }
+                else
+                {
+                    //未加载未缴信息的账户跳过，继续下一个账户
+                    listSelectedAccountId.Remove(accountId);
+                    if (listSelectedAccountId.Count > 0 && !this.isStop)
+                    {
+                        SendPayWork();
+                    }
                 }
             }
             else
