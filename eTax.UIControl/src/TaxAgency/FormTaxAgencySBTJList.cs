@@ -126,8 +126,9 @@ namespace eTax.UIControl.TaxAgency
             {
                 foreach (var a in group.Accounts.Values)
                 {
-                    // An account counts once, however many reports it has pending.
-                    if (eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.GetToBeDoneReportCount(a) > 0)
+                    // An account counts once, however many reports it has pending or has filed.
+                    if (eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.GetToBeDoneReportCount(a) > 0
+                        || a.GetSentsBySbny(dateTime.ToString("yyyyMM")).Count > 0)
                     {
                         shouldDeclareCount += 1;
                     }
@@ -142,7 +143,8 @@ namespace eTax.UIControl.TaxAgency
                     var g = listAllGroup[j];
                     foreach (var accountGz in g.Accounts.Values)
                     {
-                        if (eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.GetToBeDoneReportCount(accountGz) > 0)
+                        if (eTax.Controller.BusinessLogic.ReportBusinessLogic.Instance.GetToBeDoneReportCount(accountGz) > 0
+                            || accountGz.GetSentsBySbny(dateTime.ToString("yyyyMM")).Count > 0)
                         {
                             shouldDeclareCount += 1;
                         }
