@@ -93,6 +93,8 @@ namespace eTax.UIControl.TaxAgency
         {
             // This queues every row currently in the table, which means only the group being
             // shown. With zero rows nothing starts and no prompt is created.
+            if (queryRegisterDataWorker.IsBusy)
+                return;
             selectedIndex.Clear();
             isStop = false;
             for (int j = 0; j < dataTableAccountInfo.Rows.Count; j++)
@@ -106,6 +108,7 @@ namespace eTax.UIControl.TaxAgency
                 // is idle. Each completion then starts the next account itself.
                 if (!queryRegisterDataWorker.IsBusy)
                 {
+                    comboBoxGroup.Enabled = false;
                     sendQueryRegisterDataWorker();
                 }
             }
@@ -196,6 +199,7 @@ namespace eTax.UIControl.TaxAgency
             }
             else
             {
+                comboBoxGroup.Enabled = true;
                 formPrompt.Close();
             }
         }
@@ -511,6 +515,7 @@ namespace eTax.UIControl.TaxAgency
             this.textBoxPassword.Name = "textBoxPassword";
             this.textBoxPassword.Size = new Size(154, 21);
             this.textBoxPassword.TabIndex = 7;
+            this.textBoxPassword.UseSystemPasswordChar = true;
             // 
             // comboBoxGroup
             // 
