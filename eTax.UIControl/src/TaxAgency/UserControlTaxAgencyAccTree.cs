@@ -121,12 +121,15 @@ namespace eTax.UIControl.TaxAgency
                         if (type == GroupItemOperationType.New)
                         {                          
                             // The replacement is added last, so with Dock=Top it shows at the top
-                            // rather than in the old slot. Only account selection is forwarded
-                            // from it.
+                            // rather than in the old slot. Its events are forwarded like those of
+                            // the groups built by LoadGroups.
                             panelContent.Controls.Remove(accGroup);
                             UserControlAccountGroup newGp = new UserControlAccountGroup(group);
                             newGp.Dock = DockStyle.Top;
                             newGp.OnSelectedAccountChanged += new UserControlAccountGroup.SelectedAccountChangedHandler(UpdatedGroup_OnSelectedAccountChanged);
+                            newGp.OnSelectedGroupChanged += new UserControlAccountGroup.SelectedGroupChangedHandler(AccGroup_OnSelectedGroupChanged);
+                            newGp.OnLoadAccountProgressChanged += new UserControlAccountGroup.LoadAccountProgressChangedHandler(AccGroup_OnLoadAccountProgressChanged);
+                            newGp.OnGroupChanged += new UserControlAccountGroup.GroupChangedHandler(AccGroup_OnGroupChanged);
                             panelContent.Controls.Add(newGp);
                             break;
                         }
