@@ -196,7 +196,7 @@ namespace eTax.UIControl.TaxAgency
         private BackgroundWorker backgroundWorkerImport = null;
 
         /// <summary>
-        /// Runs on a worker thread. Each entry directly under the chosen folder is taken as a group
+        /// Runs on a worker thread. Each folder directly under the chosen folder is taken as a group
         /// folder and mirrored by name under the startup folder: "&lt;chosen&gt;\GroupA" maps to
         /// "&lt;startup&gt;\GroupA".
         /// </summary>
@@ -204,10 +204,10 @@ namespace eTax.UIControl.TaxAgency
         {
             string serchPath = SelectedPath;
             string despath = Application.StartupPath;
-            string[] groups = Directory.GetFileSystemEntries(serchPath);
 
             try
             {
+                string[] groups = Directory.GetDirectories(serchPath);
                 foreach (string dir in groups)
                 {
                     string dirPath = Path.Combine(despath, Path.GetFileName(dir));
