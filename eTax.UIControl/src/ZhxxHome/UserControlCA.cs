@@ -165,6 +165,12 @@ namespace eTax.UIControl.ZhxxHome
 
 		private void BackgroundWorkerRefreshCAxx_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				formPrompt.Close();
+				MessageBox.Show("更换CA失败！" + e.Error.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			QueryGXCAZSAction qryAct = e.Result as QueryGXCAZSAction;
 			// The prompt is closed before either message box appears.
 			formPrompt.Close();
