@@ -132,7 +132,7 @@ namespace eTax.UIControl.ZhxxHome
                 int list_size = timelist.Count > 10 ? 10 : timelist.Count;
                 for (int i = 0; i < list_size; i++)
                 {
-                    times += timelist[i].ToString("yyyy-MM-dd hh:mm:ss") + "\n";
+                    times += timelist[i].ToString("yyyy-MM-dd HH:mm:ss") + "\n";
                 }
 
                 // No tooltip is shown when no valid times remain.
