@@ -232,6 +232,13 @@ namespace eTax.UIControl.ZhxxHome
 
                 // 删除已登录帐户
                 AccountSession.Instance.RemoveLogined(currentAccount.Dzbszhh);
+
+                if (!isSuccess)
+                {
+                    SetPromptFormConfig();
+                    formPrompt.Show("保存失败！");
+                    return;
+                }
             }
 
             // 提醒保存结果
