@@ -103,6 +103,8 @@ namespace eTax.UIControl.ZhxxHome
                                 return 1;
                             else if (sfxx2.pkbz == "5")
                                 return 0;
+                            else if (sfxx2.pkbz == "4" || sfxx2.pkbz == "2" || sfxx2.pkbz == "0" || sfxx2.pkbz == "1")
+                                return 1;
                             else
                                 return -1;
                         }
@@ -110,6 +112,8 @@ namespace eTax.UIControl.ZhxxHome
                         {
                             if (sfxx2.pkbz == "3")
                                 return 0;
+                            else if (sfxx2.pkbz == "4" || sfxx2.pkbz == "2" || sfxx2.pkbz == "0" || sfxx2.pkbz == "1")
+                                return 1;
                             else
                                 return -1;
                         }
