@@ -155,9 +155,8 @@ namespace eTax.UIControl.ZhxxHome
                             continue;
                         }
                     }
-                    // Deduplicates on ZSUUID, item, category and rate. The rate is not quoted, so
-                    // it is compared as a number against the decimal column.
-                    DataRow[] rows = DataTableSFZRD.Select(string.Format("ZSUUID = '{0}' and (zsxmdm = '{1}' and zspmdm = '{2}' and slhdwse = {3})", EscapeFilterValue(obj.rdpzuuid), EscapeFilterValue(obj.zsxmDm), EscapeFilterValue(obj.zspmDm), obj.slhdwse));
+                    // Deduplicates on ZSUUID, which the relation requires to be unique in this table.
+                    DataRow[] rows = DataTableSFZRD.Select(string.Format("ZSUUID = '{0}'", EscapeFilterValue(obj.rdpzuuid)));
                     if (rows == null || rows.Length == 0)
                     {
                         DataRow row = DataTableSFZRD.NewRow();
