@@ -13,7 +13,7 @@ internal class TiffPredictorFilter : StreamFilter {
     protected override byte[] Decode() {
         this.inflater.b(this.row, 0, this.row.Length);
 
-        for (int i = 2; i < this.row.Length; i++) {
+        for (int i = 1; i < this.row.Length; i++) {
             this.row[i] += this.row[i - 1];
         }
 
