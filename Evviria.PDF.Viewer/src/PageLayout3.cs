@@ -820,15 +820,15 @@ internal partial class PageLayout3
             PageLayout layout = new PageLayout(firstPage, new Point(firstSourceX, firstSourceY), new Point(firstDestX, firstDestY), new Size(firstVisibleWidth, firstVisibleHeight), scale);
             this.visiblePages.Add(layout);
         }
-        // The gap is added only when the first page is shown. When it is hidden, firstDestX
-        // already holds the offset for the second page.
+        // The gap is added whether or not the first page is shown. firstDestX and
+        // firstVisibleWidth already account for a left page scrolled out horizontally.
         if (showSecond)
         {
             int secondDestX;
             if (showFirst)
                 secondDestX = this.columnGap + firstDestX + firstVisibleWidth;
             else
-                secondDestX = firstDestX + firstVisibleWidth;
+                secondDestX = this.columnGap + firstDestX + firstVisibleWidth;
             if (secondVisibleWidth > 0 && secondVisibleHeight > 0)
             {
                 float scale = Convert.ToSingle(this.pageWidths[secondPage]) / Convert.ToSingle(this.originalWidths[secondPage]);
