@@ -205,9 +205,11 @@ internal partial class PageTextSearcher : IDisposable {
 			} else {
 				byteCount = -1;
 			}
-			ushort* buffer = (ushort*)Module1.a((uint)byteCount);
-			Module1.a(this.textPage, start, count, buffer);
-			result = new string((char*)buffer);
+			fixed (char* chars = new char[bufferLength]) {
+				ushort* buffer = (ushort*)chars;
+				Module1.a(this.textPage, start, count, buffer);
+				result = new string((char*)buffer);
+			}
 		}
 		return result;
 	}
@@ -226,9 +228,11 @@ internal partial class PageTextSearcher : IDisposable {
 			} else {
 				byteCount = -1;
 			}
-			buffer = (ushort*)Module1.a((uint)byteCount);
-			Module1.a(this.textPage, 0, length, buffer);
-			result = new string((char*)buffer);
+			fixed (char* chars = new char[bufferLength]) {
+				buffer = (ushort*)chars;
+				Module1.a(this.textPage, 0, length, buffer);
+				result = new string((char*)buffer);
+			}
 		}
 		return result;
 	}
