@@ -196,7 +196,7 @@ internal partial class PdfReader
 			index++;
 		}
 		int numberStart = index;
-		this.startXrefPosition = (int)stream.Position + numberStart - 64;
+		this.startXrefPosition = (int)stream.Position + numberStart - length;
 		while (buffer[index] >= 48 && buffer[index] <= 57)
 		{
 			index++;
