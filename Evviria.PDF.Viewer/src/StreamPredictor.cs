@@ -52,7 +52,7 @@ internal partial class StreamPredictor : t
 		int result;
 		int current = this.d();
 		bool withinLimit = current <= limit;
-		if (!withinLimit)
+		if (withinLimit)
 		{
 			result = current;
 		}
