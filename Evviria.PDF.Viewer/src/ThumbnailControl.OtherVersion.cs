@@ -188,6 +188,7 @@ internal partial class ThumbnailControl : System.Windows.Forms.UserControl
                     }
                     // The cached stream stays in ms_dib. Only the Image built from it is disposed
                     // after drawing.
+                    ms_dib[page_draw].Position = 0;
                     Image image = Image.FromStream(ms_dib[page_draw]);
                     dx = size_per.Width - image.Width;
                     dx /= 2;
