@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -159,7 +160,7 @@ partial class ViewerController2 : Control {
     internal float ParseZoomPercent(string df) {
         Match dg = Regex.Match(df, "^\\d+(\\.?\\d+)?");
         if (dg.Success) {
-            float dh = float.Parse(dg.Value);
+            float dh = float.Parse(dg.Value, CultureInfo.InvariantCulture);
             return dh;
         }
         return 0;
@@ -187,7 +188,7 @@ partial class ViewerController2 : Control {
     /// current node are always dropped first.
     /// </summary>
     internal void PushViewHistory(View df) {
-        if (viewHistory.Count > 30) {
+        if (viewHistory.Count > 30 && viewHistory.First != currentViewNode) {
             viewHistory.RemoveFirst();
         }
         if (!currentViewNode.Value.Equals(df)) {
@@ -470,7 +471,10 @@ partial class ViewerController2 : Control {
             // width or height, so the old buffer is kept in that case.
             if (Width > 0 && Height > 0) {
                 IntPtr di = Handle;
-                backBuffer = new System.Drawing.Bitmap(Width, Height, System.Drawing.Graphics.FromHwnd(di));
+                using (System.Drawing.Graphics dp = System.Drawing.Graphics.FromHwnd(di)) {
+                    backBuffer?.Dispose();
+                    backBuffer = new System.Drawing.Bitmap(Width, Height, dp);
+                }
             }
         }
         finally {
