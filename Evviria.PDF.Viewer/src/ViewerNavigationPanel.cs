@@ -517,7 +517,10 @@ internal partial class ViewerNavigationPanel : ContainerControl
         }
         m_isShowThumbnails = false;
         // The thumbnail control is recreated so it picks up the new size_of_thumb.
-        m_ThumbnailControl.Dispose();
+        if (m_ThumbnailControl != null)
+        {
+            m_ThumbnailControl.Dispose();
+        }
         m_ThumbnailControl = null;
         ShowThumbnailPanelAndHidePages();
     }
@@ -531,7 +534,10 @@ internal partial class ViewerNavigationPanel : ContainerControl
             size_of_thumb = temp;
         }
         m_isShowThumbnails = false;
-        m_ThumbnailControl.Dispose();
+        if (m_ThumbnailControl != null)
+        {
+            m_ThumbnailControl.Dispose();
+        }
         m_ThumbnailControl = null;
         ShowThumbnailPanelAndHidePages();
     }
@@ -605,21 +611,30 @@ internal partial class ViewerNavigationPanel : ContainerControl
     }
 
     /// <summary>
-    /// Text sizes are 7, 10 and 14. A bookmark panel must exist.
+    /// Text sizes are 7, 10 and 14. Nothing happens when no bookmark panel exists.
     /// </summary>
     private void OnSmallTextSize(object sender, EventArgs e)
     {
-        m_BookmarkControl.SetFontSize(7);
+        if (m_BookmarkControl != null)
+        {
+            m_BookmarkControl.SetFontSize(7);
+        }
     }
 
     private void OnMediumTextSize(object sender, EventArgs e)
     {
-        m_BookmarkControl.SetFontSize(10);
+        if (m_BookmarkControl != null)
+        {
+            m_BookmarkControl.SetFontSize(10);
+        }
     }
 
     private void OnLargeTextSize(object sender, EventArgs e)
     {
-        m_BookmarkControl.SetFontSize(14);
+        if (m_BookmarkControl != null)
+        {
+            m_BookmarkControl.SetFontSize(14);
+        }
     }
 
     /// <summary>
