@@ -909,7 +909,7 @@ namespace eTax.UIControl.CommunalControl
                     break;
             }
             wb.Tag = tag;
-            if (tag._TabIndex != this.tabControlContent.SelectedIndex) return;
+            if (wb != this._ActiveWebBrowser) return;
             this.toolStripButtonGoForward.Enabled = tag._CanForward;
             this.toolStripMenuItemGoForward.Enabled = tag._CanForward;
             this.toolStripButtonGoBack.Enabled = tag._CanBack;
