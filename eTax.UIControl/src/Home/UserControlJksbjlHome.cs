@@ -224,10 +224,10 @@ namespace eTax.UIControl.Home
 
                             for (int j = 0; j < mxxhs.Count; j++)
                             {
-
+                                if (j > 0 && mxxhs[j] == mxxhs[j - 1]) continue;
                                 foreach (PayFailDetailModel item_1 in details)
                                 {
-                                    if (item_1.Mxxh.Equals(mxxhs[j].ToString()))
+                                    if (int.Parse(item_1.Mxxh) == mxxhs[j])
                                     {
                                         DataRow rowchild = this.dataTableJkjlF.NewRow();
                                         rowchild["PZXH"] = item_1.Pzxh;
@@ -406,6 +406,20 @@ namespace eTax.UIControl.Home
                 if (this._yearSelectedIndex != this.comboBoxYear.SelectedIndex)
                 {
                     this._yearSelectedIndex = this.comboBoxYear.SelectedIndex;
+                    //选择年之后加载对应年份的月
+                    if (this.comboBoxYear.SelectedItem != null)
+                    {
+                        string selectedMonth = comboBoxMonth.Text;
+                        this.comboBoxMonth.SelectedIndexChanged -= new EventHandler(this.comboBoxMonth_SelectedIndexChanged);
+                        comboBoxMonth.Items.Clear();
+                        List<string> failedPayMonths = eTax.Data.DbAccessDao.PayFailDao.Instance.GetPayFailMonth(currentAccount.Id, int.Parse(comboBoxYear.SelectedItem.ToString().Substring(0, 4)));
+                        for (int i = 0; i < failedPayMonths.Count; i++)
+                            comboBoxMonth.Items.Add(failedPayMonths[i].ToString() + "月");
+                        comboBoxMonth.Items.Add("不限");
+                        comboBoxMonth.Text = comboBoxMonth.Items.Contains(selectedMonth) ? selectedMonth : "不限";
+                        this._monthSelectedIndex = comboBoxMonth.SelectedIndex;
+                        this.comboBoxMonth.SelectedIndexChanged += new EventHandler(this.comboBoxMonth_SelectedIndexChanged);
+                    }
                     DateTime now = ProjectInstance.Instance.Now;
                     if (this.comboBoxYear.SelectedItem != null && this.comboBoxMonth.SelectedItem != null)
                     {
