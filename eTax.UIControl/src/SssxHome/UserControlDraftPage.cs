@@ -22,6 +22,7 @@ namespace eTax.UIControl.SssxHome
             _account = account;
             LoadDraftItem();
             DataChangedListener.Instance.OnDraftDataChanaged += new DataChangedListener.DraftChangedHandler(DataChangedListener_OnDraftDataChanaged);
+            Disposed += delegate { DataChangedListener.Instance.OnDraftDataChanaged -= new DataChangedListener.DraftChangedHandler(DataChangedListener_OnDraftDataChanaged); };
         }
 
         private void LoadDraftItem()
