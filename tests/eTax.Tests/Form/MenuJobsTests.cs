@@ -273,6 +273,17 @@ namespace eTax.Tests.Form
                     Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
                     Assert.Equal(directory, UserConfigManager.Instance.DataFileDirectory);
                 }
+                // moved to the folder that already holds the database, the database stays as it was
+                string data = eTax.Data.Project.ProjectInstance.DataPath;
+                long size = new FileInfo(eTax.Data.Project.ProjectInstance.DataBasePath).Length;
+                using (FormAdvanceSetting dialog = new FormAdvanceSetting())
+                {
+                    ((RadioButton)dialog.Controls.Find("radioButtonOther", true)[0]).Checked = true;
+                    dialog.Controls.Find("textBoxAddress", true)[0].Text = data;
+                    ok.Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                    Assert.Equal(size, new FileInfo(Path.Combine(data, eTax.Data.Project.ProjectInstance.DataBaseName)).Length);
+                }
                 using (FormAdvanceSetting dialog = new FormAdvanceSetting())
                 {
                     ((RadioButton)dialog.Controls.Find("radioButtonOther", true)[0]).Checked = true;
