@@ -671,6 +671,11 @@ namespace eTax.UIControl.SbzfHome
         private void ModifyWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             formPrompt.Close();
+            if (e.Error != null)
+            {
+                UserControlHomeBase.HanleResultException(e.Error, "查询历史数据失败！", this.FindForm());
+                return;
+            }
             // Each result type is checked in turn, and a success opens the matching 3000-series
             // correction helper through NewReport. OnModificationFinished is raised only when
             // NewReport returns true.
