@@ -178,6 +178,11 @@ namespace eTax.Tests.Form
                 Hub.SwitchToAccount(demo.Id, (int)SbbPageType.DWC);
                 Control toDo = Assert.IsType<UserControlPendingPage>(Assert.Single(content.Controls.Cast<Control>()));
                 Assert.NotEmpty(toDo.Controls.Find("panelBYWB", true).Concat(toDo.Controls.Find("panelBYKNWB", true)).SelectMany(p => p.Controls.OfType<UserControlPendingItem>()));
+                // 填写 on an item whose period the report list no longer holds starts nothing, and the page stays
+                UserControlPendingItem gone = new UserControlPendingItem(3, "ZZ038", "增值税小规模纳税人申报", string.Empty, account, new DateTime(2000, 1, 1), new DateTime(2000, 1, 31));
+                typeof(UserControlPendingPage).GetMethod("UserControlPendingItem_OnPendingItemOperation", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(toDo,
+                    new object[] { gone, Enum.Parse(typeof(UserControlPendingPage).Assembly.GetType("eTax.UIControl.SbbHome.PendingItemOperationType"), "FillIn") });
+                Assert.Same(toDo, Assert.Single(content.Controls.Cast<Control>()));
             }
             finally
             {
