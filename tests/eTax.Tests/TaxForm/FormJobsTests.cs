@@ -141,6 +141,10 @@ namespace eTax.Tests.TaxForm
             browsed.LoadUIControls();
             Assert.Equal(4, browsed.Helper.Returns.Count);
             Assert.Contains("<Body>", browsed.Helper.LoadPrintScript(browsed.Helper.Returns.GetKey(0)));
+            // 发件箱 opened at the sent return selects its row under its month
+            eTax.UIControl.SbbHome.UserControlOutboxPage outbox = new eTax.UIControl.SbbHome.UserControlOutboxPage(account);
+            outbox.LookoverSent(sent);
+            Assert.Contains(outbox.Controls.Find("panelOutboxItems", true)[0].Controls.OfType<eTax.UIControl.SbbHome.UserControlOutboxItem>().SelectMany(m => m.GetOutBoxXMList), x => x.Sent.Id == sent.Id && x.IsSelected);
         }
 
         static int SentDetailCount(Account account)
