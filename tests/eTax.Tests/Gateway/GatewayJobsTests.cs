@@ -368,6 +368,13 @@ namespace eTax.Tests.Gateway
             Assert.Equal("ZZ038", result.SBBDDM);
             Assert.Equal("1605.00", result.BalanceDue);
             Assert.Equal(Status.Success, SentDetailDao.Instance.GetSentDetailBySbxhAndSbxmIdAndXH(sequence, 3, 1).Status);
+            // the period filed, picked in a new-return row's period list, shows as filed and offers no new return
+            ReportHelper zz038 = account.ReportList.Find(r => r.EtaxID == "ZZ038");
+            Type rowType = typeof(eTax.UIControl.ReportForms.UserControlNewReportItem);
+            Control row = (Control)Activator.CreateInstance(rowType, BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { zz038, zz038.BeginDate, zz038.EndDate, eTax.UIControl.ReportForms.ReportItemStatus.New, 0 }, null);
+            ((DevExpress.XtraEditors.ComboBoxEdit)rowType.GetField("comboBoxEditSSQ", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(row)).EditValue = zz038.BeginDate.ToString("yyyy-MM-dd") + "至" + zz038.EndDate.ToString("yyyy-MM-dd");
+            rowType.GetMethod("ComboBoxEditSSQ_SelectedIndexChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(row, new object[] { null, EventArgs.Empty });
+            Assert.Equal("申报成功", row.Controls.Find("labelOption", true)[0].Text);
             // the tax office's notice comes with it into the notification centre, once, and its reading is confirmed
             MessageModel notice = Assert.Single(MessageDao.Instance.GetAllMessages());
             Assert.Equal(new[] { "关于做好2026年12月征期纳税申报工作的通知", "13101150000", "TZ20261201000001" }, new[] { notice.Subject, notice.FromJid, notice.XmppId });
