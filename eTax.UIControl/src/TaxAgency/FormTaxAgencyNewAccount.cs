@@ -551,6 +551,7 @@ namespace eTax.UIControl.TaxAgency
             this.textBoxPassword.Name = "textBoxPassword";
             this.textBoxPassword.Size = new System.Drawing.Size(132, 25);
             this.textBoxPassword.TabIndex = 11;
+            this.textBoxPassword.UseSystemPasswordChar = true;
             // 
             // comboBoxGroup
             // 
