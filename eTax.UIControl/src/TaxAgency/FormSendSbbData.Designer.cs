@@ -72,6 +72,7 @@ namespace eTax.UIControl.TaxAgency
             this.textBoxPassword.Name = "textBoxPassword";
             this.textBoxPassword.Size = new System.Drawing.Size(172, 25);
             this.textBoxPassword.TabIndex = 9;
+            this.textBoxPassword.UseSystemPasswordChar = true;
             // 
             // comboBoxGroup
             // 
