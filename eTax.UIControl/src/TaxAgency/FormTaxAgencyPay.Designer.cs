@@ -108,6 +108,7 @@ namespace eTax.UIControl.TaxAgency
             this.textBoxPassword.Name = "textBoxPassword";
             this.textBoxPassword.Size = new System.Drawing.Size(243, 25);
             this.textBoxPassword.TabIndex = 3;
+            this.textBoxPassword.UseSystemPasswordChar = true;
             // 
             // checkBoxAllSelected
             // 
