@@ -352,8 +352,9 @@ namespace eTax.UIControl.TaxAgency
             doc.XmlResolver = null;
             doc.Load(xmlPath);
             XmlNode root = doc.DocumentElement;
-            // Without a JBXX element the model comes back with only its default values. Once JBXX
-            // is present, CAPublicKey and its YXQQ and YXQZ children are used without null checks.
+            // Without a JBXX element the model comes back with only its default values. Without
+            // CAPublicKey the certificate fields keep theirs; inside it, YXQQ and YXQZ are used
+            // without null checks.
             if (root != null && root.SelectSingleNode("JBXX") != null) //First store base info(Nsrmc nsrsbh and so on)
             {
                 XmlNode jbxx = root.SelectSingleNode("JBXX");
@@ -371,6 +372,8 @@ namespace eTax.UIControl.TaxAgency
                 acc.AutoReceive = XmlUtility.DereializeElement(jbxx, "DownloadHzWhenStartup") == "False" ? false : true;
 
                 XmlNode xlh = root.SelectSingleNode("CAPublicKey");
+                if (xlh != null)
+                {
                 acc.MycaXlh = XmlUtility.DereializeElement(xlh, "XLH");
                 acc.MycaName = XmlUtility.DereializeElement(xlh, "TYM");
                 XmlNode yxqq = xlh.SelectSingleNode("YXQQ");
@@ -385,6 +388,7 @@ namespace eTax.UIControl.TaxAgency
 
                 acc.MycaJjjdm = XmlUtility.DereializeElement(xlh, "JJJDM");
                 acc.MycaEmail = XmlUtility.DereializeElement(xlh, "EMAIL");
+                }
             }
 
             return acc;
