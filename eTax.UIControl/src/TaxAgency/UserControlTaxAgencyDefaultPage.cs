@@ -138,11 +138,11 @@ namespace eTax.UIControl.TaxAgency
             // not change a running import.
             string srcPath = SelectedPath;
             string aimPath = Application.StartupPath;
-            // Every top-level entry is treated as a group folder. Its name is used as the group
+            // Every top-level folder is treated as a group folder. Its name is used as the group
             // name and as the local folder name.
-            string[] directoryList = Directory.GetFileSystemEntries(srcPath);
             try
             {
+                string[] directoryList = Directory.GetDirectories(srcPath);
 
                 foreach (string directory in directoryList) //遍历所有组
                 {
