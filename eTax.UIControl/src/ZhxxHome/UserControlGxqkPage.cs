@@ -93,7 +93,7 @@ namespace eTax.UIControl.ZhxxHome
                 // The column is typed DateTime, so the string is converted on assignment. The grid
                 // shows it through the column's yyyy-MM-dd display format, so only the date part
                 // is visible.
-                row["gxsj"] = list[i].UpdateTime.ToString("yyyy-MM-dd hh:mm:ss");
+                row["gxsj"] = list[i].UpdateTime.ToString("yyyy-MM-dd HH:mm:ss");
                 dataTableGXQK.Rows.Add(row);
             }
         }
