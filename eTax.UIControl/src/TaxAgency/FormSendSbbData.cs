@@ -232,6 +232,7 @@ namespace eTax.UIControl.TaxAgency
 
 
                 //列表完成后开启线程，依次将每户数据保存至DB中
+                comboBoxGroup.Enabled = false;
                 prepareSendDraftWorker();
 
             }
@@ -308,6 +309,8 @@ namespace eTax.UIControl.TaxAgency
                     {
                         prepareSendDraftWorker();
                     }
+                    else
+                        comboBoxGroup.Enabled = true;
 
                 }
             }
@@ -366,6 +369,7 @@ namespace eTax.UIControl.TaxAgency
                 rows[0]["fsjg"] = "失败";
                 SetTableFooter();
                 Controller.Controller.Instance.CurrentAccount = shownAccount;
+                comboBoxGroup.Enabled = true;
             }
             else if (result is SaveReportRequest)
             {
@@ -412,6 +416,8 @@ namespace eTax.UIControl.TaxAgency
                 prepareSendDraftWorker();
 
             }
+            else
+                comboBoxGroup.Enabled = true;
         }
 
         /// <summary>
