@@ -148,6 +148,24 @@ namespace eTax.Tests.Controller
             Assert.True(eTax.Library.Report.IsYxqValid(vat.rdyxqq, vat.rdyxqz, DateTime.Today, DateTime.Today));
             Assert.Single(Read<HXZGZS00996Response>(hd, "HXZG_ZS_00996").sfxyxxGrid);
             Assert.Empty(Read<HXZGZS00377Response>(hd, "HXZG_ZS_00377").nsrwqjxxGrid);
+
+            // 税费种认定 lists every main tax once: one with no rate, and a second record under the VAT's approval id
+            Account shown = new Account();
+            shown.VerifiedTaxInfo = taxTypes.Concat(new[] {
+                new RDSfzrdxxbVO { rdpzuuid = "RD0099", zfsbz = "0", zsxmDm = "10111", zspmDm = "101110101", rdyxqq = vat.rdyxqq, rdyxqz = vat.rdyxqz, nsqxDm = vat.nsqxDm, zsdlfsDm = "0" },
+                new RDSfzrdxxbVO { rdpzuuid = vat.rdpzuuid, zfsbz = "0", zsxmDm = "10101", zspmDm = "101014002", rdyxqq = vat.rdyxqq, rdyxqz = vat.rdyxqz, nsqxDm = vat.nsqxDm, slhdwse = "0.05", zsdlfsDm = "0" } }).ToArray();
+            Account current = eTax.Controller.Controller.Instance.CurrentAccount;
+            eTax.Controller.Controller.Instance.CurrentAccount = shown;
+            try
+            {
+                eTax.UIControl.ZhxxHome.UserControlSfzrdPage page = new eTax.UIControl.ZhxxHome.UserControlSfzrdPage();
+                System.Data.DataTable mains = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)page.Controls.Find("gridControl1", true)[0]).DataSource;
+                Assert.Equal(taxTypes.Where(t => t.zfsbz == "0").Select(t => t.rdpzuuid).Concat(new[] { "RD0099" }).OrderBy(u => u), mains.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["ZSUUID"]).OrderBy(u => u));
+            }
+            finally
+            {
+                eTax.Controller.Controller.Instance.CurrentAccount = current;
+            }
         }
 
         [Fact]
