@@ -100,7 +100,12 @@ namespace eTax.Tests.TaxForm
                 System.Data.DataTable listed = (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)send.Controls.Find("gridControlAccReports", true)[0]).DataSource;
                 Assert.Equal(new object[] { account.Id }, listed.Rows.Cast<System.Data.DataRow>().Select(r => r["accountId"]).ToArray());
                 ((Button)send.Controls.Find("stateButtonSend", true)[0]).PerformClick();
+                // the group list, which rebuilds the rows, is locked while the send runs and unlocked after it
+                Control groups = send.Controls.Find("comboBoxGroup", true)[0];
+                Assert.False(groups.Enabled);
                 Pump(() => SentDetailCount(account) > 0 && account.GetToSendDraft().Count == 0);
+                Pump(() => groups.Enabled);
+                Assert.True(groups.Enabled);
             }
             finally
             {
