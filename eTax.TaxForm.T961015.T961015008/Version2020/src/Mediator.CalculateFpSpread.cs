@@ -378,7 +378,8 @@ namespace eTax.TaxForm.T961015.T961015008
             (((changedReturn is R061015016.UserControl061015016) && changedRow == 15 ||
             ((changedReturn is R061015009.UserControl061015009) && changedRow == 1) ||
             ((changedReturn is R061015017.UserControl061015017) && (changedRow == 1 || changedRow == 23 || changedRow == 27) && ChangedColumn == 1)||
-                    ((changedReturn is R061015019.UserControl061015019) && (changedRow == 6 && (ChangedColumn == 2 || ChangedColumn ==5))))))
+                    ((changedReturn is R061015019.UserControl061015019) && (changedRow == 6 && (ChangedColumn == 2 || ChangedColumn ==5))) ||
+                    ((changedReturn is R061015026.UserControl061015026) && changedRow == 25 && ChangedColumn == 3))))
 
             {
                 // Row 15 column 2 of 061015016 is the smaller of 60% of row 15 and 0.5% of the
