@@ -90,16 +90,18 @@ namespace eTax.TaxForm.T961015.T961015008
             if (changedReturn == "061015048" && (changedFieldName == "fzjgnsrsbh" || changedFieldName == "fpse"))
             {
                 BandedGridView view048 = base.GetReturn("061015048").GetGridView() as BandedGridView;
+                decimal fpse = 0;
                 for (int l = 0; l < view048.RowCount; l++)
                 {
                     // Only rows whose branch taxpayer number equals the current account's are
                     // used. If several match, the last one wins. If none match, cell (15,1) of
-                    // 061015047 is left as it was.
+                    // 061015047 is set to 0.
                     if (Report.ToString(view048.GetRowCellValue(l, "fzjgnsrsbh")) == Helper.CurrentAccount.TaxPayerInfo.nsrsbh)
                     {
-                        base.GetReturn("061015047").SetSpreadValue(15, 1, Report.ToDecimal(Report.ToString(view048.GetRowCellValue(l, "fpse"))));
+                        fpse = Report.ToDecimal(Report.ToString(view048.GetRowCellValue(l, "fpse")));
                     }
                 }
+                base.GetReturn("061015047").SetSpreadValue(15, 1, fpse);
             }
             // These four schedules are fetched on every call, whatever return changed.
             UserControl061015043 uc043 = base.GetReturn("061015043") as UserControl061015043;
