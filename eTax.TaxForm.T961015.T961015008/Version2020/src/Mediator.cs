@@ -74,7 +74,7 @@ namespace eTax.TaxForm.T961015.T961015008
 
         public bool hyxl68()
         {
-            string hyxl =Report.ToString(((GetReturn("061015008") as R061015008.UserControl061015008).hyxl).SelectedValue.ToString());
+            string hyxl =Report.ToString(((GetReturn("061015008") as R061015008.UserControl061015008).hyxl).SelectedValue);
 
             // True for industry codes that start with "68", are at least four characters long, and
             // do not start with "685".
