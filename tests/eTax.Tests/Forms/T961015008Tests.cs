@@ -97,6 +97,23 @@ namespace eTax.Tests.Forms
             Assert.Equal(100000m, Convert.ToDecimal(main.GetSpreadValue(33, 1)));
             Assert.Equal(100000m, report.BalanceDue);
 
+            // A107050: the current year's investment counts the other special equipment of line 12 too
+            report.GetReturn("061015116").SetSpreadValue(12, 9, 1000m);
+            Assert.Equal(100m, Convert.ToDecimal(report.GetReturn("061015116").GetSpreadValue(6, 4)));
+            // A107041: the foreign outsourced R&D (line 28) is capped at 2/3 of the inland R&D counting only the allowed other costs (line 24)
+            FarPoint.Win.Spread.SheetView highTech = report.GetReturn("061015040").GetfpSpread().fpSpread.Sheets[0];
+            highTech.Cells[21, 5].Value = 600m;
+            highTech.Cells[27, 5].Value = 1000m;
+            highTech.Cells[31, 5].Value = 10000m;
+            Assert.Equal(500m, Convert.ToDecimal(highTech.Cells[32, 5].Value));
+            // A105000: entertainment (line 15) is capped at 0.5% of the income, which with A000000's 201 ticked counts A105091 line 25
+            UserControlReturnBase basic = report.GetReturn("061015008");
+            ((CheckBox)basic.GetType().GetField("checkBox201", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(basic)).Checked = true;
+            report.GetReturn("061015016").SetSpreadValue(15, 1, 100000m);
+            Assert.Equal(5000m, Convert.ToDecimal(report.GetReturn("061015016").GetSpreadValue(15, 2)));
+            report.GetReturn("061015026").SetSpreadValue(25, 3, 1000000m);
+            Assert.Equal(10000m, Convert.ToDecimal(report.GetReturn("061015016").GetSpreadValue(15, 2)));
+
             // the schedules written here keep their figures in the draft (under their codes) and show them again
             PluginForms.Save(report);
             UserControlReportBase draft = ReportFactory.GetReport(29, report.Helper.DraftId, new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
@@ -139,6 +156,10 @@ namespace eTax.Tests.Forms
             report.GetReturn("061015039").SetSpreadValue(-1, 0, "01");
             Assert.Equal(48000m, Convert.ToDecimal(report.GetReturn("061015039").GetSpreadValue(1, 1)));
             Assert.DoesNotContain(PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt), p => p.Contains("未享受减免税优惠"));
+
+            // above 3,000,000 of taxable income the relief goes back to 0
+            main.SetSpreadValue(1, 1, 4000000m);
+            Assert.Equal(0m, Convert.ToDecimal(report.GetReturn("061015039").GetSpreadValue(1, 1)));
         }
 
         /// <summary>
