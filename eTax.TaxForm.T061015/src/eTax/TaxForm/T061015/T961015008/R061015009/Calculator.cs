@@ -201,9 +201,9 @@ namespace eTax.TaxForm.T061015.T961015008.R061015009
             if (changedRow > 30 && changedRow < 33)
                 SetSpreadValue(33, 1, getValue(31, 1) - getValue(32, 1));
             // When row 32 is edited, the entered value is checked against the earlier prepayments.
-            // A value above sqyjje + yjze is capped to that sum. A value below sqyjje is also
-            // replaced with sqyjje + yjze, not with sqyjje. For example, with sqyjje 100 and yjze
-            // 50, entering 200 or 80 both leave 150 in row 32.
+            // A value above sqyjje + yjze is capped to that sum. A value below sqyjje is raised
+            // to sqyjje, or to sqyjje + yjze when that is smaller. For example, with sqyjje 100 and
+            // yjze 50, entering 200 leaves 150 and entering 80 leaves 100 in row 32.
             if (changedRow == 32)
             {
                 //特别处理财政调库金额
@@ -219,7 +219,7 @@ namespace eTax.TaxForm.T061015.T961015008.R061015009
                 if (getValue(32, 1) < sqyjje)
                 {
                     MessageBox.Show("您输入值小于上期预缴金额" + sqyjje, "提示", MessageBoxButtons.OK);
-                    SetSpreadValue(32, 1, sqyjje + yjze);
+                    SetSpreadValue(32, 1, System.Math.Min(sqyjje, sqyjje + yjze));
                 }
             }
             //总机构应分摊是第33行
