@@ -558,8 +558,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
       get
       {
         // Rows are compared by position. Row i of the loaded grid is matched with row i of
-        // datatableZYGD, so a reorder counts as a change. Rows added after the loaded count are
-        // not looked at. A table with fewer rows than the loaded grid counts as a change.
+        // datatableZYGD, so a reorder counts as a change. A named row added after the loaded
+        // count counts as a change, and so does a table with fewer rows than the loaded grid.
         if (rootData.A000000.qyzygdjfhqkGrid != null && rootData.A000000.qyzygdjfhqkGrid.Count > 0)
         {
           for (int i = 0; i < rootData.A000000.qyzygdjfhqkGrid.Count; i++)
@@ -576,6 +576,10 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
             {
               return true;
             }
+          }
+          for (int j = rootData.A000000.qyzygdjfhqkGrid.Count; j < datatableZYGD.Rows.Count; j++)
+          {
+            if (!string.IsNullOrEmpty(datatableZYGD.Rows[j]["gdmc"].ToString())) return true;
           }
           return false;
         }
