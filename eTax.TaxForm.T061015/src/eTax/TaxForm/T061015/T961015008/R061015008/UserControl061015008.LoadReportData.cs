@@ -714,7 +714,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015008
                     while (datatableZYGD.Rows.Count < 10)
                         datatableZYGD.Rows.Add(datatableZYGD.NewRow());
                 }
-                qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(root3.qyjcxxbForm.tbbdqk);
+                if (!(root3.qyjcxxbForm is null))
+                    qysdsndsbtbb = T961015008Helper.ConvertStrToTbb(root3.qyjcxxbForm.tbbdqk);
             }
             hadLoadedInitializeData = false;
             #endregion
