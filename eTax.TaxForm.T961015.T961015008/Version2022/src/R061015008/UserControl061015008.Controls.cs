@@ -295,7 +295,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
             {
                 FindComboboxEditByRow(9).Enabled = isOn;
             }
-            comboBoxJsxjxfwqylx.Enabled = comboBoxRjjcdlqylx.Enabled = comboBoxCzjylx.Enabled = isOn;
+            comboBoxJsxjxfwqylx.Enabled = comboBoxRjjcdlqylx.Enabled = comboBoxCzjylx.Enabled = comboBoxCzdsflx.Enabled = isOn;
 
             var data = helper.LastPeriodData as eTax.Data.Register.SB.T961015_2022.HXZGSB10070Response;
             // When last period's data gives special taxpayer type "10", comboBoxXxwlqy is forced
