@@ -36,8 +36,8 @@ namespace eTax.TaxForm.T961015.T961015008
                 // The checked-combo value is turned into one string, and the method codes below
                 // are tested with Contains. A code matches if it appears anywhere in that string,
                 // for example "10601" inside a value holding several codes.
-                string jsgd1 = ((DevExpress.XtraEditors.CheckedComboBoxEdit)uc.comboBoxJmfs1).EditValue.ToString();
-                string jsgd2 = (((DevExpress.XtraEditors.CheckedComboBoxEdit)uc.checkedComboBoxEditJmfs2).EditValue).ToString();
+                string jsgd1 = Convert.ToString(((DevExpress.XtraEditors.CheckedComboBoxEdit)uc.comboBoxJmfs1).EditValue);
+                string jsgd2 = Convert.ToString(((DevExpress.XtraEditors.CheckedComboBoxEdit)uc.checkedComboBoxEditJmfs2).EditValue);
                 // The selected A107040 item is read from cell [1,1] of the active sheet as a
                 // string. It is compared by exact equality, so "2845" and "28410" must match the
                 // stored text exactly.
