@@ -74,9 +74,9 @@ namespace eTax.TaxForm.T961015.T961015008
                         {
 											// The industry code is taken as an integer from the
 											// selected industry item, so the ranges below compare
-											// numbers, not text. A missing selection would fail at
-											// SelectedValue.ToString().
-											int hyDm = Report.ToInt(((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)GetReturn("061015008")).hyxl.SelectedValue.ToString());
+											// numbers, not text. A missing selection reads as 0, which
+											// no range below matches.
+											int hyDm = Report.ToInt(Report.ToString(((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)GetReturn("061015008")).hyxl.SelectedValue));
                             // Lower bounds are inclusive and upper bounds exclusive. 5300 matches
                             // and 5900 does not. 7291 matches on its own.
                             if ((hyDm >= 5300 & hyDm < 5900) || (hyDm >= 6100 & hyDm < 6300) || (hyDm >= 7860 & hyDm < 7870) || hyDm == 7291)
@@ -250,7 +250,7 @@ namespace eTax.TaxForm.T961015.T961015008
             {
                 if (hasReturn("061015030"))
                 {
-                    string hyDmStart = Report.ToString(((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)GetReturn("061015008")).hyxl.SelectedValue.ToString());
+                    string hyDmStart = Report.ToString(((eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008)GetReturn("061015008")).hyxl.SelectedValue);
                     // The first two characters of the industry code are compared, and codes
                     // shorter than 4 characters never trigger the 030 calculation.
                     if (hyDmStart.Length >= 4 && (hyDmStart.Substring(0, 2) == "66" || hyDmStart.Substring(0, 2) == "67" || hyDmStart.Substring(0, 2) == "68" || hyDmStart.Substring(0, 2) == "69"))
@@ -384,11 +384,11 @@ namespace eTax.TaxForm.T961015.T961015008
                 // The reduction mode is matched by substring against the selected value. The first
                 // matching group decides: full amount, then half, then 60%, else 0. A tax of 1000
                 // in mode 10301 gives 600.
-                if ((control115.comboBoxJmfs1.EditValue).ToString().Contains("10601") || (control115.comboBoxJmfs1.EditValue).ToString().Contains("10801" ) || (control115.comboBoxJmfs1.EditValue).ToString().Contains("11101" ) || (control115.comboBoxJmfs1.EditValue).ToString().Contains("11202" ))
+                if (Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("10601") || Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("10801" ) || Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("11101" ) || Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("11202" ))
                     control115.FindCell(11, 1).Value = Report.ToDecimal(GetReturn("061015009").GetSpreadValue(25, 1));
-                else if ((control115.comboBoxJmfs1.EditValue).ToString().Contains("10602") || (control115.comboBoxJmfs1.EditValue).ToString().Contains("10802"))
+                else if (Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("10602") || Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("10802"))
                     control115.FindCell(11, 1).Value = Report.ToDecimal(GetReturn("061015009").GetSpreadValue(25, 1)) * Report.ToDecimal(0.5);
-                else if ((control115.comboBoxJmfs1.EditValue).ToString().Contains("10301"))
+                else if (Convert.ToString(control115.comboBoxJmfs1.EditValue).Contains("10301"))
                     control115.FindCell(11, 1).Value = Report.ToDecimal(GetReturn("061015009").GetSpreadValue(25, 1)) *Report.ToDecimal(0.6);
                 else
                     control115.FindCell(11, 1).Value = 0;
@@ -404,10 +404,11 @@ namespace eTax.TaxForm.T961015.T961015008
                     bool guiMoLeiXiang = (GetReturn("061015008") as eTax.TaxForm.T961015.T961015008.R061015008.UserControl061015008).comboBoxXxwlqy.SelectedIndex == 0;
                     // Codes 00 and 01 fill cell (3,2) only when the first entry of comboBoxXxwlqy
                     // is chosen. Income up to 1,000,000 gives 20% of income. Income of 2,000,000
-                    // gives 2,000,000 × 0.15 + 50,000 = 350,000. Above 3,000,000 the cell keeps
-                    // its old value.
+                    // gives 2,000,000 × 0.15 + 50,000 = 350,000. Above 3,000,000, or with the
+                    // entry not chosen, the cell is reset to "0.00".
                     if (hyDmStart == "00" || hyDmStart == "01")
                     {
+                        GetReturn("061015039").GetfpSpread().fpSpread.Sheets[0].Cells[3, 2].Value = "0.00";
                         if ((Report.ToDecimal(GetReturn("061015009").GetSpreadValue(23, 1)) <= (decimal)1000000) & guiMoLeiXiang)
                             GetReturn("061015039").GetfpSpread().fpSpread.Sheets[0].Cells[3, 2].Value = Math.Max(Report.Round(Report.ToDecimal(GetReturn("061015009").GetSpreadValue(23, 1)) * (decimal)0.2), 0);
                         if (((Report.ToDecimal(GetReturn("061015009").GetSpreadValue(23, 1)) > (decimal)1000000) && (Report.ToDecimal(GetReturn("061015009").GetSpreadValue(23, 1)) <= (decimal)3000000)) & guiMoLeiXiang)
