@@ -488,7 +488,7 @@ namespace eTax.TaxForm.T961015.T961015008
         {
             var tab15008 = GetReturn(@"061015008") as UserControl061015008;
             string zfjglxdm = tab15008.zfjglx.Text;
-            int hyxldm = tab15008.hyxl.SelectedValue.ToString().ToInt();
+            int hyxldm = eTax.Library.Report.ToString(tab15008.hyxl.SelectedValue).ToInt();
             var tab101010 = GetReturn(@"061015009") as UserControl061015009;
             var data23 = eTax.Library.Report.Round(tab101010.GetSpreadValue(23,1).ToDecimal());
 
