@@ -393,8 +393,8 @@ namespace eTax.TaxForm.T961015.T961015008
         }
         private void calculateFrom021(int changedRow, int ChangedColumn)
         {
-            // The sign split reads column 6, but it is triggered only when column 5 changes.
-            if (changedRow == 13 && ChangedColumn == 5)
+            // The sign split reads column 6, and it is triggered when column 5 or column 6 changes.
+            if (changedRow == 13 && (ChangedColumn == 5 || ChangedColumn == 6))
             {
                 if (Report.ToDecimal(Report.ToString(this.GetReturn("061015021").GetSpreadValue(13, 6))) >= 0)
                 {
