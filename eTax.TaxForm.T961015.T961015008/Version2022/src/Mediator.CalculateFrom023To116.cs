@@ -372,7 +372,7 @@ namespace eTax.TaxForm.T961015.T961015008
             }
 
             //3.17 本年度通知(繳款書)應納稅額
-            if (changedRow == 3 && ChangedColumn == 3)
+            if (changedRow == 3 && (ChangedColumn == 1 || ChangedColumn == 3))
                 GetReturn("061015040").SetSpreadValue(29, 3, Library.Report.ToDecimal(GetReturn("061015039").GetSpreadValue(3, 1)));
             //自行補繳稅額060001
             if (changedRow == 53 && ChangedColumn == 1)
