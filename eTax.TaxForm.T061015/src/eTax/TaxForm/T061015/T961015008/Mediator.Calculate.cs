@@ -460,9 +460,9 @@ namespace eTax.TaxForm.T061015.T961015008
 
         private void calculateFrom021(int changedRow, int ChangedColumn)  //与第21行有关的计算
         {
-            // This branch is triggered by column 5 but reads column 6, so an edit to column 6
-            // alone does not refresh sheet 016 row 14.
-            if (changedRow == 13 && ChangedColumn == 5)
+            // This branch is triggered by column 5 or column 6 and reads column 6, so an edit to
+            // column 6 alone refreshes sheet 016 row 14.
+            if (changedRow == 13 && (ChangedColumn == 5 || ChangedColumn == 6))
             {
                 if (Report.ToDecimal(Report.ToString(this.GetReturn("061015021").GetSpreadValue(13, 6))) >= 0)
                 {
