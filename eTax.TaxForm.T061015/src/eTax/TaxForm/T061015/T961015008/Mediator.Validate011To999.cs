@@ -26,11 +26,9 @@ namespace eTax.TaxForm.T061015.T961015008
                 UserControl061015115 userControl061015115 = this.GetReturn("061015115") as UserControl061015115;
                 UserControl061015008 userControl061015008 = this.GetReturn("061015008") as UserControl061015008;
                 UserControl061015039 userControl061015039 = this.GetReturn("061015039") as UserControl061015039;
-                // ToString is called on both EditValue properties directly, so both editors must
-                // hold a value before this point. An empty selection must come through as an empty
-                // string, not null.
-                String jmfs1 = userControl061015115.comboBoxJmfs1.EditValue.ToString();
-                String jmfs2 = userControl061015115.checkedComboBoxEditJmfs2.EditValue.ToString();
+                // A null EditValue is read as an empty string.
+                String jmfs1 = Convert.ToString(userControl061015115.comboBoxJmfs1.EditValue);
+                String jmfs2 = Convert.ToString(userControl061015115.checkedComboBoxEditJmfs2.EditValue);
                 // The A107040 tax item code is read from cell [1,1] of the active sheet of
                 // 061015039. Report.ToString converts whatever the cell holds, and the code is
                 // compared below as a two-digit string such as "06".
@@ -68,7 +66,7 @@ namespace eTax.TaxForm.T061015.T961015008
                         xshdjsrsbnd = true;
                     if ((sfqrzqy == "140" || sfqrzqy == "150") && hbyyears < 2018)
                         result.Add("表A107042，享受线宽小于130纳米、线宽小于65纳米或投资额超过150亿元集成电路生产企业或项目优惠政策的，开始计算优惠期年度1不得早于2018年。");
-                    if ((sfqrzqy == "400" || sfqrzqy == "500" || sfqrzqy == "600") && hbyyears > 2017)
+                    if ((sfqrzqy == "400" || sfqrzqy == "500" || sfqrzqy == "600") && hbyyears < 2017)
                         result.Add("表A107042，享受的集成电路封装、测试企业、集成电路关键专用材料生产企业、集成电路专用设备生产企业优惠政策的，若2017年前未实现获利的，应自2017年起计算优惠期。");
                     // Worked windows for filing year 2020: 10601/10603 accepts 2019 to 2020,
                     // 10801/10803 accepts 2016 to 2020, 10602/10604 accepts 2016 to 2018, and
