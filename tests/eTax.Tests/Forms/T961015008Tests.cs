@@ -139,6 +139,16 @@ namespace eTax.Tests.Forms
 
             ChooseSchedules(report, true);
             Assert.DoesNotContain(prompt, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            // A106000: a loss year may transfer out its whole loss, not more
+            UserControlReturnBase losses = report.GetReturn("061015031");
+            losses.SetSpreadValue(1, 2, -500m);
+            losses.SetSpreadValue(1, 3, 500m);
+            losses.SetSpreadValue(2, 2, -500m);
+            losses.SetSpreadValue(2, 3, 600m);
+            string[] checkedLosses = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.DoesNotContain("A106000，分立转出的亏损额，不得大于该年度亏损总额，请确认第1行数据填写是否正确。", checkedLosses);
+            Assert.Contains("A106000，分立转出的亏损额，不得大于该年度亏损总额，请确认第2行数据填写是否正确。", checkedLosses);
         }
 
         /// <summary>
