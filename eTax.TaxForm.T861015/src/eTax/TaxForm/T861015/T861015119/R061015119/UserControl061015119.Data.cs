@@ -381,38 +381,38 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119 {
 
 			// Spaces are removed before the emptiness test, so a name made only of spaces counts
 			// as empty.
-			Object gdmcObj = gridView3.GetRowCellValue(rowHandle, "gdmc").ToString().Replace(" ", "");
+			Object gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "gdmc")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["gdmc"], "不能为空");
 			}
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "gdglflxDm").ToString().Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "gdglflxDm")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["gdglflxDm"], "不能为空");
 			}
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "gjhdqszDm").ToString().Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "gjhdqszDm")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["gjhdqszDm"], "不能为空");
 			}
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "djzclxDm").ToString().Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "djzclxDm")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["djzclxDm"], "不能为空");
 			}
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "sfzjlxDm").ToString().Replace(" ", "");
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "sfzjhm").ToString().Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "sfzjlxDm")).Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "sfzjhm")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["sfzjhm"], "不能为空");
 			}
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "cgqssj").ToString().Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "cgqssj")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["cgqssj"], "不能为空");
 			}
-			gdmcObj = gridView3.GetRowCellValue(rowHandle, "cgbl").ToString().Replace(" ", "");
+			gdmcObj = Convert.ToString(gridView3.GetRowCellValue(rowHandle, "cgbl")).Replace(" ", "");
 			if (gdmcObj == null || string.IsNullOrEmpty((gdmcObj.ToString()))) {
 				e.Valid = false;
 				view.SetColumnError(view.Columns["cgbl"], "不能为空");
