@@ -30,6 +30,10 @@ namespace eTax.Tests.Forms
             FB208 saved = (FB208)report.Helper.ReportData;
             Assert.Equal("06", saved.Head.sbqx);
             Assert.Equal(new[] { "60.00", "0.00", "100.00" }, saved.Body.qhjtxxmxb.DataRows.Take(3).Select(r => r.bqje));
+
+            // filed by quarter, the form's explanation row takes text
+            UserControlReturnBase quarterly = PluginForms.Open(1004, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31)).GetReturn("961008009");
+            Assert.False(quarterly.FindCell(21, 1).ReadOnly);
         }
 
         [Fact]
