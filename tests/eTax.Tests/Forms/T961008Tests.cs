@@ -56,6 +56,15 @@ namespace eTax.Tests.Forms
         {
             UserControlReportBase report = PluginForms.Open(1002, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Equal(new[] { "至少要有一条记录！" }, PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+
+            // a slip typed without its issue date is flagged, and the list still saves with the date left empty
+            GridView slips = (GridView)report.GetReturn("961008003").GetGridView();
+            slips.SetRowCellValue(GridControl.NewItemRowHandle, "ZYJKSHM", "123420241000000001-L01");
+            slips.SetRowCellValue(0, "SKJE", 100m);
+            Assert.Contains("第1行数据填发日期不能为空", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Contains("<TFRQ></TFRQ>", Encoding.UTF8.GetString(Convert.FromBase64String(((eTax.Data.Report.DOM.T961008.T961008003.Hgjhb)report.Helper.ReportData).Body.BODY)));
         }
 
         /// <summary>
