@@ -935,12 +935,12 @@ internal partial class PageLayout2
 			int destX2;
 			if (showFirst)
 			{
-				// The gap only sits between the pages while the left page is shown.
+				// The gap sits between the pages whether or not the left page is shown.
 				destX2 = columnGap + destX + width1;
 			}
 			else
 			{
-				destX2 = destX + width1;
+				destX2 = columnGap + destX + width1;
 			}
 			if (width2 > 0 && height2 > 0)
 			{
