@@ -235,6 +235,7 @@ partial class ThumbnailControl : System.Windows.Forms.UserControl
 					if (index>=0 && index<ThumbnailImage.Length && ThumbnailImage[index] != null)
 					{
 
+						ThumbnailImage[index].Position = 0;
 						image = Image.FromStream(ThumbnailImage[index]);
 
 						// Centred horizontally and bottom-aligned, ending 20 px above the cell
