@@ -327,24 +327,24 @@ namespace eTax.UIControl.TaxAgency
                 XmlNode publicNode = xnDocument.SelectSingleNode("CAPublicKey");
                 if (publicNode != null)
                 {
-                accountModel.MycaXlh = XmlUtility.DereializeElement(publicNode, "XLH");
-                accountModel.MycaName = XmlUtility.DereializeElement(publicNode, "TYM");
+                    accountModel.MycaXlh = XmlUtility.DereializeElement(publicNode, "XLH");
+                    accountModel.MycaName = XmlUtility.DereializeElement(publicNode, "TYM");
 
-                XmlNode dateNode = publicNode.SelectSingleNode("YXQQ");
-                // A trailing Z is tried first, then the same pattern without it. If both fail,
-                // TryParseExact leaves DateTime.MinValue in the field. A null provider means the
-                // current culture.
-                bool bo1 = DateTime.TryParseExact(dateNode.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out accountModel.MycaBeginDate);
-                if (!bo1)
-                    bo1 = DateTime.TryParseExact(dateNode.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out accountModel.MycaBeginDate);
+                    XmlNode dateNode = publicNode.SelectSingleNode("YXQQ");
+                    // A trailing Z is tried first, then the same pattern without it. If both fail,
+                    // TryParseExact leaves DateTime.MinValue in the field. A null provider means the
+                    // current culture.
+                    bool bo1 = DateTime.TryParseExact(dateNode.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out accountModel.MycaBeginDate);
+                    if (!bo1)
+                        bo1 = DateTime.TryParseExact(dateNode.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out accountModel.MycaBeginDate);
 
-                XmlNode dateNode1 = publicNode.SelectSingleNode("YXQZ");
-                bo1 = DateTime.TryParseExact(dateNode1.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out accountModel.MycaExpireDate);
-                if (!bo1)
-                    bo1 = DateTime.TryParseExact(dateNode1.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out accountModel.MycaExpireDate);
+                    XmlNode dateNode1 = publicNode.SelectSingleNode("YXQZ");
+                    bo1 = DateTime.TryParseExact(dateNode1.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out accountModel.MycaExpireDate);
+                    if (!bo1)
+                        bo1 = DateTime.TryParseExact(dateNode1.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out accountModel.MycaExpireDate);
 
-                accountModel.MycaJjjdm = XmlUtility.DereializeElement(publicNode, "JJJDM");
-                accountModel.MycaEmail = XmlUtility.DereializeElement(publicNode, "EMAIL");
+                    accountModel.MycaJjjdm = XmlUtility.DereializeElement(publicNode, "JJJDM");
+                    accountModel.MycaEmail = XmlUtility.DereializeElement(publicNode, "EMAIL");
                 }
             }
 

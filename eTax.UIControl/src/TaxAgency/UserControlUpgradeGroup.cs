@@ -374,20 +374,20 @@ namespace eTax.UIControl.TaxAgency
                 XmlNode xlh = root.SelectSingleNode("CAPublicKey");
                 if (xlh != null)
                 {
-                acc.MycaXlh = XmlUtility.DereializeElement(xlh, "XLH");
-                acc.MycaName = XmlUtility.DereializeElement(xlh, "TYM");
-                XmlNode yxqq = xlh.SelectSingleNode("YXQQ");
-                // Accepts 14 digits with or without a trailing literal Z, read in the current
-                // culture. If both forms fail, TryParseExact leaves the date at DateTime.MinValue.
-                if (!DateTime.TryParseExact(yxqq.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out acc.MycaBeginDate))
-                    DateTime.TryParseExact(yxqq.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out acc.MycaBeginDate);
+                    acc.MycaXlh = XmlUtility.DereializeElement(xlh, "XLH");
+                    acc.MycaName = XmlUtility.DereializeElement(xlh, "TYM");
+                    XmlNode yxqq = xlh.SelectSingleNode("YXQQ");
+                    // Accepts 14 digits with or without a trailing literal Z, read in the current
+                    // culture. If both forms fail, TryParseExact leaves the date at DateTime.MinValue.
+                    if (!DateTime.TryParseExact(yxqq.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out acc.MycaBeginDate))
+                        DateTime.TryParseExact(yxqq.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out acc.MycaBeginDate);
 
-                XmlNode yxqz = xlh.SelectSingleNode("YXQZ");
-                if (!DateTime.TryParseExact(yxqz.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out acc.MycaExpireDate))
-                    DateTime.TryParseExact(yxqz.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out acc.MycaExpireDate);
+                    XmlNode yxqz = xlh.SelectSingleNode("YXQZ");
+                    if (!DateTime.TryParseExact(yxqz.InnerText, "yyyyMMddHHmmssZ", null, DateTimeStyles.None, out acc.MycaExpireDate))
+                        DateTime.TryParseExact(yxqz.InnerText, "yyyyMMddHHmmss", null, DateTimeStyles.None, out acc.MycaExpireDate);
 
-                acc.MycaJjjdm = XmlUtility.DereializeElement(xlh, "JJJDM");
-                acc.MycaEmail = XmlUtility.DereializeElement(xlh, "EMAIL");
+                    acc.MycaJjjdm = XmlUtility.DereializeElement(xlh, "JJJDM");
+                    acc.MycaEmail = XmlUtility.DereializeElement(xlh, "EMAIL");
                 }
             }
 
