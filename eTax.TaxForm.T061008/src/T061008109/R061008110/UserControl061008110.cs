@@ -57,7 +57,7 @@ namespace eTax.TaxForm.T061008.T061008109.R061008110
             get { return helper as T061008109Helper; }
         }
 
-        #region ILoadDaslab 成员
+        #region UserControlReturnBase 成员
         /// <summary>
         /// 加载数据到界面
         /// </summary>
