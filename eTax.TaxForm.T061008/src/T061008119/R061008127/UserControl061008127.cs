@@ -146,49 +146,49 @@ namespace eTax.TaxForm.T061008.T061008119.R061008127
         {
           BGGrid1[i] = new sybxlzcjzzbmxbGridlbVO();
         }
-        int num2 = 0;
-        for (int num1 = 3; num1 <= 16; num1++)
+        int entryIndex = 0;
+        for (int labelRow = 3; labelRow <= 16; labelRow++)
         {
-          string t = "LabelR" + num1.ToString() + "C1";
+          string t = "LabelR" + labelRow.ToString() + "C1";
           // The field is found by name, so the labelR3C1 to labelR16C1 fields must keep those
           // names. IgnoreCase lets "LabelR" match them. A missing field leaves GetField null and
           // the cast throws.
           object obj = this.GetType().GetField(t, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase).GetValue(this);
-          BGGrid1[num2].xmmc = ((Label)obj).Text;
-          for (int num3 = 1; num3 <= 7; num3++)
+          BGGrid1[entryIndex].xmmc = ((Label)obj).Text;
+          for (int column = 1; column <= 7; column++)
           {
-            if (num3 == 1)
+            if (column == 1)
             {
-              BGGrid1[num2].ewbhxh = (num2 + 1).ToString();
-              BGGrid1[num2].ncye = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].ewbhxh = (entryIndex + 1).ToString();
+              BGGrid1[entryIndex].ncye = this.FindCell(labelRow - 2, column).Value.ToString();
             }
-            else if (num3 == 2)
+            else if (column == 2)
             {
-              BGGrid1[num2].bnjt = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].bnjt = this.FindCell(labelRow - 2, column).Value.ToString();
             }
-            else if (num3 == 3)
+            else if (column == 3)
             {
-              BGGrid1[num2].hxhsh = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].hxhsh = this.FindCell(labelRow - 2, column).Value.ToString();
             }
-            else if (num3 == 4)
+            else if (column == 4)
             {
-              BGGrid1[num2].cxmczc = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].cxmczc = this.FindCell(labelRow - 2, column).Value.ToString();
             }
-            else if (num3 == 5)
+            else if (column == 5)
             {
-              BGGrid1[num2].yzcjzhszhs = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].yzcjzhszhs = this.FindCell(labelRow - 2, column).Value.ToString();
             }
-            else if (num3 == 6)
+            else if (column == 6)
             {
-              BGGrid1[num2].qtbh1 = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].qtbh1 = this.FindCell(labelRow - 2, column).Value.ToString();
             }
-            else if (num3 == 7)
+            else if (column == 7)
             {
-              BGGrid1[num2].nmye = this.FindCell(num1 - 2, num3).Value.ToString();
+              BGGrid1[entryIndex].nmye = this.FindCell(labelRow - 2, column).Value.ToString();
             }
           }
-          BGGrid1VO.sybxlzcjzzbmxbxxGrid.Add(BGGrid1[num2]);
-          num2++;
+          BGGrid1VO.sybxlzcjzzbmxbxxGrid.Add(BGGrid1[entryIndex]);
+          entryIndex++;
         }
         reportSBB.sybxlzcjzzbmxbVO = BGGrid1VO;
 
