@@ -22,12 +22,12 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
 
         #region public property
 
-       private List<int> array5 = new List<int> { 1, 2, 3, 4 };
-       private List<int> array6 = new List<int> { 7, 8, 10, 14, 19 };
-       private List<int> array9 = new List<int> { 7, 8 };
-       private List<int> array10 = new List<int> { 11,12,13 };
-       private List<int> array14 = new List<int> { 15,16,17,18 };
-       private List<int> array19 = new List<int> { 20,21,22,23 };
+       private List<int> row5Parts = new List<int> { 1, 2, 3, 4 };
+       private List<int> row6Parts = new List<int> { 7, 8, 10, 14, 19 };
+       private List<int> row9Parts = new List<int> { 7, 8 };
+       private List<int> row10Parts = new List<int> { 11,12,13 };
+       private List<int> row14Parts = new List<int> { 15,16,17,18 };
+       private List<int> row19Parts = new List<int> { 20,21,22,23 };
 
         public Calculator() { }
         #endregion
@@ -74,7 +74,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
 
             // The subtotal blocks below use the changed column whatever it is, including 8 and 16.
             // A row total passed on from above therefore also feeds these subtotals.
-            if (array5.Contains(changedRow))
+            if (row5Parts.Contains(changedRow))
             {
                 var nraw5 = ReturnText(1, changedColumn)//1) ภงด. 90 
                      + ReturnText(2, changedColumn)//2) อื่น ๆ (ถ้ามี)
@@ -89,7 +89,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
             // row 9, which also sums rows 7 and 8, so those rows are not counted twice. A change
             // in rows 11 to 13, 15 to 18 or 20 to 23 reaches row 6 only once its own subtotal
             // row's change is passed on.
-            if (array6.Contains(changedRow))
+            if (row6Parts.Contains(changedRow))
             {
                 var nraw6 = ReturnText(7, changedColumn)//(7) ภงด. 90 
                      + ReturnText(8, changedColumn)//(8) ภงด. 90 ขอไม่ยกเว้น
@@ -100,14 +100,14 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                     UserControlReturn.CellValueChanged(6, changedColumn);
             }
             // Rows 7 and 8 update both row 6 and row 9.
-            if (array9.Contains(changedRow))
+            if (row9Parts.Contains(changedRow))
             {
                 var nraw9 = ReturnText(7, changedColumn)//(7) ภงด. 90 
                      + ReturnText(8, changedColumn);//(8) ภงด. 90 ขอไม่ยกเว้น
                 if (SetCellValue(9, changedColumn, (decimal)nraw9))
                     UserControlReturn.CellValueChanged(9, changedColumn);
             }
-            if (array10.Contains(changedRow))
+            if (row10Parts.Contains(changedRow))
             {
                 var nraw10 = ReturnText(11, changedColumn)//(11) ก. ยอดที่ไม่ต้องเสียร้อยละ 2
                      + ReturnText(12, changedColumn)//12) ข. ส่วนทุนที่ยกเว้นภาษี
@@ -115,7 +115,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                 if (SetCellValue(10, changedColumn, (decimal)nraw10))
                     UserControlReturn.CellValueChanged(10, changedColumn);
             }
-            if (array14.Contains(changedRow))
+            if (row14Parts.Contains(changedRow))
             {
                 var nraw14 = ReturnText(15, changedColumn)//(15) ภงด. 30
                      + ReturnText(16, changedColumn)//(16) ภงด. 50 
@@ -124,7 +124,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                 if (SetCellValue(14, changedColumn, (decimal)nraw14))
                     UserControlReturn.CellValueChanged(14, changedColumn);
             }
-            if (array19.Contains(changedRow))
+            if (row19Parts.Contains(changedRow))
             {
                 var nraw19 = ReturnText(20, changedColumn)//(20) ภงด. 94
                      + ReturnText(21, changedColumn)//(21) ภพ. 36  
