@@ -49,7 +49,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                      + ReturnText(changedRow, 6)//(6)รายได้ที่กระทบอัตราภาษีสูงสุด
                      + ReturnText(changedRow, 7);//(7)รวมเงินได้และภาษีที่เกี่ยวข้อง 
                 // The change is passed on only when SetCellValue returns true.
-                if (SetCellValue(changedRow, 8, (decimal)nraw8))
+                if (SetCellValue(changedRow, 8, nraw8))
                     UserControlReturn.CellValueChanged(changedRow, 8);
 
             }
@@ -68,7 +68,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                      + ReturnText(changedRow, 13)//(13)ยอดไม่ต้องเสียร้อยละ 2 
                      + ReturnText(changedRow, 14)//(14)ยอดต้องเสียร้อยละ 2 
                      + ReturnText(changedRow, 15);//(15)จำนวนร้อยละ 2 
-                if (SetCellValue(changedRow, 16, (decimal)nraw16))
+                if (SetCellValue(changedRow, 16, nraw16))
                     UserControlReturn.CellValueChanged(changedRow, 16);
             }
 
@@ -80,7 +80,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                      + ReturnText(2, changedColumn)//2) อื่น ๆ (ถ้ามี)
                      + ReturnText(3, changedColumn)//3) ภงด. 91, 
                      + ReturnText(4, changedColumn);//4) อื่น ๆ (ถ้ามี) 
-                if (SetCellValue(5, changedColumn, (decimal)nraw5))
+                if (SetCellValue(5, changedColumn, nraw5))
                     UserControlReturn.CellValueChanged(5, changedColumn);
 
             }
@@ -96,7 +96,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                      + ReturnText(10, changedColumn)//(10) ภงด. 91
                      + ReturnText(14, changedColumn)//(14) ภงด. 93
                      + ReturnText(19, changedColumn);//19) อื่น ๆ (ถ้ามี)
-                if (SetCellValue(6, changedColumn, (decimal)nraw6))
+                if (SetCellValue(6, changedColumn, nraw6))
                     UserControlReturn.CellValueChanged(6, changedColumn);
             }
             // Rows 7 and 8 update both row 6 and row 9.
@@ -104,7 +104,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
             {
                 var nraw9 = ReturnText(7, changedColumn)//(7) ภงด. 90 
                      + ReturnText(8, changedColumn);//(8) ภงด. 90 ขอไม่ยกเว้น
-                if (SetCellValue(9, changedColumn, (decimal)nraw9))
+                if (SetCellValue(9, changedColumn, nraw9))
                     UserControlReturn.CellValueChanged(9, changedColumn);
             }
             if (row10Parts.Contains(changedRow))
@@ -112,7 +112,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                 var nraw10 = ReturnText(11, changedColumn)//(11) ก. ยอดที่ไม่ต้องเสียร้อยละ 2
                      + ReturnText(12, changedColumn)//12) ข. ส่วนทุนที่ยกเว้นภาษี
                      + ReturnText(13, changedColumn);//13) ค.ยอดที่ต้องเสียร้อยละ 2
-                if (SetCellValue(10, changedColumn, (decimal)nraw10))
+                if (SetCellValue(10, changedColumn, nraw10))
                     UserControlReturn.CellValueChanged(10, changedColumn);
             }
             if (row14Parts.Contains(changedRow))
@@ -121,7 +121,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                      + ReturnText(16, changedColumn)//(16) ภงด. 50 
                      + ReturnText(17, changedColumn)//(17) ภงด.51 
                      + ReturnText(18, changedColumn);//(18) อื่น ๆ (ถ้ามี)
-                if (SetCellValue(14, changedColumn, (decimal)nraw14))
+                if (SetCellValue(14, changedColumn, nraw14))
                     UserControlReturn.CellValueChanged(14, changedColumn);
             }
             if (row19Parts.Contains(changedRow))
@@ -130,7 +130,7 @@ namespace eTax.TaxForm.T061008.T061008286.R061008297
                      + ReturnText(21, changedColumn)//(21) ภพ. 36  
                      + ReturnText(22, changedColumn)//(22) ภส. 36
                      + ReturnText(23, changedColumn);//(23) อื่น ๆ (ถ้ามี)
-                if (SetCellValue(19, changedColumn, (decimal)nraw19))
+                if (SetCellValue(19, changedColumn, nraw19))
                     UserControlReturn.CellValueChanged(19, changedColumn);
             }
         }
