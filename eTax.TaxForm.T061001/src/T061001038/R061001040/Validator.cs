@@ -331,17 +331,17 @@ namespace eTax.TaxForm.T061001.T061001038.R061001040
                     string ynse = GridView1.GetRowCellValue(i, "ynse").ToString();
                     string jmse = GridView1.GetRowCellValue(i, "jmse").ToString();
                     string jzbl = GridView1.GetRowCellValue(i, "phjzbl").ToString();
-                    decimal num1;
-                    // If phjmse does not parse, TryParse leaves num1 at 0, which passes the lower
+                    decimal reduction;
+                    // If phjmse does not parse, TryParse leaves reduction at 0, which passes the lower
                     // bound. The other three values go through Report.ToDecimal instead.
-                    decimal.TryParse(phjmse, out num1);
-                    decimal num15 = Report.ToDecimal(ynse);
-                    decimal num16 = Report.ToDecimal(jmse);
-                    decimal num17 = Report.ToDecimal(jzbl);
+                    decimal.TryParse(phjmse, out reduction);
+                    decimal taxPayable = Report.ToDecimal(ynse);
+                    decimal exemption = Report.ToDecimal(jmse);
+                    decimal reductionRate = Report.ToDecimal(jzbl);
                     // The allowed reduction is (tax payable - exemption) * rate / 100, rounded.
                     // For example, 1000 payable, 200 exempt and a rate of 50 allow at most 400. A
                     // negative entry is rejected even when the limit itself is zero.
-                    if ((num1 < 0M) || (num1 > Report.Round((num15 - num16) * num17/100)))
+                    if ((reduction < 0M) || (reduction > Report.Round((taxPayable - exemption) * reductionRate/100)))
                     {
                         list.Add("B40第" + (i + 1) + "行增值税小规模纳税人减征额不能小于0并且不能大于（本期应纳税额-减免额）*减征比例！");
                     }
