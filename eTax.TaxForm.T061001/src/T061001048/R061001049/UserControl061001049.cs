@@ -336,20 +336,20 @@ namespace eTax.TaxForm.T061001.T061001048.R061001049
                     // Only whether this text is empty matters later. Save replaces it with the
                     // code from getJmxzdmByZsxmAndJzzcdm.
                     this.DataTableCJFJS.Rows[i]["phjmxzDm"] = "《财产部 税务总局关于进一步扩大小微企业普惠性税收减免政策的公告》（文件名称暂定）";
-                    decimal num2 = 0M;
+                    decimal reductionFraction = 0M;
                     string str = this.getJmxzdmByZsxmAndJzzcdm(Report.ToString(this.bandedGridView1.GetRowCellValue(i, "zsxmDm")));
                     if (!string.IsNullOrEmpty(str))
                     {
                         object oneItemFromSql = datebase.Instance.GetOneItemFromSql("select JMFD from CS_GY_SSJMXZJMFDEDSLGX where SSJMXZ_DM = '" + str + "'");
                         if (oneItemFromSql != DBNull.Value)
                         {
-                            num2 = Report.ToDecimal(oneItemFromSql);
+                            reductionFraction = Report.ToDecimal(oneItemFromSql);
                         }
                     }
                     // JMFD is stored as a fraction and kept here as a percentage, for example 0.5
                     // becomes 50. When there is no code for the row, or the lookup returns DBNull,
                     // the rate is 0.
-                    this.DataTableCJFJS.Rows[i]["phjzbl"] = num2 * 100M;
+                    this.DataTableCJFJS.Rows[i]["phjzbl"] = reductionFraction * 100M;
                 }
                 this.jme1.OptionsColumn.AllowEdit = true;
             }
