@@ -214,8 +214,8 @@ namespace eTax.TaxForm.T061005.T061005006
                             if (columnName == "yjmse")
                             {
                                 string str = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, columnName));
-                                string str1 = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, "phjmse"));
-                                ret1006.GridView1.SetRowCellValue(indexs[0], columnName, (str + str1));
+                                string phjmseText = Report.ToString(ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, "phjmse"));
+                                ret1006.GridView1.SetRowCellValue(indexs[0], columnName, (str + phjmseText));
                             }
                             else
                             {
@@ -276,8 +276,8 @@ namespace eTax.TaxForm.T061005.T061005006
                         if (Report.SelectGridRows(ret1006.GridView1, "zspmDm", zspmDm).Count > 0)
                         {
                             List<int> indexs = Report.SelectGridRows(ret1006.GridView1, "zspmDm", zspmDm);
-                            string str1 = ((ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, "ydkdjdsdjxmjh")).ToString());
-                            ret1006.GridView1.SetRowCellValue(indexs[0], "ydkdjdsdjxm", str1);
+                            string itemName = ((ret1007.BandedGridView1.GetRowCellValue(changedRowHandle, "ydkdjdsdjxmjh")).ToString());
+                            ret1006.GridView1.SetRowCellValue(indexs[0], "ydkdjdsdjxm", itemName);
                         }
                     }   
 
