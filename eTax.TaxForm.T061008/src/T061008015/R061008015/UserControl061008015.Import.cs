@@ -52,11 +52,11 @@ namespace eTax.TaxForm.T061008.T061008015.R061008015
                                 impotdata.datatype = typeof(qykjzdcwbbzcfzbdxxGridlbVO);
                                 // Passed by ref with 36 slots, so ImportAccountingData may fill it
                                 // or replace it, and the copy below reads whatever comes back.
-                                Array array1 = Array.CreateInstance(typeof(qykjzdcwbbzcfzbdxxGridlbVO), 36);
-                                Error_list = excel.ImportAccountingData(impotdata, ref array1);//导入数据
+                                Array importedRows = Array.CreateInstance(typeof(qykjzdcwbbzcfzbdxxGridlbVO), 36);
+                                Error_list = excel.ImportAccountingData(impotdata, ref importedRows);//导入数据
                                 List<qykjzdcwbbzcfzbdxxGridlbVO> fujiaolist = new List<qykjzdcwbbzcfzbdxxGridlbVO>();
                                 // Every slot is copied, including any left null.
-                                foreach (qykjzdcwbbzcfzbdxxGridlbVO aaa in array1)
+                                foreach (qykjzdcwbbzcfzbdxxGridlbVO aaa in importedRows)
                                 {
                                     fujiaolist.Add(aaa);
                                 }

@@ -314,14 +314,14 @@ namespace eTax.TaxForm.T061008.T061008090.R061008091
                             impDataTable0.datatype = typeof(sysydwsrzcbybGridlbVO);
 
                             // Sized for the 25 form rows. Entry k lands in cells 4 + k and 29 + k.
-                            Array array0 = Array.CreateInstance(typeof(sysydwsrzcbybGridlbVO), 25);
+                            Array importedRows = Array.CreateInstance(typeof(sysydwsrzcbybGridlbVO), 25);
 
-                            results = import_Excel.ImportAccountingData(impDataTable0, ref array0);
+                            results = import_Excel.ImportAccountingData(impDataTable0, ref importedRows);
                             // The form is changed and the import flag set only when the importer
                             // returns an empty list.
                             if (results.Count == 0)
                             {
-                                setReportData((sysydwsrzcbybGridlbVO[])array0, true);
+                                setReportData((sysydwsrzcbybGridlbVO[])importedRows, true);
                                 HD_Helper.isImported = true;
                             }
                         }
