@@ -135,9 +135,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008119
                     // Field names are built as "LabelR..." but the designer declares "labelR...",
                     // so IgnoreCase is what makes the lookup succeed. Renaming a designer label
                     // makes GetField return null.
-                    object obj1 = GetType().GetField(fieldName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(this);
+                    object labelField = GetType().GetField(fieldName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(this);
 
-                    grid[arrIdx].xmmc = ((Label)obj1).Text;
+                    grid[arrIdx].xmmc = ((Label)labelField).Text;
                     // ewbhxh counts stored rows from 1 in save order, not the printed row number:
                     // R4C1, printed as 2, is saved as 1.
                     grid[arrIdx].ewbhxh = (arrIdx + 1).ToString();
@@ -156,9 +156,9 @@ namespace eTax.TaxForm.T061008.T061008119.R061008119
                     // so it gets no entry. idx carries on from 22, where the left loop stopped.
                     if (i == 12) continue;
                     string fieldName = "LabelR" + i.ToString() + "C3";
-                    object obj1 = GetType().GetField(fieldName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(this);
+                    object labelField = GetType().GetField(fieldName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(this);
 
-                    grid[arrIdx].xmmc = ((Label)obj1).Text;
+                    grid[arrIdx].xmmc = ((Label)labelField).Text;
                     grid[arrIdx].ewbhxh = (arrIdx + 1).ToString();
                     grid[arrIdx].je = FindCell(idx).Value.ToString();
                     idx++;

@@ -191,8 +191,8 @@ namespace eTax.TaxForm.T061008.T061008286.R061008302
                     // IgnoreCase lets "LabelR" match the labelR fields, and NonPublic is needed
                     // because they are private. Row i uses labelR{i+3}C1 because label rows 1..3
                     // are the column headers, e.g. row 1 uses labelR4C1.
-                    object obj2 = base.GetType().GetField("LabelR" + (i + 3).ToString() + "C1", BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.NonPublic).GetValue(this);
-                    item.xmmc = ((Label) obj2).Text;
+                    object labelField = base.GetType().GetField("LabelR" + (i + 3).ToString() + "C1", BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.NonPublic).GetValue(this);
+                    item.xmmc = ((Label) labelField).Text;
                     item.ewbhxh = i.ToString();
                     item.bnsszbhgb = base.FindCell(i, 1).Value.ToString();
                     item.bnzbgj = base.FindCell(i, 2).Value.ToString();
