@@ -284,15 +284,15 @@ namespace eTax.TaxForm.T061008.T061008262.R061008265
             {
                 // A new object is built on every save, so only bz11 to bz23 and zlbscjuuid are set
                 // from this page.
-                QykjzdfzForm obj2 = new QykjzdfzForm();
+                QykjzdfzForm notesForm = new QykjzdfzForm();
                 for (int i = 1; i < 14; i++)
                 {
                     // Uses the same row-to-field mapping as the load, so the two must change
                     // together.
-                    Report.SetStringByName(obj2, "bz" + (i + 10), this.FindCell(i, 1).Text);
+                    Report.SetStringByName(notesForm, "bz" + (i + 10), this.FindCell(i, 1).Text);
                 }
-                obj2.zlbscjuuid = "";
-                Report.SetObjectByName(sender, "qykjzdfzForm", obj2);
+                notesForm.zlbscjuuid = "";
+                Report.SetObjectByName(sender, "qykjzdfzForm", notesForm);
             }
         }
     }
