@@ -42,9 +42,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
             List<int[]> list = new List<int[]> { ints };
             for (int i = 0; i < 1; i++)
             {
-                foreach (int num2 in list[i])
+                foreach (int listedRow in list[i])
                 {
-                    if ((row == num2) && (collum == (i + 1)))
+                    if ((row == listedRow) && (collum == (i + 1)))
                     {
                         return true;
                     }
@@ -60,9 +60,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
             List<int[]> list = new List<int[]> { ints };
             for (int i = 0; i < 1; i++)
             {
-                foreach (int num2 in list[i])
+                foreach (int listedRow in list[i])
                 {
-                    if ((row == num2) && (column == (i + 1)))
+                    if ((row == listedRow) && (column == (i + 1)))
                     {
                         return true;
                     }

@@ -460,9 +460,9 @@ namespace eTax.TaxForm.T061008.T061008198.R061008198
             List<int[]> list = new List<int[]> { numArray, numArray2 };
             for (int i = 0; i < 2; i++)
             {
-                foreach (int num2 in list[i])
+                foreach (int listedRow in list[i])
                 {
-                    if ((row == num2) && (collum == (i + 1)))
+                    if ((row == listedRow) && (collum == (i + 1)))
                     {
                         return true;
                     }
