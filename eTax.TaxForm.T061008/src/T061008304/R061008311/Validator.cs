@@ -28,23 +28,23 @@ namespace eTax.TaxForm.T061008.T061008304.R061008311
         public override List<string> Validate()
         {
             List<string> list;
-            decimal num, num2, num3, num4;
+            decimal assetsClosing, liabilitiesAndNetAssetsClosing, assetsOpening, liabilitiesAndNetAssetsOpening;
             List<string> list2 = new List<string>();
             list = list2;
 
-            num = ReturnText(40);
-            num2 = ReturnText(75);
+            assetsClosing = ReturnText(40);
+            liabilitiesAndNetAssetsClosing = ReturnText(75);
             // Exact decimal comparison with no tolerance: closing totals of 100.00 and 100.01
             // produce the error.
-            if (num != num2)
+            if (assetsClosing != liabilitiesAndNetAssetsClosing)
             {
                 list.Add("B311资产期末数合计应等于负债和净资产期末数总计");
             }
 
             // Opening totals are checked the same way as the closing ones.
-            num3 = ReturnText(114);
-            num4 = ReturnText(148);
-            if (num3 != num4)
+            assetsOpening = ReturnText(114);
+            liabilitiesAndNetAssetsOpening = ReturnText(148);
+            if (assetsOpening != liabilitiesAndNetAssetsOpening)
             {
                 list.Add("B311资产年初数合计应等于负债和净资产年初数总计");
             }
