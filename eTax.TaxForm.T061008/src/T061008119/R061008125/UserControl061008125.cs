@@ -113,10 +113,10 @@ namespace eTax.TaxForm.T061008.T061008119.R061008125
 
             // Items are added for one year after, the same year as, and one year before this
             // value. For year Y they read Y+1, Y, Y−1. Index 1 selects Y.
-            var batch = HD_Helper.SSQ[6][0];
+            var baseDate = HD_Helper.SSQ[6][0];
             for (int i = -1; i < 2; i++)
             {
-                comboBoxYear.Items.Add(batch.AddYears(0 - i).ToString("yyyy年"));
+                comboBoxYear.Items.Add(baseDate.AddYears(0 - i).ToString("yyyy年"));
             }
             comboBoxYear.SelectedIndex = 1;
         }

@@ -102,9 +102,9 @@ namespace eTax.TaxForm.T061008.T061008129.R061008131
 
         public override void Save(Object sender)
         {
-            SecuritiesFinancialReport batch = sender as SecuritiesFinancialReport;
-            sydbllrbVO customertype = new sydbllrbVO();
-            customertype.sydbllrbxxGrid = new List<sydbllrbxxGridlbVO>();
+            SecuritiesFinancialReport report = sender as SecuritiesFinancialReport;
+            sydbllrbVO vo = new sydbllrbVO();
+            vo.sydbllrbxxGrid = new List<sydbllrbxxGridlbVO>();
             for (int i = 0; i < 53; i++)
             {
                 sydbllrbxxGridlbVO record = new sydbllrbxxGridlbVO();
@@ -112,10 +112,10 @@ namespace eTax.TaxForm.T061008.T061008129.R061008131
                 record.bns = this.FindCell(i+1, 2).Value.ToString();
                 // The record carries the 1-based line number, matching the row passed to FindCell.
                 record.ewbhxh = (i+1).ToString();
-                customertype.sydbllrbxxGrid.Add(record);
+                vo.sydbllrbxxGrid.Add(record);
             }
             
-            batch.sydbllrbVO = customertype;
+            report.sydbllrbVO = vo;
    
         }
 

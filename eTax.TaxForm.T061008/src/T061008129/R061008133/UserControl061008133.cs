@@ -100,7 +100,7 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
 
         public override void Save(object sender)
         {
-            SecuritiesFinancialReport sending = sender as SecuritiesFinancialReport;
+            SecuritiesFinancialReport report = sender as SecuritiesFinancialReport;
             sydblqybVO evo = new sydblqybVO();
             evo.sydblqybxxGrid = new List<sydblqybGridlbVO>();
             // Rows 1 to 55 of column 1 are saved, and ewbhxh holds the 1-based row number.
@@ -111,7 +111,7 @@ namespace eTax.TaxForm.T061008.T061008129.R061008133
                 item.ewbhxh = (i + 1).ToString();
                 evo.sydblqybxxGrid.Add(item);
             }
-            sending.sydblqybVO = evo;
+            report.sydblqybVO = evo;
         }
 
         public override void LoadReportData2UI()
