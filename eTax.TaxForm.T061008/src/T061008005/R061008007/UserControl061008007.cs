@@ -160,10 +160,10 @@ namespace eTax.TaxForm.T061008.T061008005.R061008007
                 xjllbsyyhVO xjllb = new xjllbsyyhVO();
 
                 ///初始化数组，避免空引用
-                xjllbsyyhGridlbVO[] accepts = new xjllbsyyhGridlbVO[45];
+                xjllbsyyhGridlbVO[] gridRows = new xjllbsyyhGridlbVO[45];
                 for (int i = 0; i < 45; i++)
                 {
-                    accepts[i] = new xjllbsyyhGridlbVO();
+                    gridRows[i] = new xjllbsyyhGridlbVO();
                 }
 
                 int index = 3;
@@ -180,20 +180,20 @@ namespace eTax.TaxForm.T061008.T061008005.R061008007
                     // GetField returns null and GetValue throws, and renaming these private fields
                     // breaks saving the same way.
                     object labePropRValue = GetType().GetField(cell, System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this);
-                    accepts[arrayIndex].xmmc = ((Label)labePropRValue).Text;
+                    gridRows[arrayIndex].xmmc = ((Label)labePropRValue).Text;
 
-                    accepts[arrayIndex].bqje = FindCell(index).Value.ToString();
-                    accepts[arrayIndex].sqje = FindCell(index + 36).Value.ToString();
+                    gridRows[arrayIndex].bqje = FindCell(index).Value.ToString();
+                    gridRows[arrayIndex].sqje = FindCell(index + 36).Value.ToString();
                     index++;
 
                     // ewbhxh is the running entry number, not the row number: labelR18C1 gets 15.
-                    accepts[arrayIndex].ewbhxh = (arrayIndex + 1).ToString();
+                    gridRows[arrayIndex].ewbhxh = (arrayIndex + 1).ToString();
                     arrayIndex++;
                 }
                 // Only the 36 filled entries are added; the rest of the 45 stay out of the grid.
                 for (int i = 0; i < arrayIndex; i++)
                 {
-                    xjllb.xjllbsyyhGrid.Add(accepts[i]);
+                    xjllb.xjllbsyyhGrid.Add(gridRows[i]);
                 }
 
                 // This replaces any earlier xjllb on the object as a whole.

@@ -151,10 +151,10 @@ namespace eTax.TaxForm.T061008.T061008109.R061008109
                 int xh = 1;
              
                 // The arrays are indexed by label row number, so slots 0 and 1 stay unused.
-                syzqlgdzcqkbGridlbVO[] north = new syzqlgdzcqkbGridlbVO[25];
+                syzqlgdzcqkbGridlbVO[] leftEntries = new syzqlgdzcqkbGridlbVO[25];
                 for (int i = 0; i < 25; i++)
                 {
-                    north[i] = new syzqlgdzcqkbGridlbVO();
+                    leftEntries[i] = new syzqlgdzcqkbGridlbVO();
                 }
                 for (int i = 2; i <= 19; i++)
                 {
@@ -162,38 +162,38 @@ namespace eTax.TaxForm.T061008.T061008109.R061008109
                     // The built name starts with "LabelR" but the fields are named "labelR…", so
                     // IgnoreCase is needed for the lookup to find them.
                     object value = GetType().GetField(name, System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this);
-                    north[i].xmmc = (value as Label).Text;
+                    leftEntries[i].xmmc = (value as Label).Text;
                     // Row 2 is the heading 一、固定资产 and has no amount. Rows 3-19 read cells 4-20.
                     if (i != 2)
-                        north[i].je = FindCell(i + 1).Value.ToString();
+                        leftEntries[i].je = FindCell(i + 1).Value.ToString();
                     // Row numbers run 1-18 here and continue 19-35 in the right-hand loop,
                     // matching the 行次 labels.
-                    north[i].ewbhxh = (xh++).ToString();
-                    useXXGird.syzqlgdzcqkbxxGrid.Add(north[i]);
+                    leftEntries[i].ewbhxh = (xh++).ToString();
+                    useXXGird.syzqlgdzcqkbxxGrid.Add(leftEntries[i]);
                 }
 
-                syzqlgdzcqkbGridlbVO[] south = new syzqlgdzcqkbGridlbVO[25];
+                syzqlgdzcqkbGridlbVO[] rightEntries = new syzqlgdzcqkbGridlbVO[25];
                 for (int i = 0; i < 25; i++)
                 {
-                    south[i] = new syzqlgdzcqkbGridlbVO();
+                    rightEntries[i] = new syzqlgdzcqkbGridlbVO();
                 }
                 for (int i = 2; i <= 18; i++)
                 {
                     name = "LabelR" + i.ToString() + "C4";
                     object value = GetType().GetField(name, System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this);
-                    south[i].xmmc = (value as Label).Text;
-                    south[i].ewbhxh = (xh++).ToString();
+                    rightEntries[i].xmmc = (value as Label).Text;
+                    rightEntries[i].ewbhxh = (xh++).ToString();
                     // Right-hand label rows 2-9 map to cells 21-28. Row 10 is the heading 五、在建工程
                     // and gets no amount. Rows 11-18 map to cells 29-36.
                     if (i < 10)
                     {
-                        south[i].je = FindCell(i + 19).Value.ToString();
+                        rightEntries[i].je = FindCell(i + 19).Value.ToString();
                     }
                     else if (i > 10)
                     {
-                        south[i].je = FindCell(i + 18).Value.ToString();
+                        rightEntries[i].je = FindCell(i + 18).Value.ToString();
                     }
-                    useXXGird.syzqlgdzcqkbxxGrid.Add(south[i]);
+                    useXXGird.syzqlgdzcqkbxxGrid.Add(rightEntries[i]);
                 }
 
                 Root.syzqlgdzcqkbVO = useXXGird;

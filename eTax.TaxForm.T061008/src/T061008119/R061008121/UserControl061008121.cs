@@ -121,16 +121,16 @@ namespace eTax.TaxForm.T061008.T061008119.R061008121
                 // The first entry is removed from the report's own list, not a copy; the remaining
                 // entries then map by position.
                 list.RemoveAt(0);
-                int cost = 4, textFeeCost = 44;
+                int priorYearCell = 4, currentYearCell = 44;
                 // Entry i goes to cell 4+i and 44+i, so entry 21, the first right-hand line, lands
                 // in cells 25 and 65.
                 for (int i = 0; i < list.Count; i++)
                 {
                     sybxllrbxxGridlbVO o = Root.sybxllrbVO.sybxllrbxxGrid[i];
-                    FindCell(cost).Value = eTax.Library.Report.ToDecimal(o.sns);
-                    FindCell(textFeeCost).Value = eTax.Library.Report.ToDecimal(o.bns);
-                    cost++;
-                    textFeeCost++;
+                    FindCell(priorYearCell).Value = eTax.Library.Report.ToDecimal(o.sns);
+                    FindCell(currentYearCell).Value = eTax.Library.Report.ToDecimal(o.bns);
+                    priorYearCell++;
+                    currentYearCell++;
                 }
             }
 
