@@ -109,10 +109,10 @@ namespace eTax.TaxForm.T061008.T061008312
                 }
                 // The report type is created by reflection, so it needs a public parameterless
                 // constructor.
-                object transfer = this.Helper.ReportDataType.Assembly.CreateInstance(this.Helper.ReportDataType.FullName);
+                object reportData = this.Helper.ReportDataType.Assembly.CreateInstance(this.Helper.ReportDataType.FullName);
 
-                if (transfer is eTax.Data.taxDocBase)
-                    (transfer as eTax.Data.taxDocBase).eTaxAsmVersion = this.Helper.AssemblyVersion;//eTax版本
+                if (reportData is eTax.Data.taxDocBase)
+                    (reportData as eTax.Data.taxDocBase).eTaxAsmVersion = this.Helper.AssemblyVersion;//eTax版本
 
                 foreach (string key in Helper.Returns)
                 {
@@ -122,11 +122,11 @@ namespace eTax.TaxForm.T061008.T061008312
                     {
                         UserControlReturnBase uc = GetReturn(key);
                         if (uc != null)
-                            uc.Save(transfer);
+                            uc.Save(reportData);
                     }
                 }
                 // The document is serialized under the chinatax data spec namespace.
-                XmlUtility.Serial(transfer, sfd.FileName, "http://www.chinatax.gov.cn/dataspec/");
+                XmlUtility.Serial(reportData, sfd.FileName, "http://www.chinatax.gov.cn/dataspec/");
             }
         }
 

@@ -126,8 +126,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
         {
             // The sender is either this table's own document or a combined T161001 document. In
             // the combined case, its ZZ005 slot is created when empty.
-            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase owner = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
-            if (owner == null && sender is eTax.Data.Report.DOM.T161001.T161001)
+            eTax.Data.Report.DOM.VatReturnForms.VatReturnBase vatReturn = sender as eTax.Data.Report.DOM.VatReturnForms.VatReturnBase;
+            if (vatReturn == null && sender is eTax.Data.Report.DOM.T161001.T161001)
             {
                 string asmPath;
                 // The version stamp comes from the assembly file in the RAC folder under the
@@ -135,17 +135,17 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
                 asmPath = Path.Combine(Application.StartupPath, "RAC\\" + ZZSHelper.GetAssemblyName(string.Empty));
                 if (((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 == null)
                 {    
-                    owner = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
-                    owner.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(asmPath).Location).FileVersion;
-                    ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = owner;
+                    vatReturn = new eTax.Data.Report.DOM.VatReturnForms.VatReturnBase();
+                    vatReturn.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(asmPath).Location).FileVersion;
+                    ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005 = vatReturn;
 
                 }
                 else
                 {
-                    owner = ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005;
+                    vatReturn = ((eTax.Data.Report.DOM.T161001.T161001)sender).ZZ005;
                     // An existing ZZ005 document is re-stamped, so it always carries the current
                     // assembly version.
-                    owner.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(asmPath).Location).FileVersion;
+                    vatReturn.eTaxAsmVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.LoadFile(asmPath).Location).FileVersion;
                 }
             }
 
@@ -171,7 +171,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
             hdkczzsjxsejsb.ncphdkczzsjxsejsbGridlbVO[0].scjyBz = FindCell(4, 2).Text;
 
             // Only rows 1 to 4 are checked; the total in row 6 is derived from them. When every
-            // value is zero, the section is removed from owner.
+            // value is zero, the section is removed from vatReturn.
             bool hasData = false;
             for (int i = 1; i < 5; i++)
             {
@@ -182,9 +182,9 @@ namespace eTax.TaxForm.T061001.T061001005.R061001024
             }
 
             if (hasData)
-                owner.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb = hdkczzsjxsejsb;
+                vatReturn.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb = hdkczzsjxsejsb;
             else
-                owner.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb = null;
+                vatReturn.zzsSbb.zzsybnsrsb_ncphdkczzsjxsejsb = null;
         }
 
         public override bool ReadOnlyCell(int row, int collum)

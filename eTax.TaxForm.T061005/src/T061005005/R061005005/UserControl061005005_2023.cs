@@ -218,8 +218,8 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
             // restored, so restoring also recomputes column 7.
             for (int i = 1; i <= 7; i++)
             {
-                DevExpress.XtraEditors.PopupContainerEdit test = this.FindContainerEditByRow(i);
-                test.EditValueChanged += new EventHandler(this.popupContainerEdit1_TextChanged);
+                DevExpress.XtraEditors.PopupContainerEdit editor = this.FindContainerEditByRow(i);
+                editor.EditValueChanged += new EventHandler(this.popupContainerEdit1_TextChanged);
                 this.FindContainerEditByRow(i).Enabled = false;
             }
 

@@ -120,16 +120,16 @@ namespace eTax.TaxForm.T061008.T061008286.R061008295
                 List<SywzxxzzzqgslrbGridlbVO> sywzxxzzzqgslrbGrid = new List<SywzxxzzzqgslrbGridlbVO>();
                 for (int i = 1; i <= 24; i++)
                 {
-                    var insert = new SywzxxzzzqgslrbGridlbVO();
+                    var entry = new SywzxxzzzqgslrbGridlbVO();
                     // Label row 1 is the column header, so line i's caption is in row i+1.
                     // IgnoreCase lets "LabelR" match the labelR field names.
                     string fieldName = "LabelR" + (i + 1).ToString() + "C1";
                     var labelEtc = this.GetType().GetField(fieldName, BindingFlags.NonPublic | BindingFlags.IgnoreCase | BindingFlags.Instance).GetValue(this);
-                    insert.xmmc = (labelEtc as Label).Text;
-                    insert.ewbhxh = i.ToString();
-                    insert.bqje = this.FindCell(i).Value.ToString();
-                    insert.sqje = this.FindCell(i + 24).Value.ToString();
-                    sywzxxzzzqgslrbGrid.Add(insert);
+                    entry.xmmc = (labelEtc as Label).Text;
+                    entry.ewbhxh = i.ToString();
+                    entry.bqje = this.FindCell(i).Value.ToString();
+                    entry.sqje = this.FindCell(i + 24).Value.ToString();
+                    sywzxxzzzqgslrbGrid.Add(entry);
                 }
                 sywzxxzzzqgslrb.sywzxxzzzqgslrbGrid = sywzxxzzzqgslrbGrid;
 
