@@ -106,7 +106,6 @@ namespace System.Data.SQLite
             sqlite3 db = Connection.Handle;
             string sql = CommandText;
             int unnamed = 0;
-            List<SQLiteParameter> used = new List<SQLiteParameter>();
             while (!string.IsNullOrWhiteSpace(sql))
             {
                 sqlite3_stmt stmt;

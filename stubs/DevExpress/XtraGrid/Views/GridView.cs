@@ -369,7 +369,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             Rectangle area = RowsArea(client);
             List<Line> lines = GetLines();
             int rh = RowHeightPx;
-            var merged = new Dictionary<GridColumn, int>();
             for (int li = TopLine, ry = area.Top; li < lines.Count && ry < area.Bottom; li++, ry += rh)
             {
                 Line line = lines[li];
