@@ -94,7 +94,7 @@ namespace GatewayStub
         /// </summary>
         private string PaidList(SubPackage sub, Taxpayer taxpayer)
         {
-            string from = sub.Params["jsrqq"] ?? string.Empty, to = sub.Params["jsrqz"] ?? "9999-12-31";
+            string from = sub.Params["jsrqq"] ?? string.Empty, to = sub.Params["jsrqz"] ?? OpenEnd;
             StringBuilder list = new StringBuilder();
             foreach (XmlElement p in taxpayer.List("payment"))
             {
