@@ -112,7 +112,7 @@ namespace eTax.Tests.Controller
             int groupAccountId = AccountDao.Instance.GetAccountByDzsbzhh("G" + key).Id;
 
             AccountReader.Instance.LoadGroups();
-            Assert.Same(AccountReader.Instance.DefaultGroup, AccountReader.Instance.GetGroupByGroupId(1));
+            Assert.Same(AccountReader.Instance.DefaultGroup, AccountReader.Instance.GetGroupByGroupId(AccountReader.DefaultGroupId));
             Account first = AccountReader.Instance.DefaultGroup.Accounts[defaultId];
             Assert.Equal("D" + key, first.Dzbszhh);
             Group group = AccountReader.Instance.GetGroupByGroupId(groupId);
