@@ -192,17 +192,17 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             // Only a non-empty list is processed; a single object or an empty list at the end of
             // the path returns null.
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
             // The field set is read from the first row only, so every row in the list is assumed
             // to share that row's type; a row of another type would make SetField throw.
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 // The Length > 2 test keeps Substring(0, 2) from throwing on short names. Matching
                 // fields are set to the string "0" in every row, which clears the current-period
@@ -334,13 +334,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 if (fieldInfo.Name.Length > 2 &&
                     (fieldInfo.Name.Substring(0, 2) == "qm"
@@ -533,13 +533,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 // This layout clears bns and sns columns as well, and not ncs, bqje or sqje as the
                 // other enterprise layouts do.
@@ -650,13 +650,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 // Only nms and qm columns are cleared in this layout; bq and bys columns keep the
                 // previous period's values.
@@ -928,13 +928,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 if (fieldInfo.Name.Length > 2 &&
                     (fieldInfo.Name.Contains("nms")
@@ -1034,13 +1034,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 if (fieldInfo.Name.Length > 2 &&
                     (fieldInfo.Name.Substring(0, 2) == "qm"
@@ -1186,13 +1186,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 // bnljs already contains bns, so the two tests overlap; both stay to keep the
                 // clearing rule explicit per column group.
@@ -1299,13 +1299,13 @@ namespace eTax.Data.Report.Helper.T061008
                     return null;
             }
 
-            object obj2 = null;
+            object firstRow = null;
             if (obj is System.Collections.IList && ((obj as System.Collections.IList).Count > 0))
-                obj2 = (obj as System.Collections.IList)[0];
+                firstRow = (obj as System.Collections.IList)[0];
 
-            if (obj2 == null) return null;
+            if (firstRow == null) return null;
 
-            foreach (FieldInfo fieldInfo in obj2.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in firstRow.GetType().GetFields())
             {
                 // bnlj also matches any name containing bnljs, so accumulated-to-date columns of
                 // every kind are cleared here.
