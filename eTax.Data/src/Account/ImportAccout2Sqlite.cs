@@ -50,52 +50,52 @@ namespace eTax.Data.Account
                     if (legal != null && legal.SelectSingleNode("JBXX") != null)
                     {
                         XmlNode jbxx = legal.SelectSingleNode("JBXX");
-                        List<string[]> list2 = new List<string[]>();
-                        list2.Add(new string[] { "group_id", string.Format("{0}", groupId) });
+                        List<string[]> columnValues = new List<string[]>();
+                        columnValues.Add(new string[] { "group_id", string.Format("{0}", groupId) });
                         // Text values are quoted and passed through EscapeSql because the insert
                         // is built as literal SQL; group_id is left bare as a number.
-                        list2.Add(new string[] { "create_time", string.Format("'{0}'", ProjectInstance.Instance.Now.ToString("s")) });
+                        columnValues.Add(new string[] { "create_time", string.Format("'{0}'", ProjectInstance.Instance.Now.ToString("s")) });
                         XmlNode Nsrsbh = jbxx.SelectSingleNode("NSRSBH");
                         if (Nsrsbh != null)
                         {
                             // dzsbzhh and nsrsbh are only written when the config has an NSRSBH
                             // node, and both come from the folder name, not the node text.
-                            list2.Add(new string[] { "dzsbzhh", string.Format("'{0}'", EscapeSql(dirs[i].Name)) });
-                            list2.Add(new string[] { "nsrsbh", string.Format("'{0}'", EscapeSql(nsrsbh)) });
+                            columnValues.Add(new string[] { "dzsbzhh", string.Format("'{0}'", EscapeSql(dirs[i].Name)) });
+                            columnValues.Add(new string[] { "nsrsbh", string.Format("'{0}'", EscapeSql(nsrsbh)) });
                         }
                         XmlNode Nsrmc = jbxx.SelectSingleNode("NSRMC");
                         if (Nsrmc != null)
                         {
-                            list2.Add(new string[] { "nsrmc", string.Format("'{0}'", EscapeSql(Nsrmc.InnerText)) });
+                            columnValues.Add(new string[] { "nsrmc", string.Format("'{0}'", EscapeSql(Nsrmc.InnerText)) });
                         }
                         XmlNode Name = jbxx.SelectSingleNode("ZHMC");
-                        if (Name != null) list2.Add(new string[] { "name", string.Format("'{0}'", EscapeSql(Name.InnerText)) });
+                        if (Name != null) columnValues.Add(new string[] { "name", string.Format("'{0}'", EscapeSql(Name.InnerText)) });
                         XmlNode CAType = jbxx.SelectSingleNode("CAType");
-                        if (CAType != null) list2.Add(new string[] { "myca_type", string.Format("'{0}'", EscapeSql(CAType.InnerText)) });
+                        if (CAType != null) columnValues.Add(new string[] { "myca_type", string.Format("'{0}'", EscapeSql(CAType.InnerText)) });
                         XmlNode path = jbxx.SelectSingleNode("CAPath");
-                        if (path != null) list2.Add(new string[] { "myca_path", string.Format("'{0}'", EscapeSql(path.InnerText)) });
+                        if (path != null) columnValues.Add(new string[] { "myca_path", string.Format("'{0}'", EscapeSql(path.InnerText)) });
                         XmlNode PasswordProtect = jbxx.SelectSingleNode("UsePasswordProtect");
                         // Any text other than "False" counts as on; for SavePassword only "True"
                         // counts as on, so missing or odd values default the other way.
-                        if (PasswordProtect != null) list2.Add(new string[] { "password_protect", string.Format("'{0}'", PasswordProtect.InnerText == "False" ? "0" : "1") });
+                        if (PasswordProtect != null) columnValues.Add(new string[] { "password_protect", string.Format("'{0}'", PasswordProtect.InnerText == "False" ? "0" : "1") });
                         XmlNode SaveKeyPassword = jbxx.SelectSingleNode("SavePassword");
-                        if (SaveKeyPassword != null) list2.Add(new string[] { "save_key_password", string.Format("'{0}'", SaveKeyPassword.InnerText == "True" ? "1" : "0") });
+                        if (SaveKeyPassword != null) columnValues.Add(new string[] { "save_key_password", string.Format("'{0}'", SaveKeyPassword.InnerText == "True" ? "1" : "0") });
                         XmlNode PSW2 = jbxx.SelectSingleNode("PSW2");
                         if (PSW2 != null)
                         {
                             // The stored password is decrypted before it is written to the
                             // database.
-                            list2.Add(new string[] { "key_password", string.Format("'{0}'", EscapeSql(Encrypt.Decrypt(PSW2.InnerText))) });
+                            columnValues.Add(new string[] { "key_password", string.Format("'{0}'", EscapeSql(Encrypt.Decrypt(PSW2.InnerText))) });
                         }
                         XmlNode AutoReceive = jbxx.SelectSingleNode("DownloadHzWhenStartup");
-                        if (AutoReceive != null) list2.Add(new string[] { "auto_receive", string.Format("'{0}'", AutoReceive.InnerText == "False" ? "0" : "1") });
+                        if (AutoReceive != null) columnValues.Add(new string[] { "auto_receive", string.Format("'{0}'", AutoReceive.InnerText == "False" ? "0" : "1") });
                         XmlNode capublickey = legal.SelectSingleNode("CAPublicKey") ?? doc.CreateElement("CAPublicKey");
                         // A config without CAPublicKey gets an empty node, so the CA columns are
                         // simply left out.
                         XmlNode myca_xlh = capublickey.SelectSingleNode("XLH");
-                        if (myca_xlh != null) list2.Add(new string[] { "myca_xlh", string.Format("'{0}'", EscapeSql(myca_xlh.InnerText)) });
+                        if (myca_xlh != null) columnValues.Add(new string[] { "myca_xlh", string.Format("'{0}'", EscapeSql(myca_xlh.InnerText)) });
                         XmlNode myca_name = capublickey.SelectSingleNode("TYM");
-                        if (myca_name != null) list2.Add(new string[] { "myca_name", string.Format("'{0}'", EscapeSql(myca_name.InnerText)) });
+                        if (myca_name != null) columnValues.Add(new string[] { "myca_name", string.Format("'{0}'", EscapeSql(myca_name.InnerText)) });
                         XmlNode myca_beginedate = capublickey.SelectSingleNode("YXQQ");
                         if (myca_beginedate != null)
                         {
@@ -103,39 +103,39 @@ namespace eTax.Data.Account
                             // stored as "2020-01-01T12:00:00"; another format throws and skips the
                             // folder.
                             DateTime beginDate = DateTime.ParseExact(myca_beginedate.InnerText, "yyyyMMddHHmmssZ", null);
-                            list2.Add(new string[] { "myca_beginedate", string.Format("'{0}'", beginDate.ToString("s")) });
+                            columnValues.Add(new string[] { "myca_beginedate", string.Format("'{0}'", beginDate.ToString("s")) });
                         }
                         XmlNode myca_expiredate = capublickey.SelectSingleNode("YXQZ");
                         if (myca_expiredate != null)
                         {
                             DateTime expiredate = DateTime.ParseExact(myca_expiredate.InnerText, "yyyyMMddHHmmssZ", null);
-                            list2.Add(new string[] { "myca_expiredate", string.Format("'{0}'", expiredate.ToString("s")) });
+                            columnValues.Add(new string[] { "myca_expiredate", string.Format("'{0}'", expiredate.ToString("s")) });
                         }
                         XmlNode myca_jjjdm = capublickey.SelectSingleNode("JJJDM");
-                        if (myca_jjjdm != null) list2.Add(new string[] { "myca_jjjdm", string.Format("'{0}'", EscapeSql(myca_jjjdm.InnerText)) });
+                        if (myca_jjjdm != null) columnValues.Add(new string[] { "myca_jjjdm", string.Format("'{0}'", EscapeSql(myca_jjjdm.InnerText)) });
                         XmlNode myca_email = capublickey.SelectSingleNode("EMAIL");
-                        if (myca_email != null) list2.Add(new string[] { "myca_email", string.Format("'{0}'", EscapeSql(myca_email.InnerText)) });
+                        if (myca_email != null) columnValues.Add(new string[] { "myca_email", string.Format("'{0}'", EscapeSql(myca_email.InnerText)) });
                         // The list always holds at least group_id and create_time, so this check
                         // always passes.
-                        if (list2.Count > 0)
+                        if (columnValues.Count > 0)
                         {
                             string sql = "insert into account ";
                             string fieldsExpress = "(";
                             string valuesExpress = " values(";
-                            for (int i4 = 0; i4 < list2.Count; i4++)
+                            for (int columnIndex = 0; columnIndex < columnValues.Count; columnIndex++)
                             {
-                                string[] strArray = list2[i4];
+                                string[] columnValue = columnValues[columnIndex];
                                 // Every column but the last ends with ", " and the last closes
                                 // both lists, e.g. "(group_id, nsrmc) values(1, 'x')".
-                                if (i4 != list2.Count - 1)
+                                if (columnIndex != columnValues.Count - 1)
                                 {
-                                    fieldsExpress = string.Format("{0}{1}, ", fieldsExpress, strArray[0]);
-                                    valuesExpress = string.Format("{0}{1}, ", valuesExpress, strArray[1]);
+                                    fieldsExpress = string.Format("{0}{1}, ", fieldsExpress, columnValue[0]);
+                                    valuesExpress = string.Format("{0}{1}, ", valuesExpress, columnValue[1]);
                                 }
                                 else
                                 {
-                                    fieldsExpress = string.Format("{0}{1})", fieldsExpress, strArray[0]);
-                                    valuesExpress = string.Format("{0}{1})", valuesExpress, strArray[1]);
+                                    fieldsExpress = string.Format("{0}{1})", fieldsExpress, columnValue[0]);
+                                    valuesExpress = string.Format("{0}{1})", valuesExpress, columnValue[1]);
                                 }
                             }
                             sql = string.Format("{0}{1}{2}", sql, fieldsExpress, valuesExpress);
