@@ -1045,7 +1045,7 @@ namespace eTax.Data
 
                 for (int i = 0; i < sqlList.Count; i++)
                 {
-                    string sql = sqlList[i] as string;
+                    string sql = sqlList[i];
                     // Passing the transaction makes ExecuteSQL reuse this connection and leave it
                     // open. A null transaction makes it open and close its own.
                     ExecuteSQL(sql, transaction);

@@ -677,8 +677,8 @@ namespace eTax.Data.Report.Helper {
                                 // An annual entry is dropped again when the record's validity,
                                 // compared as "yyyy-MM-dd" strings, does not overlap the previous
                                 // calendar year.
-                                if (string.Compare(item.CwkjzdjhsrjbabgsVO.CwkjzdjhsrjbabgsVO.yxqq.Substring(0, 10), (dataItem.EndDate as DateTime?).Value.ToString("yyyy-MM-dd")) > 0
-                                    || string.Compare(item.CwkjzdjhsrjbabgsVO.CwkjzdjhsrjbabgsVO.yxqz.Substring(0, 10), (dataItem.BeginDate as DateTime?).Value.ToString("yyyy-MM-dd")) < 0) {
+                                if (string.Compare(item.CwkjzdjhsrjbabgsVO.CwkjzdjhsrjbabgsVO.yxqq.Substring(0, 10), dataItem.EndDate.Value.ToString("yyyy-MM-dd")) > 0
+                                    || string.Compare(item.CwkjzdjhsrjbabgsVO.CwkjzdjhsrjbabgsVO.yxqz.Substring(0, 10), dataItem.BeginDate.Value.ToString("yyyy-MM-dd")) < 0) {
                                     dictionnaryApprovedList[key].Remove(dataItem);
                                     continue;
                                 }
@@ -1248,7 +1248,7 @@ namespace eTax.Data.Report.Helper {
                 // yearMonth. For example, Now in 2024 with yearMonth 202312 gives 2023-01-01 to
                 // 2023-12-31.
                 item1.BeginDate = new DateTime(ProjectInstance.Instance.Now.Year - 1, 1, 1);
-                item1.EndDate = new DateTime((item1.BeginDate as DateTime?).Value.Year, 12, 31);
+                item1.EndDate = new DateTime(item1.BeginDate.Value.Year, 12, 31);
                 dictionnaryApprovedList[key1].Add(item1);
             }
             else {

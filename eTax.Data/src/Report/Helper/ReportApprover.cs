@@ -985,7 +985,7 @@ namespace eTax.Data.Report.Helper
                     break;
 
                 DJCwkjzdjhsrjbabgsVO statement = (index >= account.CurrentFinancialStatements.Count)
-                    ? account.AnualFinancialStatement as DJCwkjzdjhsrjbabgsVO : account.CurrentFinancialStatements[index];
+                    ? account.AnualFinancialStatement : account.CurrentFinancialStatements[index];
 
                 if (statement == null)
                     continue;
