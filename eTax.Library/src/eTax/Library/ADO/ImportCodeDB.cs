@@ -78,21 +78,21 @@ namespace eTax.Library.ADO
                 foreach (XmlElement node in cols)
                 {
                     column col = new column();
-                    string xxx = node.Attributes[0].Name;
-                    string n1 = "";
-                    string n2 = "";
-                    if (xxx.ToLower().Equals("name"))
+                    string firstAttributeName = node.Attributes[0].Name;
+                    string columnType = "";
+                    string columnName = "";
+                    if (firstAttributeName.ToLower().Equals("name"))
                     {
-                        n2 = node.Attributes[0].Value;
-                        n1 = node.Attributes[1].Value;
+                        columnName = node.Attributes[0].Value;
+                        columnType = node.Attributes[1].Value;
                     }
                     else
                     {
-                        n2 = node.Attributes[1].Value;
-                        n1 = node.Attributes[0].Value;
+                        columnName = node.Attributes[1].Value;
+                        columnType = node.Attributes[0].Value;
                     }
-                    col.name = n2;
-                    col.type = n1;
+                    col.name = columnName;
+                    col.type = columnType;
                     tables[i].cols[icol] = col;
                     icol++;
                 }
@@ -185,20 +185,20 @@ namespace eTax.Library.ADO
                 foreach (XmlElement col in node.ChildNodes)
                 {
                     
-                    string xxx = col.Attributes[0].Name;
-                    string n1 = "";
-                    string n2 = "";
-                    if (xxx.ToLower().Equals("colname"))
+                    string firstAttributeName = col.Attributes[0].Name;
+                    string columnValue = "";
+                    string columnName = "";
+                    if (firstAttributeName.ToLower().Equals("colname"))
                     {
-                        n1 = col.Attributes[1].Value;
-                        n2 = col.Attributes[0].Value;
+                        columnValue = col.Attributes[1].Value;
+                        columnName = col.Attributes[0].Value;
                     }
                     else
                     {
-                        n1 = col.Attributes[0].Value;
-                        n2 = col.Attributes[1].Value;
+                        columnValue = col.Attributes[0].Value;
+                        columnName = col.Attributes[1].Value;
                     }
-                    para[ncol] = new SQLiteParameter("@" + n2, n1);
+                    para[ncol] = new SQLiteParameter("@" + columnName, columnValue);
                     ncol++;
                 }
                 db.ExecuteNonQuery(sql, para);
