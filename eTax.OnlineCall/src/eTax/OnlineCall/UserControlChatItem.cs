@@ -127,21 +127,21 @@ namespace eTax.OnlineCall
                 // by emoticon i, and the last piece has none.
                 for (int i = 0; i < chatContents.Length; i++)
                 {
-                    string s1 = chatContents[i];
+                    string piece = chatContents[i];
                     // Empty pieces and pieces that are only a line break are dropped, so adjacent
                     // emoticons sit together.
-                    if (!string.IsNullOrEmpty(s1) && !"\r\n".Equals(s1))
-                        this.textBoxChatMessage.AppendText(s1);
+                    if (!string.IsNullOrEmpty(piece) && !"\r\n".Equals(piece))
+                        this.textBoxChatMessage.AppendText(piece);
                     
                     if (i < emotionList.Count)
                     {
-                        string s2 = EmotionUtil.GetEmotionByLanguageKey(emotionList[i]);
-                        if (!string.IsNullOrEmpty(s2))
+                        string emotionFile = EmotionUtil.GetEmotionByLanguageKey(emotionList[i]);
+                        if (!string.IsNullOrEmpty(emotionFile))
                         {
                             Image image = null;
-                            // s2 names a resource file embedded under the
+                            // emotionFile names a resource file embedded under the
                             // eTax.OnlineCall.Resources prefix.
-                            using (Stream stream = Assembly.Load("eTax.OnlineCall").GetManifestResourceStream("eTax.OnlineCall.Resources." + s2))
+                            using (Stream stream = Assembly.Load("eTax.OnlineCall").GetManifestResourceStream("eTax.OnlineCall.Resources." + emotionFile))
                             {
                                 // GDI+ reads from the stream for the image's whole lifetime, so it gets its own copy.
                                 MemoryStream imageStream = new MemoryStream();
