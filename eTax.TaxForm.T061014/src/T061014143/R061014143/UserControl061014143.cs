@@ -134,35 +134,35 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
         /// </summary>
         private void Import()
         {
-            string str = string.Empty;
+            string itemFilter = string.Empty;
             foreach (DataRow row in this.Helper.ZSXMPM.Rows)
             {
                 // Codes are quoted one by one for the IN list; EscapeSql doubles any single quote
                 // so it cannot end the literal.
-                str = str + "'" + EscapeSql(row["zsxmDm"].ToString()) + "',";
+                itemFilter = itemFilter + "'" + EscapeSql(row["zsxmDm"].ToString()) + "',";
             }
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(itemFilter))
             {
                 // Removes the trailing comma that the loop leaves after the last code.
-                str = str.Substring(0, str.Length - 1);
+                itemFilter = itemFilter.Substring(0, itemFilter.Length - 1);
             }
             // With no registered item the list stays empty and the filter matches no row.
-            str = "ZSXM_DM in (" + str + ")";
-            this.repositoryItemLookUpEdit1.DataSource = eTax.Data.datebase.Instance.GetDataTableBySql("DM_GY_ZSXM", str).Tables["DM_GY_ZSXM"];
+            itemFilter = "ZSXM_DM in (" + itemFilter + ")";
+            this.repositoryItemLookUpEdit1.DataSource = eTax.Data.datebase.Instance.GetDataTableBySql("DM_GY_ZSXM", itemFilter).Tables["DM_GY_ZSXM"];
             this.repositoryItemLookUpEdit1.ValueMember = "ZSXM_DM";
             this.repositoryItemLookUpEdit1.DisplayMember = "ZSXMJC";
-            string str2 = string.Empty;
-            foreach (DataRow row2 in this.Helper.ZSXMPM.Rows)
+            string productFilter = string.Empty;
+            foreach (DataRow row in this.Helper.ZSXMPM.Rows)
             {
-                str2 = str2 + "'" + EscapeSql(row2["zspmDm"].ToString()) + "',";
+                productFilter = productFilter + "'" + EscapeSql(row["zspmDm"].ToString()) + "',";
             }
-            if (!string.IsNullOrEmpty(str2))
+            if (!string.IsNullOrEmpty(productFilter))
             {
-                str2 = str2.Substring(0, str2.Length - 1);
+                productFilter = productFilter.Substring(0, productFilter.Length - 1);
             }
-            str2 = "ZSPM_DM in (" + str2 + ")";
-            this.datatableZSPM = eTax.Data.datebase.Instance.GetDataTableBySql("DM_GY_ZSPM", str2).Tables["DM_GY_ZSPM"];
-            string sql = "select a.ZSXM_DM,b.SSJMXZ_DM,b.SSJMXZMC from CS_YH_SWSXJMXZDZB a left join DM_GY_SSJMXZ b on b.SSJMXZ_DM = a.SSJMXZ_DM\r\n                    where a." + str + "and b.XYBZ='Y' and b.YXBZ='Y'";
+            productFilter = "ZSPM_DM in (" + productFilter + ")";
+            this.datatableZSPM = eTax.Data.datebase.Instance.GetDataTableBySql("DM_GY_ZSPM", productFilter).Tables["DM_GY_ZSPM"];
+            string sql = "select a.ZSXM_DM,b.SSJMXZ_DM,b.SSJMXZMC from CS_YH_SWSXJMXZDZB a left join DM_GY_SSJMXZ b on b.SSJMXZ_DM = a.SSJMXZ_DM\r\n                    where a." + itemFilter + "and b.XYBZ='Y' and b.YXBZ='Y'";
             this.ds = new DataSet();
             eTax.Data.datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(this.ds, "JMXZ", sql);
             this.DatatableJM = this.ds.Tables["JMXZ"];
@@ -337,21 +337,21 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             int rowHandle = e.RowHandle;
             // Read once at entry, before any block below writes to the row. New rows read 0 here
             // because of the column defaults set in SetDataFS.
-            decimal num2 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "yjfjs").ToString());
-            decimal num3 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "jcx").ToString());
+            decimal baseAmount = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "yjfjs").ToString());
+            decimal deduction = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "jcx").ToString());
             if (((e.Column.FieldName == "zspmDm") || (e.Column.FieldName == "skssqq")) || (e.Column.FieldName == "skssqz"))
             {
-                string str = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zspmDm").ToString();
-                string str2 = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zsxmDm").ToString();
-                string s = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "skssqq").ToString();
-                string str4 = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "skssqz").ToString();
+                string productCode = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zspmDm").ToString();
+                string itemCode = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zsxmDm").ToString();
+                string periodStart = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "skssqq").ToString();
+                string periodEnd = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "skssqz").ToString();
                 // Rates are looked up only after item, start and end are all filled. Until then
                 // sfl and zsbl keep their current values.
-                if ((!string.IsNullOrEmpty(str) && !string.IsNullOrEmpty(s)) && !string.IsNullOrEmpty(str4))
+                if ((!string.IsNullOrEmpty(productCode) && !string.IsNullOrEmpty(periodStart)) && !string.IsNullOrEmpty(periodEnd))
                 {
-                    DateTime dtbegin = eTax.Library.Report.toDateTime(s);
-                    DateTime dtend = eTax.Library.Report.toDateTime(str4);
-                    List<decimal> sFLZSBL = this.GetSFLZSBL(str, str2, dtbegin, dtend);
+                    DateTime dtbegin = eTax.Library.Report.toDateTime(periodStart);
+                    DateTime dtend = eTax.Library.Report.toDateTime(periodEnd);
+                    List<decimal> sFLZSBL = this.GetSFLZSBL(productCode, itemCode, dtbegin, dtend);
                     if (sFLZSBL.Count > 0)
                     {
                         this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "sfl", sFLZSBL[0]);
@@ -364,46 +364,46 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
                 // Caps the deduction at the base so jfyj never goes negative. Example: yjfjs 100,
                 // jcx 150 sets jcx to 100 and jfyj to 0. The nested event on jcx then sees equal
                 // values and writes 0 again.
-                if (num2 < num3)
+                if (baseAmount < deduction)
                 {
-                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "jcx", num2);
+                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "jcx", baseAmount);
                     this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "jfyj", 0);
                 }
                 else
                 {
-                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "jfyj", num2 - num3);
+                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "jfyj", baseAmount - deduction);
                 }
             }
             if ((((e.Column.FieldName == "jfyj") || (e.Column.FieldName == "zsbl")) || (e.Column.FieldName == "sfl")) || (e.Column.FieldName == "sskcs"))
             {
                 string zsxm = this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zsxmDm").ToString();
-                decimal num4 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "jfyj").ToString());
-                decimal num6 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zsbl").ToString());
-                decimal num7 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "sfl").ToString());
-                decimal num8 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "sskcs").ToString());
+                decimal feeBase = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "jfyj").ToString());
+                decimal collectionRatio = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "zsbl").ToString());
+                decimal feeRate = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "sfl").ToString());
+                decimal quickDeduction = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "sskcs").ToString());
                 // Only rows with item code 30158 use the formula shown in label1, and only when
                 // the project clock is strictly after 2019-10-01 00:00. Example: jfyj 1000, sfl 2,
                 // zsbl 1, sskcs 0 gives 1000*2*1*0.75*0.75*0.5*0.001 = 0.5625. The deduction term
                 // sskcs*zsbl is not scaled by 0.001.
                 if ("30158".Equals(zsxm) && ProjectInstance.Instance.Now.CompareTo(new DateTime(2019, 10, 1)) > 0)
                 {
-                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "bqynsfe", (((((num4 * num7) * num6) * 0.75M) * 0.75M) * 0.5M) * 0.001M - (num8 * num6));
+                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "bqynsfe", (((((feeBase * feeRate) * collectionRatio) * 0.75M) * 0.75M) * 0.5M) * 0.001M - (quickDeduction * collectionRatio));
                 }
                 else
                 {
                     // Default formula, matching band caption 12=(8*9-10)*11. Example: jfyj 100,
                     // sfl 0.5, sskcs 10, zsbl 0.8 gives (50-10)*0.8 = 32.
-                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "bqynsfe", ((num4 * num7) - num8) * num6);
+                    this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "bqynsfe", ((feeBase * feeRate) - quickDeduction) * collectionRatio);
                 }
             }
             if (((e.Column.FieldName == "bqynsfe") || (e.Column.FieldName == "jmsfe")) || (e.Column.FieldName == "bqyjsfe"))
             {
-                decimal d = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "bqynsfe").ToString());
-                decimal num10 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "jmsfe").ToString());
-                decimal num11 = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "bqyjsfe").ToString());
+                decimal payable = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "bqynsfe").ToString());
+                decimal relief = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "jmsfe").ToString());
+                decimal alreadyPaid = eTax.Library.Report.ToDecimal(this.bandedGridViewSbxx.GetRowCellValue(rowHandle, "bqyjsfe").ToString());
                 // Balance due is caption 16=12-13-15. It can go negative when relief plus amounts
                 // already paid exceed the payable amount.
-                this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "bqybtsfe", (d - num10) - num11);
+                this.bandedGridViewSbxx.SetRowCellValue(rowHandle, "bqybtsfe", (payable - relief) - alreadyPaid);
             }
         }
 
@@ -447,10 +447,10 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
                 table.Columns.Add(column2);
                 foreach (System.Data.DataRow row in rowArray2)
                 {
-                    DataRow row2 = table.NewRow();
-                    row2["ZSPM_DM"] = row["ZSPM_DM"].ToString();
-                    row2["ZSPMMC"] = row["ZSPMMC"].ToString();
-                    table.Rows.Add(row2);
+                    DataRow newRow = table.NewRow();
+                    newRow["ZSPM_DM"] = row["ZSPM_DM"].ToString();
+                    newRow["ZSPMMC"] = row["ZSPMMC"].ToString();
+                    table.Rows.Add(newRow);
                 }
                 edit.DataSource = table;
                 edit.ValueMember = "ZSPM_DM";
@@ -459,47 +459,47 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             }
             if (e.Column.FieldName == "ssjmxzDm")
             {
-                System.Data.DataRow[] rowArray3 = this.DatatableJM.Select("ZSXM_DM = '" + zsxmdm + "'");
-                RepositoryItemLookUpEdit edit2 = new RepositoryItemLookUpEdit {
+                System.Data.DataRow[] rowArray = this.DatatableJM.Select("ZSXM_DM = '" + zsxmdm + "'");
+                RepositoryItemLookUpEdit edit = new RepositoryItemLookUpEdit {
                     AutoHeight = false
                 };
-                LookUpColumnInfo[] infoArray2 = new LookUpColumnInfo[1];
-                LookUpColumnInfo info2 = new LookUpColumnInfo {
+                LookUpColumnInfo[] columns = new LookUpColumnInfo[1];
+                LookUpColumnInfo info = new LookUpColumnInfo {
                     FieldName = "JMXZMC",
                     Name = "Name4"
                 };
-                infoArray2[0] = info2;
-                edit2.Columns.AddRange(infoArray2);
-                edit2.Name = "repositoryItemLookUpEdit6";
-                edit2.NullText = "";
-                edit2.ShowHeader = false;
-                DataRow[] rowArray4 = rowArray3;
-                DataTable table2 = new DataTable();
-                DataColumn column3 = new DataColumn("JMXZ_DM", typeof(string));
-                DataColumn column4 = new DataColumn("JMXZMC", typeof(string));
-                table2.Columns.Add(column3);
-                table2.Columns.Add(column4);
+                columns[0] = info;
+                edit.Columns.AddRange(columns);
+                edit.Name = "repositoryItemLookUpEdit6";
+                edit.NullText = "";
+                edit.ShowHeader = false;
+                DataRow[] rowArray2 = rowArray;
+                DataTable table = new DataTable();
+                DataColumn column = new DataColumn("JMXZ_DM", typeof(string));
+                DataColumn column2 = new DataColumn("JMXZMC", typeof(string));
+                table.Columns.Add(column);
+                table.Columns.Add(column2);
                 // When there are options, a blank first entry lets the user clear the relief type.
                 // With no options the list stays empty.
-                if (rowArray4.Length > 0)
+                if (rowArray2.Length > 0)
                 {
-                    DataRow row3 = table2.NewRow();
-                    row3["JMXZ_DM"] = "";
-                    row3["JMXZMC"] = "";
-                    table2.Rows.Add(row3);
+                    DataRow blankRow = table.NewRow();
+                    blankRow["JMXZ_DM"] = "";
+                    blankRow["JMXZMC"] = "";
+                    table.Rows.Add(blankRow);
                 }
-                foreach (System.Data.DataRow row4 in rowArray4)
+                foreach (System.Data.DataRow row in rowArray2)
                 {
-                    DataRow row5 = table2.NewRow();
+                    DataRow newRow = table.NewRow();
                     // Value and display are both "code|name"; Save keeps only the code part.
-                    row5["JMXZ_DM"] = row4["SSJMXZ_DM"].ToString() + "|" + row4["SSJMXZMC"].ToString();
-                    row5["JMXZMC"] = row4["SSJMXZ_DM"].ToString() + "|" + row4["SSJMXZMC"].ToString();
-                    table2.Rows.Add(row5);
+                    newRow["JMXZ_DM"] = row["SSJMXZ_DM"].ToString() + "|" + row["SSJMXZMC"].ToString();
+                    newRow["JMXZMC"] = row["SSJMXZ_DM"].ToString() + "|" + row["SSJMXZMC"].ToString();
+                    table.Rows.Add(newRow);
                 }
-                edit2.DataSource = table2;
-                edit2.ValueMember = "JMXZ_DM";
-                edit2.DisplayMember = "JMXZMC";
-                e.RepositoryItem = edit2;
+                edit.DataSource = table;
+                edit.ValueMember = "JMXZ_DM";
+                edit.DisplayMember = "JMXZMC";
+                e.RepositoryItem = edit;
             }
         }
 
@@ -511,11 +511,11 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
         {
             int focusedRowHandle = this.bandedGridViewSbxx.FocusedRowHandle;
             string fieldName = this.bandedGridViewSbxx.FocusedColumn.FieldName;
-            object obj2 = this.bandedGridViewSbxx.GetRowCellValue(focusedRowHandle, "BZ");
-            if (obj2 != null)
+            object bzValue = this.bandedGridViewSbxx.GetRowCellValue(focusedRowHandle, "BZ");
+            if (bzValue != null)
             {
-                string str2 = obj2.ToString();
-                if ((str2 == "1") && ((fieldName == "zsxmDm") || (fieldName == "zspmDm")))
+                string bz = bzValue.ToString();
+                if ((bz == "1") && ((fieldName == "zsxmDm") || (fieldName == "zspmDm")))
                 {
                     e.Cancel = true;
                 }
@@ -534,20 +534,20 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             // or before dtbegin and ends on or after dtend. A period that spans two rate windows
             // therefore gets 0.
             string sqlTran = "select SL_1 from CS_GY_GLB_ZSPM where ZSPM_DM='" + EscapeSql(PM) + "' and ZSXM_DM='" + EscapeSql(zsxmDm) + "' and XYBZ='Y' and YXBZ='Y' and YXQQ<='" + dtbegin.ToString("yyyy-MM-dd 00:00:00.0") + "' and YXQZ>='" + dtend.ToString("yyyy-MM-dd 00:00:00.0") + "'";
-            object obj2 = eTax.Data.datebase.Instance.GetOneItemFromSql(sqlTran);
-            if (obj2 != null)
+            object rate = eTax.Data.datebase.Instance.GetOneItemFromSql(sqlTran);
+            if (rate != null)
             {
-                list.Add(eTax.Library.Report.ToDecimal(obj2.ToString()));
+                list.Add(eTax.Library.Report.ToDecimal(rate.ToString()));
             }
             else
             {
                 list.Add(0.0M);
             }
-            string str2 = "select ZSBL from CS_SB_FSSR_TYSBZSBLPZB where ZSPM_DM='" + EscapeSql(PM) + "' and ZSXM_DM='" + EscapeSql(zsxmDm) + "' and XYBZ='Y' and YXBZ='Y' and YXQQ<='" + dtbegin.ToString("yyyy-MM-dd 00:00:00.0") + "' and YXQZ>='" + dtend.ToString("yyyy-MM-dd 00:00:00.0") + "'";
-            object obj3 = eTax.Data.datebase.Instance.GetOneItemFromSql(str2);
-            if (obj3 != null)
+            string ratioSql = "select ZSBL from CS_SB_FSSR_TYSBZSBLPZB where ZSPM_DM='" + EscapeSql(PM) + "' and ZSXM_DM='" + EscapeSql(zsxmDm) + "' and XYBZ='Y' and YXBZ='Y' and YXQQ<='" + dtbegin.ToString("yyyy-MM-dd 00:00:00.0") + "' and YXQZ>='" + dtend.ToString("yyyy-MM-dd 00:00:00.0") + "'";
+            object ratio = eTax.Data.datebase.Instance.GetOneItemFromSql(ratioSql);
+            if (ratio != null)
             {
-                list.Add(eTax.Library.Report.ToDecimal(obj3.ToString()));
+                list.Add(eTax.Library.Report.ToDecimal(ratio.ToString()));
             }
             else
             {
@@ -605,52 +605,52 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             }
             else
             {
-                foreach (System.Data.DataRow row2 in this.Helper.ZSXMPM.Rows)
+                foreach (System.Data.DataRow registeredRow in this.Helper.ZSXMPM.Rows)
                 {
-                    DataRow row3 = this.DatatableFS.NewRow();
+                    DataRow newRow = this.DatatableFS.NewRow();
                     // At most one of this branch and the "06" branch can hold for a given nsqxDm,
-                    // so row3 is added to the table at most once.
-                    if (((row2["nsqxDm"].ToString() == "10") && ((ProjectInstance.Instance.Now.Month == 5) || (ProjectInstance.Instance.Now.Year == 0x7e6))) && ((ProjectInstance.Instance.Now.Month == 5) || (ProjectInstance.Instance.Now.Month == 6)))
+                    // so newRow is added to the table at most once.
+                    if (((registeredRow["nsqxDm"].ToString() == "10") && ((ProjectInstance.Instance.Now.Month == 5) || (ProjectInstance.Instance.Now.Year == 0x7e6))) && ((ProjectInstance.Instance.Now.Month == 5) || (ProjectInstance.Instance.Now.Month == 6)))
                     {
-                        DateTime time2 = new DateTime(DateTime.Now.Year - 1, 1, 1);
-                        DateTime time3 = new DateTime(DateTime.Now.Year - 1, 12, 0x1f);
+                        DateTime yearStart = new DateTime(DateTime.Now.Year - 1, 1, 1);
+                        DateTime yearEnd = new DateTime(DateTime.Now.Year - 1, 12, 0x1f);
                         // The period for this branch is the whole previous calendar year, January
                         // 1 to December 31.
-                        row3["skssqq"] = new DateTime(ProjectInstance.Instance.Now.Year - 1, 1, 1).ToString("yyyy-MM-dd");
-                        row3["skssqz"] = new DateTime(ProjectInstance.Instance.Now.Year - 1, 12, 0x1f).ToString("yyyy-MM-dd");
-                        List<decimal> sFLZSBL = this.GetSFLZSBL(row2["zspmDm"].ToString(), row2["zsxmDm"].ToString(), time2, time3);
+                        newRow["skssqq"] = new DateTime(ProjectInstance.Instance.Now.Year - 1, 1, 1).ToString("yyyy-MM-dd");
+                        newRow["skssqz"] = new DateTime(ProjectInstance.Instance.Now.Year - 1, 12, 0x1f).ToString("yyyy-MM-dd");
+                        List<decimal> sFLZSBL = this.GetSFLZSBL(registeredRow["zspmDm"].ToString(), registeredRow["zsxmDm"].ToString(), yearStart, yearEnd);
                         if (sFLZSBL.Count > 0)
                         {
-                            row3["sfl"] = sFLZSBL[0];
-                            row3["zsbl"] = sFLZSBL[1];
+                            newRow["sfl"] = sFLZSBL[0];
+                            newRow["zsbl"] = sFLZSBL[1];
                         }
-                        row3["zsxmDm"] = row2["zsxmDm"].ToString();
-                        row3["zspmDm"] = row2["zspmDm"].ToString();
+                        newRow["zsxmDm"] = registeredRow["zsxmDm"].ToString();
+                        newRow["zspmDm"] = registeredRow["zspmDm"].ToString();
                         // BZ = 1 marks rows seeded from the registration data. ShowingEditor then
                         // locks their item and product cells.
-                        row3["BZ"] = 1;
-                        this.DatatableFS.Rows.Add(row3);
+                        newRow["BZ"] = 1;
+                        this.DatatableFS.Rows.Add(newRow);
                     }
-                    if (row2["nsqxDm"].ToString() == "06")
+                    if (registeredRow["nsqxDm"].ToString() == "06")
                     {
                         // The period is the full calendar month that contains the filing's
                         // BeginDate. DaysInMonth gives the right last day, including February in
                         // leap years.
                         DateTime beginDate = base.helper.BeginDate;
-                        DateTime time4 = new DateTime(beginDate.Year, beginDate.Month, 1);
-                        DateTime time5 = new DateTime(beginDate.Year, beginDate.Month, DateTime.DaysInMonth(beginDate.Year, beginDate.Month));
-                        row3["skssqq"] = time4.ToString("yyyy-MM-dd");
-                        row3["skssqz"] = time5.ToString("yyyy-MM-dd");
-                        List<decimal> list2 = this.GetSFLZSBL(row2["zspmDm"].ToString(), row2["zsxmDm"].ToString(), time4, time5);
-                        if (list2.Count > 0)
+                        DateTime monthStart = new DateTime(beginDate.Year, beginDate.Month, 1);
+                        DateTime monthEnd = new DateTime(beginDate.Year, beginDate.Month, DateTime.DaysInMonth(beginDate.Year, beginDate.Month));
+                        newRow["skssqq"] = monthStart.ToString("yyyy-MM-dd");
+                        newRow["skssqz"] = monthEnd.ToString("yyyy-MM-dd");
+                        List<decimal> sFLZSBL = this.GetSFLZSBL(registeredRow["zspmDm"].ToString(), registeredRow["zsxmDm"].ToString(), monthStart, monthEnd);
+                        if (sFLZSBL.Count > 0)
                         {
-                            row3["sfl"] = list2[0];
-                            row3["zsbl"] = list2[1];
+                            newRow["sfl"] = sFLZSBL[0];
+                            newRow["zsbl"] = sFLZSBL[1];
                         }
-                        row3["zsxmDm"] = row2["zsxmDm"].ToString();
-                        row3["zspmDm"] = row2["zspmDm"].ToString();
-                        row3["BZ"] = 1;
-                        this.DatatableFS.Rows.Add(row3);
+                        newRow["zsxmDm"] = registeredRow["zsxmDm"].ToString();
+                        newRow["zspmDm"] = registeredRow["zspmDm"].ToString();
+                        newRow["BZ"] = 1;
+                        this.DatatableFS.Rows.Add(newRow);
                     }
                 }
             }
