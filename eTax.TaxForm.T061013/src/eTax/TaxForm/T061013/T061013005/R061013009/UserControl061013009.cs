@@ -147,10 +147,10 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
                         ColumnNames = new string[] { "序号", "卷烟条包装商品条码", "卷烟牌号规格", "卷烟类别", "卷烟类型", "销售价格（元/条）", "销售数量（万支）", "销售额", "备注" },
                         ColumnNamesEn = new string[] { "", "bzsptm", "phgg", "jylbDm1", "jylxDm1", "xsjg", "xssl", "xse", "bz" }
                     };
-                    List<Import_Excel.Import_Single_DataTable> list2 = new List<Import_Excel.Import_Single_DataTable> {
+                    List<Import_Excel.Import_Single_DataTable> sheets = new List<Import_Excel.Import_Single_DataTable> {
                         dt
                     };
-                    list = import_excel.Import_Several_Excel_Data2(list2);
+                    list = import_excel.Import_Several_Excel_Data2(sheets);
                 }
             }
             return list;
@@ -261,12 +261,12 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
                     this.DataTableJYPFQYYFXSMXQD.Rows.Add(row);
                     // Empty values are skipped, so decimal columns keep their 0 default and string
                     // columns stay DBNull.
-                    foreach (string str in this.ColumnName)
+                    foreach (string columnName in this.ColumnName)
                     {
-                        string str2 = this.GetStringByName(this.Root.xfssbSbbdxxVO.xfsYlpfsb.xfssb2_fb1.bqdsdjsejsbyGridlb[i], str);
-                        if (!string.IsNullOrEmpty(str2))
+                        string value = this.GetStringByName(this.Root.xfssbSbbdxxVO.xfsYlpfsb.xfssb2_fb1.bqdsdjsejsbyGridlb[i], columnName);
+                        if (!string.IsNullOrEmpty(value))
                         {
-                            this.DataTableJYPFQYYFXSMXQD.Rows[i][str] = str2.ToString();
+                            this.DataTableJYPFQYYFXSMXQD.Rows[i][columnName] = value.ToString();
                         }
                     }
                 }
@@ -275,14 +275,14 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
             {
                 for (int j = 0; j < this.Root10615.xfssbSbbdxxVO.jypfqyyfxsmxqd.jypfqyyfxsmxqd.bqdsdjsejsbyGridlb.Count; j++)
                 {
-                    DataRow row2 = this.DataTableJYPFQYYFXSMXQD.NewRow();
-                    this.DataTableJYPFQYYFXSMXQD.Rows.Add(row2);
-                    foreach (string str3 in this.ColumnName)
+                    DataRow row = this.DataTableJYPFQYYFXSMXQD.NewRow();
+                    this.DataTableJYPFQYYFXSMXQD.Rows.Add(row);
+                    foreach (string columnName in this.ColumnName)
                     {
-                        string str4 = this.GetStringByName(this.Root10615.xfssbSbbdxxVO.jypfqyyfxsmxqd.jypfqyyfxsmxqd.bqdsdjsejsbyGridlb[j], str3);
-                        if (!string.IsNullOrEmpty(str4))
+                        string value = this.GetStringByName(this.Root10615.xfssbSbbdxxVO.jypfqyyfxsmxqd.jypfqyyfxsmxqd.bqdsdjsejsbyGridlb[j], columnName);
+                        if (!string.IsNullOrEmpty(value))
                         {
-                            this.DataTableJYPFQYYFXSMXQD.Rows[j][str3] = str4.ToString();
+                            this.DataTableJYPFQYYFXSMXQD.Rows[j][columnName] = value.ToString();
                         }
                     }
                 }
@@ -293,34 +293,34 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
         private void SetJYPFQYYFXSMXQD()
         {
             this.DataTableJYPFQYYFXSMXQD = new DataTable();
-            DataColumn column = new DataColumn("bzsptm", typeof(string));
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column);
-            DataColumn column2 = new DataColumn("phgg", typeof(string));
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column2);
-            DataColumn column3 = new DataColumn("jylbDm1", typeof(string));
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column3);
-            DataColumn column4 = new DataColumn("jylxDm1", typeof(string));
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column4);
+            DataColumn bzsptmColumn = new DataColumn("bzsptm", typeof(string));
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(bzsptmColumn);
+            DataColumn phggColumn = new DataColumn("phgg", typeof(string));
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(phggColumn);
+            DataColumn jylbColumn = new DataColumn("jylbDm1", typeof(string));
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(jylbColumn);
+            DataColumn jylxColumn = new DataColumn("jylxDm1", typeof(string));
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(jylxColumn);
             // A zero default means a new or imported row without a value still holds 0. Since 0 is
             // not an empty string, ValidateRow only rejects these numeric cells when they hold
             // DBNull.
-            DataColumn column5 = new DataColumn("xsjg", typeof(decimal))
+            DataColumn xsjgColumn = new DataColumn("xsjg", typeof(decimal))
             {
                 DefaultValue = decimal.Zero
             };
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column5);
-            DataColumn column6 = new DataColumn("xssl", typeof(decimal))
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(xsjgColumn);
+            DataColumn xsslColumn = new DataColumn("xssl", typeof(decimal))
             {
                 DefaultValue = decimal.Zero
             };
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column6);
-            DataColumn column7 = new DataColumn("xse", typeof(decimal))
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(xsslColumn);
+            DataColumn xseColumn = new DataColumn("xse", typeof(decimal))
             {
                 DefaultValue = decimal.Zero
             };
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column7);
-            DataColumn column8 = new DataColumn("bz", typeof(string));
-            this.DataTableJYPFQYYFXSMXQD.Columns.Add(column8);
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(xseColumn);
+            DataColumn bzColumn = new DataColumn("bz", typeof(string));
+            this.DataTableJYPFQYYFXSMXQD.Columns.Add(bzColumn);
             this.gridControl1.DataSource = this.DataTableJYPFQYYFXSMXQD;
         }
 
@@ -424,9 +424,9 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
                     jypfqyyfxsmxqdGridlbVO item = new jypfqyyfxsmxqdGridlbVO {
                         ewbhxh = (j + 1).ToString()
                     };
-                    foreach (string str2 in this.ColumnName)
+                    foreach (string columnName in this.ColumnName)
                     {
-                        this.SetStringByName(item, str2, this.DataTableJYPFQYYFXSMXQD.Rows[j]);
+                        this.SetStringByName(item, columnName, this.DataTableJYPFQYYFXSMXQD.Rows[j]);
                     }
                     jypfqyyfxsmxqd2.bqdsdjsejsbyGridlb.Add(item);
                 }
@@ -462,44 +462,44 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
             view.ClearColumnErrors();
             // GetRowCellValue gives DBNull for an unset cell, and DBNull.ToString() is "". The
             // IsNullOrEmpty checks below therefore catch both null and DBNull.
-            object rowCellValue = this.gridView1.GetRowCellValue(rowHandle, "bzsptm");
-            object obj3 = this.gridView1.GetRowCellValue(rowHandle, "phgg");
-            object obj4 = this.gridView1.GetRowCellValue(rowHandle, "jylbDm1");
-            object obj5 = this.gridView1.GetRowCellValue(rowHandle, "jylxDm1");
-            object obj6 = this.gridView1.GetRowCellValue(rowHandle, "xsjg");
-            object obj7 = this.gridView1.GetRowCellValue(rowHandle, "xssl");
-            object obj8 = this.gridView1.GetRowCellValue(rowHandle, "xse");
-            if ((rowCellValue == null) || string.IsNullOrEmpty(rowCellValue.ToString()))
+            object bzsptm = this.gridView1.GetRowCellValue(rowHandle, "bzsptm");
+            object phgg = this.gridView1.GetRowCellValue(rowHandle, "phgg");
+            object jylbDm1 = this.gridView1.GetRowCellValue(rowHandle, "jylbDm1");
+            object jylxDm1 = this.gridView1.GetRowCellValue(rowHandle, "jylxDm1");
+            object xsjg = this.gridView1.GetRowCellValue(rowHandle, "xsjg");
+            object xssl = this.gridView1.GetRowCellValue(rowHandle, "xssl");
+            object xse = this.gridView1.GetRowCellValue(rowHandle, "xse");
+            if ((bzsptm == null) || string.IsNullOrEmpty(bzsptm.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["bzsptm"], "必须填写卷烟条包装商品条码");
             }
-            if ((obj3 == null) || string.IsNullOrEmpty(obj3.ToString()))
+            if ((phgg == null) || string.IsNullOrEmpty(phgg.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["phgg"], "必须填写卷烟牌号规格");
             }
-            if ((obj4 == null) || string.IsNullOrEmpty(obj4.ToString()))
+            if ((jylbDm1 == null) || string.IsNullOrEmpty(jylbDm1.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["jylbDm1"], "必须填写卷烟类别");
             }
-            if ((obj5 == null) || string.IsNullOrEmpty(obj5.ToString()))
+            if ((jylxDm1 == null) || string.IsNullOrEmpty(jylxDm1.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["jylxDm1"], "必须填写卷烟类型");
             }
-            if ((obj6 == null) || string.IsNullOrEmpty(obj6.ToString()))
+            if ((xsjg == null) || string.IsNullOrEmpty(xsjg.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["xsjg"], "必须填写销售价格（元/条）");
             }
-            if ((obj7 == null) || string.IsNullOrEmpty(obj7.ToString()))
+            if ((xssl == null) || string.IsNullOrEmpty(xssl.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["xssl"], "必须填写销售数量（万支）");
             }
-            if ((obj8 == null) || string.IsNullOrEmpty(obj8.ToString()))
+            if ((xse == null) || string.IsNullOrEmpty(xse.ToString()))
             {
                 e.Valid = false;
                 view.SetColumnError(view.Columns["xse"], "必须填写销售额");

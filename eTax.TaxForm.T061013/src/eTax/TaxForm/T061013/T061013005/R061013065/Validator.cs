@@ -41,36 +41,36 @@ namespace eTax.TaxForm.T061013.T061013005.R061013065
 			list = list2;
 			for (int i = 0; i < this.GridView1.DataRowCount; i++)
 			{
-				string text = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "zspmDm"));
-				if (string.IsNullOrEmpty(text))
+				string productCode = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "zspmDm"));
+				if (string.IsNullOrEmpty(productCode))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第1列不得为空!");
 				}
-				string text2 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "wtjgshysxfpjsjg"));
+				string taxablePrice = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "wtjgshysxfpjsjg"));
 				// The empty check runs first because checkDecimal calls methods on value and
 				// cannot take null.
-				if (string.IsNullOrEmpty(text2) || !this.checkDecimal(text2, 14, 2))
+				if (string.IsNullOrEmpty(taxablePrice) || !this.checkDecimal(taxablePrice, 14, 2))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第4列不得为空，且数值整数部分最多14位，小数部分最多2位!");
 				}
 	
-				string text5 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrmc"));
-				if (string.IsNullOrEmpty(text5))
+				string withholderName = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrmc"));
+				if (string.IsNullOrEmpty(withholderName))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第9列不得为空!");
 				}
-				string text6 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrsbh"));
-				if (string.IsNullOrEmpty(text6))
+				string withholderId = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "stfkjywrsbh"));
+				if (string.IsNullOrEmpty(withholderId))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第10列不得为空!");
 				}
-				string text7 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkshm"));
-				if (string.IsNullOrEmpty(text7))
+				string receiptNumber = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkshm"));
+				if (string.IsNullOrEmpty(receiptNumber))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第11列不得为空!");
 				}
-				string text8 = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkskjrq"));
-				if (string.IsNullOrEmpty(text8))
+				string receiptDate = eTax.Library.Report.ToString(this.GridView1.GetRowCellValue(i, "ssjkskjrq"));
+				if (string.IsNullOrEmpty(receiptDate))
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行第12列不得为空!");
 				}
@@ -79,7 +79,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013065
 				// The filter covers every row of the table, the current one included, so a match
 				// count above 1 means a repeat. Each repeated row gets its own message. Quotes are
 				// doubled so names containing an apostrophe don't break the filter expression.
-				System.Data.DataRow[] drs = dt.Select("stfkjywrmc = '" + EscapeFilterValue(text5) + "' and stfkjywrsbh = '" + EscapeFilterValue(text6) + "' and ssjkshm = '" + EscapeFilterValue(text7) + "'");
+				System.Data.DataRow[] drs = dt.Select("stfkjywrmc = '" + EscapeFilterValue(withholderName) + "' and stfkjywrsbh = '" + EscapeFilterValue(withholderId) + "' and ssjkshm = '" + EscapeFilterValue(receiptNumber) + "'");
 				if (drs != null && drs.Length > 1)
 				{
 					list.Add("B65代收代缴税款情况表第" + (i + 1) + "行“第9列+第10列+第11列”值不能重复!");
