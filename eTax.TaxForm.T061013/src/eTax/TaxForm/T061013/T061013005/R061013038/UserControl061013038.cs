@@ -166,18 +166,18 @@ namespace eTax.TaxForm.T061013.T061013005.R061013038
         {
             // Column 1 locks rows 6 and 7 ("zcjsjg", "bqdsdjsk"). Column 2 locks rows 6 and 8
             // ("zcjsjg", "bqstjgjmsk").
-            int[] collection = new int[] { 6, 7 };
-            int[] numArray2 = new int[] { 6, 8 };
+            int[] column1Rows = new int[] { 6, 7 };
+            int[] column2Rows = new int[] { 6, 8 };
             List<int[]> list = new List<int[]> {
-                collection,
-                numArray2
+                column1Rows,
+                column2Rows
             };
             List<int[]> list2 = list;
             for (int i = 0; i < 2; i++)
             {
-                foreach (int num2 in list2[i])
+                foreach (int lockedRow in list2[i])
                 {
-                    if ((row == num2) && (collum == (i + 1)))
+                    if ((row == lockedRow) && (collum == (i + 1)))
                     {
                         return true;
                     }
@@ -190,18 +190,18 @@ namespace eTax.TaxForm.T061013.T061013005.R061013038
         {
             // The non-exempt column has no row 8 ("bqstjgjmsk") and the exempt column has no row 7
             // ("bqdsdjsk"). These cells are also read-only.
-            int[] collection = new int[] { 8 };
-            int[] numArray2 = new int[] { 7 };
+            int[] column1Rows = new int[] { 8 };
+            int[] column2Rows = new int[] { 7 };
             List<int[]> list = new List<int[]> {
-                collection,
-                numArray2
+                column1Rows,
+                column2Rows
             };
             List<int[]> list2 = list;
             for (int i = 0; i < 2; i++)
             {
-                foreach (int num2 in list2[i])
+                foreach (int emptyRow in list2[i])
                 {
-                    if ((row == num2) && (column == (i + 1)))
+                    if ((row == emptyRow) && (column == (i + 1)))
                     {
                         return true;
                     }
