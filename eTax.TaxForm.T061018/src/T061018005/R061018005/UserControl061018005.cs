@@ -503,13 +503,13 @@ namespace eTax.TaxForm.T061018.T061018005.R061018005
                 v.ewbhxh = (i + 1).ToString();
                 v.bqsfsyxgmyhzc = "N";
                 v.lsbbz = "N";
-                foreach (string str1 in ColumnName1)
+                foreach (string columnName in ColumnName1)
                 {
                     // While Yes is checked, the grid holds display text, so the small-taxpayer
                     // relief code and matter code are picked by zsxmDm. The code pairs follow
                     // etaxLabel2. Other zsxmDm values get no code but are still marked Y. When the
                     // option is off, the column falls through to SetStringByName.
-                    if (str1 == "phjmxzDm" && radioButtonYes.Checked)
+                    if (columnName == "phjmxzDm" && radioButtonYes.Checked)
                     {
                         if (DataTableCJFJS.Rows[i]["zsxmDm"].ToString() == "10109")
                         {
@@ -528,21 +528,21 @@ namespace eTax.TaxForm.T061018.T061018005.R061018005
                         }
                         v.bqsfsyxgmyhzc = "Y";
                     }
-                    else if (str1 == "cjrhjmxzDm" && radioButton2.Checked)
+                    else if (columnName == "cjrhjmxzDm" && radioButton2.Checked)
                     {
                         if (DataTableCJFJS.Rows[i]["zsxmDm"].ToString() == "30203")
                             v.cjrhjmxzDm = "0061101402";
                         else if (DataTableCJFJS.Rows[i]["zsxmDm"].ToString() == "30216")
                             v.cjrhjmxzDm = "0099101401";
                     }
-                    else if (str1 == "jmxzDm")
+                    else if (columnName == "jmxzDm")
                     {
                         v.jmxzDm = DataTableCJFJS.Rows[i]["jmxzDm"].ToString();
                         // The chosen relief code is saved under both jmxzDm and ssjmxzDm.
                         v.ssjmxzDm = v.jmxzDm;
                     }
                     else
-                        SetStringByName(v, str1, DataTableCJFJS.Rows[i]);
+                        SetStringByName(v, columnName, DataTableCJFJS.Rows[i]);
                 }
                 fjssbbw1.fjssbb.sbxxGridlbVO.Add(v);
             }
