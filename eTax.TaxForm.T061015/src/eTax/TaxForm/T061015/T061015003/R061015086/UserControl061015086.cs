@@ -73,8 +73,8 @@ namespace eTax.TaxForm.T061015.T061015003.R061015086
 
             foreach (string[] column in GridColumns)
             {
-                bool text = column[0] == "fzjgnsrsbh" || column[0] == "fzjgmc" || column[0] == "fzjgxsqyxyhqk" || column[0] == "fzjgzgswjDm";
-                datatableFzjg.Columns.Add(new DataColumn(column[0], text ? typeof(string) : typeof(decimal)));
+                bool isTextColumn = column[0] == "fzjgnsrsbh" || column[0] == "fzjgmc" || column[0] == "fzjgxsqyxyhqk" || column[0] == "fzjgzgswjDm";
+                datatableFzjg.Columns.Add(new DataColumn(column[0], isTextColumn ? typeof(string) : typeof(decimal)));
                 GridBand band = new GridBand();
                 band.Caption = column[1];
                 BandedGridColumn gridColumn = new BandedGridColumn();
