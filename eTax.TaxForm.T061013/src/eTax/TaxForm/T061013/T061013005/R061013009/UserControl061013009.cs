@@ -375,9 +375,9 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
                     jypfqyyfxsmxqdGridlbVO item = new jypfqyyfxsmxqdGridlbVO {
                         ewbhxh = (i + 1).ToString()
                     };
-                    foreach (string str in this.ColumnName)
+                    foreach (string columnName in this.ColumnName)
                     {
-                        this.SetStringByName(item, str, this.DataTableJYPFQYYFXSMXQD.Rows[i]);
+                        this.SetStringByName(item, columnName, this.DataTableJYPFQYYFXSMXQD.Rows[i]);
                     }
                     jypfqyyfxsmxqd.bqdsdjsejsbyGridlb.Add(item);
                 }
