@@ -33,8 +33,8 @@ namespace eTax.TaxForm.T061014.T061014145
             }
             // Every query and request below needs a logged-in session; a failed login only shows
             // its message.
-            ActionBase base2 = AccountSession.Instance.Login(this, base.Helper.CurrentAccount, true);
-            if (base2.IsSuccess)
+            ActionBase loginResult = AccountSession.Instance.Login(this, base.Helper.CurrentAccount, true);
+            if (loginResult.IsSuccess)
             {
                 QuerySB10710 QuerySB10710 = new QuerySB10710(base.Helper.CurrentAccount);
                 QuerySB10710.DoAction(base.Helper.BeginDate, base.Helper.EndDate);
@@ -90,7 +90,7 @@ namespace eTax.TaxForm.T061014.T061014145
             }
             else
             {
-                MessageBox.Show(base2.ReturnMessage);
+                MessageBox.Show(loginResult.ReturnMessage);
             }
 
         }
