@@ -227,15 +227,15 @@ namespace eTax.TaxForm.T061013.T061013005.R061013009
         /// </summary>
         private bool isNullRow(DataTable source_datatable, int Row)
         {
-            bool flag = true;
+            bool isNull = true;
             for (int i = 0; i < 8; i++)
             {
                 if (((source_datatable.Rows[Row][i] != null) && (source_datatable.Rows[Row][i] != DBNull.Value)) && (source_datatable.Rows[Row][i].ToString().Trim().Length > 0))
                 {
-                    flag = false;
+                    isNull = false;
                 }
             }
-            return flag;
+            return isNull;
         }
 
         public override void LoadRegistrationData2UI()

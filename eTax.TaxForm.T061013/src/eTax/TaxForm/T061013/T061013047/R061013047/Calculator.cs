@@ -67,13 +67,13 @@ namespace eTax.TaxForm.T061013.T061013047.R061013047
 
         private decimal MethodAdd(int StartRow, int EndRow, int column)
         {
-            decimal num = 0m;
+            decimal result = 0m;
             // The row range is inclusive: rows 3 to 5 sum three cells.
             for (int i = 0; i <= EndRow - StartRow; i++)
             {
-                num += this.ReturnText(i + StartRow, column);
+                result += this.ReturnText(i + StartRow, column);
             }
-            return num;
+            return result;
         }
 
         private decimal MethodAdd(string source, int StartRow, int EndRow, int column)
