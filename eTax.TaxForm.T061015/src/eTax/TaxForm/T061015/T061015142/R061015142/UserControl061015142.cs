@@ -412,7 +412,7 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
 			this.first = 1;
 			
 			// Builds a decimal of zero with scale 1, so the sum keeps at least one decimal place.
-			decimal num = new decimal(0, 0, 0, false, 1);
+			decimal prepaidTotal = new decimal(0, 0, 0, false, 1);
 			
 			if ((this.QYSDSHelper.Root != null) && (this.QYSDSHelper.Root.yjxxGridlb != null))
 			{
@@ -420,13 +420,13 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
 				// Only entries whose sksxDm is "0209" count toward the amount in row 15. For
 				// example, entries with yjye 100 and 50.5 under that code give 150.5, and other
 				// codes are ignored. A null list leaves the value at zero.
-				foreach (eTax.Data.Register.SB.YjxxPlanItem sBYjxxJhVO3 in this.QYSDSHelper.Root.yjxxGridlb)
+				foreach (eTax.Data.Register.SB.YjxxPlanItem planItem in this.QYSDSHelper.Root.yjxxGridlb)
 				{
 					
-					if (sBYjxxJhVO3.sksxDm == "0209")
+					if (planItem.sksxDm == "0209")
 					{
 						
-						num += eTax.Library.Report.ToDecimal(sBYjxxJhVO3.yjye);
+						prepaidTotal += eTax.Library.Report.ToDecimal(planItem.yjye);
 					}
 				}
 			}
@@ -434,9 +434,9 @@ namespace eTax.TaxForm.T061015.T061015142.R061015142
 			if (this.helper.EndDate.Month == 3)
 			{
 				
-				this.FindCell(15, 1).Value = num;
+				this.FindCell(15, 1).Value = prepaidTotal;
 			}
-			else this.FindCell(15, 1).Value = num;
+			else this.FindCell(15, 1).Value = prepaidTotal;
 			
 			// Row 15 is set directly, so the change is raised by hand to update the cells that
 			// depend on it.
