@@ -236,60 +236,60 @@ namespace eTax.TaxForm.T061014.T061014143.R061014143
             // Every numeric column defaults to 0, so a new grid row reads 0 instead of DBNull in
             // the calculations. BZ is kept in the table but has no grid column.
             this.DatatableFS = new DataTable();
-            DataColumn column = new DataColumn("zsxmDm", typeof(string));
-            DataColumn column2 = new DataColumn("zspmDm", typeof(string));
-            DataColumn column3 = new DataColumn("zszm", typeof(string));
-            DataColumn column4 = new DataColumn("skssqq", typeof(DateTime));
-            DataColumn column5 = new DataColumn("skssqz", typeof(DateTime));
-            DataColumn column6 = new DataColumn("yjfjs", typeof(decimal)) {
+            DataColumn zsxmDmColumn = new DataColumn("zsxmDm", typeof(string));
+            DataColumn zspmDmColumn = new DataColumn("zspmDm", typeof(string));
+            DataColumn zszmColumn = new DataColumn("zszm", typeof(string));
+            DataColumn skssqqColumn = new DataColumn("skssqq", typeof(DateTime));
+            DataColumn skssqzColumn = new DataColumn("skssqz", typeof(DateTime));
+            DataColumn yjfjsColumn = new DataColumn("yjfjs", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column7 = new DataColumn("jcx", typeof(decimal)) {
+            DataColumn jcxColumn = new DataColumn("jcx", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column8 = new DataColumn("jfyj", typeof(decimal)) {
+            DataColumn jfyjColumn = new DataColumn("jfyj", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column9 = new DataColumn("zsbl", typeof(decimal)) {
+            DataColumn zsblColumn = new DataColumn("zsbl", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column10 = new DataColumn("sfl", typeof(decimal)) {
+            DataColumn sflColumn = new DataColumn("sfl", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column11 = new DataColumn("sskcs", typeof(decimal)) {
+            DataColumn sskcsColumn = new DataColumn("sskcs", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column12 = new DataColumn("bqynsfe", typeof(decimal)) {
+            DataColumn bqynsfeColumn = new DataColumn("bqynsfe", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column13 = new DataColumn("jmsfe", typeof(decimal)) {
+            DataColumn jmsfeColumn = new DataColumn("jmsfe", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column14 = new DataColumn("ssjmxzDm", typeof(string));
-            DataColumn column15 = new DataColumn("bqyjsfe", typeof(decimal)) {
+            DataColumn ssjmxzDmColumn = new DataColumn("ssjmxzDm", typeof(string));
+            DataColumn bqyjsfeColumn = new DataColumn("bqyjsfe", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column16 = new DataColumn("bqybtsfe", typeof(decimal)) {
+            DataColumn bqybtsfeColumn = new DataColumn("bqybtsfe", typeof(decimal)) {
                 DefaultValue = 0M
             };
-            DataColumn column17 = new DataColumn("BZ", typeof(string));
-            this.DatatableFS.Columns.Add(column);
-            this.DatatableFS.Columns.Add(column2);
-            this.DatatableFS.Columns.Add(column3);
-            this.DatatableFS.Columns.Add(column4);
-            this.DatatableFS.Columns.Add(column5);
-            this.DatatableFS.Columns.Add(column6);
-            this.DatatableFS.Columns.Add(column7);
-            this.DatatableFS.Columns.Add(column8);
-            this.DatatableFS.Columns.Add(column9);
-            this.DatatableFS.Columns.Add(column10);
-            this.DatatableFS.Columns.Add(column11);
-            this.DatatableFS.Columns.Add(column12);
-            this.DatatableFS.Columns.Add(column13);
-            this.DatatableFS.Columns.Add(column14);
-            this.DatatableFS.Columns.Add(column15);
-            this.DatatableFS.Columns.Add(column16);
-            this.DatatableFS.Columns.Add(column17);
+            DataColumn bzColumn = new DataColumn("BZ", typeof(string));
+            this.DatatableFS.Columns.Add(zsxmDmColumn);
+            this.DatatableFS.Columns.Add(zspmDmColumn);
+            this.DatatableFS.Columns.Add(zszmColumn);
+            this.DatatableFS.Columns.Add(skssqqColumn);
+            this.DatatableFS.Columns.Add(skssqzColumn);
+            this.DatatableFS.Columns.Add(yjfjsColumn);
+            this.DatatableFS.Columns.Add(jcxColumn);
+            this.DatatableFS.Columns.Add(jfyjColumn);
+            this.DatatableFS.Columns.Add(zsblColumn);
+            this.DatatableFS.Columns.Add(sflColumn);
+            this.DatatableFS.Columns.Add(sskcsColumn);
+            this.DatatableFS.Columns.Add(bqynsfeColumn);
+            this.DatatableFS.Columns.Add(jmsfeColumn);
+            this.DatatableFS.Columns.Add(ssjmxzDmColumn);
+            this.DatatableFS.Columns.Add(bqyjsfeColumn);
+            this.DatatableFS.Columns.Add(bqybtsfeColumn);
+            this.DatatableFS.Columns.Add(bzColumn);
             // The grid binds to this table; LoadReportData2UI and Save both work on it rather than
             // on the grid.
             this.gridControlSbxx.DataSource = this.DatatableFS;
