@@ -453,18 +453,18 @@ namespace eTax.Controller.BusinessLogic
                 }
                 if ((requestjo != null) && (requestjo.xfssbSbbdxxVO != null))
                 {
-                    bool flag = false;
+                    bool hasCheckedItem = false;
                     foreach (eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.xfssbxxGridlbVO gridItem in requestjo.xfssbSbbdxxVO.xfssbzb.xfssbxxGrid)
                     {
                         // The 10993 verification runs if at least one grid row carries one of
                         // these zspmDm codes.
                         if ("101020101".Equals(gridItem.zspmDm) || "101020104".Equals(gridItem.zspmDm) || "101020102".Equals(gridItem.zspmDm) || "101020105".Equals(gridItem.zspmDm) || "101020106".Equals(gridItem.zspmDm) || "101020109".Equals(gridItem.zspmDm) || "101020110".Equals(gridItem.zspmDm) || "101020111".Equals(gridItem.zspmDm))
                         {
-                            flag = true;
+                            hasCheckedItem = true;
                             break;
                         }
                     }
-                    if (flag)
+                    if (hasCheckedItem)
                     {
                         currentDraft = zhDraft;
                         eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request request3 = new eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request(reportHelper, requestjo);
@@ -703,16 +703,16 @@ namespace eTax.Controller.BusinessLogic
                         }
                         if ((requestjo != null) && (requestjo.xfssbSbbdxxVO != null))
                         {
-                            bool flag2 = false;
+                            bool hasCheckedItem = false;
                             foreach (eTax.Data.Report.DOM.ConsumptionTaxForms.T061013.xfssbxxGridlbVO gridItem in requestjo.xfssbSbbdxxVO.xfssbzb.xfssbxxGrid)
                             {
                                 if ("101020101".Equals(gridItem.zspmDm) || "101020104".Equals(gridItem.zspmDm) || "101020102".Equals(gridItem.zspmDm) || "101020105".Equals(gridItem.zspmDm) || "101020106".Equals(gridItem.zspmDm) || "101020109".Equals(gridItem.zspmDm) || "101020110".Equals(gridItem.zspmDm) || "101020111".Equals(gridItem.zspmDm))
                                 {
-                                    flag2 = true;
+                                    hasCheckedItem = true;
                                     break;
                                 }
                             }
-                            if (flag2)
+                            if (hasCheckedItem)
                             {
                                 currentDraft = draft;
                                 eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request request3 = new eTax.Data.Report.DOM.ConsumptionTaxForms.HXZGSB10993Request(helperByInteralID, requestjo);
@@ -757,10 +757,10 @@ namespace eTax.Controller.BusinessLogic
             XmlNodeList nodeList = doc.DocumentElement.SelectNodes("eTax:bdbxfList/eTax:bdbxfGridlb", nsmgr);
             if ((nodeList != null) && (nodeList.Count > 0))
             {
-                string str = XmlUtility.UTF8.GetString(xmlBytes);
+                string responseXml = XmlUtility.UTF8.GetString(xmlBytes);
                 ResultObject result = new ResultObject
                 {
-                    Xml = str,
+                    Xml = responseXml,
                     SBBDDM = "XF047",
                     Success = false
                 };
@@ -797,10 +797,10 @@ namespace eTax.Controller.BusinessLogic
             XmlNodeList nodeList = doc.DocumentElement.SelectNodes("eTax:bdbxfList/eTax:bdbxfGridlb", nsmgr);
             if ((nodeList != null) && (nodeList.Count > 0))
             {
-                string str = XmlUtility.UTF8.GetString(xmlBytes);
+                string responseXml = XmlUtility.UTF8.GetString(xmlBytes);
                 ResultObject result = new ResultObject
                 {
-                    Xml = str,
+                    Xml = responseXml,
                     SBBDDM = "XF047",
                     Success = false
                 };
@@ -834,10 +834,10 @@ namespace eTax.Controller.BusinessLogic
             XmlNodeList xmlNodeList = xmlDoc.DocumentElement.SelectNodes("eTax:dzybdjgList/eTax:bdbxfGridlb", nsmgr);
             if (((resultNodeList != null) && (resultNodeList.Count > 0)) || ((xmlNodeList != null) && (xmlNodeList.Count > 0)))
             {
-                string str = XmlUtility.UTF8.GetString(xmlBytes);
+                string responseXml = XmlUtility.UTF8.GetString(xmlBytes);
                 ResultObject result = new ResultObject
                 {
-                    Xml = str,
+                    Xml = responseXml,
                     SBBDDM = "XF047",
                     Success = false
                 };
@@ -853,10 +853,10 @@ namespace eTax.Controller.BusinessLogic
             XmlNodeList xmlNodeList = xmlDoc.DocumentElement.SelectNodes("eTax:dzybdjgList/eTax:bdbxfGridlb", nsmgr);
             if (((resultNodeList != null) && (resultNodeList.Count > 0)) || ((xmlNodeList != null) && (xmlNodeList.Count > 0)))
             {
-                string str = XmlUtility.UTF8.GetString(xmlBytes);
+                string responseXml = XmlUtility.UTF8.GetString(xmlBytes);
                 ResultObject result = new ResultObject
                 {
-                    Xml = str,
+                    Xml = responseXml,
                     SBBDDM = "XF047",
                     Success = false
                 };
