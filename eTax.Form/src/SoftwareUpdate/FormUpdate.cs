@@ -482,8 +482,8 @@ namespace eTax.Form.SoftwareUpdate
         {
             if (Dwm.DwmApiAvailable && !this.DesignMode)
             {
-                bool flag = ShadowFormBase.HandleWndProc(this, ref m, FormWindowState.Normal, ref _marginOk, ref dwmMargins);
-                if (!flag)
+                bool handled = ShadowFormBase.HandleWndProc(this, ref m, FormWindowState.Normal, ref _marginOk, ref dwmMargins);
+                if (!handled)
                 {
                     base.WndProc(ref m);
                 }
@@ -521,9 +521,9 @@ namespace eTax.Form.SoftwareUpdate
             RegistryKey currentKey = Registry.CurrentUser.OpenSubKey(path);
             if (currentKey != null)
             {
-                string str = currentKey.GetValue(key) as string;
+                string value = currentKey.GetValue(key) as string;
                 //注意如果此“key”不存在，则 GetValue() 方法返回 null
-                if (str != null)
+                if (value != null)
                 {
                     result = true;
                 }
@@ -543,11 +543,11 @@ namespace eTax.Form.SoftwareUpdate
             RegistryKey currentKey = Registry.CurrentUser.OpenSubKey(path);
             if (currentKey != null)
             {
-                string str = currentKey.GetValue(key) as string;
+                string value = currentKey.GetValue(key) as string;
                 currentKey.Close();
-                if (str != null)
+                if (value != null)
                 {
-                    return str;
+                    return value;
                 }
             }
             return null;
