@@ -121,10 +121,10 @@ namespace eTax.UIControl.JkHome
         public void PrintPDF()
         {
             // Needs LoadAccountData to have run first; with no script, nothing prints.
-            string str = this.payModel.PdfScript;
-            if (string.IsNullOrEmpty(str))
+            string pdfScript = this.payModel.PdfScript;
+            if (string.IsNullOrEmpty(pdfScript))
                 return;
-            PrintPDF(str);
+            PrintPDF(pdfScript);
         }
 
         public void PrintPDF(string pdfScript)

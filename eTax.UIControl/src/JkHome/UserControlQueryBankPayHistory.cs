@@ -151,8 +151,8 @@ namespace eTax.UIControl.JkHome
             // previous table until the completed handler rebinds it.
             this.CreateTableSchema();
             //查询银行端的记录
-            string str = ProjectInstance.Instance.Now.ToString("yyyyMM");
-            List<PayModel> listPay = ReportBusinessLogic.Instance.GetPayList(str);
+            string currentMonth = ProjectInstance.Instance.Now.ToString("yyyyMM");
+            List<PayModel> listPay = ReportBusinessLogic.Instance.GetPayList(currentMonth);
 
             QueryZS10106 zs10106 = new QueryZS10106(Controller.Instance.CurrentAccount);
             zs10106.DoAction();

@@ -65,15 +65,15 @@ namespace eTax.UIControl.TaxAgency
             // Clear drops the old rows but keeps the columns. The rows are then added in the order
             // the grid shows them.
             dataTableSBQKTJ.Clear();
-            string str = comboBoxGroup.Text;
+            string groupName = comboBoxGroup.Text;
             eTax.Data.Account.Group group = null;
             // The combo box shows "默认组" in place of the group named "DefaultGroup", so the shown
             // text is mapped back to the stored name before the lookup.
-            if ("默认组".Equals(str))
-                str = "DefaultGroup";
+            if ("默认组".Equals(groupName))
+                groupName = "DefaultGroup";
             // "所有组" and any typed text with no matching group have no dictionary entry, so group
             // stays null and every count below runs over all groups.
-            dictionaryGroup.TryGetValue(str, out group);
+            dictionaryGroup.TryGetValue(groupName, out group);
             DateTime dateTime = dateTimePicker1.Value;
             int shouldDeclareCount = GetShouldDeclare(group, dateTime);
             DataRow row0 = dataTableSBQKTJ.NewRow();
