@@ -185,10 +185,10 @@ namespace eTax.UIControl.SbbHome
         /// </summary>
         private void LoadUnpayMoney(DateTime month)
         {
-            decimal num = ReportBusinessLogic.Instance.GetNonPayAmount(_account.Id);
+            decimal unpaidAmount = ReportBusinessLogic.Instance.GetNonPayAmount(_account.Id);
 
             {
-                if (num > -0.1m && num < 0.1m)
+                if (unpaidAmount > -0.1m && unpaidAmount < 0.1m)
                     panelQkxx.Visible = false;
                 else
                     panelQkxx.Visible = true;

@@ -324,15 +324,15 @@ namespace eTax.UIControl.SssxHome
         {
             get
             {
-                int num = 0;
+                int count = 0;
                 for (int i = this.panelContent.Controls.Count - 1; i >= 0; i--)
                 {
                     if (this.panelContent.Controls[i] is UserControlAccountItem)
                     {
-                        num++;
+                        count++;
                     }
                 }
-                return num;
+                return count;
             }
         }
 

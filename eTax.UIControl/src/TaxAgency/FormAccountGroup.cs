@@ -92,8 +92,8 @@ namespace eTax.UIControl.TaxAgency
                     var result = AccountReader.Instance.Groups;
                     // Name matching is exact and case-sensitive. Entries with a null GroupName
                     // never match, because Equals is called on the entered name.
-                    var obj = result.Find(g => group.Name.Equals(g.GroupName));
-                    if (obj != null)
+                    var existingGroup = result.Find(g => group.Name.Equals(g.GroupName));
+                    if (existingGroup != null)
                     {
                         MessageBox.Show("该账户组已存在，不能新建！", exceptionCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
@@ -124,8 +124,8 @@ namespace eTax.UIControl.TaxAgency
                     // This is assigned before UpdateGroup runs, so it holds the entered name even
                     // when the update returns false.
                     groupName = group.Name;
-                    bool flag = AccountBusinessLogic.Instance.UpdateGroup(group);
-                    if (flag)
+                    bool updated = AccountBusinessLogic.Instance.UpdateGroup(group);
+                    if (updated)
                     {
                         MessageBox.Show("修改账户组成功", exceptionCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         DialogResult = DialogResult.OK;

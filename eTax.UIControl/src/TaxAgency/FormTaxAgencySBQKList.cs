@@ -107,10 +107,10 @@ namespace eTax.UIControl.TaxAgency
 
         private void comboBoxListType_SelectedValueChanged(object sender, EventArgs e)
         {
-            string text = comboBoxListType.Text;
+            string listType = comboBoxListType.Text;
             // Failed and in-progress lists show tax amounts but no payment columns. The unfiled
             // list shows identity columns only.
-            if (text == "申报失败户清单" || text == "缴款失败户清单" || text == "正在处理户清单")
+            if (listType == "申报失败户清单" || listType == "缴款失败户清单" || listType == "正在处理户清单")
             {
                 gridColumnSehj.Visible = true;
                 gridColumnJkje.Visible = false;
@@ -118,7 +118,7 @@ namespace eTax.UIControl.TaxAgency
                 gridColumnZzse.Visible = true;
                 gridColumnSdse.Visible = true;
             }
-            else if (text == "未申报户清单")
+            else if (listType == "未申报户清单")
             {
                 gridColumnSehj.Visible = false;
                 gridColumnJkje.Visible = false;
@@ -179,24 +179,24 @@ namespace eTax.UIControl.TaxAgency
         /// <param name="groupId"></param>
         private void selectAccountList(int groupId)
         {
-            string text = comboBoxListType.Text;
+            string listType = comboBoxListType.Text;
             // Filing and tax lookups use "yyyyMM", e.g. July 2016 gives "201607". The payment
             // lists query with "yyyy-MM" ("2016-07") instead, but still pass this month to
             // SetAccountData.
             string month = dateTimePicker1.Value.ToString("yyyyMM");
-            if (text == "申报成功户清单")
+            if (listType == "申报成功户清单")
                 GetDeclareSuccess(groupId, month);
-            else if (text == "申报失败户清单")
+            else if (listType == "申报失败户清单")
                 GetDeclareFail(groupId, month);
-            else if (text == "缴款成功户清单")
+            else if (listType == "缴款成功户清单")
                 GetPaySuccess(groupId, month);
-            else if (text == "缴款失败户清单")
+            else if (listType == "缴款失败户清单")
                 GetPayFail(groupId, month);
-            else if (text == "余额不足户清单")
+            else if (listType == "余额不足户清单")
                 GetLessOver(groupId, month);
-            else if (text == "正在处理户清单")
+            else if (listType == "正在处理户清单")
                 GetProcessing(groupId, month);
-            else if (text == "未申报户清单")
+            else if (listType == "未申报户清单")
                 GetUnDeclare(groupId, dateTimePicker1.Value);
 
         }
