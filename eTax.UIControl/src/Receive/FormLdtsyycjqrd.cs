@@ -435,8 +435,8 @@ namespace eTax.UIControl.Receive
                 treeViewComboBoxZbsqtsyy.TreeView.Height = 160;
 
                 // The group node gets no Tag, so it can never supply a saved code.
-                TreeNode node1 = new TreeNode("其他原因");
-                treeViewComboBoxZbsqtsyy.TreeView.Nodes.Add(node1);
+                TreeNode otherReasonsNode = new TreeNode("其他原因");
+                treeViewComboBoxZbsqtsyy.TreeView.Nodes.Add(otherReasonsNode);
 
                 foreach (DataRow item in tableZbsqtsyy.Rows)
                 {
@@ -450,7 +450,7 @@ namespace eTax.UIControl.Receive
                     {
                         TreeNode node = new TreeNode(item["mc"].ToString());
                         node.Tag = item["dm"].ToString();
-                        node1.Nodes.Add(node);
+                        otherReasonsNode.Nodes.Add(node);
                     }
                 }
             }
@@ -516,10 +516,10 @@ namespace eTax.UIControl.Receive
                         return node;
                     if (node.Nodes != null && node.Nodes.Count > 0)
                     {
-                        foreach (TreeNode node2 in node.Nodes)
+                        foreach (TreeNode childNode in node.Nodes)
                         {
-                            if (tagValue.Equals(node2.Tag))
-                                return node2;
+                            if (tagValue.Equals(childNode.Tag))
+                                return childNode;
                         }
                     }
                 }

@@ -237,13 +237,13 @@ namespace eTax.UIControl.ReportForms
                 if (report.IsSpecialReport) status = ReportItemStatus.FillIn;//六税二费的报表，跨月无提示信息，如果按条件不可填写，也能填写
 
                 UserControlNewReportItem control = null;
-                UserControlNewZHReportItem control2 = null;
+                UserControlNewZHReportItem summaryControl = null;
 
                 // Reports whose EtaxID starts with ZH use the summary item control. That control
                 // is only ever placed on the tax tab.
                 if (report.EtaxID.StartsWith("ZH"))
                 {
-                    control2 = new UserControlNewZHReportItem(report, status);
+                    summaryControl = new UserControlNewZHReportItem(report, status);
                 }
                 else
                 {
@@ -277,13 +277,13 @@ namespace eTax.UIControl.ReportForms
                     control = new UserControlNewReportItem(report, status, 0);
                 }
                 // draftId is above zero only when GetReportStatus found a draft. Exactly one of
-                // control and control2 is non-null at this point.
+                // control and summaryControl is non-null at this point.
                 if (draftId > 0)
                 {
                     if (control != null) 
                         control.DraftId = draftId;
                     else
-                        control2.DraftId = draftId;
+                        summaryControl.DraftId = draftId;
                 }
                 if (control != null)
                 {
@@ -310,15 +310,15 @@ namespace eTax.UIControl.ReportForms
                     // report.
                     continue;
                 }
-                if (control2 != null)
+                if (summaryControl != null)
                 {
-                    control2.OnFillInReportClicked += reportItem_OnFillInReportClicked;
-                    control2.Width = panelTax.Width - 18;
+                    summaryControl.OnFillInReportClicked += reportItem_OnFillInReportClicked;
+                    summaryControl.Width = panelTax.Width - 18;
                     if (report.Type == ReportType.Tax)
                     {
                         // Summary rows step by a fixed 35 pixels rather than by their own height.
-                        control2.Location = new Point(0, panelTax.Controls.Count * 35);
-                        panelTax.Controls.Add(control2);
+                        summaryControl.Location = new Point(0, panelTax.Controls.Count * 35);
+                        panelTax.Controls.Add(summaryControl);
                     }
                 }
             }
@@ -370,11 +370,11 @@ namespace eTax.UIControl.ReportForms
 
 
                 UserControlNewReportItem control = null;
-                UserControlNewZHReportItem control2 = null;
+                UserControlNewZHReportItem summaryControl = null;
 
                 if (report.EtaxID.StartsWith("ZH"))
                 {
-                    control2 = new UserControlNewZHReportItem(report, status);
+                    summaryControl = new UserControlNewZHReportItem(report, status);
                 }
                 else
                 {
@@ -405,7 +405,7 @@ namespace eTax.UIControl.ReportForms
                     if (control != null)
                         control.DraftId = draftId;
                     else
-                        control2.DraftId = draftId;
+                        summaryControl.DraftId = draftId;
                 }
                 if (control != null)
                 {
@@ -428,14 +428,14 @@ namespace eTax.UIControl.ReportForms
                     }
                     continue;
                 }
-                if (control2 != null)
+                if (summaryControl != null)
                 {
-                    control2.OnFillInReportClicked += reportItem_OnFillInReportClicked;
-                    control2.Width = panelTax.Width - 18;
+                    summaryControl.OnFillInReportClicked += reportItem_OnFillInReportClicked;
+                    summaryControl.Width = panelTax.Width - 18;
                     if (report.Type == ReportType.Tax)
                     {
-                        control2.Location = new Point(0, panelTax.Controls.Count * 35);
-                        panelTax.Controls.Add(control2);
+                        summaryControl.Location = new Point(0, panelTax.Controls.Count * 35);
+                        panelTax.Controls.Add(summaryControl);
                     }
                 }
             }
