@@ -108,7 +108,7 @@ namespace eTax.TaxForm
         {
             if (txt.Length > 40)
             {
-                int intSupLen = (int)(txt.Length / 2) + 10;
+                int intSupLen = (txt.Length / 2) + 10;
                 String strNew = "";
                 char[] charAry = txt.ToCharArray();
                 for (int i = 0; i < charAry.Length; i++)

@@ -241,7 +241,7 @@ namespace eTax.Controller.BusinessLogic
                 ReportHelper helperByInteralID = eTax.Data.Report.Helper.ReportHelper.GetHelperByInteralID(account.Id, model.SbxmId, model.Ssqs, model.Ssqz);
                 helperByInteralID.DraftId = model.Id;
                 helperByInteralID.LoadReportData();
-                profit = helperByInteralID.GetProfit((object)helperByInteralID.ReportData);
+                profit = helperByInteralID.GetProfit(helperByInteralID.ReportData);
             }
             // Set false only for ids other than 29/31, or by the mandatory branch above.
             if (!compareProfits)

@@ -249,7 +249,7 @@ namespace eTax.Controller.Services
 
                                 t.BeginDate = beginDate;
                                 t.EndDate = endDate;
-                                t.DataFileXml = eTax.Library.IO.XmlUtility.Serial((t as eTax.Data.Report.Helper.T061008.T061008Helper).GetFileObjectFromXml(eTax.Library.IO.StringListReader.GetFile(xml, System.Text.Encoding.UTF8), acc), "http://www.chinatax.gov.cn/dataspec/");
+                                t.DataFileXml = eTax.Library.IO.XmlUtility.Serial(t.GetFileObjectFromXml(eTax.Library.IO.StringListReader.GetFile(xml, System.Text.Encoding.UTF8), acc), "http://www.chinatax.gov.cn/dataspec/");
                                 ImportType = 1;
                                 strSelfCheckInfo= "<?xml version=\"1.0\" encoding=\"utf-8\"?><ReportErrorList xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><Form Name=\"表间审核\"><InfoItem ItemType=\"Error\" xmlns=\"\"><Prompt>从第三方软件导入的报表必须先审核通过，再保存，再申报。</Prompt></InfoItem></Form><ErrorCount>1</ErrorCount><WarningCount>0</WarningCount></ReportErrorList>";
                             }
@@ -280,7 +280,7 @@ namespace eTax.Controller.Services
                                     eTax.Data.Report.Helper.T061008.T061008Helper t = helper as eTax.Data.Report.Helper.T061008.T061008Helper;
                                     t.BeginDate = beginDate;
                                     t.EndDate = endDate;
-                                    t.DataFileXml2 = eTax.Library.IO.XmlUtility.Serial((t as eTax.Data.Report.Helper.T061008.T061008Helper).GetFileObjectFromXml(eTax.Library.IO.StringListReader.GetFile(xml2, System.Text.Encoding.UTF8), acc), "http://www.chinatax.gov.cn/dataspec/");
+                                    t.DataFileXml2 = eTax.Library.IO.XmlUtility.Serial(t.GetFileObjectFromXml(eTax.Library.IO.StringListReader.GetFile(xml2, System.Text.Encoding.UTF8), acc), "http://www.chinatax.gov.cn/dataspec/");
                                 }
                                 else
                                 {

@@ -147,7 +147,7 @@ namespace eTax.UIControl.SbbHome
         {
             int totalheight = 0;
             int gridHeaderHeight = gridViewbxm.ColumnPanelRowHeight;
-            int gridRowDataHeigth = (int)(gridViewbxm.RowHeight);
+            int gridRowDataHeigth = gridViewbxm.RowHeight;
 
             // Worked example with the designer sizes: 3 master rows give 30 + 3*30 = 120. One
             // expanded group with 2 detail rows adds 2*30 + 40 = 100, making 220. Height is then
