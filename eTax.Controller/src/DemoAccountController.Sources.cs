@@ -373,8 +373,7 @@ namespace eTax.Controller
                             row.zsxmDm = source.ZsxmDm;
                             row.syuuid = source.Uuid;
                             if (string.IsNullOrEmpty(row.uuid)) row.uuid = source.Uuid;
-                            decimal ybtse = Report.ToDecimal(row.ynse) - Report.ToDecimal(row.jmse) - Report.ToDecimal(row.yjse);
-                            row.ybtse = Report.ToString(ybtse);
+                            row.ybtse = Report.ToString(Report.ToDecimal(row.ynse) - Report.ToDecimal(row.jmse) - Report.ToDecimal(row.yjse));
                             row.symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = source.Uuid } };
                             response.sbxxGrid.Add(row);
                         }

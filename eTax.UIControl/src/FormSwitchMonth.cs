@@ -19,8 +19,7 @@ namespace eTax.UIControl
         {
             InitializeComponent();
             _isSwitchDown = isSwitchDown;
-            DateTime target = TargetMonth;
-            labelMessage.Text = string.Format("要把所属月切换到{0}（{1:yyyy年MM月}）吗？", isSwitchDown ? "下月" : "本月", target);
+            labelMessage.Text = string.Format("要把所属月切换到{0}（{1:yyyy年MM月}）吗？", isSwitchDown ? "下月" : "本月", TargetMonth);
         }
 
         private DateTime TargetMonth
