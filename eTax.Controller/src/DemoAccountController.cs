@@ -648,7 +648,7 @@ namespace eTax.Controller
         public static List<JksGridVO> QueryVouchers()
         {
             HXZGZS10106Response response = XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(LoadVouchers(Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD")).OuterXml),
-                typeof(HXZGZS10106Response), "http://www.chinatax.gov.cn/dataspec/") as HXZGZS10106Response;
+                typeof(HXZGZS10106Response), Dataspec) as HXZGZS10106Response;
             return response != null && response.listJks != null && response.listJks.Count > 0 ? response.listJks : null;
         }
 
@@ -680,7 +680,7 @@ namespace eTax.Controller
             unpaid.Load(Path.Combine(hdPath, "HXZG_ZS_00377.xml"));
             vouchers = LoadVouchers(hdPath);
             nsMgr = new XmlNamespaceManager(unpaid.NameTable);
-            nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
+            nsMgr.AddNamespace("ab", Dataspec);
             return hdPath;
         }
 
