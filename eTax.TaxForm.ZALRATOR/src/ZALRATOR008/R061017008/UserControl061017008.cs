@@ -91,60 +91,60 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR008.R061017008
         /// </summary>
         private void bandedGridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            decimal num3 = 0.0M;
-            decimal num4 = 0.0M;
-            decimal num5 = 0.0M;
-            decimal num6 = 0.0M;
-            decimal num7 = 0.0M;
+            decimal rate = 0.0M;
+            decimal area = 0.0M;
+            decimal taxDue = 0.0M;
+            decimal relief = 0.0M;
+            decimal prepaid = 0.0M;
             int handle = e.RowHandle;
-            string str2 = this.bandedGridView1.GetRowCellValue(handle, "dwse").ToString();
-            string str3 = this.bandedGridView1.GetRowCellValue(handle, "jstdmj").ToString();
-            DateTime time = new DateTime();
-            DateTime time2 = new DateTime();
+            string rateText = this.bandedGridView1.GetRowCellValue(handle, "dwse").ToString();
+            string areaText = this.bandedGridView1.GetRowCellValue(handle, "jstdmj").ToString();
+            DateTime periodStart = new DateTime();
+            DateTime periodEnd = new DateTime();
             if (this.bandedGridView1.GetRowCellValue(handle, "skssqq") != null)
             {
-                time = (DateTime) this.bandedGridView1.GetRowCellValue(handle, "skssqq");
+                periodStart = (DateTime) this.bandedGridView1.GetRowCellValue(handle, "skssqq");
             }
             if (this.bandedGridView1.GetRowCellValue(handle, "skssqz") != null)
             {
-                time2 = (DateTime) this.bandedGridView1.GetRowCellValue(handle, "skssqz");
+                periodEnd = (DateTime) this.bandedGridView1.GetRowCellValue(handle, "skssqz");
             }
-            string str4 = this.bandedGridView1.GetRowCellValue(handle, "ynse").ToString();
-            string str5 = this.bandedGridView1.GetRowCellValue(handle, "jmse").ToString();
-            string str6 = this.bandedGridView1.GetRowCellValue(handle, "yjse").ToString();
+            string taxDueText = this.bandedGridView1.GetRowCellValue(handle, "ynse").ToString();
+            string reliefText = this.bandedGridView1.GetRowCellValue(handle, "jmse").ToString();
+            string prepaidText = this.bandedGridView1.GetRowCellValue(handle, "yjse").ToString();
             if (((e.Column.FieldName == "dwse") || (e.Column.FieldName == "jstdmj")) || ((e.Column.FieldName == "skssqq") || (e.Column.FieldName == "skssqz")))
             {
-                if (!string.IsNullOrEmpty(str2))
+                if (!string.IsNullOrEmpty(rateText))
                 {
-                    num3 = eTax.Library.Report.ToDecimal(str2);
+                    rate = eTax.Library.Report.ToDecimal(rateText);
                 }
-                if (!string.IsNullOrEmpty(str3))
+                if (!string.IsNullOrEmpty(areaText))
                 {
-                    num4 = eTax.Library.Report.ToDecimal(str3);
+                    area = eTax.Library.Report.ToDecimal(areaText);
                 }
                 // Tax due is rate times area over 12, times the months in the period counting both
                 // ends. A rate of 6 on 100 over a January to December period gives 6 * 100 / 12 *
                 // (11 + 1) = 600. Writing ynse raises this handler again for ynse, and that pass
                 // recomputes ybtse, so this write must stay ahead of the balance step.
-                this.bandedGridView1.SetRowCellValue(handle, "ynse", ((((num3 * num4) / 12M) * (this.minusDateTimeToMonths(time, time2) + 1))));
+                this.bandedGridView1.SetRowCellValue(handle, "ynse", ((((rate * area) / 12M) * (this.minusDateTimeToMonths(periodStart, periodEnd) + 1))));
             }
             if (((e.Column.FieldName == "ynse") || (e.Column.FieldName == "jmse")) || (e.Column.FieldName == "yjse"))
             {
-                if (!string.IsNullOrEmpty(str4))
+                if (!string.IsNullOrEmpty(taxDueText))
                 {
-                    num5 = eTax.Library.Report.ToDecimal(str4);
+                    taxDue = eTax.Library.Report.ToDecimal(taxDueText);
                 }
-                if (!string.IsNullOrEmpty(str5))
+                if (!string.IsNullOrEmpty(reliefText))
                 {
-                    num6 = eTax.Library.Report.ToDecimal(str5);
+                    relief = eTax.Library.Report.ToDecimal(reliefText);
                 }
-                if (!string.IsNullOrEmpty(str6))
+                if (!string.IsNullOrEmpty(prepaidText))
                 {
-                    num7 = eTax.Library.Report.ToDecimal(str6);
+                    prepaid = eTax.Library.Report.ToDecimal(prepaidText);
                 }
                 // Balance is tax due minus reduction minus tax paid: 600 - 50 - 100 = 450. A
                 // negative result stays as it is and means a refund.
-                this.bandedGridView1.SetRowCellValue(handle, "ybtse", (num5 - num6) - num7);
+                this.bandedGridView1.SetRowCellValue(handle, "ybtse", (taxDue - relief) - prepaid);
             }
         }
 
