@@ -120,7 +120,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                 edit.ShowHeader = false;
                 edit.SearchMode = SearchMode.AutoComplete;
                 edit.TextEditStyle = TextEditStyles.Standard;
-                object obj2 = view.GetRowCellValue(e.RowHandle, "fzspmDm");
+                object categoryCode = view.GetRowCellValue(e.RowHandle, "fzspmDm");
                 DataSet ds = new DataSet();
                 if (this.radioButton2.Checked)
                 {
@@ -130,20 +130,20 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                     {
                         // Quotes are doubled because the value is spliced into a SQL string
                         // literal.
-                        datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "SELECT * FROM [DM_GY_ZSPM] WHERE SJZSPM_DM IN (SELECT ZSPM_DM FROM [DM_GY_ZSPM] WHERE SJZSPM_DM = '" + Report.ToString(obj2).Replace("'", "''") + "')");
+                        datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "SELECT * FROM [DM_GY_ZSPM] WHERE SJZSPM_DM IN (SELECT ZSPM_DM FROM [DM_GY_ZSPM] WHERE SJZSPM_DM = '" + Report.ToString(categoryCode).Replace("'", "''") + "')");
                     }
                     else
                     {
-                        datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "select * from dm_gy_zspm where sjzspm_dm = '" + Report.ToString(obj2).Replace("'", "''") + "'");
+                        datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "select * from dm_gy_zspm where sjzspm_dm = '" + Report.ToString(categoryCode).Replace("'", "''") + "'");
                     }
                 }
                 else if (this.radioButton1.Checked)
                 {
-                    if (Report.ToString(obj2).Equals("101211000"))
+                    if (Report.ToString(categoryCode).Equals("101211000"))
                     {
                         datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "select * from dm_gy_zspm where zspm_dm in ( '101211111', '101211120')");
                     }
-                    else if (Report.ToString(obj2).Equals("101212000"))
+                    else if (Report.ToString(categoryCode).Equals("101212000"))
                     {
                         datebase.Instance.GetDmTableIgnoreYXBZAndXYBZ(ds, "DM_GY_ZSPM", "select * from dm_gy_zspm where zspm_dm > '101212400' and zspm_dm < '101212410'");
                     }
@@ -165,11 +165,11 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                 edit2.ShowHeader = false;
                 edit2.SearchMode = SearchMode.AutoComplete;
                 edit2.TextEditStyle = TextEditStyles.Standard;
-                object obj3 = view.GetRowCellValue(e.RowHandle, "zspmDm");
+                object itemCode = view.GetRowCellValue(e.RowHandle, "zspmDm");
                 DataSet set2 = new DataSet();
                 // The sub-item list is limited to the row's current item, with names containing 海工
                 // left out.
-                datebase.Instance.GetDataTable(set2, "DM_GY_ZSZM", "select * from dm_gy_zszm where zspm_dm = '" + Report.ToString(obj3).Replace("'", "''") + "' and not (zszmmc like '%海工%')");
+                datebase.Instance.GetDataTable(set2, "DM_GY_ZSZM", "select * from dm_gy_zszm where zspm_dm = '" + Report.ToString(itemCode).Replace("'", "''") + "' and not (zszmmc like '%海工%')");
                 DataTable table2 = set2.Tables["DM_GY_ZSZM"];
                 edit2.DataSource = table2;
                 edit2.DisplayMember = "ZSZMMC";
@@ -297,7 +297,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                 if (base.helper.PeriodType == "08")
                 {
                     row = this.datatableZpz.Select("ZSPM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")) + "'")[0];
-                    object obj2 = datebase.Instance.GetOneItemFromSql("select wrdlz from CS_SB_HBSWRDLZTZZPZ where zspm_dm= '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")).Replace("'", "''") + "'", null);
+                    object itemWrdlz = datebase.Instance.GetOneItemFromSql("select wrdlz from CS_SB_HBSWRDLZTZZPZ where zspm_dm= '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")).Replace("'", "''") + "'", null);
                     if (!string.IsNullOrEmpty(Report.ToString(row["JSJSDWMC"])))
                     {
                         view.SetRowCellValue(rowHandle, "jsjsdwmc", row["JSJSDWMC"]);
@@ -305,7 +305,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                     view.SetRowCellValue(rowHandle, "tzcwxs", row["TZCWXS"]);
                     // wrdlz here comes from the first value the SQL returns for the item. An empty
                     // result yields 0 through ToDecimal.
-                    view.SetRowCellValue(rowHandle, "wrdlz", Report.ToDecimal(obj2));
+                    view.SetRowCellValue(rowHandle, "wrdlz", Report.ToDecimal(itemWrdlz));
                 }
                 // The rate is always refreshed from CS_GY_GLB_ZSPM. The item must exist there, or
                 // indexing [0] fails.
@@ -319,27 +319,27 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
             }
             if (((fieldName == "zszmDm") && (base.helper.PeriodType == "08")) && !string.IsNullOrEmpty(Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm"))))
             {
-                DataRow row2 = this.datatableZpz.Select("ZSZM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")) + "'")[0];
-                object obj3 = datebase.Instance.GetOneItemFromSql("select wrdlz from CS_SB_HBSWRDLZTZZPZ where zszm_dm= '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")).Replace("'", "''") + "'", null);
-                if (!string.IsNullOrEmpty(Report.ToString(row2["JSJSDWMC"])))
+                DataRow subItemRow = this.datatableZpz.Select("ZSZM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")) + "'")[0];
+                object subItemWrdlz = datebase.Instance.GetOneItemFromSql("select wrdlz from CS_SB_HBSWRDLZTZZPZ where zszm_dm= '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")).Replace("'", "''") + "'", null);
+                if (!string.IsNullOrEmpty(Report.ToString(subItemRow["JSJSDWMC"])))
                 {
-                    view.SetRowCellValue(rowHandle, "jsjsdwmc", row2["JSJSDWMC"]);
+                    view.SetRowCellValue(rowHandle, "jsjsdwmc", subItemRow["JSJSDWMC"]);
                 }
-                view.SetRowCellValue(rowHandle, "tzcwxs", row2["TZCWXS"]);
-                view.SetRowCellValue(rowHandle, "wrdlz", row2["WRDLZ"]);
+                view.SetRowCellValue(rowHandle, "tzcwxs", subItemRow["TZCWXS"]);
+                view.SetRowCellValue(rowHandle, "wrdlz", subItemRow["WRDLZ"]);
             }
             if ((((fieldName == "zbz") || (fieldName == "wrdlz")) || (fieldName == "tzcwxs")) && !string.IsNullOrEmpty(Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm"))))
             {
-                DataRow row3;
+                DataRow configRow;
                 // Prefers the config row that matches both item and sub-item, and falls back to
                 // the item-only row. Select(...)[0] needs at least one row for the item.
                 if (!string.IsNullOrEmpty(Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm"))) && (this.datatableZpz.Select("ZSPM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")) + "' and ZSZM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")) + "'").Length != 0))
                 {
-                    row3 = this.datatableZpz.Select("ZSPM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")) + "' and ZSZM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")) + "'")[0];
+                    configRow = this.datatableZpz.Select("ZSPM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")) + "' and ZSZM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zszmDm")) + "'")[0];
                 }
                 else
                 {
-                    row3 = this.datatableZpz.Select("ZSPM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")) + "'")[0];
+                    configRow = this.datatableZpz.Select("ZSPM_DM = '" + Report.ToString(view.GetRowCellValue(rowHandle, "zspmDm")) + "'")[0];
                 }
                 // A zero tzcwxs means "no coefficient". The formula then leaves it out rather than
                 // multiplying by 0, which would wipe wrdls.
@@ -348,22 +348,22 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                     // TZZJSF 1 or 3 divides by wrdlz. If wrdlz is 0, the division is skipped and
                     // wrdls keeps its old value. Example: zbz 100, wrdlz 0.5, tzcwxs 2 gives 100 /
                     // 0.5 * 2 = 400.
-                    if (("1".Equals(Report.ToString(row3["TZZJSF"])) || "3".Equals(Report.ToString(row3["TZZJSF"]))) && (Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz")) != 0M))
+                    if (("1".Equals(Report.ToString(configRow["TZZJSF"])) || "3".Equals(Report.ToString(configRow["TZZJSF"]))) && (Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz")) != 0M))
                     {
                         view.SetRowCellValue(rowHandle, "wrdls", ((Report.ToDecimal(view.GetRowCellValue(rowHandle, "zbz")) / Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz"))) * Report.ToDecimal(view.GetRowCellValue(rowHandle, "tzcwxs"))));
                     }
-                    else if ("2".Equals(Report.ToString(row3["TZZJSF"])))
+                    else if ("2".Equals(Report.ToString(configRow["TZZJSF"])))
                     {
                         view.SetRowCellValue(rowHandle, "wrdls", ((Report.ToDecimal(view.GetRowCellValue(rowHandle, "zbz")) * Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz"))) * Report.ToDecimal(view.GetRowCellValue(rowHandle, "tzcwxs"))));
                     }
                 }
                 else
                 {
-                    if (("1".Equals(Report.ToString(row3["TZZJSF"])) || "3".Equals(Report.ToString(row3["TZZJSF"]))) && (Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz")) != 0M))
+                    if (("1".Equals(Report.ToString(configRow["TZZJSF"])) || "3".Equals(Report.ToString(configRow["TZZJSF"]))) && (Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz")) != 0M))
                     {
                         view.SetRowCellValue(rowHandle, "wrdls", (Report.ToDecimal(view.GetRowCellValue(rowHandle, "zbz")) / Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz"))));
                     }
-                    else if ("2".Equals(Report.ToString(row3["TZZJSF"])))
+                    else if ("2".Equals(Report.ToString(configRow["TZZJSF"])))
                     {
                         view.SetRowCellValue(rowHandle, "wrdls", (Report.ToDecimal(view.GetRowCellValue(rowHandle, "zbz")) * Report.ToDecimal(view.GetRowCellValue(rowHandle, "wrdlz"))));
                     }
@@ -389,17 +389,17 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
             }
             if ((fieldName == "ynse") || (fieldName == "ssjmxzDm"))
             {
-                string str2 = Report.ToString(view.GetRowCellValue(rowHandle, "ssjmxzDm"));
-                if (!string.IsNullOrEmpty(str2))
+                string reliefCode = Report.ToString(view.GetRowCellValue(rowHandle, "ssjmxzDm"));
+                if (!string.IsNullOrEmpty(reliefCode))
                 {
                     // Relief follows the chosen code: 0016064006 gives 25% of ynse, 0016064007
                     // gives 50%, and any other non-empty code gives all of ynse. Example: ynse 480
                     // gives 120, 240 or 480.
-                    if (str2 == "0016064006")
+                    if (reliefCode == "0016064006")
                     {
                         view.SetRowCellValue(rowHandle, "jmse", (Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "ynse")) * 0.25M));
                     }
-                    else if (str2 == "0016064007")
+                    else if (reliefCode == "0016064007")
                     {
                         view.SetRowCellValue(rowHandle, "jmse", (Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "ynse")) * 0.5M));
                     }
