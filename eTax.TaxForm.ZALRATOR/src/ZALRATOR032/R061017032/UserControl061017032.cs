@@ -385,7 +385,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
             {
                 // Balance is due minus relief minus already paid. Example: 480 - 120 - 100 = 260.
                 // It is reached through the cascade whenever ynse or jmse is rewritten.
-                view.SetRowCellValue(rowHandle, "ybtse", ((Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "ynse")) - Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "jmse"))) - Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "yjse"))));
+                view.SetRowCellValue(rowHandle, "ybtse", ((Report.ToDecimal(view.GetRowCellValue(rowHandle, "ynse")) - Report.ToDecimal(view.GetRowCellValue(rowHandle, "jmse"))) - Report.ToDecimal(view.GetRowCellValue(rowHandle, "yjse"))));
             }
             if ((fieldName == "ynse") || (fieldName == "ssjmxzDm"))
             {
@@ -397,15 +397,15 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR032.R061017032
                     // gives 120, 240 or 480.
                     if (reliefCode == "0016064006")
                     {
-                        view.SetRowCellValue(rowHandle, "jmse", (Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "ynse")) * 0.25M));
+                        view.SetRowCellValue(rowHandle, "jmse", (Report.ToDecimal(view.GetRowCellValue(rowHandle, "ynse")) * 0.25M));
                     }
                     else if (reliefCode == "0016064007")
                     {
-                        view.SetRowCellValue(rowHandle, "jmse", (Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "ynse")) * 0.5M));
+                        view.SetRowCellValue(rowHandle, "jmse", (Report.ToDecimal(view.GetRowCellValue(rowHandle, "ynse")) * 0.5M));
                     }
                     else
                     {
-                        view.SetRowCellValue(rowHandle, "jmse", Report.ToDecimal((object) view.GetRowCellValue(rowHandle, "ynse")));
+                        view.SetRowCellValue(rowHandle, "jmse", Report.ToDecimal(view.GetRowCellValue(rowHandle, "ynse")));
                     }
                 }
                 else
