@@ -426,8 +426,8 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
 
         public void SetGlfmc(List<string> glfmcList, List<string> glfmcgnList)
         {
-            string[] array2 = glfmcList.ToArray();
-            string[] array3 = glfmcgnList.ToArray();
+            string[] glfmcItems = glfmcList.ToArray();
+            string[] glfmcgnItems = glfmcgnList.ToArray();
             for (int count = 0; count < this.comboBoxCell.Count; count++)
             {
               
@@ -436,16 +436,16 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
                 // comboBoxCell indexes 0-4 and 10-14 are sheet rows 2-6 and 17-21 (foreign grant
                 // and receipt), which take the first list. The domestic rows take the second list.
                 if (count < 5 || (count >= 10 && count <= 14))
-                        cell.Items = array2;
+                        cell.Items = glfmcItems;
                 else 
-                        cell.Items = array3;
+                        cell.Items = glfmcgnItems;
 
                 // An empty or missing cell value, or a name not found in the list of its section,
                 // resets the row.
                 object spreadValue = this.GetSpreadValue(comboBoxCell[count]-1, 2);
 
                 //如果关联方名称列表为空，或单元格无值，或单元格值不在列表中，则清空该行
-                if ((array2.Length == 1 && array2[0] == "") || spreadValue == null || ((count < 5 || (count >= 10 && count <= 14)) ? glfmcList : glfmcgnList).Contains(spreadValue.ToString()) == false)
+                if ((glfmcItems.Length == 1 && glfmcItems[0] == "") || spreadValue == null || ((count < 5 || (count >= 10 && count <= 14)) ? glfmcList : glfmcgnList).Contains(spreadValue.ToString()) == false)
                 {
                     base.SetSpreadValue(comboBoxCell[count]-1, 2, "");
                     base.SetSpreadValue(comboBoxCell[count]-1, 4, 0);
@@ -479,7 +479,7 @@ namespace eTax.TaxForm.T861015.T861015119.R061015124
             }
 
             //如果关联方名称为空，那么清空check box控件
-            if (array2.Length == 1 && array2[0] == "")
+            if (glfmcItems.Length == 1 && glfmcItems[0] == "")
             {
                 // Tree cells are numbered 1-20, one per counterparty line.
                 for (int i = 1; i < 21; i++)
