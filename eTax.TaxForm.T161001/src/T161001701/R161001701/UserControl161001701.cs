@@ -472,15 +472,15 @@ namespace eTax.TaxForm.T161001.T161001701.R161001701
                 decimal yzl = Library.Report.ToDecimal(obj_tempSl);
                 obj.yzl = yzl.ToString();
 
-                var str1 = obj.ynse;
-                var str1Temp = Library.Report.ToDecimal(str1);
+                var ynseText = obj.ynse;
+                var ynse = Library.Report.ToDecimal(ynseText);
                 // Format "0.#0" always gives two decimals and no group separators: 3600 becomes
                 // "3600.00" and 1234.5 becomes "1234.50".
-                obj.ynse = str1Temp.ToString("0.#0");
+                obj.ynse = ynse.ToString("0.#0");
 
-                var str2 = obj.ybtse;
-                var str2Temp = Library.Report.ToDecimal(str2);
-                obj.ybtse = str2Temp.ToString("0.#0");
+                var ybtseText = obj.ybtse;
+                var ybtse = Library.Report.ToDecimal(ybtseText);
+                obj.ybtse = ybtse.ToString("0.#0");
 
                 zz1Grid.tdzzssyxxcjb1Grid.Add(obj);
             }
