@@ -45,23 +45,23 @@ namespace eTax.TaxForm.T161001.T161001001
                     // A new instance is built for each export. Only sub-returns ticked in the
                     // return list save into it, so unticked ones keep that instance's default
                     // values.
-                    object obj2 = base.Helper.ReportDataType.Assembly.CreateInstance(base.Helper.ReportDataType.FullName);
-                    if (obj2 is taxDocBase)
+                    object reportData = base.Helper.ReportDataType.Assembly.CreateInstance(base.Helper.ReportDataType.FullName);
+                    if (reportData is taxDocBase)
                     {
-                        (obj2 as taxDocBase).eTaxAsmVersion = base.Helper.AssemblyVersion;
+                        (reportData as taxDocBase).eTaxAsmVersion = base.Helper.AssemblyVersion;
                     }
-                    foreach (string str in base.Helper.Returns)
+                    foreach (string returnId in base.Helper.Returns)
                     {
-                        if ((this.userControlReturnList1 as UserControlZHReturnList).ReturnIsChecked(str))
+                        if ((this.userControlReturnList1 as UserControlZHReturnList).ReturnIsChecked(returnId))
                         {
-                            UserControlReturnBase returnBase = base.GetReturn(str);
+                            UserControlReturnBase returnBase = base.GetReturn(returnId);
                             if (returnBase != null)
                             {
-                                returnBase.Save(obj2);
+                                returnBase.Save(reportData);
                             }
                         }
                     }
-                    XmlUtility.Serial(obj2, dialog.FileName, "http://www.chinatax.gov.cn/dataspec/" );
+                    XmlUtility.Serial(reportData, dialog.FileName, "http://www.chinatax.gov.cn/dataspec/" );
                 }
             }
         }
