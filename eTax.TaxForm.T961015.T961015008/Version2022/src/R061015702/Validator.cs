@@ -25,18 +25,18 @@ namespace eTax.TaxForm.T961015.T961015008.R061015702
             // the same rows in the same order.
             for (int i = 0; i < ((UserControl061015702)this.UserControlReturn).DataTableGBBB.Rows.Count; i++)
             {
-                decimal num = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qsind"));
-                decimal num1 = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qsannd"));
-                decimal num2 = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qernd"));
-                decimal num3 = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qyind"));
-                decimal num4 = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "bn"));
-                string str = Report.ToString(this.GridView1.GetRowCellValue(i, "nsrsbh")).Trim();
+                decimal qsind = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qsind"));
+                decimal qsannd = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qsannd"));
+                decimal qernd = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qernd"));
+                decimal qyind = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "qyind"));
+                decimal bn = Report.ToDecimal(this.GridView1.GetRowCellValue(i, "bn"));
+                string nsrsbh = Report.ToString(this.GridView1.GetRowCellValue(i, "nsrsbh")).Trim();
                 // The sum check runs only when column 14 and all four yearly columns are nonzero;
                 // any zero skips it.
-                if ((num == decimal.Zero ? true : num1 == decimal.Zero) || num2 == decimal.Zero || num3 == decimal.Zero || num4 == decimal.Zero)
+                if ((qsind == decimal.Zero ? true : qsannd == decimal.Zero) || qernd == decimal.Zero || qyind == decimal.Zero || bn == decimal.Zero)
                 {
                 }
-                else if (Math.Abs(num) == (Math.Abs(num1) + Math.Abs(num2)) + Math.Abs(num3) + Math.Abs(num4))
+                else if (Math.Abs(qsind) == (Math.Abs(qsannd) + Math.Abs(qernd)) + Math.Abs(qyind) + Math.Abs(bn))
                 {
                 }
                 else
@@ -53,7 +53,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015702
                 {
                     strs.Add(string.Concat("非货币性资产投资递延纳税调整明细表第", i + 1, "行纳税人识别号不得为空！"));
                 }
-                else if (!Regex.IsMatch(str.Trim(), "^[0-9|a-z|A-Z]*$") || (str.Length != 15 && str.Length != 18))
+                else if (!Regex.IsMatch(nsrsbh.Trim(), "^[0-9|a-z|A-Z]*$") || (nsrsbh.Length != 15 && nsrsbh.Length != 18))
                 {
                     strs.Add(string.Concat("非货币性资产投资递延纳税调整明细表第", i + 1, "行纳税人识别号应为15或18位数字和字母！"));
                 }
@@ -71,10 +71,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015702
                 }
                 // The installment-year count is rounded to a whole number and written back to the
                 // grid before checking, so 2.4 is stored as 2.
-                decimal num5 = Report.Round(Report.ToDecimal(this.GridView1.GetRowCellValue(i, "fqqrsssdnx")), 0);
-                this.GridView1.SetRowCellValue(i, "fqqrsssdnx", num5);
+                decimal fqqrsssdnx = Report.Round(Report.ToDecimal(this.GridView1.GetRowCellValue(i, "fqqrsssdnx")), 0);
+                this.GridView1.SetRowCellValue(i, "fqqrsssdnx", fqqrsssdnx);
                 // Blank or zero reads as 0 and fails; only 1 to 5 pass.
-                if (num5 != decimal.One && num5 != new decimal(2) && num5 != new decimal(3) && num5 != new decimal(4) && num5 != new decimal(5))
+                if (fqqrsssdnx != decimal.One && fqqrsssdnx != new decimal(2) && fqqrsssdnx != new decimal(3) && fqqrsssdnx != new decimal(4) && fqqrsssdnx != new decimal(5))
                 {
                     strs.Add(string.Concat("非货币性资产投资递延纳税调整明细表第", i + 1, "行第十一列只能填写1、2、3、4、5！"));
                 }
