@@ -223,7 +223,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
 
             // Stays 0 when no type button is checked. The six type fields are then blanked below,
             // so p ends at 15 either way.
-            int flag2 = 0;//判定是否有附报信息表
+            int typeChecked = 0;//判定是否有附报信息表
             for (int i = 0; i < rdb.Length; i++)
             {
                 if (rdb[i].Checked)
@@ -240,7 +240,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
                         {
                             eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         }
-                        flag2 = 1;
+                        typeChecked = 1;
                     }
 
                     if (i == 1 || i == 2)
@@ -251,7 +251,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
-                        flag2 = 1;
+                        typeChecked = 1;
                     }
 
                     if (i == 3 || i == 4 || i == 5)
@@ -262,7 +262,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
-                        flag2 = 1;
+                        typeChecked = 1;
                     }
 
                     if (i == 6 || i == 7)
@@ -273,7 +273,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], (i+1).ToString());
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
-                        flag2 = 1;
+                        typeChecked = 1;
                     }
 
                     if (i == 8 || i == 9 || i == 10)
@@ -284,7 +284,7 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], (i+1).ToString());
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
-                        flag2 = 1;
+                        typeChecked = 1;
                     }
 
                     if (i == 11 || i == 12 || i == 13)
@@ -295,13 +295,13 @@ namespace eTax.TaxForm.T961015.T961015008.R061015999
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
                         eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], (i+1).ToString());
-                        flag2 = 1;
+                        typeChecked = 1;
                     }
                 } //end of if(rdb[i].Checked)
 
             } //end of for循环
 
-            if (flag2 == 0)
+            if (typeChecked == 0)
             {
                 //没有主要事项勾选的话，后面都置空
                 eTax.Library.Report.SetStringByName(qycz.qyczsdstsxswcbbgb, columnName[p++], "");
