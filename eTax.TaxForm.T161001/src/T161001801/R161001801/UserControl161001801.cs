@@ -851,12 +851,12 @@
           {
               HXZGSB10796Request requestQS = new HXZGSB10796Request();
               Save(requestQS);
-              HXZGSB10800Request sbuestQs = new HXZGSB10800Request();
-              sbuestQs.sbCxsQssyxxVO = requestQS.sbCxsQssyxxVO;
+              HXZGSB10800Request updateRequestQs = new HXZGSB10800Request();
+              updateRequestQs.sbCxsQssyxxVO = requestQS.sbCxsQssyxxVO;
               // An update needs the uuid of the record loaded from history, so Root799 must be
               // set. Both requests share the same VO object.
-              sbuestQs.sbCxsQssyxxVO.uuid = QSHelper.Root799.sbCxsQssyxxVO.uuid;
-              if (((Mediator)mediator).UpdateQssycj(sbuestQs))
+              updateRequestQs.sbCxsQssyxxVO.uuid = QSHelper.Root799.sbCxsQssyxxVO.uuid;
+              if (((Mediator)mediator).UpdateQssycj(updateRequestQs))
               {
                   ShowResultForm(ParentReport, "提交成功");
                   GotDataDao.Instance.DeleteGotData(helper.CurrentAccount.Id, "HXZG_SB_10735_10119");
