@@ -519,7 +519,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
                 // matched code with an empty name is dropped as well.
                 if (!string.IsNullOrEmpty(DataRow3["SYBZMC_1"].ToString()))
                 {
-                    string text2 = DataRow3["SYBZMC_1"].ToString();
+                    string sybzName = DataRow3["SYBZMC_1"].ToString();
                     dataTablesybz.Rows.Add(DataRow3);
                 }
             }
@@ -546,7 +546,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR011.R061017011
                 }
                 if (!string.IsNullOrEmpty(DataRow3["ZSPMMC"].ToString()))
                 {
-                    string text2 = DataRow3["ZSPMMC"].ToString();
+                    string zspmName = DataRow3["ZSPMMC"].ToString();
                     dataTablezspmDm.Rows.Add(DataRow3);
                 }
             }
