@@ -51,8 +51,8 @@ namespace eTax.UIControl.ReportForms
             {
                 // When HandleWndProc reports that it did not take the message, the default
                 // processing still runs.
-                bool enabled = ShadowFormBase.HandleWndProc(this, ref m, WindowState, ref _marginOk, ref dwmMargins);
-                if (!enabled)
+                bool handled = ShadowFormBase.HandleWndProc(this, ref m, WindowState, ref _marginOk, ref dwmMargins);
+                if (!handled)
                 {
                     base.WndProc(ref m);
                 }

@@ -728,8 +728,8 @@ namespace eTax.UIControl.TaxAgency
             {
                 // When the shadow handler reports the message as handled, the base handler is
                 // skipped.
-                bool define = ShadowFormBase.HandleWndProc(this, ref m, FormWindowState.Normal, ref _marginOk, ref dwmMargins);
-                if (!define)
+                bool handled = ShadowFormBase.HandleWndProc(this, ref m, FormWindowState.Normal, ref _marginOk, ref dwmMargins);
+                if (!handled)
                 {
                     base.WndProc(ref m);
                 }
