@@ -120,9 +120,9 @@ namespace eTax.UIControl.NewAccount
         private void repositoryItemCheckEdit1_QueryCheckStateByValue(object sender, QueryCheckStateByValueEventArgs e)
         {
             // DBNull gives an empty string and null gives "null", so both end up Indeterminate.
-            string faulty = "null";
-            if (e.Value != null) faulty = e.Value.ToString();
-            switch (faulty)
+            string valueText = "null";
+            if (e.Value != null) valueText = e.Value.ToString();
+            switch (valueText)
             {
                 case "True":
                     e.CheckState = CheckState.Checked;
