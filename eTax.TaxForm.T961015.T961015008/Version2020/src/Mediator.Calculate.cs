@@ -232,7 +232,7 @@ namespace eTax.TaxForm.T961015.T961015008
             // A061015.061015040.B34相关单元格计算
             if (changedReturn == "061015740" && changedRow == 34)
             {
-                string roll = Report.ToString(GetReturn("061015740").FindCell(34).Value);
+                string c740b34 = Report.ToString(GetReturn("061015740").FindCell(34).Value);
                 ((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)GetReturn("061015036").GetGridView()).SetRowCellValue(0, "bnyffyjjkcehj", GetReturn("061015740").FindCell(34).Value);
 
             }
