@@ -609,9 +609,9 @@ namespace eTax.UIControl.JkHome
                 {
                     // This reads the checked row at response time, so the selection must still be
                     // the one that was sent. QueryJkpzs then clears and reloads the table.
-                    var test = gridControlJkpzjl.DataSource as DataTable;
+                    var dataTable = gridControlJkpzjl.DataSource as DataTable;
                     //添加信息
-                    string dealinfo = string.Format("电子税票号码{0}重发扣款结果为：{1}，税库银系统返回的处理信息为：{2}", test.Select("SFXZ = 'TRUE'")[0]["DZSPHM"].ToString(), responsexml.ZSSkykkxxGird[0].statue, responsexml.ZSSkykkxxGird[0].remsg);
+                    string dealinfo = string.Format("电子税票号码{0}重发扣款结果为：{1}，税库银系统返回的处理信息为：{2}", dataTable.Select("SFXZ = 'TRUE'")[0]["DZSPHM"].ToString(), responsexml.ZSSkykkxxGird[0].statue, responsexml.ZSSkykkxxGird[0].remsg);
                     MessageBox.Show(dealinfo, "eTax@SH 3", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     QueryJkpzs();//刷新界面
 
