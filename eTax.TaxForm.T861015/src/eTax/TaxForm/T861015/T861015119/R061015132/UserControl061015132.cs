@@ -59,9 +59,9 @@ namespace eTax.TaxForm.T861015.T861015119.R061015132
         /// <returns>属性值（字符）</returns>
         private string GetStringByName(object ob, string name)
         {
-            string owning = eTax.Library.Report.GetStringByName(ob, name);
+            string value = eTax.Library.Report.GetStringByName(ob, name);
             // A null or empty property value becomes "", so callers never get null.
-            return String.IsNullOrEmpty(owning) ? "" : owning;
+            return String.IsNullOrEmpty(value) ? "" : value;
         }
         /// <summary>
         /// 关联企业企业名称
