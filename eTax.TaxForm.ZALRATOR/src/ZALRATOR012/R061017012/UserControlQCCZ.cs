@@ -195,9 +195,9 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR012.R061017012
         {
             // Uses only year and month and ignores the day, so 31 Jan to 1 Feb counts as 1. A
             // negative difference is returned as 0.
-            int stages = (int.Parse(laterDateTime.ToString("yyyy")) - int.Parse(prviousDateTime.ToString("yyyy"))) * 12 + int.Parse(laterDateTime.ToString("MM")) - int.Parse(prviousDateTime.ToString("MM"));
-            if (stages > 0)
-                return stages;
+            int months = (int.Parse(laterDateTime.ToString("yyyy")) - int.Parse(prviousDateTime.ToString("yyyy"))) * 12 + int.Parse(laterDateTime.ToString("MM")) - int.Parse(prviousDateTime.ToString("MM"));
+            if (months > 0)
+                return months;
 
             return 0;
         }
