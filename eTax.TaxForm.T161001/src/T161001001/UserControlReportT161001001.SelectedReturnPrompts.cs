@@ -149,10 +149,10 @@ namespace eTax.TaxForm.T161001.T161001001
                             }
                             if (showForm)
                             {
-                                Form from = assembly.CreateInstance("eTax.TaxForm.T061001.T061001005.FormJxzxJjdjZc", true, System.Reflection.BindingFlags.Default, null, null, null, null) as System.Windows.Forms.Form;
+                                Form jjdjForm = assembly.CreateInstance("eTax.TaxForm.T061001.T061001005.FormJxzxJjdjZc", true, System.Reflection.BindingFlags.Default, null, null, null, null) as System.Windows.Forms.Form;
                                 // The owner is set so the dialog stays above the filing form.
-                                from.Owner = this.FindForm();
-                                from.ShowDialog();
+                                jjdjForm.Owner = this.FindForm();
+                                jjdjForm.ShowDialog();
                             }
                         }
 
