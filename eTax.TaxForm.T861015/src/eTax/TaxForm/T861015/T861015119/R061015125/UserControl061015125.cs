@@ -465,21 +465,21 @@ namespace eTax.TaxForm.T861015.T861015119.R061015125
             // The active row is a sheet row; the spread helpers take it minus one, so the name
             // read here belongs to item currentRow - 1.
             int currentRow = fpSpread1.ActiveSheet.ActiveRowIndex;
-            string test = "";
+            string name = "";
             object oneCell = base.GetSpreadValue(currentRow - 1, 2);
             if (oneCell != null)
             {
-                test = (base.GetSpreadValue(currentRow - 1, 2)).ToString();
+                name = (base.GetSpreadValue(currentRow - 1, 2)).ToString();
                 // The "(空)" entry means no counterparty; it is cleared from the cell and then
                 // handled like an empty choice.
-                if (test.Equals("(空)"))
+                if (name.Equals("(空)"))
                 {
-                    test = "";
+                    name = "";
                     var objCell = fpSpread1.ActiveSheet.Cells[currentRow, 2, currentRow, 2];
                     objCell.Text = "";
                 }
             }
-            if (test != "") 
+            if (name != "") 
             {
                 Cell cell = fpSpread1.ActiveSheet.Cells[currentRow,4,currentRow,4];
                 cell.Locked = false;
