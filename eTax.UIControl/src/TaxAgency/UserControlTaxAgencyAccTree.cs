@@ -62,13 +62,13 @@ namespace eTax.UIControl.TaxAgency
             // groups in list order.
             for (int i = groupItems.Count - 1; i >= 0; i--)
             {
-                UserControlAccountGroup condition = new UserControlAccountGroup(groupItems[i]);
-                condition.Dock = DockStyle.Top;
-                condition.OnSelectedAccountChanged += new UserControlAccountGroup.SelectedAccountChangedHandler(AccGroup_OnSelectedAccountChanged);
-                condition.OnSelectedGroupChanged += new UserControlAccountGroup.SelectedGroupChangedHandler(AccGroup_OnSelectedGroupChanged);
-                condition.OnLoadAccountProgressChanged += new UserControlAccountGroup.LoadAccountProgressChangedHandler(AccGroup_OnLoadAccountProgressChanged);
-                condition.OnGroupChanged += new UserControlAccountGroup.GroupChangedHandler(AccGroup_OnGroupChanged);
-                panelContent.Controls.Add(condition);
+                UserControlAccountGroup accGroup = new UserControlAccountGroup(groupItems[i]);
+                accGroup.Dock = DockStyle.Top;
+                accGroup.OnSelectedAccountChanged += new UserControlAccountGroup.SelectedAccountChangedHandler(AccGroup_OnSelectedAccountChanged);
+                accGroup.OnSelectedGroupChanged += new UserControlAccountGroup.SelectedGroupChangedHandler(AccGroup_OnSelectedGroupChanged);
+                accGroup.OnLoadAccountProgressChanged += new UserControlAccountGroup.LoadAccountProgressChangedHandler(AccGroup_OnLoadAccountProgressChanged);
+                accGroup.OnGroupChanged += new UserControlAccountGroup.GroupChangedHandler(AccGroup_OnGroupChanged);
+                panelContent.Controls.Add(accGroup);
             }
         }
 
@@ -110,11 +110,11 @@ namespace eTax.UIControl.TaxAgency
             // changes, and for New that means a group not already shown is not added. Each branch
             // breaks right after changing the collection, because a foreach over Controls cannot
             // continue once an item is removed.
-            foreach (Control condition in panelContent.Controls)
+            foreach (Control control in panelContent.Controls)
             {
-                if (condition is UserControlAccountGroup)
+                if (control is UserControlAccountGroup)
                 {
-                    UserControlAccountGroup accGroup = condition as UserControlAccountGroup;
+                    UserControlAccountGroup accGroup = control as UserControlAccountGroup;
                     if (accGroup.Group.GroupId == group.GroupId)
                     {
                         // 增加新组
@@ -163,11 +163,11 @@ namespace eTax.UIControl.TaxAgency
             // Groups are asked in panel order, and the first one that returns an account wins;
             // that group is then highlighted. Returns null when no group has the id.
             Account account = null;
-            foreach (Control condition in panelContent.Controls)
+            foreach (Control control in panelContent.Controls)
             {
-                if (condition is UserControlAccountGroup)
+                if (control is UserControlAccountGroup)
                 {
-                    UserControlAccountGroup accGroup = condition as UserControlAccountGroup;
+                    UserControlAccountGroup accGroup = control as UserControlAccountGroup;
                     account = accGroup.SelecteOnePage(accountId, type);
                     if (account != null)
                     {

@@ -75,10 +75,10 @@ namespace eTax.UIControl.TaxAgency
             List<Group> groupItems = AccountReader.Instance.Groups;
             for (int i = groupItems.Count - 1; i >= 0; i--)
             {
-                UserControlUpgradeGroupItem condition = new UserControlUpgradeGroupItem(groupItems[i]);
-                condition.Dock = DockStyle.Top;
-                condition.onUpgradeGroupItemClick += new UserControlUpgradeGroupItem.UpgradeGroupItemOperationHandler(UpGroupItem_onUpgradeGroupItemClick);
-                panelContent.Controls.Add(condition);                
+                UserControlUpgradeGroupItem accGroup = new UserControlUpgradeGroupItem(groupItems[i]);
+                accGroup.Dock = DockStyle.Top;
+                accGroup.onUpgradeGroupItemClick += new UserControlUpgradeGroupItem.UpgradeGroupItemOperationHandler(UpGroupItem_onUpgradeGroupItemClick);
+                panelContent.Controls.Add(accGroup);                
             }
         }
 
@@ -132,11 +132,11 @@ namespace eTax.UIControl.TaxAgency
             // Removes only the first match and breaks at once, since the foreach cannot continue
             // after the collection changes. OnOperationCompleted is raised only when an item was
             // found.
-            foreach (Control condition in panelContent.Controls)
+            foreach (Control control in panelContent.Controls)
             {
-                if (condition is UserControlUpgradeGroupItem)
+                if (control is UserControlUpgradeGroupItem)
                 {
-                    UserControlUpgradeGroupItem accGroup = condition as UserControlUpgradeGroupItem;
+                    UserControlUpgradeGroupItem accGroup = control as UserControlUpgradeGroupItem;
                     if (accGroup.Group.GroupId == group.GroupId)
                     {           
                         //执行删除
