@@ -1745,10 +1745,10 @@ namespace eTax.Data.Report.Helper
             // "B" plus the last two characters, or "B90" for InternalID 32 with a single return.
             if (returnId.Length <= 2)
                 return "";
-            string cation = returnId.Substring(returnId.Length - 2);
+            string suffix = returnId.Substring(returnId.Length - 2);
             if (Returns.Count == 1 && this.InternalID == 32)
-                cation = "90";
-            string ret = string.Format("B{0}", cation);
+                suffix = "90";
+            string ret = string.Format("B{0}", suffix);
             return ret;
         }
         public virtual string GetReturnId(string returnCaption)
