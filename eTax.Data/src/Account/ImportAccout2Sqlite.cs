@@ -46,10 +46,10 @@ namespace eTax.Data.Account
                 {
                     // One XmlDocument is reused; Load replaces its whole content for each folder.
                     doc.Load(config);
-                    XmlNode legal = doc.DocumentElement;
-                    if (legal != null && legal.SelectSingleNode("JBXX") != null)
+                    XmlNode root = doc.DocumentElement;
+                    if (root != null && root.SelectSingleNode("JBXX") != null)
                     {
-                        XmlNode jbxx = legal.SelectSingleNode("JBXX");
+                        XmlNode jbxx = root.SelectSingleNode("JBXX");
                         List<string[]> columnValues = new List<string[]>();
                         columnValues.Add(new string[] { "group_id", string.Format("{0}", groupId) });
                         // Text values are quoted and passed through EscapeSql because the insert
@@ -89,7 +89,7 @@ namespace eTax.Data.Account
                         }
                         XmlNode AutoReceive = jbxx.SelectSingleNode("DownloadHzWhenStartup");
                         if (AutoReceive != null) columnValues.Add(new string[] { "auto_receive", string.Format("'{0}'", AutoReceive.InnerText == "False" ? "0" : "1") });
-                        XmlNode capublickey = legal.SelectSingleNode("CAPublicKey") ?? doc.CreateElement("CAPublicKey");
+                        XmlNode capublickey = root.SelectSingleNode("CAPublicKey") ?? doc.CreateElement("CAPublicKey");
                         // A config without CAPublicKey gets an empty node, so the CA columns are
                         // simply left out.
                         XmlNode myca_xlh = capublickey.SelectSingleNode("XLH");
