@@ -181,14 +181,14 @@ namespace eTax.Controller
                 const string fileName = "HXZG_ZS_00377.xml";
                 string fileXmlPath = Path.Combine(hdPath, fileName);
                 XmlDocument xmlDoc = new XmlDocument();
-                XmlNode forms = null;
-                // When the payable-items file is missing, forms stays null.
+                XmlNode unpaidGrid = null;
+                // When the payable-items file is missing, unpaidGrid stays null.
                 if (File.Exists(fileXmlPath))
                 {
                     xmlDoc.Load(fileXmlPath);
                     XmlNamespaceManager nsMgr = new XmlNamespaceManager(xmlDoc.NameTable);
                     nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
-                    forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
+                    unpaidGrid = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
                 }
 
                 DirectoryInfo dir = new DirectoryInfo(path);
@@ -297,16 +297,16 @@ namespace eTax.Controller
                                         VoucherID = sentDetail.Pzxh, BalanceDue = sentDetail.Se.ToString(), Message = xn.SelectSingleNode("MSG").InnerText });
 
                                     // Only successful tax-type reports and corrections become payable
-                                    // items, and only when the HD file existed; with no file, forms is
+                                    // items, and only when the HD file existed; with no file, unpaidGrid is
                                     // null and CreateWjxx cannot append to it. A correction owes its
                                     // tax less what was paid of the return it replaces, under that return's levy item where its own
                                     // form names none (3009).
                                     StatusModel replaced = null;
-                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification ? ReplaceFiled(forms, demoAccount, helper, status, sentDetail.Content, out replaced) : 0m);
+                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification ? ReplaceFiled(unpaidGrid, demoAccount, helper, status, sentDetail.Content, out replaced) : 0m);
                                     string zsxmDm = string.IsNullOrEmpty(helper.TaxTypeCode) && replaced != null ? ReportHelper.GetHelperByInteralID(demoAccount.Id, replaced.SbxmId).TaxTypeCode : helper.TaxTypeCode;
                                     if (jgdm == "0000" && (helper.Type == ReportType.Tax || helper.Type == ReportType.Modification) && owed > 0m)
                                     {
-                                        CreateWjxx(xmlDoc, forms, yzpzxh, 1, owed.ToString("n2"), zsxmDm,
+                                        CreateWjxx(xmlDoc, unpaidGrid, yzpzxh, 1, owed.ToString("n2"), zsxmDm,
                                             sentDetail.Ssqs, sentDetail.Ssqz, sent.SendTime);
                                     }
                                 }
@@ -331,18 +331,18 @@ namespace eTax.Controller
         /// return of the voucher number its content names (sbxxGridlb pzxh, as a property and behaviour tax correction names the
         /// return it corrects): that return's payable items leave the unpaid list; returns what was paid of it
         /// </summary>
-        private static decimal ReplaceFiled(XmlNode forms, Account account, ReportHelper helper, StatusModel correction, string content, out StatusModel filed)
+        private static decimal ReplaceFiled(XmlNode unpaidGrid, Account account, ReportHelper helper, StatusModel correction, string content, out StatusModel filed)
         {
             filed = correction == null ? null : StatusDao.Instance.GetStatusList(account.Id, null, false).FindLast(s => s.Id != correction.Id
                 && Replaces(helper, correction, content, s) && s.Status != eTax.Data.DbDataModel.Status.Abandon && !string.IsNullOrEmpty(s.Pzxh));
             if (filed == null)
                 return 0m;
             decimal unpaid = 0m;
-            foreach (XmlNode item in new List<XmlNode>(forms.ChildNodes.Cast<XmlNode>()))
+            foreach (XmlNode item in new List<XmlNode>(unpaidGrid.ChildNodes.Cast<XmlNode>()))
                 if (item["yzpzxh"] != null && item["yzpzxh"].InnerText == filed.Pzxh)
                 {
                     unpaid += eTax.Library.Report.ToDecimal(item["ybtse"].InnerText) - eTax.Library.Report.ToDecimal(item["yjse"].InnerText);
-                    forms.RemoveChild(item);
+                    unpaidGrid.RemoveChild(item);
                 }
             return filed.Se - unpaid;
         }
@@ -522,8 +522,8 @@ namespace eTax.Controller
                 XmlNamespaceManager nsMgr = new XmlNamespaceManager(xmlDoc.NameTable);
                 nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
 
-                XmlNode forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
-                if (forms != null && forms.HasChildNodes)
+                XmlNode unpaidGrid = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
+                if (unpaidGrid != null && unpaidGrid.HasChildNodes)
                 {
                     foreach (eTax.Data.DbDataModel.PayDetailModel detail in payInfo.ListPayDetail)
                     {
@@ -544,7 +544,7 @@ namespace eTax.Controller
                             }
                             else
                             {
-                                forms.RemoveChild(detailNode);
+                                unpaidGrid.RemoveChild(detailNode);
                             }
                         }
                     }
@@ -588,8 +588,8 @@ namespace eTax.Controller
                 XmlNamespaceManager nsMgr = new XmlNamespaceManager(xmlDoc.NameTable);
                 nsMgr.AddNamespace("ab", "http://www.chinatax.gov.cn/dataspec/");
 
-                XmlNode forms = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
-                if (forms != null && forms.HasChildNodes)
+                XmlNode unpaidGrid = xmlDoc.SelectSingleNode("/ab:taxML/ab:nsrwqjxxGrid", nsMgr);
+                if (unpaidGrid != null && unpaidGrid.HasChildNodes)
                 {
                     // The item is matched by voucher number and levy item, and every instalment
                     // line under that voucher with that levy item is a candidate; only the first
@@ -598,7 +598,7 @@ namespace eTax.Controller
                     XmlNode detailNode = xmlDoc.SelectSingleNode(xpath, nsMgr);
                     if (detailNode != null)
                     {
-                        forms.RemoveChild(detailNode);
+                        unpaidGrid.RemoveChild(detailNode);
                     }
                 }
 
