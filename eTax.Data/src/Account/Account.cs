@@ -2707,15 +2707,15 @@ namespace eTax.Data.Account
         {
             // Either 201 or 202 makes the account a general taxpayer. Otherwise, having any VAT
             // verification means it is not one. With no VAT data at all, null is returned.
-            bool warning = IsQualified("201") || IsQualified("202");
-            if (warning)
+            bool isGeneralTaxpayer = IsQualified("201") || IsQualified("202");
+            if (isGeneralTaxpayer)
                 return true;
 
             if (VerifiedTaxInfo != null)
             {
                 foreach (RDSfzrdxxbVO info in VerifiedTaxInfo)
                 {
-                    if (info.zsxmDm == "10101" && !warning)
+                    if (info.zsxmDm == "10101" && !isGeneralTaxpayer)
                         return false;
                 }
             }
@@ -2732,15 +2732,15 @@ namespace eTax.Data.Account
         {
 
             // This uses the period-covering check instead of the month-based one.
-            bool warning = IsQualified("201", ssqq, ssqz) || IsQualified("202", ssqq, ssqz);
-            if (warning)
+            bool isGeneralTaxpayer = IsQualified("201", ssqq, ssqz) || IsQualified("202", ssqq, ssqz);
+            if (isGeneralTaxpayer)
                 return true;
 
             if (VerifiedTaxInfo != null)
             {
                 foreach (RDSfzrdxxbVO info in VerifiedTaxInfo)
                 {
-                    if (info.zsxmDm == "10101" && !warning)
+                    if (info.zsxmDm == "10101" && !isGeneralTaxpayer)
                         return false;
                 }
             }
