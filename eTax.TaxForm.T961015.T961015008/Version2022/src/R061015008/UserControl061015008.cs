@@ -442,11 +442,11 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                 // Either list in the registration response is enough: a row with jdjnbs "Y" or a
                 // row with zfjglxDm "4" makes this true; a null response or empty lists give
                 // false.
-                HXZGDJ00399Response add = helper.CurrentAccount.GetDJ00399(helper.EndDate);
-                if (add != null && add.cxhznsqyxxbabzbxxVO != null && add.cxhznsqyxxbabzbxxVO.xyjgxxGridlb != null && add.cxhznsqyxxbabzbxxVO.xyjgxxGridlb.Length > 0)
+                HXZGDJ00399Response hd = helper.CurrentAccount.GetDJ00399(helper.EndDate);
+                if (hd != null && hd.cxhznsqyxxbabzbxxVO != null && hd.cxhznsqyxxbabzbxxVO.xyjgxxGridlb != null && hd.cxhznsqyxxbabzbxxVO.xyjgxxGridlb.Length > 0)
                 {
 
-                    foreach (eTax.Data.Register.DJ.DJHznsqyxxbabXyjgxxVO data in add.cxhznsqyxxbabzbxxVO.xyjgxxGridlb)
+                    foreach (eTax.Data.Register.DJ.DJHznsqyxxbabXyjgxxVO data in hd.cxhznsqyxxbabzbxxVO.xyjgxxGridlb)
                     {
                         if (data.jdjnbs == "Y")
                         {
@@ -456,10 +456,10 @@ namespace eTax.TaxForm.T961015.T961015008.R061015008
                     }
                 }
 
-                if (add != null && add.cxhznsqyxxbabzbxxVO != null && add.cxhznsqyxxbabzbxxVO.dlscjybmGridlb != null && add.cxhznsqyxxbabzbxxVO.dlscjybmGridlb.Length > 0)
+                if (hd != null && hd.cxhznsqyxxbabzbxxVO != null && hd.cxhznsqyxxbabzbxxVO.dlscjybmGridlb != null && hd.cxhznsqyxxbabzbxxVO.dlscjybmGridlb.Length > 0)
                 {
 
-                    foreach (eTax.Data.Register.DJ.DJHznsqyxxbabDlscjybmVO data in add.cxhznsqyxxbabzbxxVO.dlscjybmGridlb)
+                    foreach (eTax.Data.Register.DJ.DJHznsqyxxbabDlscjybmVO data in hd.cxhznsqyxxbabzbxxVO.dlscjybmGridlb)
                     {
                         if (data.zfjglxDm == "4")
                         {
