@@ -356,8 +356,8 @@ namespace eTax.UIControl.ReportForms
         {
             if (Dwm.DwmApiAvailable)
             {
-                bool done = ShadowFormBase.HandleWndProc(this, ref m, FormWindowState.Normal, ref _marginOk, ref dwmMargins);
-                if (!done)
+                bool handled = ShadowFormBase.HandleWndProc(this, ref m, FormWindowState.Normal, ref _marginOk, ref dwmMargins);
+                if (!handled)
                 {
                     base.WndProc(ref m);
                 }
