@@ -35,7 +35,7 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
         private FormImportInfo import;
         /// <summary>导入时判断一行是否为空所看的列</summary>
         private int[] allRows = { 1, 2, 3, 4, 9, 10, 22, 28 };
-        /// <summary>导入时前一列为空即记为0的金额列：本年减免税额1、2</summary>
+        /// <summary>导入时为空即记为0的金额列：本年减免税额1、2</summary>
         private int[] decimalRows = { 29, 32 };
         private Thread[] workThreads = new Thread[5];
         private int GET_DJXH_INDEX = -1;

@@ -73,10 +73,9 @@ namespace eTax.TaxForm.T061005.T061005008.R061005008
                             {
                                 foreach (int column in decimalRows)
                                 {
-                                    // The emptiness test reads the column just before each listed
-                                    // decimal column, and the zero goes into the listed column
-                                    // itself. The two indexes have to stay one apart.
-                                    if (Library.Report.ToString(source_datatable.Rows[i][column - 1]) == "")
+                                    // An empty listed decimal column is set to zero; a filled
+                                    // one keeps its amount.
+                                    if (Library.Report.ToString(source_datatable.Rows[i][column]) == "")
                                         source_datatable.Rows[i][column] = decimal.Zero;
                                 }
                             }
