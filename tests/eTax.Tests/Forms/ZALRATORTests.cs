@@ -393,5 +393,34 @@ namespace eTax.Tests.Forms
                 Assert.True(PluginForms.Open(7558, DateTime.Today, DateTime.Today).ValidateLoad());
             }
         }
+        /// <summary>
+        /// The reliefs a land or house detail offers leave out the codes its helper always excludes (and 0010019902 while the
+        /// filter table holds it), though no blacklist names a code for these registers
+        /// </summary>
+        [Fact]
+        public void LandAndHouseDetailsLeaveTheExcludedReliefsOutOfTheirListsWithoutABlacklist()
+        {
+            CodeTables.Create("DM_DJ_TDDJ", new[] { "TDDJ_DM", "TDDJMC", "ZSPM_DM" });
+            CodeTables.Create("DM_DJ_TDNSRLX", new[] { "TDNSRLX_DM", "TDNSRLXMC" }, new[] { "1", "土地使用权人" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC", "YWLC_DM" }, new[] { "SXA031900001", "减免", "LCA031005" });
+            string[] codes = { "0010049901", "0010019902", "0010011701", "0008049901", "0008011702" };
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" }, codes.Select(c => new[] { c, c, "2000-01-01", "2099-12-31" }).ToArray());
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "ZSXM_DM", "SSJMXZ_DM", "SWSX_DM" }, codes.Select(c => new[] { c.StartsWith("0010") ? "10112" : "10110", c, "SXA031900001" }).ToArray());
+            CodeTables.Create("CS_SB_SSJMXZGLPZB", new[] { "SSJMXZ_DM" }, new[] { "0010019902" });
+            eTax.Controller.Controller.Instance.ContainerPanel = new System.Windows.Forms.Panel();
+            UserControlReturnBase lands = PluginForms.Open(7550, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)).GetReturn("011035001");
+            lands.GetType().GetMethod("Edit").Invoke(lands, new object[] { "TD0000000000000000000000000000001" });
+            UserControlReturnBase houses = PluginForms.Open(7551, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)).GetReturn("011035002");
+            houses.GetType().GetMethod("Edit").Invoke(houses, new object[] { "FY0000000000000000000000000000001" });
+            Func<UserControlReturnBase, string[]> listed = list =>
+            {
+                var detail = (UserControlReportBase)list.GetType().GetField("currentControl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(list);
+                DataSet found = new DataSet();
+                new eTax.Data.datebase().GetDataTable(found, "SSJMXZ", detail.Helper.GetDeductionListSql(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31)));
+                return found.Tables["SSJMXZ"].Rows.Cast<DataRow>().Select(r => (string)r["SSJMXZ_DM"]).ToArray();
+            };
+            Assert.Equal(new[] { "0010011701" }, listed(lands));
+            Assert.Equal(new[] { "0008011702" }, listed(houses));
+        }
     }
 }

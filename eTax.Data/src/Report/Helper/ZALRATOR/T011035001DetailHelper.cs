@@ -234,9 +234,8 @@ namespace eTax.Data.Report.Helper.ZALRATOR
                 "and ((c.YXQQ <= '" + beginDate.ToString("yyyy-MM-dd") + "' and c.YXQZ >= '" + beginDate.ToString("yyyy-MM-dd") + "') " +
                 "or (c.YXQQ <= '" + endDate.ToString("yyyy-MM-dd") + "' and c.YXQZ >= '" + endDate.ToString("yyyy-MM-dd") + "')) " +
                 "and d.YWLC_DM='LCA031005'";
-            // The fixed exclusion codes and the conditional 0010019902 are appended to the filter
-            // only when JMXZBlackList is non-empty; with an empty blacklist none of them are
-            // excluded.
+            // The fixed exclusion codes and the conditional 0010019902 are always excluded; a
+            // non-empty JMXZBlackList adds its codes to them.
             string zz = "'0010049901','0010049902','0010049903','0010011710'";
             //判断 特殊减免性质【拆迁征地占地1年（0010019902）】的过滤管理配置表是否有效
             if (SSJMXZGLPZIsyx("0010019902"))
@@ -248,8 +247,8 @@ namespace eTax.Data.Report.Helper.ZALRATOR
                 // Doubling quotes keeps each blacklist entry inside its own literal, and turning
                 // commas into quote-comma-quote splits "a,b" into 'a','b'.
                 zz += "," + "'" + JMXZBlackList.Replace("'", "''").Replace(",", "','") + "'";
-                sql += " and c.SSJMXZ_DM not in (" + zz + ")";
             }
+            sql += " and c.SSJMXZ_DM not in (" + zz + ")";
             return sql;
         }
 

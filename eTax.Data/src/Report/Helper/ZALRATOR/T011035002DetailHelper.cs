@@ -232,8 +232,7 @@ namespace eTax.Data.Report.Helper.ZALRATOR
                         and b.zsxm_dm='10110'
                         and ((c.YXQQ <= '" + beginDate.ToString("yyyy-MM-dd") + "' and c.YXQZ >= '" + beginDate.ToString("yyyy-MM-dd") + "') or (c.YXQQ <= '" + endDate.ToString("yyyy-MM-dd") + "' and c.YXQZ >= '" + endDate.ToString("yyyy-MM-dd") + "')) and (d.YWLC_DM='LCA031005' or d.YWLC_DM='LCA031003')";
 
-            // These codes are added to the exclusion only when a blacklist is present. Without
-            // JMXZBlackList, no "not in" clause is appended at all.
+            // These codes are always excluded; a non-empty JMXZBlackList adds its codes to them.
             string excludeCodes = "'0008049901','0008049902','0008049903'";
             // "0008129906" is excluded only while it has an active row in CS_SB_SSJMXZGLPZB.
             if (SSJMXZGLPZIsyx("0008129906"))
@@ -245,8 +244,8 @@ namespace eTax.Data.Report.Helper.ZALRATOR
                 // Turns a comma-separated blacklist into a quoted SQL list, doubling any single
                 // quotes first. Example: A,B becomes 'A','B'.
                 excludeCodes = excludeCodes + ",'" + JMXZBlackList.Replace("'", "''").Replace(",", "','") + "'";
-                sql = sql + " and c.SSJMXZ_DM not in (" + excludeCodes + ")";
             }
+            sql = sql + " and c.SSJMXZ_DM not in (" + excludeCodes + ")";
             return sql;
         }
 
