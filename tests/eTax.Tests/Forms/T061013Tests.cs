@@ -212,9 +212,11 @@ namespace eTax.Tests.Forms
             for (int i = 0; i < 3; i++)
                 Assert.Equal(300m, Convert.ToDecimal(fj.GetRowCellValue(i, "jsyj")));
 
-            // the deduction (row 6) may not pass the total tax less itself
+            // the deduction (row 6, column 1) may not pass the total tax less the relief (row 6, column 4)
+            PluginForms.Type(main, 6, 4, 150m);
             PluginForms.Type(main, 6, 1, 200m);
             Assert.Contains("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值", Prompts(report));
+            PluginForms.Type(main, 6, 4, 0m);
             PluginForms.Type(main, 6, 1, 100m);
             Assert.DoesNotContain("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值", Prompts(report));
             Assert.Equal(200m, main.FindCell(8, 4).Value);
@@ -222,6 +224,24 @@ namespace eTax.Tests.Forms
             DraftModel draft = PluginForms.Save(report);
             Assert.Equal("XF005", draft.Sbxmdm);
             Assert.Equal(200m, ReportFactory.GetReport(11, draft.Id, begin, end).GetReturn("061013005").FindCell(8, 4).Value);
+        }
+
+        /// <summary>
+        /// B05 checks the deduction (row 6, column 1) against the total tax (row 5) less the relief (row 6, column 4): 200 of
+        /// 300 passes with no relief, 100 fails once a relief of 250 leaves 50
+        /// </summary>
+        [Fact]
+        public void TobaccoReturnChecksTheDeductionAgainstTheTotalTaxLessTheRelief()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            UserControlReportBase report = PluginForms.Open(11, new DateTime(2020, 1, 1), new DateTime(2020, 1, 31));
+            UserControlReturnBase main = report.GetReturn("061013005");
+            PluginForms.Type(main, 5, 4, 300m);
+            PluginForms.Type(main, 6, 1, 200m);
+            Assert.DoesNotContain("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值", Prompts(report));
+            PluginForms.Type(main, 6, 1, 100m);
+            PluginForms.Type(main, 6, 4, 250m);
+            Assert.Contains("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值", Prompts(report));
         }
     }
 }

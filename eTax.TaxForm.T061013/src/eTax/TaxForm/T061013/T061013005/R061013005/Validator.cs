@@ -43,7 +43,7 @@ namespace eTax.TaxForm.T061013.T061013005.R061013005
 
             #region @校验 B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值
 
-            if (ReturnText(6, 1) > ReturnText(5, 4) - ReturnText(6, 1))
+            if (ReturnText(6, 1) > ReturnText(5, 4) - ReturnText(6, 4))
                 l.Add("B05“本期准予扣除税额”不能大于“应纳税额合计”-“本期减(免)税额”的值");
 
             #endregion
