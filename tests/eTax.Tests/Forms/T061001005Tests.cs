@@ -127,5 +127,15 @@ namespace eTax.Tests.Forms
             Assert.Contains("B17第1行车辆识别代码（车架号码）输入错误！", prompts);
             Assert.DoesNotContain("B17第2行车辆识别代码（车架号码）输入错误！", prompts);
         }
+
+        [Fact]
+        public void BranchSchedulePresetsTheRateOfItsTwoDetailRows()
+        {
+            UserControlReportBase report = OpenGeneralReturn();
+            // the other-items data presets the rate of B32's detail rows 2 and 3; row 1, their subtotal, is locked
+            UserControlReturnBase branch = report.GetReturn("061001032");
+            Assert.Equal(0.11m, branch.FindCell(2, 3).Value);
+            Assert.Equal(0.11m, branch.FindCell(3, 3).Value);
+        }
     }
 }

@@ -211,15 +211,15 @@ namespace eTax.TaxForm.T061001.T061001005.R061001032
 
             if (ZZSHelper != null && ZZSHelper.QT != null)
             {
-                // Only rows 1 and 2 receive the preset 0.11 in column 3, and only when
+                // Only rows 2 and 3 receive the preset 0.11 in column 3, and only when
                 // ZZSHelper.QT is present.
-                for (int row = 1; row < 3; row++)
+                for (int row = 2; row < 4; row++)
                 {
                     FindCell(row, 3).Value = 0.11M;
                 }
             }
 
-            // Column 6 of rows 1 and 2 takes sbVO.sl. With several SB entries each one overwrites
+            // Column 6 of rows 2 and 3 takes sbVO.sl. With several SB entries each one overwrites
             // the last, so the final entry decides.
             if (helper.CurrentAccount.IsZSPMVerified("101030401"))//核定了该征收品目时才取适用税率
             {
@@ -227,7 +227,7 @@ namespace eTax.TaxForm.T061001.T061001005.R061001032
                 {
                     foreach (eTax.Data.Register.SB.SbxxPlanItem sbVO in ZZSHelper.SB)
                     {
-                        for (int row = 1; row < 3; row++)
+                        for (int row = 2; row < 4; row++)
                         {
                             FindCell(row, 6).Value = eTax.Library.Report.ToDecimal(sbVO.sl);
                         }
