@@ -315,7 +315,7 @@ namespace eTax.TaxForm.T061001.T061001005
                 Original_gtzdqtdjb2024.yxsxx = new YxsxxVO();
                 Original_gtzdqtdjb2024.yxsxx.rymc = yxsxxVO.SelectSingleNode("rymc").InnerText;
                 Original_gtzdqtdjb2024.yxsxx.sfzjhm = yxsxxVO.SelectSingleNode("sfzjhm").InnerText;
-                Original_gtzdqtdjb2024.yxsxx.qyxsjmsqssj = yxsxxVO.SelectSingleNode("lxDm").InnerText;
+                Original_gtzdqtdjb2024.yxsxx.lxDm = yxsxxVO.SelectSingleNode("lxDm").InnerText;
                 Original_gtzdqtdjb2024.yxsxx.qyxsjmsqssj = yxsxxVO.SelectSingleNode("qyxsjmsqssj").InnerText;
                 Original_gtzdqtdjb2024.yxsxx.ryuuid = yxsxxVO.SelectSingleNode("ryuuid").InnerText;
                 //企业信息

@@ -293,7 +293,7 @@ namespace eTax.TaxForm.T061001.T061001038
                 Original_gtzdqtdjb2024.yxsxx.rymc = yxsx.SelectSingleNode("rymc").InnerText;
                 Original_gtzdqtdjb2024.yxsxx.sfzjhm = yxsx.SelectSingleNode("sfzjhm").InnerText;
 
-                Original_gtzdqtdjb2024.yxsxx.qyxsjmsqssj = yxsx.SelectSingleNode("lxDm").InnerText;
+                Original_gtzdqtdjb2024.yxsxx.lxDm = yxsx.SelectSingleNode("lxDm").InnerText;
                 Original_gtzdqtdjb2024.yxsxx.qyxsjmsqssj = yxsx.SelectSingleNode("qyxsjmsqssj").InnerText;
                 Original_gtzdqtdjb2024.yxsxx.ryuuid = yxsx.SelectSingleNode("ryuuid").InnerText;
 

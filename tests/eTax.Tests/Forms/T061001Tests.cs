@@ -48,5 +48,33 @@ namespace eTax.Tests.Forms
             PluginForms.Type(main, 22, 1, 1000m);
             Assert.Equal(2150m, main.FindCell(13, 1).Value);
         }
+
+        static UserControlReportBase OpenSmallScaleReturn()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
+            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
+            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
+            CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
+            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" },
+                new[] { "0061049901", "0", "", "" }, new[] { "0007049901", "0", "", "" }, new[] { "0099049901", "0", "", "" });
+            using (Timer close = new Timer() { Interval = 200 })
+            {
+                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
+                close.Start();
+                return PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            }
+        }
+
+        [Fact]
+        public void SmallScaleKeyGroupRegistrationReplyKeepsThePersonsTypeCode()
+        {
+            UserControlReportBase report = OpenSmallScaleReturn();
+            byte[] reply = System.Text.Encoding.UTF8.GetBytes("<taxML><yxsxxVO><rymc>张三</rymc><sfzjhm>110101199001011234</sfzjhm><lxDm>02</lxDm><qyxsjmsqssj>2024-01-01</qyxsjmsqssj><ryuuid>r1</ryuuid></yxsxxVO>"
+                + "<qyxxVOList><uuid>u1</uuid><ryuuid>r1</ryuuid><nsrmc>培训企业</nsrmc><tyshxydm>91000000000000000X</tyshxydm><sfxsyh>Y</sfxsyh><djxh>1</djxh><jssj>2026-12-31</jssj><jsbz3>N</jsbz3><yhsynx>36</yhsynx><ysynx>0</ysynx><kxsnx>36</kxsnx><kssj>2024-01-01</kssj></qyxxVOList><flbz>0</flbz></taxML>");
+            report.GetType().GetMethod("queryGtzdqtdjb_OnGetXml", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(report, new object[] { reply, null });
+            var registered = (eTax.Data.Register.SB.T061001005.GtzdqtdjbVO)report.GetType().GetField("Original_gtzdqtdjb2024").GetValue(report);
+            Assert.Equal(new[] { "02", "2024-01-01" }, new[] { registered.yxsxx.lxDm, registered.yxsxx.qyxsjmsqssj });
+        }
     }
 }

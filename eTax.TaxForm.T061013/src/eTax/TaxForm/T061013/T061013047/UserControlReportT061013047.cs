@@ -234,7 +234,7 @@ namespace eTax.TaxForm.T061013.T061013047
 				Original_gtzdqtdjb2024.yxsxx = new YxsxxVO();
 				Original_gtzdqtdjb2024.yxsxx.rymc = qyxxVOListNode.SelectSingleNode("rymc").InnerText;
 				Original_gtzdqtdjb2024.yxsxx.sfzjhm = qyxxVOListNode.SelectSingleNode("sfzjhm").InnerText;
-				Original_gtzdqtdjb2024.yxsxx.qyxsjmsqssj = qyxxVOListNode.SelectSingleNode("lxDm").InnerText;
+				Original_gtzdqtdjb2024.yxsxx.lxDm = qyxxVOListNode.SelectSingleNode("lxDm").InnerText;
 				Original_gtzdqtdjb2024.yxsxx.qyxsjmsqssj = qyxxVOListNode.SelectSingleNode("qyxsjmsqssj").InnerText;
 				Original_gtzdqtdjb2024.yxsxx.ryuuid = qyxxVOListNode.SelectSingleNode("ryuuid").InnerText;
 
