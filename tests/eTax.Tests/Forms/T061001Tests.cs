@@ -76,5 +76,19 @@ namespace eTax.Tests.Forms
             var registered = (eTax.Data.Register.SB.T061001005.GtzdqtdjbVO)report.GetType().GetField("Original_gtzdqtdjb2024").GetValue(report);
             Assert.Equal(new[] { "02", "2024-01-01" }, new[] { registered.yxsxx.lxDm, registered.yxsxx.qyxsjmsqssj });
         }
+
+        [Fact]
+        public void SmallScaleExemptionScheduleSavesExportSalesWithNoOtherRows()
+        {
+            UserControlReportBase report = OpenSmallScaleReturn();
+            // export-exempt sales of 1000 in the exemption schedule's first fixed row, with no reduction or other exemption row
+            var exemptions = (DevExpress.XtraGrid.Views.Grid.GridView)report.GetReturn("061001044").GetGridViewByName("bandedGridView2");
+            exemptions.SetRowCellValue(0, "mzzzsxmxse", 1000m);
+            Assert.Equal("ZZ038", PluginForms.Save(report).Sbxmdm);
+            report.Helper.LoadReportData();
+            var saved = ((eTax.Data.Report.DOM.VatReturnForms.NewTaxpayerDeclarationRequest)report.Helper.ReportData).zzssyyxgmnsrywbw.zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO;
+            Assert.Equal(new[] { "1", "2" }, saved.Select(r => r.ewbhxh).ToArray());
+            Assert.Equal(new[] { 1000m, 1000m }, saved.Select(r => decimal.Parse(r.mzzzsxmxse)).ToArray());
+        }
     }
 }

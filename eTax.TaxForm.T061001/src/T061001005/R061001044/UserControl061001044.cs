@@ -857,25 +857,6 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
                         zzsjmssbmxb.zzsjmssbmxbjsxmGridlbVO[0].ewbhxh = "1";
                         foreach (string name in CollumName1) SetStringByName(zzsjmssbmxb.zzsjmssbmxbjsxmGridlbVO[0], name, row);
                     }
-                    else if (Report.ToDecimal(Report.ToString(this.DataTableMSXM.Rows[0]["mzzzsxmxse"])) > 0)
-                    {
-                        zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO = new eTax.Data.Report.DOM.T061001.zzsjmssbmxbmsxmGridlbVO[2];
-
-                        DataRow row = DataTableMSXM.NewRow();
-                        row[CollumName2[0]] = 1;
-                        row[CollumName2[1]] = "合计";
-                        for (int i = 0; i < DataTableMSXM.Rows.Count; i++)
-                        {
-                            if (i == 1) continue;
-                            for (int j = 2; j < CollumName2.Length; j++)
-                            {
-                                row[CollumName2[j]] = Report.ToDecimal(Report.ToString(row[CollumName2[j]])) + Report.ToDecimal(Report.ToString(DataTableMSXM.Rows[i][CollumName2[j]]));
-                            }
-                        }
-                        zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0] = new eTax.Data.Report.DOM.T061001.zzsjmssbmxbmsxmGridlbVO();
-                        zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0].ewbhxh = "1";
-                        foreach (string name in CollumName2) SetStringByName(zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0], name, row);
-                    }
                 }
 
 
@@ -909,6 +890,25 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
                             }
                         }
                         zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0] = new zzsjmssbmxbmsxmGridlbVO();
+                        zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0].ewbhxh = "1";
+                        foreach (string name in CollumName2) SetStringByName(zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0], name, row);
+                    }
+                    else if (Report.ToDecimal(Report.ToString(this.DataTableMSXM.Rows[0]["mzzzsxmxse"])) > 0)
+                    {
+                        zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO = new eTax.Data.Report.DOM.T061001.zzsjmssbmxbmsxmGridlbVO[2];
+
+                        DataRow row = DataTableMSXM.NewRow();
+                        row[CollumName2[0]] = 1;
+                        row[CollumName2[1]] = "合计";
+                        for (int i = 0; i < DataTableMSXM.Rows.Count; i++)
+                        {
+                            if (i == 1) continue;
+                            for (int j = 2; j < CollumName2.Length; j++)
+                            {
+                                row[CollumName2[j]] = Report.ToDecimal(Report.ToString(row[CollumName2[j]])) + Report.ToDecimal(Report.ToString(DataTableMSXM.Rows[i][CollumName2[j]]));
+                            }
+                        }
+                        zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0] = new eTax.Data.Report.DOM.T061001.zzsjmssbmxbmsxmGridlbVO();
                         zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0].ewbhxh = "1";
                         foreach (string name in CollumName2) SetStringByName(zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO[0], name, row);
                     }
