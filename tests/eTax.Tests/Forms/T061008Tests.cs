@@ -569,5 +569,33 @@ namespace eTax.Tests.Forms
                 Environment.CurrentDirectory = cwd;
             }
         }
+
+        [Fact]
+        public void FinancialHoldingExpenseDetailReadsBackWhatItSavedAndAsADraftHoldsIt()
+        {
+            UserControlReportBase report = PluginForms.Open(7153, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01"));
+            UserControlReturnBase expenses = report.GetReturn("061008141");
+            // wages (line 3)
+            PluginForms.Type(expenses, 3, 1, 100m);
+            HoldingFinancialReport data = new HoldingFinancialReport();
+            expenses.Save(data);
+            Assert.Equal(71, data.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.Count);
+
+            // as saved (line 1 first), and as a draft reads it back (the grid's placeholder first), each loaded twice
+            const string ns = "http://www.chinatax.gov.cn/dataspec/";
+            HoldingFinancialReport draft = (HoldingFinancialReport)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(XmlUtility.Serial(data, ns)), typeof(HoldingFinancialReport), ns);
+            foreach (HoldingFinancialReport read in new[] { data, draft })
+            {
+                int count = read.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.Count;
+                report.Helper.ReportData = read;
+                for (int load = 0; load < 2; load++)
+                {
+                    PluginForms.Type(expenses, 3, 1, 0m);
+                    expenses.LoadReportData2UI();
+                    Assert.Equal(100m, expenses.FindCell(3, 1).Value);
+                }
+                Assert.Equal(count, read.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.Count);
+            }
+        }
     }
 }

@@ -242,11 +242,11 @@ namespace eTax.TaxForm.T061008.T061008153.R061008141
                 {
                     if (Root.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb != null)
                     {
-                        // Drops the first list element so that element i lines up with line i+1.
-                        // This changes the loaded list itself, so each call shifts it by one more.
-                        // The list needs at least 72 elements: index 70 is read after the removal.
-                        // An empty list throws here.
-                        Root.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.RemoveAt(0);
+                        // A loaded draft starts with the VO's placeholder element, which has no
+                        // line number; it is skipped so that element i + first lines up with line
+                        // i+1. What Save wrote starts with line 1 and is read from its start. The
+                        // loaded list itself is left unchanged. An empty list throws here.
+                        int first = string.IsNullOrEmpty(Root.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb[0].ewbhxh) ? 1 : 0;
                         for (int i = 0; i < RowName.Length; i++)
                         {
                             for (int j = 0; j < CollumName.Length; j++)
@@ -257,7 +257,7 @@ namespace eTax.TaxForm.T061008.T061008153.R061008141
                                     if (helper.ReportData != null)
                                     {
                                         SetEditorValue(i + 1, j + 1
-                                            , Library.Report.ToDecimal(GetStringByName(Root.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb[i], CollumName[j])));
+                                            , Library.Report.ToDecimal(GetStringByName(Root.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb[i + first], CollumName[j])));
                                     }
                                 }
                             }
