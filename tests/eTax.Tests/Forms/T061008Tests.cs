@@ -597,5 +597,30 @@ namespace eTax.Tests.Forms
                 Assert.Equal(count, read.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.Count);
             }
         }
+
+        [Fact]
+        public void TradeUnionFundingSheetReadsBackEveryRowItSavedAndAsADraftHoldsThem()
+        {
+            UserControlReportBase report = PluginForms.Open(312, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            UserControlReturnBase funding = report.GetReturn("061008315");
+            System.Data.DataTable rows = (System.Data.DataTable)funding.GetGridViewList()[0].GridControl.DataSource;
+            rows.Rows.Add("1", "甲单位");
+            rows.Rows.Add("2", "乙单位");
+            OtherEnterpriseReport data = new OtherEnterpriseReport();
+            funding.Save(data);
+
+            // as saved (row 1 first), and as a draft reads it back (the grid's placeholder first)
+            const string ns = "http://www.chinatax.gov.cn/dataspec/";
+            OtherEnterpriseReport draft = (OtherEnterpriseReport)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(XmlUtility.Serial(data, ns)), typeof(OtherEnterpriseReport), ns);
+            foreach (OtherEnterpriseReport read in new[] { data, draft })
+            {
+                int count = read.jfsjqkbVo.ghkjjfsjqkbGrid.Count;
+                report.Helper.ReportData = read;
+                rows.Rows.Clear();
+                funding.LoadReportData2UI();
+                Assert.Equal(new object[] { "甲单位", "乙单位" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["xmdw"]));
+                Assert.Equal(count, read.jfsjqkbVo.ghkjjfsjqkbGrid.Count);
+            }
+        }
     }
 }

@@ -114,14 +114,15 @@ namespace eTax.TaxForm.T061008.T061008312.R061008315
             // the table already holds; nothing is cleared first.
             if (this.Root != null && this.Root.jfsjqkbVo != null && this.Root.jfsjqkbVo.ghkjjfsjqkbGrid != null && this.Root.jfsjqkbVo.ghkjjfsjqkbGrid.Count > 0)
             {
-                // The first entry is removed from the saved list itself, not just skipped, so only
-                // the remaining entries reach the grid and the stored list is one shorter after
-                // every call.
-                if (this.Root.jfsjqkbVo.ghkjjfsjqkbGrid.Count > 0)
-                    this.Root.jfsjqkbVo.ghkjjfsjqkbGrid.RemoveAt(0);
+                // A loaded draft starts with the VO's placeholder entry, which has no ewbhxh; it is
+                // skipped on a copy. What Save wrote starts with row 1 and reaches the grid whole.
+                // The saved list itself is left unchanged.
+                List<eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO> grids = new List<eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO>(this.Root.jfsjqkbVo.ghkjjfsjqkbGrid);
+                if (string.IsNullOrEmpty(grids[0].ewbhxh))
+                    grids.RemoveAt(0);
                 // Batches the row additions so the view is not refreshed once per row.
                 this.bandedGridView1.BeginDataUpdate();
-                foreach (eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO grid in this.Root.jfsjqkbVo.ghkjjfsjqkbGrid)
+                foreach (eTax.Data.Report.DOM.ReportSetA.ghkjjfsjqkbGridlbVO grid in grids)
                 {
                     DataRow row = dataTableJfsjqkb.NewRow();
                     row["ewbhxh"] = grid.ewbhxh;
