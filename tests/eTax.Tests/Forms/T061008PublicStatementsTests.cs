@@ -140,5 +140,20 @@ namespace eTax.Tests.Forms
             PluginForms.Type(income, 48, 1, 30m);
             Assert.Equal(50m, income.FindCell(51, 1).Value);
         }
+
+        [Fact]
+        public void GroupCashFlowStatementKeepsEachColumnsTypedOpeningCash()
+        {
+            UserControlReportBase report = PluginForms.Open(7197, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            UserControlReturnBase cashFlow = report.GetReturn("061008260");
+
+            // the opening cash of this period (line 53) and of the prior one (cell 107), and this period's exchange-rate effect (line 51)
+            PluginForms.Type(cashFlow, 53, 500m);
+            PluginForms.Type(cashFlow, 107, 800m);
+            PluginForms.Type(cashFlow, 51, 20m);
+            Assert.Equal(500m, cashFlow.FindCell(53).Value);
+            Assert.Equal(520m, cashFlow.FindCell(54).Value);
+            Assert.Equal(800m, cashFlow.FindCell(108).Value);
+        }
     }
 }

@@ -36,10 +36,9 @@ namespace eTax.TaxForm.T061008.T061008258.R061008260
 			// Reads 51 as entered; only 26, 39 and 50 are recomputed above.
 			UserControlReturn.SetEditorValue(52, D(26) + D(39) + D(50) + D(51));
 			UserControlReturn.SetEditorValue(106, D(80) + D(93) + D(104) + D(105));
-			// 108 combines 106 and 107, then 40 copies it into 53 so 54 adds both columns'
-			// results.
+			// Each column's closing balance is its net increase plus its own opening balance, as
+			// entered in 53 and 107.
 			UserControlReturn.SetEditorValue(108, D(106) + D(107));
-			UserControlReturn.SetEditorValue(53, D(108));
 			UserControlReturn.SetEditorValue(54, D(52) + D(53));
 		}
 		private decimal D(int row)
