@@ -82,8 +82,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013023 {
             int selectedCount = bandedGridView1.RowCount;
             //如果数量为0和1 不存在相同的直接返回false
             if (selectedCount == 0 || selectedCount == 1) return false;
-            // The last row is never compared, so a repeat that appears only in the final row is
-            // not reported.
+            // RowCount also counts the new-item row at the bottom, which is left out; every data row
+            // is compared.
             for (int i = 0; i < selectedCount - 1; i++) {
                 for (int j = 0; j < listZspmDm.Count; j++) {
                     // A row with a null goods code throws here when ToString is called.
