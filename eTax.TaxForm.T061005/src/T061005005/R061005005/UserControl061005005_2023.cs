@@ -292,9 +292,8 @@ namespace eTax.TaxForm.T061005.T061005005.R061005005
                 }
                 if (Root.dkdjzqjyyhsSBVO.bgbskmx != null)
                 {
-                    // The first saved entry is removed from Root's own list before matching. It
-                    // fills no row and adds nothing to the totals, and the removal stays on the
-                    // data.
+                    // The first entry is the empty row that the VO's constructor adds before the
+                    // saved rows are read in; it is removed from Root's own list before matching.
                     Root.dkdjzqjyyhsSBVO.bgbskmx.RemoveAt(0);
                     for (int i = 0; i < Root.dkdjzqjyyhsSBVO.bgbskmx.Count; i++)
                     {
