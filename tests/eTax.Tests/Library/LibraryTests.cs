@@ -304,5 +304,13 @@ namespace eTax.Tests.Library
                 listener.Stop();
             }
         }
+
+        [Fact]
+        public void CaEncryptionRefusesACertificateThatCannotBeLoaded()
+        {
+            byte[] data = Encoding.UTF8.GetBytes("<申报/>");
+            Assert.NotEqual(data, CAUtility.Encryt(data, "usb1"));
+            Assert.Throws<CAException>(() => CAUtility.Encryt(data, Path.Combine(Path.GetTempPath(), "NoSuchCert.der")));
+        }
     }
 }

@@ -329,9 +329,11 @@ namespace eTax.Library.CA
             byte[] envelopedBytes;
             CAAPI caApi = new CAAPI();
             caApi.Init(string.Empty, string.Empty, string.Empty);
-            caApi.LoadCert(certFile, out user_cert);
-            // A missing certificate makes this return the source bytes unencrypted, with no
-            // exception raised.
+            if (!caApi.LoadCert(certFile, out user_cert))
+            {
+                caApi.UnInit();
+                throw new CAException("装载证书失败！", caApi.caRet, CALoadType.File);
+            }
             if (user_cert != null)
             {
                 if (!caApi.Envelope(source, out envelopedBytes, user_cert))
