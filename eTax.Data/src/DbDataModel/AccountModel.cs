@@ -93,11 +93,11 @@ namespace eTax.Data.DbDataModel
                     string.Compare(MycaType, "Ocx", true) == 0 ? CALoadType.Ocx : CALoadType.NetHid;
 
             }
-            // The setter writes the enum name, so SWWT is stored as "SWWT" and not "IA", and the
-            // getter then reads it back as NetHid. LoginAsSWWT checks for that stored name.
+            // The setter writes the enum name, except SWWT and Test, which are stored as "IA" and
+            // "None", the names the getter reads them back from.
             set
             {
-                MycaType = value.ToString("G");
+                MycaType = value == CALoadType.SWWT ? "IA" : value == CALoadType.Test ? "None" : value.ToString("G");
             }
         }
 

@@ -281,5 +281,18 @@ namespace eTax.Tests.Data
             probe.Stop();
             return port;
         }
+
+        [Fact]
+        public void CertificateTypeSetOnAnAccountReadsBackWithItsPasswordAndKey()
+        {
+            AccountModel swwt = new AccountModel() { KeyPassword = "123456", CAType = eTax.Library.CA.CALoadType.SWWT };
+            Assert.Equal(eTax.Library.CA.CALoadType.SWWT, swwt.CAType);
+            Assert.Equal("123456", swwt.CAPassword);
+            Assert.Equal("IA", swwt.CAKey);
+            AccountModel test = new AccountModel() { KeyPassword = "123456", CAType = eTax.Library.CA.CALoadType.Test };
+            Assert.Equal(eTax.Library.CA.CALoadType.Test, test.CAType);
+            Assert.Equal(string.Empty, test.CAPassword);
+            Assert.Equal(string.Empty, test.CAKey);
+        }
     }
 }
