@@ -294,5 +294,24 @@ namespace eTax.Tests.Data
             Assert.Equal(string.Empty, test.CAPassword);
             Assert.Equal(string.Empty, test.CAKey);
         }
+
+        [Fact]
+        public void PaymentConfirmSummaryReplyReachesTheRequestsSubscriber()
+        {
+            PaymentConfirmSummaryRequest request = new PaymentConfirmSummaryRequest();
+            byte[] received = null;
+            request.OnGetResponse += (xml, nsmgr) => received = xml;
+            Package package = new Package(new Account() { AccountModel = new AccountModel() });
+            package.BusinessObjects = new List<taxDoc> { request };
+            string reply = "<taxML xmlns=\"" + Ns + "\"><sbny>202501</sbny></taxML>";
+            XmlDocument response = new XmlDocument();
+            response.LoadXml("<taxML xmlns=\"" + Ns + "\"><returnCode>0000</returnCode><businessContent><subPackage><id>1</id>"
+                + "<contentControl><type>code</type><method>Base64</method></contentControl>"
+                + "<content>" + Convert.ToBase64String(Encoding.UTF8.GetBytes(reply)) + "</content></subPackage></businessContent></taxML>");
+            XmlNamespaceManager ns = new XmlNamespaceManager(response.NameTable);
+            ns.AddNamespace("eTax", Ns);
+            Assert.True(package.DeserializeResponseXml(response, ns));
+            Assert.Equal(reply, Encoding.UTF8.GetString(received));
+        }
     }
 }

@@ -48,8 +48,8 @@ namespace eTax.Data.Protocol.Register
         }
 
         /// <summary>
-        /// Builds the request bytes from the content node's text and the account model, and only
-        /// writes the UTF-8 text to the log.
+        /// Builds the reply bytes from the content node's text and the account model, writes the
+        /// UTF-8 text to the log and raises the response event with them.
         /// </summary>
         public override void SaveContent(XmlNode contentNode, Account.Account account, XmlNamespaceManager nsmgr, List<ContentControl> controlList,string tranSeq)
         {
@@ -57,6 +57,7 @@ namespace eTax.Data.Protocol.Register
             byte[] content = GetXmlBytes(contentNode.InnerText, account.AccountModel, controlList,tranSeq);
             outerxml = XmlUtility.UTF8.GetString(content);
             LogUtility.WriteLog(outerxml);
+            TrigGetResponseEvent(content, nsmgr);
         }
 
     }
