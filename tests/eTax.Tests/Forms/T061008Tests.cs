@@ -466,6 +466,7 @@ namespace eTax.Tests.Forms
             BankEnterpriseAccountingReport saved = (BankEnterpriseAccountingReport)report.Helper.ReportData;
             Assert.Contains(saved.ybqyzcfzbVO.ybqyzcfzbzbGrid, r => r.zcxmmc == "资产总计" && r.qmyeZc == "900.00");
             Assert.Contains(saved.ybqylrbVO.ybqylrbGrid, r => r.hmc == "四、净利润(净亏损以“-”号填列)" && r.sqje1 == "80.00");
+            // the draft reads the 34 rows back behind the list's placeholder entry
             Assert.Equal(35, saved.ybqyxjllbVO.ybqyxjllbGrid.Count);
         }
 
@@ -621,6 +622,17 @@ namespace eTax.Tests.Forms
                 Assert.Equal(new object[] { "甲单位", "乙单位" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["xmdw"]));
                 Assert.Equal(count, read.jfsjqkbVo.ghkjjfsjqkbGrid.Count);
             }
+        }
+
+        [Fact]
+        public void CommercialBankProfitStatementSavesTheEarningsPerShareRowsUnderTheirOwnNames()
+        {
+            UserControlReportBase report = PluginForms.Open(7005, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+            BankingIndustryReport data = new BankingIndustryReport();
+            report.GetReturn("061008006").Save(data);
+            // rows 24 and 25 sit beside the basic and diluted earnings per share, under the "六、每股收益：" heading
+            Assert.Equal("    （一）基本每股收益", data.lrb.lrbsyyhGrid[23].xmmc);
+            Assert.Equal("    （二）稀释每股收益", data.lrb.lrbsyyhGrid[24].xmmc);
         }
     }
 }

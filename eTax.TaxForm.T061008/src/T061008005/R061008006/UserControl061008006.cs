@@ -223,11 +223,13 @@ namespace eTax.TaxForm.T061008.T061008005.R061008006 {
                 lrb.lrbsyyhGrid = new System.Collections.Generic.List<eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO>();
 
                 // Rows 1 to 25 are written. ewbhxh carries the row number as text, e.g. "7" for
-                // row 7, and xmmc carries the text of the label with the same number.
+                // row 7, and xmmc carries the text of the label beside the row: the label with the
+                // same number up to row 23, then xmmc25 and xmmc26 for rows 24 and 25, as the
+                // xmmc24 heading has no editors.
                 for (int i = 1; i < 26 ; i++) {
                     eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO lrbsyyhGridlbVO = new eTax.Data.Report.DOM.ReportSetA.lrbsyyhGridlbVO();
                     lrbsyyhGridlbVO.ewbhxh = i.ToString();
-                    lrbsyyhGridlbVO.xmmc = this.FindControlByName("xmmc" + i.ToString()).Text;
+                    lrbsyyhGridlbVO.xmmc = this.FindControlByName("xmmc" + (i < 24 ? i : i + 1).ToString()).Text;
                     lrbsyyhGridlbVO.bqje = FindCell(i, 1).Value.ToString();
                     lrbsyyhGridlbVO.sqje = FindCell(i, 2).Value.ToString();
                     lrb.lrbsyyhGrid.Add(lrbsyyhGridlbVO);
