@@ -634,5 +634,16 @@ namespace eTax.Tests.Forms
             Assert.Equal("    （一）基本每股收益", data.lrb.lrbsyyhGrid[23].xmmc);
             Assert.Equal("    （二）稀释每股收益", data.lrb.lrbsyyhGrid[24].xmmc);
         }
+
+        [Fact]
+        public void TrustBalanceSheetNumbersItsRightHandRowsFrom19()
+        {
+            UserControlReportBase report = PluginForms.Open(7106, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "04"));
+            BankFinancialReport data = new BankFinancialReport();
+            report.GetReturn("061008104").Save(data);
+            List<syyhlxtywzcfzbdxxGridlbVO> grid = data.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid;
+            // the left side's lines 1-18, then the right side's lines 19-34
+            Assert.Equal(new[] { "18", "19", "34" }, new[] { grid[17].ewbhxh, grid[18].ewbhxh, grid[33].ewbhxh });
+        }
     }
 }

@@ -235,7 +235,7 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
                 // Rows 13 and 14 are skipped because labelR13C3 has no text and labelR14C3 is the
                 // "信托权益：" heading. That leaves 16 entries, matching cells 40-55 and 56-71.
                 var arrayR = new int[] {3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 15, 16, 17, 18, 19, 20 };
-                int newindex = 18;
+                int newindex = 19;
                 for (int i = 0; i < arrayR.Length; i++)
                 {
                     var labelName = "LabelR" + arrayR[i] + "C3";
