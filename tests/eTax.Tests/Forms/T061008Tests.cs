@@ -645,5 +645,85 @@ namespace eTax.Tests.Forms
             // the left side's lines 1-18, then the right side's lines 19-34
             Assert.Equal(new[] { "18", "19", "34" }, new[] { grid[17].ewbhxh, grid[18].ewbhxh, grid[33].ewbhxh });
         }
+
+        /// <summary>The report data as the draft reads it back: its grids begin with the lists' placeholder entries.</summary>
+        static object Reread(object data)
+        {
+            const string ns = "http://www.chinatax.gov.cn/dataspec/";
+            return XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(XmlUtility.Serial(data, ns)), data.GetType(), ns);
+        }
+
+        [Fact]
+        public void TrustBalanceSheetReadsItsSavedRowsBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7106, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "04"));
+            UserControlReturnBase trust = report.GetReturn("061008104");
+            PluginForms.Type(trust, 4, 100m); // line 1 at the year's start
+            PluginForms.Type(trust, 40, 200m); // line 19 at the year's start
+            BankFinancialReport data = new BankFinancialReport();
+            trust.Save(data);
+            // the draft reads the 34 rows back behind the list's placeholder entry
+            Assert.Equal(35, ((BankFinancialReport)Reread(data)).syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid.Count);
+
+            // as Save leaves the data and as the draft reads it back, loaded twice each
+            foreach (object loaded in new[] { data, Reread(data) })
+            {
+                report.Helper.ReportData = loaded;
+                for (int load = 0; load < 2; load++)
+                {
+                    PluginForms.Type(trust, 4, 0m);
+                    PluginForms.Type(trust, 40, 0m);
+                    trust.LoadReportData2UI();
+                    Assert.Equal(100m, trust.FindCell(4).Value);
+                    Assert.Equal(200m, trust.FindCell(40).Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void InsuranceTaxesPaidStatementReadsItsSavedRowsBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7119, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01", "02"));
+            UserControlReturnBase taxes = report.GetReturn("061008122");
+            PluginForms.Type(taxes, 5, 100m); // line 2, unpaid at the year's start
+            InsuranceFinancialReport data = new InsuranceFinancialReport();
+            taxes.Save(data);
+
+            // as Save leaves the data and as the draft reads it back, loaded twice each
+            foreach (object loaded in new[] { data, Reread(data) })
+            {
+                report.Helper.ReportData = loaded;
+                for (int load = 0; load < 2; load++)
+                {
+                    PluginForms.Type(taxes, 5, 0m);
+                    taxes.LoadReportData2UI();
+                    Assert.Equal(100m, taxes.FindCell(5).Value);
+                }
+            }
+        }
+
+        [Fact]
+        public void AssetManagementBalanceSheetReadsItsSavedLinesBack()
+        {
+            UserControlReportBase report = PluginForms.Open(7144, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01"));
+            UserControlReturnBase balance = report.GetReturn("061008151");
+            PluginForms.Type(balance, 1, 1, 100m); // line 1 at the year's start
+            PluginForms.Type(balance, 22, 1, 200m); // line 22 at the year's start
+
+            // as the save leaves the data, then as the draft reads it back, loaded twice each
+            PluginForms.Save(report);
+            for (int reread = 0; reread < 2; reread++)
+            {
+                for (int load = 0; load < 2; load++)
+                {
+                    PluginForms.Type(balance, 1, 1, 0m);
+                    PluginForms.Type(balance, 22, 1, 0m);
+                    balance.LoadReportData2UI();
+                    Assert.Equal(100m, balance.FindCell(1, 1).Value);
+                    Assert.Equal(200m, balance.FindCell(22, 1).Value);
+                }
+                report.Helper.LoadReportData();
+            }
+        }
     }
 }

@@ -140,15 +140,13 @@ namespace eTax.TaxForm.T061008.T061008106.R061008104
             if (this.Root != null)
             {
                 List<eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO> syyhlxtywzcfzbdxxGridlbVOs = this.Root.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid;
-                // This removes the first row from the report's own list, not a copy, so the loop
-                // below starts at the first detail row. Each call removes one more row.
-                syyhlxtywzcfzbdxxGridlbVOs.RemoveAt(0);
+                // A leading placeholder entry (more than the 18 + 16 saved rows) is skipped without
+                // changing the report data, so row i is always the i-th detail row.
+                int first = syyhlxtywzcfzbdxxGridlbVOs.Count > 18 + 16 ? 1 : 0;
                 int SqlDataBeginColIndex = 4;
-                for (int i = 0; i < syyhlxtywzcfzbdxxGridlbVOs.Count; i++)
+                for (int i = 0; i < syyhlxtywzcfzbdxxGridlbVOs.Count - first; i++)
                 {
-                    // This reads the same list instance as the local variable, so index i already
-                    // accounts for the removed row.
-                    eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO syyhlxtywzcfzbdxxGridlbVO = this.Root.syyhlxtywzcfzbVO.syyhlxtywzcfzdxxGrid[i];
+                    eTax.Data.Report.DOM.ReportSetA.syyhlxtywzcfzbdxxGridlbVO syyhlxtywzcfzbdxxGridlbVO = syyhlxtywzcfzbdxxGridlbVOs[i + first];
                     #region 明细行赋值
                     // Rows 0-17 fill the left columns: year-start in cells 4-21 and year-end in
                     // cells 22-39. Row 17 then moves the index to 40, so row 18 goes to cell 40

@@ -134,14 +134,13 @@ namespace eTax.TaxForm.T061008.T061008119.R061008122
             if (Root != null)
             {
                 List<sybxlsjjsbfjnqkbGridlbVO> ls = Root.sybxlsjjsbfjnqkbVO.sybxlsjjsbfjnqkbxxGrid;
-                // RemoveAt acts on the report's own list, not a copy, so the first entry is also
-                // gone from Root, and the loop reads that shortened list. An empty list throws
-                // ArgumentOutOfRangeException here.
-                ls.RemoveAt(0);
+                // A leading placeholder entry (more than the 17 saved rows) is skipped without
+                // changing the report data, so the first real entry lands in row 4.
+                int first = ls.Count > 17 ? 1 : 0;
                 int rowIndex = 4;
-                for (int i = 0; i < ls.Count; i++)
+                for (int i = first; i < ls.Count; i++)
                 {
-                    sybxlsjjsbfjnqkbGridlbVO row = Root.sybxlsjjsbfjnqkbVO.sybxlsjjsbfjnqkbxxGrid[i];
+                    sybxlsjjsbfjnqkbGridlbVO row = ls[i];
 
                     // Offsets 17, 34 and 51 are the gaps between the column start indices 4, 21,
                     // 38 and 55, so all four amounts for one line share a row.

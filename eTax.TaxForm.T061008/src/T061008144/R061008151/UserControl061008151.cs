@@ -36,11 +36,12 @@ namespace eTax.TaxForm.T061008.T061008144.R061008151
             if (Root != null)
             {
                 List<jrzcglzcfzbdxxGridlbVO> rows = Root.jrzcglzcfzbVO.jrzcglzcfzdxxGrid;
-                // Skipping the first entry lets entry i fill line i+1.
-                rows.RemoveAt(0);
-                for (int i = 0; i < rows.Count; i++)
+                // A leading placeholder entry (more than the 54 saved lines) is skipped without
+                // changing the report data, so entry i + first fills line i+1.
+                int first = rows.Count > 54 ? 1 : 0;
+                for (int i = 0; i < rows.Count - first; i++)
                 {
-                    jrzcglzcfzbdxxGridlbVO row = rows[i];
+                    jrzcglzcfzbdxxGridlbVO row = rows[i + first];
                     this.FindCell(i + 1, 1).Value = eTax.Library.Report.ToDecimal(row.ncs);
                     this.FindCell(i + 1, 2).Value = eTax.Library.Report.ToDecimal(row.nms);
                 }
