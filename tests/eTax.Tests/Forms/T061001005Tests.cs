@@ -138,15 +138,22 @@ namespace eTax.Tests.Forms
             Assert.Equal(0.11m, branch.FindCell(3, 3).Value);
         }
 
-        [Fact]
-        public void KeyGroupRegistrationReplyKeepsThePersonsTypeCode()
+        /// <summary>Hands the key-group registration query a reply for one person, as the bureau answers it, and gives
+        /// back the type code and start time the report keeps of that person.</summary>
+        internal static string[] AnswerKeyGroupQuery(UserControlReportBase report)
         {
-            UserControlReportBase report = OpenGeneralReturn();
             byte[] reply = System.Text.Encoding.UTF8.GetBytes("<taxML><yxsxxVO><rymc>张三</rymc><sfzjhm>110101199001011234</sfzjhm><lxDm>02</lxDm><qyxsjmsqssj>2024-01-01</qyxsjmsqssj><ryuuid>r1</ryuuid></yxsxxVO>"
                 + "<qyxxVOList><uuid>u1</uuid><ryuuid>r1</ryuuid><nsrmc>培训企业</nsrmc><tyshxydm>91000000000000000X</tyshxydm><sfxsyh>Y</sfxsyh><djxh>1</djxh><jssj>2026-12-31</jssj><jsbz3>N</jsbz3><yhsynx>36</yhsynx><ysynx>0</ysynx><kxsnx>36</kxsnx><kssj>2024-01-01</kssj></qyxxVOList><flbz>0</flbz></taxML>");
             report.GetType().GetMethod("queryGtzdqtdjb_OnGetXml", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, new object[] { reply, null });
             var registered = (eTax.Data.Register.SB.T061001005.GtzdqtdjbVO)report.GetType().GetField("Original_gtzdqtdjb2024").GetValue(report);
-            Assert.Equal(new[] { "02", "2024-01-01" }, new[] { registered.yxsxx.lxDm, registered.yxsxx.qyxsjmsqssj });
+            return new[] { registered.yxsxx.lxDm, registered.yxsxx.qyxsjmsqssj };
+        }
+
+        [Fact]
+        public void KeyGroupRegistrationReplyKeepsThePersonsTypeCode()
+        {
+            UserControlReportBase report = OpenGeneralReturn();
+            Assert.Equal(new[] { "02", "2024-01-01" }, AnswerKeyGroupQuery(report));
         }
     }
 }

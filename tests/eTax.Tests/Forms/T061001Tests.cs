@@ -12,21 +12,7 @@ namespace eTax.Tests.Forms
         [Fact]
         public void SmallScaleReturnCalculatesFindsTheThresholdAndSavesADraft()
         {
-            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ", "JMZLX_DM" });
-            CodeTables.Create("DM_GY_SWSX", new[] { "SWSX_DM", "SWSXMC" });
-            CodeTables.Create("CS_YH_SWSXJMXZDZB", new[] { "SSJMXZ_DM", "SWSX_DM", "ZSXM_DM" });
-            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" });
-            CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
-            CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" },
-                new[] { "0061049901", "0", "", "" }, new[] { "0007049901", "0", "", "" }, new[] { "0099049901", "0", "", "" });
-            UserControlReportBase report;
-            // a new return opens with a tip, closed as the user closes it
-            using (Timer close = new Timer() { Interval = 200 })
-            {
-                close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
-                close.Start();
-                report = PluginForms.Open(3, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
-            }
+            UserControlReportBase report = OpenSmallScaleReturn();
             Assert.Equal(new[] { "061001038", "061001039", "061001040", "061001044" }, report.Helper.Returns.AllKeys);
 
             // 3% sales 50000 (row 1) and used fixed assets 20000 (row 4): tax due (row 13) is 3% of both
@@ -58,6 +44,7 @@ namespace eTax.Tests.Forms
             CodeTables.Create("DM_GY_ZSXM", new[] { "ZSXM_DM", "ZSXMMC" });
             CodeTables.Create("CS_GY_SSJMXZJMFDEDSLGX", new[] { "SSJMXZ_DM", "JMFD", "JMED", "JMSL" },
                 new[] { "0061049901", "0", "", "" }, new[] { "0007049901", "0", "", "" }, new[] { "0099049901", "0", "", "" });
+            // a new return opens with a tip, closed as the user closes it
             using (Timer close = new Timer() { Interval = 200 })
             {
                 close.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.Close(); };
@@ -70,11 +57,7 @@ namespace eTax.Tests.Forms
         public void SmallScaleKeyGroupRegistrationReplyKeepsThePersonsTypeCode()
         {
             UserControlReportBase report = OpenSmallScaleReturn();
-            byte[] reply = System.Text.Encoding.UTF8.GetBytes("<taxML><yxsxxVO><rymc>张三</rymc><sfzjhm>110101199001011234</sfzjhm><lxDm>02</lxDm><qyxsjmsqssj>2024-01-01</qyxsjmsqssj><ryuuid>r1</ryuuid></yxsxxVO>"
-                + "<qyxxVOList><uuid>u1</uuid><ryuuid>r1</ryuuid><nsrmc>培训企业</nsrmc><tyshxydm>91000000000000000X</tyshxydm><sfxsyh>Y</sfxsyh><djxh>1</djxh><jssj>2026-12-31</jssj><jsbz3>N</jsbz3><yhsynx>36</yhsynx><ysynx>0</ysynx><kxsnx>36</kxsnx><kssj>2024-01-01</kssj></qyxxVOList><flbz>0</flbz></taxML>");
-            report.GetType().GetMethod("queryGtzdqtdjb_OnGetXml", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(report, new object[] { reply, null });
-            var registered = (eTax.Data.Register.SB.T061001005.GtzdqtdjbVO)report.GetType().GetField("Original_gtzdqtdjb2024").GetValue(report);
-            Assert.Equal(new[] { "02", "2024-01-01" }, new[] { registered.yxsxx.lxDm, registered.yxsxx.qyxsjmsqssj });
+            Assert.Equal(new[] { "02", "2024-01-01" }, T061001005Tests.AnswerKeyGroupQuery(report));
         }
 
         [Fact]

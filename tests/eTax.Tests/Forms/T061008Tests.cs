@@ -583,9 +583,7 @@ namespace eTax.Tests.Forms
             Assert.Equal(71, data.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.Count);
 
             // as saved (line 1 first), and as a draft reads it back (the grid's placeholder first), each loaded twice
-            const string ns = "http://www.chinatax.gov.cn/dataspec/";
-            HoldingFinancialReport draft = (HoldingFinancialReport)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(XmlUtility.Serial(data, ns)), typeof(HoldingFinancialReport), ns);
-            foreach (HoldingFinancialReport read in new[] { data, draft })
+            foreach (HoldingFinancialReport read in new[] { data, (HoldingFinancialReport)Reread(data) })
             {
                 int count = read.jrkgjtywjglfyyywszmxbVO.jrkgjtywjglfyyywszmxbbxxGridlb.Count;
                 report.Helper.ReportData = read;
@@ -611,9 +609,7 @@ namespace eTax.Tests.Forms
             funding.Save(data);
 
             // as saved (row 1 first), and as a draft reads it back (the grid's placeholder first)
-            const string ns = "http://www.chinatax.gov.cn/dataspec/";
-            OtherEnterpriseReport draft = (OtherEnterpriseReport)XmlUtility.DeSerializeXml(XmlUtility.UTF8.GetBytes(XmlUtility.Serial(data, ns)), typeof(OtherEnterpriseReport), ns);
-            foreach (OtherEnterpriseReport read in new[] { data, draft })
+            foreach (OtherEnterpriseReport read in new[] { data, (OtherEnterpriseReport)Reread(data) })
             {
                 int count = read.jfsjqkbVo.ghkjjfsjqkbGrid.Count;
                 report.Helper.ReportData = read;

@@ -250,11 +250,7 @@ namespace eTax.Tests.Forms
             CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
             CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101020106", "雪茄烟", "10102" });
             UserControlReportBase report = PluginForms.Open(18, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
-            byte[] reply = System.Text.Encoding.UTF8.GetBytes("<taxML><yxsxxVO><rymc>张三</rymc><sfzjhm>110101199001011234</sfzjhm><lxDm>02</lxDm><qyxsjmsqssj>2024-01-01</qyxsjmsqssj><ryuuid>r1</ryuuid></yxsxxVO>"
-                + "<qyxxVOList><uuid>u1</uuid><ryuuid>r1</ryuuid><nsrmc>培训企业</nsrmc><tyshxydm>91000000000000000X</tyshxydm><sfxsyh>Y</sfxsyh><djxh>1</djxh><jssj>2026-12-31</jssj><jsbz3>N</jsbz3><yhsynx>36</yhsynx><ysynx>0</ysynx><kxsnx>36</kxsnx><kssj>2024-01-01</kssj></qyxxVOList><flbz>0</flbz></taxML>");
-            report.GetType().GetMethod("queryGtzdqtdjb_OnGetXml", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(report, new object[] { reply, null });
-            var registered = (eTax.Data.Register.SB.T061001005.GtzdqtdjbVO)report.GetType().GetField("Original_gtzdqtdjb2024").GetValue(report);
-            Assert.Equal(new[] { "02", "2024-01-01" }, new[] { registered.yxsxx.lxDm, registered.yxsxx.qyxsjmsqssj });
+            Assert.Equal(new[] { "02", "2024-01-01" }, T061001005Tests.AnswerKeyGroupQuery(report));
         }
     }
 }
