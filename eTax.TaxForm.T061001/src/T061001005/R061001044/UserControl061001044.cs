@@ -873,7 +873,8 @@ namespace eTax.TaxForm.T061001.T061001005.R061001044
                     }
 
                     // Only item rows beyond the two fixed rows produce a full exemption array
-                    // here. Unlike the general-taxpayer branch, 跨境服务 sales alone do not.
+                    // here; 出口免税 sales alone give the total entry only (the else below).
+                    // Unlike the general-taxpayer branch, 跨境服务 sales alone give neither.
                     if (DataTableMSXM.Rows.Count > 2)
                     {
                         zzsjmssbmxb.zzsjmssbmxbmsxmGridlbVO = new zzsjmssbmxbmsxmGridlbVO[DataTableMSXM.Rows.Count + 1];
