@@ -71,5 +71,19 @@ namespace eTax.Tests.Forms
             Assert.Equal(5700m, eTax.Library.Report.ToDecimal(reopened.GetReturn("061015120").GetSpreadValue(11, 4)));
             Assert.Equal("境外母公司", ((GridView)reopened.GetReturn("061015121").GetGridView()).GetRowCellValue(0, "glfmc"));
         }
+
+        [Fact]
+        public void CompanyInformationKeepsTheAnswersAndCurrenciesOfTheLastReport()
+        {
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "XZQHJC", "SJXZQHSZ_DM", "SSXZQMC" });
+            UserControlReportBase report = PluginForms.Open(8119, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), new System.Collections.Generic.Dictionary<string, string>
+                { { "HXZG_SB_01890", "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><jbxxForm><sfdlfr>0</sfdlfr><sfyss>1</sfyss><sfqyjtzzkgqy>0</sfqyjtzzkgqy><jzbwb>840</jzbwb><zzkgqyszgj>344</zzkgqyszgj></jbxxForm></taxML>" } });
+            UserControlReturnBase g000000 = report.GetReturn("061015119");
+            Assert.True(((RadioButton)g000000.Controls.Find("sfdlfrN", true)[0]).Checked);
+            Assert.True(((RadioButton)g000000.Controls.Find("sfyssY", true)[0]).Checked);
+            Assert.True(((RadioButton)g000000.Controls.Find("sfqyjtzzkgqyN", true)[0]).Checked);
+            Assert.Equal("840", Convert.ToString(((DevExpress.XtraEditors.BaseEdit)g000000.Controls.Find("lookUpEdit119", true)[0]).EditValue));
+            Assert.Equal("344", Convert.ToString(((DevExpress.XtraEditors.BaseEdit)g000000.Controls.Find("lookUpEdit122", true)[0]).EditValue));
+        }
     }
 }

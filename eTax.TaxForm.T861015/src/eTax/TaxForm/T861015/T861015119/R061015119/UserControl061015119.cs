@@ -361,22 +361,28 @@ namespace eTax.TaxForm.T861015.T861015119.R061015119
                         sfdlhsY.Enabled = true;
                         sfdlhsN.Enabled = true;
                     }
-                    // These defaults run after the last filing is copied in, so they overwrite the
-                    // loaded currency, the "sfyss", "sfqyjtzzkgqy" and "sfdlfr" answers, and
-                    // lookUpEdit122. The "156" and "310000" values are set unconditionally.
+                    // These defaults run after the last filing is copied in, so the currency, the
+                    // "sfyss", "sfqyjtzzkgqy" and "sfdlfr" answers and lookUpEdit122 take the default
+                    // only where the last filing held no value for them.
+                    bool has01890 = sbXML != null && sbXML.jbxxForm != null;
                     lookUpEdit108.EditValue = "156";
                     lookUpEdit109.EditValue = "156";
-                    sfyssN.Checked = true;
-                    sfqyjtzzkgqyY.Checked = true;
-                    lookUpEdit119.EditValue = "156";
-                    sfdlfrY.Checked = true;
+                    if (!has01890 || !"1".Equals(sbXML.jbxxForm.sfyss))
+                        sfyssN.Checked = true;
+                    if (!has01890 || !"0".Equals(sbXML.jbxxForm.sfqyjtzzkgqy))
+                        sfqyjtzzkgqyY.Checked = true;
+                    if (!has01890 || sbXML.jbxxForm.jzbwb == null)
+                        lookUpEdit119.EditValue = "156";
+                    if (!has01890 || !"0".Equals(sbXML.jbxxForm.sfdlfr))
+                        sfdlfrY.Checked = true;
                     lookUpEdit103.EditValue = "156";
                     lookUpEdit104.EditValue = "156";
                     lookUpEdit203.EditValue = "310000";
                     lookUpEdit204.EditValue = "310000";
                     lookUpEdit303.EditValue = "310000";
                     lookUpEdit304.EditValue = "310000";
-                    lookUpEdit122.EditValue = "156";
+                    if (!has01890 || sbXML.jbxxForm.zzkgqyszgj == null)
+                        lookUpEdit122.EditValue = "156";
                     #endregion
                 }
                 else
