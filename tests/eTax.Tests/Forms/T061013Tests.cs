@@ -252,5 +252,21 @@ namespace eTax.Tests.Forms
             UserControlReportBase report = PluginForms.Open(18, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Equal(new[] { "02", "2024-01-01" }, T061001005Tests.AnswerKeyGroupQuery(report));
         }
+
+        /// <summary>
+        /// The battery return's relief table (037) has one row a battery type (code 01-07) and three columns, the
+        /// tax (column 3) worked out: a verified type leaves the tax read-only and loads without fault
+        /// </summary>
+        [Fact]
+        public void BatteryReliefTableKeepsItsTaxReadOnlyForAVerifiedType()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            UserControlReportBase report = PluginForms.Open(16, new DateTime(2020, 1, 1), new DateTime(2020, 1, 31));
+            report.Helper.CurrentVerifiedTaxInfo = new List<RDSfzrdxxbVO>() { new RDSfzrdxxbVO() { zspmDm = "03" }, new RDSfzrdxxbVO() { zspmDm = "04" } };
+            UserControlReturnBase relief = report.GetReturn("061013037");
+            relief.LoadRegistrationData2UI();
+            Assert.True(relief.FindCell(1, 3).ReadOnly);
+            Assert.False(relief.FindCell(4, 1).ReadOnly);
+        }
     }
 }

@@ -237,8 +237,8 @@ namespace eTax.TaxForm.T061013.T061013005.R061013037
             return false;
         }
         /// <summary>
-        /// Each verified zspmDm from "01" to "07" unlocks the four editors whose second index is
-        /// that code's position, so "03" unlocks (1,3) to (4,3). Other codes unlock nothing, and a
+        /// Each verified zspmDm from "01" to "07" unlocks the quantity and amount editors of the row
+        /// at that code's position, so "03" unlocks (3,1) and (3,2). Other codes unlock nothing, and a
         /// repeated code only reapplies the same change.
         /// </summary>
         private void getCellWrite()
@@ -248,51 +248,37 @@ namespace eTax.TaxForm.T061013.T061013005.R061013037
                 if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "01")
                 {
                     base.ChangeEditorReadOnly(1, 1, false);
-                    base.ChangeEditorReadOnly(2, 1, false);
-                    base.ChangeEditorReadOnly(3, 1, false);
-                    base.ChangeEditorReadOnly(4, 1, false);
+                    base.ChangeEditorReadOnly(1, 2, false);
                 }
                 else if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "02")
                 {
-                    base.ChangeEditorReadOnly(1, 2, false);
+                    base.ChangeEditorReadOnly(2, 1, false);
                     base.ChangeEditorReadOnly(2, 2, false);
-                    base.ChangeEditorReadOnly(3, 2, false);
-                    base.ChangeEditorReadOnly(4, 2, false);
                 }
                 else if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "03")
                 {
-                    base.ChangeEditorReadOnly(1, 3, false);
-                    base.ChangeEditorReadOnly(2, 3, false);
-                    base.ChangeEditorReadOnly(3, 3, false);
-                    base.ChangeEditorReadOnly(4, 3, false);
+                    base.ChangeEditorReadOnly(3, 1, false);
+                    base.ChangeEditorReadOnly(3, 2, false);
                 }
                 else if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "04")
                 {
-                    base.ChangeEditorReadOnly(1, 4, false);
-                    base.ChangeEditorReadOnly(2, 4, false);
-                    base.ChangeEditorReadOnly(3, 4, false);
-                    base.ChangeEditorReadOnly(4, 4, false);
+                    base.ChangeEditorReadOnly(4, 1, false);
+                    base.ChangeEditorReadOnly(4, 2, false);
                 }
                 else if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "05")
                 {
-                    base.ChangeEditorReadOnly(1, 5, false);
-                    base.ChangeEditorReadOnly(2, 5, false);
-                    base.ChangeEditorReadOnly(3, 5, false);
-                    base.ChangeEditorReadOnly(4, 5, false);
+                    base.ChangeEditorReadOnly(5, 1, false);
+                    base.ChangeEditorReadOnly(5, 2, false);
                 }
                 else if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "06")
                 {
-                    base.ChangeEditorReadOnly(1, 6, false);
-                    base.ChangeEditorReadOnly(2, 6, false);
-                    base.ChangeEditorReadOnly(3, 6, false);
-                    base.ChangeEditorReadOnly(4, 6, false);
+                    base.ChangeEditorReadOnly(6, 1, false);
+                    base.ChangeEditorReadOnly(6, 2, false);
                 }
                 else if (helper.CurrentVerifiedTaxInfo[i].zspmDm == "07")
                 {
-                    base.ChangeEditorReadOnly(1, 7, false);
-                    base.ChangeEditorReadOnly(2, 7, false);
-                    base.ChangeEditorReadOnly(3, 7, false);
-                    base.ChangeEditorReadOnly(4, 7, false);
+                    base.ChangeEditorReadOnly(7, 1, false);
+                    base.ChangeEditorReadOnly(7, 2, false);
                 }
             }
         }
