@@ -422,5 +422,24 @@ namespace eTax.Tests.Forms
             Assert.Equal(new[] { "0010011701" }, listed(lands));
             Assert.Equal(new[] { "0008011702" }, listed(houses));
         }
+        /// <summary>
+        /// A solid-waste draft opened again shows the street it was saved with, though setting its district reloads the
+        /// street list
+        /// </summary>
+        [Fact]
+        public void EnvironmentalTaxSolidWasteDraftKeepsItsStreetWhenOpenedAgain()
+        {
+            EnvironmentalTaxSourceCodeTables();
+            CodeTables.Create("DM_GY_XZQH", new[] { "XZQHSZ_DM", "XZQHMC", "SJXZQHSZ_DM", "XZQHJC" }, new[] { "310107", "普陀区", "310000", "普陀" });
+            CodeTables.Create("DM_GY_JDXZ", new[] { "JDXZ_DM", "JDXZMC", "XZQHSZ_DM" }, new[] { "310107001", "曹杨新村街道", "310107" });
+            Func<UserControlReportBase, DevExpress.XtraEditors.GridLookUpEdit[]> places = r => new[] { "gridLookUpEdit3", "gridLookUpEdit4" }
+                .Select(n => (DevExpress.XtraEditors.GridLookUpEdit)r.GetReturn("061017021").GetType().GetField(n).GetValue(r.GetReturn("061017021"))).ToArray();
+            UserControlReportBase report = PluginForms.Open(7558, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            places(report)[0].EditValue = "310107";
+            places(report)[1].EditValue = "310107001";
+            PluginForms.Save(report);
+            UserControlReportBase reopened = ReportFactory.GetReport(7558, report.Helper.DraftId, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            Assert.Equal(new object[] { "310107", "310107001" }, places(reopened).Select(l => l.EditValue));
+        }
     }
 }

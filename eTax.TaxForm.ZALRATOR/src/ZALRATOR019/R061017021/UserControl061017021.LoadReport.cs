@@ -372,8 +372,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
                             // above, so each code can be matched against its list.
                             if (gtfwcjlddjxxQueryVo.HXZGDJ00838Request.Hbsgtfwcjxx.GtfwcjjcxxVO != null)
                             {
-                                this.gridLookUpEdit4.EditValue = gtfwcjlddjxxQueryVo.HXZGDJ00838Request.Hbsgtfwcjxx.GtfwcjjcxxVO.jdxzDm;
                                 this.gridLookUpEdit3.EditValue = gtfwcjlddjxxQueryVo.HXZGDJ00838Request.Hbsgtfwcjxx.GtfwcjjcxxVO.xzqhszDm;
+                                this.gridLookUpEdit4.EditValue = gtfwcjlddjxxQueryVo.HXZGDJ00838Request.Hbsgtfwcjxx.GtfwcjjcxxVO.jdxzDm;
                                 this.gridLookUpEdit1.EditValue = gtfwcjlddjxxQueryVo.HXZGDJ00838Request.Hbsgtfwcjxx.GtfwcjjcxxVO.zgswskfjDm;
                                 this.gridLookUpEdit2.EditValue = gtfwcjlddjxxQueryVo.HXZGDJ00838Request.Hbsgtfwcjxx.GtfwcjjcxxVO.gjhbjgDm;
                                 // hbsjcxxuuid is kept from the draft's basic-info record.

@@ -284,8 +284,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
                 && this.HBSHelper.Root843.Hbsgtfwcjb != null
                 && this.HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO != null)
             {
-                this.gridLookUpEdit4.EditValue = HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO.jdxzDm;
                 this.gridLookUpEdit3.EditValue = HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO.xzqhszDm;
+                this.gridLookUpEdit4.EditValue = HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO.jdxzDm;
                 this.gridLookUpEdit1.EditValue = HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO.zgswskfjDm;
                 this.gridLookUpEdit2.EditValue = HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO.gjhbjgDm;
                 this.hbsjcxxuuid = HBSHelper.Root843.Hbsgtfwcjb.HbsGtfwcjjcxxVO.hbsjcxxuuid;

@@ -144,8 +144,8 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR019.R061017021
                         }
                         if(response.Hbsgtfwcjb.HbsGtfwcjjcxxVO!=null)
                         {
-                            this.gridLookUpEdit4.EditValue = response.Hbsgtfwcjb.HbsGtfwcjjcxxVO.jdxzDm;
                             this.gridLookUpEdit3.EditValue = response.Hbsgtfwcjb.HbsGtfwcjjcxxVO.xzqhszDm;
+                            this.gridLookUpEdit4.EditValue = response.Hbsgtfwcjb.HbsGtfwcjjcxxVO.jdxzDm;
                             this.gridLookUpEdit1.EditValue = response.Hbsgtfwcjb.HbsGtfwcjjcxxVO.zgswskfjDm;
                             this.gridLookUpEdit2.EditValue = response.Hbsgtfwcjb.HbsGtfwcjjcxxVO.gjhbjgDm;
                             this.hbsjcxxuuid = response.Hbsgtfwcjb.HbsGtfwcjjcxxVO.hbsjcxxuuid;
