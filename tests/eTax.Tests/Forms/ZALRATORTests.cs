@@ -441,5 +441,13 @@ namespace eTax.Tests.Forms
             UserControlReportBase reopened = ReportFactory.GetReport(7558, report.Helper.DraftId, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
             Assert.Equal(new object[] { "310107", "310107001" }, places(reopened).Select(l => l.EditValue));
         }
+        [Fact]
+        public void EnvironmentalTaxSolidWasteDisposedWithNoCompliantFacilityNorAnEntrustedDisposalIsAnError()
+        {
+            UserControlReportBase report = PluginForms.Open(246, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31), new System.Collections.Generic.Dictionary<string, string>()
+                { { "HXZG_DJ_00843", "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><Hbsgtfwcjb><DJJshwtwdwclqkGrid><DJJshwtwdwclqkGridlb><gtfwclflxDm>1</gtfwclflxDm></DJJshwtwdwclqkGridlb></DJJshwtwdwclqkGrid></Hbsgtfwcjb></taxML>" } });
+            Grid(report.GetReturn("061017029"), r => { r["dqczl"] = "5"; });
+            Assert.Contains("B29，第1行采集信息中的“合规处置场所（设施）”为空“本月固体废物的处置量（吨）”应不能大于0!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
     }
 }

@@ -86,10 +86,9 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017029
                 if ((null != HBSHelper.Root843) && (null != HBSHelper.Root843.Hbsgtfwcjb))
                 {
                     // A disposal error is raised only when the compliant disposal facility list
-                    // and the DJJshwtwdwclqk list are both null or empty and this row's disposed
-                    // amount is above 0.
+                    // is null or empty, no DJJshwtwdwclqk entry is of type 2 and this row's
+                    // disposed amount is above 0.
                     if ((HBSHelper.Root843.Hbsgtfwcjb.DJHgczssGridlb == null || HBSHelper.Root843.Hbsgtfwcjb.DJHgczssGridlb.Count <= 0) 
-                        && (HBSHelper.Root843.Hbsgtfwcjb.DJJshwtwdwclqkGridlb == null || HBSHelper.Root843.Hbsgtfwcjb.DJJshwtwdwclqkGridlb.Count <= 0) 
                         && dr["dqczl"].ToDecimal() > 0)
                     {
                         bool tag = false; 
