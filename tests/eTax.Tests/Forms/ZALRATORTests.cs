@@ -449,5 +449,12 @@ namespace eTax.Tests.Forms
             Grid(report.GetReturn("061017029"), r => { r["dqczl"] = "5"; });
             Assert.Contains("B29，第1行采集信息中的“合规处置场所（设施）”为空“本月固体废物的处置量（吨）”应不能大于0!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
         }
+        [Fact]
+        public void EnvironmentalTaxNoiseRowWithASourceNumberWantsItsMonth()
+        {
+            UserControlReportBase report = PluginForms.Open(246, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            Grid(report.GetReturn("061017030"), r => { r["sybh1"] = "S1"; });
+            Assert.Contains("B30，第1行“月份”不能为空!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026.R061017030
             foreach (DataRow o in (UserControlReturn as UserControl061017030).datatableJsb.Rows)
             {
                 //B30，第x行“月份”不能为空
-                if (!string.IsNullOrEmpty(Report.ToString(o["sybh1"])) && string.IsNullOrEmpty(Report.ToString(o["sybh1"]))) messages.Add("B30，第" + i + "行“月份”不能为空!");
+                if (!string.IsNullOrEmpty(Report.ToString(o["sybh1"])) && string.IsNullOrEmpty(Report.ToString(o["yf"]))) messages.Add("B30，第" + i + "行“月份”不能为空!");
                 // These field checks run only once a source number is entered, so a row without
                 // one reports only the source-number message below.
                 if (!string.IsNullOrEmpty(Report.ToString(o["sybh1"])) && string.IsNullOrEmpty(Report.ToString(o["zssdDm"]))) messages.Add("B30，第" + i + "行“噪声时段”不能为空!");
