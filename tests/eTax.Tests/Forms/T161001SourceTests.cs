@@ -485,5 +485,17 @@ namespace eTax.Tests.Forms
             DataRow stamp = taxes.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["zsxmDm"]) == "10111");
             Assert.Equal(100m, Convert.ToDecimal(stamp["ynse"]));
         }
+
+        [Fact]
+        public void ZeroStampReturnPrintsTheIndividualBusinessItFilesAsSubject22()
+        {
+            PluginForms.CopyPlugin(eTax.Data.Report.Helper.ReportList.CreateReportHelper(2004).AssemblyName);
+            eTax.Data.Report.Helper.ReportHelper helper = eTax.Data.Report.Helper.ReportList.CreateReportHelper(2004);
+            helper.CurrentAccount = PluginForms.TrainingAccount(null);
+            Type zero = Assembly.LoadFile(Path.Combine(Application.StartupPath, "RAC", helper.AssemblyName)).GetType("eTax.TaxForm.T161001.T161001005.R161001005.FormYJLSB");
+            // the relief query answered GT: an individual business, filed as subject 22
+            string print = (string)zero.GetMethod("GetZbPrintScript", Private).Invoke(Activator.CreateInstance(zero, helper), new object[] { new CxstysbNsrxx() { bqsfsyzzsxgmnsrjzzc = "Y", jzzcsyztDm = "22" } });
+            Assert.Contains("增值税一般纳税人（个体工商户）", print);
+        }
     }
 }

@@ -802,7 +802,7 @@ namespace eTax.TaxForm.T161001.T161001005.R161001005
                         new It { Operator = "s", X = 680f, Y = 31f, Height = 28f, Width = 334f, Text = "减征政策终止时间", StringFormat = "n" },
                         new It { Operator = "s", X = 819f, Y = 34f, Height = 21f, Width = 187f, Side = "0", Text = "Y".Equals(nsrxx.bqsfsyzzsxgmnsrjzzc) ? nsrxx.xgmjzzczzsj : string.Empty},
                         new It { Operator = "s", X = 49f, Y = 31f, Height = 28f, Width = 353f, Text = "减征政策适用主体", StringFormat = "f" },
-                        new It { Operator = "s", X = 402f, Y = 31f, Height = 28f, Width = 278f, Text = string.IsNullOrEmpty(nsrxx.jzzcsyztDm) ? string.Empty : "11".Equals(nsrxx.jzzcsyztDm) ? "增值税小规模纳税人" : "22".Equals(nsrxx.jzzcsyztDm) ? "增值税一般纳税人（小型微利企业）" : "增值税一般纳税人（小型微利企业）", StringFormat = "n" },
+                        new It { Operator = "s", X = 402f, Y = 31f, Height = 28f, Width = 278f, Text = string.IsNullOrEmpty(nsrxx.jzzcsyztDm) ? string.Empty : "11".Equals(nsrxx.jzzcsyztDm) ? "增值税小规模纳税人" : "22".Equals(nsrxx.jzzcsyztDm) ? "增值税一般纳税人（个体工商户）" : "增值税一般纳税人（小型微利企业）", StringFormat = "n" },
                         new It { Operator = "s", X = 49f, Y = 59f, Height = 21f, Width = 96.8f, Text = "税种" },
                         new It { Operator = "s", X = 145.8f, Y = 59f, Height = 21f, Width = 96.8f, Text = "税目" },
                         new It { Operator = "s", X = 242.6f, Y = 59f, Height = 21f, Width = 96.8f, Text = "税款所属期起" },
