@@ -131,20 +131,29 @@ namespace eTax.TaxForm.T161001.T161001301
             // on failure.
             RegistrationDataReader.BeginQuerying();
 
-            QueryExtendInfo action = new QueryExtendInfo(Helper.CurrentAccount);
-            action.SpecialHelper = Helper;
-            action.DoAction();
+            try
+            {
+                QueryExtendInfo action = new QueryExtendInfo(Helper.CurrentAccount);
+                action.SpecialHelper = Helper;
+                action.DoAction();
 
-            if (action.ReturnCode == "0000")
-            {
-                // Account registration data is updated before EndQuerying is called.
-                AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false);
-                RegistrationDataReader.EndQuerying();
+                if (action.ReturnCode == "0000")
+                {
+                    // Account registration data is updated before EndQuerying is called.
+                    AccountBusinessLogic.Instance.UpdateAccountRegistrationData(Helper.CurrentAccount, false);
+                    RegistrationDataReader.EndQuerying();
+                }
+                else
+                {
+                    RegistrationDataReader.EndQuerying();
+                    e.Result = "获取初始化数据失败！" + action.ReturnMessage;
+                }
             }
-            else
+            catch (Exception ex)
             {
+                // A query that throws also ends querying; the completed handler shows the exception.
                 RegistrationDataReader.EndQuerying();
-                e.Result = "获取初始化数据失败！" + action.ReturnMessage;
+                e.Result = ex;
             }
         }
 

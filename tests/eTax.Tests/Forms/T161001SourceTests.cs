@@ -497,5 +497,25 @@ namespace eTax.Tests.Forms
             string print = (string)zero.GetMethod("GetZbPrintScript", Private).Invoke(Activator.CreateInstance(zero, helper), new object[] { new CxstysbNsrxx() { bqsfsyzzsxgmnsrjzzc = "Y", jzzcsyztDm = "22" } });
             Assert.Contains("增值税一般纳税人（个体工商户）", print);
         }
+
+        [Fact]
+        public void VehicleSourceRefreshThatFailsHandsOnItsErrorAndEndsTheQuery()
+        {
+            UserControlReportBase report = OpenSource(2000, "none", "none");
+            // the registration data cannot be read: the query throws
+            string hd = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD");
+            System.ComponentModel.DoWorkEventArgs work = new System.ComponentModel.DoWorkEventArgs(null);
+            Directory.Move(hd, hd + "~");
+            try
+            {
+                report.GetType().GetMethod("BackgroundWorkerRefreshHdxx_DoWork", Private).Invoke(report, new object[] { null, work });
+            }
+            finally
+            {
+                Directory.Move(hd + "~", hd);
+            }
+            Assert.IsAssignableFrom<Exception>(work.Result);
+            Assert.False(eTax.Data.Account.RegistrationDataReader.LoadFromBuffer);
+        }
     }
 }
