@@ -456,5 +456,33 @@ namespace eTax.Tests.Forms
             Grid(report.GetReturn("061017030"), r => { r["sybh1"] = "S1"; });
             Assert.Contains("B30，第1行“月份”不能为空!", PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt));
         }
+
+        /// <summary>Runs an action whose questions are answered 是 (Yes) and whose other dialogs are closed so, as the user answers them.</summary>
+        static void AnsweringYes(Action act)
+        {
+            using (System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer() { Interval = 200 })
+            {
+                yes.Tick += (s, e) => { foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) if (form.Modal) form.DialogResult = System.Windows.Forms.DialogResult.Yes; };
+                yes.Start();
+                act();
+            }
+        }
+
+        /// <summary>作废 of a land on the register of land and houses (2006) names the taxpayer by its registration number, not by the parcel's</summary>
+        [Fact]
+        public void VoidingALandOnTheRegisterNamesTheTaxpayerByItsRegistrationNumber()
+        {
+            UserControlReportBase both = PluginForms.Open(2006, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            UserControlReturnBase lands = both.GetReturn("011035001");
+            var worker = (System.ComponentModel.BackgroundWorker)lands.GetType().GetField("backgroundWorkerDeleteLand", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lands);
+            // the request is taken as the worker gets it, and not sent
+            worker.DoWork -= (System.ComponentModel.DoWorkEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.DoWorkEventHandler), lands, "BackgroundWorkerDeleteLand_DoWork");
+            eTax.Data.Protocol.Register.HXZGSB01718Request sent = null;
+            worker.DoWork += (s, e) => sent = (eTax.Data.Protocol.Register.HXZGSB01718Request)e.Argument;
+            AnsweringYes(() => lands.Delete());
+            for (DateTime until = DateTime.Now.AddSeconds(10); (sent == null || worker.IsBusy) && DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                System.Windows.Forms.Application.DoEvents();
+            Assert.Equal(both.Helper.CurrentAccount.TaxPayerInfo.djxh, sent.zdxxGrid[0].djxh);
+        }
     }
 }

@@ -267,7 +267,7 @@ namespace eTax.TaxForm.ZALRATOR.T011035003.R011035001
                 SBCxsTdsyxxcjbVO vo = new SBCxsTdsyxxcjbVO();
                 vo.syuuid = dr28["ID"].ToString();
                 vo.tdsybh = dr28["tdsybh"].ToString();
-                vo.djxh = dr28["dh1"].ToString();
+                vo.djxh = this.helper.CurrentAccount.TaxPayerInfo.djxh;
                 request.zdxxGrid.Add(vo);
                 // The login must succeed before any request is queued. On failure the error is
                 // shown and nothing is sent.
