@@ -484,5 +484,23 @@ namespace eTax.Tests.Forms
                 System.Windows.Forms.Application.DoEvents();
             Assert.Equal(both.Helper.CurrentAccount.TaxPayerInfo.djxh, sent.zdxxGrid[0].djxh);
         }
+
+        [Fact]
+        public void LandVatOfADeveloperReopensWithTheRowItSaved()
+        {
+            CodeTables.Create("DM_GY_HY", new[] { "HY_DM", "HYMC" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC" }, new[] { "101130201", "普通住宅" }, new[] { "101130202", "非普通住宅" },
+                new[] { "101130301", "其他类型房地产" }, new[] { "101130401", "旧房" });
+            CodeTables.Create("DM_GY_ZSZM", new[] { "ZSZM_DM", "ZSZMMC" });
+            UserControlReportBase report = PluginForms.Open(61709, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            BandedGridView grid = Grid(report.GetReturn("061017010"), r => { r["zspmDm"] = "101130201"; r["zszmDm"] = ""; });
+            grid.SetRowCellValue(0, "hbsr", 1000m);
+            PluginForms.Save(report);
+            // the return made anew from the draft, as a reopened report makes it
+            report.Helper.LoadReportData();
+            report.RemoveReturn("061017010");
+            BandedGridView reopened = (BandedGridView)report.GetReturn("061017010").GetGridView();
+            Assert.Equal(1000m, Convert.ToDecimal(reopened.GetRowCellValue(0, "hbsr")));
+        }
     }
 }

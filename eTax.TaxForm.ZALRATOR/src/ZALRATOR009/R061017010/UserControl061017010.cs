@@ -176,10 +176,11 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR009.R061017010
                         {
                             if (this.Root.tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid != null)
                             {
-                                // Removes the first entry from the request's own list before
-                                // copying. Every remaining entry becomes one table row.
-                                Root.tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid.RemoveAt(0);
-                                for (int i = 0; i < this.Root.tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid.Count; i++)
+                                // A leading placeholder entry (one without the zsxmDm Save gives
+                                // every row) is skipped without changing the report data; every
+                                // other entry becomes one table row.
+                                int first = this.Root.tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid.Count > 0 && String.IsNullOrEmpty(this.Root.tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid[0].zsxmDm) ? 1 : 0;
+                                for (int i = first; i < this.Root.tdzzsnssbywbw.tdzzssbcsfdckfnsrsy.sbbxxfdckfGrid.Count; i++)
                                 {
                                     DataRow datarow = DataTableZZSSBB.NewRow();
                                     foreach (var pName in ColumnName)
