@@ -368,8 +368,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017016
             DialogResult isclear = MessageBox.Show("本次导入将覆盖原有数据，是否要导入?", "提示", MessageBoxButtons.YesNo);
             if (isclear == DialogResult.Yes)
             {
-                this.DataTableCCS.Clear();
-
                 int rowscount = this.GridView1.RowCount - 1;
                 List<string> oldclsbdhList = new List<string>();
                 for (int index = 0; index < rowscount; index++)
@@ -427,6 +425,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017016
                                                               , "车辆类型","品牌型号","发动机号"
                                                               ,"车辆发票日期或注册登记日期","使用性质","燃料种类","排(气)量","核定载客"
                         ,"整备质量"};//覆盖原文件列名 已处理xh的话 不用传
+                            // The rows shown are cleared only once the file is read and none of
+                            // its rows was refused above.
+                            if (ie.errorCode.Count == 0)
+                                this.DataTableCCS.Clear();
                             errorcode = ie.Import_Excel_Data(single);
                             #region 给明细序号赋值
                             // Every imported row gets a fresh uuid. Save still matches imported
