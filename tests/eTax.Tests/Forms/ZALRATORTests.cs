@@ -502,5 +502,18 @@ namespace eTax.Tests.Forms
             BandedGridView reopened = (BandedGridView)report.GetReturn("061017010").GetGridView();
             Assert.Equal(1000m, Convert.ToDecimal(reopened.GetRowCellValue(0, "hbsr")));
         }
+
+        /// <summary>导入Excel answered 是 and then no file chosen leaves the vehicles and vessels as they were</summary>
+        [Fact]
+        public void VehiclesAndVesselsStayWhenNoImportFileIsChosen()
+        {
+            UserControlReportBase report = PluginForms.Open(61716, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            UserControlReturnBase vehicles = report.GetReturn("061017016"), vessels = report.GetReturn("061017017");
+            ((DevExpress.XtraGrid.Views.Grid.GridView)vehicles.GetGridView()).SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "clsbdh", "VIN001");
+            ((DevExpress.XtraGrid.Views.Grid.GridView)vessels.GetGridView()).SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "cbsbh", "CB001");
+            AnsweringYes(() => { vehicles.Import_Excel_Data(); vessels.Import_Excel_Data(); });
+            Assert.Equal("VIN001", ((DevExpress.XtraGrid.Views.Grid.GridView)vehicles.GetGridView()).GetRowCellValue(0, "clsbdh"));
+            Assert.Equal("CB001", ((DevExpress.XtraGrid.Views.Grid.GridView)vessels.GetGridView()).GetRowCellValue(0, "cbsbh"));
+        }
     }
 }

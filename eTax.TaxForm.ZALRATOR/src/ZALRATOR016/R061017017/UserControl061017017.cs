@@ -133,9 +133,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017017
             DialogResult intResult = MessageBox.Show("本次导入将覆盖原有数据，是否要导入?", "提示", MessageBoxButtons.YesNo);
             if (intResult == DialogResult.Yes)
             {
-                // Existing rows are cleared before anything is read from the file, so a failed or
-                // cancelled import leaves the grid empty.
-                DataTableCCS.Clear();
                 List<string> cbsbh = new List<string>();
                 #region 获取界面已有船舶识别号
                 int rows1 = this.GridView1.RowCount - 1;
@@ -226,6 +223,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017017
 			                    "主机功率",//千瓦
 			                    "艇身长度（总长）",
 			                };
+                            // The rows shown are cleared only once the file is read and none of
+                            // its rows was refused above.
+                            if (import_excel_bll.errorCode.Count == 0)
+                                DataTableCCS.Clear();
                             errorcode = import_excel_bll.Import_Excel_Data(import_dateformat);
 
                             //重新排序
