@@ -515,5 +515,20 @@ namespace eTax.Tests.Forms
             Assert.Equal("VIN001", ((DevExpress.XtraGrid.Views.Grid.GridView)vehicles.GetGridView()).GetRowCellValue(0, "clsbdh"));
             Assert.Equal("CB001", ((DevExpress.XtraGrid.Views.Grid.GridView)vessels.GetGridView()).GetRowCellValue(0, "cbsbh"));
         }
+
+        /// <summary>A vehicle saved from the register sorted by a column keeps its own uuid</summary>
+        [Fact]
+        public void VehicleSavedFromASortedRegisterKeepsItsUuid()
+        {
+            UserControlReportBase report = PluginForms.Open(61716, new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+            report.Helper.CurrentAccount.TaxPayerInfo.lrrq = "2020-01-01"; // the training account's registration data has no entry date
+            var grid = (DevExpress.XtraGrid.Views.Grid.GridView)report.GetReturn("061017016").GetGridView();
+            foreach (string vin in new[] { "VIN002", "VIN001" }) grid.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "clsbdh", vin);
+            grid.SortInfo.Add(grid.Columns["clsbdh"], DevExpress.Data.ColumnSortOrder.Ascending);
+            var uuids = ((DataTable)grid.GridControl.DataSource).Rows.Cast<DataRow>().ToDictionary(r => (string)r["clsbdh"], r => (string)r["uuid"]);
+            PluginForms.Save(report);
+            report.Helper.LoadReportData();
+            Assert.Equal(new[] { uuids["VIN001"], uuids["VIN002"] }, ((HXZGSB01617Request)report.Helper.ReportData).InsertClqkxxGrid.OrderBy(v => v.clsbdh).Select(v => v.clqkuuid));
+        }
     }
 }

@@ -174,8 +174,6 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017016
                 // RowCount includes the new-item row kept at the bottom of the grid, hence the -
                 // 1. Five vehicles give RowCount 6 and indexes 0 to 4.
                 int rowscount = this.gridView1.RowCount - 1;
-                // The grid row index also indexes DataTableCCS for the uuid, so grid order must
-                // match table order.
                 for (int index = 0; index < rowscount; index++)
                 {
                     DJClqkxxVO child = new DJClqkxxVO();
@@ -223,7 +221,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017016
                     }
 
                     //uuid
-                    child.clqkuuid = this.DataTableCCS.Rows[index]["uuid"].ToString();
+                    child.clqkuuid = this.gridView1.GetRowCellValue(index, "uuid").ToString();
                     child.djxh = djxh;
                     // Rows are matched by vehicle identification code against the snapshot taken
                     // in UpdateTurnGrayAppearance. Apostrophes are doubled so the value stays one
@@ -342,7 +340,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017016
         private void gridView1_RowCountChanged(object sender, EventArgs e)
         {
             // Renumbers the rows and gives each row without a uuid a new 32-character one. The
-            // uuid is written both to the view and to DataTableCCS at the same index. The count
+            // uuid is written both to the view and to the data row behind that grid row. The count
             // shown leaves out the new-item row.
             int rowscount = this.gridView1.RowCount - 1;
             for (int index = 0; index < rowscount; index++)
@@ -353,7 +351,7 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR016.R061017016
                 {
                     uuid = Guid.NewGuid().ToString().Replace("-", "");
                     this.gridView1.SetRowCellValue(index, "uuid", uuid);
-                    this.DataTableCCS.Rows[index]["uuid"] = uuid;
+                    this.gridView1.GetDataRow(index)["uuid"] = uuid;
                 }
             }
 
