@@ -379,8 +379,17 @@ partial class ThumbnailControl : System.Windows.Forms.UserControl
 				// array for the visible rows to display
 				for (i = _firstThumbnail; i < _firstThumbnail + range; i++)
 				{
+					// A page that fails to render is skipped; the loop goes on with the next one.
 					if (i < ThumbnailImage.Length && ThumbnailImage[i] == null)
-						CreateThumbnail(i);							
+					{
+						try
+						{
+							CreateThumbnail(i);
+						}
+						catch (Exception)
+						{
+						}
+					}
 
 					if (_shouldInvalidateControl)
 						break;
