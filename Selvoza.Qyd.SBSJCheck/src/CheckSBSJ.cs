@@ -322,7 +322,7 @@ namespace Selvoza.Qyd.SBSJCheck
                 tempNode = kpjlNode.SelectSingleNode("YFPDM");
                 if (tempNode == null || tempNode.InnerText.Length != 12 || !IsNumber(tempNode.InnerText))
                     return "“KPJL”数据里缺少“YFPDM”数据";
-                tempNode = kpjlNode.SelectSingleNode("YFPDM");
+                tempNode = kpjlNode.SelectSingleNode("YFPHM");
                 if (tempNode == null || tempNode.InnerText.Length != 8 || !IsNumber(tempNode.InnerText))
                     return "“KPJL”数据里缺少“YFPHM”数据";
                 tempNode = kpjlNode.SelectSingleNode("TPLX");

@@ -151,5 +151,35 @@ namespace eTax.Tests.Forms
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { null, EventArgs.Empty });
         }
+
+        /// <summary>
+        /// A refund (red) invoice that names the 12-digit code and 8-digit number of the invoice it refunds passes the check.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceFileCheckTakesARefundInvoiceWithItsOriginalNumber()
+        {
+            Assert.Equal("", CheckInvoiceFile("21334", "<KPLX>2</KPLX><JE>-100</JE><YFPDM>131001920011</YFPDM><YFPHM>00000001</YFPHM><TPLX>1</TPLX>"
+                + "<fpmx RecNum=\"1\" HJJE=\"100\"><Row XH=\"1\" HPMC=\"办公用品\" JLDW=\"个\" SL=\"1\" JE=\"100\" /></fpmx>"));
+        }
+
+        /// <summary>
+        /// Checks a file that holds one invoice of the kind: its common fields, then the given ones.
+        /// </summary>
+        static string CheckInvoiceFile(string kpzldm, string kpjl)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "fpmx" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<TYFP Ver=\"1.0\"><Head><NSRSBH>310106888888888</NSRSBH><NSRMC>培训演示企业</NSRMC><SCSJ>20240201 09:30:00</SCSJ>"
+                + "<SCFS>1</SCFS></Head><FPSY><KSSJ>20240101 00:00:00</KSSJ><JSSJ>20240131 23:59:59</JSSJ><JLS>1</JLS><ZPFS /><ZPJE /><FPFS /><TPFS />"
+                + "<TPJE /><YSFS /><JXFS /></FPSY><KP Ver=\"1.0\"><KPZL KPZLDM=\"" + kpzldm + "\" RecNum=\"1\"><KPJL><FPDM>131001920011</FPDM><FPHM>00000002</FPHM>"
+                + "<KPRQ>20240115 10:00:00</KPRQ><HYFLDM>1</HYFLDM><SKRMC>培训演示企业</SKRMC><FKRMC>乙公司</FKRMC><KPRXM>张三</KPRXM>" + kpjl + "</KPJL></KPZL></KP></TYFP>");
+            try
+            {
+                return Selvoza.Qyd.SBSJCheck.CheckSBSJ.CheckSJeTax(file);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
     }
 }
