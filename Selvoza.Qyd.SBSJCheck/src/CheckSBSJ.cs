@@ -459,7 +459,7 @@ namespace Selvoza.Qyd.SBSJCheck
             if (kpjlNode.SelectSingleNode("SL") == null || !IsNumber(kpjlNode.SelectSingleNode("SL").InnerText))
                 return checkMsg = "“KPJL”数据里缺少“SL”数据";
             SL = Convert.ToDouble(kpjlNode.SelectSingleNode("SL").InnerText);
-            if (SL != 0.11 || SL != 0.03 || SL != 0)
+            if (SL != 0.11 && SL != 0.03 && SL != 0)
                 return checkMsg = "“KPJL”数据里“SL”不正确";
             decimal SE = 0;
             if (kpjlNode.SelectSingleNode("SE") == null || !IsNumber(kpjlNode.SelectSingleNode("SE").InnerText))

@@ -163,6 +163,17 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>
+        /// A roll invoice (it has a tax rate, SL) at 3% with its carriage fields passes the check.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceFileCheckTakesARollInvoiceAtThreePercent()
+        {
+            Assert.Equal("", CheckInvoiceFile("21334", "<KPLX>0</KPLX><JE>103</JE><SHRMC>乙公司</SHRMC><SHRSH /><FHRMC>培训演示企业</FHRMC><FHRSH /><SPRMC>培训演示企业</SPRMC>"
+                + "<SPRSH /><SWJGMC>税务局</SWJGMC><SWJGDM>13101060000</SWJGDM><YSLJ>上海-北京</YSLJ><YSHWXX>办公用品</YSHWXX><SL>0.03</SL><SE>3</SE>"
+                + "<FPMX RecNum=\"1\" HJJE=\"100\"><Row XH=\"1\" HPMC=\"运费\" JE=\"100\" /></FPMX>"));
+        }
+
+        /// <summary>
         /// Checks a file that holds one invoice of the kind: its common fields, then the given ones.
         /// </summary>
         static string CheckInvoiceFile(string kpzldm, string kpjl)
