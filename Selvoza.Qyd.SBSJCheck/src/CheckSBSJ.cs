@@ -410,7 +410,7 @@ namespace Selvoza.Qyd.SBSJCheck
             }
             if (totalMOny != HJJE)
                 checkMsg = "“KPJL”数据里“FPMX”的金额不一致";
-            return string.Empty;
+            return checkMsg;
 
         }
 
@@ -495,7 +495,7 @@ namespace Selvoza.Qyd.SBSJCheck
             }
             if (totalMOny != HJJE)
                 checkMsg = "“KPJL”数据里“FPMX”的金额不一致";
-            return string.Empty;
+            return checkMsg;
         }
 
         /// <summary>
@@ -563,7 +563,7 @@ namespace Selvoza.Qyd.SBSJCheck
             }
             if (totalMOny != HJJE)
                 checkMsg = "“KPJL”数据里“FPMX”的金额不一致";
-            return string.Empty;
+            return checkMsg;
         }
 
         /// <summary>
@@ -631,7 +631,7 @@ namespace Selvoza.Qyd.SBSJCheck
                 if (totalMOny != HJJE)
                     checkMsg = "“KPJL”数据里“FPMX”的金额不一致";
             }
-            return string.Empty;
+            return checkMsg;
         }
 
         /// <summary>

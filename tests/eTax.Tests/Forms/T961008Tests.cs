@@ -174,6 +174,16 @@ namespace eTax.Tests.Forms
         }
 
         /// <summary>
+        /// An invoice whose detail rows do not add up to the detail total is refused, not passed as valid.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceFileCheckRefusesAnInvoiceWhoseRowsMissItsTotal()
+        {
+            Assert.Equal("“KPJL”数据里“FPMX”的金额不一致", CheckInvoiceFile("21334", "<KPLX>0</KPLX><JE>100</JE>"
+                + "<fpmx RecNum=\"1\" HJJE=\"100\"><Row XH=\"1\" HPMC=\"办公用品\" JLDW=\"个\" SL=\"1\" JE=\"90\" /></fpmx>"));
+        }
+
+        /// <summary>
         /// Checks a file that holds one invoice of the kind: its common fields, then the given ones.
         /// </summary>
         static string CheckInvoiceFile(string kpzldm, string kpjl)
