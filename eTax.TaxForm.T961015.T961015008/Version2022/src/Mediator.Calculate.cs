@@ -153,10 +153,10 @@ namespace eTax.TaxForm.T961015.T961015008
             // gives 60,000.
             if (changedRow == 13) this.GetReturn("061015023").FindCell(6, 3).Value = Math.Max(0, Report.ToDecimal(this.GetReturn("061015009").GetSpreadValue(13, 1)) * 0.12M);
             calculateB09_18();
-            if ((changedRow >= 3 && changedRow <= 23) && ChangedColumn == 1)
+            if ((changedRow >= 3 && changedRow <= 26) && ChangedColumn == 1)
             {
-                // This inner test can never pass, because the outer range stops at row 23. As a
-                // result, 116 row 6 is not updated from this path.
+                // Within the outer range only rows 25 and 26 update 116 row 6, with row 25 minus
+                // row 26.
                 if (changedRow == 25 || (changedRow == 26 && ChangedColumn == 1))
                     this.GetReturn("061015116").SetSpreadValue(6, 2, Report.ToDecimal(Report.ToString(this.GetReturn("061015009").GetSpreadValue(25, 1))) - Report.ToDecimal(Report.ToString(this.GetReturn("061015009").GetSpreadValue(26, 1))));
             }
