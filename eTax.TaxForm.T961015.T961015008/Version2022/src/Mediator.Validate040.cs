@@ -33,11 +33,11 @@ namespace eTax.TaxForm.T961015.T961015008
             // Messages are appended to the caller's list, which is returned.
             if (hasReturn("061015040"))
             {
-                if (Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[11, 8].Value) < Report.ToDecimal(GetReturn("061015009").GetSpreadValue(1, 1)))
+                if (Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[10, 8].Value) < Report.ToDecimal(GetReturn("061015009").GetSpreadValue(1, 1)))
                 {
                     result.Add("A107041，第7行“本年企业总收入”应大于等于0且大于等于表A100000第1行营业收入。");
                 }
-                if (Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[11, 8].Value) < Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[12, 8].Value))
+                if (Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[10, 8].Value) < Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[12, 8].Value))
                 {
                     result.Add("表A107041第7行“本年企业总收入”应大于等于第9行“不征税收入”。");
                 }

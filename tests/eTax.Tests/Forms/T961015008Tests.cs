@@ -272,5 +272,30 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal("1000.00", ((HXZGSB10071Request)report.Helper.ReportData).ywbw.zhrmghgqysdsndnssbbVO.zhrmghgqysdsndnssbbVO.yysr);
         }
+
+        /// <summary>
+        /// A107041：第7行“本年企业总收入”是第8行收入总额减第9行不征税收入，校验按第7行比较
+        /// </summary>
+        [Fact]
+        public void TheHighTechTotalIncomeIsCheckedNetOfTheNonTaxableIncome()
+        {
+            UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            ChooseSchedules(report, false);
+            // A000000 211: a high-tech certificate of the year chooses A107041
+            UserControlReturnBase basic = report.GetReturn("061015008");
+            Button edit = (Button)basic.GetType().GetField("button1").GetValue(basic);
+            edit.PerformClick();
+            basic.FindCell(13, 1).Text = "GR202231000001";
+            ((DateTimePicker)basic.GetType().GetField("dateTimePicker_211_2", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(basic)).Value = new DateTime(2022, 1, 1);
+            edit.PerformClick();
+            report.GetReturn("061015010").SetSpreadValue(1, 1, 80m);
+            FarPoint.Win.Spread.SheetView highTech = report.GetReturn("061015040").GetfpSpread().fpSpread.Sheets[0];
+            highTech.Cells[11, 8].Value = 100m;
+            highTech.Cells[12, 8].Value = 60m;
+            Assert.Equal(40m, Convert.ToDecimal(highTech.Cells[10, 8].Value));
+            string[] prompts = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.Contains("表A107041第7行“本年企业总收入”应大于等于第9行“不征税收入”。", prompts);
+            Assert.Contains("A107041，第7行“本年企业总收入”应大于等于0且大于等于表A100000第1行营业收入。", prompts);
+        }
     }
 }
