@@ -145,7 +145,7 @@ namespace eTax.UIControl.NewAccount
             get { return this.checkBoxExUseFileCA.Checked; }
             set
             {
-                this.panelYDCA.Visible = true;
+                this.checkBoxExUseFileCA.Checked = value;
             }
         }
 

@@ -420,5 +420,19 @@ namespace eTax.Tests.Form
                 Assert.Equal(-1, ((ComboBox)page.Controls.Find("comboBoxC1", true)[0]).SelectedIndex);
             }
         }
+
+        /// <summary>
+        /// The new-account wizard that drops the server-appointed CA unticks it.
+        /// </summary>
+        [Fact]
+        public void TheNewAccountWizardDropsTheAppointedCA()
+        {
+            using (eTax.UIControl.NewAccount.UserControlAccountJBXX page = new eTax.UIControl.NewAccount.UserControlAccountJBXX())
+            {
+                ((CheckBox)page.Controls.Find("checkBoxExUseFileCA", true)[0]).Checked = true;
+                page.UseAppointedCA = false;
+                Assert.False(page.UseAppointedCA);
+            }
+        }
     }
 }
