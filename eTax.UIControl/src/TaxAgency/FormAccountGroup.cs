@@ -113,10 +113,10 @@ namespace eTax.UIControl.TaxAgency
                 {
                     var result = AccountReader.Instance.Groups;
                     
-                    // A count of 1 is accepted, so saving a group under its own unchanged name is
-                    // not rejected by its own entry in the list.
-                    var count = result.FindAll(g => group.Name.Equals(g.GroupName)).Count;
-                    if (count > 1)
+                    // The group's own entry is not counted, so saving it under its unchanged name
+                    // is accepted while a name another group already has is rejected.
+                    var count = result.FindAll(g => group.Name.Equals(g.GroupName) && g.GroupId != group.Id).Count;
+                    if (count > 0)
                     {
                         MessageBox.Show("该账户组已存在，不能修改为该组名！", exceptionCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;

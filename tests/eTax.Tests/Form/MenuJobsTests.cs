@@ -434,5 +434,27 @@ namespace eTax.Tests.Form
                 Assert.False(page.UseAppointedCA);
             }
         }
+
+        /// <summary>
+        /// 账户组属性 does not rename a group to the name another group has.
+        /// </summary>
+        [Fact]
+        public void AGroupIsNotRenamedToTheNameOfAnother()
+        {
+            string key = DateTime.Now.Ticks.ToString();
+            int first = GroupDao.Insatnce.GetGroupIdByName("甲" + key), second = GroupDao.Insatnce.GetGroupIdByName("乙" + key);
+            eTax.Controller.AccountReader.Instance.LoadGroups();
+            using (eTax.UIControl.TaxAgency.FormAccountGroup form = new eTax.UIControl.TaxAgency.FormAccountGroup(eTax.UIControl.TaxAgency.FormAccountGroup.AccountOperation.Property, eTax.Controller.AccountReader.Instance.GetGroupByGroupId(second)))
+            {
+                form.Controls.Find("textBoxGroupName", true)[0].Text = "甲" + key;
+                Timer answer = Answer(f => { }, "确定", "OK");
+                typeof(eTax.UIControl.TaxAgency.FormAccountGroup).GetMethod("stateButtonConfirm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                answer.Stop();
+            }
+            eTax.Controller.AccountReader.Instance.LoadGroups();
+            Assert.Equal("乙" + key, eTax.Controller.AccountReader.Instance.GetGroupByGroupId(second).GroupName);
+            GroupDao.Insatnce.DeleteGroup(first);
+            GroupDao.Insatnce.DeleteGroup(second);
+        }
     }
 }
