@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using eTax.Data.Account;
 using eTax.Controller;
@@ -107,9 +108,9 @@ namespace eTax.UIControl.TaxAgency
         public void updateOneGroup(Group group, GroupItemOperationType type)
         {
             // Only the first control whose GroupId matches is touched. If none matches, nothing
-            // changes, and for New that means a group not already shown is not added. Each branch
-            // breaks right after changing the collection, because a foreach over Controls cannot
-            // continue once an item is removed.
+            // changes, except that for New the groups are rebuilt from the data, which adds a group
+            // not already shown. Each branch breaks right after changing the collection, because a
+            // foreach over Controls cannot continue once an item is removed.
             foreach (Control control in panelContent.Controls)
             {
                 if (control is UserControlAccountGroup)
@@ -151,6 +152,8 @@ namespace eTax.UIControl.TaxAgency
                     }
                 }
             }
+            if (type == GroupItemOperationType.New && !panelContent.Controls.OfType<UserControlAccountGroup>().Any(g => g.Group.GroupId == group.GroupId))
+                LoadGroups();
         }
 
         /// <summary>

@@ -456,5 +456,22 @@ namespace eTax.Tests.Form
             GroupDao.Insatnce.DeleteGroup(first);
             GroupDao.Insatnce.DeleteGroup(second);
         }
+
+        /// <summary>
+        /// A group that the tax agency's tree does not show yet appears there once reported as new.
+        /// </summary>
+        [Fact]
+        public void TheTaxAgencyTreeShowsANewGroup()
+        {
+            eTax.UIControl.TaxAgency.UserControlTaxAgencyAccTree tree = (eTax.UIControl.TaxAgency.UserControlTaxAgencyAccTree)Activator.CreateInstance(typeof(eTax.UIControl.TaxAgency.UserControlTaxAgencyAccTree), true);
+            int groupId = GroupDao.Insatnce.GetGroupIdByName("新组" + DateTime.Now.Ticks);
+            eTax.Controller.AccountReader.Instance.LoadGroups();
+            using (tree)
+            {
+                tree.updateOneGroup(eTax.Controller.AccountReader.Instance.GetGroupByGroupId(groupId), eTax.UIControl.TaxAgency.UserControlTaxAgencyAccTree.GroupItemOperationType.New);
+                Assert.Contains(tree.Controls.Find("panelContent", true)[0].Controls.OfType<eTax.UIControl.TaxAgency.UserControlAccountGroup>(), g => g.Group.GroupId == groupId);
+            }
+            GroupDao.Insatnce.DeleteGroup(groupId);
+        }
     }
 }
