@@ -664,8 +664,8 @@ namespace eTax.UIControl.SbbHome
                         }));
                     return;
                 }
+                this.LoadToBeDoneNumber(false);
             }
-            this.LoadToBeDoneNumber(false);
         }
 
         #endregion
