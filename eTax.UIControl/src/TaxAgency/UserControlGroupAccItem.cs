@@ -404,8 +404,8 @@ namespace eTax.UIControl.TaxAgency
       }
 
       /// <summary>
-      /// Only a matching id raised off the UI thread is re-posted and returns early; every other
-      /// call falls through and reloads the pending count.
+      /// Only a matching id reloads the pending count; raised off the UI thread it is re-posted
+      /// there first. Other ids leave the item alone.
       /// </summary>
       private void DataChangedListener_OnReportMonthChanged(int accountId, DateTime currentMonth)
       {
@@ -419,8 +419,8 @@ namespace eTax.UIControl.TaxAgency
                }));
                return;
             }
+            LoadToBeDoneNumber();
          }
-         LoadToBeDoneNumber();
       }
 
       private void labelBottomLine_Paint(object sender, PaintEventArgs e)
