@@ -74,6 +74,7 @@ namespace eTax.UIControl.TaxAgency
 
                 textBoxCA.Text = group.CASerialNumber;
                 groupId = group.GroupId;       
+                groupName = group.GroupName;
             }         
         }    
 

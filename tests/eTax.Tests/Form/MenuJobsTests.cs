@@ -473,5 +473,18 @@ namespace eTax.Tests.Form
             }
             GroupDao.Insatnce.DeleteGroup(groupId);
         }
+
+        /// <summary>
+        /// 账户组属性 closed with 取消 reports the group's name unchanged, which the home page copies back to the group.
+        /// </summary>
+        [Fact]
+        public void CancelledGroupPropertiesKeepTheGroupsName()
+        {
+            using (eTax.UIControl.TaxAgency.FormAccountGroup form = new eTax.UIControl.TaxAgency.FormAccountGroup(eTax.UIControl.TaxAgency.FormAccountGroup.AccountOperation.Property, eTax.Controller.AccountReader.Instance.DefaultGroup))
+            {
+                typeof(eTax.UIControl.TaxAgency.FormAccountGroup).GetMethod("stateButtonCancel_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(Group.DefaultGroupName, form.groupName);
+            }
+        }
     }
 }
