@@ -302,9 +302,9 @@ namespace eTax.Controller
                                     // tax less what was paid of the return it replaces, under that return's levy item where its own
                                     // form names none (3009).
                                     StatusModel replaced = null;
-                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification ? ReplaceFiled(unpaidGrid, demoAccount, helper, status, sentDetail.Content, out replaced) : 0m);
+                                    decimal owed = sentDetail.Se - (jgdm == "0000" && helper.Type == ReportType.Modification && unpaidGrid != null ? ReplaceFiled(unpaidGrid, demoAccount, helper, status, sentDetail.Content, out replaced) : 0m);
                                     string zsxmDm = string.IsNullOrEmpty(helper.TaxTypeCode) && replaced != null ? ReportHelper.GetHelperByInteralID(demoAccount.Id, replaced.SbxmId).TaxTypeCode : helper.TaxTypeCode;
-                                    if (jgdm == "0000" && (helper.Type == ReportType.Tax || helper.Type == ReportType.Modification) && owed > 0m)
+                                    if (jgdm == "0000" && (helper.Type == ReportType.Tax || helper.Type == ReportType.Modification) && owed > 0m && unpaidGrid != null)
                                     {
                                         CreateWjxx(xmlDoc, unpaidGrid, yzpzxh, 1, owed.ToString("n2"), zsxmDm,
                                             sentDetail.Ssqs, sentDetail.Ssqz, sent.SendTime);
@@ -318,9 +318,9 @@ namespace eTax.Controller
                     }
                 }
 
-                // The HD file is saved whenever the HZ folder exists, even if it was never loaded;
-                // in that case a document with no root element is written.
-                xmlDoc.Save(fileXmlPath);
+                // The HD file is saved only when it was there to load.
+                if (File.Exists(fileXmlPath))
+                    xmlDoc.Save(fileXmlPath);
             }
 
             return list;

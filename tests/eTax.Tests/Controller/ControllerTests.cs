@@ -427,5 +427,41 @@ namespace eTax.Tests.Controller
             probe.Stop();
             return port;
         }
+
+        /// <summary>
+        /// 收取 of the training account whose unpaid list (HD's HXZG_ZS_00377) is gone answers the receipt and writes no such list.
+        /// </summary>
+        [Fact]
+        public void TrainingAccountReceiptIsAnsweredWithoutItsUnpaidList()
+        {
+            string unpaid = Path.Combine(AccountReader.Instance.GetDemoAccountDataDirectory(), "HD", "HXZG_ZS_00377.xml");
+            byte[] shipped = File.ReadAllBytes(unpaid);
+            Account current = eTax.Controller.Controller.Instance.CurrentAccount;
+            try
+            {
+                File.Delete(unpaid);
+                AccountDatabase.Fresh();
+                AccountDao.Instance.SaveAccount(new AccountModel() { Dzbszhh = AccountReader.DemoAccountDzbszhh, Name = "培训", Nsrmc = "培训企业", CAType = CALoadType.Ocx });
+                AccountReader.Instance.LoadGroups();
+                Account demo = AccountReader.Instance.DefaultGroup.Accounts[AccountDao.Instance.GetAccountByDzsbzhh(AccountReader.DemoAccountDzbszhh).Id];
+                ReportHelper helper = ReportHelper.GetHelperByInteralID(demo.Id, 4001, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+                helper.DataFileXml = "<taxML xmlns=\"" + Ns + "\"></taxML>";
+                ReportBusinessLogic.Instance.SaveReport(demo, helper, 0, 120m, null);
+                demo.SetToSendDraft = ReportBusinessLogic.Instance.GetDraftList(demo);
+                eTax.Controller.Controller.Instance.CurrentAccount = null;
+                eTax.Controller.Controller.Instance.CurrentAccount = demo;
+                ReportBusinessLogic.Instance.UpdateDBAfterSend("SBXH0002", "申报", 120m);
+
+                QueryResult query = new QueryResult(demo);
+                query.DoAction();
+                Assert.Equal("SBXH0002", Assert.Single(query.ResultList).SbSbxh);
+                Assert.False(File.Exists(unpaid));
+            }
+            finally
+            {
+                File.WriteAllBytes(unpaid, shipped);
+                eTax.Controller.Controller.Instance.CurrentAccount = current;
+            }
+        }
     }
 }
