@@ -48,11 +48,10 @@ namespace eTax.Data.DbAccessDao
 
         public void SaveDjxhCache(DjxhCacheModel djxhCache)
         {
-            // The existence check looks rows up by nsrsbh, but the update matches rows on djxh. A
-            // model whose djxh differs from the stored row's updates nothing, and it is not
-            // inserted either. The check and the write are separate statements with no shared
-            // transaction.
-            if (GetDjxhCache(djxhCache.Nsrsbh) != null)
+            // The existence check looks rows up by djxh, the column the update matches on, so a
+            // model with a djxh not stored yet is inserted. The check and the write are separate
+            // statements with no shared transaction.
+            if (GetDjxhCacheByNsrsbh(djxhCache.Djxh) != null)
                 UpdateDjxhCacheByDjxh(djxhCache);
             else
                 SaveDjxhCache(djxhCache, null);

@@ -313,5 +313,15 @@ namespace eTax.Tests.Data
             Assert.True(package.DeserializeResponseXml(response, ns));
             Assert.Equal(reply, Encoding.UTF8.GetString(received));
         }
+
+        [Fact]
+        public void SecondPersonWithoutTaxpayerNumberIsCached()
+        {
+            AccountDatabase.Fresh();
+            DjxhCacheDao.Instance.SaveDjxhCache(new DjxhCacheModel { Nsrsbh = "", Djxh = "10213101000000000001", Zjlxdm = "201", Zjhm = "310101199001010011", Nsrmc = "张三" });
+            DjxhCacheDao.Instance.SaveDjxhCache(new DjxhCacheModel { Nsrsbh = "", Djxh = "10213101000000000002", Zjlxdm = "201", Zjhm = "310101199001010022", Nsrmc = "李四" });
+
+            Assert.Equal("李四", DjxhCacheDao.Instance.GetDjxhCacheByzjlx("201", "310101199001010022", "李四").Nsrmc);
+        }
     }
 }
