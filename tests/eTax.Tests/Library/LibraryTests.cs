@@ -312,5 +312,21 @@ namespace eTax.Tests.Library
             Assert.NotEqual(data, CAUtility.Encryt(data, "usb1"));
             Assert.Throws<CAException>(() => CAUtility.Encryt(data, Path.Combine(Path.GetTempPath(), "NoSuchCert.der")));
         }
+
+        [Fact]
+        public void BandedGridPrintsItsColumnCaptionsWithTheBandsHidden()
+        {
+            DevExpress.XtraGrid.Views.BandedGrid.BandedGridView view = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            DevExpress.XtraGrid.GridControl grid = new DevExpress.XtraGrid.GridControl() { MainView = view };
+            view.Bands.Add(new DevExpress.XtraGrid.Views.BandedGrid.GridBand()).Columns.Add((DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn)view.Columns.AddField("税额"));
+            view.OptionsView.ShowBands = false;
+            DevExpress.XtraPrinting.PrintingSystem ps = new DevExpress.XtraPrinting.PrintingSystem();
+
+            eTax.Library.Print.SbbPrintLink.PrintBandedGridView(grid, ps.Graph, 1f, 0, 0);
+
+            System.Collections.Generic.IEnumerable<DevExpress.XtraPrinting.Brick> bricks = (System.Collections.Generic.IEnumerable<DevExpress.XtraPrinting.Brick>)typeof(DevExpress.XtraPrinting.BrickGraphics)
+                .GetField("Bricks", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ps.Graph);
+            Assert.Contains(bricks, b => b is DevExpress.XtraPrinting.TextBrick && ((DevExpress.XtraPrinting.TextBrick)b).Text == "税额");
+        }
     }
 }

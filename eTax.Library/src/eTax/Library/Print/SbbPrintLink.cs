@@ -419,7 +419,7 @@ namespace eTax.Library.Print
 			if (bgrdv.OptionsPrint.PrintHeader)
 			{
 				// Column captions follow the flattened band order. When bands are hidden the list
-				// is empty, so no captions print.
+				// is empty, and the captions follow the visible columns, as the rows below do.
 				foreach (GridBand band in bands)
 				{
 					foreach (BandedGridColumn column in band.Columns)
@@ -430,6 +430,14 @@ namespace eTax.Library.Print
 						columnOffX += column.VisibleWidth;
 					}
 				}
+				if (!bgrdv.OptionsView.ShowBands)
+					for (int i = 0; i < bgrdv.Columns.Count; i++)
+					{
+						if (bgrdv.Columns[i].VisibleIndex < 0) continue;
+						RectangleF rect = new RectangleF(columnOffX * rateX, columnOffY * rateY, bgrdv.Columns[i].VisibleWidth * rateX, 21f * rateY);
+						graph.DrawString(bgrdv.Columns[i].Caption, Color.Black, rect, BorderSide.All);
+						columnOffX += bgrdv.Columns[i].VisibleWidth;
+					}
 
 				columnOffY += rowHeight;
 			}
