@@ -69,8 +69,8 @@ namespace eTax.TaxForm.T961015.T961015008
                     }
                     else if (taxType == "03")
                     {
-                        decimal tmpValue = Report.Round(Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[35, 8].Value));
-                        // A row 31 of zero or less is never reported. A positive value passes if
+                        decimal tmpValue = Report.Round(Report.ToDecimal(GetReturn("061015040").GetfpSpread().fpSpread.ActiveSheet.Cells[36, 8].Value));
+                        // A row 32 of zero or less is never reported. A positive value passes if
                         // it matches either of the two formulas. For example, with tax 100000 and
                         // A107040 row 3 of 20000, the accepted values are (100000 − 20000) × 0.4 =
                         // 32000 and (100000 − 40000) × 0.4 = 24000.
@@ -79,7 +79,7 @@ namespace eTax.TaxForm.T961015.T961015008
                             tmpValue != Report.Round((Report.ToDecimal(GetReturn("061015009").GetSpreadValue(25, 1).ToString()) - Report.ToDecimal(GetReturn("061015039").GetSpreadValue(3, 1).ToString()) * 2) * Report.ToDecimal("0.4")))
                         {
                             result.Add("A107041，选择享受“经济特区和上海浦东新区新设立的高新技术企业在区内取得的所得定期减免企业所得税”政策的，" + "" +
-                                       ""+" A107041表第31行填报金额应等于（A100000第25行-A107040表第3行）*40%或等于（A100000第25行-A107040表第3行*2）*40%。");
+                                       ""+" A107041表第32行填报金额应等于（A100000第25行-A107040表第3行）*40%或等于（A100000第25行-A107040表第3行*2）*40%。");
                         }
                     }
                 }

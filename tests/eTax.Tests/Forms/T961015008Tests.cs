@@ -297,5 +297,28 @@ namespace eTax.Tests.Forms
             Assert.Contains("表A107041第7行“本年企业总收入”应大于等于第9行“不征税收入”。", prompts);
             Assert.Contains("A107041，第7行“本年企业总收入”应大于等于0且大于等于表A100000第1行营业收入。", prompts);
         }
+
+        /// <summary>
+        /// A107041：A107040选“03”经济特区和上海浦东新区新设立的高新技术企业定期减免时，按第32行（而非第31行）校验其填报金额
+        /// </summary>
+        [Fact]
+        public void TheSpecialZoneReliefChecksLine32OfTheHighTechSchedule()
+        {
+            UserControlReportBase report = Open(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31));
+            ChooseSchedules(report, false);
+            UserControlReturnBase basic = report.GetReturn("061015008");
+            Button edit = (Button)basic.GetType().GetField("button1").GetValue(basic);
+            edit.PerformClick();
+            basic.FindCell(13, 1).Text = "GR202231000001";
+            ((DateTimePicker)basic.GetType().GetField("dateTimePicker_211_2", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(basic)).Value = new DateTime(2022, 1, 1);
+            edit.PerformClick();
+            report.GetReturn("061015039").SetSpreadValue(-1, 0, "03");
+            // no tax (A100000 line 25) and no A107040 line 3: line 32 may only be 0; line 31 is left at 0
+            FarPoint.Win.Spread.SheetView highTech = report.GetReturn("061015040").GetfpSpread().fpSpread.Sheets[0];
+            highTech.Cells[36, 8].Value = 1000m;
+            Assert.Equal(0m, Convert.ToDecimal(highTech.Cells[35, 8].Value));
+            string[] prompts = PluginForms.Check(report).Items.SelectMany(f => f.InfoItem).Select(i => i.Prompt).ToArray();
+            Assert.Contains(prompts, p => p.Contains("A107041表第32行填报金额应等于（A100000第25行-A107040表第3行）*40%"));
+        }
     }
 }
