@@ -586,7 +586,7 @@ namespace eTax.TaxForm.T061015.T961015008
             R061015016.UserControl061015016 r016 = GetReturn("061015016") as R061015016.UserControl061015016;
             //A105120，第30行第1列应等于A105000第38行第1列。
 
-            if (Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r030.GetSpreadValue(30, 1))))) != Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r016.GetSpreadValue(36, 1))))))
+            if (Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r030.GetSpreadValue(30, 1))))) != Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r016.GetSpreadValue(38, 1))))))
             {
                 // The cell value is turned into a string, then a decimal, then rounded, on both
                 // sides, so the comparison is made on rounded decimals.
@@ -594,7 +594,7 @@ namespace eTax.TaxForm.T061015.T961015008
             }
             //A105120，第30行第2列应等于A105000第38行第2列。
 
-            if (Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r030.GetSpreadValue(30, 2))))) != Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r016.GetSpreadValue(36, 2))))))
+            if (Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r030.GetSpreadValue(30, 2))))) != Report.ToDecimal(Report.Round(Report.ToDecimal(Report.ToString(r016.GetSpreadValue(38, 2))))))
             {
                 list.Add("A105120，第30行第2列应等于A105000第38行第2列。");
             }
