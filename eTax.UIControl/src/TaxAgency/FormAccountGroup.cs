@@ -82,6 +82,9 @@ namespace eTax.UIControl.TaxAgency
         {
             GroupModel group = new GroupModel();          
             group.Name = textBoxGroupName.Text;
+            // The label "默认组" shown for the default group is saved as its stored name.
+            if ("默认组".Equals(group.Name))
+                group.Name = "DefaultGroup";
             group.CAXlh = textBoxCA.Text;
             // groupId is only assigned in Property mode, so a new group carries Id 0.
             group.Id = groupId;

@@ -486,5 +486,24 @@ namespace eTax.Tests.Form
                 Assert.Equal(Group.DefaultGroupName, form.groupName);
             }
         }
+
+        /// <summary>
+        /// 账户组属性 of the default group confirmed unchanged keeps the group's stored name rather than its label.
+        /// </summary>
+        [Fact]
+        public void ConfirmedDefaultGroupPropertiesKeepItsStoredName()
+        {
+            GroupModel before = GroupDao.Insatnce.GetGroupRows().Find(g => g.Id == eTax.Controller.AccountReader.DefaultGroupId);
+            using (eTax.UIControl.TaxAgency.FormAccountGroup form = new eTax.UIControl.TaxAgency.FormAccountGroup(eTax.UIControl.TaxAgency.FormAccountGroup.AccountOperation.Property, eTax.Controller.AccountReader.Instance.DefaultGroup))
+            {
+                Timer answer = Answer(f => { }, "确定", "OK");
+                typeof(eTax.UIControl.TaxAgency.FormAccountGroup).GetMethod("stateButtonConfirm_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                answer.Stop();
+                string stored = GroupDao.Insatnce.GetGroupRows().Find(g => g.Id == before.Id).Name;
+                GroupDao.Insatnce.UpdateGroup(before);
+                Assert.Equal(Group.DefaultGroupName, form.groupName);
+                Assert.Equal(before.Name, stored);
+            }
+        }
     }
 }
