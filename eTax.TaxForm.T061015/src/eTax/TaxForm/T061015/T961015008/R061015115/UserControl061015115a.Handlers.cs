@@ -33,8 +33,9 @@ namespace eTax.TaxForm.T061015.T961015008.R061015115
             }
             // Only the first ticked row from 3 downwards sets row 37, because this is an else-if
             // chain. The ToString check guards the bool cast against a null or non-bool cell
-            // value. If no branch matches, or the start year in row 14 falls outside every listed
-            // range (2018 or later here), row 37 keeps its previous value.
+            // value. If a column 5 edit leaves no qualifying row, row 37 is cleared to 0; if the
+            // start year in row 14 falls outside every listed range (2018 or later here), row 37
+            // keeps its previous value.
             if (col == 5 && Report.ToString(fpSpread1.ActiveSheet.Cells[3, 5].Value) == "True" && (bool)fpSpread1.ActiveSheet.Cells[3, 5].Value)
             {
                 // The start year is the text of row 14, column 5. Example with line 25 of return
@@ -151,7 +152,7 @@ namespace eTax.TaxForm.T061015.T961015008.R061015115
             {
                 // Row 12 also needs all five ratios in rows 19, 20, 23, 24 and 27 to reach their
                 // minimums: 0.4, 0.2, 0.035, 0.6 and 0.6. If any one falls short, no branch
-                // matches and row 37 keeps its old value.
+                // matches and row 37 is cleared to 0.
                 if (Report.ToDecimal(fpSpread1.ActiveSheet.Cells[14, 5].Text) <= 2012)
                     fpSpread1.ActiveSheet.Cells[37, 5].Value = 0;
                 else if (Report.ToDecimal(fpSpread1.ActiveSheet.Cells[14, 5].Text) <= 2015 && Report.ToDecimal(fpSpread1.ActiveSheet.Cells[14, 5].Text) >= 2013)
@@ -172,6 +173,8 @@ namespace eTax.TaxForm.T061015.T961015008.R061015115
                 else if (Report.ToDecimal(fpSpread1.ActiveSheet.Cells[14, 5].Text) >= 2016 && Report.ToDecimal(fpSpread1.ActiveSheet.Cells[14, 5].Text) <= 2017)
                     fpSpread1.ActiveSheet.Cells[37, 5].Value = Math.Max(Report.ToDecimal(ParentReport.GetReturn("061015009").GetSpreadValue(25, 1)), 0);
             }
+            else if (col == 5)
+                fpSpread1.ActiveSheet.Cells[37, 5].Value = 0;
             #endregion
 
             #region 高新技术条件（一）
