@@ -721,5 +721,15 @@ namespace eTax.Tests.Forms
                 report.Helper.LoadReportData();
             }
         }
+
+        [Fact]
+        public void FinancialHoldingExpenseDetailTakesAnAmountOnItsLastLine()
+        {
+            UserControlReportBase report = PluginForms.Open(7153, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), Registering("01"));
+            UserControlReturnBase expenses = report.GetReturn("061008141");
+            // line 71 (other non-operating expenses) is an item under the heading on line 60
+            Assert.True(expenses.FindCell(60, 1).ReadOnly);
+            Assert.False(expenses.FindCell(71, 1).ReadOnly);
+        }
     }
 }

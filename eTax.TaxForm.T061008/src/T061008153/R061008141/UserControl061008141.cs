@@ -305,7 +305,7 @@ namespace eTax.TaxForm.T061008.T061008153.R061008141
         public override bool ReadOnlyCell(int row, int collum)
         {
             //处理类型要求只读列
-            int[] collum1 = { 1, 2, 13, 25, 50, 60, 71 };
+            int[] collum1 = { 1, 2, 13, 25, 50, 60 };
             List<int[]> collums = new List<int[]>() { collum1 };
             for (int i = 0; i < 1; i++)
             {
