@@ -268,5 +268,30 @@ namespace eTax.Tests.Forms
             Assert.True(relief.FindCell(1, 3).ReadOnly);
             Assert.False(relief.FindCell(4, 1).ReadOnly);
         }
+
+        [Fact]
+        public void ConsumptionTaxReliefDetailTakesTheRateOfTheGoodChosenWhenTheListLeavesAGoodOut()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "101020110", "电子烟", "10102" }, new[] { "101020106", "雪茄烟", "10102" });
+            UserControlReportBase report = PluginForms.Open(18, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            // 101020110 comes first among the registered goods, but the relief detail does not offer it
+            report.Helper.LastPeriodData = new HXZGSB10614Response() { sbxxGridlb = new List<SbxxPlanItem>()
+            {
+                new SbxxPlanItem() { zsxmDm = "10102", zsdlfsDm = "0", zspmDm = "101020110", sl1 = "0.36", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" },
+                new SbxxPlanItem() { zsxmDm = "10102", zsdlfsDm = "0", zspmDm = "101020106", sl1 = "0.11", rdyxqq = "2020-01-01", rdyxqz = "2099-12-31" }
+            } };
+            report.GetReturn("061013047").LoadRegistrationData2UI();
+            UserControlReturnBase relief = report.GetReturn("061013042");
+            relief.LoadRegistrationData2UI();
+            GridView rows = Grid(relief, "BandedGridView1");
+            rows.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            rows.FocusedColumn = rows.Columns["zspmDm"];
+            rows.ShowEditor();
+            ((ComboBox)rows.ActiveEditor.Controls[0]).SelectedIndex = 0;
+            rows.CloseEditor();
+            Assert.Equal("雪茄烟", rows.GetRowCellValue(1, "zspmDm"));
+            Assert.Equal(0.11m, Convert.ToDecimal(rows.GetRowCellValue(1, "blsl")));
+        }
     }
 }

@@ -966,9 +966,9 @@ namespace eTax.TaxForm.T061013.T061013005.R061013042
                 DataRow dr = DataTableBQJMSEMXB.NewRow();
                 DataTableBQJMSEMXB.Rows.Add(dr);
             }
-            // p is used directly as an index into zspmdm and zspmxl. The combo's item order has to
-            // line up with those lists.
-            int p = ((ComboBoxEdit)sender).SelectedIndex;
+            // p is the chosen name's place in zspmmc, and so in zspmdm and zspmxl. The combo's own
+            // index does not line up with those lists, as SetCombox leaves two codes out.
+            int p = zspmmc.IndexOf(Convert.ToString(((ComboBoxEdit)sender).EditValue));
             if (XFSHelper != null)
             {
                 #region 根据模板为所选应税消费品赋税率
