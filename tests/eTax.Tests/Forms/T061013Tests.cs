@@ -293,5 +293,23 @@ namespace eTax.Tests.Forms
             Assert.Equal("雪茄烟", rows.GetRowCellValue(1, "zspmDm"));
             Assert.Equal(0.11m, Convert.ToDecimal(rows.GetRowCellValue(1, "blsl")));
         }
+
+        [Fact]
+        public void OtherGoodsReturnKeepsTheCodeOfALoadedGoodThatIsNotOffered()
+        {
+            CodeTables.Create("DM_GY_SSJMXZ", new[] { "SSJMXZ_DM", "SSJMXZMC", "YXQQ", "YXQZ" });
+            UserControlReportBase report = PluginForms.Open(15, new DateTime(2020, 1, 1), new DateTime(2020, 1, 31));
+            report.Helper.CurrentVerifiedTaxInfo = new List<RDSfzrdxxbVO>() { new RDSfzrdxxbVO() { zspmDm = "101020401", zsdlfsDm = "0", slhdwse = "0.05" } };
+            UserControlReturnBase main = report.GetReturn("061013023");
+            // a draft's row of 鞭炮、焰火 (101020500), which the registration no longer offers
+            eTax.Data.Report.DOM.T061013.HXZGSB00002Request draft = new eTax.Data.Report.DOM.T061013.HXZGSB00002Request();
+            main.Save(draft);
+            draft.xfssbSbbdxxVO.xfsQtsb.xfssb6.sbsjxxGridlb.Add(new eTax.Data.Report.DOM.T061013.SBXfssbysxmVO() { zspmDm = "101020500", sl1 = "0.15" });
+            report.Helper.ReportData = draft;
+            main.LoadReportData2UI();
+            eTax.Data.Report.DOM.T061013.HXZGSB00002Request saved = new eTax.Data.Report.DOM.T061013.HXZGSB00002Request();
+            main.Save(saved);
+            Assert.Equal("101020500", saved.xfssbSbbdxxVO.xfsQtsb.xfssb6.sbsjxxGridlb.Single().zspmDm);
+        }
     }
 }

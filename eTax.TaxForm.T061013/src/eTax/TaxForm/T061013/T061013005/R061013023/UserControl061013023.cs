@@ -390,37 +390,37 @@ namespace eTax.TaxForm.T061013.T061013005.R061013023
 
         }
         /// <summary>
-        /// The last matching code wins. A code that is not in the list maps to entry 0.
+        /// The last matching code wins. A code that is not in the list is shown as it is.
         /// </summary>
         public string GetDataTableZSPMMC(string zspmDm)
         {
             if (zspmDm == null || zspmDm == "")
                 return "";
-            int index = 0;
+            int index = -1;
 
             for (int j = 0; j < zspmdm.Count; j++)
             {
                 if (zspmdm[j] == zspmDm)
                     index = j;
             }
-            return zspmmc[index];
+            return index < 0 ? zspmDm : zspmmc[index];
         }
         /// <summary>
-        /// This is the reverse of GetDataTableZSPMMC. A name that is not in the list maps to the
-        /// code at entry 0.
+        /// This is the reverse of GetDataTableZSPMMC. A name that is not in the list is a code
+        /// shown as it is, and is kept.
         /// </summary>
         public string GetDataTableDM(string zspmMc)
         {
             if (zspmMc == null || zspmMc == "")
                 return "";
-            int index = 0;
+            int index = -1;
 
             for (int j = 0; j < zspmmc.Count; j++)
             {
                 if (zspmmc[j] == zspmMc)
                     index = j;
             }
-            return zspmdm[index];
+            return index < 0 ? zspmMc : zspmdm[index];
         }
       
         private void SetCombox()
