@@ -41,5 +41,18 @@ namespace eTax.Tests.Forms
             // the tool bar's 应补（退）税额, which the draft keeps, is the rows' fee to pay
             Assert.Equal(25m, PluginForms.Save(report).Se);
         }
+
+        [Fact]
+        public void WithheldCulturalFeeGivesANewRowTheCodeOfItsItem()
+        {
+            CodeTables.Create("DM_GY_ZSPM", new[] { "ZSPM_DM", "ZSPMMC", "ZSXM_DM" }, new[] { "302170100", "文化事业建设费", "30217" });
+            UserControlReportBase report = PluginForms.Open(6186, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31));
+            ((eTax.Data.Report.Helper.T061018.T061018006Helper)report.Helper).f = "302170100";
+            UserControlReturnBase fee = report.GetReturn("061018006");
+            fee.LoadRegistrationData2UI();
+            GridView rows = (GridView)((GridControl)fee.panelBody.Controls[0]).MainView;
+            rows.SetRowCellValue(GridControl.NewItemRowHandle, "jsyj", 1000m);
+            Assert.Equal("302170100", rows.GetRowCellValue(0, "zspmDm"));
+        }
     }
 }

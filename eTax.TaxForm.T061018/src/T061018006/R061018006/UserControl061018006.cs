@@ -239,8 +239,8 @@ namespace eTax.TaxForm.T061018.T061018006.R061018006
         }
 
         /// <summary>
-        /// Finds the DM_GY_ZSPM row whose ZSPM_DM equals FJSHelper.f and keeps its ZSPMMC in value2
-        /// for new rows. If no row matches, value2 keeps its previous value.
+        /// Finds the DM_GY_ZSPM row whose ZSPM_DM equals FJSHelper.f and keeps its ZSPM_DM in value1
+        /// for new rows, its ZSPMMC in value2. If no row matches, both keep their previous values.
         /// </summary>
         private void SetAAA()
         {
@@ -257,6 +257,7 @@ namespace eTax.TaxForm.T061018.T061018006.R061018006
 
                     if (value2 != null)
                     {
+                        this.value1 = value1;
                         this.value2 = value2;
                     }
                     break;
@@ -417,14 +418,14 @@ namespace eTax.TaxForm.T061018.T061018006.R061018006
         }
 
         /// <summary>
-        /// A new row starts with the base and rate from FJSHelper and the name found by SetAAA. fl
+        /// A new row starts with the base and rate from FJSHelper and the code found by SetAAA. fl
         /// and zspmDm are read-only in the grid, so these defaults are the only way they get set.
         /// </summary>
         private void bandedGridView1_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
             this.bandedGridView1.SetRowCellValue(e.RowHandle, "jsyj", FJSHelper.b);
             this.bandedGridView1.SetRowCellValue(e.RowHandle, "fl", FJSHelper.e);
-            this.bandedGridView1.SetRowCellValue(e.RowHandle, "zspmDm", this.value2);
+            this.bandedGridView1.SetRowCellValue(e.RowHandle, "zspmDm", this.value1);
 
         }
 
