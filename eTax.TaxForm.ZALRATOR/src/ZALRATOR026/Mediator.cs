@@ -996,8 +996,10 @@ namespace eTax.TaxForm.ZALRATOR.ZALRATOR026
 
             if (changedView == GetReturn("061017031").GetGridView())
             {
-                // Nothing is recomputed when the relief sheet has no data rows. Summary jmse
-                // values then keep what they held before the last relief row was removed.
+                // Every summary jmse is cleared first, so a key whose last relief row was removed
+                // ends at 0; the loop below writes the totals of the keys still present.
+                for (int i = 0; i < view_now_061017026.RowCount; i++)
+                    view_now_061017026.SetRowCellValue(i, "jmse", 0m);
                 if (changedView.DataRowCount > 0)
                     foreach (DataRow drB31 in datatableB31.Rows)
                     {

@@ -530,5 +530,20 @@ namespace eTax.Tests.Forms
             report.Helper.LoadReportData();
             Assert.Equal(new[] { uuids["VIN001"], uuids["VIN002"] }, ((HXZGSB01617Request)report.Helper.ReportData).InsertClqkxxGrid.OrderBy(v => v.clsbdh).Select(v => v.clqkuuid));
         }
+
+        /// <summary>Removing the last relief row of a pollutant takes its relief off the environmental tax return again</summary>
+        [Fact]
+        public void EnvironmentalTaxReliefRemovedAgainLeavesTheReturnWithoutIt()
+        {
+            UserControlReportBase report = PluginForms.Open(246, new DateTime(2024, 1, 1), new DateTime(2024, 3, 31));
+            BandedGridView air = Grid(report.GetReturn("061017027"), r => { r["yf"] = "01"; r["pfkmc"] = "P1"; });
+            air.SetRowCellValue(0, "sybh1", "S1");
+            air.SetRowCellValue(0, "zspmDm", "101211001");
+            BandedGridView relief = Grid(report.GetReturn("061017031"), r => { r["sybh1"] = "S1"; r["pfkmc"] = "P1"; r["zspmDm"] = "101211001"; r["jmse"] = 10m; });
+            BandedGridView tax = (BandedGridView)report.GetReturn("061017026").GetGridView();
+            Assert.Equal(10m, Convert.ToDecimal(tax.GetRowCellValue(0, "jmse")));
+            relief.DeleteRow(0);
+            Assert.Equal(0m, Convert.ToDecimal(tax.GetRowCellValue(0, "jmse")));
+        }
     }
 }
