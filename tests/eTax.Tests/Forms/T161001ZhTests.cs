@@ -102,5 +102,25 @@ namespace eTax.Tests.Forms
             }
             Assert.NotNull(report.CurrentReturn);
         }
+
+        /// <summary>The land-use tax sheet saved with its only source unticked reopens with it unticked</summary>
+        [Fact]
+        public void LandUseTaxSheetSavedWithNoSourceTickedReopensWithNoneTicked()
+        {
+            DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
+            UserControlReportBase report = Open(0, month);
+            ((eTax.Data.Report.Helper.T161001.T161001001Helper)report.Helper).PeriodData["10112"] = new HXZGSB10735Response() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10112", zspmDm = "101120101", syuuid = "TD01", skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") } } };
+            UserControlReturnBase b02 = report.GetReturn("161001011");
+            b02.LoadRegistrationData2UI();
+            System.Data.DataTable rows = (System.Data.DataTable)b02.GetType().GetField("DataTableZH").GetValue(b02);
+            rows.Rows[0]["checked"] = false;
+            eTax.Data.Report.DOM.T161001.T161001 saved = new eTax.Data.Report.DOM.T161001.T161001();
+            b02.Save(saved);
+            saved.CX003.cxstysbnsrxx = new CxstysbNsrxx();
+            const string ns = "http://www.chinatax.gov.cn/dataspec/";
+            report.Helper.ReportData = eTax.Library.IO.XmlUtility.DeSerializeXml(eTax.Library.IO.XmlUtility.Serial2Binary(saved, ns), saved.GetType(), ns);
+            b02.LoadRegistrationData2UI();
+            Assert.NotEqual((object)true, rows.Rows[0]["checked"]);
+        }
     }
 }

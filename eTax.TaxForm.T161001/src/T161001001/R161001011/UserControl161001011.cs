@@ -356,7 +356,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001011
                 // give months 1–12.
                 if (CcsHelper.PeriodData != null && CcsHelper.PeriodData.Keys.Count > 0)
                 {
-                    sbxxGridlbVO sbxxVO = new sbxxGridlbVO();
+                    sbxxGridlbVO sbxxVO = new sbxxGridlbVO() { zsxmDm = zsxmDm, symxGrid = new List<symxGridlbVO>() };
                     bool hasRows = false;
                     foreach (string zzsxmDm in CcsHelper.PeriodData.Keys)
                     {
@@ -398,8 +398,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001011
                         }
                     }
                     }
-                    // Added whenever this tax item has rows, even if none are ticked; then its
-                    // code, dates and detail stay unset.
+                    // Added whenever this tax item has rows, even if none are ticked; then it
+                    // holds only its code and an empty detail, so a reload leaves every row unticked.
                     if (hasRows)
                         CX003.sbxxGrid.Add(sbxxVO);
                 }
