@@ -122,5 +122,25 @@ namespace eTax.Tests.Forms
             b02.LoadRegistrationData2UI();
             Assert.NotEqual((object)true, rows.Rows[0]["checked"]);
         }
+
+        /// <summary>The house property tax sheet saved with its only source unticked reopens with it unticked</summary>
+        [Fact]
+        public void HousePropertyTaxSheetSavedWithNoSourceTickedReopensWithNoneTicked()
+        {
+            DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(-1);
+            UserControlReportBase report = Open(0, month);
+            ((eTax.Data.Report.Helper.T161001.T161001001Helper)report.Helper).PeriodData["10110"] = new HXZGSB10735Response() { sbxxGrid = new List<sbxxGridlbVO>() { new sbxxGridlbVO() { zsxmDm = "10110", zspmDm = "101100100", syuuid = "FC01", skssqq = month.ToString("yyyy-MM-dd"), skssqz = month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") } } };
+            UserControlReturnBase b03 = report.GetReturn("161001012");
+            b03.LoadRegistrationData2UI();
+            System.Data.DataTable rows = (System.Data.DataTable)b03.GetType().GetField("DataTableZH").GetValue(b03);
+            rows.Rows[0]["checked"] = false;
+            eTax.Data.Report.DOM.T161001.T161001 saved = new eTax.Data.Report.DOM.T161001.T161001();
+            b03.Save(saved);
+            saved.CX003.cxstysbnsrxx = new CxstysbNsrxx();
+            const string ns = "http://www.chinatax.gov.cn/dataspec/";
+            report.Helper.ReportData = eTax.Library.IO.XmlUtility.DeSerializeXml(eTax.Library.IO.XmlUtility.Serial2Binary(saved, ns), saved.GetType(), ns);
+            b03.LoadRegistrationData2UI();
+            Assert.NotEqual((object)true, rows.Rows[0]["checked"]);
+        }
     }
 }

@@ -331,7 +331,7 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
                     // symxGrid entries of every checked row of this tax item, whichever key of
                     // the period data holds it. Rows covering months 1–6 and 7–12 of a year merge
                     // into months 1–12.
-                    sbxxGridlbVO sbxx = new sbxxGridlbVO();
+                    sbxxGridlbVO sbxx = new sbxxGridlbVO() { zsxmDm = this.zsxmDm, symxGrid = new List<symxGridlbVO>() };
                     bool hasRows = false;
                     foreach (var key in CcsHelper.PeriodData.Keys)
                     {
@@ -360,8 +360,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
                                 sbxxGridlbVO sb = sbxxGrid;
                                 sb.symxGrid = new List<symxGridlbVO>() { new symxGridlbVO() { syuuid = sbxxGrid.syuuid } };
                             }
-                            // The first checked row's list is copied, so the AddRange calls for
-                            // later rows do not extend that row's symxGrid inside PeriodData.
+                            // The entry starts with a list of its own, so the AddRange calls do not
+                            // extend any row's symxGrid inside PeriodData.
                             if (sbxx.symxGrid == null)
                                 sbxx.symxGrid = new List<symxGridlbVO>(sbxxGrid.symxGrid);
                             else
@@ -370,7 +370,8 @@ namespace eTax.TaxForm.T161001.T161001001.R161001012
                     }
                     }
                     // Added whenever this tax item has rows, even when no row is checked, in
-                    // which case the entry carries only empty fields.
+                    // which case the entry carries only its code and an empty detail, so a reload
+                    // leaves every row unchecked.
                     if (hasRows)
                         req.sbxxGrid.Add(sbxx);
                 }
