@@ -517,5 +517,19 @@ namespace eTax.Tests.Forms
             Assert.IsAssignableFrom<Exception>(work.Result);
             Assert.False(eTax.Data.Account.RegistrationDataReader.LoadFromBuffer);
         }
+
+        /// <summary>A monitored outlet with no yearly standard is not over it, so its relief is not refused</summary>
+        [Fact]
+        public void EnvironmentalTaxReliefOfAnOutletWithNoStandardIsNotRefusedAsOverIt()
+        {
+            UserControlReturnBase b406 = OpenSource(2002, "none", "none").GetReturn("161001406");
+            DataTable air = (DataTable)b406.GetType().GetField("datatable_dqswrGrid").GetValue(b406);
+            DataRow row = air.NewRow();
+            foreach (string[] cell in new[] { new[] { "syuuid", "HB001" }, new[] { "hgbhssybh", "DW001" }, new[] { "yf", Month.Month.ToString() }, new[] { "wrwpfljsffDm", "2" },
+                new[] { "pfl", "1000" }, new[] { "scldz", "95" }, new[] { "zgscldz", "95" }, new[] { "ssjmxzDm", "0021064101" } })
+                row[cell[0]] = cell[1];
+            air.Rows.Add(row);
+            Assert.DoesNotContain(PluginForms.Check(b406.ParentReport).Items.SelectMany(f => f.InfoItem), i => i.Prompt.Contains("超标排放"));
+        }
     }
 }

@@ -111,7 +111,8 @@ namespace eTax.TaxForm.T161001.T161001401.R161001406
                 }
                 // The exceedance check runs only for calculation methods 1 and 2, and only when a
                 // maximum concentration was entered. The maximum is compared with the annual
-                // standard that the control returns for this row's source id.
+                // standard that the control returns for this row's source id; with no standard
+                // (zero) nothing is over it.
                 if (("1".Equals(vo.wrwpfljsffDm) || "2".Equals(vo.wrwpfljsffDm)) && !string.IsNullOrEmpty(vo.zgscldz))
                 {
                     decimal scldz = Report.ToDecimal(vo.scldz);//实测浓度
@@ -119,7 +120,7 @@ namespace eTax.TaxForm.T161001.T161001401.R161001406
                     decimal zgscldz = Report.ToDecimal(vo.zgscldz);//最高浓度
                     string syuuid = Report.ToString(vo.syuuid);//得到软条标识
                     decimal nddz = userCon.getBzndz(syuuid);//得到年度标准
-                    if (zgscldz > nddz)
+                    if (nddz > 0 && zgscldz > nddz)
                     {//超标了
                         if (!string.IsNullOrEmpty(vo.ssjmxzDm))
                         {//有减免性质
