@@ -64,7 +64,8 @@ namespace eTax.UIControl.TaxAgency
 
         public void changeGroupName(string name)
         {
-            labelGroupName.Text = name;
+            // The default group keeps its display label, as in the constructor.
+            labelGroupName.Text = "DefaultGroup".Equals(name) ? "默认组" : name;
         }
 
         public bool IsExpandAll

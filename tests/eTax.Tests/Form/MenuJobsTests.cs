@@ -503,6 +503,11 @@ namespace eTax.Tests.Form
                 GroupDao.Insatnce.UpdateGroup(before);
                 Assert.Equal(Group.DefaultGroupName, form.groupName);
                 Assert.Equal(before.Name, stored);
+                using (eTax.UIControl.TaxAgency.UserControlAccountGroup item = new eTax.UIControl.TaxAgency.UserControlAccountGroup(eTax.Controller.AccountReader.Instance.DefaultGroup))
+                {
+                    item.changeGroupName(form.groupName);
+                    Assert.Equal("默认组", item.Controls.Find("labelGroupName", true)[0].Text);
+                }
             }
         }
     }
